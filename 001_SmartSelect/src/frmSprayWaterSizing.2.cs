@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+using System.Net.Mail;
+
+using iTextSharp.text.pdf;
+using iTextSharp.text;
+using Microsoft.Reporting.WinForms;
+using FarPoint.Win.Spread.CellType;
+using FarPoint.Win.Spread;
+using FarPoint.Win.Spread.Model;
+using JRO;
+
+namespace SmartSelect 
+{
+	/// <summary>
+	/// Summary description for frmSprayWaterSizing.
+	/// </summary>
+	public partial class frmSprayWaterSizing : System.Windows.Forms.Form 
+	{
+		
+	}
+}

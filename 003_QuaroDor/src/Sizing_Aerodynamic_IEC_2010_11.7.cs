@@ -1,0 +1,269 @@
+using System;
+using System.IO.Packaging;
+using System.Windows.Forms;
+using clsExcel;
+using MelvoLin;
+
+#pragma warning disable CS0105
+using Range = Microsoft.Office.Interop.Excel.Range;
+#pragma warning restore CS0105
+
+namespace QuaroDor
+{
+    public partial class Sizing_Aerodynamic_IEC_2010_11
+    {
+        /// <summary>
+        /// Runs the multistage gas noise calculation and returns the levels through the out
+        /// parameters. The outputs start at zero, and any exception leaves whatever was assigned
+        /// before it failed.
+        /// </summary>
+        public void AerodynamicNoise_MultiStage_IEC60534_8_3(double Fp, double Flp, double lValveModel_ID, double lng_IECTrimStyleID, string str_ValveLine, double RW, long lng_trimType_ID,
+            long lng_Cv_Curve_ID, long lng_FD_DATA_ID, string str_flowDirection, string str_ANSIRating, double InletDensity, double OutletDensity, double FL, double PaPa, double P1Pa,
+            double P2Pa, double MassFlowRate, double T1, double k, double MW, double OutletPipeOD_m, double OutletPipeWallThickness_m, string str_OutletPipeSchedule,
+            double calculatedCv, double ratedCV, double ValveDia, double ValveInletDia_m, double ValveOutletDia_m, double InletPipeDia_m, double OutletPipeDia_m,
+            string str_LengthUM, double insulationID, double thicknessID, out double M2, out double Mo, out double SL, double SeatRingDia, out double MseatDia, out double SLInitial, double Fd, double valveSizeID, double trimSizeID, double trimCharID, double fluidTypeID, double cageTypeID, double ratingID, double T2, double VSonic, double Gg, double Z, string ServiceConditionName)
+        {
+            M2 = 0;
+            Mo = 0;
+            SL = 0;
+            MseatDia = 0;
+            SLInitial = 0;
+            double R = 0, xF = 0, P = 0;
+            double Fs = 0;
+            if ((InletDensity < 0) ||
+                (PaPa < 0) ||
+                (P1Pa < 0) ||
+                (P2Pa < 0) ||
+                (T1 < 0) ||
+                MassFlowRate < 0)
+            {
+            }
+            if ((k < 0) ||
+                (MW < 0) ||
+                (OutletPipeOD_m < 0) ||
+                (OutletPipeWallThickness_m < 0) ||
+                calculatedCv < 0)
+            {
+            }
+            if ((ratedCV < 0) ||
+                (ValveDia < 0) ||
+                (ValveInletDia_m < 0) ||
+                ValveOutletDia_m < 0)
+            {
+            }
+            if (InletPipeDia_m < 0 || OutletPipeDia_m < 0)
+            {
+            }
+
+            // Literals
+            double Tvc = 0, Tvu = 0, An_Tu = 0, STP = 0, x1 = 0, x2 = 0, x3 = 0, W = 0, L = 0,
+                Vb = 0, Ve = 0, Vp = 0, Vx = 0, M1 = 0, M1Cj = 0, Pb = 0, Pe = 0, Pvc = 0, RM = 0, Pi3Cj = 0;
+            double xj = 0, x1_4 = 0, Li = 0, LDiff = 0;
+
+            // There are 33 one-third-octave centre frequencies from 12.5 Hz to 20 kHz. Every
+            // 33-row array below holds one row per band in this order.
+            double[] ay = { 12.5, 16, 20, 25, 31.5, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000, 6300, 8000, 10000, 12500, 16000, 20000};
+            double[,] Pvc1 = new double[33, 1];
+            double[,] Tvc_Transformed = new double[33, 1];
+            double[,] Tvu_Transformed = new double[33, 1];
+            double[,] TL = new double[33, 1];
+            double[,] TL1c = new double[33, 1];
+            double[,] Pijc = new double[33, 1];
+            double[,] Pij = new double[33, 1];
+            double[,] PTij = new double[33, 1];
+            // These are the A-weighting corrections in dB for the same 33 bands, with 0 at 1000
+            // Hz. Their order must match ay.
+            double[] am2 = { -63.4, -56.7, -50.5, -44.7, -39.4, -34.6, -30.2, -26.2, -22.5, -19.1, -16.1, -13.4, -10.9, -8.6, -6.6, -4.8, -3.2, -1.9, -0.8, 0, 0.6, 1, 1.2, 1.3, 1.2, 1, 0.5, -0.1, -1.1, -2.5, -4.3, -6.6, -9.3 };
+
+            // This is the reference sound power of 1e-12 W used for the level calculations.
+            double m1Refn2 = Math.Pow(10, -12), M = 0;
+            double Tvc1 = 0, Tvu1 = 0, Vp2 = 0;
+            string Reg = string.Empty; double Z2 = 0;
+            double Mo_Corrected = 0, M2Cj = 0, M1Cj_1 = 0, Mc = 0, M2Cj_1 = 0, Status_M = 0;
+            double A2 = 0, Vp_Transform = 0;
+
+            double Et = 0;
+            excel = new clsExcelBase();
+            try
+            {
+                // With no valve line given, the valve end diameters are taken from the pipe
+                // diameters.
+                if (String.IsNullOrEmpty(str_ValveLine))
+                {
+                    ValveInletDia_m = InletPipeDia_m;
+                    ValveOutletDia_m = OutletPipeDia_m;
+                }
+
+                double OPipeDia_mInclThck = 0;
+                double iValveProp = 0;
+
+                // The inside diameter is the outside diameter minus two walls, e.g. 0.1683 m OD
+                // with 0.0071 m wall gives 0.1541 m.
+                OPipeDia_mInclThck = (OutletPipeOD_m - 2 * OutletPipeWallThickness_m);
+
+                double[] arrDSeriesStageMultiplier = new double[5];
+                // For cage type 110, model 25 uses the rated Cv. Other models take element 3 of
+                // the stage multiplier table, and that lookup may also overwrite Fd. Other cage
+                // types use the valve size ID directly.
+                if (cageTypeID == 110)
+                {
+                    if (lValveModel_ID == 25)
+                    {
+                        iValveProp = ratedCV;
+                    }
+                    else
+                    {
+                        objGetGasDataFromDatabase.getDSeriesMultiStageNoiseParameter(valveSizeID, ratingID, trimSizeID,
+                            fluidTypeID, cageTypeID, trimCharID, ref arrDSeriesStageMultiplier, ref Fd);
+                        iValveProp = arrDSeriesStageMultiplier[3];
+
+                    }
+                }
+                else
+                {
+                    iValveProp = valveSizeID;
+                }
+
+
+                // A zero T2 means none was supplied, so an isentropic outlet temperature is
+                // estimated and the outlet density is recomputed from it. For example, T1 300 K,
+                // P2/P1 0.5 and k 1.4 give about 246 K.
+                if (T2 == 0)
+                {
+                    T2 = T1 * Math.Pow(P2Pa / P1Pa, (k - 1) / k);
+                    OutletDensity = 3.484484002886697 * (Gg * (P2Pa * 0.001) / (T2 * Z));
+                }
+
+                GetAnAndStpValues_AerodynamicNoise_FromDatabase(lValveModel_ID, ref An_Tu, ref STP);
+                // Model 999 overrides the database An and STP with the trim size ID and 0.2.
+                if (lValveModel_ID == 999)
+                {
+                    An_Tu = trimSizeID;
+                    STP = 0.2;
+                }
+
+                // At a pressure ratio of 2 or more the first form is used. If its result reaches
+                // twice P2, it is replaced by P1 times Cv over iValveProp.
+                if (P1Pa / P2Pa >= 2)
+                {
+                    xF = Math.Sqrt((Math.Pow((P1Pa * calculatedCv) / (1.155 * iValveProp), 2) + Math.Pow(P2Pa, 2)));
+                    if (xF >= 2 * P2Pa)
+                        xF = P1Pa * (calculatedCv / iValveProp);
+                }
+                else if (P1Pa / P2Pa < 2)
+                {
+                    // For example, Cv/iValveProp 0.5, P1 3e5 Pa and P2 2e5 Pa give sqrt(0.25*5e10
+                    // + 4e10), about 229,000 Pa.
+                    xF = Math.Sqrt(Math.Pow(calculatedCv / iValveProp, 2) * (Math.Pow(P1Pa, 2) - Math.Pow(P2Pa, 2)) + Math.Pow(P2Pa, 2));
+                }
+                P = xF;
+
+                // R and A2 are set only for cage types 110 and 900. Otherwise they stay zero, and
+                // the divisions by A2 and R below depend on that.
+                if (cageTypeID == 110 || cageTypeID == 900)
+                    R = (InletDensity) * ((P) / P1Pa);
+
+                if (cageTypeID == 110 || cageTypeID == 900)
+                    A2 = (0.0046 * Fd) * Math.Sqrt(iValveProp * FL);
+
+                Calculate_PressureRatios(P, P2Pa, Flp, Fp, k, out xj, out x1_4, out Li, out LDiff, out x1, out x2, out x3);
+
+                // Only the first matching regime runs. Each range includes its upper limit, and if
+                // xj fits none (e.g. NaN), no regime values are computed.
+                if (xj <= LDiff) //Regime I
+                {
+                    Reg = "Regime I";
+                    Calculate_Regime1(P, T1, k, xj, x1_4, R, MassFlowRate, A2, MW, Flp, Fp, An_Tu, STP, out Z2, out Tvc1, out Vp, out Tvu1, out Vp2, out W, out L, out Et, m1Refn2);
+                }
+
+                else if (LDiff < xj & xj <= Li)//Regime II
+                {
+                    Reg = "Regime II";
+                    // Common 3 regimes
+                    Calculate_CommonRegime2thru4(P, P2Pa, T1, k, MassFlowRate, MW, xj, x1, R, out Pvc, out Pe, out Z2, out Vb);
+
+                    Calculate_Regime2(P, P2Pa, xj, Li, A2, Pe, Z2, Vb, Flp, Fp, An_Tu, STP, out W, out L, out Et, out Vp2, m1Refn2);
+                }
+                else if (Li < xj & xj <= x2)//Regime III
+                {
+                    Reg = "Regime III";
+                    // Common 3 regimes
+                    Calculate_CommonRegime2thru4(P, P2Pa, T1, k, MassFlowRate, MW, xj, x1, R, out Pvc, out Pe, out Z2, out Vb);
+
+                    Calculate_Regime3(Vb, Flp, Fp, Z2, A2, Pe, An_Tu, STP, out W, FL, out L, out Et, out Vp2, m1Refn2);
+                }
+                else if (x2 < xj & xj <= x3)//Regime IV
+                {
+                    Reg = "Regime IV";
+                    // Common 3 regimes
+                    Calculate_CommonRegime2thru4(P, P2Pa, T1, k, MassFlowRate, MW, xj, x1, R, out Pvc, out Pe, out Z2, out Vb);
+
+                    Calculate_Regime4(Vb, Flp, Fp, Z2, A2, Pe, An_Tu, STP, out W, out L, out Et, out Vp2, m1Refn2);
+                }
+                else if (x3 < xj)//Regime V
+                {
+                    Reg = "Regime V";
+                    Calculate_Regime5(P, T1, R, Flp, Fp, A2, k, MW, MassFlowRate, An_Tu, STP, out Z2, out W, out L, out Et, out Vp2, 
+                        out Pvc, out Pe, out Ve, m1Refn2);
+                }
+
+                // The ratios are held just below 1 so that 1 - x stays positive in the fractional
+                // powers below.
+                double xR_1 = xj / Math.Pow(FL, 2);
+                if (xR_1 > 1) xR_1 = 0.9999999;
+                double xxR_1 = xj / Math.Pow((Flp / Fp), 2);
+                if (xxR_1 > 1) xxR_1 = 0.9999999;
+                if (Vp == 0)
+                {
+                    Vp = Math.Sqrt(k * ((P / R) * (Math.Pow(1 - xxR_1, (k - 1) / k)))); // equation 9a
+                }
+
+                // W computed here replaces the value returned by the regime routine.
+                Fs = Math.Sqrt((2 / (k - 1)) * (Math.Pow(1 - (xj / Math.Pow(FL, 2)), (1 - k) / k) - 1));
+                W = (STP * Fs * Vp) / (A2);// equation 8a
+
+                Vx = Calculate_OutletSonicVelocity(k, T2, MW);
+                Mo = Calculate_MachNo(MassFlowRate, ValveOutletDia_m, OutletDensity, Vx);
+                MseatDia = Calculate_MachNo(MassFlowRate, SeatRingDia, OutletDensity, Vx);
+                M2 = Calculate_MachNo(MassFlowRate, OPipeDia_mInclThck, OutletDensity, Vx);
+                // M2 is limited to 0.3 before the internal level is computed.
+                if (M2 > 0.3)
+                    M2 = 0.3;
+
+                // Pvc is reused here for the pipe velocity correction and later for the A-weighted
+                // level.
+                Pvc = Calculate_PipeVelocityCorrection(MassFlowRate, OPipeDia_mInclThck, OutletDensity, Vx);
+
+                Pb = Calculate_InternalSPL(L, OutletDensity, Vx, OPipeDia_mInclThck, Pvc);
+
+                // An outlet Mach number above 0.2 takes the Clause 7 path. The other constant
+                // arguments are the same in both branches.
+                if (Mo > 0.2)
+                {
+                    // Clause 7: High velocity correction
+                    Clause7_HighMachCorrection(RM, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m, OutletPipeWallThickness_m, ValveOutletDia_m, Vx, Pvc, M1Cj, An_Tu, STP, OPipeDia_mInclThck, 0.93, out Mo_Corrected, out M2Cj, out M1, out M, out M1Cj_1, out Mc, out M2Cj_1, out Status_M);
+                    Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Vx, OutletDensity, OPipeDia_mInclThck, OutletPipeWallThickness_m, PaPa, W, M1Cj_1, ValveOutletDia_m, Pb, ay, 101325, 8000, 1, ref Tvc, ref Tvu, ref Vp_Transform, ref Pi3Cj, ref Pvc1, ref Pij, ref Pijc, ref TL, ref TL1c, ref PTij, Status_M, ref Tvc_Transformed, ref Tvu_Transformed);
+                }
+                else
+                {
+                    Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Vx, OutletDensity, OPipeDia_mInclThck, OutletPipeWallThickness_m, PaPa, W, ValveOutletDia_m, Pb, ay, 101325, 8000, 1, ref Tvc, ref Tvu, ref Vp_Transform, ref Pi3Cj, ref Pvc1, ref Pij, ref Pijc, ref TL, ref TL1c, ref PTij);
+                }
+
+                // SLInitial keeps the level before insulation, and SL adds the database reduction
+                // for the chosen insulation and thickness.
+                Pvc = Calculate_SPL(PTij, am2);
+                SL = Pvc;
+                double sinsulartionOut = objGetGasDataFromDatabase.GetDBAReduction(insulationID, thicknessID);
+                SLInitial = SL;
+                SL += sinsulartionOut;
+            }
+            catch (Exception EXC)
+            {
+                // Failures are only shown in a message box, and the method returns normally.
+                MessageBox.Show("AerodynamicNoise_MultiStage" + EXC.Message);
+            }
+
+
+        }
+    }
+}
