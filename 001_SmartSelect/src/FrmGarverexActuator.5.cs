@@ -4,7 +4,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using MelvoLin;
-using SGlobal.AttributeClass;
 using SmartSelect.Classes;
 using SmartSelect.LanguageResources;
 using C1.Win.C1List;
@@ -614,16 +613,6 @@ namespace SmartSelect
                 sCondString = " AND  L.TrimControlID = " + ((cboTrimControl.SelectedValue == null) ? "0" : cboTrimControl.SelectedValue);
             }
             return sCondString;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            // Frees the designer components before the base form releases its own resources.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -9,11 +9,6 @@ namespace SmartSelect
 {
    public partial class frmSprayWaterSizing : System.Windows.Forms.Form
    {
-      /// <summary>
-      /// This container holds non-control components, and Dispose releases them as a group. It is
-      /// disposed only when disposing is true and the field is not null.
-      /// </summary>
-      private System.ComponentModel.IContainer components;
       private C1.Win.C1Input.C1Button btnSWCalculate;
       private System.Windows.Forms.Label lblSWAstericTip;
       private System.Windows.Forms.GroupBox groupBox1;

@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using SmartSelect.LanguageResources;
 
-using SmartSelect.Reports;
-using SmartSelect.ImportData;
 using MelvoLin;
 using SmartSelect.Classes;
-using SmartSelect.ManualLever;
 
 namespace SmartSelect
 {

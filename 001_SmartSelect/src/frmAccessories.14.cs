@@ -1,7 +1,6 @@
 using C1.Win.C1List;
 using MelvoLin;
 using SmartSelect.Classes;
-using SmartSelect.Utilities;
 using System;
 using System.Data;
 using System.Drawing;

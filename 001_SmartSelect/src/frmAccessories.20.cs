@@ -2,13 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using C1.Win.C1List;
-using SmartDataObjects;
-using Model;
 using SmartSelect;
 using System.Drawing;
 using System.Drawing.Imaging;
-using SpreadUtility;
-using SmartCOmmon;
 
 namespace SmartSelect
 {

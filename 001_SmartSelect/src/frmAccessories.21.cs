@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using SmartSelect.Classes;
-using SmartSelect.Beans;
 using SmartSelect.LanguageResources;
 namespace SmartSelect
 {

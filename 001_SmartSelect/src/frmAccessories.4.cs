@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using C1.Win.C1Input;
 using SmartSelect.LanguageResources;
 using SmartSelect.Classes;
-using SP_TANK.ClsPermission;
-using SGlobal.Classes;
 
 
 namespace SmartSelect

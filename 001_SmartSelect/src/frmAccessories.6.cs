@@ -6,9 +6,7 @@ namespace SmartSelect
     using System.Drawing;
     using System.Windows.Forms;
 
-    using CrpytoUI;
     using MelvoLin;
-    using SLogging;
     using SmartSelect.Classes;
     using C1.Win.C1Command;
     using C1.Win.C1Input;

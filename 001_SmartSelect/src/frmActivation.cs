@@ -7,7 +7,6 @@ using C1.Win.C1Ribbon;
 using C1.Win.C1Input;
 using SmartSelect.Classes;
 using System.Drawing.Drawing2D;
-using SmartSelect.DAL;
 using MelvoLin;
 using SmartSelect.LanguageResources;
 

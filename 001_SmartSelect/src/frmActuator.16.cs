@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using OVTNavigator;
 using C1.Win.C1List;
 using C1.Win.C1Input;
 using MelvoLin;

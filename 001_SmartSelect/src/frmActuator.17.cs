@@ -10,8 +10,6 @@ namespace SmartSelect
     {
         private bool bStaticComboChange;
         public bool CheckPhuOther;
-        public int iValveModelID;
-        public bool IsCallTextchange;
         private TextBox txtBenchSetRange;
         private TextBox txtMinReqAirPress;
         private TextBox txtMaxAllowAirPress;
@@ -20,33 +18,15 @@ namespace SmartSelect
         public TextBox txtStemThrust;
         private TextBox txtFinalBenchSet;
         private TextBox txtTorque;
-        private C1.Win.C1List.C1Combo cboOnIncrSignal;
         private C1.Win.C1SuperTooltip.C1SuperTooltip supValvetooltip;
-        public C1.Win.C1List.C1Combo cboActuatorType;
-        private C1.Win.C1List.C1Combo cboOrientation;
         private TextBox txtShutOffDelta;
-        public C1.Win.C1List.C1Combo cboTrimSize;
-        public C1.Win.C1List.C1Combo cboStroke;
-        public C1.Win.C1List.C1Combo cboShutOffClass;
-        public C1.Win.C1List.C1Combo cboSpringNo;
         public TextBox txtMinAir;
         public TextBox txtMaxAir;
         public TextBox txtStroke;
         private TextBox txtMaxAllowThrust;
         private TextBox txtActThrust;
-        public C1.Win.C1List.C1Combo cboActuatorModel;
-        public C1.Win.C1List.C1Combo cboFailPosition;
-        public C1.Win.C1List.C1Combo cboActSize;
-        public C1.Win.C1List.C1Combo cboActuatorAction;
-        public C1.Win.C1List.C1Combo cboActSrokeTime;
-        public C1.Win.C1List.C1Combo cboSpringRange;
-        public C1.Win.C1List.C1Combo cboPowerSupply;
-        public TextBox txtActType;
-        public C1.Win.C1List.C1Combo cboHODRequired;
         public C1.Win.C1List.C1Combo cboActMake;
         public TextBox txtSafetyFactor;
-        private clsActuator objActuator;
-        public string[] sAttributeValues;
         private string sColName;
 
         /// <summary>

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 
 using MelvoLin;
 using SmartSelect.Classes;
-using SmartSelect.Reports;
-using C1.Win.C1Gauge;
 using System.Linq;
 
 #endregion

@@ -7,7 +7,6 @@ using C1.Win.C1FlexGrid;
 using C1.Win.C1List;
 using MelvoLin;
 using SmartSelect.Classes;
-using SmartSelect.clsFunctions;
 using QuaroDor;
 
 #endregion

@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.CSharp;
-using SmartSelect.Products;
 using MelvoLin;
 
 namespace SmartSelect

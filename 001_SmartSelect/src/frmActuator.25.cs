@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using SmartSelect.Classes;
 using SmartSelect.Common;
-using SmartSelect.Sizing;
 using System.Drawing;
 #endregion
 

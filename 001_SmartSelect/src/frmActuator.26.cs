@@ -3,17 +3,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using SmartSelect.ActuatorClasses;
 
 
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Command;
-using COPACommon.StructDetailedInfo;
-using SmartSelect.ValveClasses;
-using SmartSelect.genclass;
 
-using COPASizing.Classes;
-using SmartSelect.Sizing;
 using SmartSelect.Classes;
 using MelvoLin;
 

@@ -5,12 +5,10 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Imaging;
 
-using ServerFileFunctions;
 using C1.Win.C1List;
 using SmartSelect.Classes;
 using SmartSelect.LanguageResources;
 using MelvoLin;
-using SClasses;
 
 namespace SmartSelect
 {
@@ -23,22 +21,12 @@ namespace SmartSelect
         public bool bIsActDataLoading;
 
         private int cntmsgChk;
-        public int iValveModelID;
         private string sSpringNo;
         private bool bStopMsgForClassChange;
 
         //References to textboxes and comboboxes controls used for messages and validation
-        private System.Windows.Forms.TextBox txtMinReqAirPress;
-        private TextBox txtMaxAllowAirPress;
-        public C1.Win.C1List.C1Combo cboActuatorType;
-        public C1.Win.C1List.C1Combo cboSpringNo;
-        public TextBox txtMinAir;
-        public TextBox txtMaxAir;
         public TextBox txtInvalidSelection;
-        public C1.Win.C1List.C1Combo cboActSize;
-        private SmartSelect.Classes.clsActuator objActuator;
 
-        public string[] sAttributeValues;
         string sMesg = null;
 
         //Marks the selection as invalid when MinReqAirPress is greater than MaxAllowAirPress

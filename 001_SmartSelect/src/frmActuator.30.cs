@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using MelvoLin;
-using PDF_Merger;
 namespace SmartSelect
 {
     public partial class frmActuator : Form

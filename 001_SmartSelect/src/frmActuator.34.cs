@@ -1,11 +1,7 @@
 using C1.Win.C1Chart;
 using MelvoLin;
 using SmartSelect.Classes;
-using SmartSelect.Classes.cls_Interface;
-using SmartSelect.Classes.DictionaryFunctions;
 using SmartSelect.LanguageResources;
-using OVT.FrameWork.OCR2.OvtLanguageTranslator.Common.Interfaces;
-using OVT.FrameWork.OCR2.OvtLanguageTranslator.Common.VOs;
 using System;
 using System.ComponentModel;
 using System.Drawing;

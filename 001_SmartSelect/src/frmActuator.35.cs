@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using C1.Win.C1List;
 using SmartSelect.Classes;
 using System.Data.SqlClient;
-using SmartSelect.Classes.SQLServer;
 using System.Data.OleDb;
 using SmartSelect.SGlobal;
 

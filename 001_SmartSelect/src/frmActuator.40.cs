@@ -4,7 +4,6 @@ using System.IO;
 using System.Web.UI;
 using System.Windows.Forms;
 using C1.Win.C1List;
-using OVTNEW;
 
 
 namespace SmartSelect
@@ -35,57 +34,17 @@ namespace SmartSelect
 
         #region "ActuatorType"
 
-        private void cboActuatorType_SelectionChangeCommitted(object sender, EventArgs e)
-        {
-            // The catch blocks in these handlers use "throw;", which rethrows the same exception
-            // with its stack trace intact. Errors therefore leave the handler exactly as they
-            // would without the try.
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
         #endregion
         #region "ActuatorAction"
 
-        private void cboActuatorAction_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
         #endregion
         #region "On increasing signal"
 
-        private void cboOnIncrSignal_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
         #endregion
         #region "Span"
 
-        private void cboSpringNo_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
         #endregion
         #region "Spring Range"
-
-        private void cboSpringRange_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-			}
-            catch (Exception ex) { throw; }
-
-        }
 
         private void cboSpringNo_Open(object sender, System.ComponentModel.CancelEventArgs e)
         {
@@ -93,40 +52,13 @@ namespace SmartSelect
         #endregion
         #region "Span 3100"
 
-        private void cboAct3100Span_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex)
-            {
-                throw;
-            }
-        }
 
         #endregion
         #region "Service"
 
-        private void cboService_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Fail Position"
 
-        private void cboFailPosition_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
 
         private void cboFailPosition_Open(object sender, System.ComponentModel.CancelEventArgs e)
         {
@@ -134,50 +66,12 @@ namespace SmartSelect
         #endregion
         #region "Shut Off Class"
 
-        private void cboShutOffClass_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex)
-            {
-                throw;
-            }
-
-        }
         #endregion
         #region "Actuator Size"
 
-        private void cboActSize_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
-
-        private void cboActSize_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
         #endregion
         #region "Actuator Model"
 
-        private void cboActuatorModel_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-                
-            }
-            catch (Exception ex) { throw; }
-
-        }
-
-        private void cboActuatorModel_FetchRowStyle(object sender, C1.Win.C1List.FetchRowStyleEventArgs e)
-        {
-            
-        }
         #endregion
         #region "HOD Required"
 
@@ -195,227 +89,55 @@ namespace SmartSelect
         #endregion
         #region "Stem Thrust"
 
-        private void txtStemThrust_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Torque"
 
-        private void lblTorqueUOM_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
-
-        private void txtTorque_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Stroke"
 
-        private void cboStroke_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Shut Off Delta P"
 
-        private void txtShutOffDelta_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Fact Up"
 
-        private void txtFact_Up_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Fact Down"
 
-        private void txtFact_Down_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Fact Min"
 
-        private void txtFact_Min_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "FOpen"
 
-        private void txtFOpen_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "FClose"
 
-        private void txtFClose_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex)
-            { throw; }
-
-        }
         #endregion
         #region "FMin"
 
-        private void txtFMin_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Act.Thrust"
 
-        private void txtActThrust_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
 
-        }
-
-        private void txtMaxAllowThrust_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Max. Allow. Air Pressure"
 
-        private void txtMaxAllowAirPress_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
         #endregion
         #region "Min. Req. Air Pressure"
 
-        private void txtMinReqAirPress_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Initial Bench Set"
 
-        private void txtInitialBenchSet_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Final Bench Set"
 
-        private void txtFinalBenchSet_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "INitial & Final Bench Set"
 
-        private void txtInitialBenchSet_3100_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
-
-        private void txtFinalBenchSet_3100_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Span"
 
-        private void txtSpan_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Actuator Stroke"
 
@@ -427,35 +149,15 @@ namespace SmartSelect
         #endregion
         #region "Bench Range"
 
-        private void txtBenchSetRange_TextChanged(object sender, EventArgs e)
-        {
-        }
         #endregion
         #region "Stroke time"
 
-        private void cboActSrokeTime_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex)
-            {
-                throw;
-            }
-        }
         #endregion
         #region "Power Supply"
 
-        private void cboPowerSupply_TextChanged(object sender, EventArgs e)
-        {
-        }
         #endregion
         #region "Shut Off Pressure"
 
-        private void txtShuttoffPress_TextChanged(object sender, EventArgs e)
-        {
-        }
         #endregion
         #region "Standard Spring"
 
@@ -467,16 +169,9 @@ namespace SmartSelect
         #endregion
         #region "Emergency Closure Unit"
 
-        private void cboECU_TextChanged(object sender, EventArgs e)
-        {
-        }
         #endregion
         #region "Trim Char"
 
-        private void txtTrimChar_TextChanged(object sender, EventArgs e)
-        {
-
-        }
         #endregion
         #region "Manual Override ECUElectrical"
         #endregion
@@ -486,91 +181,30 @@ namespace SmartSelect
 
         #region "ValveModel"
 
-        private void txtValveModel_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-
-            }
-            catch (Exception ex)
-            {
-                throw;
-            }
-
-        }
         #endregion
         #region "txtActType"
 
-        private void txtActType_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
 
 
-        private void txtActType_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
         #endregion
         #region "txtECUElectrical_Other"
 
-        private void txt_ECUOtherElec_TextChanged_1(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
         #endregion
         #region "Other Parts Textbox"
 
         #region "Other Model"
 
-        private void txt_OtherModelPnu_TextChanged_1(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-
-        }
         #endregion
         #region "Other Act. Size"
 
-        private void txt_OtherActSizePnu_TextChanged_1(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
         #endregion
         #region "Other Span"
 
-        private void txt_OtherSpanPnu_TextChanged_1(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
 
 
         #endregion
         #region "Other Spring"
 
-        private void txt_OtherSpringPnu_TextChanged_1(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
 
         #endregion
@@ -621,257 +255,50 @@ namespace SmartSelect
         #endregion
         #region "Flow Direction "
 
-        private void cboFlowDirection_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex)
-            {
-                throw;
-            }
-        }
         #endregion
         #region "Trim Char"
 
-        private void cboTrimControl_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "cboActMake"
 
-        private void cboActMake_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
 
         #endregion
         #region "Max. Orientation"
 
-        private void cboOrientation_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Input Signal"
 
-        private void cboInputSignal_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-        }
         #endregion
 
         #region "Limit Switches"
 
-        private void cboLimitSwitches_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Position Feedback"
 
-        private void cboPositionFeedback_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex)
-            {
-                throw;
-            }
-        }
         #endregion
         #region "Anti Condensation"
 
-        private void cboAntiCondensationHeater_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
         #region "Valve size"
 
-        private void cboValveSize_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
-
         #region "Max. Air Supply"
-
-        private void txtMaxAir_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
-
-
-
-        private void txtMaxAir_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
 
         #endregion
         #region " Min. Air Supp"
 
-        private void txtMinAir_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
-        private void txtMinAir_TextChanged(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
-        private void txtMinAir_Enter(object sender, EventArgs e)
-        {
-        }
-
-        private void txtMinAir_Leave(object sender, EventArgs e)
-        {
-            try
-            {
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
-        private void txtMaxAir_Leave(object sender, EventArgs e)
-        {
-            try
-            {
-
-
-            }
-            catch (Exception ex) { throw; }
-
-        }
         #endregion
 
-        private void txtStroke_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            // KeyPress fires before the typed character reaches txtStroke.Text. ValidchrOnly runs
-            // first and decides whether the key is kept, and the conversion below runs only for
-            // keys it leaves unhandled.
-            ValidchrOnly(this.txtStroke, e);
-            if (e.Handled == false)
-            {
-                // Backspace (character code 8) is let through without converting, so deleting
-                // digits does not rewrite the value between keystrokes. Every other accepted key
-                // calls UnitChange with the text as it stood before that key landed.
-                if (e.KeyChar == 8)
-                    e.Handled = false;
-                else
-                    UnitChange("Length3", "ft", "m", this.txtStroke, this.cboStroke);
-            }
-        }
 
-        /// <summary>
-        /// Leave repeats the conversion because the KeyPress path never sees the last character
-        /// typed, so this is the pass that works on the complete text. Typing "12" gives UnitChange
-        /// the texts "" and "1" during KeyPress, and only here does it get "12".
-        /// </summary>
-        private void txtStroke_Leave(object sender, EventArgs e)
-        {
-            UnitChange("Length3", "ft", "m", this.txtStroke, this.cboStroke);
-        }
         #endregion
         #region "SafetyFactor"
-        private void txtSafetyFactor_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            // This uses the same character filter as txtStroke but does no unit conversion.
-            // Rounding happens in TextChanged.
-            ValidchrOnly(this.txtSafetyFactor, e);
-        }
 
-        private void txtSafetyFactor_TextChanged(object sender, EventArgs e)
-        {
-            // Empty text is skipped because Convert.ToDecimal cannot parse it. Any other text that
-            // is not a decimal in the current culture throws FormatException from this handler.
-            if (txtSafetyFactor.Text != "")
-            {
-                // Setting Text here raises TextChanged again. The nested call sees a value that is
-                // already rounded and rounds to itself, so it stops after one extra pass.
-                // Math.Round on decimal rounds half to even: "3.14159" becomes "3.14" and "2.345"
-                // becomes "2.34".
-                txtSafetyFactor.Text = Convert.ToString(Math.Round(Convert.ToDecimal(txtSafetyFactor.Text), 2));
-            }
-        }
         #endregion
         #region "4040"
         private void cboECUElectrical_MouseMove(object sender, MouseEventArgs e)
         {
         }
-        private void cboECU_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
         #endregion
 
-        private void cboActuatorType_MouseMove(object sender, MouseEventArgs e)
-        {
-        }
-
-        /// <summary>
-        /// Supplies the floating cell tips enabled on cboHODRequired by its CellTips setting.
-        /// </summary>
-        private void cboHODRequired_FetchCellTips(object sender, FetchCellTipsEventArgs e)
-        {
-            // e.Row counts from the top of the visible drop-down rows, so FirstVisibleRow is added
-            // to reach the list row. With FirstVisibleRow 10 and e.Row 2, the tip comes from row
-            // 12. Only column 0 gets a tip, and its text is taken from the ACTCODE column.
-            if (e.Col == 0)
-                e.CellTip = cboHODRequired.Columns["ACTCODE"].CellText(cboHODRequired.FirstVisibleRow + e.Row);
-        }
         #endregion
         #region "Button Event"
 

@@ -8,7 +8,6 @@ using MelvoLin;
 using C1.Win.C1TrueDBGrid;
 using SPLPDFMerger;
 using System.Data.SqlClient;
-using PopBoxDecimalPlaces;
 using SmartSelect.Classes;
 using C1.Win.C1Input;
 using SmartSelect.LanguageResources;

@@ -6,6 +6,14 @@ namespace SmartSelect
 {
     public partial class frmActuator : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Constructor for frmActuator
+        /// </summary>
+        public frmActuator()
+        {
+            InitializeComponent();
+        }
+
         #region Events
         private void frmActuator_Load(object sender, System.EventArgs e)
         {

@@ -14,7 +14,6 @@ using C1.Win.C1Input;
 using C1.Win.C1Command;
 using C1.Win.C1TrueDBGrid;
 using C1.Win.C1Chart;
-using C1.Win.C1Gauge;
 
 using SmartSelect.Classes;
 
@@ -27,11 +26,6 @@ namespace SmartSelect
 {
     public partial class frmCompareAtlSolution : C1RibbonForm
     {
-
-        private enum AttributeType
-        {
-            Safe,Selection,Actuator
-        }
 
         #region Fucntions Section
         private void SetSingleFlxGridFormat()
@@ -578,7 +572,6 @@ namespace SmartSelect
 
     
         #region Declaration
-        private Label lblTotalFlowRateUOM;
         #endregion
     }
 

@@ -6,10 +6,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.Resources;
 
-using SmartSelect.C1SsDataSetTableAdapters;
 using Microsoft.Reporting.WinForms;
 using C1.Win.C1FlexGrid;
-using OVT.UnitConversion;
 
 
 namespace SmartSelect

@@ -64,7 +64,6 @@ namespace SmartSelect
 		private DataTable dtCustomGraph;
 		private DataTable dtServiceData;
 
-        private IContainer components;
         private Panel pnlSelected;
         private GroupBox grpValve;
         private TextBox txtMaxTemperature;

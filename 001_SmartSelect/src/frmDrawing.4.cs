@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using SPLPdfMerger;
 using SmartSelect.Classes;
 using System.Data.OleDb;
 using MelvoLin;

@@ -8,17 +8,13 @@ using System.Windows.Forms;
 using System.Timers;
 using System.IO.Compression;
 
-using OVT.Controls;
 
 using SmartSelect.Classes;
-using SmartSelect.Modules;
 
 using MelvoLin;
 using FarPoint.Excel;
 using SPLPDFMerger;
-using SmartSelect.Reports.Common;
 using C1.Win.C1FlexGrid;
-using SmartSelect.Reports.Accumulation;
 
 
 #endregion ------------------------------------------

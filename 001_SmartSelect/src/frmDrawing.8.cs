@@ -1,4 +1,3 @@
-using SmartSelect.SMARTSELECTDBDataSetTableAdapters;
 namespace SmartSelect
 {
     using System;

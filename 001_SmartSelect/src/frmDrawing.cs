@@ -88,10 +88,6 @@ namespace SmartSelect
 
         #region "Constructors"
 
-        public frmDrawing()
-        {
-            InitializeComponent();
-        }
         #endregion
 
         #region "Utilties"

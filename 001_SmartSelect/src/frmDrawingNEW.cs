@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using FarPoint.Win.Spread.Model;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 

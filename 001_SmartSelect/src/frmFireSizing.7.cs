@@ -9,9 +9,7 @@ using C1.Win.C1TrueDBGrid;
 using iTextSharp;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using OVT.QuamevanObjects;
 using SPLPDFMerger;
-using TemporaryFilesHelperNameSpace;
 namespace SmartSelect { 
 	public partial class frmFireSizing : Form {
 		/// <summary>

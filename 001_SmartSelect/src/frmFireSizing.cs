@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using QuaroDor;
 using SmartSelect.Classes;
 using QuaroDor.Sizing_DataStructures;
-using SmartSelect.BusinessLayer;
 
 namespace SmartSelect
 {
@@ -23,7 +22,6 @@ namespace SmartSelect
         /// </summary>
         OleDbConnection objOleDbConnection = new OleDbConnection(sConStringSidh);
         private HydroFireSizingParameters objHydroFireSizingParameters;
-        public static string sConStringSidh = null;
 
         DataTable dtCombo = new DataTable();
         Sizing_CalculateThermoDynamicProperties objCalculateThermoDynamic = new Sizing_CalculateThermoDynamicProperties();

@@ -1,4 +1,3 @@
-using PDFWriter;
 using SmartSelect.Classes;
 using QuaroDor;
 using System;

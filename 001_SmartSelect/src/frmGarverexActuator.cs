@@ -55,7 +55,6 @@ namespace SmartSelect
 
         #region Controls
 
-        private System.ComponentModel.IContainer components;
         private C1.Win.C1Command.C1DockingTabPage c1DockingTabPage1;
         private System.Windows.Forms.GroupBox grpOptions;
         private System.Windows.Forms.GroupBox grpSelectionData;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1Ribbon;
 using SmartSelect.Classes;
-using SmartSelect.ErrorHandling;
 
 namespace SmartSelect
 {

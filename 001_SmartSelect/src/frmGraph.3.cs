@@ -8,9 +8,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using C1.Win.C1Ribbon;
-using SmartSelect.DBCommon;
-using SmartSelect.DBConnection;
-using SmartSelect.Services;
 using SmartSelect.Global;
 using System.Text;
 

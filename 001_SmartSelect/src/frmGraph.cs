@@ -12,6 +12,14 @@ namespace SmartSelect
     public partial class frmGraph : C1RibbonForm
     {
         /// <summary>
+        /// Constructor for frmGraph
+        /// </summary>
+        public frmGraph()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
         /// Plots two five-point series for one line item: series A uses the flow coefficient
         /// interpolated from each travel, and series B uses 100 minus that travel. Each point also
         /// fills a legend label beside the chart. Any exception is reported in a message box, and

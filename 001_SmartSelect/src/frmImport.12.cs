@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1Command;
-using C1.Win.C1Gauge;
 using SmartSelect;
 using C1.Win.C1FlexGrid;
 using SmartSelect.Classes;

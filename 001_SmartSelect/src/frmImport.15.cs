@@ -7,13 +7,11 @@ using System.Data;
 using System.Data.OleDb;
 using System.Configuration; using MelvoLin; using QuaroDor;
 using SmartSelect.Classes;           //This will allow Application wide Static Methods
-using SmartSelect.Classes.Calcn;     //This will allow Application wide Static Methods
 
 #endregion
 
 #region OVT Custom Controls
 
-using OVT.Controls;
 
 #endregion
 #endregion

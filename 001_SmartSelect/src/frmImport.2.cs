@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using OVT.CustomControl;
 using SmartSelect.Classes;
 using SmartSelect.LanguageResources;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using SmartSelect.Classes;
 using C1.Win.C1Input;
-using SmartSelect.OdbcConnectionProject;
 using System.Data.OleDb;
 using C1.Win.C1Command;
 using C1.Win.C1Ribbon;

@@ -4,12 +4,10 @@ using System.Data;
 using System.Data.OleDb;
 using System.Globalization;
 using System.Windows.Forms;
-using CrplStartUp;
 using System.Web;
 using SmartSelect.Classes;
 
 using C1.Win.C1Command;
-using SDLProgressbar;
 using MelvoLin;
 using System.Collections.Generic;
 

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using SmartSelect.Classes;
 using C1.Win.C1Ribbon;
 using System.Data.OleDb;
-using Quamevan.CustomControls;
-using OVT.CommonCtrl;
 using C1.Win.C1Input;
 #endregion
 

@@ -47,24 +47,6 @@ namespace SmartSelect
             public bool ISVersionMisMacth = false;
             #endregion
         #region Controls
-            private System.ComponentModel.IContainer components;
-            private System.Windows.Forms.Label lblImportFile;
-            private C1.Win.C1Input.C1Button btnImportFile;
-            private System.Windows.Forms.GroupBox grbImportFileDetail;
-            private System.Windows.Forms.Label lblProject;
-            private System.Windows.Forms.CheckBox chkSelectAll;
-            private System.Windows.Forms.Label lblItemDescription;
-            private System.Windows.Forms.GroupBox grbRivisionOptions;
-            private System.Windows.Forms.RadioButton rbWithoutRivision;
-            private System.Windows.Forms.RadioButton rbWithRivision;
-            private C1.Win.C1Input.C1Button btnImport;
-            private C1.Win.C1Input.C1Button btnClose;
-            private C1.Win.C1TrueDBGrid.C1TrueDBGrid grdItem;
-            private C1.Win.C1Input.C1TextBox txtProject;
-            private C1.Win.C1Input.C1TextBox txtImportFile;
-            private System.Windows.Forms.ImageList imgValInval;
-            private System.Windows.Forms.Label lblLegend;
-            private System.Windows.Forms.Label lblMessage;
         #endregion
         #region Constructors
 

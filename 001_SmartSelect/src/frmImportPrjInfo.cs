@@ -17,7 +17,6 @@ using SmartSelect.LanguageResources;
 
 
 
-using SQuote.ProcessItems;
 
 #endregion
 

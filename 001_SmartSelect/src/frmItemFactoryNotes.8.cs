@@ -1,11 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using C1.Win.C1Ribbon;
-using SmartSelect.DataSetParametersTableAdapters;
-using SmartSelect.DataSetSizingTableAdapters;
-using SmartSelect.DataSetSmartSelectReportTableAdapters;
-using SmartSelect.DataSetToReportTableAdapters;
-using SmartSelect.DataSetValiditionTableAdapters;
 namespace SmartSelect
 {
     public partial class frmItemFactoryNotes : System.Windows.Forms.Form

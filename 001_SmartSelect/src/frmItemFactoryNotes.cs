@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using MelvoLin;
-using OleDB;
 using System.Data.OleDb;
 using C1.Win.C1TrueDBGrid;
 using C1.Win.C1Input;

@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using SmartSelect.Classes;
-using SmartSelect.Classes.UOMChanges;
 using C1.Win.C1TrueDBGrid;
 using C1.Win.C1Command; 
 using System.Resources;

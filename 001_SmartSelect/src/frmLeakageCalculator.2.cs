@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using CmnCntrls;
-using Leakage;
-using Leakage.Properties;
 using C1.Win.C1Command;
 using SmartSelect.Properties;
 

@@ -12,6 +12,14 @@ namespace SmartSelect
 {
     public partial class frmLeakageCalculator : C1.Win.C1Ribbon.C1RibbonForm
     {
+        /// <summary>
+        /// Constructor for frmLeakageCalculator
+        /// </summary>
+        public frmLeakageCalculator()
+        {
+            InitializeComponent();
+        }
+
         #region Set Form Style
 
         private void SetFormStyle()

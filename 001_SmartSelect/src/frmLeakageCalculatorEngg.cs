@@ -16,7 +16,6 @@ using System.Management;
 
 using MelvoLin;
 using QuaroDor;
-using OfflineFunctionality;
 namespace SmartSelect
 {
     public partial class frmLeakageCalculator : C1.Win.C1Ribbon.C1RibbonForm

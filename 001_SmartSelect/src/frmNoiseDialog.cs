@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using C1.Win.C1Command;
 using SmartSelect.Classes;
-using SmartSizing.Classes;
 using MelvoLin;
 
 namespace SmartSelect {

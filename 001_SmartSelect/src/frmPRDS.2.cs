@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using System.Resources;
 using SmartSelect.LanguageResources;
-using ReportDocumentGenerator.PropertyListDocumentGenerator;
-using ReportDocumentGenerator;
 using SPLPDFMerger;
 
 namespace SmartSelect

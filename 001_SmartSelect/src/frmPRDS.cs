@@ -11,15 +11,21 @@ using C1.Win.C1List;
 using C1.Win.C1Command;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
-using C1.Win.C1Gauge;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using OVTCOMMONCONTROLS;
 using C1.Win.C1SuperTooltip;
 namespace SmartSelect
 {
     public partial class frmPRDS : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Constructor for frmPRDS
+        /// </summary>
+        public frmPRDS()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Tags "1" to "5" mark each field's service-case column; setup continues in
         /// InitializeComponentPart2 through Part7.

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using C1.Win.C1SuperTooltip;
 using C1.Win.C1TrueDBGrid;
-using ConfigConnection;
 using OVT.CustomControls;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
@@ -17,7 +16,6 @@ using PdfImportedPage = iTextSharp.text.pdf.PdfImportedPage;
 using PdfReader = iTextSharp.text.pdf.PdfReader;
 using PdfWriter = iTextSharp.text.pdf.PdfWriter;
 using C1.Win.C1Command;
-using SGlobal.Classes;
 using QuaroDor;
 #endregion
 

@@ -14,48 +14,6 @@ using System;
 
 	public partial class frmPricing : System.Windows.Forms.Form
 	{
-
-
-		bool IsDataLoading;
-		protected internal string sSelectionTableName;
-		DataTable dtPricing;
-		private System.Windows.Forms.TextBox txtCNMultiplier;
-        public C1.Win.C1TrueDBGrid.C1TrueDBGrid grdPricing;
-		private System.Windows.Forms.TextBox txtChargeTotal;
-		private System.Windows.Forms.TextBox txtDiscount;
-		private System.Windows.Forms.TextBox txtOtherAdderTotal;
-
-        public C1.Win.C1TrueDBGrid.C1TrueDBGrid grdCustomPricing;
-		private System.Windows.Forms.TextBox txtNetTotalUnitPrice;
-		private System.Windows.Forms.RichTextBox rtxtAuthReference;
-		private System.Windows.Forms.TextBox txtLineQty;
-		private System.Windows.Forms.Label lblNetTotalPrice;
-		private C1.Win.C1List.C1Combo cboDiscountType;
-		private C1.Win.C1List.C1Combo cboDiscountApplicableOn;
-		private C1.Win.C1List.C1Combo cboCurrency;
-		public System.Windows.Forms.TextBox txtLineId;
-		private System.Windows.Forms.Label lblMsg;
-        public C1.Win.C1Command.C1DockingTab docTabPricing;
-		private System.Windows.Forms.Label lblCVTotalPrice;
-		private System.Windows.Forms.TextBox txtTotalPrice;
-		public System.Windows.Forms.TextBox txtDshLineId;
-        public C1.Win.C1Command.C1DockingTabPage docTabPagePricing;
-        public C1.Win.C1Command.C1DockingTabPage docTabPageDshPricing;
-		public System.Windows.Forms.TextBox txtTotalNetPrice;
-		public System.Windows.Forms.TextBox txtCurrencyConversionFactor;
-		public System.Windows.Forms.TextBox txtCVCurrencyConversion;
-		private System.Windows.Forms.Label lblCurrencyForQuote;
-		private System.Windows.Forms.Label lblLogo;
-        public C1.Win.C1Command.C1DockingTabPage docTabPageHSPRVPricing;
-
-		public string sValveModelID;
-		private string sValue;
-		private string sql;
-		private string sColName;
-		private string sCurrency;
-		private clsGlobalVariables.Attributes objAttributes = new clsGlobalVariables.Attributes();
-
-
 		public void LoadPrice()
 		{
 			try

@@ -18,43 +18,9 @@ namespace SmartSelect
         #region Private variables
 
         #region ControlVariables
-        private bool IsPricingSaved = false;
-        protected internal string sSelectionTableName;
 
-        private TextBox txtCNMultiplier;
-        private TextBox txtChargeTotal;
-        public C1TrueDBGrid grdCustomPricing;
-        private C1Combo cboDiscountType;
-        private C1Combo cboDiscountApplicableOn;
-        public C1DockingTab docTabPricing;
-        private TextBox txtTotalPrice;
-        private C1Combo cboDshDiscountType;
-        private TextBox txtDshLineQty;
-        private RichTextBox rtxtDshAuthReference;
-        private TextBox txtDshNetTotalUnitPrice;
-        private TextBox txtDshDiscountAmt;
-        private TextBox txtDshTotalUnitPrice;
-        public C1TrueDBGrid grdDshCustomPricing;
-        private TextBox txtDshOtherAdderTotal;
-        private TextBox txtDshDiscount;
-        private TextBox txtDshChargeTotal;
-        private TextBox txtDshCnMulti;
-        public TextBox txtDshTotalPrice;
-        public TextBox txtCurrencyConversionFactor;
-        public TextBox txtCurrencyForQuote;
-        public TextBox txtDshTotalNetPrice;
-        public TextBox txtHSPRVTotalPrice;
-        public C1TrueDBGrid grdHSPRVCustomPricing;
-        private TextBox txtHSPRVChargeTotal;
-        private TextBox txtHSPRVCnMulti;
-        private C1Combo cboDshDiscAppOn;
-        public string sValveModelID;
-        private string sValue;
-        private string sql;
-        private string sPrevTotalNetPrice = string.Empty;
         #endregion //ControlVariables
 
-        private MelvoLin.clsGlobalVariables.Attributes objAttributes;
         #endregion //PrivateVariables
 
         #region Methods

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
-using SmartSelect.BeanFiles;
-using SmartSelect.BsnsLayer;
 using System.Text;
 
 namespace SmartSelect

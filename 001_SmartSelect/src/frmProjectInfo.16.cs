@@ -2,7 +2,6 @@
 using System;
 using System.Windows.Forms ;
 using System.Management;
-using SmartSelect.old;
 using Microsoft.Win32;
 
 namespace SmartSelect

@@ -8,12 +8,9 @@ using System.Xml.XPath;
 using C1.Win.C1List;
 using C1.Win.C1Command;
 using C1.Win.C1FlexGrid;
-using C1.Win.C1FlexGrid.Util;
 using C1.Win.C1SuperTooltip;
-using NetBP.CustomGridLibrary;
 using Microsoft.Reporting.WinForms;
 using MelvoLin;
-using BL_Library;
 using SmartSelect.LanguageResources;
 using Hashtable = System.Collections.Hashtable;
 

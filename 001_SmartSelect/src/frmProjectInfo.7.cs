@@ -42,11 +42,6 @@ using FarPoint.Win.Spread;
 using C1.Win.C1FlexGrid;
 using FarPoint.Win.Spread.CellType;
 using SmartSelect.Classes;
-using SmartSelect.Forms.Newsproductcomponents;
-using SmartSelect.Classes.ValidationClasses;
-using SmartSelect.Forms.CIRForms;
-using SmartSelect.Forms.CIR;
-using FarPoint.CalcEngine;
 
 #endregion
 

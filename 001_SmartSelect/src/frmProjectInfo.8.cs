@@ -8,7 +8,6 @@ namespace SmartSelect
 {
     public partial class frmProjectInfo : Form
     {
-        private string sQuery;
 
         /// <summary>
         /// Sums the line and dash header net prices into one line total, writes it to both headers

@@ -12,6 +12,14 @@ namespace SmartSelect
 {
     public partial class frmProjectInfo : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Constructor for frmProjectInfo
+        /// </summary>
+        public frmProjectInfo()
+        {
+            InitializeComponent();
+        }
+
         public bool IsflxExchangeRate_LeaveEdit = false;
         public double dTotal;
         public double dTotalPrice;

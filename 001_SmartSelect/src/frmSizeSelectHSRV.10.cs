@@ -6,7 +6,6 @@ using QuaroDor;
 using MelvoLin;
 
 using System.Data.SqlClient;
-using SmartSelect.Queries;
 
 namespace SmartSelect
 {

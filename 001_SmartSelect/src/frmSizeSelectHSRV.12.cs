@@ -1,12 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using QuaroDor.Class_Files;
-using QuaroDor.NozzleOrientationDll;
-using SmartSelect.Class_Files.SizeDataBase;
 using SmartSelect.Classes;
-using SmartSelect.Class_Files;
-using SmartSelect.Class_Files.Save;
 
 namespace SmartSelect
 {

@@ -5,29 +5,14 @@ using MelvoLin;
 using SmartSelect.Classes;
 using C1.Win.C1Ribbon;
 using System.Resources;
-using FieldLimit.Windows.Forms;
 using System.Diagnostics.Eventing.Reader;
 using System.Data.SqlClient;
 using System.Linq;
 using C1.Win.C1TrueDBGrid;
-using RendaFen.HelpMeSelectPSV.Classes;
-using RendaFen.HelpMeSelectPSV;
-using PSVIntranetUS;
-using PSVInternetUS;
-using RendaFen.Dyna1Changes.Library;
 using System.Web.Services;
-using SMCSizingEngine;
 using System.Net.NetworkInformation;
 using System.Net.Mail;
 using System.Web;
-using ManualTotalCalc;
-using RendaFen.CorpCommon;
-using SmartSelect.Interface;
-using RendaFen;
-using ServiceLoggerClient;
-using AutoPPUnitity;
-using RendaFen.Encryption;
-using RendaFen.Globals.Classes;
 
 namespace SmartSelect
 {

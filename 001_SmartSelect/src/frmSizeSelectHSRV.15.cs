@@ -1,12 +1,3 @@
-using SmartCommon;
-using SmartCommon.Brands.Core;
-using SmartCommon.Brands.Core.Info;
-using SmartCommon.Brands.Core.Reports;
-using SmartCommon.PressureEquipment;
-using SmartCommon.PressureEquipment.Core;
-using SmartCommon.PressureEquipment.Core.Report;
-using SmartCommon.PressureEquipment.Information;
-using SmartCommon.Shared;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;

@@ -16,39 +16,6 @@ namespace SmartSelect
     {
         #region "Attributes"
 
-        public static string[] str_orderCode;
-        private Control[] cmbOrderCodeArr;
-
-        private bool isValveTagChanged;
-        public bool IsDataLoading = false;
-
-        private int iInletSizeID;
-        private int iOutletSizeID;
-
-        private bool iquaroDorDataChanging_basesOnUnit;
-        private double dPressureInPSIG;
-        public C1.Win.C1List.C1Combo cboFluidType;
-        private C1.Win.C1List.C1Combo cboStandard;
-        public System.Windows.Forms.Panel pnlSelectionHSRV;
-        public C1.Win.C1List.C1Combo c1Combo1;
-        public TextBox txtOrderCode;
-        public C1.Win.C1List.C1Combo c1Combo2;
-        public TextBox txtSetPress;
-        public C1.Win.C1List.C1Combo cboSetPUOM;
-        public TextBox txtOrderCodeDisplay;
-        public CheckBox chkBackflowPreventer;
-        public CheckBox chkLiftLever;
-        public CheckBox chkFilter;
-        public CheckBox chkUnloader;
-        public CheckBox chkSnubber;
-        public CheckBox chkFieldTestConnection;
-        MelvoLin.clsCommon objCommon = new MelvoLin.clsCommon();
-        QuaroDor.clsUnitsConversion objUnitsConversion = new clsUnitsConversion();
-        public string[] sAttributeValues;
-        private string sAccessoriesOrderCode = "";
-        private string sSpringCodeOrderCode = "";
-        private static int iCounter = 0;
-        public static int code_position = 0;
         #endregion
 
         /// <summary>

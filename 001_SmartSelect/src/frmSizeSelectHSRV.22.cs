@@ -11,12 +11,8 @@ using C1.Win.C1Command;
 
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using FarPoint.Win.Spread.Model;
-using FarPoint.Win.Spread.DrawingSpace;
-using FarPoint.Win.Spread.CalcEngine;
 
 using SmartSelect.Classes;
-using SmartSelect.ModifiedControls;
 using QuaroDor.Sizing_DataStructures;
 
 namespace SmartSelect

@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using System.Drawing;
-using FarPoint.CalcEngine;
 using FarPoint.Excel;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
-using FarPoint.Win.Spread.Model;
 using C1.Win.C1List;
 using System.Windows.Forms;
 using SmartSelect.Classes;

@@ -7,21 +7,14 @@ using SmartSelect.Classes;
 using System.Configuration;
 using FarPoint.Win.Spread;
 using System.Data;
-using SmartSelect.Classes.ODB;
 using System.Drawing.Printing;
 using MelvoLin;
 using SmartSelect.Units;
-using SmartSelect.ReportView;
-using SmartSelect.Drawings;
 using C1.Win.C1Chart;
 using C1.Win.C1List;
 using System.Windows.Input;
-using SmartSelect.Classes.DataConversion;
-using SmartSelect.HSRVSizingCalculations.Calculations;
-using SmartSelect.HSRVSizingCalculations.TwoPhase;
 using System.Text.RegularExpressions;
 using SmartSelect.Resources;
-using SmartSelect.PartNumbers.HydrosealRV;
 
 namespace SmartSelect
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using C1.Win.C1TrueDBGrid.Printing;
 using MelvoLin;
 using System.Web.Services;
 using C1.Win.C1TrueDBGrid;

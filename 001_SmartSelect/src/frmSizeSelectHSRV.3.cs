@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using C1.Win.C1List;
 using SmartSelect.Classes;
-using SmartSelect.BusinessLogicLayer;
 using MelvoLin;
 namespace SmartSelect
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SmartSelect.Classes;
 using static SmartSelect.Classes.clsUnitsConversion;
-using SmartSelectMath;
 using SmartSelect;
 using System.Linq;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using SGlobal = SmartSelect.Classes.Global;
 using sXMLVariantAssemblyInfo = SmartSelect.Classes.Global.XMLVariantAssemblyInfo;
 using SmartSelect.Classes;
-using SmartSelect.ManualValveCalculation;
 
  namespace SmartSelect
 {

@@ -3,23 +3,14 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Web;
-using OVT.Operational.Controls;
 using SmartSelect.Classes;
 using SmartSelect.Units;
 using MelvoLin;
 #region Region for OVT Controls
-using OVT.CustomControls.ImageControls;
-using OVT.CustomControls.Button;
-using OVT.CustomControls.Label;
-using OVT.CustomControls.ImageTextControls;
-using OVT.CustomControls.CheckBox;
-using OVT.CustomControls.GroupBox;
 using C1.Win.C1List;
 using C1.Win.C1Command;
 using C1.Win.C1TrueDBGrid;
-using OVT.CustomControls.TextBox;
 using C1.Win.C1Input;
-using OVT.CustomControls.OVTHeadBar;
 #endregion
 #endregion
 namespace SmartSelect

@@ -6,7 +6,6 @@ namespace SmartSelect {
     using SmartSelect.Classes;
     using QuaroDor;
     using MelvoLin;
-    using SLanguage;
 
     public partial class frmSizeSelectHSRV : Form {
         private void cboHasRuptureDisk_TextChanged(object sender, System.EventArgs e) {

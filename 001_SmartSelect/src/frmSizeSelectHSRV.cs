@@ -41,11 +41,6 @@ namespace SmartSelect
         /// </summary>
         public string[] sAttributeValues = new string[4];
         /// <summary>
-        /// Static, so one value is shared by every instance of this form and must be assigned
-        /// before the first instance is constructed.
-        /// </summary>
-        public static string sConStringSidh;
-        /// <summary>
         /// The connection string is read once, when this field is initialized. Assigning
         /// sConStringSidh after the form exists does not change this instance's connection; only
         /// forms created later pick up the new value.

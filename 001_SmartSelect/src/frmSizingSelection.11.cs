@@ -6,12 +6,9 @@ using System.Data;
 using System.Security.Principal;
 
 using SmartSelect.Classes;
-using Visited.CustomControls;
 
 using QuaroDor;
 using MelvoLin;
-using WindowsFormPopup;
-using SmartSelect.CustomControls;
 using SmartSelect;
 
 

@@ -5,12 +5,9 @@ using System.Text.RegularExpressions;
 using C1.Win.C1List;
 using C1.Win.C1Command;
 using SmartSelect.Classes;
-using OVTSIControls;
-using OVTControls.Controls;
 using QuaroDor;
 using C1.Win.C1FlexGrid;
 using System.Runtime;
-using DataConnectivity;
 using MelvoLin;
 
 namespace SmartSelect

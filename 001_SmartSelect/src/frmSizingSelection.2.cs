@@ -14,7 +14,6 @@ using System.Net.NetworkInformation;
 using SmartSelect.Classes;
 using System.Xml.Serialization;
 using C1.Win.C1TrueDBGrid;
-using C1.Win.C1Gauge;
 
 
 namespace SmartSelect

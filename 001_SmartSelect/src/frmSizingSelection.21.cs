@@ -5,7 +5,6 @@ using C1.Win.C1Input;
 using C1.Win.C1List;
 using C1.Win.C1TrueDBGrid;
 using SmartSelect.QuaroDor;
-using C1.Win.C1Gauge;
 using SmartSelect.QuaroDor.OrificeCalculationHelper;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;

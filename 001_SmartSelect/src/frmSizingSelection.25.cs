@@ -9,8 +9,6 @@ using System.Drawing.Printing;
 using System.Timers;
 using QuaroDor;
 using QuaroDor.Sizing_DataStructures;
-using QuaroDor.ArrayObjects;
-using QuaroDor.ArrayObjects_C1Combo;
 using SmartSelect;
 using SmartSelect.Classes;
 using C1.Win.C1List;

@@ -12,21 +12,15 @@ using QuaroDor;
 using System.Resources;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using FarPoint.Win.Spread.Model;
-using FarPoint.Win.Spread.Design;
 using Microsoft.Reporting.WinForms;
 using System.Xml.XPath;
-using SGlobal.MsXml;
-using SGlobal.DateTimeHelper;
 using Microsoft.Win32;
 using System.Data.Common;
 using System.Runtime.Remoting;
 using SPLPDFMerger;
 using OVT.CustomControls;
 using System.Net.Mail;
-using DotNetExcel;
 using System.Web.UI.WebControls;
-using AC.Classes;
 
 namespace SmartSelect
 {

@@ -9,8 +9,6 @@ using System.Web;
 using SmartSelect.Classes;
 using SmartSelect.LanguageResources;
 using QuaroDor;
-using SCommon;
-using SPDFExportImport;
 using C1.Win.C1List;
 
 namespace SmartSelect

@@ -8,12 +8,9 @@ using C1.Win.C1TrueDBGrid;
 using SmartSelect.Classes;
 using SmartSelect.LanguageResources;
 using QuaroDor;
-using QuaroDor.SDataLogic;
 using Resource = SmartSelect.LanguageResources.Resource;
 using System.Data;
 using MelvoLin;
-using SGlobal.BusinessLogic;
-using SGlobal.DataLogic;
 using System.Linq;
 using System.Data.Common;
 

@@ -7,66 +7,7 @@ namespace SmartSelect
 {
 	public partial class frmSizingSelection : System.Windows.Forms.Form
 	{
-        private TextBox txtOther22;
-        public TextBox txtOther21;
-        private TextBox txtOther20;
-        private TextBox txtOther19;
-        private TextBox txtOther14;
-        private TextBox txtOther8;
-        private TextBox txtOther3;
-        private TextBox txtOther2;
-        private TextBox txtOther23;
-        private TextBox txtOther24;
-        public C1DockingTab docTabSizing;
-		public C1DockingTab docTabSelection;
-		public System.Windows.Forms.Panel pnlService;
-		protected internal System.Windows.Forms.TextBox txtVapourPressure4;
-		protected internal System.Windows.Forms.TextBox txtVapourPressure3;
-		protected internal System.Windows.Forms.TextBox txtVapourPressure2;
-		protected internal System.Windows.Forms.TextBox txtLiquidGF4;
-		protected internal System.Windows.Forms.TextBox txtLiquidGF3;
-		protected internal System.Windows.Forms.TextBox txtLiquidGF2;
-		protected internal System.Windows.Forms.TextBox txtLiquidGF1;
-		protected internal System.Windows.Forms.TextBox txtViscosity4;
-		protected internal System.Windows.Forms.TextBox txtViscosity3;
-		protected internal System.Windows.Forms.TextBox txtViscosity2;
-		protected internal System.Windows.Forms.TextBox txtViscosity1;
-		protected internal System.Windows.Forms.TextBox txtCriticalPressure4;
-		protected internal System.Windows.Forms.TextBox txtCriticalPressure3;
-		protected internal System.Windows.Forms.TextBox txtCriticalPressure2;
-		protected internal System.Windows.Forms.TextBox txtCriticalPressure1;
-		protected internal System.Windows.Forms.TextBox txtFlowrate4;
-		protected internal System.Windows.Forms.TextBox txtFlowrate3;
-		protected internal System.Windows.Forms.TextBox txtFlowrate2;
-		protected internal System.Windows.Forms.TextBox txtTemperature5;
-		protected internal System.Windows.Forms.TextBox txtOutletPressure5;
-		protected internal System.Windows.Forms.TextBox txtInletPressure5;
-		protected internal System.Windows.Forms.TextBox txtFlowrate5;
-        public System.Windows.Forms.Panel pnlSelection;
-        public TextBox txtTotalFlowrate3;
-        public TextBox txtTotalFlowrate2;
-        public TextBox txtTotalFlowrate4;
-        public TextBox txtTotalFlowrate5;
-        public TextBox txtSpecificHeat4;
-        public TextBox txtSpecificHeat3;
-        public TextBox txtSpecificHeat2;
-        public TextBox txtSpecificHeat1;
-        public C1.Win.C1Input.C1Button btnCalculate; 
-        public TextBox txtOther6;
-        public TextBox txtOther5;
-        public TextBox txtOther7;
-        public TextBox txtOther17;
-        public TextBox txtOther16;
-        public TextBox txtOther15;
-        public TextBox txtOther12;
-        public TextBox txtOther11;
-        public TextBox txtOther10;
-        public TextBox txtOther9;
-        public TextBox txtOther4;
-        public TextBox txtOther18;
-        public TextBox txtOther13;
 
-        private bool isNegative = false;
         private void txtVapourPressure2_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             string str;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using C1.Win.C1SuperTooltip;
 using MelvoLin;
-using SmartSelect.CommonClasses;
 using SmartSelect.LanguageResources;
 
 namespace SmartSelect

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using OVTControlLib;
 using C1.Win.C1Input;
 using C1.Win.C1Command;
 using C1.Win.C1SuperTooltip;

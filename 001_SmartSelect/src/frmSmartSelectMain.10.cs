@@ -20,7 +20,6 @@ using OVT.CustomControls;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using System.Web;
-using SmartSelect.COMMON;
 using MelvoLin;
 namespace SmartSelect
 {

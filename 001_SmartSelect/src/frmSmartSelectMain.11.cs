@@ -5,19 +5,9 @@ using System.Windows.Forms;
 using C1.Win.C1Ribbon;
 using C1.Win.C1Command;
 using MelvoLin;
-using EMSCommandsAPI.Common;
 using System.Drawing.Printing;
 using System.Resources;
-using ExceptionLog;
 using SmartSelect.Classes;
-using SGlobal.Resources;
-using EMSBanyMatrixAPI.Globals;
-using EMSCommandsAPI.Common.Items;
-using EMSCommandsAPI.Common.Connector;
-using EMSCommandsAPI.Common.Connector.Entity_Database;
-using EMSBanyAutomationAPI;
-using SGlobal.Office_Utility;
-using SGlobal.Velledex_CPQ_AddInBridge.SmartSelect.Main_Forms;
 namespace SmartSelect
 {
     /// <summary>

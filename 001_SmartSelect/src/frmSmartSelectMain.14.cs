@@ -26,7 +26,6 @@ using QuaroDor;
  
 using C1.Win.C1Ribbon;
 using C1.Win.C1Command;
-using ContextMenuStripsNS;
 using Microsoft.Reporting.WinForms;
 
 namespace SmartSelect

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using C1.Win.C1Command;
 using C1.Win.C1Ribbon;
 using SmartSelect.Classes;
-using OVT.Custom;
 using SmartSelect.LanguageResources;
 using SPLPDFMerger;
-using SGlobal.Common;
 
 namespace SmartSelect
 {

@@ -9,10 +9,8 @@ using C1.Win.C1Ribbon;
 using C1.Win.C1Command;
 using C1.Win.C1SuperTooltip;
 using C1.Win.C1Input;
-using C1.Win.C1Gauge;
 using SmartSelect.Classes;
 using QuaroDor;
-using SConstants;
 using MelvoLin;
 
 namespace SmartSelect

@@ -5,16 +5,10 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Management;
 using System.Threading;
-using SmartSelect.Pricing.Reports;
-using SmartSelect.Reports;
 using System.Diagnostics;
 using System.Net.NetworkInformation;
-using Serialize.Logs;
 
 
-using SmartSelect.Classes.Wizard;
-using SmartSelect.Classes.BusinessLayer;
-using SmartSelect.Classes.DataLayer;
 using SmartSelect.Classes;
 using MelvoLin;
 using OVT.CustomControls;

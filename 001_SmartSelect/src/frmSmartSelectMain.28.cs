@@ -29,10 +29,6 @@ namespace SmartSelect
 	public partial class frmSmartSelectMain : C1.Win.C1Ribbon.C1RibbonForm
 	{
 
-		public bool IsNewItemAdded = false;
-		public static System.Windows.Forms.TreeNode ClickedNode { get; set; }
-		private Label lblLoading;
-		public System.Windows.Forms.TreeView trvProject;
 		/// <summary>
 		/// Returns true whenever HSRV auto-pricing does not apply: another product type, brand
 		/// pricing off, or another active form. It returns false only when validation fails with a
@@ -364,32 +360,6 @@ namespace SmartSelect
 				throw ex;
 			}
 
-		}
-
-		/// <summary>
-		/// Checks a value before it is placed unquoted in the factory-note INSERT. Booleans come
-		/// back as "True" or "False". Any other value must parse as an invariant-culture decimal,
-		/// with only a leading sign and a decimal point allowed, and is returned as trimmed text.
-		/// For example, " -1.5 " gives "-1.5". Thousands separators, exponents and currency symbols
-		/// throw FormatException.
-		/// </summary>
-		private static string SqlNumericLiteral(object value)
-		{
-			// Convert.ToString turns null and DBNull into an empty string, which then throws
-			// below. That is why callers check Status for DBNull and column 9 for "" before
-			// calling this.
-			string text = Convert.ToString(value, CultureInfo.InvariantCulture).Trim();
-			bool flag;
-			if (bool.TryParse(text, out flag))
-			{
-				return flag.ToString();
-			}
-			decimal number;
-			if (!decimal.TryParse(text, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out number))
-			{
-				throw new FormatException("Invalid numeric value in factory note data: " + text);
-			}
-			return text;
 		}
 
 		private void mnuAddNewBallValve_Click(System.Object sender, C1.Win.C1Command.ClickEventArgs e)

@@ -7,7 +7,6 @@ using C1.Win.C1Chart;
 using C1.Win.C1Command;
 using C1.Win.C1Ribbon;
 using C1.Win.C1SuperTooltip;
-using SmartSelect.General;
 using SmartSelect.Classes;
 
 namespace SmartSelect

@@ -5,7 +5,6 @@ using System.Windows;
 using MelvoLin;
 using CommonMsgs = SGlobal.CommonMessages;
 
-using OVT.CustomControls.Windows.Forms;
 
 using SmartSelect.Classes;
 using System.Data.SqlClient;

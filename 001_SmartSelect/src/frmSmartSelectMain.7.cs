@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
-using FarPoint.Win.Spread.Model;
 using System.Management;
 using System.Data.OleDb;
 using SmartSelect.Classes;

@@ -1,14 +1,9 @@
 namespace SmartSelect
 {
     using C1.Win.C1Command;
-    using C1.Win.C1Gauge;
     using C1.Win.C1Ribbon;
     using FarPoint.Win.Spread.CellType;
-    using OVT.Controls;
-    using OVTControls;
     using MelvoLin;
-    using SGlobal.Design;
-    using SGlobal.Security;
     using SmartSelect.Classes;
     using SmartSelect.LanguageResources;
     using System;

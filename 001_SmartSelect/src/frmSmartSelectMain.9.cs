@@ -1,29 +1,22 @@
 using System;
 using System.Windows.Forms;
 using System.Management;
-using C1.Win.C1Gauge;
 using C1.Win.C1Ribbon;
 using C1.Win.C1TrueDBGrid;
 using FarPoint.Win.Spread;
 using SmartSelect.Classes;
-using OVT.COMMONCALCULATIONS;
-using OVT.COMPONENTSELECTION;
-using OVT.WORDREPORT;
-using OVT.EXCELREPORT;
 using System.Data.Odbc;
 using System.Diagnostics.Eventing;
 using System.Data.OleDb;
 
 using MelvoLin;
 using C1.Win.C1List;
-using ReportSelection;
 using System.Runtime.Serialization.Formatters.Binary;
 using FarPoint.Win.Spread.CellType;
 using C1.Win.C1FlexGrid;
 
 
 
-using OVT.COMMON_D;
 
 namespace SmartSelect
 {

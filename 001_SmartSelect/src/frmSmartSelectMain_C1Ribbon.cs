@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using MelvoLin;
 using SmartSelect.Classes;
 using System.Resources;
-using C1.Win.C1Misc;
 using System.IO;
 using System.Reflection.Emit;
 using System.Net.Mail;
 using System.ServiceModel.Channels;
-using SHLanguages;
 
 
 namespace SmartSelect

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1Ribbon;
-using SmartSizing.LibraryFunc.Data;
 using Microsoft.Reporting.WinForms;
 namespace SmartSelect
 {

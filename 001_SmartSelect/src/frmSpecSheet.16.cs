@@ -16,7 +16,6 @@ using System.Windows.Forms;
 using C1.Win.C1SuperTooltip;
 using C1.Win.C1Ribbon;
 using C1.Win.C1TrueDBGrid;
-using OVT.Controls;
 using SmartSelect.Classes;
 using Microsoft.Reporting.WinForms;
 using System.Linq;

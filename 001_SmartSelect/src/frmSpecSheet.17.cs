@@ -11,7 +11,6 @@ using MelvoLin;
 using Microsoft.Reporting;
 using Microsoft.Reporting.WinForms;
 using SPLPDFMerger;
-using DLLImport;
 using System.Web;
 using SmartSelect.Classes;
 

@@ -13,10 +13,7 @@ using MelvoLin;
 using FarPoint.Win.Spread;
 using System.Web;
 using SmartSelect.Classes;
-using XmlUtil;
 using System.Security.Cryptography;
-using ReportGeneration;
-using DBConnect;
 using SmartSelect.Properties;
 
 

@@ -5,7 +5,6 @@ using System.IO;
 using Microsoft.Reporting.WinForms;
 using C1.Win.C1Ribbon;
 using C1.Win.C1List;
-using SpecSelectReports;
 using System.Management;
 
 namespace SmartSelect

@@ -175,14 +175,6 @@ namespace SmartSelect
                 ToggleSelectAllReport();
             }
         }
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
     }
 }

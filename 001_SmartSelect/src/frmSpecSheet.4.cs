@@ -10,14 +10,10 @@ using System.Globalization;
 using System.Data.OleDb;
 using SmartSelect.Common;
 using frmSettings = SmartSelect.Common.frmSettings;
-using OVTControlUI;
 using System.Reflection;
-using OVTControlUI.HSPRV;
-using OVTControlUI.RTK;
 using System.Management;
 using System.Drawing.Printing;
 using SmartSelect.Classes;
-using SmartSelect.Reports;
 using System.Linq;
 
 #endregion

@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using System.Web;
 using SmartSelect.Classes;
-using SmartSelect.Report;
 using SmartSelect.Common;
 using MelvoLin;
 using iTextSharp.text;

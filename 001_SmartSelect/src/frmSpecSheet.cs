@@ -106,7 +106,6 @@ namespace SmartSelect
         #endregion
 
         #region Controls
-        private System.ComponentModel.IContainer components;
         private Microsoft.Reporting.WinForms.ReportViewer rptSpecSheetViewer;
         private System.Windows.Forms.CheckBox chkSelectAllParent;
         private C1.Win.C1TrueDBGrid.C1TrueDBGrid grdLineItem;

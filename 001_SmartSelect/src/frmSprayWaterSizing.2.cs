@@ -6,7 +6,6 @@ using iTextSharp.text;
 using Microsoft.Reporting.WinForms;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
-using FarPoint.Win.Spread.Model;
 using JRO;
 
 namespace SmartSelect 

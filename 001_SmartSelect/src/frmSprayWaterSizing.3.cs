@@ -2,7 +2,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
-using SmartSelect_CS.ClsglobalCS;
 using System.Resources;
 using SmartSelect.LanguageResources;
 

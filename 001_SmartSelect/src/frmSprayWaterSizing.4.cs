@@ -1,4 +1,3 @@
-using C1.Win.C1Gauge;
 using C1.Win.C1List;
 using System;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using FarPoint.CalcEngine;
 using FarPoint.Excel;
 
 using System.Management;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using C1.Win.C1TrueDBGrid;
 using MelvoLin;
-using OVT.Util;
 using FileIO = System.IO;
 using OVT.CustomControls;
 using System.Net.Cache;

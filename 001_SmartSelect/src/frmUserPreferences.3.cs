@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using MelvoLin;
-using SSelectUserControls;
 using C1.Win.C1FlexGrid;
 using SmartSelect.LanguageResources;
 namespace SmartSelect

@@ -6,13 +6,11 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using C1.Framework;
 using C1.Win.C1TrueDBGrid;
 using SmartSelect.Classes;
 using MelvoLin;
 using QuaroDor;
 using System.Resources;
-using SmartSelect.PDFFiles_20022013;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Chart;
 

@@ -5,7 +5,6 @@ namespace SmartSelect
 {
     public partial class frmUserPreferences : Form
     {
-        String sStyle;
         /// <summary>
         /// Each option handler only refreshes button state; none of them saves, so changes persist
         /// only through the save button.

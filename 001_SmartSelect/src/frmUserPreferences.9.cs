@@ -11,9 +11,7 @@ namespace SmartSelect
 	using C1.Win.C1SuperTooltip;
 	using C1.Win.C1FlexGrid;
 
-	using SmartSelect.CommonFX;
 	using SmartSelect.Controls;
-	using SmartSelect.EDMLayer;
 
 	public partial class frmUserPreferences : System.Windows.Forms.Form
 	{

@@ -3,13 +3,6 @@ using System.Windows.Forms;
 using System.Linq;
 using C1.Win.C1Input;
 using C1.Win.C1TrueDBGrid;
-using SSquare;
-using PCSComUtils.Admin.BO;
-using PCSComUtils.CommonDef;
-using PCSComUtils.Admin.DS;
-using PCSComUtils.PCSExc;
-using PCSComCommission.Commission.BO;
-using SPULVProposal;
 using System.Data.SqlClient;
 
 namespace MelvoLin

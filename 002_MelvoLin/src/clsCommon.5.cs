@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
 using System.Text.RegularExpressions;
-using SGlobal.ComponentLibrary;
 
 namespace MelvoLin
 {

@@ -11,7 +11,7 @@ namespace QuaroDor
     /// loss. Each step is a separate method, so the caller sets the order and passes results
     /// between them.
     /// </summary>
-    public class Sizing_Aerodynamic_IEC_2010_11
+    public partial class Sizing_Aerodynamic_IEC_2010_11
     {
         /// <summary>
         /// Gets liquid properties from database

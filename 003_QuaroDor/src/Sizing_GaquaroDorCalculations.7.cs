@@ -1,11 +1,9 @@
 using System;
 using MelvoLin;
-using PressCalc;
 namespace QuaroDor
 {
     public partial class Sizing_GaquaroDorCalculations
     {
-        clsUnitsConversion objUnitsConversion;
 
         /// <summary>
         /// Calculate the jet stream parameters for regime 2

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using clsGetObject;
 using MelvoLin;
-using SIEC_2015_09;
 
 namespace QuaroDor
 {

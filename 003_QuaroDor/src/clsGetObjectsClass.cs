@@ -2,14 +2,11 @@ using MelvoLin;
 
 
 #pragma warning disable CS0105
-using ClassLibraryForBAPI;
 using clsExcel;
 using System.IO.Packaging;
 using System.IO;
-using BAPIDatabase;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
-using MathNet.Numerics.LinearAlgebra;
 #pragma warning restore CS0105
 
 

@@ -1,7 +1,6 @@
 using Microsoft.Reporting.WinForms;
 using SmartSelect.Classes;
 using SmartSelect.Controls;
-using SmartSelect.Reports;
 
 namespace SmartSelect.Classes
 {

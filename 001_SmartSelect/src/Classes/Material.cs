@@ -1,6 +1,3 @@
-using STD = STDVALVES;
-using GLOB = GLOBALVALUES;
-using API;
 
 namespace SmartSelect.Classes
 {

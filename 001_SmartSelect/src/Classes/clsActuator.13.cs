@@ -15,7 +15,6 @@ using ValveModel;
 using FarPoint.Win.Spread;
 using SPLPDFMerger;
 using C1.Win.C1TrueDBGrid;
-using QUAMEVANLib.Valves;
 
 namespace SmartSelect.Classes
 {

@@ -7,7 +7,6 @@ using C1.Win.C1Input;
 using System.Windows.Forms;
 using SmartSelect;
 using MelvoLin;
-using PRV_Selection;
 
 namespace SmartSelect.Classes
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using MelvoLin;
-using SGlobal.Constants;
 using QuaroDor;
 using SmartSelect.Classes;
 

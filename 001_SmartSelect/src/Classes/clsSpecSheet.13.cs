@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using C1.Win.C1FlexGrid;
 using System.Data.OleDb;
-using C1.Win.C1FlexGrid.Util;
 using System.Drawing.Imaging;
 
 namespace SmartSelect.Classes

@@ -6,14 +6,9 @@ using C1.Win.C1FlexGrid;
 using System.Globalization;
 using SmartSelect.LanguageResources;
 
-using ReportWriter;
-using SmartSelect.Forms;
 using System.Windows.Forms;
-using SmartSelect.Classes.UnitConversion;
-using SGlobalVariables;
 using SmartSelect.Global;
 using static System.Net.Mime.MediaTypeNames;
-using SmartSelect.Forms.PressureRelief;
 using static SmartSelect.Global.Enums;
 namespace SmartSelect.Classes
 {

@@ -9,7 +9,6 @@ using System.Web;
 using MelvoLin;
 using SmartSelect.LanguageResources;
 using C1.Win.C1FlexGrid;
-using SmartSelect.PrevDimSys;
 
 namespace SmartSelect.Classes
 {

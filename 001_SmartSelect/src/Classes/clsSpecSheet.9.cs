@@ -5,7 +5,6 @@ using System.Globalization;
 using OVT.CustomControls;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using FarPoint.Win.Spread.Model;
 using System.IO;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;

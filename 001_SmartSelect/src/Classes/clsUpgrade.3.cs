@@ -11,7 +11,7 @@ namespace SmartSelect.Classes
     /// strings. Every public method catches its own exceptions and reports them in a message box
     /// instead of rethrowing.
     /// </summary>
-    public class clsUpgrade
+    public partial class clsUpgrade
     {
         private static string EscapeSql(string sValue)
         {

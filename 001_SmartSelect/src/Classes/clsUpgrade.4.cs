@@ -6,7 +6,7 @@ using QuaroDor;
 using SmartSelect.Classes;
 namespace SmartSelect.Classes
 {
-    public class clsUpgrade
+    public partial class clsUpgrade
     {
         /// <summary>
         /// bIsAeroRatedCvChange is only set to true, never cleared, so the caller must reset it

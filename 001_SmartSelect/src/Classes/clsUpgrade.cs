@@ -5,11 +5,8 @@ using System.Configuration;
 using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
-using Shield;
 using MelvoLin;
 using JRO;
-using SmartSelect.Forms;
-using OVT.WinExControls;
 
 namespace SmartSelect.Classes
 {
