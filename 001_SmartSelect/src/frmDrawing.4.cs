@@ -8,9 +8,6 @@ using C1.Win.C1FlexGrid;
 using SmartSelect.Classes;
 using System.Data.OleDb;
 using MelvoLin;
-using iTextSharp;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 
 namespace SmartSelect
 {

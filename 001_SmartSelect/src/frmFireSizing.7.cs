@@ -6,9 +6,6 @@ using C1.Win.C1Chart;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1SuperTooltip;
 using C1.Win.C1TrueDBGrid;
-using iTextSharp;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using SPLPDFMerger;
 namespace SmartSelect { 
 	public partial class frmFireSizing : Form {

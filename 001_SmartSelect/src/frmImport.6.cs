@@ -10,8 +10,6 @@ using System.Data.OleDb;
 using C1.Win.C1TrueDBGrid;
 using SmartSelect.Classes;
 using MelvoLin;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Security.Principal;
 using C1.Win.C1Ribbon;
 using C1.Win.C1List;

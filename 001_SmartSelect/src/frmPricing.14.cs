@@ -11,10 +11,6 @@ using FarPoint.Win.Spread.CellType;
 using MelvoLin;
 using SmartSelect.Classes;
 using SPLPDFMerger;
-using Document = iTextSharp.text.Document;
-using PdfImportedPage = iTextSharp.text.pdf.PdfImportedPage;
-using PdfReader = iTextSharp.text.pdf.PdfReader;
-using PdfWriter = iTextSharp.text.pdf.PdfWriter;
 using C1.Win.C1Command;
 using QuaroDor;
 #endregion

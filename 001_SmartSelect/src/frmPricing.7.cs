@@ -16,8 +16,6 @@ namespace SmartSelect
     using OVT.CustomControls;
     using MelvoLin;
     using System.Data.SqlClient;
-    using iTextSharp.text.pdf;
-    using iTextSharp.text;
 
     public partial class frmPricing : Form
     {

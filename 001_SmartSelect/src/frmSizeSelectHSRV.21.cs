@@ -5,8 +5,6 @@ using SmartSelect.Classes;
 using QuaroDor;
 using System.Data.OleDb;
 using System.Drawing.Imaging;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using SPLPDFMerger;
 using C1.Win.C1Chart;
 using C1.Win.C1Input;

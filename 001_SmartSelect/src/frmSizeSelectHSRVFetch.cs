@@ -7,7 +7,6 @@ using QuaroDor;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using SPLPDFMerger;
-using iTextSharp.text;
 using SmartSelect.Classes;
 using System.Management;
 using System.Drawing.Printing;

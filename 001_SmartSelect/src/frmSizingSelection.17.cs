@@ -8,8 +8,6 @@ using SmartSelect.Classes;
 using QuaroDor;
 using C1.Win.C1List;
 using SPLPDFMerger;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 #endregion
 
 namespace SmartSelect

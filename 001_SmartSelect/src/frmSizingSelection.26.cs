@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using SmartSelect.Classes;
 using C1.Win.C1FlexGrid;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using MelvoLin;
 using QuaroDor;
 using System.Resources;

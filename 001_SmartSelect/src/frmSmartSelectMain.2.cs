@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Resources;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using SmartSelect.Classes;
 using System.Security.Cryptography;
 using C1.Win.C1TrueDBGrid;

@@ -10,8 +10,6 @@ using C1.Win.C1Command;
 using C1.Win.C1Ribbon;
 using C1.Win.C1TrueDBGrid;
 using FarPoint.Win.Spread.CellType;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using Microsoft.Win32;
 #endregion
 

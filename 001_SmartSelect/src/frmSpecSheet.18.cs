@@ -13,8 +13,6 @@ using System.Net.Mail;
 using System.Text.RegularExpressions;
 using System.Globalization;
 using System.Web;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using SmartSelect.Classes;

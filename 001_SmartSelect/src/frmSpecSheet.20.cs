@@ -1,8 +1,6 @@
 #region using directives
 using C1.Win.C1Input;
 using ErrorMessages;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using MelvoLin;
 using SmartSelect.Classes;
 using System;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Management;
 using System.IO;
 using System.Globalization;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using C1.Win.C1FlexGrid;
 using SmartSelect.Classes;
 using MelvoLin;

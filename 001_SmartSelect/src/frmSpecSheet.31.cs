@@ -1,4 +1,3 @@
-using iTextSharp.text.pdf;
 using SmartSelect.Properties;
 using System;
 using System.ComponentModel;
@@ -8,7 +7,6 @@ using System.Management;
 using System.Runtime.ExceptionServices;
 using System.Security.Principal;
 using System.Windows.Forms;
-using iTextSharp.text;
 using SSForm = SmartSelect.frmSpecSheet;
 using System.Text;
 using System.Reflection.Emit;

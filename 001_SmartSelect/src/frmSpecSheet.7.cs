@@ -3,8 +3,6 @@ using System.Linq;
 using System.Data;
 using System.IO;
 using MelvoLin;
-using iTextSharp.text.pdf;
-using iTextSharp.text;
 using System.Web;
 using System.Web.Services.Protocols;
 using C1.Win.C1Ribbon;

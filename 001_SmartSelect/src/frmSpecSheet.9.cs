@@ -10,8 +10,6 @@ using System.Web;
 using SmartSelect.Classes;
 using SmartSelect.Common;
 using MelvoLin;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Microsoft.Reporting.WinForms;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Net.Mail;
 
-using iTextSharp.text.pdf;
-using iTextSharp.text;
 using Microsoft.Reporting.WinForms;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;

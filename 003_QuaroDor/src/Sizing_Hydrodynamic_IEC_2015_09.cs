@@ -461,6 +461,42 @@ namespace QuaroDor
         }
         #endregion
 
+        /// <summary>
+        /// Single-stage noise as above, with the inputs and the result also written to a workbook
+        /// saved as ServiceConditionName.xlsx in the user's documents folder.
+        /// </summary>
+        public double Calculate_HydrodynamicNoiseISA_IEC60534_2015_09_Excel(double W_InKgh, double Q_InStandardUnit, double Gf, double Liq_M, double Liq_Pfluid, double InletDensity, double OutletDensity, double FL, double PvPa, double P1Pa, double P2Pa, double OutletPipeOD_m, double OutletPipeWallThickness_m, double calculatedCv, double ratedCV, double ValveDia, double InletPipeDia_m, double OutletPipeDia_m, double insulationID, double thicknessID, double SeatRingDia, double Fd, double valveSizeID, double ValveTypeId, string ServiceConditionName, int cond)
+        {
+            double Predicated_NoiseLevel = Calculate_HydrodynamicNoiseISA_IEC60534_2015_09(W_InKgh, Q_InStandardUnit, Gf, Liq_M, Liq_Pfluid, InletDensity, OutletDensity, FL, PvPa, P1Pa, P2Pa, OutletPipeOD_m, OutletPipeWallThickness_m, calculatedCv, ratedCV, ValveDia, InletPipeDia_m, OutletPipeDia_m, insulationID, thicknessID, SeatRingDia, Fd, valveSizeID, ValveTypeId, ServiceConditionName, cond, FL);
+            try
+            {
+                excel = new clsExcelBase();
+                int row = 1;
+                ExportData(row, "Hydrodynamic Noise Calculation IEC 2015_09");
+                ExportData(++row, "Mass flow rate (kg/h)", "", W_InKgh);
+                ExportData(++row, "Inlet Density", "", InletDensity);
+                ExportData(++row, "FL", "", FL);
+                ExportData(++row, "Pv (Pa)", "", PvPa);
+                ExportData(++row, "P1 (Pa)", "", P1Pa);
+                ExportData(++row, "P2 (Pa)", "", P2Pa);
+                ExportData(++row, "Required Cv", "", calculatedCv);
+                ExportData(++row, "Fd", "", Fd);
+                ExportData(++row, "LpAe,1m (dBA)", "", Predicated_NoiseLevel);
+                string sFile = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\" + ServiceConditionName + ".xlsx";
+                if (System.IO.File.Exists(sFile))
+                    System.IO.File.Delete(sFile);
+                excel.workbook.SaveAs(sFile, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                excel.workbook.Close();
+                excel.DisposeObjects();
+            }
+            catch (Exception ex)
+            {
+                clsGlobalVariables.objclsGlobalVariables.ExceptionMessage += ex.Message + "  Calculate_HydrodynamicNoise_Excel()";
+                clsException.catchErr(ex);
+            }
+            return Predicated_NoiseLevel;
+        }
+
         #region Function to Calculate Hydrodynamic Noise for MultiStage
 
         /// <summary>

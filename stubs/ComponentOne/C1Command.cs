@@ -134,8 +134,12 @@ namespace C1.Win.C1Command
                 m_Command = value;
                 if (m_Command != null) m_Command.Changed += Command_Changed;
                 UpdateItems();
+                if (CommandChanged != null) CommandChanged(this, EventArgs.Empty);
             }
         }
+
+        /// <summary>The kind of item may change with the command, so the owner rebuilds its items.</summary>
+        internal event EventHandler CommandChanged;
 
         /// <summary>Text of the link; the command's text when not set.</summary>
         public string Text
@@ -226,9 +230,26 @@ namespace C1.Win.C1Command
         public bool Contains(C1CommandLink link) { return List.Contains(link); }
         public int IndexOf(C1CommandLink link) { return List.IndexOf(link); }
 
-        protected override void OnInsertComplete(int index, object value) { OnChanged(); }
-        protected override void OnRemoveComplete(int index, object value) { OnChanged(); }
+        protected override void OnInsertComplete(int index, object value)
+        {
+            ((C1CommandLink)value).CommandChanged += Link_CommandChanged;
+            OnChanged();
+        }
+
+        protected override void OnRemoveComplete(int index, object value)
+        {
+            ((C1CommandLink)value).CommandChanged -= Link_CommandChanged;
+            OnChanged();
+        }
+
+        protected override void OnClear()
+        {
+            foreach (C1CommandLink l in List) l.CommandChanged -= Link_CommandChanged;
+        }
+
         protected override void OnClearComplete() { OnChanged(); }
+
+        private void Link_CommandChanged(object sender, EventArgs e) { OnChanged(); }
 
         private void OnChanged()
         {

@@ -16,7 +16,7 @@ namespace C1.Win.C1FlexGrid
         Office2010Blue, Office2010Silver, Office2010Black, Office2013
     }
 
-    public enum CellStyleEnum { Normal, Alternate, Fixed, Highlight, Focus, Editor, Search, Frozen, NewRow, EmptyArea, SelectedColumnHeader, SelectedRowHeader, FilterEditor, FirstCustomStyle }
+    public enum CellStyleEnum { Normal, Standard, Alternate, Fixed, Highlight, Focus, Editor, Search, Frozen, NewRow, EmptyArea, SelectedColumnHeader, SelectedRowHeader, FilterEditor, FirstCustomStyle }
     public enum TextAlignEnum { LeftTop, LeftCenter, LeftBottom, CenterTop, CenterCenter, CenterBottom, RightTop, RightCenter, RightBottom, GeneralTop, GeneralCenter, GeneralBottom }
     public enum AllowResizingEnum { None, Columns, Rows, Both, ColumnsUniform, RowsUniform, BothUniform }
     public enum AllowSortingEnum { None, SingleColumn, MultiColumn }
@@ -111,7 +111,7 @@ namespace C1.Win.C1FlexGrid
         {
             get
             {
-                if (style == CellStyleEnum.Normal) return new CellStyle("Normal", m_Grid.DefaultCellStyle);
+                if (style == CellStyleEnum.Normal || style == CellStyleEnum.Standard) return new CellStyle("Normal", m_Grid.DefaultCellStyle);
                 if (style == CellStyleEnum.Fixed) return new CellStyle("Fixed", m_Grid.ColumnHeadersDefaultCellStyle);
                 return this[style.ToString()];
             }
@@ -341,6 +341,43 @@ namespace C1.Win.C1FlexGrid
             get { return this[row, ColumnIndex(col)]; }
             set { this[row, ColumnIndex(col)] = value; }
         }
+
+        #region Binding (columns are made as soon as a data source is set)
+
+        private bool m_bRebinding;
+
+        /// <summary>A grid without a parent gets its own binding context so that its columns exist at once.</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            if (!m_bRebinding && DataSource != null && BindingContext == null)
+                BindingContext = new BindingContext();
+            base.OnDataSourceChanged(e);
+            EnsureBound();
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            EnsureBound();
+        }
+
+        private void EnsureBound()
+        {
+            if (m_bRebinding || DataSource == null || BindingContext == null || base.Columns.Count > 0) return;
+            m_bRebinding = true;
+            try
+            {
+                object ds = DataSource;
+                DataSource = null;
+                DataSource = ds;
+            }
+            finally
+            {
+                m_bRebinding = false;
+            }
+        }
+
+        #endregion
 
         /// <summary>Current row (data rows from 1).</summary>
         public int Row

@@ -250,8 +250,18 @@ namespace C1.Win.C1List
 
         public bool IsBound { get { return m_List != null; } }
 
+        /// <summary>Raised when the bound list adds, removes or reorders rows.</summary>
+        public event EventHandler Changed;
+
+        private void List_Changed(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemChanged && Changed != null) Changed(this, EventArgs.Empty);
+        }
+
         public void Bind(object source, string member)
         {
+            IBindingList old = m_List as IBindingList;
+            if (old != null) old.ListChanged -= List_Changed;
             m_List = null;
             m_Props = null;
             m_OwnView = null;
@@ -272,6 +282,8 @@ namespace C1.Win.C1List
             }
             if (m_List != null)
                 m_Props = ListBindingHelper.GetListItemProperties(m_List);
+            IBindingList bl = m_List as IBindingList;
+            if (bl != null) bl.ListChanged += List_Changed;
         }
 
         public int Count { get { return m_List != null ? m_List.Count : m_Items.Count; } }
@@ -388,6 +400,7 @@ namespace C1.Win.C1List
         {
             m_Columns = new C1DataColumnCollection(this);
             m_Splits = new SplitCollection(m_Columns);
+            m_Rows.Changed += (s, e) => RefillKeepingIndex();
             AddItemSeparator = ';';
             CellTips = CellTipEnum.NoCellTips;
             base.DropDownStyle = ComboBoxStyle.DropDown;
@@ -470,6 +483,13 @@ namespace C1.Win.C1List
             for (int i = 0; i < m_Rows.Count; i++)
                 base.Items.Add(new RowItem(this, i));
             EndUpdate();
+        }
+
+        private void RefillKeepingIndex()
+        {
+            int idx = SelectedIndex;
+            FillItems();
+            if (idx < ListCount) SelectedIndex = idx;
         }
 
         private string DisplayField

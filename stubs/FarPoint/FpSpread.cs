@@ -47,6 +47,7 @@ namespace FarPoint.Win.Spread
             m_Grid.CurrentCellChanged += Grid_CurrentCellChanged;
             m_Grid.CurrentCellDirtyStateChanged += Grid_CurrentCellDirtyStateChanged;
             m_Grid.EditingControlShowing += Grid_EditingControlShowing;
+            m_Grid.CellPainting += Grid_CellPainting;
             m_Grid.DataError += (s, e) => e.ThrowException = false;
         }
 
@@ -137,10 +138,10 @@ namespace FarPoint.Win.Spread
             return true;
         }
 
-        /// <summary>Prints one sheet, or all visible sheets for -1, as a plain grid by each sheet's PrintInfo.</summary>
+        /// <summary>Prints one sheet, or every sheet for -1, as a plain grid by each sheet's PrintInfo.</summary>
         public void PrintSheet(int sheet)
         {
-            IEnumerable<SheetView> sheets = sheet < 0 ? Sheets.Where(s => s.Visible) : new[] { Sheets[sheet] };
+            IEnumerable<SheetView> sheets = sheet < 0 ? Sheets : new[] { Sheets[sheet] };
             foreach (SheetView sheetView in sheets.ToList())
             {
                 PrintInfo info = sheetView.PrintInfo ?? new PrintInfo();
@@ -317,12 +318,11 @@ namespace FarPoint.Win.Spread
             if (cellType is CheckBoxCellType)
             {
                 gridCell = new DataGridViewCheckBoxCell { ThreeState = ((CheckBoxCellType)cellType).ThreeState };
+                gridCell.Style.Alignment = DataGridViewContentAlignment.MiddleLeft;
             }
             else if (cellType is ComboBoxCellType)
             {
-                DataGridViewComboBoxCell combo = new DataGridViewComboBoxCell { FlatStyle = FlatStyle.Flat };
-                combo.Items.AddRange(((ComboBoxCellType)cellType).Items ?? new string[0]);
-                gridCell = combo;
+                gridCell = new DataGridViewComboBoxCell { FlatStyle = FlatStyle.Flat };
             }
             else if (cellType is ImageCellType)
             {
@@ -382,7 +382,46 @@ namespace FarPoint.Win.Spread
             else
             {
                 e.Value = cell.Text;
+                DataGridViewComboBoxCell combo = m_Grid.Rows[e.RowIndex].Cells[e.ColumnIndex] as DataGridViewComboBoxCell;
+                if (combo != null)
+                {
+                    // The list is taken from the cell type each time (its Items may be set after
+                    // it was given to the cell), plus the cell's own text so that it can show.
+                    List<string> items = (((ComboBoxCellType)cell.CellType).Items ?? new string[0]).ToList();
+                    if (cell.Text.Length > 0 && !items.Contains(cell.Text))
+                    {
+                        items.Add(cell.Text);
+                    }
+                    if (!combo.Items.Cast<object>().Select(Convert.ToString).SequenceEqual(items))
+                    {
+                        combo.Items.Clear();
+                        combo.Items.AddRange(items.ToArray());
+                    }
+                }
             }
+        }
+
+        /// <summary>Check box cells show their TextTrue/TextFalse caption to the right of the box.</summary>
+        private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            SheetView sheet = ActiveSheet;
+            Model.Cell cell;
+            if (sheet == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !sheet.CellMap.TryGetValue((e.RowIndex, e.ColumnIndex), out cell))
+            {
+                return;
+            }
+            CheckBoxCellType checkBox = cell.CellType as CheckBoxCellType;
+            if (checkBox == null)
+            {
+                return;
+            }
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            string sCaption = Equals(e.Value, true) ? checkBox.TextTrue : checkBox.TextFalse;
+            Rectangle box = m_Grid[e.ColumnIndex, e.RowIndex].GetContentBounds(e.RowIndex);
+            int iLeft = box.Right + 4;
+            Rectangle rc = new Rectangle(e.CellBounds.X + iLeft, e.CellBounds.Y, Math.Max(0, e.CellBounds.Width - iLeft), e.CellBounds.Height);
+            TextRenderer.DrawText(e.Graphics, sCaption, e.CellStyle.Font, rc, e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+            e.Handled = true;
         }
 
         private void Grid_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)

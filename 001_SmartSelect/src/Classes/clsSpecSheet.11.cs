@@ -3,8 +3,6 @@ using System.Drawing.Printing;
 using System.Data.OleDb;
 using System.Data;
 using System;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Windows.Forms;
 
 namespace SmartSelect.Classes
