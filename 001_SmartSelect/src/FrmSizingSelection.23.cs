@@ -39,7 +39,7 @@ namespace SmartSelect
                 str = txtPressureDrop5.Text.Insert(txtPressureDrop5.SelectionStart, e.KeyChar.ToString());
 
             // This box allows 6 digits and 2 decimals. Enter moves focus to the temperature box.
-            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPressureDrop5.Text, txtPressureDrop5.SelectionStart, 6, 2, e.KeyChar);
+            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPressureDrop5.Text, txtPressureDrop5.SelectionStart, 6, 2, e.KeyChar, false);
             if (e.KeyChar == '\r') { txtTemperature5.Focus(); txtTemperature5.SelectionStart = 0; };
 
         }
@@ -131,7 +131,7 @@ namespace SmartSelect
             else
                 str = txtViscosity5.Text.Insert(txtViscosity5.SelectionStart, e.KeyChar.ToString());
 
-            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtViscosity5.Text, txtViscosity5.SelectionStart, 6, 3, e.KeyChar);
+            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtViscosity5.Text, txtViscosity5.SelectionStart, 6, 3, e.KeyChar, false);
             if (e.KeyChar == '\r')
             {
                 if (txtLiquidGF5.Enabled && txtLiquidGF5.Visible) { txtLiquidGF5.Focus(); }
@@ -149,7 +149,7 @@ namespace SmartSelect
             else
                 str = txtLiquidGF5.Text.Insert(txtLiquidGF5.SelectionStart, e.KeyChar.ToString());
 
-            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtLiquidGF5.Text, txtLiquidGF5.SelectionStart, 6, 3, e.KeyChar);
+            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtLiquidGF5.Text, txtLiquidGF5.SelectionStart, 6, 3, e.KeyChar, false);
             if (e.KeyChar == '\r')
             {
                 if (txtSpecificHeat5.Enabled && txtSpecificHeat5.Visible) { txtSpecificHeat5.Focus(); }
@@ -168,7 +168,7 @@ namespace SmartSelect
             else
                 str = txtSpecificHeat5.Text.Insert(txtSpecificHeat5.SelectionStart, e.KeyChar.ToString());
 
-            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtSpecificHeat5.Text, txtSpecificHeat5.SelectionStart, 6, 3, e.KeyChar);
+            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtSpecificHeat5.Text, txtSpecificHeat5.SelectionStart, 6, 3, e.KeyChar, false);
             if (e.KeyChar == '\r')
             {
                 btnCalculate.Focus();
@@ -246,7 +246,7 @@ namespace SmartSelect
             else
                 str = txtPipeInOD.Text.Insert(txtPipeInOD.SelectionStart, e.KeyChar.ToString());
 
-            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPipeInOD.Text, txtPipeInOD.SelectionStart, 6, 3, e.KeyChar);
+            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPipeInOD.Text, txtPipeInOD.SelectionStart, 6, 3, e.KeyChar, false);
         }
 
         private void ValidateODWall(char data)
@@ -263,7 +263,7 @@ namespace SmartSelect
                 str = txtPipeInWall.Text.Replace(txtPipeInWall.SelectedText, e.KeyChar.ToString());
             else
                 str = txtPipeInWall.Text.Insert(txtPipeInWall.SelectionStart, e.KeyChar.ToString());
-            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPipeInWall.Text, txtPipeInWall.SelectionStart, 6, 3, e.KeyChar);
+            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPipeInWall.Text, txtPipeInWall.SelectionStart, 6, 3, e.KeyChar, false);
         }
 
         private void txtPipeOutOD_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -276,7 +276,7 @@ namespace SmartSelect
             else
                 str = txtPipeOutOD.Text.Insert(txtPipeOutOD.SelectionStart, e.KeyChar.ToString());
 
-            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPipeOutOD.Text, txtPipeOutOD.SelectionStart, 6, 3, e.KeyChar);
+            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPipeOutOD.Text, txtPipeOutOD.SelectionStart, 6, 3, e.KeyChar, false);
         }
 
         private void txtPipeOutWall_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -290,7 +290,7 @@ namespace SmartSelect
             else
                 str = txtPipeOutWall.Text.Insert(txtPipeOutWall.SelectionStart, e.KeyChar.ToString());
 
-            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPipeOutWall.Text, txtPipeOutWall.SelectionStart, 6, 3, e.KeyChar);
+            e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtPipeOutWall.Text, txtPipeOutWall.SelectionStart, 6, 3, e.KeyChar, false);
 
         }
 
@@ -311,7 +311,7 @@ namespace SmartSelect
                 else
                     str = txtOther21.Text.Insert(txtOther21.SelectionStart, e.KeyChar.ToString());
 
-                e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtOther21.Text, txtOther21.SelectionStart, 4, 2, e.KeyChar);
+                e.Handled = clsObjectClass.objCommon.validateDecimal(str, txtOther21.Text, txtOther21.SelectionStart, 4, 2, e.KeyChar, false);
             }
         }
 

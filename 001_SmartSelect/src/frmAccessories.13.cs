@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1List;
 using SmartSelect.Classes;
-using static SmartSelect.Classes.AccAttributesDeclaration;
 using Constants = SmartSelect.Classes.Constants;
 #endregion
 namespace SmartSelect

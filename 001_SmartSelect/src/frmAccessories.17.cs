@@ -389,7 +389,7 @@ namespace SmartSelect
 
                     try
                     {
-                        // The check uses IsNumeric_1 instead of IsNumeric, applied to a local
+                        // The check uses IsNumericOrDecimal instead of IsNumeric, applied to a local
                         // copy. Only the copy is altered before the check; the text in the box is
                         // never rewritten, except to clear it.
                         if (txtLockupValve_SetPressure.Text.Trim() != "")
@@ -399,7 +399,7 @@ namespace SmartSelect
                             {
                                 sItemValueHigh = sItemValueHigh.Replace("-", "0");
                             }
-                            if (!clsObjectClass.objCommon.IsNumeric_1(sItemValueHigh))
+                            if (!clsObjectClass.objCommon.IsNumericOrDecimal(sItemValueHigh))
                             {
                                 txtLockupValve_SetPressure.Text = "";
                             }

@@ -12,7 +12,7 @@ namespace SmartSelect
     using MelvoLin;
     using Classes;
 
-    using SmartSelect.Enums;
+
 
 
     #endregion using

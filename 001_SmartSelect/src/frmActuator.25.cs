@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using C1.Win.C1List;
 using SmartSelect.Classes;
-using SmartSelect.Common;
+
 using System.Drawing;
 #endregion
 

@@ -531,7 +531,7 @@ namespace SmartSelect
             {
                 // Any parse or lookup failure stops the method here. Fields already converted keep
                 // their new text, and later fields stay in the old unit.
-                frmMsgBox.Show("ChangeActDataOnUOM -frmActuators : " + ex.Message, MelvoLin.frmMsgBox.Buttons.OK, MelvoLin.frmMsgBox.Icons.Error);
+                frmMsgBox.Show("ChangeActDataOnUOM -frmActuators : " + ex.Message, frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
 
 
@@ -662,7 +662,7 @@ namespace SmartSelect
             }
             catch (Exception ex)
             {
-                frmMsgBox.Show(ex.Message + "ConvertStemThrust", MelvoLin.frmMsgBox.Buttons.OK, MelvoLin.frmMsgBox.Icons.Error);
+                frmMsgBox.Show(ex.Message + "ConvertStemThrust", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
         }
 
@@ -707,7 +707,7 @@ namespace SmartSelect
             }
             catch (Exception ex)
             {
-                frmMsgBox.Show(ex.Message + "ClearTexBox", MelvoLin.frmMsgBox.Buttons.OK, MelvoLin.frmMsgBox.Icons.Error);
+                frmMsgBox.Show(ex.Message + "ClearTexBox", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
 
         }

@@ -9,7 +9,7 @@ using C1.Win.C1List;
 using SmartSelect.Classes;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using SmartSelect.SGlobal;
+using MelvoLin;
 
 namespace SmartSelect
 {

@@ -1,5 +1,6 @@
 using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;

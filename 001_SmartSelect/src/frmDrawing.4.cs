@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using C1.Win.C1FlexGrid;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using System.Data.OleDb;
 using MelvoLin;
 

@@ -14,6 +14,7 @@ using C1.Win.C1Command;
 using C1.Win.C1FlexGrid;
 using System.Resources;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using MelvoLin;
 using FarPoint.Win;
 

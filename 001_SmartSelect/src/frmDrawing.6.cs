@@ -10,6 +10,7 @@ using System.IO.Compression;
 
 
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 using MelvoLin;
 using FarPoint.Excel;

@@ -5,12 +5,13 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using C1.Win.C1List;
 using System.Data;
 using SmartSelect.LanguageResources;
 using MelvoLin;
 using System.Drawing.Printing;
-using OleDB = System.Data.OleDb;
+using OleDB = JetOleDb;
 using System.Drawing.Drawing2D;
 
 namespace SmartSelect

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using MelvoLin;
 using SmartSelect.LanguageResources;
 using System.IO;

@@ -2,8 +2,9 @@
 using System;
 using System.Windows.Forms;
 using QuaroDor;
-using QuaroDor.Sizing_DataStructures;
+using static QuaroDor.Sizing_DataStructures;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using MelvoLin;
 #endregion
 

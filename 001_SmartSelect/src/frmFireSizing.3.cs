@@ -298,7 +298,7 @@ namespace SmartSelect
                 {
                     objOleDbConnection.Open();
                 }
-                objOleDbDataAdapter = new System.Data.OleDb.OleDbDataAdapter(Query, objOleDbConnection);
+                objOleDbDataAdapter = new OleDbDataAdapter(Query, objOleDbConnection);
                 objOleDbDataAdapter.Fill(dtCombo);
                 cboUnit.DataMode = DataModeEnum.Normal;
                 cboUnit.ClearItems();
@@ -577,7 +577,7 @@ namespace SmartSelect
                 {
                     objOleDbConnection.Open();
                 }
-                objOleDbDataAdapter = new System.Data.OleDb.OleDbDataAdapter(Query, objOleDbConnection);
+                objOleDbDataAdapter = new OleDbDataAdapter(Query, objOleDbConnection);
                 objOleDbDataAdapter.Fill(dtCombo);
 
                 objOleDbConnection.Close();

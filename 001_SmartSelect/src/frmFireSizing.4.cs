@@ -5,6 +5,7 @@ using System.Net.Mail;
 using C1.Win.C1Command;
 using QuaroDor;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 namespace SmartSelect
 {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Xml.Serialization;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using MelvoLin;
 
 

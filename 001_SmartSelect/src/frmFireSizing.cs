@@ -4,7 +4,8 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using QuaroDor;
 using SmartSelect.Classes;
-using QuaroDor.Sizing_DataStructures;
+using clsException = SmartSelect.Classes.clsException;
+using static QuaroDor.Sizing_DataStructures;
 
 namespace SmartSelect
 {

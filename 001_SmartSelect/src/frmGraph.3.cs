@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using C1.Win.C1Ribbon;
-using SmartSelect.Global;
+
 using System.Text;
 
 

@@ -32,7 +32,7 @@ namespace SmartSelect
         bool bLPrjRes;
 
         clsProjectInfo objclsprjInfo = new clsProjectInfo();
-        System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection();
+        OleDbConnection conn = new OleDbConnection();
 
         #endregion
 

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using SmartSelect;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using MelvoLin;
 using C1.Win.C1TrueDBGrid;
 using System.Web;

@@ -20,27 +20,27 @@ namespace SmartSelect
 				SetTableName();
 				// When the table is absent, the status is left unchanged and the method returns
 				// true.
-				if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote] != null)
+				if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote] != null)
 				{
-					if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count > 0)
+					if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count > 0)
 					{
-						for (int i = 0; i <= SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count - 1; i++)
+						for (int i = 0; i <= MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count - 1; i++)
 						{
 							
                             if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1)
 							{
 								// This commits any pending row edits before the flag below is
 								// overwritten and read.
-								SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
+								MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
 								// Note 26 is cleared for review on product type 102 when the first
 								// tab is selected, so it never blocks validation there.
-								if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
+								if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
 								{
-									SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()] = false;
+									MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()] = false;
 								}
                                 // Brand 1 reads the generic review column. The other brands below
                                 // each read their own column.
-                                if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()].ToString()))
+                                if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()].ToString()))
 								{
 									SetFormStatus(2);
 									return false;
@@ -48,16 +48,16 @@ namespace SmartSelect
 							}
 							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 6)
 							{
-								SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
-								if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
+								MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
+								if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
 								{
-									SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_QUAMEVAN.ToString()] = false;
+									MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_QUAMEVAN.ToString()] = false;
 								}
 								// Rows with no value in this brand's column are skipped, because
 								// Convert.ToBoolean throws on an empty string.
-								if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_QUAMEVAN.ToString()].ToString() == "")
+								if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_QUAMEVAN.ToString()].ToString() == "")
 									continue;
-								if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_QUAMEVAN.ToString()].ToString()))
+								if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_QUAMEVAN.ToString()].ToString()))
 								{
 									SetFormStatus(2);
 									return false;
@@ -65,7 +65,7 @@ namespace SmartSelect
 							}
 							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3)
 							{
-								if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_PRIVEVIO.ToString()].ToString()))
+								if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_PRIVEVIO.ToString()].ToString()))
 								{
 									SetFormStatus(2);
 									return false;
@@ -73,10 +73,10 @@ namespace SmartSelect
 							}
 							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 2)
 							{
-								SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
+								MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
 								if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 4)
 									continue;
-								if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mallard.ToString()].ToString()))
+								if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mallard.ToString()].ToString()))
 								{
 									SetFormStatus(2);
 									return false;
@@ -84,7 +84,7 @@ namespace SmartSelect
 							}
 							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 4)
 							{
-								if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mivazo.ToString()].ToString()))
+								if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mivazo.ToString()].ToString()))
 								{
 									SetFormStatus(2);
 									return false;
@@ -92,7 +92,7 @@ namespace SmartSelect
 							}
 							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 5)
 							{
-								if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.IS_FACTORY_REVIEW_FOR_GARVEREX.ToString()].ToString()))
+								if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.IS_FACTORY_REVIEW_FOR_GARVEREX.ToString()].ToString()))
 								{
 									SetFormStatus(2);
 									return false;
@@ -141,19 +141,19 @@ namespace SmartSelect
                 }
                 // Unlike ValidateFactoryNotes, there is no null check on the table here. A missing
                 // table throws and ends up in the catch, and the method returns true.
-                if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count > 0)
+                if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count > 0)
                 {
-                    for (int i = 0; i <= SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count - 1; i++)
+                    for (int i = 0; i <= MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count - 1; i++)
                     {
 						
                         if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1)
 						{
-                            SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
-                            if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
+                            MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
+                            if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
 							{
-                                SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()] = false;
+                                MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()] = false;
 							}
-                            if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()].ToString()))
+                            if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()].ToString()))
 							{
 								SetFormStatusCV(2);
 								return false;
@@ -161,7 +161,7 @@ namespace SmartSelect
 						}
                         if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3)
 						{
-                            if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_PRIVEVIO.ToString()].ToString()))
+                            if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_PRIVEVIO.ToString()].ToString()))
 							{
 								SetFormStatusCV(2);
 								return false;
@@ -169,7 +169,7 @@ namespace SmartSelect
 						}
                         if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 4)
 						{
-                            if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mivazo.ToString()].ToString()))
+                            if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mivazo.ToString()].ToString()))
 							{
 								SetFormStatusCV(2);
 								return false;
@@ -177,8 +177,8 @@ namespace SmartSelect
 						}
                         // This check runs for every brand, not just one, so a set Mallard flag
                         // blocks validation whatever the brand is.
-                        SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
-                        if (Convert.ToBoolean(SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mallard.ToString()].ToString()))
+                        MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
+                        if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mallard.ToString()].ToString()))
 						{
 							SetFormStatusCV(2);
 							return false;
@@ -232,8 +232,8 @@ namespace SmartSelect
 			try
 			{
                 // This ensures the column exists before either branch reads or replaces it.
-                if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == false)
-					SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
+                if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == false)
+					MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
                 // A combined control valve (product type 102 with a product) reports per tab.
                 // Every other case reports for the line item as a whole.
                 if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
@@ -243,13 +243,13 @@ namespace SmartSelect
                     // The column is dropped and added again because a DataColumn added with a
                     // DefaultValue fills that value into every existing row. Setting only the
                     // default on an existing column would not change rows that are already there.
-                    if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == true)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Remove("Status");
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == true)
+                        MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Remove("Status");
 					System.Data.DataColumn objDataColumn = new System.Data.DataColumn();
 					objDataColumn.DefaultValue = iStatus;
 					objDataColumn.ColumnName = "Status";
 					objDataColumn.DataType = Type.GetType("System.Byte");
-                    SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add(objDataColumn);
+                    MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add(objDataColumn);
 					
                     SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusIcons();
 				}
@@ -258,15 +258,15 @@ namespace SmartSelect
                     SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusForForm(7, iStatus);
                     // The column was already ensured above, so this add is skipped at run time.
                     // The remove below always runs.
-                    if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == false)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
-                    if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == true)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Remove("Status");
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == false)
+                        MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == true)
+                        MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Remove("Status");
 					System.Data.DataColumn objDataColumn = new System.Data.DataColumn();
 					objDataColumn.DefaultValue = iStatus;
 					objDataColumn.ColumnName = "Status";
 					objDataColumn.DataType = Type.GetType("System.Byte");
-                    SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add(objDataColumn);
+                    MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add(objDataColumn);
 					
                     SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusIcons();
 				}
@@ -282,17 +282,17 @@ namespace SmartSelect
 		{
 			try
 			{
-                if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == false)
-					SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
+                if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == false)
+					MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
                 if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
 				{
 					SetTableName();
-                    if (SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables.Contains("Selection"))
+                    if (MelvoLin.clsAttributeInfo.dsLineItem.Tables.Contains("Selection"))
 					{
                         // For trim material 133 with valve model 9, and no save in progress, the
                         // main selection tables are used, and IsLastNASE records that this
                         // happened.
-                        if (SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.IsSaveNodeActive == false && Convert.ToString(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables["Selection"].Rows[0]["TrimMatl"]) == "133" && Convert.ToString(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables["Selection"].Rows[0]["ValveModel"]) == "9")
+                        if (SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.IsSaveNodeActive == false && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables["Selection"].Rows[0]["TrimMatl"]) == "133" && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables["Selection"].Rows[0]["ValveModel"]) == "9")
 						{
                             if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct)
 							{
@@ -309,28 +309,28 @@ namespace SmartSelect
 						}
 					}
                     SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetDocTabStatus(7, iStatus, this.docTabFactoryNotes.SelectedTab.Name);
-                    if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == true)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Remove("Status");
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == true)
+                        MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Remove("Status");
 					System.Data.DataColumn objDataColumn = new System.Data.DataColumn();
 					objDataColumn.DefaultValue = iStatus;
 					objDataColumn.ColumnName = "Status";
 					objDataColumn.DataType = Type.GetType("System.Byte");
-                    SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add(objDataColumn);
+                    MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add(objDataColumn);
 
                     SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusIcons();
 				}
 				else
 				{
                     SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusForForm(7, iStatus);
-                    if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == false)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
-                    if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == true)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Remove("Status");
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == false)
+                        MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == true)
+                        MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Remove("Status");
 					System.Data.DataColumn objDataColumn = new System.Data.DataColumn();
 					objDataColumn.DefaultValue = iStatus;
 					objDataColumn.ColumnName = "Status";
 					objDataColumn.DataType = Type.GetType("System.Byte");
-                    SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add(objDataColumn);
+                    MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add(objDataColumn);
 
                     SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusIcons();
 				}
@@ -460,7 +460,7 @@ namespace SmartSelect
 
                     // This commits the delete and the insert, so the rows are no longer pending
                     // changes when validation runs.
-                    SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
+                    MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
                     grdProjectNotes.Refresh();
                 }
 
@@ -471,9 +471,9 @@ namespace SmartSelect
                 if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
                 {
                     if (docTabFactoryNotes.SelectedIndex == 0)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHPRICINGHDR].Rows[0]["Status"] = "0";
+                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHPRICINGHDR].Rows[0]["Status"] = "0";
                     else if (docTabFactoryNotes.SelectedIndex == 1)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sPRICINGHDR].Rows[0]["Status"] = "0";
+                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sPRICINGHDR].Rows[0]["Status"] = "0";
                 }
                 // Form 9 is set back to status 0, and the line total is then recalculated from the
                 // changed notes.
@@ -506,7 +506,7 @@ namespace SmartSelect
                         if (SmartSelect.frmMsgBox.Show(string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resMoveAllSeltdFNotes + ".", SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol) + "?", SmartSelect.frmMsgBox.Buttons.YesNo, SmartSelect.frmMsgBox.Icons.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
                             SetTableName();
-                            string sValveModelId = SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"].ToString();
+                            string sValveModelId = MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"].ToString();
                             // A literal "null" or an empty model is treated as model "0" for the
                             // library lookup.
                             if (sValveModelId.Equals("null") || sValveModelId.Length == 0)
@@ -520,7 +520,7 @@ namespace SmartSelect
                             }
                             // This test reads the raw ValveModel column, so it still sees 9 after
                             // the remap above.
-                            if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType != 107 && Convert.ToString(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["TrimMatl"]) == "133" && Convert.ToString(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]) == "9")
+                            if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType != 107 && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["TrimMatl"]) == "133" && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]) == "9")
                             {
                                 // For trim material 133 on model 9, note 22 is added from the
                                 // library if the defaults do not already include it.
@@ -563,10 +563,10 @@ namespace SmartSelect
                             dtFactoryNote.DefaultView.Sort = "GroupId,ID";
                             // The new table goes in only in place of an existing one. If the name
                             // is absent, the dataset is left as it was.
-                            if (SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables.Contains(sITEM_FNote))
+                            if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Contains(sITEM_FNote))
                             {
-                                SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables.Remove(sITEM_FNote);
-                                SmartSelect.SGlobal.clsAttributeInfo.dsItemNotes.Tables.Add(dtFactoryNote);
+                                MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Remove(sITEM_FNote);
+                                MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Add(dtFactoryNote);
                             }
                         }
                     }
@@ -576,9 +576,9 @@ namespace SmartSelect
                 if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
                 {
                     if (docTabFactoryNotes.SelectedIndex == 0)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHPRICINGHDR].Rows[0]["Status"] = "0";
+                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHPRICINGHDR].Rows[0]["Status"] = "0";
                     else if (docTabFactoryNotes.SelectedIndex == 1)
-                        SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sPRICINGHDR].Rows[0]["Status"] = "0";
+                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sPRICINGHDR].Rows[0]["Status"] = "0";
                 }
                 SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusForForm(9, 0);
                 SmartSelect.Classes.clsObjectClass.objclsSmartSelectMain.SetLineItemTotalPrice();

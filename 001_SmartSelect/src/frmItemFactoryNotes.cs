@@ -12,6 +12,7 @@ using C1.Win.C1List;
 using systemWeb = System.Web;
 
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 namespace SmartSelect
 {

@@ -2,6 +2,7 @@ using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using C1.Win.C1TrueDBGrid;
 using C1.Win.C1Command; 
 using System.Resources;

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using MelvoLin;
 using C1.Win.C1List;
 

@@ -6,6 +6,7 @@ using System.Data;
 using MelvoLin;
 using SmartSelect;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 namespace SmartSelect
 {

@@ -10,6 +10,7 @@ using C1.Win.C1Input;
 using Microsoft.Win32;
 using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using SmartSelect.LanguageResources;
 
 namespace SmartSelect
@@ -60,7 +61,7 @@ namespace SmartSelect
         /// </summary>
         clsMruMenu objclsMruMenu = new clsMruMenu();
 
-        OpenFileDialog openDialog = new OpenFileDialog();
+        System.Windows.Forms.OpenFileDialog openDialog = new System.Windows.Forms.OpenFileDialog();
 
         private bool isNewProject;
 
@@ -110,7 +111,7 @@ namespace SmartSelect
             clsQuotationDetails objclsQuotationDetails = new clsQuotationDetails();
             objclsQuotationDetails.UpdateDatabase();
 
-            SaveFileDialog saveDialog = new SaveFileDialog();
+            System.Windows.Forms.SaveFileDialog saveDialog = new System.Windows.Forms.SaveFileDialog();
             saveDialog.DefaultExt = ".csp";
             saveDialog.Filter = clsGlobalVariables.G_sAppTitle
                 + "(.csp) |*.csp";

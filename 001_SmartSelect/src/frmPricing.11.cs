@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using SmartSelect.Classes;
 using SmartSelect.LanguageResources;
 using C1.Win.C1TrueDBGrid;
-using SmartSelect.Controls;
+
 using C1.Win.C1FlexGrid;
 using System.Linq;
 using System.Collections.Generic;

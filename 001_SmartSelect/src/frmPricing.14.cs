@@ -10,6 +10,7 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using SPLPDFMerger;
 using C1.Win.C1Command;
 using QuaroDor;

@@ -8,6 +8,7 @@ using C1.Win.C1List;
 using MelvoLin;
 
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 

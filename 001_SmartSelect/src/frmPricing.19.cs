@@ -7,6 +7,7 @@ using System.Globalization;
 using System.Web;
 
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using SmartSelect.LanguageResources;
 using C1.Win.C1TrueDBGrid;
 using C1.Win.C1List;

@@ -6,6 +6,7 @@ namespace SmartSelect
     using FarPoint.Excel;
     using Microsoft.CSharp.RuntimeBinder;
     using SmartSelect.Classes;
+    using clsException = SmartSelect.Classes.clsException;
     using SPLPDFMerger;
     using System;
     using System.CodeDom.Compiler;
@@ -70,12 +71,12 @@ namespace SmartSelect
                     }
                     // The discount is written back to the line item attributes straight away, so a
                     // discount that fell back to the project default is saved as well.
-                    this.SavePricingAttributes((Control)this.txtDshDiscount, "Discount");
+                    this.SavePricingAttributes(this.txtDshDiscount, "Discount");
                     // The stored CNMultiplier value is read but then ignored. The text box always
                     // takes GetCNMultValue(), so changing the column has no effect here.
                     str = dtPricingHDR.Rows[0]["CNMultiplier"].ToString();
                     this.txtDshCnMulti.Text = this.GetCNMultValue();
-                    this.SavePricingAttributes((Control)this.txtDshCnMulti, "CNMultiplier");
+                    this.SavePricingAttributes(this.txtDshCnMulti, "CNMultiplier");
 
                     str = dtPricingHDR.Rows[0]["ChargeTotal"].ToString();
                     if (!string.IsNullOrEmpty(str))
@@ -141,7 +142,7 @@ namespace SmartSelect
                     }
                     // ItemQty is saved even when the quantity was empty and the control kept its
                     // previous text.
-                    this.SavePricingAttributes((Control)this.txtDshLineQty, "ItemQty");
+                    this.SavePricingAttributes(this.txtDshLineQty, "ItemQty");
                     str = dtPricingHDR.Rows[0]["AuthRef"].ToString();
                     if (!string.IsNullOrEmpty(str))
                     {

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using System.Security.Cryptography;
 using SmartSelect;
 

@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Management;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using MelvoLin;
 using SmartSelect;
 using System.Net.NetworkInformation;

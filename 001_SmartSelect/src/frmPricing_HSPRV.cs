@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using C1.Win.C1Ribbon;
 using C1.Win.C1Input;
 using C1.Win.C1List;

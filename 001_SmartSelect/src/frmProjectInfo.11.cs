@@ -13,6 +13,7 @@ using C1.Win.C1FlexGrid;
 
 using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using SmartSelect.LanguageResources;
 using ArrayList = System.Collections.ArrayList;
 using System.Linq;

@@ -70,7 +70,7 @@ namespace SmartSelect
 
                 // The restriction filters on TABLE_TYPE "TABLE", so system tables and views are
                 // not compared.
-                foreach (System.Data.DataRow oDataRow in myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" }).Rows)
+                foreach (System.Data.DataRow oDataRow in myConnection.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" }).Rows)
                 {
                     // The false condition returns no rows, only the column schema, which is all
                     // the comparison needs.

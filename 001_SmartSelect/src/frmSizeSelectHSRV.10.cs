@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using QuaroDor;
 using MelvoLin;
 

@@ -3,6 +3,7 @@ using System.Management;
 using System.Windows.Forms;
 using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using C1.Win.C1Ribbon;
 using System.Resources;
 using System.Diagnostics.Eventing.Reader;

@@ -9,8 +9,9 @@ namespace SmartSelect
     using FarPoint.Win.Spread;
     using MelvoLin;
     using SmartSelect.Classes;
+    using clsException = SmartSelect.Classes.clsException;
     using QuaroDor;
-    using QuaroDor.Sizing_DataStructures;
+    using static QuaroDor.Sizing_DataStructures;
     using System;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 
 using C1.Win.C1List;
 
-using Tools = SmartSelect.Classes.clsTools;
 using objDBFunc = MelvoLin;
 using GV = SGlobal.clsGlobalVariables;
 using MelvoLin;

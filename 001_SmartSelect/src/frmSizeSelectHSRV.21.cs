@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using QuaroDor;
 using System.Data.OleDb;
 using System.Drawing.Imaging;
@@ -311,7 +312,7 @@ namespace SmartSelect
                 //for PRV if user selects 'Saddle' as EndConnection,EndConnectionFacing style will be displayed as Screw Connection instead of flanged connection
                 if (sendconnection == objAttributes.EndConnection && iValveModelID == 19)
                 {
-                    Label lbl2 = searchLabel(attributeName);
+                    System.Windows.Forms.Label lbl2 = searchLabel(attributeName);
                     C1.Win.C1List.C1Combo outletsizeCMB1 = searchcombo("End Connection Facing Style");
                     if (outletsizeCMB1.DataSource != null)
                     {
@@ -631,7 +632,7 @@ namespace SmartSelect
                     CtrlArr = pnlSelectionHSRV.Controls.Find(sLblName, true);
                     if (CtrlArr.Length != 0)
                     {
-                        Label lbl = (Label)CtrlArr[0];
+                        System.Windows.Forms.Label lbl = (System.Windows.Forms.Label)CtrlArr[0];
                         if (lbl.Visible)
                         {
                             lbl.Visible = false;

@@ -13,7 +13,7 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
 using SmartSelect.Classes;
-using QuaroDor.Sizing_DataStructures;
+using static QuaroDor.Sizing_DataStructures;
 
 namespace SmartSelect
 {

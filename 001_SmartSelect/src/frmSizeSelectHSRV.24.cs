@@ -4,17 +4,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using System.Configuration;
 using FarPoint.Win.Spread;
 using System.Data;
 using System.Drawing.Printing;
 using MelvoLin;
-using SmartSelect.Units;
+
 using C1.Win.C1Chart;
 using C1.Win.C1List;
 using System.Windows.Input;
 using System.Text.RegularExpressions;
-using SmartSelect.Resources;
+
 
 namespace SmartSelect
 {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using MelvoLin;
 using QuaroDor;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 namespace SmartSelect
 {

@@ -3,7 +3,7 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartSelect.Classes;
-using static SmartSelect.Classes.clsUnitsConversion;
+using static QuaroDor.clsUnitsConversion;
 using SmartSelect;
 using System.Linq;
 

@@ -342,7 +342,7 @@ namespace SmartSelect
                 {
                     strText = txtMassFluxTwoPhase.Text.Insert(txtMassFluxTwoPhase.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtMassFluxTwoPhase.Text, txtMassFluxTwoPhase.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtMassFluxTwoPhase.Text, txtMassFluxTwoPhase.SelectionStart, 9, 3, (int)e.KeyChar, false);
                 // Enter (character 13) triggers the focus move, which here stays in the same
                 // field.
                 if (e.KeyChar == (char)13)
@@ -373,7 +373,7 @@ namespace SmartSelect
                 {
                     strText = txtCombinedSpvol90P1.Text.Insert(txtCombinedSpvol90P1.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtCombinedSpvol90P1.Text, txtCombinedSpvol90P1.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtCombinedSpvol90P1.Text, txtCombinedSpvol90P1.SelectionStart, 9, 3, (int)e.KeyChar, false);
                 if (e.KeyChar == (char)13)
                 {
                     txtCombinedSpvol90P1.Focus();
@@ -402,7 +402,7 @@ namespace SmartSelect
                 {
                     strText = txtCombinedSpvolInlet.Text.Insert(txtCombinedSpvolInlet.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtCombinedSpvolInlet.Text, txtCombinedSpvolInlet.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtCombinedSpvolInlet.Text, txtCombinedSpvolInlet.SelectionStart, 9, 3, (int)e.KeyChar, false);
                 if (e.KeyChar == (char)13)
                 {
                     txtCombinedSpvolInlet.Focus();
@@ -432,7 +432,7 @@ namespace SmartSelect
                 {
                     strText = txtSpecificGravity.Text.Insert(txtSpecificGravity.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtSpecificGravity.Text, txtSpecificGravity.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 3, intKey: (int)e.KeyChar);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtSpecificGravity.Text, txtSpecificGravity.SelectionStart, 3, 3, (int)e.KeyChar, false);
                 if (e.KeyChar == (char)13)
                 {
                     txtAtmPress.Focus();
@@ -462,7 +462,7 @@ namespace SmartSelect
                 {
                     strText = txtVaporPressure.Text.Insert(txtVaporPressure.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtVaporPressure.Text, txtVaporPressure.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 4, intKey: (int)e.KeyChar);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtVaporPressure.Text, txtVaporPressure.SelectionStart, 4, 3, (int)e.KeyChar, false);
                 if (e.KeyChar == (char)13)
                 {
                     txtVaporPressure.Focus();
@@ -491,7 +491,7 @@ namespace SmartSelect
                 {
                     strText = txtDensity1.Text.Insert(txtDensity1.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtDensity1.Text, txtDensity1.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtDensity1.Text, txtDensity1.SelectionStart, 9, 3, (int)e.KeyChar, false);
                 if (e.KeyChar == (char)13)
                 {
                     txtDensity1.Focus();
@@ -520,7 +520,7 @@ namespace SmartSelect
                 {
                     strText = txtCompress.Text.Insert(txtCompress.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtCompress.Text, txtCompress.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtCompress.Text, txtCompress.SelectionStart, 9, 3, (int)e.KeyChar, false);
                 if (e.KeyChar == (char)13)
                 {
                     txtCompress.Focus();
@@ -752,7 +752,7 @@ namespace SmartSelect
                 {
                     strText = txtBuildup.Text.Insert(txtBuildup.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtBuildup.Text, txtBuildup.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar, boolAllowNegtiveSymbol: true);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtBuildup.Text, txtBuildup.SelectionStart, 9, 3, (int)e.KeyChar, true);
                 if (e.KeyChar == (char)13)
                 {
                     cboBuiltUp.Focus();
@@ -782,7 +782,7 @@ namespace SmartSelect
                 {
                     strText = txtConstSuper.Text.Insert(txtConstSuper.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtConstSuper.Text, txtConstSuper.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar, boolAllowNegtiveSymbol: true);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtConstSuper.Text, txtConstSuper.SelectionStart, 9, 3, (int)e.KeyChar, true);
                 if (e.KeyChar == (char)13)
                 {
                     cboConstSuper.Focus();
@@ -812,7 +812,7 @@ namespace SmartSelect
                 {
                     strText = txtVarSuper.Text.Insert(txtVarSuper.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtVarSuper.Text, txtVarSuper.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar, boolAllowNegtiveSymbol: true);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtVarSuper.Text, txtVarSuper.SelectionStart, 9, 3, (int)e.KeyChar, true);
                 if (e.KeyChar == (char)13)
                 {
                     cboVarSuper.Focus();
@@ -842,7 +842,7 @@ namespace SmartSelect
                 {
                     strText = txtInletLossPer.Text.Insert(txtInletLossPer.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtInletLossPer.Text, txtInletLossPer.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar, boolAllowNegtiveSymbol: true);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtInletLossPer.Text, txtInletLossPer.SelectionStart, 9, 3, (int)e.KeyChar, true);
                 if (e.KeyChar == (char)13)
                 {
                     btnCalculate.Focus();
@@ -872,7 +872,7 @@ namespace SmartSelect
                 {
                     strText = txtInletLoss.Text.Insert(txtInletLoss.SelectionStart, e.KeyChar.ToString());
                 }
-                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtInletLoss.Text, txtInletLoss.SelectionStart, intAllowDigitsTright: 3, intAllowDigitsLeft: 9, intKey: (int)e.KeyChar, boolAllowNegtiveSymbol: true);
+                e.Handled = SmartSelect.Classes.clsObjectClass.objCommon.validateDecimal(strText, txtInletLoss.Text, txtInletLoss.SelectionStart, 9, 3, (int)e.KeyChar, true);
                 if (e.KeyChar == (char)13)
                 {
                     cboInletLossPer.Focus();

@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Linq;
 
-using SGlobal = SmartSelect.Classes.Global;
-using sXMLVariantAssemblyInfo = SmartSelect.Classes.Global.XMLVariantAssemblyInfo;
+using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
  namespace SmartSelect
 {

@@ -4,7 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Web;
 using SmartSelect.Classes;
-using SmartSelect.Units;
+using clsException = SmartSelect.Classes.clsException;
+
 using MelvoLin;
 #region Region for OVT Controls
 using C1.Win.C1List;

@@ -4,6 +4,7 @@ namespace SmartSelect {
     using System;
     using C1.Win.C1Input;
     using SmartSelect.Classes;
+    using clsException = SmartSelect.Classes.clsException;
     using QuaroDor;
     using MelvoLin;
 

@@ -19,7 +19,7 @@ namespace SmartSelect
         /// </summary>
         private MelvoLin.clsGlobalVariables.Attributes objAttributes = new MelvoLin.clsGlobalVariables.Attributes();
         OleDbDataAdapter objOleDbDataAdapter;
-        System.Data.OleDb.OleDbCommand objOleCommand;
+        OleDbCommand objOleCommand;
 
         #region Sizing Initializations
         /// <summary>
@@ -45,7 +45,7 @@ namespace SmartSelect
         /// sConStringSidh after the form exists does not change this instance's connection; only
         /// forms created later pick up the new value.
         /// </summary>
-        System.Data.OleDb.OleDbConnection objOleDbConnection = new OleDbConnection(sConStringSidh);
+        OleDbConnection objOleDbConnection = new OleDbConnection(sConStringSidh);
         public string sql = "";
         int iPreviouquaroDorBasisID;
         QuaroDor.Sizing_CalculateThermoDynamicProperties objCalculateThermoDynamic = new QuaroDor.Sizing_CalculateThermoDynamicProperties();

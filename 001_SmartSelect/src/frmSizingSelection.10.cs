@@ -3,6 +3,7 @@
 using System;
 using System.Windows.Forms;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using MelvoLin;
 using System.Drawing;
 #endregion

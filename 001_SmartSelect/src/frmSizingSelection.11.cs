@@ -6,6 +6,7 @@ using System.Data;
 using System.Security.Principal;
 
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 using QuaroDor;
 using MelvoLin;

@@ -757,7 +757,7 @@ namespace SmartSelect
 
 		private void txtFlowrate1_TextChanged(System.Object sender, System.EventArgs e)
 		{
-			int iColumnNum = arrServicePara[0, 0, 1];
+			int iColumnNum = (int)arrServicePara[0, 0, 1];
 			bServiceCondEntered = true;
 
 			SaveServiceAttributes(ref txtFlowrate1, objAttributes.MaxFlowRate);

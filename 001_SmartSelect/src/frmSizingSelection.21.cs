@@ -4,11 +4,11 @@ using C1.Win.C1Chart;
 using C1.Win.C1Input;
 using C1.Win.C1List;
 using C1.Win.C1TrueDBGrid;
-using SmartSelect.QuaroDor;
-using SmartSelect.QuaroDor.OrificeCalculationHelper;
+
+
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using SmartSelect.QuaroDor.SchematicHelper;
+
 
 namespace SmartSelect
 {

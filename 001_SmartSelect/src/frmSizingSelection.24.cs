@@ -13,6 +13,7 @@ using System.Resources;
 using System.Windows.Forms;
 using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using SmartSelect.LanguageResources;
 using usrCntrl = OVT.CustomControls.CustomControls;
 using static SmartSelect.Classes.clsObjectClass;

@@ -8,7 +8,7 @@ using System.Resources;
 using System.Drawing.Printing;
 using System.Timers;
 using QuaroDor;
-using QuaroDor.Sizing_DataStructures;
+using static QuaroDor.Sizing_DataStructures;
 using SmartSelect;
 using SmartSelect.Classes;
 using C1.Win.C1List;

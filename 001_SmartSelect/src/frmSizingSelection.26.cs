@@ -259,7 +259,7 @@ namespace SmartSelect
                     _sizingDataFromUserInput.valveModelID = Convert.ToDouble(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "int", "ValveModel"));
                 }
 
-                _defaultData.languageID = (int)e_Language.English;
+                _defaultData.languageID = (int)frmSpecSheet.e_Language.English;
                 _sizingDataFromUserInput.valveModelID = _sizingDataFromUserInput.valveLineID;
                 string strCtrlName = "";
                 // Brand 2 keeps body material under "Matlconstn". Brands 1, 3 and any other use

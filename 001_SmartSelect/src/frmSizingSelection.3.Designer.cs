@@ -890,7 +890,7 @@ namespace SmartSelect
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(40, 18);
             this.textBox1.TabIndex = 524;
-            this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.textBox1.TextChanged += new System.EventHandler(this.txtOtherPipeInSize_TextChanged);
             // 
             // cntMenu
             // 

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Globalization;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using System.Linq;
 using MelvoLin;
 

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using MelvoLin;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 namespace SmartSelect
 {

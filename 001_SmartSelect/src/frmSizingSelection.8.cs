@@ -7,6 +7,7 @@ using QuaroDor;
 using MelvoLin;
 using SmartSelect;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 namespace SmartSelect
 {

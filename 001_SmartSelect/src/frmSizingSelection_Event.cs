@@ -9,6 +9,7 @@ using C1.Win.C1Input;
 using C1.Win.C1List;
 using QuaroDor;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 namespace SmartSelect
 {

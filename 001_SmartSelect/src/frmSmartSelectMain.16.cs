@@ -71,7 +71,7 @@ namespace SmartSelect
                     }
                 }
 
-                SaveFileDialog dlgSaveAs = new SaveFileDialog();
+                System.Windows.Forms.SaveFileDialog dlgSaveAs = new System.Windows.Forms.SaveFileDialog();
                 dlgSaveAs.Title = MelvoLin.clsGlobalVariables.G_sAppTitle + " " + string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, LanguageResources.Resource.resSaveProjectAs, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
                 // The parent node's text is recorded when the click was on a child. Otherwise the
                 // clicked node itself is recorded.

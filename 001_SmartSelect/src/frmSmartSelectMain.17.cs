@@ -33,7 +33,7 @@ namespace SmartSelect
                 // An empty ValveModel becomes "0", so it matches no product branch. The value goes
                 // through Convert.ToInt16, so a model id outside the Int16 range throws and ends
                 // in the catch below.
-                int iProdType = Convert.ToInt16(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString() == "" ? "0" : SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString());
+                int iProdType = Convert.ToInt16(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString() == "" ? "0" : MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString());
                 //For Cv products
                 if (iProdType == (int)SmartSelect.Classes.Constants.Products.TEMP1352_PowerSelect || iProdType == (int)SmartSelect.Classes.Constants.Products.PEN760_PowerSelect
                     || iProdType == (int)SmartSelect.Classes.Constants.Products.PU1_PowerSelect || iProdType == (int)SmartSelect.Classes.Constants.Products.Temp1311_PowerSelect
@@ -46,14 +46,14 @@ namespace SmartSelect
                     // Shut-off pressure defaults to "0" when the line item has none. It is passed
                     // unchanged to CallToCalThrust in that case.
                     sValveSODatasource = "0";
-                    if (!string.IsNullOrEmpty(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ShutOffPressure"].ToString()))
+                    if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ShutOffPressure"].ToString()))
                     {
-                        sValveSODatasource = SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ShutOffPressure"].ToString();
+                        sValveSODatasource = MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ShutOffPressure"].ToString();
                         // Without a PressureUOM the shut-off pressure is used as stored, with no
                         // conversion to "psi g".
-                        if (!string.IsNullOrEmpty(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString()))
+                        if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString()))
                         {
-                            sShudownPress = SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString();
+                            sShudownPress = MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString();
                             // Converts the shut-off pressure from the line item's pressure unit to
                             // "psi g". An empty result keeps the unconverted value instead of
                             // blanking it.
@@ -76,19 +76,19 @@ namespace SmartSelect
                         // These reads use the sSelection and sActuator table names from the global
                         // variables, not sSelectionTableName like the rest of the method. Both the
                         // selection table and the actuator table must have at least one row.
-                        if ((SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"] == DBNull.Value
-                            || (SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"].ToString() != "104"
-                            && SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"].ToString() != "105")
-                            || (SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["FlowDirect"] == DBNull.Value
-                            || SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["FlowDirect"].ToString() != "102"
-                            || SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"] == DBNull.Value
-                            || Convert.ToInt32(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize5
-                            || Convert.ToInt32(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize6
-                            || Convert.ToInt32(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize7)) && (Classes.clsObjectClass.objfrmActuator.ChkValveSizeCondition()))
+                        if ((MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"] == DBNull.Value
+                            || (MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"].ToString() != "104"
+                            && MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"].ToString() != "105")
+                            || (MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["FlowDirect"] == DBNull.Value
+                            || MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["FlowDirect"].ToString() != "102"
+                            || MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"] == DBNull.Value
+                            || Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize5
+                            || Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize6
+                            || Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize7)) && (Classes.clsObjectClass.objfrmActuator.ChkValveSizeCondition()))
                         {
                             // Thrust is rounded to a whole number before it is stored. For
                             // example, 1234.6 is stored as "1235".
-                            StemForceToWrite = Math.Round(Classes.clsObjectClass.objclsActuator.CallToCalThrust(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName], sValveSODatasource)).ToString();
+                            StemForceToWrite = Math.Round(Classes.clsObjectClass.objclsActuator.CallToCalThrust(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName], sValveSODatasource)).ToString();
                         }
                     }
                     else if (iProdType == (int)SmartSelect.Classes.Constants.Products.PEN760_PowerSelect)
@@ -109,9 +109,9 @@ namespace SmartSelect
                     // the initialiser.
                     string sStemForceUnit = "psi g", sNewUnit = "psi g";
                     sNewUnit = "psi g";
-                    if (!string.IsNullOrEmpty(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString()))
+                    if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString()))
                     {
-                        sNewUnit = SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString();
+                        sNewUnit = MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString();
                     }
                     // Turns the line item's pressure unit into a display unit and then its gauge
                     // form. The result decides English or Metric: psi g, psi a and Atm count as
@@ -141,8 +141,8 @@ namespace SmartSelect
                         // A non-empty UOM column replaces the system inferred from PressureUOM. It
                         // must hold "English" or "Metric", in the same spelling, or the next
                         // comparison will convert between mismatched names.
-                        if (!string.IsNullOrEmpty(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString()))
-                            sNewUnit = SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString();
+                        if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString()))
+                            sNewUnit = MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString();
                         if (sStemForceUnit != sNewUnit)
                         {
                             // After conversion the value has two decimals, while an unconverted
@@ -169,7 +169,7 @@ namespace SmartSelect
                         Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues[2] = "false";
                         Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues[3] = "-";
 
-                        SmartSelect.SGlobal.clsAttributeInfo.objAttributeInfo.SaveFormData(ref Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues, Classes.clsObjectClass.objclsSmartSelectMain.sActuatorTableName);
+                        MelvoLin.clsAttributeInfo.objAttributeInfo.SaveFormData(ref Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues, Classes.clsObjectClass.objclsSmartSelectMain.sActuatorTableName);
                         Array.Clear(Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues, 0, Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues.Length);
                     }
                 }
@@ -184,8 +184,8 @@ namespace SmartSelect
                     string sQueryForPos = null;
                     // A missing ValveSize leaves 0 in place. That id will find no rows in the
                     // query unless the table has such an id, and then the torque is "0".
-                    if (!string.IsNullOrEmpty(Convert.ToString(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveSize"])))
-                        iValveSize = Convert.ToInt32(Convert.ToString(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveSize"]));
+                    if (!string.IsNullOrEmpty(Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveSize"])))
+                        iValveSize = Convert.ToInt32(Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveSize"]));
                     string sValveSODatasource = "0";
                     sValveSODatasource = Classes.clsObjectClass.objfrmActuator.GetShutOfPressVal();
                     // Shut-off pressure is rounded to a whole number before the lookup. For
@@ -213,9 +213,9 @@ namespace SmartSelect
                     SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "lbf";
                     string sTorqueDatasourceUnit = "psi g", sNewUnit_T = "psi g";
                     sNewUnit_T = "psi g";
-                    if (!string.IsNullOrEmpty(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString()))
+                    if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString()))
                     {
-                        sNewUnit_T = SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString();
+                        sNewUnit_T = MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString();
                     }
                     string G_sNewUnit = Classes.clsObjectClass.objclsActuator.GetDispUnit(sNewUnit_T);
                     G_sNewUnit = Classes.clsObjectClass.objclsActuator.GetGuageNewUnit(G_sNewUnit);
@@ -240,8 +240,8 @@ namespace SmartSelect
                         {
                             sNewUnit_T = "Metric";
                         }
-                        if (!string.IsNullOrEmpty(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString()))
-                            sNewUnit_T = SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString();
+                        if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString()))
+                            sNewUnit_T = MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString();
                         if (sTorqueDatasourceUnit != sNewUnit_T)
                         {
                             sTorque = Convert.ToString(Math.Round(Convert.ToDouble(Classes.clsObjectClass.objfrmActuator.ConvertTorque(sTorqueDatasourceUnit, sNewUnit_T, sTorque.Trim())), 2));
@@ -260,7 +260,7 @@ namespace SmartSelect
                             Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues[2] = "false";
                             Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues[3] = "-";
 
-                            SmartSelect.SGlobal.clsAttributeInfo.objAttributeInfo.SaveFormData(ref Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues, Classes.clsObjectClass.objclsSmartSelectMain.sActuatorTableName);
+                            MelvoLin.clsAttributeInfo.objAttributeInfo.SaveFormData(ref Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues, Classes.clsObjectClass.objclsSmartSelectMain.sActuatorTableName);
                             Array.Clear(Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues, 0, Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues.Length);
                         }
                     }
@@ -276,9 +276,9 @@ namespace SmartSelect
                     // as Metric.
                     string sStemForceUnit_N = "bar g", sNewUnit_N = "bar g";
                     sNewUnit_N = "bar g";
-                    if (!string.IsNullOrEmpty(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString()))
+                    if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString()))
                     {
-                        sNewUnit_N = SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString();
+                        sNewUnit_N = MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString();
                     }
                     string G_sNewUnit = Classes.clsObjectClass.objclsActuator.GetDispUnit(sNewUnit_N);
                     G_sNewUnit = Classes.clsObjectClass.objclsActuator.GetGuageNewUnit(G_sNewUnit);
@@ -301,8 +301,8 @@ namespace SmartSelect
                         {
                             sNewUnit_N = "Metric";
                         }
-                        if (!string.IsNullOrEmpty(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString()))
-                            sNewUnit_N = SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString();
+                        if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString()))
+                            sNewUnit_N = MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["UOM"].ToString();
                         if (sStemForceUnit_N != sNewUnit_N)
                         {
                             StemForceToWrite =
@@ -328,7 +328,7 @@ namespace SmartSelect
                         Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues[2] = "false";
                         Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues[3] = "-";
 
-                        SmartSelect.SGlobal.clsAttributeInfo.objAttributeInfo.SaveFormData(ref Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues, Classes.clsObjectClass.objclsSmartSelectMain.sActuatorTableName);
+                        MelvoLin.clsAttributeInfo.objAttributeInfo.SaveFormData(ref Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues, Classes.clsObjectClass.objclsSmartSelectMain.sActuatorTableName);
                         Array.Clear(Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues, 0, Classes.clsObjectClass.objfrmSizingSelection.sAttributeValues.Length);
                     }
                 }
@@ -350,7 +350,7 @@ namespace SmartSelect
         /// <param name="isCopyAsPrimary"></param>
         /// <param name="isCopyAsAlternate"></param>
         /// <param name="iSelectedParentLineId"></param>
-        public void CheckLineItemSaved(int iContextMenuSelected, Boolean isCopyWithAlternate, Boolean isCopyAsPrimary, Boolean isCopyAsAlternate, int iSelectedParentLineId)
+        public void CheckLineItemSaved(int iContextMenuSelected, Boolean isCopyWithAlternate = false, Boolean isCopyAsPrimary = false, Boolean isCopyAsAlternate = false, int iSelectedParentLineId = -1)
         {
             // Asks whether to save the current line item before the context-menu action
             // iContextMenuSelected runs, and then runs that action. Yes saves and runs the action
@@ -407,7 +407,7 @@ namespace SmartSelect
                                     if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType == 0)
                                         SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType = (int)Constants.enumNodeType.ParentLineItem;
                                     SetSelectedNodeForm();
-                                    iCurrentLineidIndex = Convert.ToInt32(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString());
+                                    iCurrentLineidIndex = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString());
                                 }
                                 break;
                             case (int)Constants.EnumMenu.mc_Swap:
@@ -478,7 +478,7 @@ namespace SmartSelect
                                 break;
                             case (int)Constants.EnumMenu.mc_ViewChildBranch:
                                 SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.bIsGlobalSave = false;
-                                string sParentLineId = SmartSelect.SGlobal.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName, "int", "LineId");
+                                string sParentLineId = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName, "int", "LineId");
                                 // GetAttributeInfo may return the text "null". That is stored as
                                 // "0", so the child is added with a parent id of "0".
                                 SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sParentLineId = sParentLineId == "null" ? "0" : sParentLineId;
@@ -522,7 +522,7 @@ namespace SmartSelect
                                             if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType == 0)
                                                 SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType = (int)Constants.enumNodeType.ParentLineItem;
                                             SetSelectedNodeForm();
-                                            iCurrentLineidIndex = Convert.ToInt32(SmartSelect.SGlobal.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString());
+                                            iCurrentLineidIndex = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString());
                                         }
                                     }
                                 }

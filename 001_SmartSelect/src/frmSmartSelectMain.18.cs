@@ -14,8 +14,8 @@ namespace SmartSelect
 {
     public partial class frmSmartSelectMain : C1RibbonForm
     {
-        public void CheckConfigurationChange(int iContextMenuSelected, bool isCopyWithAlternate, bool isCopyAsPrimary,
-            bool isCopyAsAlternate, int iSelectedParentLineId)
+        public void CheckConfigurationChange(int iContextMenuSelected, bool isCopyWithAlternate = false, bool isCopyAsPrimary = false,
+            bool isCopyAsAlternate = false, int iSelectedParentLineId = -1)
         {
             try
             {

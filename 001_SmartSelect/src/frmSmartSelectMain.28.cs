@@ -11,6 +11,7 @@ using System.Net.Mail;
 using C1.Win.C1Ribbon;
 using C1.Win.C1Command;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 
 using OdbcAdapter = System.Data.Odbc.OdbcDataAdapter;
 using OdbcTrans = System.Data.Odbc.OdbcTransaction;

@@ -350,7 +350,7 @@ namespace SmartSelect
             this.cntmnuAddHSPRV.Name = "cntmnuAddHSPRV";
             this.cntmnuAddHSPRV.Size = new System.Drawing.Size(239, 22);
             this.cntmnuAddHSPRV.Text = "Add New Safety Relief Valve";
-            this.cntmnuAddHSPRV.Click += new System.EventHandler(this.cntmnuAddHSPRV_Click);
+            this.cntmnuAddHSPRV.Click += new System.EventHandler(this.mnuAddNewHS_Click);
             // 
             // toolStripSeparator15
             // 
@@ -546,6 +546,7 @@ namespace SmartSelect
             this.mnuCopyTemplate.Name = "mnuCopyTemplate";
             this.mnuCopyTemplate.ShortcutText = "";
             this.mnuCopyTemplate.Text = "Help Contents";
+            this.mnuCopyTemplate.Click += new C1.Win.C1Command.ClickEventHandler(this.cntmnuCopyTemplate_Click);
             // 
             // mnuCopyTemplateToProj
             // 
@@ -553,6 +554,7 @@ namespace SmartSelect
             this.mnuCopyTemplateToProj.Name = "mnuCopyTemplateToProj";
             this.mnuCopyTemplateToProj.ShortcutText = "";
             this.mnuCopyTemplateToProj.Text = "&Open";
+            this.mnuCopyTemplateToProj.Click += new C1.Win.C1Command.ClickEventHandler(this.cntmnuCopyToProjectTemplate_Click);
             // 
             // mnuSave
             // 
@@ -576,6 +578,7 @@ namespace SmartSelect
             this.mnuImportTemplates.Name = "mnuImportTemplates";
             this.mnuImportTemplates.ShortcutText = "";
             this.mnuImportTemplates.Text = "Save &as...";
+            this.mnuImportTemplates.Click += new C1.Win.C1Command.ClickEventHandler(this.cntmnuImportLibrary_Click);
             // 
             // cmdNewProject
             // 
@@ -669,6 +672,7 @@ namespace SmartSelect
             this.cmdCopylnk.Name = "cmdCopylnk";
             this.cmdCopylnk.ShortcutText = "";
             this.cmdCopylnk.Text = "Copy Line Item";
+            this.cmdCopylnk.Click += new C1.Win.C1Command.ClickEventHandler(this.mnuCopyItems_Click);
             this.cmdCopylnk.ToolTipText = "Copy Line Item";
             this.cmdCopylnk.Visible = false;
             // 
@@ -678,6 +682,7 @@ namespace SmartSelect
             this.mnuDeleteItems.Name = "mnuDeleteItems";
             this.mnuDeleteItems.ShortcutText = "";
             this.mnuDeleteItems.Text = "Delete";
+            this.mnuDeleteItems.Click += new C1.Win.C1Command.ClickEventHandler(this.mnuDeleteItem_Click);
             this.mnuDeleteItems.Visible = false;
             // 
             // mnuSaveItems
@@ -712,6 +717,7 @@ namespace SmartSelect
             this.mnuSaveProj.Name = "mnuSaveProj";
             this.mnuSaveProj.ShortcutText = "";
             this.mnuSaveProj.Text = "Save";
+            this.mnuSaveProj.Click += new C1.Win.C1Command.ClickEventHandler(this.mnuSaveItems_Click);
             this.mnuSaveProj.Visible = false;
             // 
             // mnuSaveAsProj
@@ -789,6 +795,7 @@ namespace SmartSelect
             this.mnuSaveTemplate.Name = "mnuSaveTemplate";
             this.mnuSaveTemplate.ShortcutText = "";
             this.mnuSaveTemplate.Text = "Save";
+            this.mnuSaveTemplate.Click += new C1.Win.C1Command.ClickEventHandler(this.cntmnuSaveTemplate_Click);
             // 
             // mnuDeleteTemplate
             // 
@@ -940,7 +947,7 @@ namespace SmartSelect
             this.cmdNewLineItem.Shortcut = System.Windows.Forms.Shortcut.CtrlN;
             this.cmdNewLineItem.ShortcutText = "";
             this.cmdNewLineItem.Visible = false;
-            this.cmdNewLineItem.Click += new C1.Win.C1Command.ClickEventHandler(this.cmdNewLineItem_Click);
+            this.cmdNewLineItem.Click += new C1.Win.C1Command.ClickEventHandler(this.mnuAddNewCV_Click);
             // 
             // cmdAddNewSCV
             // 

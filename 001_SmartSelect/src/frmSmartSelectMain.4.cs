@@ -466,7 +466,7 @@ namespace SmartSelect
                             {
                                 if (Convert.ToBoolean(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["IsOrificePlate"] == DBNull.Value == true ? false : clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["IsOrificePlate"]) == true)
                                 {
-                                    clsObjectClass.objfrmSizingSelection.PopServiceConditions(true);
+                                    clsObjectClass.objfrmSizingSelection.PopServiceConditions();
 
                                 }
                                 else

@@ -51,7 +51,7 @@ namespace SmartSelect
 
                 if (iValue != "0")
                 {
-                    frmMsgBox.Show(String.Format(clsGlobalVariables.objclsGlobalVariables.myCultureInfo, LanguageResources.Resource.resDescAlreadyExists + ".", clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), MelvoLin.frmMsgBox.Buttons.OK, MelvoLin.frmMsgBox.Icons.Error);
+                    frmMsgBox.Show(String.Format(clsGlobalVariables.objclsGlobalVariables.myCultureInfo, LanguageResources.Resource.resDescAlreadyExists + ".", clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
                     if (clsGlobalVariables.objclsGlobalVariables.G_iProductType == 101 || clsGlobalVariables.objclsGlobalVariables.G_iProductType == 108)
                     {
                         // While form 5 is active, focus stays on that form's product info field

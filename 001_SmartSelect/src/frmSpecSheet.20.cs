@@ -1,6 +1,6 @@
 #region using directives
 using C1.Win.C1Input;
-using ErrorMessages;
+using SmartSelect.LanguageResources;
 using MelvoLin;
 using SmartSelect.Classes;
 using System;

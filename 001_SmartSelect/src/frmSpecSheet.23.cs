@@ -448,7 +448,7 @@ namespace SmartSelect
 
 				if (bIsAnyLineItemSelected)
 				{
-                    saveFileDialog1 = new SaveFileDialog();
+                    saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
 					string appExt = String.Empty;
 					if (rdbPDF.Checked)
 					{

@@ -89,7 +89,7 @@ namespace SmartSelect
 			SpecificGravity = 2,
 			Density = 3
 		}
-		private enum e_Language
+		internal enum e_Language
 		{
 			/// <summary>
 			/// Member order differs from value order: Spanish is 4 and Portugese is 6, so order by

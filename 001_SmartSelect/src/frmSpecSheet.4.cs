@@ -8,8 +8,8 @@ using System.IO;
 using C1.Win.C1Ribbon;
 using System.Globalization;
 using System.Data.OleDb;
-using SmartSelect.Common;
-using frmSettings = SmartSelect.Common.frmSettings;
+
+
 using System.Reflection;
 using System.Management;
 using System.Drawing.Printing;

@@ -8,7 +8,7 @@ using System.Security.Cryptography;
 using System.Text.RegularExpressions;
 using System.Web;
 using SmartSelect.Classes;
-using SmartSelect.Common;
+
 using MelvoLin;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;

@@ -190,7 +190,7 @@ namespace SmartSelect
             this.btnLater.TabIndex = 3;
             this.btnLater.Text = "Remind me later";
             this.btnLater.UseVisualStyleBackColor = true;
-            this.btnLater.VisualStyleBaseStyle = VisualStyle.Office2010Blue;
+            this.btnLater.VisualStyleBaseStyle = C1.Win.C1Input.VisualStyle.Office2010Blue;
             this.btnLater.Click += new EventHandler(this.btnLater_Click);
             this.btnOk.AutoSize = true;
             this.btnOk.Location = new Point(0x135, 0x59);
@@ -200,7 +200,7 @@ namespace SmartSelect
             this.btnOk.Text = "Exit";
             this.btnOk.UseVisualStyleBackColor = true;
             this.btnOk.Visible = false;
-            this.btnOk.VisualStyleBaseStyle = VisualStyle.Office2010Blue;
+            this.btnOk.VisualStyleBaseStyle = C1.Win.C1Input.VisualStyle.Office2010Blue;
             this.btnOk.Click += new EventHandler(this.btnOk_Click);
             this.lblMesg.Font = new Font("Verdana", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.lblMesg.Location = new Point(13, 0x10);

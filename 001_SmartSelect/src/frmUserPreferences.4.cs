@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using C1.Win.C1TrueDBGrid;
 using SmartSelect.Classes;
+using clsException = SmartSelect.Classes.clsException;
 using MelvoLin;
 using QuaroDor;
 using System.Resources;

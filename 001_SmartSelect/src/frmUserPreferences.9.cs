@@ -11,7 +11,7 @@ namespace SmartSelect
 	using C1.Win.C1SuperTooltip;
 	using C1.Win.C1FlexGrid;
 
-	using SmartSelect.Controls;
+
 
 	public partial class frmUserPreferences : System.Windows.Forms.Form
 	{

@@ -103,7 +103,7 @@ namespace MelvoLin
             }
             catch (Exception ex)
             {
-                this.Show(ex.Message + "GetAttributeDesc", clsCommon.Buttons.OK, clsCommon.Icons.Error);
+                Show(ex.Message + "GetAttributeDesc", clsCommon.Buttons.OK, clsCommon.Icons.Error);
                 clsException.WriteErrorLog(ex, "clsCommon", "GetAttributeDesc");
             }
             return sAttributeDesc;

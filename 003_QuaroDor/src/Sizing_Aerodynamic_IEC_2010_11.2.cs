@@ -13,7 +13,7 @@ namespace QuaroDor
         /// Industrial-process control valves - Part 8-3.
         /// Noise considerations - Control valve aerodynamic noise prediction method.
         /// </summary>
-        public void AerodynamicNoise_MultiStage_IEC60534_8_3_Chart(double Fp, double Flp, double lValveModel_ID, double lng_IECTrimStyleID, string str_ValveLine, double RW, long lng_trimType_ID, long lng_Cv_Curve_ID, long lng_FD_DATA_ID, string str_flowDirection, string str_ANSIRating, double InletDensity,
+        public void AerodynamicNoise_MultiStage_IEC60534_8_3_Chart(double Fp, double Flp, double lValveModel_ID, double lng_IECTrimStyleID, string str_ValveLine, double RW, double lng_trimType_ID, double lng_Cv_Curve_ID, double lng_FD_DATA_ID, string str_flowDirection, string str_ANSIRating, double InletDensity,
         double OutletDensity, double FL, double PaPa, double P1Pa, double P2Pa,
         double MassFlowRate, double T1, double k, double MW, double OutletPipeOD_m,
         double OutletPipeWallThickness_m, string str_OutletPipeSchedule, double calculatedCv, double ratedCV,

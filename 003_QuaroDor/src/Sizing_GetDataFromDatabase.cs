@@ -89,14 +89,14 @@ namespace QuaroDor
         {
 
             // Uses its own connection, separate from the shared one, and disposes it here.
-            System.Data.OleDb.OleDbConnection cn01 = new System.Data.OleDb.OleDbConnection(conString);
+            OleDbConnection cn01 = new OleDbConnection(conString);
             DataTable dTable = null;
 
-            System.Data.OleDb.OleDbDataAdapter da = null;
+            OleDbDataAdapter da = null;
 
             try
             {
-                da = new System.Data.OleDb.OleDbDataAdapter(sql, cn01);
+                da = new OleDbDataAdapter(sql, cn01);
                 dTable = new System.Data.DataTable();
                 da.Fill(dTable);
             }

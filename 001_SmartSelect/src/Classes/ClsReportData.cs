@@ -1,6 +1,6 @@
 using Microsoft.Reporting.WinForms;
 using SmartSelect.Classes;
-using SmartSelect.Controls;
+
 
 namespace SmartSelect.Classes
 {

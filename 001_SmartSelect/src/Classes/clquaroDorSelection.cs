@@ -9,7 +9,7 @@ using C1.Win.C1TrueDBGrid;
 using MelvoLin;
 using C1.Win.C1List;
 using System.Windows.Forms;
-using OleDbException = System.Data.OleDb.OleDbException;
+
 using DataColumn = System.Data.DataColumn;
 
 

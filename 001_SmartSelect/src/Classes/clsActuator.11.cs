@@ -24,7 +24,7 @@ namespace SmartSelect.Classes
                 {
 
                     DisableCombo(ref cmbBox);
-                    DisableCombo(ref QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing);
+                    DisableCombo(ref clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing);
                     return;
                 }
                 else if (iValveModelId == 18)
@@ -166,7 +166,7 @@ namespace SmartSelect.Classes
                     {
                         sQuery = sQuery + " AND Service = " + iService.ToString();
                     }
-                    dt = QuaroDor.clsObjectClass.objCommon.FillDataTable(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                    dt = clsObjectClass.objCommon.FillDataTable(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
 
                     // The stroke-time query is built only when the RTK filter returned rows. It is
                     // limited to those model IDs through an OR list inside one bracket.
@@ -196,21 +196,21 @@ namespace SmartSelect.Classes
                             sQuery = sQuery + ")";
                         }
 
-                        dt = QuaroDor.clsObjectClass.objCommon.FillDataTable(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                        dt = clsObjectClass.objCommon.FillDataTable(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
 
                         if (dt == null || dt.Rows.Count <= 0)
                         {
                             cmbBox.SelectedIndex = -1;
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.SelectedIndex = -1;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.SelectedIndex = -1;
                             DisableCombo(ref cmbBox);
-                            DisableCombo(ref QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing);
+                            DisableCombo(ref clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing);
 
                         }
                         else
                         {
                             // Combo text-change handling is suppressed while the lists are
                             // rebound, so clearing and rebinding do not trigger reselection logic.
-                            QuaroDor.clsObjectClass.objfrmActuator.IsCallTextchange = true;
+                            clsObjectClass.objfrmActuator.IsCallTextchange = true;
 
 
                             cmbBox.Enabled = true;
@@ -225,17 +225,17 @@ namespace SmartSelect.Classes
                             cmbBox.ValueMember = "ActModelId";
                             cmbBox.ColumnHeaders = false;
 
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.Enabled = true;
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ClearItems();
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.Text = "";
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.DataSource = null;
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorBackColor = System.Drawing.Color.White;
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.DataSource = dt.Copy();
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.DisplayMember = "ActModel";
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ValueMember = "ActModelId";
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ColumnHeaders = false;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.Enabled = true;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ClearItems();
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.Text = "";
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.DataSource = null;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorBackColor = System.Drawing.Color.White;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.DataSource = dt.Copy();
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.DisplayMember = "ActModel";
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ValueMember = "ActModelId";
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ColumnHeaders = false;
 
-                            QuaroDor.clsObjectClass.objfrmActuator.IsCallTextchange = false;
+                            clsObjectClass.objfrmActuator.IsCallTextchange = false;
 
 
                             if (cmbBox.ListCount > 0)
@@ -246,21 +246,21 @@ namespace SmartSelect.Classes
                                 if (cmbBox.SelectedIndex != 0)
                                 {
                                     cmbBox.SelectedIndex = 0;
-                                    QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.SelectedIndex = 0;
+                                    clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.SelectedIndex = 0;
                                 }
                             }
                             cmbBox.ColumnWidth = cmbBox.Width;
                             cmbBox.ExtendRightColumn = true;
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ColumnWidth = cmbBox.Width;
-                            QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ExtendRightColumn = true;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ColumnWidth = cmbBox.Width;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.ExtendRightColumn = true;
                         }
                     }
                     else if (dt == null || dt.Rows.Count <= 0)
                     {
                         cmbBox.SelectedIndex = -1;
-                        QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.SelectedIndex = -1;
+                        clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.SelectedIndex = -1;
                         DisableCombo(ref cmbBox);
-                        DisableCombo(ref QuaroDor.clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing);
+                        DisableCombo(ref clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing);
                     }
                     if (dt != null)
                     {
@@ -366,7 +366,7 @@ namespace SmartSelect.Classes
                                   " AND MaxThrust > " + dMaxThrust.ToString() + " AND ActModelId = " + iActModelID.ToString();
                     }
 
-                    dtECU = QuaroDor.clsObjectClass.objCommon.FillDataTable(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                    dtECU = clsObjectClass.objCommon.FillDataTable(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
 
                     if (dtECU == null || dtECU.Rows.Count <= 0)
                     {
@@ -375,7 +375,7 @@ namespace SmartSelect.Classes
                     }
                     else
                     {
-                        QuaroDor.clsObjectClass.objfrmActuator.IsCallTextchange = true;
+                        clsObjectClass.objfrmActuator.IsCallTextchange = true;
 
 
                         cmbBox.Enabled = true;
@@ -388,7 +388,7 @@ namespace SmartSelect.Classes
                         cmbBox.DisplayMember = "ActEcu";
                         cmbBox.ValueMember = "ActEcuID";
                         cmbBox.ColumnHeaders = false;
-                        QuaroDor.clsObjectClass.objfrmActuator.IsCallTextchange = false;
+                        clsObjectClass.objfrmActuator.IsCallTextchange = false;
                         if (cmbBox.ListCount > 0)
                         {
                             if (cmbBox.SelectedIndex != 0)
@@ -422,7 +422,7 @@ namespace SmartSelect.Classes
             try
             {
                 sQuery = "SELECT DISTINCT " + Name + "MM From " + Name + "_Ref Where " + Name + "ID = " + ID.ToString();
-                object objRetValue = QuaroDor.clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                object objRetValue = clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
                 if (objRetValue != null)
                 {
                     // Brand 3 with actuator type 29 or 15 keeps non-integer values such as
@@ -520,7 +520,7 @@ namespace SmartSelect.Classes
                 {
                     sQuery = "";
                     sQuery = "SELECT DISTINCT TrimSizeID  FROM RatedCV_L L WHERE  L.ValveModelID = " + iValveModelID.ToString() + " AND ValveSizeID = " + iValveSize.ToString() + " AND ValveTypeID = 112 ";
-                    object obj = QuaroDor.clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                    object obj = clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
                     if (obj != null)
                     {
                         if (int.TryParse(Convert.ToString(obj), out int result))
@@ -549,7 +549,7 @@ namespace SmartSelect.Classes
                     // Shut-off pressure is converted to MPa a before use, so the formulas always
                     // work in MPa whatever unit the line item holds.
                     dShutOffPressure = Convert.ToDouble(ChangeShutOffPressureOnUnit(Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[1].Rows[0]["PressureUOM"]), "MPa a", dShutOffPressure.ToString()));
-                    string sActType = QuaroDor.clsObjectClass.objfrmActuator.grpReference.Controls["cboActuatorType"].Text;
+                    string sActType = clsObjectClass.objfrmActuator.grpReference.Controls["cboActuatorType"].Text;
                     int iValveSizeID = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ValveSize"].ToString());
                     string sUOM = MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["UOM"].ToString();
                     double dUOMLimit = 0;
@@ -566,7 +566,7 @@ namespace SmartSelect.Classes
                         sQuery = "Select ValveSizeMM From ValveSize_ref where ValveSizeID= " + iValveSizeID.ToString();
                         dUOMLimit = 80;
                     }
-                    double iValSize = Convert.ToDouble(QuaroDor.clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString));
+                    double iValSize = Convert.ToDouble(clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString));
                     //Variables: Valve Size and Shut Off. Applies to globe valve type 120 and 121 of Valve Model 26 only.
                     if (iValveModelID == 26 && iValSize >= dUOMLimit)
                     {
@@ -579,7 +579,7 @@ namespace SmartSelect.Classes
                             ishutOff = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[1].Rows[0]["ShutOff"]);
                             iRating = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[1].Rows[0]["Rating"]);
                             sQuery = "Select ActuatorForce_N from StemThrustPressureBalance_RTK where ValveSizeID= " + ivalveSize.ToString() + " And GlandPackingID = " + iglandPacking.ToString() + " And ShutOffID =" + ishutOff.ToString() + " And RatingID =" + iRating.ToString() + "";
-                            dActForce = Convert.ToDouble(QuaroDor.clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString));
+                            dActForce = Convert.ToDouble(clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString));
                             return dActForce;
                         }
                     }

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using C1.Win.C1Command;
 
-using OleDb = System.Data.OleDb;
+using OleDb = JetOleDb;
 using System.Data.OleDb;
 namespace SmartSelect.Classes
 {

@@ -382,7 +382,7 @@ namespace SmartSelect.Classes
         {
             try
             {
-                object objValue = GetParameterQueryValue("SELECT ParamValue FROM AppSettings WHERE ParamName = ?", AppCtrlConnString(), Encrypt_MD5(sParamName, true));
+                object objValue = clsParameterQuery.GetValue("SELECT ParamValue FROM AppSettings WHERE ParamName = ?", AppCtrlConnString(), Encrypt_MD5(sParamName, true));
                 return Decrypt_MD5(Convert.ToString(objValue), true);
             }
             catch (Exception ex)
@@ -397,7 +397,7 @@ namespace SmartSelect.Classes
         {
             try
             {
-                object objValue = GetParameterQueryValue("SELECT ParamName FROM AppSettings WHERE ParamName = ?", AppCtrlConnString(), Encrypt_MD5(sParamName, true));
+                object objValue = clsParameterQuery.GetValue("SELECT ParamName FROM AppSettings WHERE ParamName = ?", AppCtrlConnString(), Encrypt_MD5(sParamName, true));
                 return Convert.ToString(objValue);
             }
             catch (Exception ex)
@@ -409,12 +409,12 @@ namespace SmartSelect.Classes
 
         public void InsertAppSettings(string sParamName, string sParamValue)
         {
-            ExecuteParameterQuery("INSERT INTO AppSettings (ParamName, ParamValue) VALUES (?, ?)", AppCtrlConnString(), Encrypt_MD5(sParamName, true), Encrypt_MD5(sParamValue, true));
+            clsParameterQuery.Execute("INSERT INTO AppSettings (ParamName, ParamValue) VALUES (?, ?)", AppCtrlConnString(), Encrypt_MD5(sParamName, true), Encrypt_MD5(sParamValue, true));
         }
 
         public void UpdateAppSettings(string sParamName, string sParamValue)
         {
-            ExecuteParameterQuery("UPDATE AppSettings SET ParamValue = ? WHERE ParamName = ?", AppCtrlConnString(), Encrypt_MD5(sParamValue, true), Encrypt_MD5(sParamName, true));
+            clsParameterQuery.Execute("UPDATE AppSettings SET ParamValue = ? WHERE ParamName = ?", AppCtrlConnString(), Encrypt_MD5(sParamValue, true), Encrypt_MD5(sParamName, true));
         }
 
         private void SaveAppSetting(string sParamName, string sParamValue)
@@ -451,7 +451,7 @@ namespace SmartSelect.Classes
         {
             try
             {
-                return Convert.ToString(GetParameterQueryValue("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = ? AND ProfileId = 1", AppCtrlConnString(), sAttributeName));
+                return Convert.ToString(clsParameterQuery.GetValue("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = ? AND ProfileId = 1", AppCtrlConnString(), sAttributeName));
             }
             catch (Exception ex)
             {
@@ -476,12 +476,12 @@ namespace SmartSelect.Classes
         /// <summary>Adds a privilege row. Rows are read back in insertion order when off-line.</summary>
         public void InsertPrivilegesinUserDefaults(string sPrivilegeName, string sPrivilegeValue)
         {
-            ExecuteParameterQuery("INSERT INTO UserPrivileges (ParamName, ParamValue) VALUES (?, ?)", AppCtrlConnString(), PrivilegeKey(sPrivilegeName), Encrypt_MD5(sPrivilegeValue, true));
+            clsParameterQuery.Execute("INSERT INTO UserPrivileges (ParamName, ParamValue) VALUES (?, ?)", AppCtrlConnString(), PrivilegeKey(sPrivilegeName), Encrypt_MD5(sPrivilegeValue, true));
         }
 
         public void UpdatePrivileges(string sPrivilegeName, string sPrivilegeValue)
         {
-            ExecuteParameterQuery("UPDATE UserPrivileges SET ParamValue = ? WHERE ParamName = ?", AppCtrlConnString(), Encrypt_MD5(sPrivilegeValue, true), PrivilegeKey(sPrivilegeName));
+            clsParameterQuery.Execute("UPDATE UserPrivileges SET ParamValue = ? WHERE ParamName = ?", AppCtrlConnString(), Encrypt_MD5(sPrivilegeValue, true), PrivilegeKey(sPrivilegeName));
         }
 
         /// <summary>Decrypted value of a stored privilege; empty when it is not stored.</summary>
@@ -489,7 +489,7 @@ namespace SmartSelect.Classes
         {
             try
             {
-                object objValue = GetParameterQueryValue("SELECT ParamValue FROM UserPrivileges WHERE ParamName = ?", AppCtrlConnString(), PrivilegeKey(sPrivilegeName));
+                object objValue = clsParameterQuery.GetValue("SELECT ParamValue FROM UserPrivileges WHERE ParamName = ?", AppCtrlConnString(), PrivilegeKey(sPrivilegeName));
                 return Decrypt_MD5(Convert.ToString(objValue), true);
             }
             catch (Exception ex)
@@ -501,7 +501,7 @@ namespace SmartSelect.Classes
 
         private void SavePrivilege(string sPrivilegeName, string sPrivilegeValue)
         {
-            object objCount = GetParameterQueryValue("SELECT COUNT(ParamName) FROM UserPrivileges WHERE ParamName = ?", AppCtrlConnString(), PrivilegeKey(sPrivilegeName));
+            object objCount = clsParameterQuery.GetValue("SELECT COUNT(ParamName) FROM UserPrivileges WHERE ParamName = ?", AppCtrlConnString(), PrivilegeKey(sPrivilegeName));
             if (Convert.ToInt32(objCount) > 0)
             {
                 UpdatePrivileges(sPrivilegeName, sPrivilegeValue);
@@ -716,7 +716,7 @@ namespace SmartSelect.Classes
         {
             try
             {
-                object objCount = GetParameterQueryValue("SELECT COUNT(1) FROM Compatibility WHERE AppVersion = ?", AppCtrlConnString(), BuildVersion());
+                object objCount = clsParameterQuery.GetValue("SELECT COUNT(1) FROM Compatibility WHERE AppVersion = ?", AppCtrlConnString(), BuildVersion());
                 return Convert.ToInt32(objCount) > 0;
             }
             catch (Exception ex)
@@ -736,7 +736,7 @@ namespace SmartSelect.Classes
             try
             {
                 string sBuildVersion = BuildVersion();
-                DataTable dtVersion = FillParameterDataTable("SELECT ProductBrandId, Version FROM Version", PricingConnString());
+                DataTable dtVersion = clsParameterQuery.Fill("SELECT ProductBrandId, Version FROM Version", PricingConnString());
                 foreach (DataRow drVersion in dtVersion.Rows)
                 {
                     string sPricingVersion = Convert.ToString(drVersion["Version"]).Trim();
@@ -744,7 +744,7 @@ namespace SmartSelect.Classes
                     {
                         continue;
                     }
-                    object objCount = GetParameterQueryValue("SELECT COUNT(1) FROM Compatibility WHERE AppVersion = ? AND ProductBrandId = ? AND PricingVersion = ?",
+                    object objCount = clsParameterQuery.GetValue("SELECT COUNT(1) FROM Compatibility WHERE AppVersion = ? AND ProductBrandId = ? AND PricingVersion = ?",
                         AppCtrlConnString(), sBuildVersion, Convert.ToInt32(drVersion["ProductBrandId"]), sPricingVersion);
                     if (Convert.ToInt32(objCount) == 0)
                     {
@@ -767,10 +767,10 @@ namespace SmartSelect.Classes
             {
                 foreach (int iBrandId in arrPricingBrands)
                 {
-                    object objCount = GetParameterQueryValue("SELECT COUNT(1) FROM Version WHERE ProductBrandId = ?", PricingConnString(), iBrandId);
+                    object objCount = clsParameterQuery.GetValue("SELECT COUNT(1) FROM Version WHERE ProductBrandId = ?", PricingConnString(), iBrandId);
                     if (Convert.ToInt32(objCount) == 0)
                     {
-                        ExecuteParameterQuery("INSERT INTO Version (ProductBrandId, Version) VALUES (?, ?)", PricingConnString(), iBrandId, string.Empty);
+                        clsParameterQuery.Execute("INSERT INTO Version (ProductBrandId, Version) VALUES (?, ?)", PricingConnString(), iBrandId, string.Empty);
                     }
                 }
             }
@@ -790,14 +790,14 @@ namespace SmartSelect.Classes
         {
             try
             {
-                DataTable dtLatest = FillParameterDataTable("SELECT PricingVersion FROM Compatibility WHERE AppVersion = ? AND ProductBrandId = ? ORDER BY CheckId DESC",
+                DataTable dtLatest = clsParameterQuery.Fill("SELECT PricingVersion FROM Compatibility WHERE AppVersion = ? AND ProductBrandId = ? ORDER BY CheckId DESC",
                     AppCtrlConnString(), BuildVersion(), iBrandId);
                 if (dtLatest.Rows.Count == 0)
                 {
                     return string.Empty;
                 }
                 string sLatest = Convert.ToString(dtLatest.Rows[0]["PricingVersion"]).Trim();
-                string sLocal = Convert.ToString(GetParameterQueryValue("SELECT Version FROM Version WHERE ProductBrandId = ?", PricingConnString(), iBrandId)).Trim();
+                string sLocal = Convert.ToString(clsParameterQuery.GetValue("SELECT Version FROM Version WHERE ProductBrandId = ?", PricingConnString(), iBrandId)).Trim();
                 return (sLatest != string.Empty && sLatest != sLocal) ? sLatest : string.Empty;
             }
             catch (Exception ex)
@@ -903,10 +903,10 @@ namespace SmartSelect.Classes
                 {
                     if (clsObjectClass.objCommon.IsTableExist(sTable, PricingConnString()))
                     {
-                        ExecuteParameterQuery("DELETE FROM [" + sTable + "]", PricingConnString());
+                        clsParameterQuery.Execute("DELETE FROM [" + sTable + "]", PricingConnString());
                     }
                 }
-                ExecuteParameterQuery("UPDATE Version SET Version = ? WHERE ProductBrandId = ?", PricingConnString(), string.Empty, iBrandId);
+                clsParameterQuery.Execute("UPDATE Version SET Version = ? WHERE ProductBrandId = ?", PricingConnString(), string.Empty, iBrandId);
             }
             catch (Exception ex)
             {
@@ -926,48 +926,6 @@ namespace SmartSelect.Classes
         private static string PricingConnString()
         {
             return clsGlobalVariables.objclsGlobalVariables.sPricingConnString;
-        }
-
-        private static OleDbCommand CreateCommand(string sQuery, OleDbConnection objConnection, object[] arrValues)
-        {
-            OleDbCommand objCommand = new OleDbCommand(sQuery, objConnection);
-            foreach (object objValue in arrValues)
-            {
-                objCommand.Parameters.AddWithValue("?", objValue ?? DBNull.Value);
-            }
-            return objCommand;
-        }
-
-        private static int ExecuteParameterQuery(string sQuery, string sConnString, params object[] arrValues)
-        {
-            using (OleDbConnection objConnection = new OleDbConnection(sConnString))
-            using (OleDbCommand objCommand = CreateCommand(sQuery, objConnection, arrValues))
-            {
-                objConnection.Open();
-                return objCommand.ExecuteNonQuery();
-            }
-        }
-
-        private static object GetParameterQueryValue(string sQuery, string sConnString, params object[] arrValues)
-        {
-            using (OleDbConnection objConnection = new OleDbConnection(sConnString))
-            using (OleDbCommand objCommand = CreateCommand(sQuery, objConnection, arrValues))
-            {
-                objConnection.Open();
-                return objCommand.ExecuteScalar();
-            }
-        }
-
-        private static DataTable FillParameterDataTable(string sQuery, string sConnString, params object[] arrValues)
-        {
-            DataTable dtResult = new DataTable();
-            using (OleDbConnection objConnection = new OleDbConnection(sConnString))
-            using (OleDbCommand objCommand = CreateCommand(sQuery, objConnection, arrValues))
-            using (OleDbDataAdapter objAdapter = new OleDbDataAdapter(objCommand))
-            {
-                objAdapter.Fill(dtResult);
-            }
-            return dtResult;
         }
 
         /// <summary>

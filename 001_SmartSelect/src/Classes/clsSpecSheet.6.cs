@@ -7,9 +7,9 @@ using System.Globalization;
 using SmartSelect.LanguageResources;
 
 using System.Windows.Forms;
-using SmartSelect.Global;
+
 using static System.Net.Mime.MediaTypeNames;
-using static SmartSelect.Global.Enums;
+
 namespace SmartSelect.Classes
 {
     partial class clsSpecSheet

@@ -22,7 +22,7 @@ namespace SmartSelect.Classes
                 string sProjQry = string.Empty;
                 string sOrderingCode = string.Empty;
                 MelvoLin.clsGlobalVariables.Attributes ObjAttributes = new MelvoLin.clsGlobalVariables.Attributes();
-                QuaroDor.clsSpecSheet objclsSpecSheet = new QuaroDor.clsSpecSheet();
+                clsSpecSheet objclsSpecSheet = new clsSpecSheet();
                 string strWhere = "";
                 string strChars = "";
                 string sOrder = string.Empty;
