@@ -10,6 +10,7 @@ using QuaroDor;
 using SmartSelect.Classes;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Chart;
+using ObjectClass = SmartSelect.Classes.clsObjectClass;
 
 namespace SmartSelect
 {

@@ -39,7 +39,7 @@ namespace SmartSelect
                 {
                     // Only Camflex and the two block valve models are compared. For every other
                     // model this method changes nothing.
-                    if (iValveModelID == Convert.ToInt32(enumValveModel.Camflex) || iValveModelID == Convert.ToInt32(enumValveModel.HighPressureBlockValves) || iValveModelID == Convert.ToInt32(enumValveModel.LowPressureBlockValves))
+                    if (iValveModelID == Convert.ToInt32(ValveModel.Camflex) || iValveModelID == Convert.ToInt32(ValveModel.HighPressureBlockValves) || iValveModelID == Convert.ToInt32(ValveModel.LowPressureBlockValves))
                     {
                         // The comparison runs in float precision, so 45.5 against 45 marks the
                         // selection invalid, but values equal to float precision do not.
@@ -56,7 +56,7 @@ namespace SmartSelect
                                 {
                                     sMesg = string.Format(clsGlobalVariables.objclsGlobalVariables.myCultureInfo, Resource.resMaximAllPressShouldNtlessthen, clsGlobalVariables.objclsGlobalVariables.sCultureSymbol); //"Maximum Allowable Pressure Should not be  less than Minimum Required Air Pressure.Please select another valid Actuator model." & vbNewLine & "Use the Auto Select in Zero Column."
                                     //Not neccassary for HBC and CAMFLEX
-                                    if (iValveModelID != Convert.ToInt32(enumValveModel.HighPressureBlockValves) && iValveModelID != Convert.ToInt32(enumValveModel.LowPressureBlockValves))
+                                    if (iValveModelID != Convert.ToInt32(ValveModel.HighPressureBlockValves) && iValveModelID != Convert.ToInt32(ValveModel.LowPressureBlockValves))
                                     {
                                         // The spring combo is coloured here and on the sizing form
                                         // so both views show the same state. Block valves are
@@ -100,7 +100,7 @@ namespace SmartSelect
                                     {
                                         cntmsgChk = 1;
                                         //Not neccassary for HBC and CAMFLEX
-                                        if (iValveModelID != Convert.ToInt32(enumValveModel.HighPressureBlockValves) && iValveModelID != Convert.ToInt32(enumValveModel.LowPressureBlockValves))
+                                        if (iValveModelID != Convert.ToInt32(ValveModel.HighPressureBlockValves) && iValveModelID != Convert.ToInt32(ValveModel.LowPressureBlockValves))
                                         {
                                             cboSpringNo.EditorBackColor = System.Drawing.Color.Red;
                                             clsObjectClass.objfrmSizingSelection.cboSpringNo_Sizing.EditorBackColor = System.Drawing.Color.Red;
@@ -116,7 +116,7 @@ namespace SmartSelect
                             // && binds tighter than ||. The spring colour is reset for every model
                             // other than HighPressureBlockValves, and for that model only when the
                             // actuator type value is neither 10 nor 11.
-                            if (iValveModelID != Convert.ToInt32(enumValveModel.HighPressureBlockValves) || Convert.ToInt32(cboActuatorType.SelectedValue) != 10 && Convert.ToInt32(cboActuatorType.SelectedValue) != 11)
+                            if (iValveModelID != Convert.ToInt32(ValveModel.HighPressureBlockValves) || Convert.ToInt32(cboActuatorType.SelectedValue) != 10 && Convert.ToInt32(cboActuatorType.SelectedValue) != 11)
                             {
                                 // White is restored only when a spring number is actually
                                 // selected.
@@ -169,7 +169,7 @@ namespace SmartSelect
                                     // Most models take the message from the culture-specific
                                     // resource. Block valves, CamTrol and CamflexII get a fixed
                                     // English text.
-                                    if (!(iValveModelID == Convert.ToInt32(enumValveModel.LowPressureBlockValves) || iValveModelID == Convert.ToInt32(enumValveModel.HighPressureBlockValves) || iValveModelID == Convert.ToInt32(enumValveModel.CamTrol)) && !(iValveModelID == Convert.ToInt32(enumValveModel.CamflexII)))
+                                    if (!(iValveModelID == Convert.ToInt32(ValveModel.LowPressureBlockValves) || iValveModelID == Convert.ToInt32(ValveModel.HighPressureBlockValves) || iValveModelID == Convert.ToInt32(ValveModel.CamTrol)) && !(iValveModelID == Convert.ToInt32(ValveModel.CamflexII)))
                                     {
                                         sMesg = string.Format(clsGlobalVariables.objclsGlobalVariables.myCultureInfo, Resource.resAvailMinAirSup, clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
                                     }
@@ -240,7 +240,7 @@ namespace SmartSelect
                 {
                     // The SW model keeps full precision. All other models are rounded to a whole
                     // number.
-                    if (iValveModelID == Convert.ToInt32(enumValveModel.SW))
+                    if (iValveModelID == Convert.ToInt32(ValveModel.SW))
                     {
                         // Bar absolute is the common pivot: the value goes to bar(a) first and
                         // then out to the target unit.
@@ -570,7 +570,7 @@ namespace SmartSelect
                     }
 
                     // Block valves get the converted value without rounding.
-                    if (iValveModelID == Convert.ToInt32(enumValveModel.LowPressureBlockValves) || iValveModelID == Convert.ToInt32(enumValveModel.HighPressureBlockValves) )
+                    if (iValveModelID == Convert.ToInt32(ValveModel.LowPressureBlockValves) || iValveModelID == Convert.ToInt32(ValveModel.HighPressureBlockValves) )
                     {
                         return dConv;
                     }

@@ -173,7 +173,7 @@ namespace SmartSelect
                     }
                     String sGuagepress = GetGuageNewDispUnit(sPUOM);
 
-                    if (sGuagepress == clsCommon.psia || sGuagepress == clsCommon.psig || sGuagepress == clsCommon.atm)
+                    if (sGuagepress == clsCommon.psia || sGuagepress == clsCommon.psig || sGuagepress == clsCommon.Atmosphere)
                     {
                         sPressureUOM = "ENGLISH";
                     }

@@ -37,7 +37,7 @@ namespace SmartSelect
             {
                 // Only the single and double acting models are handled. Any other model leaves
                 // txtInitialBenchSet as it was.
-                if (iValveModelID == (int)Enums.ValveModel.SingleActing)
+                if (iValveModelID == (int)ValveModel.SingleActing)
                 {
                     if (cboShutOffClass.Text.ToString() == "IV (Metal Seat)" || cboShutOffClass.Text.ToString() == "VI (Soft Seat)")
                     {
@@ -111,7 +111,7 @@ namespace SmartSelect
                         }
                     }
                 }
-                else if (iValveModelID == (int)Enums.ValveModel.DoubleActing)
+                else if (iValveModelID == (int)ValveModel.DoubleActing)
                 {
                     fMinReqAirPressure = (float)Convert.ToDouble(txtMinReqAirPress.Text.Trim());
                     fOpeningPressure = (float)Convert.ToDouble(txtSpan.Text.Trim());
@@ -293,7 +293,7 @@ namespace SmartSelect
             {
                 if (MaxReqAirPressure > MinReqAirPressure)
                 {
-                    if (iValveModelID == (int)Enums.ValveModel.SingleActing)
+                    if (iValveModelID == (int)ValveModel.SingleActing)
                     {
 
                         if (cboShutOffClass.Text.ToString() == "IV (Metal Seat)" || cboShutOffClass.Text.ToString() == "VI (Soft Seat)")
@@ -335,7 +335,7 @@ namespace SmartSelect
                         // after rounding to 2 places.
                         txtFinalBenchSet.Text = Math.Round(Convert.ToDouble(txtMinReqAirPress.Text), 2).ToString();
                     }
-                    else if (iValveModelID == (int)Enums.ValveModel.DoubleActing)
+                    else if (iValveModelID == (int)ValveModel.DoubleActing)
                     {
                         fActualMinReqAirPressure = ((MaxReqAirPressure - MinReqAirPressure) / Shutoffpress * ShutOffPressure) + MinReqAirPressure;
                         txtMinReqAirPress.Text = (Math.Round(fActualMinReqAirPressure, 2)).ToString();
@@ -345,12 +345,12 @@ namespace SmartSelect
                 }
                 else
                 {
-                    if (iValveModelID == (int)Enums.ValveModel.SingleActing)
+                    if (iValveModelID == (int)ValveModel.SingleActing)
                     {
                         txtMinReqAirPress.Text = "0";
                         txtFinalBenchSet.Text = "0";
                     }
-                    else if (iValveModelID == (int)Enums.ValveModel.DoubleActing)
+                    else if (iValveModelID == (int)ValveModel.DoubleActing)
                     {
                         txtMinReqAirPress.Text = "0";
                         txtFinalBenchSet.Text = "0";
@@ -398,7 +398,7 @@ namespace SmartSelect
             {
                 if (MaxReqAirPressure > MinReqAirPressure)
                 {
-                    if (iValveModelID == (int)Enums.ValveModel.SingleActing)
+                    if (iValveModelID == (int)ValveModel.SingleActing)
                     {
 
                         if (cboShutOffClass.Text.ToString() == "IV (Metal Seat)" || cboShutOffClass.Text.ToString() == "VI (Soft Seat)")
@@ -430,7 +430,7 @@ namespace SmartSelect
                         }
                         txtFinalBenchSet.Text = Math.Round(Convert.ToDouble(txtMinReqAirPress.Text), 2).ToString();
                     }
-                    else if (iValveModelID == (int)Enums.ValveModel.DoubleActing)
+                    else if (iValveModelID == (int)ValveModel.DoubleActing)
                     {
                         fActualMinReqAirPressure = ((MaxReqAirPressure - MinReqAirPressure) / Shutoffpress * ShutOffPressure) + MinReqAirPressure;
                         MinReqAirPressOrderCode = Math.Round(fActualMinReqAirPressure, 2);
@@ -441,12 +441,12 @@ namespace SmartSelect
                 }
                 else
                 {
-                    if (iValveModelID == (int)Enums.ValveModel.SingleActing)
+                    if (iValveModelID == (int)ValveModel.SingleActing)
                     {
                         txtMinReqAirPress.Text = "0";
                         txtFinalBenchSet.Text = "0";
                     }
-                    else if (iValveModelID == (int)Enums.ValveModel.DoubleActing)
+                    else if (iValveModelID == (int)ValveModel.DoubleActing)
                     {
                         txtMinReqAirPress.Text = "0";
                         txtFinalBenchSet.Text = "0";
@@ -484,7 +484,7 @@ namespace SmartSelect
                 string sMinPressure = Convert.ToDouble(strMinTrust).ToString(CultureInfo.InvariantCulture);
                 // The branch is chosen by the iValModID argument, but every query filters on the
                 // field iValveModelID.
-                if (iValModID == (int)Enums.ValveModel.Actuated || iValModID == (int)Enums.ValveModel.ActuatedwithPositioner)
+                if (iValModID == (int)ValveModel.Actuated || iValModID == (int)ValveModel.ActuatedwithPositioner)
                 {
                     sQuery = "";
                     // Actuated models are matched on flow direction. The cylinder control models
@@ -493,14 +493,14 @@ namespace SmartSelect
                             " AND FlowDirect= " + (cboFlowDirection.SelectedValue == null ? "0" : cboFlowDirection.SelectedValue) +
                             " AND MaxPressure >= " + sMinPressure + " AND ValveModelID = " + iValveModelID;
                 }
-                else if (iValModID == (int)Enums.ValveModel.AnalogCylindercontrol)
+                else if (iValModID == (int)ValveModel.AnalogCylindercontrol)
                 {
                     sQuery = "";
                     sQuery = "SELECT Min(Trust) as Thrust From Actuator_L WHERE TrimSizeID = " + (cboTrimSize.SelectedValue == null ? "0" : cboTrimSize.SelectedValue) + " AND ValveSizeID = " + (cboValveSize.SelectedValue == null ? "0" : cboValveSize.SelectedValue) +
                             " AND TrimControlID = " + (cboTrimControl.SelectedValue == null ? "0" : cboTrimControl.SelectedValue) +
                             " AND MaxPressure >= " + sMinPressure + " AND ValveModelID = " + iValveModelID;
                 }
-                else if (iValModID == (int)Enums.ValveModel.DigitalCylindercontrol)
+                else if (iValModID == (int)ValveModel.DigitalCylindercontrol)
                 {
                     sQuery = "";
                     sQuery = "SELECT Min(Trust) as Thrust From Actuator_L WHERE TrimSizeID = " + (cboTrimSize.SelectedValue == null ? "0" : cboTrimSize.SelectedValue) + " AND ValveSizeID = " + (cboValveSize.SelectedValue == null ? "0" : cboValveSize.SelectedValue) +

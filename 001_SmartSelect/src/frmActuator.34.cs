@@ -592,8 +592,8 @@ namespace SmartSelect
                 {
                     if (Convert.ToInt32(this.cboActuatorType.SelectedValue) == 4)
                     {
-                        if (Convert.ToInt32(this.cboFailPosition.SelectedValue) == (int)(EnumFailPosition.FailClose) ||
-                            Convert.ToInt32(this.cboFailPosition.SelectedValue) == (int)(EnumFailPosition.FailOpen))
+                        if (Convert.ToInt32(this.cboFailPosition.SelectedValue) == (int)(clsActuator.e_ActFailPosition.Closed) ||
+                            Convert.ToInt32(this.cboFailPosition.SelectedValue) == (int)(clsActuator.e_ActFailPosition.Open))
                         {
                             string FTVol = ((clsAttributeInfo.dsLineItem.Tables[objActuator.sAccTableName].Rows[0]["VolumeTank_MfrModel"].ToString()) == "" ? "0" : clsAttributeInfo.dsLineItem.Tables[objActuator.sAccTableName].Rows[0]["VolumeTank_MfrModel"].ToString());
                             if (Convert.ToInt16(FTVol) == (int)(EnumFailTankVolume.FT1_L) || Convert.ToInt16(FTVol) == (int)(EnumFailTankVolume.FT2_L))

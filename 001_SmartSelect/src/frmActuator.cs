@@ -158,7 +158,7 @@ namespace SmartSelect
                 // For model 25, psia, psig and atm count as the English system, and every other
                 // unit counts as metric. The global force unit is also set here for use outside
                 // this form.
-                if (sUnit == MelvoLin.clsCommon.psia ||sUnit == MelvoLin.clsCommon.psig ||sUnit == MelvoLin.clsCommon.atm)
+                if (sUnit == MelvoLin.clsCommon.psia ||sUnit == MelvoLin.clsCommon.psig ||sUnit == MelvoLin.clsCommon.Atmosphere)
                 {
                     sPressureUnitSystem = "ENGLISH";
                 }

@@ -8,7 +8,7 @@ using System.Data.OleDb;
 using C1.Win.C1List;
 
 using objDBFunc = MelvoLin;
-using GV = SGlobal.clsGlobalVariables;
+using GV = MelvoLin.clsGlobalVariables;
 using MelvoLin;
 
 namespace SmartSelect

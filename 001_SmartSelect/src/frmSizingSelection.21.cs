@@ -57,7 +57,7 @@ namespace SmartSelect
                 {
                     // Control valves skip the stored-value comparison, so for them neither change
                     // flag is raised here.
-                    if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType != ProductType.CONTROLVALVE)
+                    if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType != MelvoLin.ProductType.CONTROLVALVE)
                     {
                         if (MelvoLin.clsAttributeInfo.dsLineItem.Tables[sServiceTableName].Rows.Count > 0)
                         {

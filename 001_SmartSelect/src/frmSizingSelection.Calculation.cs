@@ -119,7 +119,7 @@ namespace SmartSelect
         private bool IsLiquidFluid()
         {
             int iFluid = Convert.ToInt32(cboFluidType.SelectedValue);
-            return iFluid == (int)Sizing_Enumeration.FluidCodes.PhLiquid || iFluid == (int)Sizing_Enumeration.FluidCodes.NonPhLiquid;
+            return iFluid == 1 || iFluid == 5;
         }
 
         /// <summary>Column-name prefix of service condition 1..5 (Max, Norm, Min, Other, ShutOff).</summary>

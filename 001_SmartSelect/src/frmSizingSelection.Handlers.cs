@@ -662,18 +662,19 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// The actuator button opens the actuator page of the line item.
+        /// The actuator button opens (fills) or closes the actuator panel of this page.
         /// </summary>
         private void btnActuator_Click(object sender, EventArgs e)
         {
-            if (ComboBox1.SelectedIndex < 0)
-                return;
-            clsObjectClass.objfrmSmartSelectMain.mnuActuator_Click(sender, e);
+            if (PnlActuator.Visible)
+                CloseActPanel();
+            else if (ComboBox1.SelectedIndex >= 0)
+                FillActPanel(sender, e);
         }
 
         private void btnActuator_MouseHover(object sender, EventArgs e)
         {
-            supValvetooltip.SetToolTip(btnActuator, "Click icon to open the actuator page.");
+            supValvetooltip.SetToolTip(btnActuator, PnlActuator.Visible ? "Click icon to close the actuator panel." : "Click icon to open the actuator panel.");
         }
 
         private void btnActuator_MouseLeave(object sender, EventArgs e)
@@ -916,7 +917,7 @@ namespace SmartSelect
                 clsObjectClass.objclquaroDorSelection.PopPipeInOutSize(ref cboPipeOutSize, cboSizeUOM.Text);
                 cboPipeInSize.SelectedValue = oIn;
                 cboPipeOutSize.SelectedValue = oOut;
-                foreach (string sAttr in new[] { objAttributes.ValveSize, objAttributes.TrimSize, objAttributes.Stroke, objAttributes.InletConnectionSize, objAttributes.OutletConnectionSize })
+                foreach (string sAttr in new string[] { objAttributes.ValveSize, objAttributes.TrimSize, objAttributes.Stroke, objAttributes.InletConnectionSize, objAttributes.OutletConnectionSize })
                 {
                     C1Combo cmb = GetSelCombo(clsObjectClass.objCommon.GetSequenceNo(sAttr));
                     if (cmb != null && cmb.DataSource != null)
@@ -1172,7 +1173,7 @@ namespace SmartSelect
 
         private void ComboBox12_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            ComboBoxTextChanged(12);
+            SetFormStatusForSelection(ref ComboBox12);
         }
 
         private void ComboBox12_TextChanged(object sender, EventArgs e)
@@ -1342,7 +1343,7 @@ namespace SmartSelect
 
         private void ComboBox19_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            ComboBoxTextChanged(19);
+            SetFormStatusForSelection(ref ComboBox19);
         }
 
         private void ComboBox19_TextChanged(object sender, EventArgs e)

@@ -375,7 +375,7 @@ namespace SmartSelect
         public void QDAttributs(string sGroupId, ref C1Combo cmb, int iIndex)
         {
             string sFlag = string.IsNullOrEmpty(sGroupId) ? "0" : (sGroupId.Contains("1") ? "1" : (sGroupId.Contains("2") ? "2" : "0"));
-            if (clsGlobalVariables.sQDAttributes != null && iIndex >= 0 && iIndex < clsGlobalVariables.sQDAttributes.Length)
+            if (clsGlobalVariables.sQDAttributes != null && iIndex >= 0 && iIndex < clsGlobalVariables.sQDAttributes.Count())
                 clsGlobalVariables.sQDAttributes[iIndex] = sFlag;
             cmb.EditorForeColor = sFlag == "1" ? Color.Blue : (sFlag == "2" ? Color.DodgerBlue : Color.Black);
             cmb.EditorFont = new Font("Verdana", 8, sFlag == "0" ? FontStyle.Regular : FontStyle.Bold);
@@ -731,7 +731,7 @@ namespace SmartSelect
         /// </summary>
         public void EnableDisableOrifice()
         {
-            clsObjectClass.objfrmSmartSelectMain.mnuOrifice.Enabled = clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved && !clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked && ComboBox1.SelectedIndex > 0 && !chkNoServiceConditions.Checked;
+            clsObjectClass.objfrmSmartSelectMain.EnaDisableOrifice(clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved && !clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked && ComboBox1.SelectedIndex > 0 && !chkNoServiceConditions.Checked);
         }
 
         /// <summary>

@@ -358,6 +358,8 @@ namespace SmartSelect
                     {
                         Classes.clsObjectClass.frmDeSuperHeater_Instance();
                     }
+                    // The new item starts from the empty line item dataset initialised above.
+                    Classes.clsObjectClass.objfrmDeSuperHeater.FormLoading();
                     
                     #region "ShowItemUsingIcon"
 

@@ -324,7 +324,7 @@ namespace SmartSelect
                             // For these models the phrase is "With <model> [HOD] <type> Actuator".
                             // "HOD" is added only when ActHODReq resolves to something other than
                             // none, no or empty.
-                            if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.GlobFetLow_DP || Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.GlobFetLow_NDP || Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.GlobFetFull)
+                            if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.GlobFetLow_DP || Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.GlobFetLow_NDP || Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.GlobFetFull)
                             {
                                 // Display Actuator HOD Requirement only if HOD options are available for Actuator Type
                                 if (objclsSpecSheet.GetAttributeValue(iLineItemID, "ActType", Convert.ToString(drSelection[0]["ProductBrand"]), "CustomActType", sActuatorTableName, "ActType_Ref", Convert.ToString(drActuator[0]["ActType"])) != "")
@@ -339,7 +339,7 @@ namespace SmartSelect
                                     }
                                 }
                             }
-                            else if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.Betamate_Globe)
+                            else if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.Betamate_Globe)
                             {
                                 // Stock inch, stock metric and type "4" are described by actuator
                                 // size. Other types are described by actuator model.
@@ -379,7 +379,7 @@ namespace SmartSelect
                                     }
                                 }
                             }
-                            else if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.Duplex)
+                            else if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.Duplex)
                             {
                                 if (drActuator.Count() > 0)
                                 {
@@ -521,7 +521,7 @@ namespace SmartSelect
                 if (objclsSpecSheet.iProductType != (int)enumProductType.NON_CONFIGURATOR_PNEUMATIC_ACTUAOTRS && objclsSpecSheet.iProductType != (int)enumProductType.SAFETY_RELIEF_VALVE)
                 {
                     #region "Line Item 2"
-                    if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.GlobFetLow_DP || Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.GlobFetLow_NDP || Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.Betamate_Globe)
+                    if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.GlobFetLow_DP || Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.GlobFetLow_NDP || Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.Betamate_Globe)
                     {
                         // Display Item rows
                         if (drActuator.Length != 0)
@@ -596,7 +596,7 @@ namespace SmartSelect
                                 {
                                 }
                                 dr["Value"] = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActSpringNo", "", "", sActuatorTableName, "ActSpringNo_Ref", drActuator[0]["ActSpringNo"].ToString()) + ", " + sValue + "\n";
-                                if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.Betamate_Globe)
+                                if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.Betamate_Globe)
                                 {
                                     // A Betamate actuator of type "4" drops the spring text and
                                     // shows only the settings.
@@ -615,7 +615,7 @@ namespace SmartSelect
                 #region "Line Item 5"
                 if (objclsSpecSheet.iProductType != (int)enumProductType.NON_CONFIGURATOR_PNEUMATIC_ACTUAOTRS && objclsSpecSheet.iProductType != (int)enumProductType.SAFETY_RELIEF_VALVE)
                 {
-                    if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)enumValveModel.Globe_GP)
+                    if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.Globe_GP)
                     {
                         // On Globe_GP valves, only actuator types 8 and 9 get a settings row. This
                         // block reads drActuator[0] without checking its length first.

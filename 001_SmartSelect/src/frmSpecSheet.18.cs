@@ -2849,7 +2849,7 @@ namespace SmartSelect
                         
                         // A unit appears only when the gas properties are given as the SG type.
                         // For other types, the second data column is unitless.
-                        if (drServiceCond[0]["GasPropertiesType"].ToString() == ((int)GasDecription.SG).ToString())
+                        if (drServiceCond[0]["GasPropertiesType"].ToString() == ((int)e_GasPropertyType.SpecificGravity).ToString())
                         {
                             dr["Unit2"] = objclsSpecSheet.GetDisplayUnitValue(drServiceCond[0]["MolecularWtUOM"].ToString(),drSelection[0]["UOM"].ToString(), "Density");
                         }

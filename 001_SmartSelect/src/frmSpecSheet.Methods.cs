@@ -853,16 +853,16 @@ namespace SmartSelect
                                 dr["TrimCageType"] = sCageType;
                                 switch (Convert.ToInt32(drSelection[0]["TrimType"]))
                                 {
-                                    case (int)Slip_Stream_Trim.UBP:
+                                    case (int)e_TrimType.UBP:
                                         dr["TrimType"] = string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resUBPUnbalancedPlugThrottling, sCultureSymbol);
                                         break;
-                                    case (int)Slip_Stream_Trim.MT:
+                                    case (int)e_TrimType.MT:
                                         dr["TrimType"] = string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resMicroTaperUnbalancedPlugThrottling, sCultureSymbol);
                                         break;
-                                    case (int)Slip_Stream_Trim.MP:
+                                    case (int)e_TrimType.MP:
                                         dr["TrimType"] = string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resMiniPUnbalancedPlugThrottling, sCultureSymbol);
                                         break;
-                                    case (int)Slip_Stream_Trim.UBC:
+                                    case (int)e_TrimType.UBC:
                                         // A cage type equal to the localized "Standard" text is
                                         // shown as standard ported for the cage trims. The
                                         // comparison uses the same culture formatting, so both
@@ -873,21 +873,21 @@ namespace SmartSelect
                                         }
                                         dr["TrimType"] = string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resUBCUnbalancedCageThrottling, sCultureSymbol);
                                         break;
-                                    case (int)Slip_Stream_Trim.BL:
+                                    case (int)e_TrimType.BL:
                                         if (sCageType == string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resStandard, sCultureSymbol))
                                         {
                                             dr["TrimCageType"] = string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resStandardPorted, sCultureSymbol);
                                         }
                                         dr["TrimType"] = string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resBLBalancedLowTempCageThrottling, sCultureSymbol);
                                         break;
-                                    case (int)Slip_Stream_Trim.BH:
+                                    case (int)e_TrimType.BH:
                                         if (sCageType == string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resStandard, sCultureSymbol))
                                         {
                                             dr["TrimCageType"] = string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resStandardPorted, sCultureSymbol);
                                         }
                                         dr["TrimType"] = string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resBHBalancedHighTempCageThrottling, sCultureSymbol);
                                         break;
-                                    case (int)Slip_Stream_Trim.PB:
+                                    case (int)e_TrimType.PB:
                                         if (sCageType == string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resStandard, sCultureSymbol))
                                         {
                                             dr["TrimCageType"] = string.Format(myCultureInfo, SmartSelect.LanguageResources.Resource.resStandardPorted, sCultureSymbol);

@@ -512,70 +512,70 @@ namespace MelvoLin
 
             switch (msgFor)
             {
-                case MsgFor.DeleteNotAllowed: //User cannot delete record
+                case MsgFor.AddDelete: //User cannot delete record
                     sMessage = "Delete is not Allowed in Add Mode...!";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_warning;
 
                     break;
 
-                case MsgFor.CannotBeZero: //Cannot be Zero
+                case MsgFor.CheckZero: //Cannot be Zero
                     sMessage = sCaption + " cannot be Zero...!";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_warning;
                     break;
 
-                case MsgFor.DeleteConfirmation: //Delete Confirmation
+                case MsgFor.DeleteQuestion: //Delete Confirmation
                     sMessage = "Are you sure you want to delete the selected " + sCaption + "?";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_question;
                     break;
 
-                case MsgFor.AtleastOneSavedRecord: //Cannot delete, atleast one saved record should be present
+                case MsgFor.Fordelete: //Cannot delete, atleast one saved record should be present
                     // The embedded line break makes BuildMessageBox size this text by its line
                     // count.
                     sMessage = "Cannot delete, \r\n Atleast one saved detail record should be present.";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_info;
                     break;
 
-                case MsgFor.RecordAlreadyExists: //Record Already Exists
+                case MsgFor.Duplicate: //Record Already Exists
                     sMessage = sCaption + " Already Exists...!";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_info;
                     break;
 
-                case MsgFor.EmailNotSpecified: // Email Address Not Specified
+                case MsgFor.EmailRequired: // Email Address Not Specified
                     sMessage = "Email Address Not Specified..!";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_warning;
                     break;
 
-                case MsgFor.FilePathNotSpecified: // File Path Not Specified
+                case MsgFor.FilePath: // File Path Not Specified
                     sMessage = "File Path Not Specified..!";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_warning;
                     break;
 
-                case MsgFor.DetailRecordExists: //Cannot Delete record, Detail record exists
+                case MsgFor.DetailRecordDelete: //Cannot Delete record, Detail record exists
                     sMessage = "Cannot Delete record, " + "Detail record exists in " + sCaption;
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_info;
                     break;
 
-                case MsgFor.CannotBeBlank: //Cannot be Blank
+                case MsgFor.Required: //Cannot be Blank
                     sMessage = sCaption + " cannot be blank...!";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_warning;
                     break;
 
-                case MsgFor.AtleastOneRecordInDetails: //Atleast 1 record should be present in Details
+                case MsgFor.SaveDtlRecord: //Atleast 1 record should be present in Details
                     sMessage ="Atleast one record should be available in the " + sCaption + " Details.";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_info;
                     break;
 
-                case MsgFor.SaveConfirmation: //Save Confirmation
+                case MsgFor.SaveQuestion: //Save Confirmation
                     sMessage = "Do you want to save the " + sCaption + "?";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_question;
                     break;
 
-                case MsgFor.SelectRecord: //Please Select A Record for Edit/Delete
+                case MsgFor.SelectRec: //Please Select A Record for Edit/Delete
                     sMessage = "Please Select a Record...!";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_info;
                     break;
 
-                 case MsgFor.InvalidDate: //Invalid Date
+                 case MsgFor.ValidDate: //Invalid Date
                     sMessage = "Please enter valid Date...!";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_info;
                     break;
@@ -600,17 +600,17 @@ namespace MelvoLin
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_success;
                     break;
 
-                case MsgFor.ModifySuccess: //Modify Success
+                case MsgFor.UpdateSuccess: //Modify Success
                     sMessage = sCaption + " Updated Successfully";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_success;
                     break;
 
-                case MsgFor.AppliedSuccess: //Applied Success
+                case MsgFor.ApplySuccess: //Applied Success
                     sMessage = sCaption + " Applied Successfully";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_success;
                     break;
 
-                case MsgFor.NoLineItems:
+                case MsgFor.NoLineAvailable:
                     sMessage = sCaption + " No Line Items Available";
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_info;
                     break;
@@ -684,13 +684,13 @@ namespace MelvoLin
         {
             switch ((int)MIcon)
             {
-                case (int)Icons.Critical:
+                case (int)Icons.Error:
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_error;       
                     break;
-                case (int)Icons.Warning:
+                case (int)Icons.Exclamation:
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_warning;
                     break;
-                case (int)Icons.Information:
+                case (int)Icons.Info:
                     picIconType.Image = MelvoLin.Properties.Resources.Msg_info;
                     break;
                 case (int)Icons.Success:

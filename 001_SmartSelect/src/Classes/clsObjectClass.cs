@@ -5,7 +5,7 @@ namespace SmartSelect.Classes
     /// classes. Each field starts as null and is filled on first request by its matching _Instance
     /// method, so every caller that goes through this class works on the same object.
     /// </summary>
-    class clsObjectClass
+    partial class clsObjectClass
     {
         /// <summary>
         /// Forms held here are reused, not recreated. Anything typed into a form stays there the

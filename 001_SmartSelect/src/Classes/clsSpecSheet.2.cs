@@ -122,11 +122,11 @@ namespace SmartSelect.Classes
                         if (iProductType == (int)SSelect.clsSSelect.sSelectProducts.eHeater_Steam_Desuperheater)
                         {
                             // For the heater product, notes 1, 2 and 50 are excluded as well.
-                            sQuery = " SELECT DISTINCT FactoryNotes.LIBRARY_FNID, TITLE, Remarks, DESCRIPTION " + " FROM FactoryNotes, FactoryNotes_L " + " WHERE FactoryNotes.LIBRARY_FNID = FactoryNotes_L.LIBRARY_FNID" + "        AND IS_DEFAULT = TRUE" + "        AND ValveModelID <> " + ((int)Valvemodel.FH99) + "        AND FactoryNotes.LIBRARY_FNID NOT IN(53, 1, 2, 50) ";
+                            sQuery = " SELECT DISTINCT FactoryNotes.LIBRARY_FNID, TITLE, Remarks, DESCRIPTION " + " FROM FactoryNotes, FactoryNotes_L " + " WHERE FactoryNotes.LIBRARY_FNID = FactoryNotes_L.LIBRARY_FNID" + "        AND IS_DEFAULT = TRUE" + "        AND ValveModelID <> " + ((int)ValveModel.FH99) + "        AND FactoryNotes.LIBRARY_FNID NOT IN(53, 1, 2, 50) ";
                         }
                         else
                         {
-                            sQuery = " SELECT DISTINCT FactoryNotes.LIBRARY_FNID, TITLE, Remarks, DESCRIPTION  FROM FactoryNotes, FactoryNotes_L "  + " WHERE FactoryNotes.LIBRARY_FNID = FactoryNotes_L.LIBRARY_FNID"+  "        AND IS_DEFAULT = TRUE"  + "        AND ValveModelID <> " + ((int)Valvemodel.FH99) + "        AND FactoryNotes.LIBRARY_FNID <> 53";
+                            sQuery = " SELECT DISTINCT FactoryNotes.LIBRARY_FNID, TITLE, Remarks, DESCRIPTION  FROM FactoryNotes, FactoryNotes_L "  + " WHERE FactoryNotes.LIBRARY_FNID = FactoryNotes_L.LIBRARY_FNID"+  "        AND IS_DEFAULT = TRUE"  + "        AND ValveModelID <> " + ((int)ValveModel.FH99) + "        AND FactoryNotes.LIBRARY_FNID <> 53";
                         }
                     }
                     else if (sValveModelID == "1" && sShutOff != "110")
@@ -252,13 +252,13 @@ namespace SmartSelect.Classes
                 sQuery = " SELECT DependentAttrID "
 		            + " FROM Dependency " 
                     + " WHERE AttributeID IN ( SELECT AttributeID FROM Attributes WHERE AttributeColName='RatedCV')"
-                    + " AND ValveModelID = " + Convert.ToInt32(Valvemodel.FH99);
+                    + " AND ValveModelID = " + Convert.ToInt32(ValveModel.FH99);
                 dtDependentAttributes = clsObjectClass.objCommon.FillDataTable(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString); 
                 // The query ends with "AND" on purpose. The loop below appends one clause for each
                 // dependent attribute.
                 sQuery = " SELECT DISTINCT Travel "
                     + " FROM RatedCV_L "
-                    + " WHERE ValveModelID = " + Convert.ToInt32(Valvemodel.FH99)
+                    + " WHERE ValveModelID = " + Convert.ToInt32(ValveModel.FH99)
                      + " AND  RatedCVID = " + (dtSelection.Rows[0][objAttributes.RatedCV].ToString() != "" ? dtSelection.Rows[0][objAttributes.RatedCV].ToString() : "0") + " AND ";
                 for (int jCnt = 0; jCnt < dtDependentAttributes.Rows.Count; jCnt++)
                 {

@@ -1,0 +1,10 @@
+namespace SmartSelect
+{
+    /// <summary>
+    /// Help topic ids.
+    /// </summary>
+    public enum CommonHelp
+    {
+        SearchTag = 1
+    }
+}

@@ -1,0 +1,12 @@
+namespace SmartSelect
+{
+    /// <summary>
+    /// Brand ids (Brands_Ref). No caller gives the number for the members valued 9001 and up; they
+    /// are kept out of the id ranges the code uses, so they match no stored row.
+    /// </summary>
+    public enum EnumBrands
+    {
+        Masoneilan = 9001,
+        Vanessa = 9002
+    }
+}

@@ -1,0 +1,46 @@
+namespace SmartSelect
+{
+    /// <summary>
+    /// Valve model ids (ValveModel_Ref). No caller gives the number for the members valued 9001 and
+    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// </summary>
+    public enum ValveModel
+    {
+        // No valve model stored.
+        Not_Selected = 0,
+        Spray_Water_Valve_11 = 11,
+        Steam_Conditioning_Valve_12 = 12,
+        Auto_Generate = 9001,
+        Positioner_AVP_32 = 9002,
+        Elektropak_3582i = 9003,
+        Micro_Form = 9004,
+        Nova_Form = 9005,
+        Seldatra_Form = 9006,
+        Slip_Stream = 9007,
+        Dyna_Plus_Form = 9008,
+        Dyna_Plus_Mini_Form = 9009,
+        Cryogenic_Form = 9010,
+        Cryo_Micro_Form = 9011,
+        TwoWay = 9012,
+        DBSSCage = 9013,
+        SingleActing = 9014,
+        DoubleActing = 9015,
+        Actuated = 9016,
+        ActuatedwithPositioner = 9017,
+        AnalogCylindercontrol = 9018,
+        DigitalCylindercontrol = 9019,
+        FH99 = 9020,
+        Camflex = 9021,
+        CamflexII = 9022,
+        CamTrol = 9023,
+        HighPressureBlockValves = 9024,
+        LowPressureBlockValves = 9025,
+        SW = 9026,
+        GlobFetLow_DP = 9027,
+        GlobFetLow_NDP = 9028,
+        GlobFetFull = 9029,
+        Betamate_Globe = 9030,
+        Duplex = 9031,
+        Globe_GP = 9032
+    }
+}

@@ -1,0 +1,114 @@
+namespace SmartSelect.Classes
+{
+    partial class clsActuator
+    {
+        /// <summary>
+        /// Actuator type ids (ActType_Ref, 0 none). No caller gives the number for the members
+        /// valued 9001 and up; they are kept out of the id ranges the code uses, so they match no
+        /// stored row.
+        /// </summary>
+        public enum enum_ActuatorTypeCategory
+        {
+            None = 0,
+            Pneumatic_Spring_Diaphragm_Rolling_Diaphragm = 9001,
+            Pneumatic_Spring_Cylinder = 9002,
+            Pneumatic_Spring_Cylinder_Cylinder_Springless = 9003,
+            Deluxe_Spring_Diaphragm = 9004,
+            Air_Quality_Booster = 9005,
+            EP_converter_P_I = 9006,
+            EL_I_Converter = 9007,
+            Electical_Positioner = 9008,
+            Pneumatic_Positioner = 9009,
+            Pneumatic_Valve_Positioner = 9010,
+            Pneumatic_Valve_Positioner_EP = 9011,
+            FIELD_BUS = 9012,
+            External_Explosion_Proof_Limit_Switch = 9013,
+            External_Explosion_Proof_Torque_Switches = 9014,
+            LS_ELECTRIC_ELECTRONIC_TYPE = 9015,
+            Voltage_Free_Limit_Switch = 9016,
+            Weather_Proof_Limit_Switch_Box_IP65 = 9017,
+            Pneumatic_Valve_Actuator_with_Positioner_And_Limit_Switch = 9018,
+            Pneumatic_Valve_Actuator_EP_with_Positioner_And_Limit_Switch = 9019
+        }
+
+        /// <summary>
+        /// Fail position ids (as e_ActFailPosition: 1 closed, 2 open). No caller gives the number
+        /// for the members valued 9001 and up; they are kept out of the id ranges the code uses, so
+        /// they match no stored row.
+        /// </summary>
+        public enum enum_FailPosition
+        {
+            Fail_Cloe = 1,
+            Fail_Open = 2,
+            FC_Fail_Lock_in_Prs_ = 9001,
+            Fail_In_Last_Position = 9002
+        }
+
+        /// <summary>
+        /// Actuator make ids. No caller gives the number for the members valued 9001 and up; they
+        /// are kept out of the id ranges the code uses, so they match no stored row.
+        /// </summary>
+        public enum enum_Actuator_Make
+        {
+            LPG_Stainless = 9001,
+            Anubav_READ = 9002
+        }
+
+        /// <summary>
+        /// OnIncrSignal ids. No caller gives the number for the members valued 9001 and up; they
+        /// are kept out of the id ranges the code uses, so they match no stored row.
+        /// </summary>
+        public enum enum_IncrInputSignal
+        {
+            Double = 9001
+        }
+
+        /// <summary>
+        /// Values of the HOD combo (as e_Hod: 1 no, 2 yes).
+        /// </summary>
+        public enum enum_BoolType
+        {
+            Yes = 2
+        }
+
+        /// <summary>
+        /// TrimType ids. No caller gives the number for the members valued 9001 and up; they are
+        /// kept out of the id ranges the code uses, so they match no stored row.
+        /// </summary>
+        public enum enum_TrimControl
+        {
+            Three_way_valve = 9001
+        }
+
+        /// <summary>
+        /// Airset pressure range ids. No caller gives the number for the members valued 9001 and
+        /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+        /// </summary>
+        public enum e_AirPressure
+        {
+            Value1 = 9001,
+            Value2 = 9002,
+            Input_Low_Range = 9003,
+            Input_High_Range = 9004,
+            Input_CommonRange = 9005
+        }
+
+        /// <summary>
+        /// Fail position ids. No caller gives the number for the members valued 9001 and up; they
+        /// are kept out of the id ranges the code uses, so they match no stored row.
+        /// </summary>
+        public enum e_FailPosition
+        {
+            UP = 9001,
+            DN = 9002
+        }
+
+        /// <summary>
+        /// Values of the HOD combo (as e_Hod: 1 no, 2 yes).
+        /// </summary>
+        public enum e_HODRequired
+        {
+            No = 1
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace SmartSelect
+{
+    /// <summary>
+    /// Valve model ids (ValveModel_Ref). No caller gives the number for the members valued 9001 and
+    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// </summary>
+    public enum enumValveModelSelection
+    {
+        ReturnValveAtomizer = 9001,
+        MinimumFlow = 9002,
+        PressureReducingWithorWithoutFlow = 9003,
+        FullPressureReducing = 9004,
+        OTP = 9005
+    }
+}

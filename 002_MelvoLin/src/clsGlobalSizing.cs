@@ -1,0 +1,17 @@
+namespace MelvoLin
+{
+    /// <summary>
+    /// Sizing constants.
+    /// </summary>
+    public static class clsGlobalSizing
+    {
+        /// <summary>
+        /// Brand ids. No caller gives the number for the members valued 9001 and up; they are kept
+        /// out of the id ranges the code uses, so they match no stored row.
+        /// </summary>
+        public enum Brand
+        {
+            CIRCONTROL = 9001
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace QuaroDor
+{
+    /// <summary>
+    /// Pressure units; the name is the unit text.
+    /// </summary>
+    public enum enumPressureConType
+    {
+        kPa = 1
+    }
+}
