@@ -14,6 +14,7 @@ CREATE TABLE "AppSettings" (
 CREATE TABLE "Compatibility" (
   "CheckId" INTEGER,
   "AppVersion" TEXT,
+  "ProductBrandId" INTEGER,
   "PricingVersion" TEXT
 );
 

@@ -1,5 +1,8 @@
 -- CIRCORPRBK.lib: Price book (sPricingConnString; copied to <app>\CIRCORPRBK.lib).
--- Version and currency rows; no prices.
+-- Version and currency rows, the discount lists, a few charges so the pricing page has rows to
+-- show; no prices (the list-price tables are empty, so every charge comes out "not found").
+-- ChargesApplicable.ProductBrandId is the price-book brand (4 = the relief-valve price book).
+-- List prices (LP, LP_M0) are stored encrypted, as text.
 -- SQLite text, built into the database file by Database.targets. Column types: INTEGER, REAL, TEXT,
 -- DATETIME, BIT (Jet Yes/No: stored -1 / 0), BLOB.
 PRAGMA user_version = 1;
@@ -27,9 +30,144 @@ INSERT INTO "Version" ("ProductBrandId", "Version") VALUES
   (6, NULL),
   (7, NULL);
 
+CREATE TABLE "DiscountType" (
+  "DiscountTypeId" INTEGER,
+  "DiscountType" TEXT
+);
+INSERT INTO "DiscountType" ("DiscountTypeId", "DiscountType") VALUES
+  (101, 'Percentage'),
+  (102, 'Amount');
+
+CREATE TABLE "DiscountApplicableOn" (
+  "DiscountApplicableOnId" INTEGER,
+  "DiscountApplicableOn" TEXT
+);
+INSERT INTO "DiscountApplicableOn" ("DiscountApplicableOnId", "DiscountApplicableOn") VALUES
+  (101, 'Sub Total'),
+  (102, 'Adders'),
+  (103, 'Sub Total + Adders');
+
+-- AttributeColName: the accessory or selection column a charge prices (empty for none).
+CREATE TABLE "Charges" (
+  "ChargeId" INTEGER,
+  "ChargeDescription" TEXT,
+  "AttributeColName" TEXT
+);
+INSERT INTO "Charges" ("ChargeId", "ChargeDescription", "AttributeColName") VALUES
+  (101, 'Valve assembly', ''),
+  (112, 'Actuator', ''),
+  (120, 'Positioner', 'Positioner_MfrModel'),
+  (148, 'Special requirements', ''),
+  (176, 'Relief valve assembly', '');
+
+CREATE TABLE "ChargesApplicable" (
+  "ProductBrandId" INTEGER,
+  "ValveModelId" INTEGER,
+  "ChargeId" INTEGER,
+  "Rank" INTEGER,
+  "IsConditional" BIT,
+  "Condition" TEXT,
+  "ChargeParentId" INTEGER
+);
+INSERT INTO "ChargesApplicable" ("ProductBrandId", "ValveModelId", "ChargeId", "Rank", "IsConditional", "Condition", "ChargeParentId") VALUES
+  (1, 1, 101, 1, 0, '', 0),
+  (1, 1, 112, 2, 0, '', 0),
+  (1, 1, 120, 3, 0, '', 0),
+  (1, 1, 148, 4, 0, '', 0),
+  (1, 2, 101, 1, 0, '', 0),
+  (1, 2, 112, 2, 0, '', 0),
+  (1, 2, 120, 3, 0, '', 0),
+  (4, 19, 176, 1, 0, '', 0),
+  (4, 20, 176, 1, 0, '', 0),
+  (4, 21, 176, 1, 0, '', 0);
+
+-- The line-item columns (AttributeColName) a list price is looked up by, and the matching
+-- column of the list-price table (AttributeIDColName).
+CREATE TABLE "ChargeDependency" (
+  "ValveModelId" INTEGER,
+  "ChargeId" INTEGER,
+  "AttributeColName" TEXT,
+  "AttributeIDColName" TEXT
+);
+
+-- Relief-valve charges: price table and column, and the lookup columns; -1 in
+-- MaterialsOfConstruction or CapType matches any.
+CREATE TABLE "HSPRVChargeDependency" (
+  "ValveModelId" INTEGER,
+  "ChargeId" INTEGER,
+  "MaterialsOfConstruction" INTEGER,
+  "CapType" INTEGER,
+  "TableName" TEXT,
+  "ColumnName" TEXT,
+  "AttributeColName" TEXT,
+  "AttributeIDColName" TEXT
+);
+
+CREATE TABLE "CustomAdders" (
+  "ValveModelId" INTEGER,
+  "ChargeId" INTEGER,
+  "Adders" TEXT,
+  "Rank" INTEGER
+);
+
+-- List prices per brand (frmPricing GetListPrice: Pricing_<brand>_L); empty.
+CREATE TABLE "Pricing_Leslie_L" (
+  "ChargeId" INTEGER,
+  "LP" TEXT,
+  "ActSizeId" INTEGER,
+  "ActTypeID" INTEGER,
+  "MinDesignPressure" REAL,
+  "MaxDesignPressure" REAL
+);
+
+CREATE TABLE "Pricing_Mallard_L" (
+  "ChargeId" INTEGER,
+  "LP" TEXT,
+  "ActSizeId" INTEGER,
+  "ActTypeID" INTEGER,
+  "MinDesignPressure" REAL,
+  "MaxDesignPressure" REAL
+);
+
+CREATE TABLE "Pricing_NCOther_L" (
+  "ChargeId" INTEGER,
+  "LP" TEXT,
+  "ActSizeId" INTEGER,
+  "ActTypeID" INTEGER,
+  "MinDesignPressure" REAL,
+  "MaxDesignPressure" REAL
+);
+
+CREATE TABLE "Pricing_RTK_L" (
+  "ChargeId" INTEGER,
+  "LP" TEXT,
+  "ActSizeId" INTEGER,
+  "ActTypeID" INTEGER,
+  "MinDesignPressure" REAL,
+  "MaxDesignPressure" REAL
+);
+
+CREATE TABLE "Pricing_Pibiviesse_L" (
+  "ChargeId" INTEGER,
+  "LP" TEXT,
+  "ActSizeId" INTEGER,
+  "ActTypeID" INTEGER,
+  "MinDesignPressure" REAL,
+  "MaxDesignPressure" REAL
+);
+
+CREATE TABLE "Pricing_QUAMEVAN_L" (
+  "ChargeId" INTEGER,
+  "LP" TEXT,
+  "ActSizeId" INTEGER,
+  "ActTypeID" INTEGER,
+  "MinDesignPressure" REAL,
+  "MaxDesignPressure" REAL
+);
+
 CREATE TABLE "Hydroseal_BaseCharge" (
   "ValveModelID" INTEGER,
-  "LP_M0" REAL
+  "LP_M0" TEXT
 );
 
 COMMIT;

@@ -476,8 +476,10 @@ CREATE TABLE "ActSeatLoadFactor" (
 );
 INSERT INTO "ActSeatLoadFactor" ("ShutOff", "Loadpsi", "DeltaPFactor") VALUES
   (101, 0, 1),
+  (104, 0, 1),
   (102, 50, 1),
-  (103, 100, 1);
+  (103, 100, 1),
+  (110, 100, 1);
 
 CREATE TABLE "ActService_Ref" (
   "ActService" TEXT,
@@ -854,16 +856,17 @@ CREATE TABLE "CommonMast_Ref" (
 INSERT INTO "CommonMast_Ref" ("ID", "TypeID", "Description", "Ranking") VALUES
   (1, 1, 'Power', 1),
   (2, 1, 'Process', 2),
-  (3, 3, 'Budgetary', 1),
-  (4, 3, 'Firm', 2),
+  (51, 3, 'Open', 1),
+  (52, 3, 'Budgetary', 2),
+  (53, 3, 'Firm', 3),
   (5, 5, '25 %', 1),
   (6, 5, '50 %', 2),
   (7, 5, '75 %', 3),
   (8, 6, 'Standard', 1),
-  (9, 9, '30', 1),
-  (10, 9, '60', 2),
-  (11, 10, 'FOB Factory', 1),
-  (12, 10, 'Ex Works', 2),
+  (112, 9, '30', 1),
+  (113, 9, '60', 2),
+  (122, 10, 'FOB Factory', 1),
+  (123, 10, 'Ex Works', 2),
   (13, 11, 'Standard Export Packing', 1),
   (14, 12, 'Net 30 Days', 1),
   (15, 12, 'Net 60 Days', 2);
@@ -1506,10 +1509,10 @@ INSERT INTO "OrderCodeSpring_Ref" ("ValveModelID", "OrificeAreaID", "OutletSizeI
   (21, -1, -1, -1, 0, 6000, 'S1');
 
 CREATE TABLE "OrderCode_Ref" (
+  "ValveModelID" INTEGER,
   "AttributeID" INTEGER,
   "AttributeValueID" INTEGER,
-  "Code" TEXT,
-  "ValveModelID" INTEGER
+  "Code" TEXT
 );
 
 CREATE TABLE "OrificeAlterPipeSch_C" (
@@ -1700,6 +1703,12 @@ CREATE TABLE "PlantFuelType" (
   "OtherCost" REAL,
   "PlantFuelId" INTEGER
 );
+-- Steam cost per lb (Cglb) and per kg (Cgkg) = (fuel cost per MMBtu / boiler efficiency + other
+-- cost, per 1000 lb of steam) / 1000; the leakage calculator's automatic annual cost uses them.
+INSERT INTO "PlantFuelType" ("PlantFuelId", "FuelType", "FuelCostMMBtu", "BoilerEfficiency", "OtherCost", "Cglb", "Cgkg") VALUES
+  (1, 'Natural Gas', 4, 0.8, 1, 0.006, 0.0132),
+  (2, 'Fuel Oil', 15, 0.82, 1, 0.0193, 0.0425),
+  (3, 'Coal', 2.5, 0.75, 1, 0.0043, 0.0096);
 
 CREATE TABLE "PlateThickness" (
   "LowerLimit" REAL,
@@ -1952,10 +1961,17 @@ CREATE TABLE "ShutOff_Ref" (
   "languageid" INTEGER,
   "Rank" INTEGER
 );
+-- IDs as the leakage calculator reads them (101 Class II, 104 Class III, 102 Class IV, 103 Class V).
+-- 111 "User Defined" comes first: the leakage calculator lists every class by Rank and takes the
+-- first entry as the one whose leakage is typed in; it is left out of the valve lists (ShutOff_L,
+-- NondependentAttr) below.
 INSERT INTO "ShutOff_Ref" ("ShutOffID", "ShutOff", "ShutOffPrintDesc", "languageid", "Rank") VALUES
-  (101, 'Class IV', 'Class IV', 1, 1),
-  (102, 'Class V', 'Class V', 1, 2),
-  (103, 'Class VI', 'Class VI', 1, 3);
+  (111, 'User Defined', 'User Defined', 1, 0),
+  (101, 'Class II', 'Class II', 1, 1),
+  (104, 'Class III', 'Class III', 1, 2),
+  (102, 'Class IV', 'Class IV', 1, 3),
+  (103, 'Class V', 'Class V', 1, 4),
+  (110, 'Class VI', 'Class VI', 1, 5);
 
 CREATE TABLE "sizingdatalinks_c" (
   "cagetypeid" INTEGER,
@@ -2430,16 +2446,17 @@ CREATE TABLE "CommonMaster_Ref" (
 INSERT INTO "CommonMaster_Ref" ("ID", "TypeID", "DESCRIPTION", "Ranking") VALUES
   (1, 1, 'Power', 1),
   (2, 1, 'Process', 2),
-  (3, 3, 'Budgetary', 1),
-  (4, 3, 'Firm', 2),
+  (51, 3, 'Open', 1),
+  (52, 3, 'Budgetary', 2),
+  (53, 3, 'Firm', 3),
   (5, 5, '25 %', 1),
   (6, 5, '50 %', 2),
   (7, 5, '75 %', 3),
   (8, 6, 'Standard', 1),
-  (9, 9, '30', 1),
-  (10, 9, '60', 2),
-  (11, 10, 'FOB Factory', 1),
-  (12, 10, 'Ex Works', 2),
+  (112, 9, '30', 1),
+  (113, 9, '60', 2),
+  (122, 10, 'FOB Factory', 1),
+  (123, 10, 'Ex Works', 2),
   (13, 11, 'Standard Export Packing', 1),
   (14, 12, 'Net 30 Days', 1),
   (15, 12, 'Net 60 Days', 2);
@@ -3420,7 +3437,7 @@ INSERT INTO "CageType_L" ("CageTypeID", "ValveModelID", "Fluid_Type_ID") SELECT 
 
 INSERT INTO "Stroke_L" ("StrokeID", "ValveModelID", "Fluid_Type_ID") SELECT r.StrokeID, m.ValveModelID, -1 FROM "Stroke_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
-INSERT INTO "ShutOff_L" ("ShutOffID", "ValveModelID", "Fluid_Type_ID") SELECT r.ShutOffID, m.ValveModelID, -1 FROM "ShutOff_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
+INSERT INTO "ShutOff_L" ("ShutOffID", "ValveModelID", "Fluid_Type_ID") SELECT r.ShutOffID, m.ValveModelID, -1 FROM "ShutOff_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101 AND r.ShutOffID <> 111;
 
 INSERT INTO "Packing_L" ("PackingID", "ValveModelID", "Fluid_Type_ID") SELECT r.PackingID, m.ValveModelID, -1 FROM "Packing_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
@@ -3465,7 +3482,7 @@ INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SE
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 12, r."StrokeID" FROM "Stroke_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
-INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 14, r."ShutOffID" FROM "ShutOff_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 14, r."ShutOffID" FROM "ShutOff_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101 AND r."ShutOffID" <> 111;
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 16, r."PackingID" FROM "Packing_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
@@ -3568,7 +3585,7 @@ INSERT INTO "ActHODReq_L" ("ActHODReqID", "ActTypeID", "FlowDirectID", "ValveMod
 
 -- spring-diaphragm actuators 10, 13 and 16 in (effective area sq in), 3-15 psig bench, both fail positions
 INSERT INTO "Actuator_L" ("ValveModelID", "ActTypeID", "ActSizeID", "ActSpringNoID", "ActFailPositionID", "ActModelId", "ActServiceID", "SpringRangID", "ValveSizeID", "TrimSizeID", "ShutOffID", "TrimControlID", "FlowDirect", "MaxPressure", "MinAir", "MaxAir", "Bench", "InitialBench", "FinalBench", "Span", "EffectiveArea", "Trust", "InitialLoadMin", "StandardSpring", "ActCode")
-  SELECT m.ValveModelID, 1, a.column1, 1, f.column1, 39, 1, 1, s."ValveSizeID", -1, '101,102,103', -1, -1, 1500, 3, 15, 3, 3, 15, 12, a.column2, a.column2 * 12, a.column2 * 3, -1, 'SD' || a.column1
+  SELECT m.ValveModelID, 1, a.column1, 1, f.column1, 39, 1, 1, s."ValveSizeID", -1, '101,102,103,104,110', -1, -1, 1500, 3, 15, 3, 3, 15, 12, a.column2, a.column2 * 12, a.column2 * 3, -1, 'SD' || a.column1
   FROM ValveModel_Ref m, "valvesize_Ref" s, (VALUES (30, 46.0), (31, 69.0), (32, 105.0)) AS a, (VALUES (1), (2)) AS f
   WHERE m.ProductTypeId = 101;
 

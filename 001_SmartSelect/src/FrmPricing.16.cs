@@ -524,7 +524,7 @@ namespace SmartSelect
                 // The end connection type is resolved once per charge. The model 19 row removal
                 // and the end connection criteria in the loop both depend on it.
                 endConnectionTypeID=SmartSelect.Classes.clsObjectClass.objclsPricing.GetEndConnectionTypeID(Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables["HSPRVSELECTION"].Rows[0]["EndConnectionFacingStyle"]));
-                if(Convert.ToInt32(valveModelID)==19 && sTableName=="Hydroseal_BaseCharge" && endConnectionTypeID==((int)eEndConnectionType.Other))
+                if(Convert.ToInt32(valveModelID)==19 && sTableName=="Hydroseal_BaseCharge" && endConnectionTypeID==((int)EndConnectionType.Threaded))
                 {
                     // For model 19, the base charge table with an "Other" end connection drops the
                     // flange rating criterion. This has to happen before the loop builds the WHERE

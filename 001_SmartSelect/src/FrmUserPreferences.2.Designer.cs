@@ -718,8 +718,8 @@ namespace SmartSelect
             ((System.ComponentModel.ISupportInitialize)(this.cboLiquidFR)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboTemperature)).EndInit();
             this.c1DockingTabPage3.ResumeLayout(false);
-            this.panelMivazoUOM.ResumeLayout(false);
-            this.panelMivazoUOM.PerformLayout();
+            this.panelHydrosealUOM.ResumeLayout(false);
+            this.panelHydrosealUOM.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cboHasRuptureDisk)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboSteamCapacityUnitHSPRV)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cboLiquidCapacityUnitHSPRV)).EndInit();

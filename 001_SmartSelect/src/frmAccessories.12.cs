@@ -88,14 +88,14 @@ namespace SmartSelect
                         // An empty ValveModel is passed as "0" so that Convert.ToInt32 does not
                         // throw on an empty string. Column 1 of the combo supplies the column name
                         // used for the group lookup.
-                        string sGroupId = clsObjectClass.objfrmSizingSelection.CheckGroupIdForSD(GroupID.AirsetFilterRegulator, Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"].ToString() == ""?"0": MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]), ColName);
+                        string sGroupId = clsObjectClass.objfrmSizingSelection.CheckGroupIdForSD((int)GroupID.AirsetFilterRegulator, Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"].ToString() == ""?"0": MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]), ColName);
                         clsObjectClass.objfrmSizingSelection.QDAttributs(sGroupId, ref cboAirset_MfrModel, Convert.ToInt16(AccSetupValueFields.cboAirset));
 
                     }
                     if (cboPositioner_MfrModel.DataSource != null)
                     {
                         string ColName = cboPositioner_MfrModel.Columns[1].Text;
-                        string sGroupId = clsObjectClass.objfrmSizingSelection.CheckGroupIdForSD(GroupID.Positioner, Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"].ToString() == "" ? "0" : MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]), ColName);
+                        string sGroupId = clsObjectClass.objfrmSizingSelection.CheckGroupIdForSD((int)GroupID.Positioner, Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"].ToString() == "" ? "0" : MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]), ColName);
                         clsObjectClass.objfrmSizingSelection.QDAttributs(sGroupId, ref cboPositioner_MfrModel, Convert.ToInt16(AccSetupValueFields.cboPositioner));
                     }
                 }
@@ -434,7 +434,7 @@ namespace SmartSelect
                 if (cboPositioner_MfrModel.DataSource != null)
                 {
                     string ColName = cboPositioner_MfrModel.Columns[1].Text;
-                    string sGroupId = clsObjectClass.objfrmSizingSelection.CheckGroupIdForSD(GroupID.Positioner, Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"].ToString() == "" ? "0" : MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]), ColName);
+                    string sGroupId = clsObjectClass.objfrmSizingSelection.CheckGroupIdForSD((int)GroupID.Positioner, Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"].ToString() == "" ? "0" : MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]), ColName);
                     clsObjectClass.objfrmSizingSelection.QDAttributs(sGroupId, ref cboPositioner_MfrModel, Convert.ToInt16(AccSetupValueFields.cboPositioner));
                 }
 

@@ -27,14 +27,14 @@ namespace SmartSelect
 						for (int i = 0; i <= MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count - 1; i++)
 						{
 							
-                            if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1)
+                            if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1)
 							{
 								// This commits any pending row edits before the flag below is
 								// overwritten and read.
 								MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
 								// Note 26 is cleared for review on product type 102 when the first
 								// tab is selected, so it never blocks validation there.
-								if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
+								if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
 								{
 									MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()] = false;
 								}
@@ -46,10 +46,10 @@ namespace SmartSelect
 									return false;
 								}
 							}
-							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 6)
+							if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 6)
 							{
 								MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
-								if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
+								if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
 								{
 									MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_QUAMEVAN.ToString()] = false;
 								}
@@ -63,7 +63,7 @@ namespace SmartSelect
 									return false;
 								}
 							}
-							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3)
+							if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3)
 							{
 								if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_PRIVEVIO.ToString()].ToString()))
 								{
@@ -71,10 +71,10 @@ namespace SmartSelect
 									return false;
 								}
 							}
-							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 2)
+							if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 2)
 							{
 								MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
-								if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 4)
+								if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 4)
 									continue;
 								if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mallard.ToString()].ToString()))
 								{
@@ -82,7 +82,7 @@ namespace SmartSelect
 									return false;
 								}
 							}
-							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 4)
+							if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 4)
 							{
 								if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mivazo.ToString()].ToString()))
 								{
@@ -90,7 +90,7 @@ namespace SmartSelect
 									return false;
 								}
 							}
-							if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 5)
+							if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 5)
 							{
 								if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.IS_FACTORY_REVIEW_FOR_GARVEREX.ToString()].ToString()))
 								{
@@ -131,13 +131,13 @@ namespace SmartSelect
                 // value keeps whatever names were set last.
                 if (iTabNo == 1)
                 {
-                    sSelectionTableName = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection;
-                    sITEM_FNote = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
+                    sSelectionTableName = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection;
+                    sITEM_FNote = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
                 }
                 else if (iTabNo == 2)
                 {
-                    sSelectionTableName = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHSelection;
-                    sITEM_FNote = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHITEM_FNotes;
+                    sSelectionTableName = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDSHSelection;
+                    sITEM_FNote = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDSHITEM_FNotes;
                 }
                 // Unlike ValidateFactoryNotes, there is no null check on the table here. A missing
                 // table throws and ends up in the catch, and the method returns true.
@@ -146,10 +146,10 @@ namespace SmartSelect
                     for (int i = 0; i <= MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count - 1; i++)
                     {
 						
-                        if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1)
+                        if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1)
 						{
                             MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].AcceptChanges();
-                            if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
+                            if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i]["ID"].ToString() == "26" && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && docTabFactoryNotes.SelectedIndex == 0)
 							{
                                 MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review.ToString()] = false;
 							}
@@ -159,7 +159,7 @@ namespace SmartSelect
 								return false;
 							}
 						}
-                        if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3)
+                        if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3)
 						{
                             if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_PRIVEVIO.ToString()].ToString()))
 							{
@@ -167,7 +167,7 @@ namespace SmartSelect
 								return false;
 							}
 						}
-                        if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 4)
+                        if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 4)
 						{
                             if (Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[i][e_FactoryNotes.Is_Factory_Review_For_Mivazo.ToString()].ToString()))
 							{
@@ -209,13 +209,13 @@ namespace SmartSelect
 			{
                 // Each label is formatted with the current culture. The culture symbol is passed
                 // as the format argument to the resource string.
-                TabLineItem.Text = string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resFactoryNotes, SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
-                lblAvailableFactoryNotes.Text = string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resAvailableFactoryNotes, SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
-                lblSelectedFactoryNotes.Text = string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resSelectedFactoryNotes, SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
-                lblFactoryNoteDescription.Text = string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resFactoryNoteDescription, SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
-                lblRemarkforFactoryNote.Text = string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resRemarksforFactoryNote, SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
+                TabLineItem.Text = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resFactoryNotes, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
+                lblAvailableFactoryNotes.Text = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resAvailableFactoryNotes, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
+                lblSelectedFactoryNotes.Text = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resSelectedFactoryNotes, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
+                lblFactoryNoteDescription.Text = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resFactoryNoteDescription, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
+                lblRemarkforFactoryNote.Text = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resRemarksforFactoryNote, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
 
-                cmdManageFN.Text = string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resAddEditUserDefinedFactoryNotes, SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
+                cmdManageFN.Text = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resAddEditUserDefinedFactoryNotes, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
 			}
 			catch (Exception ex)
 			{
@@ -236,7 +236,7 @@ namespace SmartSelect
 					MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
                 // A combined control valve (product type 102 with a product) reports per tab.
                 // Every other case reports for the line item as a whole.
-                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
+                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
 				{
 					SetTableName();
                     SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetDocTabStatus(7, iStatus, this.docTabFactoryNotes.SelectedTab.Name);
@@ -284,7 +284,7 @@ namespace SmartSelect
 			{
                 if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Contains("Status") == false)
 					MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Columns.Add("Status", Type.GetType("System.Byte"));
-                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
+                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
 				{
 					SetTableName();
                     if (MelvoLin.clsAttributeInfo.dsLineItem.Tables.Contains("Selection"))
@@ -294,17 +294,17 @@ namespace SmartSelect
                         // happened.
                         if (SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.IsSaveNodeActive == false && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables["Selection"].Rows[0]["TrimMatl"]) == "133" && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables["Selection"].Rows[0]["ValveModel"]) == "9")
 						{
-                            if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct)
+                            if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct)
 							{
-                                sSelectionTableName = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection;
-                                sITEM_FNote = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
+                                sSelectionTableName = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection;
+                                sITEM_FNote = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
 							}
 							IsLastNASE = true;
 						}
                         else if (SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.IsSaveNodeActive == false && IsLastNASE == true)
 						{
-                            sSelectionTableName = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection;
-                            sITEM_FNote = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
+                            sSelectionTableName = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection;
+                            sITEM_FNote = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
 							IsLastNASE = false;
 						}
 					}
@@ -350,22 +350,22 @@ namespace SmartSelect
         {
             try
             {
-                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 101 || SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 108 || (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true && docTabFactoryNotes.SelectedIndex == 1))
+                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 101 || MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 108 || (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true && docTabFactoryNotes.SelectedIndex == 1))
                 {
-                    sSelectionTableName = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection;
-                    sITEM_FNote = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
+                    sSelectionTableName = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection;
+                    sITEM_FNote = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
                 }
-                else if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102)
+                else if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102)
                 {
-                    sSelectionTableName = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHSelection;
-                    sITEM_FNote = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHITEM_FNotes;
+                    sSelectionTableName = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDSHSelection;
+                    sITEM_FNote = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDSHITEM_FNotes;
                 }
-                else if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 101 || SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 108)
+                else if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 101 || MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 108)
                 {
-                    sSelectionTableName = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection;
-                    sITEM_FNote = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
+                    sSelectionTableName = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection;
+                    sITEM_FNote = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes;
                 }
-                else if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 107)
+                else if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 107)
                 {
                     // Product type 107 uses fixed table names instead of the global settings.
                     sSelectionTableName = "HSPRVSELECTION";
@@ -411,7 +411,7 @@ namespace SmartSelect
                     // though the row removed comes from the project grid.
                     if (tdbAvailableNotes.Bookmark == -1)
                     {
-                        SmartSelect.frmMsgBox.Show(string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resPlsselFNote + ".", SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), SmartSelect.frmMsgBox.Buttons.OK, SmartSelect.frmMsgBox.Icons.Exclamation);
+                        SmartSelect.frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resPlsselFNote + ".", MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), SmartSelect.frmMsgBox.Buttons.OK, SmartSelect.frmMsgBox.Icons.Exclamation);
                         return;
                     }
                     int iLineIndexId = 0;
@@ -425,11 +425,11 @@ namespace SmartSelect
                     {
 
                         grdProjectNotes.Delete(grdProjectNotes.Row);
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bItemNotesChanged = true;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bItemNotesChanged = true;
                     }
 
-                    if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iBrandID != 5)
+                    if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID != 5)
                     {
                         // For any brand except 5, picking note 54, 34 or 33 adds note 53 back as a
                         // default, library-sourced row in group 4. The ID was captured before the
@@ -468,12 +468,12 @@ namespace SmartSelect
 
                 // On a combined control valve, the pricing header for the active tab is reset to
                 // status "0", so the price has to be worked out again.
-                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
+                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
                 {
                     if (docTabFactoryNotes.SelectedIndex == 0)
-                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHPRICINGHDR].Rows[0]["Status"] = "0";
+                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDSHPRICINGHDR].Rows[0]["Status"] = "0";
                     else if (docTabFactoryNotes.SelectedIndex == 1)
-                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sPRICINGHDR].Rows[0]["Status"] = "0";
+                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sPRICINGHDR].Rows[0]["Status"] = "0";
                 }
                 // Form 9 is set back to status 0, and the line total is then recalculated from the
                 // changed notes.
@@ -497,13 +497,13 @@ namespace SmartSelect
             string WSQL = string.Empty;
             try
             {
-                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType != 106)
+                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType != 106)
                 {
                     // Confirmation is asked only when there are more than 3 rows, or more than 1
                     // on the first tab of a combined control valve. Otherwise nothing is replaced.
-                    if (grdProjectNotes.RowCount > 3 || (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102  && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true && docTabFactoryNotes.SelectedIndex == 0 && grdProjectNotes.RowCount > 1))
+                    if (grdProjectNotes.RowCount > 3 || (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102  && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true && docTabFactoryNotes.SelectedIndex == 0 && grdProjectNotes.RowCount > 1))
                     {
-                        if (SmartSelect.frmMsgBox.Show(string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resMoveAllSeltdFNotes + ".", SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol) + "?", SmartSelect.frmMsgBox.Buttons.YesNo, SmartSelect.frmMsgBox.Icons.Question) == System.Windows.Forms.DialogResult.Yes)
+                        if (SmartSelect.frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resMoveAllSeltdFNotes + ".", MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol) + "?", SmartSelect.frmMsgBox.Buttons.YesNo, SmartSelect.frmMsgBox.Icons.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
                             SetTableName();
                             string sValveModelId = MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"].ToString();
@@ -520,7 +520,7 @@ namespace SmartSelect
                             }
                             // This test reads the raw ValveModel column, so it still sees 9 after
                             // the remap above.
-                            if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType != 107 && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["TrimMatl"]) == "133" && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]) == "9")
+                            if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType != 107 && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["TrimMatl"]) == "133" && Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]) == "9")
                             {
                                 // For trim material 133 on model 9, note 22 is added from the
                                 // library if the defaults do not already include it.
@@ -535,7 +535,7 @@ namespace SmartSelect
                                     // non-default library notes, so a later single move will keep
                                     // it.
                                     WSQL = " SELECT Cint(0) as LineIndexId, fn.library_fnid AS ID, (SELECT  groupdesc FROM groups gp, fn_group_l fl \r                      WHERE gp.GroupId=fl.GroupId AND fl.fnoteid=fn.library_fnid) AS Category, \r        Title, Description, Remarks, '' AS DeleteIt, Is_From_Library, '" + true.ToString() + "' AS Is_Default, \r        (SELECT  gp.GroupId FROM groups gp, fn_group_l fl WHERE gp.GroupId=fl.GroupId AND fl.fnoteid=fn.library_fnid) AS GroupId \r FROM   FactoryNotes fn,FactoryNotes_L fl WHERE  Is_Default=False AND \r   fn.library_fnid= fl.library_fnid AND \r   fl.ValveModelid = " + iValveModelId.ToString() + " AND \r   fn.library_fnid = 22";
-                                    System.Data.DataTable dtTempFN = SmartSelect.Classes.clsObjectClass.objCommon.FillDataTable(WSQL, SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sLibraryConnString);
+                                    System.Data.DataTable dtTempFN = SmartSelect.Classes.clsObjectClass.objCommon.FillDataTable(WSQL, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sLibraryConnString);
                                     System.Data.DataRow drTemp = dAVL.NewRow();
                                     // If the library has no note 22 for this model, nothing is
                                     // imported.
@@ -551,8 +551,8 @@ namespace SmartSelect
                             grdProjectNotes.DataSource = dAVL;
                             FillDefaultProjectFactoryNotes(grdProjectNotes);
                             grdProjectNotes.Refresh();
-                            SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bItemNotesChanged = true;
-                            SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
+                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bItemNotesChanged = true;
+                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
                             System.Data.DataTable dtFactoryNote = new System.Data.DataTable();
                             dtFactoryNote = (System.Data.DataTable)grdProjectNotes.DataSource;
                             // The table is renamed so it can replace the dataset entry of the same
@@ -573,12 +573,12 @@ namespace SmartSelect
                 }
                 ValidateFactoryNotes();
 
-                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
+                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102 && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct == true)
                 {
                     if (docTabFactoryNotes.SelectedIndex == 0)
-                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sDSHPRICINGHDR].Rows[0]["Status"] = "0";
+                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDSHPRICINGHDR].Rows[0]["Status"] = "0";
                     else if (docTabFactoryNotes.SelectedIndex == 1)
-                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sPRICINGHDR].Rows[0]["Status"] = "0";
+                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sPRICINGHDR].Rows[0]["Status"] = "0";
                 }
                 SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusForForm(9, 0);
                 SmartSelect.Classes.clsObjectClass.objclsSmartSelectMain.SetLineItemTotalPrice();

@@ -523,7 +523,7 @@ namespace SmartSelect
         {
             try
             {
-                if (grdWithCVProjectNotes.Col == (int)MelvoLin.clsFactoryNotes.e_FactoryNotesForAF.TXTUNIQUENOTE)
+                if (grdWithCVProjectNotes.Col == (int)e_FactoryNotes.DeleteIt)
                 {
                     // Enter in the unique-note column asks before deleting the current row, but
                     // only when the grid is not adding a new row. Otherwise Enter would delete a
@@ -545,10 +545,10 @@ namespace SmartSelect
                         // After the prompt, whatever the answer, focus returns to the note number
                         // column of the current row.
                         grdWithCVProjectNotes.Bookmark = grdWithCVProjectNotes.Row;
-                        grdWithCVProjectNotes.Col = (int)MelvoLin.clsFactoryNotes.e_FactoryNotesForAF.TXTNOTENUMBER;
+                        grdWithCVProjectNotes.Col = (int)e_FactoryNotes.FNoteTitle;
                     }
                 }
-                else if (grdWithCVProjectNotes.Col == (int)MelvoLin.clsFactoryNotes.e_FactoryNotesForAF.TXTNOTENUMBER && grdWithCVProjectNotes.AddNewMode == C1.Win.C1TrueDBGrid.AddNewModeEnum.AddNewCurrent)
+                else if (grdWithCVProjectNotes.Col == (int)e_FactoryNotes.FNoteTitle && grdWithCVProjectNotes.AddNewMode == C1.Win.C1TrueDBGrid.AddNewModeEnum.AddNewCurrent)
                 {
                     txtNoteTextWithCV.BackColor = System.Drawing.Color.White;
                     txtNoteTextWithCV.ReadOnly = false;

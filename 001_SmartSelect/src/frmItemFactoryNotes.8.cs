@@ -31,6 +31,12 @@ namespace SmartSelect
             Is_Factory_Review_For_Mivazo = 13,
             IS_FACTORY_REVIEW_FOR_GARVEREX = 14,
             Is_Factory_Review_For_QUAMEVAN = 15,
+            /// <summary>
+            /// Flag columns of older note tables, looked up by name only; their values stay apart
+            /// from 11 to 15 so that each name still prints as itself.
+            /// </summary>
+            Is_Factory_Review_For_RTK = 16,
+            Is_Factory_Review_For_Hydroseal = 17,
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace SmartSelect
 		private void grdPricing_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			string sControlName = grdPricing.Columns[ePricingGrid.CNPrice.ToString()].Text;
-			if (grdPricing.Col == (int)ePricingGrid.Quantity) {
+			if (grdPricing.Col == (int)ePricingGrid.CNPrice) {
 				int iKeyChar = Convert.ToInt32(e.KeyChar);
 				iKeyChar = clsObjectClass.objCommon.fn_ValidateDecimal(sControlName, 8, 2, iKeyChar);
 				e.KeyChar = Convert.ToChar(iKeyChar);
@@ -48,15 +48,15 @@ namespace SmartSelect
 			bInKeyUp = true;
 			// A value of only "." is not yet a number, so nothing is recalculated or saved until a
 			// digit follows it.
-			if (grdCustomPricing.Columns[(int)eCustomPricingGrid.AdderValue].Text.Trim() != ".") {
-				if (grdCustomPricing.Col == (int)eCustomPricingGrid.AdderValue) {
+			if (grdCustomPricing.Columns[(int)eCustomPricingGrid.CNPrice].Text.Trim() != ".") {
+				if (grdCustomPricing.Col == (int)eCustomPricingGrid.CNPrice) {
 					CalculateCustomPrice(grdCustomPricing.Columns[eCustomPricingGrid.CNPrice.ToString()].Text, ref grdCustomPricing, ref cboDiscountApplicableOn, ref cboDiscountType, ref txtDiscount);
 				}
 				// With no rows there is no current row to store, so saving is skipped.
 				if (grdCustomPricing.RowCount != 0) {
 					UpdateCustomSaveData(System.Convert.ToInt32(grdCustomPricing.Row.ToString()), ref grdCustomPricing, clsGlobalVariables.objclsGlobalVariables.sPricing);
 				}
-				if (grdCustomPricing.Col == (int)eCustomPricingGrid.AdderValue) {
+				if (grdCustomPricing.Col == (int)eCustomPricingGrid.CNPrice) {
 					CalculateCustomPrice(ref cboDiscountApplicableOn, ref cboDiscountType, ref txtDiscount, ref txtOtherAdderTotal, clsGlobalVariables.objclsGlobalVariables.sPricing);
 				} else {
 					// The line item's price status is set to pending only when the total net price
@@ -74,7 +74,7 @@ namespace SmartSelect
 		{
 			string sControlName = grdCustomPricing.Columns[eCustomPricingGrid.CNPrice.ToString()].Text;
 			int iKeyChar = Convert.ToInt32(e.KeyChar);
-			if (grdCustomPricing.Col == (int)eCustomPricingGrid.AdderValue) {
+			if (grdCustomPricing.Col == (int)eCustomPricingGrid.CNPrice) {
 				// A return of 0 means the key was rejected, and writing it back to e.KeyChar stops
 				// it reaching the cell.
 				iKeyChar = clsObjectClass.objCommon.fn_ValidateDecimal(sControlName, 8, 2, iKeyChar);
@@ -84,7 +84,7 @@ namespace SmartSelect
 						clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
 					}
 				}
-			} else if (grdCustomPricing.Col == (int)eCustomPricingGrid.AdderName) {
+			} else if (grdCustomPricing.Col == (int)eCustomPricingGrid.Adders) {
 				if (iKeyChar != 0) {
 					if (clsGlobalVariables.objclsGlobalVariables.bBrandPricingEnabled) {
 						clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;

@@ -23,7 +23,7 @@ namespace SmartSelect
             MelvoLin.clsGlobalVariables.isMultivalvePricingChange = true;
             // A lone "." is skipped because it cannot be converted to a number yet. The user is
             // still typing a decimal value.
-            if (grdHSPRVPricing.Columns[(int)ePricingGrid.CNAdder].Text.Trim() != ".")
+            if (grdHSPRVPricing.Columns[(int)ePricingGrid.CNPrice].Text.Trim() != ".")
             {
                 if (grdHSPRVPricing.RowCount != 0)
                 {
@@ -105,7 +105,7 @@ namespace SmartSelect
                 return;                //If down key is pressed then return
             bInKeyUp = true;
             MelvoLin.clsGlobalVariables.isMultivalvePricingChange = true;
-            if (grdHSPRVCustomPricing.Columns[(int)eCustomPricingGrid.CNAmount].Text.Trim() != ".")
+            if (grdHSPRVCustomPricing.Columns[(int)eCustomPricingGrid.CNPrice].Text.Trim() != ".")
             {
                 if (grdHSPRVCustomPricing.Col == 4)
                 {

@@ -73,7 +73,12 @@ namespace SmartSelect
             NetPrice = 8,
             CustomAdders = 9,
             Rank = 10,
-            ViewNetPrice = 11
+            ViewNetPrice = 11,
+            /// <summary>
+            /// The HSPRV option marker of a row is its list price field: -1 (CF) or -2 (RNF) marks
+            /// a charge whose CN price must be entered by hand.
+            /// </summary>
+            HSPRVOption = 5
         }
         #endregion
     }

@@ -218,7 +218,7 @@ namespace SmartSelect
                         // unchanged.
                         if (Convert.ToInt32(this.cboBrand.SelectedValue) == 1)
                             SmartSelect.Classes.clsObjectClass.objclquaroDorSelection.PopValveModel(
-                                ModuleID.Fisher,
+                                (int)ModuleID.Fisher,
                                 ref this.ComboBox1,
                                 dTemperatureInF,
                                 dPressureInPSI,
@@ -226,7 +226,7 @@ namespace SmartSelect
                                 dTemperatureInF_Min);
                         else if (Convert.ToInt32(this.cboBrand.SelectedValue) == 2)
                             SmartSelect.Classes.clsObjectClass.objclquaroDorSelection.PopValveModel(
-                                ModuleID.Masoneilan,
+                                (int)ModuleID.Masoneilan,
                                 ref this.ComboBox1,
                                dTemperatureInF,
                                dPressureInPSI,
@@ -234,7 +234,7 @@ namespace SmartSelect
                                dTemperatureInF_Min);
                         else if (Convert.ToInt32(this.cboBrand.SelectedValue) == 3)
                             SmartSelect.Classes.clsObjectClass.objclquaroDorSelection.PopValveModel(
-                                ModuleID.Camflex,
+                                (int)ModuleID.Camflex,
                                 ref this.ComboBox1,
                                 dTemperatureInF,
                                 dPressureInPSI,
@@ -242,7 +242,7 @@ namespace SmartSelect
                                 dTemperatureInF_Min);
                         else if (Convert.ToInt32(this.cboBrand.SelectedValue) == 5)
                             SmartSelect.Classes.clsObjectClass.objclquaroDorSelection.PopValveModel(
-                                ModuleID.DominoValves,
+                                (int)ModuleID.DominoValves,
                                 ref this.ComboBox1,
                                 dTemperatureInF,
                                 dPressureInPSI,

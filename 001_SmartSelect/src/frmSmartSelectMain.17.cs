@@ -76,15 +76,15 @@ namespace SmartSelect
                         // These reads use the sSelection and sActuator table names from the global
                         // variables, not sSelectionTableName like the rest of the method. Both the
                         // selection table and the actuator table must have at least one row.
-                        if ((MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"] == DBNull.Value
-                            || (MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"].ToString() != "104"
-                            && MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"].ToString() != "105")
-                            || (MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["FlowDirect"] == DBNull.Value
-                            || MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["FlowDirect"].ToString() != "102"
-                            || MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"] == DBNull.Value
-                            || Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize5
-                            || Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize6
-                            || Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize7)) && (Classes.clsObjectClass.objfrmActuator.ChkValveSizeCondition()))
+                        if ((MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"] == DBNull.Value
+                            || (MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"].ToString() != "104"
+                            && MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["TrimType"].ToString() != "105")
+                            || (MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["FlowDirect"] == DBNull.Value
+                            || MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["FlowDirect"].ToString() != "102"
+                            || MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"] == DBNull.Value
+                            || Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize5
+                            || Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize6
+                            || Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sActuator].Rows[0]["ActType"].ToString()) == (int)SmartSelect.Classes.Constants.Actuator2010FourSpringActSize7)) && (Classes.clsObjectClass.objfrmActuator.ChkValveSizeCondition()))
                         {
                             // Thrust is rounded to a whole number before it is stored. For
                             // example, 1234.6 is stored as "1235".
@@ -103,7 +103,7 @@ namespace SmartSelect
                         return;
                     // The unit label defaults to pound-force. It is switched to "N" only when the
                     // target system works out to Metric.
-                    SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "lbf";
+                    MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "lbf";
                     // The calculated thrust is treated as being in the English system, because
                     // "psi g" maps to "English" below. The second assignment to sNewUnit repeats
                     // the initialiser.
@@ -154,7 +154,7 @@ namespace SmartSelect
                         // the UOM column.
                         if (sNewUnit.ToUpper() == "METRIC")
                         {
-                            SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "N";
+                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "N";
                         }
                     }
                     // "0" passes this check and is saved. Only an empty string skips the save.
@@ -196,7 +196,7 @@ namespace SmartSelect
                     // that is at or above the required pressure. For example, with rows at 100,
                     // 150 and 200 and a required 120, the 150 row's torque is used.
                     sQueryForPos = "SELECT Torque FROM ActTorque_L WHERE valveSizeId =" + iValveSize.ToString() + " AND ShutOffPressure >=" + ShutOffPressure.ToString() + " ORDER BY ShutOffPressure ASC";
-                    dtPosAct = Classes.clsObjectClass.objCommon.FillDataTable(sQueryForPos, SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                    dtPosAct = Classes.clsObjectClass.objCommon.FillDataTable(sQueryForPos, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
                     // No matching row gives "0". A matching row with an empty Torque leaves
                     // sTorque as "", so nothing is saved at all.
                     if (dtPosAct != null && dtPosAct.Rows.Count != 0)
@@ -210,7 +210,7 @@ namespace SmartSelect
                         sTorque = "0";
                     // The unit label is set to "lbf"/"N" here even though the stored value is a
                     // torque.
-                    SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "lbf";
+                    MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "lbf";
                     string sTorqueDatasourceUnit = "psi g", sNewUnit_T = "psi g";
                     sNewUnit_T = "psi g";
                     if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["PressureUOM"].ToString()))
@@ -248,7 +248,7 @@ namespace SmartSelect
                         }
                         if (sNewUnit_T.ToUpper() == "METRIC")
                         {
-                            SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "N";
+                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "N";
                         }
                         // Here the save sits inside the non-zero check, unlike the Cv branch. A
                         // torque of "0" is therefore never written, and any earlier stored torque
@@ -271,7 +271,7 @@ namespace SmartSelect
                     // The RTK products calculate in the Metric system. Both the unit label and the
                     // source unit start out Metric, the reverse of the other branches.
                     string StemForceToWrite = Convert.ToString(Math.Round(Classes.clsObjectClass.objclsActuator.CalStemThrustForRTK(iProdType), 2));
-                    SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "N";
+                    MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "N";
                     // "bar g" is not psi g, psi a or Atm, so the source system is always treated
                     // as Metric.
                     string sStemForceUnit_N = "bar g", sNewUnit_N = "bar g";
@@ -311,7 +311,7 @@ namespace SmartSelect
                         // The label goes back to "lbf" only when the target system is English.
                         if (sNewUnit_N.ToUpper() == "ENGLISH")
                         {
-                            SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "lbf";
+                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust = "lbf";
                         }
 
                     }
@@ -360,17 +360,17 @@ namespace SmartSelect
             try
             {
                 DialogResult result = System.Windows.Forms.DialogResult.No;
-                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iLineID = 0;
-                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId = 0;
+                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID = 0;
+                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId = 0;
                 // A locked line item or project can't be saved, so it is handled as a "No" answer,
                 // with no prompt shown.
-                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked || SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsProjectLocked)
+                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked || MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsProjectLocked)
                 {
                     result = DialogResult.No;
                 }
                 else
                 {
-                    result = frmMsgBox.Show(string.Format(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, Resource.resNewLItem, SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.YesNoCancel, frmMsgBox.MsgFor.SaveQuestion);
+                    result = frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, Resource.resNewLItem, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.YesNoCancel, frmMsgBox.MsgFor.SaveQuestion);
                 }
 
 
@@ -384,8 +384,8 @@ namespace SmartSelect
                     if (SaveNode())
                     {
                         IsLineLoaded = false;
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = false;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = false;
                         // tnCurrentNode is cleared once the save succeeds. Later code that uses
                         // tnCurrentNode on this path, as in the save-failed branch, will see null.
                         tnCurrentNode = null;
@@ -404,10 +404,10 @@ namespace SmartSelect
                                     this.RefreshTree();
                                     object sender2 = new object();
                                     trvProject_AfterSelect(sender2, new TreeViewEventArgs(ClickedNode));
-                                    if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType == 0)
-                                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType = (int)Constants.enumNodeType.ParentLineItem;
+                                    if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType == 0)
+                                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType = (int)Constants.enumNodeType.ParentLineItem;
                                     SetSelectedNodeForm();
-                                    iCurrentLineidIndex = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString());
+                                    iCurrentLineidIndex = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString());
                                 }
                                 break;
                             case (int)Constants.EnumMenu.mc_Swap:
@@ -419,7 +419,7 @@ namespace SmartSelect
                             case (int)Constants.EnumMenu.mc_SpecSheetView:
                                 // Pending project info is saved first, so the spec sheet reflects
                                 // it. The project info form is created if it does not exist yet.
-                                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bProjectInfoChanged)
+                                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bProjectInfoChanged)
                                 {
                                     if (Classes.clsObjectClass.objfrmProjectInfo == null)
                                         Classes.clsObjectClass.frmProjectInfo_Instance();
@@ -477,16 +477,16 @@ namespace SmartSelect
                                 SaveAs();
                                 break;
                             case (int)Constants.EnumMenu.mc_ViewChildBranch:
-                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.bIsGlobalSave = false;
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.bIsGlobalSave = false;
                                 string sParentLineId = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName, "int", "LineId");
                                 // GetAttributeInfo may return the text "null". That is stored as
                                 // "0", so the child is added with a parent id of "0".
-                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sParentLineId = sParentLineId == "null" ? "0" : sParentLineId;
-                                AddNewChildCV(SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_sParentLineId);
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sParentLineId = sParentLineId == "null" ? "0" : sParentLineId;
+                                AddNewChildCV(MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sParentLineId);
                                 break;
 
                             case (int)Constants.EnumMenu.mc_PPSelect:
-                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.bIsGlobalSave = false;
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.bIsGlobalSave = false;
                                 SetSelectedNodeForm();
                                 trvProject.SelectedNode = ClickedNode;
                                 break;
@@ -510,7 +510,7 @@ namespace SmartSelect
                                 {
                                     frmAltSolnSelection objfrmAltSolutionSelection = new frmAltSolnSelection();
                                     objfrmAltSolutionSelection.ShowDialog();
-                                    iSelectedParentLineId = SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexIdForSelectedParent;
+                                    iSelectedParentLineId = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexIdForSelectedParent;
                                     if (iSelectedParentLineId != -1)
                                     {
                                         if (Classes.clsObjectClass.objclsSmartSelectMain.CopyAlternate(ref trvProject, ClickedNode, true, false, false, false,
@@ -519,10 +519,10 @@ namespace SmartSelect
                                             this.RefreshTree();
                                             object sender2 = new object();
                                             trvProject_AfterSelect(sender2, new TreeViewEventArgs(ClickedNode));
-                                            if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType == 0)
-                                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType = (int)Constants.enumNodeType.ParentLineItem;
+                                            if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType == 0)
+                                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType = (int)Constants.enumNodeType.ParentLineItem;
                                             SetSelectedNodeForm();
-                                            iCurrentLineidIndex = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString());
+                                            iCurrentLineidIndex = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString());
                                         }
                                     }
                                 }
@@ -553,7 +553,7 @@ namespace SmartSelect
                                 ShowMarginAnalysis();
                                 break;
                             case (int)Constants.EnumMenu.mc_ShowCurve:
-                                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bProjectInfoChanged)
+                                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bProjectInfoChanged)
                                 {
                                     if (Classes.clsObjectClass.objfrmProjectInfo == null)
                                         Classes.clsObjectClass.frmProjectInfo_Instance();
@@ -602,13 +602,13 @@ namespace SmartSelect
                     {// No to save
                         // Marks the item as saved without saving, so the navigation that follows
                         // is not prompted again.
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaveCancelOnNavigation = true;
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = false;
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.sStatus = false;
-                        if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iProductType == (int)Constants.Products.GRPP10_PowerSelect)
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaveCancelOnNavigation = true;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = false;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.sStatus = false;
+                        if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == (int)Constants.Products.GRPP10_PowerSelect)
                         {
-                            SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iCurrentActiveForm = (int)Constants.enumFormName.Std;
+                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iCurrentActiveForm = (int)Constants.enumFormName.Std;
                         }
                         #region Removing unsaved nodes
                         // The unsaved node is removed from the tree before the action runs.
@@ -625,7 +625,7 @@ namespace SmartSelect
                                 break;
                             case (int)Constants.EnumMenu.mc_copyLineItem:
                             case (int)Constants.EnumMenu.mc_copyAsAlternate:
-                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bAccessoriesChanged = false;
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bAccessoriesChanged = false;
                                 SetSelectedNodeForm();
                                 break;
                             case (int)Constants.EnumMenu.mc_SpecSheetView:
@@ -638,7 +638,7 @@ namespace SmartSelect
                                 SearchTag();
                                 break;
                             case (int)Constants.EnumMenu.mc_Import:
-                                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iLineID == 0 && tnCurrentNode != null)
+                                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID == 0 && tnCurrentNode != null)
                                 {
                                     trvProject.Nodes.Remove(tnCurrentNode);
                                 }
@@ -666,15 +666,15 @@ namespace SmartSelect
                                 break;
                             case (int)Constants.EnumMenu.mc_ViewChildBranch:
                                 IsNewItemAdded = false;
-                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bAccessoriesChanged = false;
-                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bItemNotesChanged = false;
-                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType = (int)Constants.enumNodeType.ChildLineItem;
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bAccessoriesChanged = false;
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bItemNotesChanged = false;
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iClickedNodeType = (int)Constants.enumNodeType.ChildLineItem;
                                 SetSelectedNodeForm();
                                 RefreshTree();
                                 break;
                             case (int)Constants.EnumMenu.mc_PPSelect:
-                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bAccessoriesChanged = false;
-                                SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bItemNotesChanged = false;
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bAccessoriesChanged = false;
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bItemNotesChanged = false;
                                 SetSelectedNodeForm();
                                 break;
                             case (int)Constants.EnumMenu.mc_close:
@@ -688,7 +688,7 @@ namespace SmartSelect
                                 AddNonConfigurator();
                                 break;
                             case (int)Constants.EnumMenu.mc_ImportPrjInfo:
-                                if (SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_iLineID == 0)
+                                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID == 0)
                                 {
                                     trvProject.Nodes.Remove(tnCurrentNode);
                                 }
@@ -714,8 +714,8 @@ namespace SmartSelect
                     {   // Not save
                         // Cancel leaves the item unsaved and puts the selection back on the
                         // current node. mc_ViewChildBranch returns without changing the selection.
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = false;
-                        SmartSelect.SGlobal.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaveCancelOnNavigation = true;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = false;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaveCancelOnNavigation = true;
                         if (iContextMenuSelected == (int)Constants.EnumMenu.mc_ViewChildBranch)
                         {
                             return;

@@ -406,7 +406,7 @@ namespace SmartSelect
                     }
                     else
                     {
-                        sReportNameToOpen = sFilePath = SelectedFilePath + @"\CIRCOR_TEMP_DIR_010IV\" + sTempFileName + sExtensionType;
+                        sReportNameToOpen = sFilePath = SelectedFilePath + @"\QUAMEVAN_TEMP_DIR_010IV\" + sTempFileName + sExtensionType;
                     }
 
                     if (System.IO.File.Exists(sFilePath))
@@ -422,18 +422,18 @@ namespace SmartSelect
                         { System.IO.File.Delete(sFilePath); }
                     }
 
-                    if (System.IO.Directory.Exists(SelectedFilePath + @"\CIRCOR_TEMP_DIR_010IV\") == false)
+                    if (System.IO.Directory.Exists(SelectedFilePath + @"\QUAMEVAN_TEMP_DIR_010IV\") == false)
                     {
                         // The folder is created hidden the first time; existing folders keep their
                         // attributes.
-                        System.IO.Directory.CreateDirectory(SelectedFilePath + @"\CIRCOR_TEMP_DIR_010IV\").Attributes = FileAttributes.Hidden | FileAttributes.Directory;
+                        System.IO.Directory.CreateDirectory(SelectedFilePath + @"\QUAMEVAN_TEMP_DIR_010IV\").Attributes = FileAttributes.Hidden | FileAttributes.Directory;
                     }
                     if (!(sTempFileName == "NoiseSheet"))
                     {
                         // FileCount counts only the files written to the temporary folder, never
                         // the noise sheet.
                         FileCount++;
-                        sFilePath = SelectedFilePath + @"\CIRCOR_TEMP_DIR_010IV\" + sTempFileName + sExtensionType;
+                        sFilePath = SelectedFilePath + @"\QUAMEVAN_TEMP_DIR_010IV\" + sTempFileName + sExtensionType;
                     }
                      
                     // FileMode.Create truncates any file left behind, so the earlier delete is not
@@ -593,7 +593,7 @@ namespace SmartSelect
 
                 // This overload always writes to the hidden temporary folder and assumes it
                 // already exists; it does not create it.
-                string sFilePath = SelectedFilePath + @"\CIRCOR_TEMP_DIR_010IV\" + sTempFileName + ".pdf";
+                string sFilePath = SelectedFilePath + @"\QUAMEVAN_TEMP_DIR_010IV\" + sTempFileName + ".pdf";
 
 
                 // An existing file is deleted without checking whether it is open; a locked file

@@ -19,6 +19,9 @@ namespace MelvoLin
         DatesDD_MMM_YYYY,
         Email,
         IPAddress,
-        URL
+        URL,
+        IntegerValue,
+        NumericValidation,
+        InquiryNo
     }
 }

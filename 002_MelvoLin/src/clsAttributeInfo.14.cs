@@ -27,41 +27,41 @@ namespace MelvoLin
 
             try
             {
-                Connection.ConnectionString = clmelvoLinVariables.objclmelvoLinVariables.GetProjectFilePath();
+                Connection.ConnectionString = clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath();
                 Connection.Open();
                 sql = "";
                 // Only one row is expected for the parent, and the comparison below reads Rows[0]
                 // alone.
                 sql = "SELECT LineIndexId, LineId, ID_Qty,ID_UnitNumber,ID_LineNo,ID_LocationType,MinAmbTemp,MaxAmbTemp FROM SELECTION WHERE LineIndexId= " + iLineIndexID.ToString();
-                dtParentItem = objCommon.FillDataTable(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString);
+                dtParentItem = objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                 sql = "";
                 // Every child with this ParentLineId is loaded, but the comparisons read only the
                 // first child row. With no child rows, Rows[0] throws, and the catch shows the
                 // message and returns false.
                 sql = "SELECT LineIndexId, LineId, ID_Qty,ID_UnitNumber,ID_LineNo,ID_LocationType,MinAmbTemp,MaxAmbTemp FROM SELECTION WHERE ParentLineId= " + iLineIndexID.ToString();
-                dtChildItem = objCommon.FillDataTable(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString);
+                dtChildItem = objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                 sql = "";
                 sql = "SELECT Revision, SerialNo, Description FROM ITEM_TAGS_DTL WHERE LineIndexId= " + iLineIndexID.ToString();
-                dtParentTags = objCommon.FillDataTable(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString);
+                dtParentTags = objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                 sql = "";
                 // The tags of the first child stand in for all children. If they match the parent,
                 // no child gets its tags rewritten.
                 sql = "SELECT Revision, SerialNo, Description FROM ITEM_TAGS_DTL WHERE LineIndexId= " + Convert.ToInt32(Convert.ToString(dtChildItem.Rows[0]["LineIndexId"])).ToString();
-                dtChildTags = objCommon.FillDataTable(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString);
+                dtChildTags = objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                 sql = "";
                 sql = "SELECT COUNT(1) FROM ITEM_TAGS_DTL WHERE LineIndexId= " + iLineIndexID.ToString();
                 // The counts are queried separately so that a different number of tags forces an
                 // update. Without the counts, the description loop below would index past the
                 // shorter table.
-                iParentTagCount = Convert.ToInt32(objCommon.GetQueryValue(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString).ToString());
+                iParentTagCount = Convert.ToInt32(objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString).ToString());
 
                 sql = "";
                 sql = "SELECT COUNT(1) FROM ITEM_TAGS_DTL WHERE LineIndexId = " + Convert.ToInt32(Convert.ToString(dtChildItem.Rows[0]["LineIndexId"])).ToString();
-                iChildTagCount = Convert.ToInt32(objCommon.GetQueryValue(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString).ToString());
+                iChildTagCount = Convert.ToInt32(objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString).ToString());
 
                 // The transaction starts only after all the reads. The Update helpers send their
                 // writes through cmd, so cmd must carry this transaction before any of them runs.
@@ -168,28 +168,28 @@ namespace MelvoLin
 
             try
             {
-                Connection.ConnectionString = clmelvoLinVariables.objclmelvoLinVariables.GetProjectFilePath();
+                Connection.ConnectionString = clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath();
                 Connection.Open();
                 sql = "";
                 // The column order must match the query at 154, because the two tables are
                 // compared by column index.
                 sql = "SELECT  Revision, IsOrificePlate, MinFlowRate, NormFlowRate, MaxFlowRate, OtherFlowRate, ShutOffFlowRate, FlowRateUOM, MinInletPress, NormInletPress, MaxInletPress, OtherInletPress, ShutOffInletPress, InletPressUOM, MinOutletPress, NormOutletPress, MaxOutletPress, OtherOutletPress, ShutOffOutletPress, OutletPressUOM, MinPressDrop, NormPressDrop, MaxPressDrop, OtherPressDrop, ShutOffPressDrop, PressDropUOM, MinServiceTemp, NormServiceTemp, MaxServiceTemp, OtherServiceTemp, ShutOffServiceTemp, TempUOM, MinVapourPress, NormVapourPress, MaxVapourPress, OtherVapourPress,ShutOffVapourPress, VapourPressUOM, MinSpecificHeat, NormSpecificHeat, MaxSpecificHeat, OtherSpecificHeat, ShutOffSpecificHeat, MinCriticalPress, NormCriticalPress, MaxCriticalPress, OtherCriticalPress, ShutOffCriticalPress, CriticalPressUOM, MinViscosity, NormViscosity, MaxViscosity, OtherViscosity, ShutOffViscosity, ViscosityUOM, MinLiquidGF, NormLiquidGF, MaxLiquidGF, OtherLiquidGF, ShutOffLiquidGF, VelocityUOM, MinCompressFactor, NormCompressFactor, MaxCompressFactor, OtherCompressFactor, ShutOffCompressFactor, MinMolecularWt, NormMolecularWt, MaxMolecularWt, OtherMolecularWt, ShutOffMolecularWt, MolecularWtUOM, MinFlowRateTotal, NormFlowRateTotal, MaxFlowRateTotal, OtherFlowRateTotal, ShutOffFlowRateTotal, FlowRateTotalUOM, GasDensityUOM, GasPropertiesType, FlowRateType, MinInletSpecVol, NormInletSpecVol, MaxInletSpecVol,OtherInletSpecVol, ShutOffInletSpecVol, InletSpecVolUOM, MinOutletTemp, NormOutletTemp, MaxOutletTemp, OtherOutletTemp, ShutOffOutletTemp, MinIsBackPressureUsed, NormIsBackPressureUsed, MaxIsBackPressureUsed, OtherIsBackPressureUsed, ShutOffIsBackPressureUsed, IsCustomMinVapourPress, IsCustomNormVapourPress, IsCustomMaxVapourPress, IsCustomOtherVapourPress, IsCustomShutOffVapourPress, IsCustomMinViscosity, IsCustomNormViscosity, IsCustomMaxViscosity, IsCustomOtherViscosity, IsCustomShutOffViscosity, IsCustomMinLiquidGF, IsCustomNormLiquidGF, IsCustomMaxLiquidGF, IsCustomOtherLiquidGF, IsCustomShutOffLiquidGF, bNoServiceData, IsCustomMinCompressFactor, IsCustomNormCompressFactor,  IsCustomMaxCompressFactor, IsCustomOtherCompressFactor, IsCustomShutOffCompressFactor, MinOutletSpecVol, NormOutletSpecVol, MaxOutletSpecVol, OtherOutletSpecVol, ShutOffOutletSpecVol  FROM SERVICECONDITION WHERE LineIndexId= " + iLineIndexID.ToString();
-                dtParentSelection = objCommon.FillDataTable(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString);
+                dtParentSelection = objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                 sql = "";
                 sql = "SELECT LineIndexId, ValveModel, Tag, ServiceConditionLabel1,ServiceConditionLabel2 , ServiceConditionLabel3 , ServiceConditionLabel4 , ServiceConditionLabel5 , MinAmbTemp , MaxAmbTemp , StatusChars,  UOM, PipeLineInsulation, Thickness, PipeInSize, PipeOutSize, PipeInSch, PipeOutSch, PipeInOD, PipeOutOD, PipeInWall, PipeOutWall, FLUID_TYPE, FluidOtherName, FluidName, MinTemp, MinTempUOM, ShutOffTemp, MaxDesignTemp, MaxTempUOM, ShutOffPressure, DesignPressure, PressureUOM, AllowableSPL, Service, MaxDeltaP FROM SELECTION WHERE LineIndexId= " + iLineIndexID.ToString();
-                dtSelection = objCommon.FillDataTable(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString);
+                dtSelection = objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                 sql = "";
                 // The column list must stay in the same order as the query at 146. The loop at 214
                 // compares the two tables by position, starting at UOM.
                 sql = "SELECT LineIndexId,ValveModel, Tag, ServiceConditionLabel1 ,ServiceConditionLabel2 , ServiceConditionLabel3 , ServiceConditionLabel4 , ServiceConditionLabel5 , MinAmbTemp , MaxAmbTemp , StatusChars, UOM, PipeLineInsulation, Thickness, PipeInSize, PipeOutSize, PipeInSch, PipeOutSch, PipeInOD, PipeOutOD, PipeInWall, PipeOutWall, FLUID_TYPE, FluidOtherName, FluidName, MinTemp, MinTempUOM, ShutOffTemp, MaxDesignTemp, MaxTempUOM, ShutOffPressure, DesignPressure, PressureUOM, AllowableSPL, Service , MaxDeltaP FROM SELECTION WHERE ParentLineId= " + iLineIndexID.ToString();
-                dtChildSevice = objCommon.FillDataTable(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString);
+                dtChildSevice = objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                 sql = "";
                 // The first child's service conditions represent all children in the comparison.
                 sql = "SELECT  Revision, IsOrificePlate, MinFlowRate, NormFlowRate, MaxFlowRate, OtherFlowRate, ShutOffFlowRate, FlowRateUOM, MinInletPress, NormInletPress, MaxInletPress, OtherInletPress, ShutOffInletPress, InletPressUOM, MinOutletPress, NormOutletPress, MaxOutletPress, OtherOutletPress, ShutOffOutletPress, OutletPressUOM, MinPressDrop, NormPressDrop, MaxPressDrop, OtherPressDrop, ShutOffPressDrop, PressDropUOM, MinServiceTemp, NormServiceTemp, MaxServiceTemp, OtherServiceTemp, ShutOffServiceTemp, TempUOM, MinVapourPress, NormVapourPress, MaxVapourPress, OtherVapourPress,ShutOffVapourPress, VapourPressUOM, MinSpecificHeat, NormSpecificHeat, MaxSpecificHeat, OtherSpecificHeat, ShutOffSpecificHeat, MinCriticalPress, NormCriticalPress, MaxCriticalPress, OtherCriticalPress, ShutOffCriticalPress, CriticalPressUOM, MinViscosity, NormViscosity, MaxViscosity, OtherViscosity, ShutOffViscosity, ViscosityUOM, MinLiquidGF, NormLiquidGF, MaxLiquidGF, OtherLiquidGF, ShutOffLiquidGF, VelocityUOM, MinCompressFactor, NormCompressFactor, MaxCompressFactor, OtherCompressFactor, ShutOffCompressFactor, MinMolecularWt, NormMolecularWt, MaxMolecularWt, OtherMolecularWt, ShutOffMolecularWt, MolecularWtUOM, MinFlowRateTotal, NormFlowRateTotal, MaxFlowRateTotal, OtherFlowRateTotal, ShutOffFlowRateTotal, FlowRateTotalUOM, GasDensityUOM, GasPropertiesType, FlowRateType, MinInletSpecVol, NormInletSpecVol, MaxInletSpecVol,OtherInletSpecVol, ShutOffInletSpecVol, InletSpecVolUOM, MinOutletTemp, NormOutletTemp, MaxOutletTemp, OtherOutletTemp, ShutOffOutletTemp, MinIsBackPressureUsed, NormIsBackPressureUsed, MaxIsBackPressureUsed, OtherIsBackPressureUsed, ShutOffIsBackPressureUsed, IsCustomMinVapourPress, IsCustomNormVapourPress, IsCustomMaxVapourPress, IsCustomOtherVapourPress, IsCustomShutOffVapourPress, IsCustomMinViscosity, IsCustomNormViscosity, IsCustomMaxViscosity, IsCustomOtherViscosity, IsCustomShutOffViscosity, IsCustomMinLiquidGF, IsCustomNormLiquidGF, IsCustomMaxLiquidGF, IsCustomOtherLiquidGF, IsCustomShutOffLiquidGF, bNoServiceData, IsCustomMinCompressFactor, IsCustomNormCompressFactor,  IsCustomMaxCompressFactor, IsCustomOtherCompressFactor, IsCustomShutOffCompressFactor, MinOutletSpecVol, NormOutletSpecVol, MaxOutletSpecVol, OtherOutletSpecVol, ShutOffOutletSpecVol  FROM SERVICECONDITION WHERE LineIndexId= " + Convert.ToInt32(Convert.ToString(dtChildSevice.Rows[0]["LineIndexId"])).ToString();
-                dtService = objCommon.FillDataTable(sql, clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString);
+                dtService = objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                 objDAL = Connection.BeginTransaction();
                 cmd = new OleDbCommand();
@@ -389,8 +389,8 @@ namespace MelvoLin
                 sql = "UPDATE SELECTION SET UOM = ?, PipeLineInsulation = " + (Convert.ToString(dtParentSelection.Rows[0]["PipeLineInsulation"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["PipeLineInsulation"]) : "null") + ", Thickness = ?, PipeInSize = " + (Convert.ToString(dtParentSelection.Rows[0]["PipeInSize"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["PipeInSize"]) : "null") + ", PipeOutSize = " + (Convert.ToString(dtParentSelection.Rows[0]["PipeOutSize"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["PipeOutSize"]) : "null") + ", PipeInSch = " + (Convert.ToString(dtParentSelection.Rows[0]["PipeInSch"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["PipeInSch"]) : "null") + ", PipeOutSch = " + (Convert.ToString(dtParentSelection.Rows[0]["PipeOutSch"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["PipeOutSch"]) : "null") + ", PipeInOD = " + (Convert.ToString(dtParentSelection.Rows[0]["PipeInOD"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["PipeInOD"]) : "null") + ", PipeOutOD = " + (Convert.ToString(dtParentSelection.Rows[0]["PipeOutOD"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["PipeOutOD"]) : "null") + ", PipeInWall = " + (Convert.ToString(dtParentSelection.Rows[0]["PipeInWall"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["PipeInWall"]) : "null") + ", PipeOutWall = " + (Convert.ToString(dtParentSelection.Rows[0]["PipeOutWall"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["PipeOutWall"]) : "null") + ", FLUID_TYPE = " + (Convert.ToString(dtParentSelection.Rows[0]["FLUID_TYPE"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["FLUID_TYPE"]) : "null") + ", FluidOtherName = ?, FluidName = " + (Convert.ToString(dtParentSelection.Rows[0]["FluidName"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["FluidName"]) : "null") + ", MinTemp = ?, MinTempUOM = ?, ShutOffTemp = " + (Convert.ToString(dtParentSelection.Rows[0]["ShutOffTemp"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["ShutOffTemp"]) : "null") + ", MaxDesignTemp = " + (Convert.ToString(dtParentSelection.Rows[0]["MaxDesignTemp"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["MaxDesignTemp"]) : "null") + ", MaxTempUOM = ?, ShutOffPressure = " + (Convert.ToString(dtParentSelection.Rows[0]["ShutOffPressure"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["ShutOffPressure"]) : "null") + ", DesignPressure = " + (Convert.ToString(dtParentSelection.Rows[0]["DesignPressure"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["DesignPressure"]) : "null") + ", PressureUOM = ?, AllowableSPL = " + (Convert.ToString(dtParentSelection.Rows[0]["AllowableSPL"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["AllowableSPL"]) : "null") + ", Service = " + (Convert.ToString(dtParentSelection.Rows[0]["Service"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["Service"]) : "null") + ", MaxDeltaP = " + (Convert.ToString(dtParentSelection.Rows[0]["MaxDeltaP"]) != "" ? Convert.ToString(dtParentSelection.Rows[0]["MaxDeltaP"]) : "null") + ", Advisories = null ";
                 // When the parent's brand has changed, the children's ValveModel is reset to
                 // InitialCalculation.
-                if (clmelvoLinVariables.objclmelvoLinVariables.bIsBrandChangedInParentLineItem)
-                    sql += ", ValveModel = " + Convert.ToUInt32(clmelvoLinVariables.e_ValveModels.InitialCalculation);
+                if (clsGlobalVariables.objclsGlobalVariables.bIsBrandChangedInParentLineItem)
+                    sql += ", ValveModel = " + Convert.ToUInt32(clsGlobalVariables.e_ValveModels.InitialCalculation);
                 sql += " WHERE ParentLineId = " + iLineIndexID.ToString();
                 cmd.CommandText = sql;
                 cmd.Parameters.Clear();

@@ -286,7 +286,7 @@ namespace MelvoLin
                         // becomes the configuration status. Positions 1 and 8 change only in the
                         // pricing branch below. Example: "ABCDEFGHI" becomes c + "BCDEFGHI" here,
                         // where c is the text of ConfigurationStatus.InCompleteSelection.
-                        string SelectionChars = objCommon.GetQueryValue("SELECT StatusChars FROM SELECTION WHERE LineIndexId = " + Convert.ToInt32(Convert.ToString(dtChildSelection.Rows[i]["LineIndexId"])).ToString(), clmelvoLinVariables.objclmelvoLinVariables.sProjectConnString.ToString()).ToString();
+                        string SelectionChars = objCommon.GetQueryValue("SELECT StatusChars FROM SELECTION WHERE LineIndexId = " + Convert.ToInt32(Convert.ToString(dtChildSelection.Rows[i]["LineIndexId"])).ToString(), clsGlobalVariables.objclsGlobalVariables.sProjectConnString.ToString()).ToString();
                         // Remove then Insert swaps exactly one character only while the enum value
                         // is a single digit. A two-digit value would lengthen the string and shift
                         // every later position. An empty StatusChars throws here and ends the
@@ -369,19 +369,6 @@ namespace MelvoLin
                 cmd.Parameters.Clear();
             }
             return true;
-        }
-
-        /// <summary>
-        /// Adds one unnamed text parameter to the shared command, and only its position in the
-        /// collection decides which "?" it fills. The value is always a string. A DBNull unit in
-        /// the parent row arrives here as "" from Convert.ToString, so it is stored as empty text,
-        /// not as NULL.
-        /// </summary>
-        private void AddTextParameter(string value)
-        {
-            var parameter = cmd.CreateParameter();
-            parameter.Value = value;
-            cmd.Parameters.Add(parameter);
         }
     }
 }

@@ -81,69 +81,69 @@ namespace MelvoLin
                         "    VALUES " +
                             "(" + iLineIndexId.ToString() + "," +
                             iLineID.ToString() + " ," +
-                            clmelvoLinVariables.objclmelvoLinVariables.G_iDefaultLanguageID.ToString() + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Positioner_MfrModel") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Positioner_Type") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Positioner_InputSignal") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Pos_OnIncSignal") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Pos_Gauges") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Pos_Bypass") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Pos_CamChar") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Pos_PositionFeedback") + " ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "Pos_ManufacturerCode") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "Pos_LesliPartNo") + "' ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "LImitSwitch_MfrModel") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "LimitSwitch_Type") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "LimitSwitch_ContactsRating") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "LimitSwitch_ActuationPoints") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Airset_MfrModel") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Airset_Filter") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Airset_Gauge") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Airset_Range") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Solenoid_MfrModel") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Solenoid_Voltage") + " ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "Solenoid_Qty") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "Solenoid_EnergizedQty") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "Solenoid_DeenergizedQty") + "' ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "LockupValve_MfrModel") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "LockupValve_Range") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "LockupValve_Connections") + " ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "LockupValve_SetPressure") + "' ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Tubing_MfrModel") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "VolumeBooster_MfrModel") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "VolumeTank_MfrModel") + " ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "VolumeTank_ManufacturerCode") + "' ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "DataTag_Material") + " ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "DataTag_Information") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomPositioner_MfrModel") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomPositioner_InputSignal") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomLimitSwitch_MfrModel") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomLimitSwitch_Type") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomLimitSwitch_ContactsRating") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomAirset_MfrModel") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomAirset_Range") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomSolenoid_MfrModel") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomSolenoid_Voltage") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomLockupValve_MfrModel") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomVolumeTank_MfrModel") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "CustomVolumeBooster_MfrModel") + "' ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "PressController_MfrModel") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "PressController_Action") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "PressController_InputSignal") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "PressController_Mode") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "PressController_Mounting") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "PressController_Options") + " ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "PressController_Output") + " ," +
-                            clmelvoLinVariables.objclmelvoLinVariables.G_iBrandID.ToString() + " ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "PressControllerOrderCode") + "' ," +
-                            GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "int", "Tubing_Fittings_Matl") + " ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "Pos_Qty") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "LimitSwitch_Qty") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "Airset_Qty") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "LockupValve_Qty") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "VolumeBooster_Qty") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "VolumeTank_Qty") + "' ," +
-                            "'" + GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sDSHAccessories, "string", "PressController_Qty") + "')";
+                            clsGlobalVariables.objclsGlobalVariables.G_iDefaultLanguageID.ToString() + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Positioner_MfrModel") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Positioner_Type") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Positioner_InputSignal") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Pos_OnIncSignal") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Pos_Gauges") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Pos_Bypass") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Pos_CamChar") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Pos_PositionFeedback") + " ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "Pos_ManufacturerCode") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "Pos_LesliPartNo") + "' ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "LImitSwitch_MfrModel") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "LimitSwitch_Type") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "LimitSwitch_ContactsRating") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "LimitSwitch_ActuationPoints") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Airset_MfrModel") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Airset_Filter") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Airset_Gauge") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Airset_Range") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Solenoid_MfrModel") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Solenoid_Voltage") + " ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "Solenoid_Qty") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "Solenoid_EnergizedQty") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "Solenoid_DeenergizedQty") + "' ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "LockupValve_MfrModel") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "LockupValve_Range") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "LockupValve_Connections") + " ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "LockupValve_SetPressure") + "' ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Tubing_MfrModel") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "VolumeBooster_MfrModel") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "VolumeTank_MfrModel") + " ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "VolumeTank_ManufacturerCode") + "' ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "DataTag_Material") + " ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "DataTag_Information") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomPositioner_MfrModel") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomPositioner_InputSignal") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomLimitSwitch_MfrModel") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomLimitSwitch_Type") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomLimitSwitch_ContactsRating") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomAirset_MfrModel") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomAirset_Range") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomSolenoid_MfrModel") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomSolenoid_Voltage") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomLockupValve_MfrModel") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomVolumeTank_MfrModel") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "CustomVolumeBooster_MfrModel") + "' ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "PressController_MfrModel") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "PressController_Action") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "PressController_InputSignal") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "PressController_Mode") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "PressController_Mounting") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "PressController_Options") + " ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "PressController_Output") + " ," +
+                            clsGlobalVariables.objclsGlobalVariables.G_iBrandID.ToString() + " ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "PressControllerOrderCode") + "' ," +
+                            GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "int", "Tubing_Fittings_Matl") + " ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "Pos_Qty") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "LimitSwitch_Qty") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "Airset_Qty") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "LockupValve_Qty") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "VolumeBooster_Qty") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "VolumeTank_Qty") + "' ," +
+                            "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHAccessories, "string", "PressController_Qty") + "')";
                 cmd.CommandText = sql;
                 if (cmd.ExecuteNonQuery() == 1) bSave = true; else bSave = false;
             }
@@ -164,7 +164,7 @@ namespace MelvoLin
             {
                 if (Connection.State == ConnectionState.Open) 
                     Connection.Close();
-                Connection.ConnectionString = clmelvoLinVariables.objclmelvoLinVariables.GetProjectFilePath();
+                Connection.ConnectionString = clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath();
                 Connection.Open();
                 objTrans = Connection.BeginTransaction();
 
@@ -181,7 +181,7 @@ namespace MelvoLin
                     sGuid = objGuid.ToString();
                    
                     sql = "SELECT IIF(ISNULL(MAX(Lineid)),0,MAX(Lineid)) FROM LINEINDEX";
-                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clmelvoLinVariables.objclmelvoLinVariables.GetProjectFilePath()).ToString());
+                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()).ToString());
                     iLineID = iNewLineID + 1;
 
                     //iLineIndexId passed as reference used to get the newly inseted iLineIndexId
@@ -204,7 +204,7 @@ namespace MelvoLin
                     }                    
                     //NCPricingHDR Table
                     sql = "SELECT COUNT(1) from NCPRICINGHDR where LineIndexId = " + (iLineIndexId).ToString() + "";
-                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clmelvoLinVariables.objclmelvoLinVariables.GetProjectFilePath()).ToString());
+                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()).ToString());
 
                     if (iNewLineID >= 1) bSave = UpdateNCPricingHDR( ref iLineID , sParentNode);
                     else if (iNewLineID == 0) bSave = InsertNCPricingHDR( ref iLineIndexId, ref iLineID, sParentNode);
@@ -216,7 +216,7 @@ namespace MelvoLin
                     
                     //NCPricing Table
                     sql = "SELECT COUNT(1) from NCPRICING where LineIndexId = " + (iLineIndexId).ToString() + "";
-                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clmelvoLinVariables.objclmelvoLinVariables.GetProjectFilePath()).ToString());
+                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()).ToString());
 
                     if (iNewLineID >= 1) bSave = UpdateNCPricing(ref iLineID );
                     else if (iNewLineID == 0) bSave = InsertNCPricing(ref iLineIndexId , ref iLineID );
@@ -242,10 +242,10 @@ namespace MelvoLin
 
                     //NCPricingHDR Table
                     sql = "SELECT COUNT(1) FROM NCPRICINGHDR WHERE LineIndexId = " + (iLineIndexId).ToString() + "";
-                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clmelvoLinVariables.objclmelvoLinVariables.GetProjectFilePath()).ToString());
+                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()).ToString());
 
-                    if (iNewLineID >= 1 && dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCPRICINGHDR].Rows.Count == iNewLineID) bSave = UpdateNCPricingHDR(ref iLineIndexId, sParentNode);
-                    else if (iNewLineID == 0 || dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCPRICINGHDR].Rows.Count != iNewLineID) bSave = InsertNCPricingHDR(ref iLineIndexId, ref iLineID, sParentNode);
+                    if (iNewLineID >= 1 && dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCPRICINGHDR].Rows.Count == iNewLineID) bSave = UpdateNCPricingHDR(ref iLineIndexId, sParentNode);
+                    else if (iNewLineID == 0 || dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCPRICINGHDR].Rows.Count != iNewLineID) bSave = InsertNCPricingHDR(ref iLineIndexId, ref iLineID, sParentNode);
 
                     if (bSave == false)
                     {
@@ -254,10 +254,10 @@ namespace MelvoLin
                     
                     //NCPricing Table
                     sql = "SELECT COUNT(1) FROM NCPRICING WHERE LineIndexId = " + (iLineIndexId).ToString() + "";
-                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clmelvoLinVariables.objclmelvoLinVariables.GetProjectFilePath()).ToString());
+                    iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()).ToString());
 
-                    if (iNewLineID >= 1 && dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING].Rows.Count == iNewLineID) bSave = UpdateNCPricing( ref iLineIndexId ); 
-                    else if (iNewLineID == 0 || dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING].Rows.Count != iNewLineID) bSave = InsertNCPricing(ref iLineIndexId , ref iLineID);
+                    if (iNewLineID >= 1 && dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCPRICING].Rows.Count == iNewLineID) bSave = UpdateNCPricing( ref iLineIndexId ); 
+                    else if (iNewLineID == 0 || dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCPRICING].Rows.Count != iNewLineID) bSave = InsertNCPricing(ref iLineIndexId , ref iLineID);
 
                     if (bSave == false)
                     {
@@ -275,13 +275,13 @@ namespace MelvoLin
 
                     System.Data.DataRow dr = null;
 
-                    if (dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_TAGS_DTL].Rows.Count == 0)
+                    if (dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_TAGS_DTL].Rows.Count == 0)
                     {
-                        dr = dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_TAGS_DTL].NewRow();
-                        dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_TAGS_DTL].Rows.Add(dr);
+                        dr = dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_TAGS_DTL].NewRow();
+                        dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_TAGS_DTL].Rows.Add(dr);
                     }
 
-                    dr = dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_TAGS_DTL].Rows[0];
+                    dr = dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_TAGS_DTL].Rows[0];
                     dr[0] = iLineID.ToString();
                     dr[1] = 1;
                     dr[2] = str;
@@ -289,11 +289,11 @@ namespace MelvoLin
                     sql = " DELETE FROM NCITEM_TAGS_DTL WHERE LineIndexId=" + iLineIndexId.ToString();
                     cmd.CommandText = sql;
                     cmd.ExecuteNonQuery();
-                    for (int iRow = 0; iRow < dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_TAGS_DTL].Rows.Count; iRow++)
+                    for (int iRow = 0; iRow < dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_TAGS_DTL].Rows.Count; iRow++)
                     {
                         sql = " INSERT INTO NCITEM_TAGS_DTL (LineID,SerialNo,Description,LineIndexId,Revision) VALUES";
-                        sql += " (" + iLineID.ToString() + "," + dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_TAGS_DTL].Rows[iRow][1].ToString() + ",";
-                        sql += "'" + dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_TAGS_DTL].Rows[iRow][2].ToString().Replace("'", "''") + "', " + Convert.ToString(iLineIndexId) + ",'0')";
+                        sql += " (" + iLineID.ToString() + "," + dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_TAGS_DTL].Rows[iRow][1].ToString() + ",";
+                        sql += "'" + dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_TAGS_DTL].Rows[iRow][2].ToString().Replace("'", "''") + "', " + Convert.ToString(iLineIndexId) + ",'0')";
                         cmd.CommandText = sql;
                         cmd.ExecuteNonQuery();
                     }
@@ -309,22 +309,22 @@ namespace MelvoLin
                     {
                         dsItemNotes.AcceptChanges();
 
-                        for (int iRow = 0; iRow < dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows.Count; iRow++)
+                        for (int iRow = 0; iRow < dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows.Count; iRow++)
                         {
                             sql = " INSERT INTO NCitem_fnotes(lineid, fnoteid, fnotetitle, fnotedesc, Revision, GroupDesc, Remarks, Is_From_Library, Is_Default,GroupID,Is_Factory_Review,Is_Factory_Review_For_Mallard,LineIndexId,Status) VALUES" +
                                 "(" + iLineID.ToString() + "," +
-                                  dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][1].ToString().Replace("'", "''") + ",'" +
-                                   dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][3].ToString().Replace("'", "''") + "','" +
-                                   dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][4].ToString().Replace("'", "''") + "',0,'" +
-                                   dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][2].ToString().Replace("'", "''") + "','" +
-                                   dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][5].ToString().Replace("'", "''") + "'," +
-                                   dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][7].ToString() + "," +
-                                   dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][8].ToString() + "," +
-                                   (dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][9].ToString() == "" ? "0" : dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][9].ToString()) + "," +
-                                   dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][10].ToString() + "," +
-                                   dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow][11].ToString() + "," +
+                                  dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][1].ToString().Replace("'", "''") + ",'" +
+                                   dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][3].ToString().Replace("'", "''") + "','" +
+                                   dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][4].ToString().Replace("'", "''") + "',0,'" +
+                                   dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][2].ToString().Replace("'", "''") + "','" +
+                                   dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][5].ToString().Replace("'", "''") + "'," +
+                                   dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][7].ToString() + "," +
+                                   dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][8].ToString() + "," +
+                                   (dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][9].ToString() == "" ? "0" : dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][9].ToString()) + "," +
+                                   dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][10].ToString() + "," +
+                                   dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow][11].ToString() + "," +
                                    Convert.ToString(iLineIndexId) + "," +
-                                   (dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow]["Status"] == DBNull.Value ? "null" : dsItemNotes.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCITEM_FNotes].Rows[iRow]["Status"].ToString()) + ")";
+                                   (dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow]["Status"] == DBNull.Value ? "null" : dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sNCITEM_FNotes].Rows[iRow]["Status"].ToString()) + ")";
 
                             cmd.CommandText = sql;
                             cmd.ExecuteNonQuery();

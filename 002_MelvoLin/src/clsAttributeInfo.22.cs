@@ -11,24 +11,24 @@ namespace MelvoLin
             bool _TransactionRollBack = false;
             try
             {
-                foreach (DataRow dr1 in dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING].Rows)
+                foreach (DataRow dr1 in dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCPRICING].Rows)
                 {
-                    if (GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING, "int", "ChargeId", dr1).ToString().Trim() != "null")
+                    if (GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "int", "ChargeId", dr1).ToString().Trim() != "null")
                     {
                         // OLE DB binds parameters by position, not by name, so the AddWithValue
                         // calls must stay in the same order as the ? placeholders in the UPDATE.
                         cmd.Parameters.Clear();
-                        cmd.Parameters.AddWithValue("@ChargeId", NCPricingValue(GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING, "int", "ChargeId", dr1)));
-                        cmd.Parameters.AddWithValue("@ListPrice", NCPricingValue(GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING, "int", "ListPrice", dr1)));
-                        cmd.Parameters.AddWithValue("@CNPrice", NCPricingValue(GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING, "int", "CNPrice", dr1)));
-                        cmd.Parameters.AddWithValue("@Discount", NCPricingValue(GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING, "int", "Discount", dr1)));
-                        cmd.Parameters.AddWithValue("@NetPrice", NCPricingValue(GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING, "int", "NetPrice", dr1)));
-                        cmd.Parameters.AddWithValue("@CustomAdders", Convert.ToString(GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING, "string", "CustomAdders", dr1)));
+                        cmd.Parameters.AddWithValue("@ChargeId", NCPricingValue(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "int", "ChargeId", dr1)));
+                        cmd.Parameters.AddWithValue("@ListPrice", NCPricingValue(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "int", "ListPrice", dr1)));
+                        cmd.Parameters.AddWithValue("@CNPrice", NCPricingValue(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "int", "CNPrice", dr1)));
+                        cmd.Parameters.AddWithValue("@Discount", NCPricingValue(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "int", "Discount", dr1)));
+                        cmd.Parameters.AddWithValue("@NetPrice", NCPricingValue(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "int", "NetPrice", dr1)));
+                        cmd.Parameters.AddWithValue("@CustomAdders", Convert.ToString(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "string", "CustomAdders", dr1)));
                         cmd.Parameters.AddWithValue("@LineIndexId", iLineIndexID);
                         // The WHERE clause matches on the same ChargeId value that SET writes, so
                         // the charge id itself is not changed.
-                        cmd.Parameters.AddWithValue("@WhereChargeId", NCPricingValue(GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING, "int", "ChargeId", dr1)));
-                        cmd.Parameters.AddWithValue("@Rank", NCPricingValue(GetAttributeInfo(clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING, "int", "Rank", dr1)));
+                        cmd.Parameters.AddWithValue("@WhereChargeId", NCPricingValue(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "int", "ChargeId", dr1)));
+                        cmd.Parameters.AddWithValue("@Rank", NCPricingValue(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "int", "Rank", dr1)));
                         sql = "UPDATE NCPRICING SET ChargeId = ?, ListPrice = ?, CNPrice = ?, Discount = ?, NetPrice = ?, CustomAdders = ? WHERE LineIndexId = ? AND ChargeId = ? AND Rank = ?";
                     }
                     int _iResult = -1;
@@ -53,7 +53,7 @@ namespace MelvoLin
                 if (cmd != null) cmd.Parameters.Clear();
             }
             // An empty pricing table runs no update and is reported as success.
-            if (dsLineItem.Tables[clmelvoLinVariables.objclmelvoLinVariables.sNCPRICING].Rows.Count == 0) _TransactionRollBack = true;
+            if (dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCPRICING].Rows.Count == 0) _TransactionRollBack = true;
             return _TransactionRollBack;
         }
 

@@ -87,17 +87,6 @@ namespace MelvoLin
         }
 
         /// <summary>
-        /// Doubles single quotes so text can sit inside a quoted SQL literal, for example O'Ring
-        /// becomes O''Ring; null is passed back unchanged.
-        /// </summary>
-        private static string EscapeSqlText(string sText)
-        {
-            if (sText == null)
-                return sText;
-            return sText.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Returns the trimmed text unchanged when it parses as an invariant-culture number (for
         /// example " 12.5 " becomes "12.5"), maps any casing of "null" to the SQL keyword NULL, and
         /// throws FormatException otherwise; null or blank input throws, so a missing numeric

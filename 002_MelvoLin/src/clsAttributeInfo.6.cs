@@ -559,13 +559,6 @@ namespace MelvoLin
             }
             return bSave;
         }
-        private string AddTextParameter(object oValue)
-        {
-            IDbDataParameter param = cmd.CreateParameter();
-            param.Value = Convert.ToString(oValue);
-            cmd.Parameters.Add(param);
-            return "?";
-        }
         #endregion
     }
 }

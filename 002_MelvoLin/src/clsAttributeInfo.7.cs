@@ -13,11 +13,11 @@ namespace MelvoLin
         {
             try
             {
-                clmelvoLinVariables.objclmelvoLinVariables.G_sPricingVersion = objCommon.GetPricingVersion();
+                clsGlobalVariables.objclsGlobalVariables.G_sPricingVersion = objCommon.GetPricingVersion();
 
                 // A new record always starts at revision 0, and the IsLeakageChanged column takes
                 // the IsFirstLeakageCalc flag.
-                sql = "INSERT INTO LeakageCalculator( LineIndexId , Lineid , Revision,  IsLeakageCalculated,IsLeakageChanged,LeakageStatus) VALUES (" + iLineIndexId + ", " + iLineID + ",0 , " + clmelvoLinVariables.objclmelvoLinVariables.IsLeakageCalculated+ "," + clmelvoLinVariables.objclmelvoLinVariables.IsFirstLeakageCalc + "," + clmelvoLinVariables.objclmelvoLinVariables.LeakageStatus +")";
+                sql = "INSERT INTO LeakageCalculator( LineIndexId , Lineid , Revision,  IsLeakageCalculated,IsLeakageChanged,LeakageStatus) VALUES (" + iLineIndexId + ", " + iLineID + ",0 , " + clsGlobalVariables.objclsGlobalVariables.IsLeakageCalculated+ "," + clsGlobalVariables.objclsGlobalVariables.IsFirstLeakageCalc + "," + clsGlobalVariables.objclsGlobalVariables.LeakageStatus +")";
                 cmd.CommandText = sql;
 
                 // Any affected-row count other than one counts as failure.

@@ -462,6 +462,7 @@ namespace C1.Win.C1Command
         public TabStyleEnum TabStyle { get; set; }
         public TabSizeModeEnum TabSizeMode { get; set; }
         public int TabsSpacing { get; set; }
+        public int TabAreaSpacing { get; set; }
         public bool TabsCanFocus { get; set; }
         public bool AcceptsCtrlTab { get; set; }
         public bool Animate { get; set; }

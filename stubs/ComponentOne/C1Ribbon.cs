@@ -18,6 +18,9 @@ namespace C1.Win.C1Ribbon
     {
         public VisualStyle VisualStyle { get; set; }
 
+        /// <summary>The style the designer keeps for the form; stored only.</summary>
+        public VisualStyle VisualStyleHolder { get; set; }
+
         /// <summary>Background of the client area; same as BackColor here.</summary>
         public Color BackgroundColor
         {

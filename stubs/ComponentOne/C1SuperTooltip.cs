@@ -67,5 +67,6 @@ namespace C1.Win.C1SuperTooltip
         public double Opacity { get; set; }
         public Color BorderColor { get; set; }
         public Image BackgroundImage { get; set; }
+        public bool RoundedCorners { get; set; }
     }
 }

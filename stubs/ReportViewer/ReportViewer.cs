@@ -112,6 +112,10 @@ namespace Microsoft.Reporting.WinForms
 
     public class ReportDataSource
     {
+        public ReportDataSource()
+        {
+        }
+
         public ReportDataSource(string name, object dataSourceValue)
         {
             Name = name;

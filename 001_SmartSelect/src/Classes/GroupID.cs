@@ -1,12 +1,12 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Accessory group ids. No caller gives the number for the members valued 9001 and up; they are
-    /// kept out of the id ranges the code uses, so they match no stored row.
+    /// Accessory attribute ids (Attributes: 120 Positioner_MfrModel, 140 Airset_MfrModel), the
+    /// attribute id CheckGroupIdForSD looks up in Group_Ref.
     /// </summary>
     public enum GroupID
     {
-        Positioner = 9001,
-        AirsetFilterRegulator = 9002
+        Positioner = 120,
+        AirsetFilterRegulator = 140
     }
 }

@@ -1,14 +1,14 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Module ids. No caller gives the number for the members valued 9001 and up; they are kept out
-    /// of the id ranges the code uses, so they match no stored row.
+    /// Module ids, the company id of ValveModel_Ref: the sizing form passes each one for the brand
+    /// combo value of the same number (1, 2, 3, 5).
     /// </summary>
     public enum ModuleID
     {
-        Fisher = 9001,
-        Masoneilan = 9002,
-        Camflex = 9003,
-        DominoValves = 9004
+        Fisher = 1,
+        Masoneilan = 2,
+        Camflex = 3,
+        DominoValves = 5
     }
 }

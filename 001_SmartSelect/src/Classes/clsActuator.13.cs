@@ -11,7 +11,7 @@ using System.Security.Principal;
 using System.Management;
 using SmartSelect;
 using SmartSelect.Classes;
-using ValveModel;
+
 using FarPoint.Win.Spread;
 using SPLPDFMerger;
 using C1.Win.C1TrueDBGrid;

@@ -109,7 +109,26 @@ namespace SmartSelect.Classes
             /// Adding or reordering a member just above it would silently change this ID.
             /// </summary>
             Electro_Hydraulic,
-            Single_Spring_Diaphragm=25
+            Single_Spring_Diaphragm=25,
+            // No caller gives the number for the members valued 9001 and up; they are kept out of
+            // the id ranges the code uses, so they match no stored row.
+            INT_Rotary = 9001,
+            DIO_Rotary = 9002,
+            EN = 9003,
+            ED = 9004,
+            EA = 9005,
+            ES = 9006,
+            EA_EAM = 9007,
+            PN = 9008,
+            PL_P = 9009,
+            QuarterTurn = 9010,
+            FailSafe = 9011,
+            FailCCW = 9012,
+            FailCW = 9013,
+            DoubleActing = 9014,
+            SingleActing = 9015,
+            Linear_FailCCW = 9016,
+            Linear_FailCW = 9017
         }
 
         public enum e_ActuatorAction

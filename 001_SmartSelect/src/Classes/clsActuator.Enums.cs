@@ -110,5 +110,13 @@ namespace SmartSelect.Classes
         {
             No = 1
         }
+
+        /// <summary>
+        /// Actuator type ids kept for a model whose stroke is "Other" (ActType_Ref: 0 no actuator).
+        /// </summary>
+        private enum prvALLNonCywyn_act_types
+        {
+            NONE = 0
+        }
     }
 }
