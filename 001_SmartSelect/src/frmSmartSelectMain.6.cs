@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using System.Windows;
 using MelvoLin;
-using CommonMsgs = SGlobal.CommonMessages;
 
 
 using SmartSelect.Classes;
