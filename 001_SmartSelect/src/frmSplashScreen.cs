@@ -25,7 +25,7 @@ namespace SmartSelect
         frmActivation objfrmActivation = new frmActivation();
         clsRegistration objclsRegistration = clsObjectClass.getclsRegistration_Instance();
         public bool IsCompatiblePricing = false;
-        string sdefaultdb = "C:\\QUAMEVANDefault";
+        string sdefaultdb = System.IO.Path.DirectorySeparatorChar == '\\' ? "C:\\QUAMEVANDefault" : "/QUAMEVANDefault";
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Timer tmrSplash;
         #endregion

@@ -16,6 +16,13 @@ namespace C1.Win.C1SuperTooltip
         public C1SuperTooltip() { }
         public C1SuperTooltip(IContainer container) : base(container) { }
 
+        /// <summary>A transparent colour is not passed on: the WinForms tooltip refuses it.</summary>
+        public new System.Drawing.Color BackColor
+        {
+            get { return base.BackColor; }
+            set { if (value.A == 255) base.BackColor = value; }
+        }
+
         /// <summary>Line breaks for br, p, div, li and hr; other tags removed; entities decoded.</summary>
         public static string PlainText(string html)
         {

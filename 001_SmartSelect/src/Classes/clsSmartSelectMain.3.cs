@@ -446,7 +446,7 @@ namespace SmartSelect.Classes
         {
             string sCurDir = Path.GetDirectoryName(Application.ExecutablePath);
 
-            string sDefaultPath = "C:\\QUAMEVANDefault";
+            string sDefaultPath = System.IO.Path.DirectorySeparatorChar == '\\' ? "C:\\QUAMEVANDefault" : "/QUAMEVANDefault";
 
             // The ReleaseType setting chooses between the test and regular defaults file. If the
             // setting is missing, ToString() throws.

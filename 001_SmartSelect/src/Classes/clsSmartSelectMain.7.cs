@@ -12,7 +12,7 @@ namespace SmartSelect.Classes
         #region Global Variables
          
         string sSql = string.Empty;
-        private string sdefaultdb = @"C:\QUAMEVANDefault";
+        private string sdefaultdb = System.IO.Path.DirectorySeparatorChar == '\\' ? @"C:\QUAMEVANDefault" : "/QUAMEVANDefault";
         private System.Data.DataTable dtSelection = new System.Data.DataTable();
         private System.Data.DataTable dtSelectionTemplate = new System.Data.DataTable();
         private clsGetObjectsClass objObjectClass = new clsGetObjectsClass();

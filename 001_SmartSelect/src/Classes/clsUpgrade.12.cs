@@ -8,7 +8,7 @@ namespace SmartSelect.Classes
     public partial class clsUpgrade
     {
 
-        string sdefaultdb = "C:\\QUAMEVANDefault";
+        string sdefaultdb = System.IO.Path.DirectorySeparatorChar == '\\' ? "C:\\QUAMEVANDefault" : "/QUAMEVANDefault";
 
         /// <summary>
         /// Marks one selection line so its pricing must be checked again. It sets ConfigStatus to 3
