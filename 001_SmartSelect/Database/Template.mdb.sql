@@ -1,6 +1,10 @@
 -- Template.mdb: Project template (sDBPath\Database\Template.mdb; copied to each new *.csp project,
 -- opened through sProjectConnString / GetProjectFilePath()).
--- Every project table, empty.
+-- Every project table, empty. Where the code reads a table by column position after SELECT *
+-- (pricing tables: 4 = ChargeId, 5 = ListPrice, 6 = CNPrice, 8 = NetPrice) or copies columns from
+-- position 9 on (SELECTION_ADDITIONAL onto SELECTION), the columns are in the code's order; the
+-- typed-DataSet tables follow their TableAdapter insert order, later columns after; others are
+-- alphabetical.
 -- SQLite text, built into the database file by Database.targets. Column types: INTEGER, REAL, TEXT,
 -- DATETIME, BIT (Jet Yes/No: stored -1 / 0), BLOB.
 PRAGMA user_version = 1;

@@ -157,14 +157,14 @@ namespace SmartSelect
                     clsGlobalVariables.objclsGlobalVariables.sProjectFilePath = saveDialog.FileName;
 
                     // To get the project number in a global variable
-                    clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOf(@"\") + 1);
+                    clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOfAny(@"\/".ToCharArray()) + 1);
                     // This keeps the name without its extension. Example: "C:\P\Q100.csp" gives
                     // "Q100". The name must contain a '.', which the dialog's DefaultExt normally
                     // supplies.
                     clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.Remove(clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.LastIndexOf('.'));
                     // The folder is kept without a trailing backslash. Example: "C:\P\Q100.csp"
                     // gives "C:\P", and a root file gives "C:".
-                    clsGlobalVariables.objclsGlobalVariables.sProjectDirectoryPath = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Remove(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOf(@"\"));
+                    clsGlobalVariables.objclsGlobalVariables.sProjectDirectoryPath = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Remove(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOfAny(@"\/".ToCharArray()));
 
                     string Sql = "SELECT * FROM UserProfiles WHERE ISApplied = True";
                     // At least one profile must have ISApplied set. Only the first row's ProfileId
@@ -354,7 +354,7 @@ namespace SmartSelect
                     SelectedFile = openDialog.FileName;
                     BuildMruRegistry(openDialog.FileName);
                     // To get the project number in a global variable
-                    clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = SelectedFile.Substring(SelectedFile.LastIndexOf(@"\") + 1);
+                    clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = SelectedFile.Substring(SelectedFile.LastIndexOfAny(@"\/".ToCharArray()) + 1);
                     clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.Remove(clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.LastIndexOf('.'));
                 }
                 else
@@ -636,7 +636,7 @@ namespace SmartSelect
                             // The tag stores the value name with the path so that LinkClick can
                             // remove the entry if the file has gone.
                             lnkProject.Tag = keyName[i] + @"\" + MruValue.ToString();
-                            lnkProject.Text = MruValue.ToString().Substring(MruValue.ToString().LastIndexOf(@"\") + 1);
+                            lnkProject.Text = MruValue.ToString().Substring(MruValue.ToString().LastIndexOfAny(@"\/".ToCharArray()) + 1);
                         }
                     }
                 }
@@ -806,9 +806,9 @@ namespace SmartSelect
                     isProjectOpen = true;
                     clsGlobalVariables.objclsGlobalVariables.sProjectFilePath = SelectedFile;
 
-                    clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOf(@"\") + 1);
+                    clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOfAny(@"\/".ToCharArray()) + 1);
                     clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.Remove(clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.LastIndexOf('.'));
-                    clsGlobalVariables.objclsGlobalVariables.sProjectDirectoryPath = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Remove(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOf(@"\"));
+                    clsGlobalVariables.objclsGlobalVariables.sProjectDirectoryPath = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Remove(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOfAny(@"\/".ToCharArray()));
 
                     // cheking upgrade status
                     if (!clsObjectClass.objclsSmartSelectMain.UpgradationRoutine()) { return; }

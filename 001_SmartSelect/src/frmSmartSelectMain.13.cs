@@ -241,7 +241,7 @@ namespace SmartSelect
                                 clsObjectClass.objfrmMain.BuildMruRegistry(sNewFileName);
                                 // Strips the folder and the extension. For example,
                                 // "C:\Jobs\Plant.csp" gives "Plant.csp" and then "Plant".
-                                clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOf("\\") + 1);
+                                clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOfAny(@"\/".ToCharArray()) + 1);
                                 clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.Remove(clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.LastIndexOf('.'));
 
                                 // The old project connection reference is dropped before a new one

@@ -412,7 +412,7 @@ namespace SmartSelect
                         clsGlobalVariables.objclsGlobalVariables.sProjectFilePath = SelectedFile;
                         // This keeps only the file name, without folder or extension. For example,
                         // "C:\Proj\Plant.ssp" becomes "Plant".
-                        clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOf("\\") + 1);
+                        clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOfAny(@"\/".ToCharArray()) + 1);
                         clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.Remove(clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.LastIndexOf('.'));
 
                         // The project connection object is dropped before the upgrade routine runs
@@ -427,7 +427,7 @@ namespace SmartSelect
                             clsObjectClass.objCommon.CloseConnection(clsGlobalVariables.objclsGlobalVariables.objOleDbConnProject);
                             clsGlobalVariables.objclsGlobalVariables.sProjectConnString = sOldconnectionString;
                             clsGlobalVariables.objclsGlobalVariables.sProjectFilePath = sOldFilePath;
-                            clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOf("\\") + 1);
+                            clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.Substring(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath.LastIndexOfAny(@"\/".ToCharArray()) + 1);
                             clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName = clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.Remove(clsGlobalVariables.objclsGlobalVariables.G_sProjectFileName.LastIndexOf('.'));
                             return;
                         }

@@ -370,6 +370,18 @@ namespace SmartSelect
         public frmSmartSelectMain()
         {
             InitializeComponent();
+            // The pages are shown as MDI children both docked to fill and maximized; under Mono
+            // that pair resizes the child back and forth for ever, so a maximized child drops the dock.
+            foreach (Control ctlMdi in Controls)
+                if (ctlMdi is MdiClient)
+                    ctlMdi.ControlAdded += (s, e) => { e.Control.SizeChanged += MdiChildUndock; e.Control.DockChanged += MdiChildUndock; };
+        }
+
+        private void MdiChildUndock(object sender, EventArgs e)
+        {
+            Form f = (Form)sender;
+            if (f.WindowState == FormWindowState.Maximized && f.Dock != DockStyle.None)
+                f.Dock = DockStyle.None;
         }
 
         public static TreeNode ClickedNode

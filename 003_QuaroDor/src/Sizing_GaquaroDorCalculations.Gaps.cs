@@ -118,7 +118,7 @@ namespace QuaroDor
             {
                 if (_sizingParameters.Y <= 0)
                     _sizingParameters.Y = Calculate_Y(_sizingParameters.X, _sizingParameters.Xtp == 0 ? _sizingParameters.Xt : _sizingParameters.Xtp, _sizingParameters.k);
-                _sizingParameters.IsChoked = _sizingParameters.X >= _sizingParameters.Fk * _sizingParameters.Xtp;
+                _sizingParameters.IsChoked = (_sizingParameters.P1_InStandardUnit - _sizingParameters.P2_InStandardUnit) / _sizingParameters.P1_InStandardUnit >= _sizingParameters.Fk * _sizingParameters.Xtp;
                 Cvt = _sizingParameters.FlowRate_InStandardUnit / (N6 * _sizingParameters.Y * Math.Sqrt(_sizingParameters.X * _sizingParameters.P1_InStandardUnit * _sizingParameters.rho1));
 
                 double v = _sizingParameters.rho1 > 0 ? 0.001 * _sizingParameters.Viscosity / _sizingParameters.rho1 : 0;
@@ -165,7 +165,7 @@ namespace QuaroDor
                     objSizingCommon.Calculate_FpFlp(_sizingParameters.ValveInletDia_InStandardUnit, _sizingParameters.KSummation, _sizingParameters.Ki, ActualCv, _sizingParameters.FL, ref _sizingParameters.Fp, ref _sizingParameters.FLp);
                     Calculate_Xtp(_sizingParameters.P1_InStandardUnit, _sizingParameters.P2_InStandardUnit, ActualCv, _sizingParameters.Ki, _sizingParameters.ValveInletDia_InStandardUnit, _sizingParameters.FL, _sizingParameters.Fm, _sizingParameters.Fp, _sizingParameters.k, _sizingParameters.Xt, ref _sizingParameters.X, ref _sizingParameters.Xtp);
                     _sizingParameters.Y = Calculate_Y(_sizingParameters.X, _sizingParameters.Xtp, _sizingParameters.k);
-                    _sizingParameters.IsChoked = _sizingParameters.X >= _sizingParameters.Fk * _sizingParameters.Xtp;
+                    _sizingParameters.IsChoked = (_sizingParameters.P1_InStandardUnit - _sizingParameters.P2_InStandardUnit) / _sizingParameters.P1_InStandardUnit >= _sizingParameters.Fk * _sizingParameters.Xtp;
                     _sizingParameters.FlowStateCondition = 1;
                     Cv = _sizingParameters.FlowRate_InStandardUnit / (N6 * _sizingParameters.Fp * _sizingParameters.Y * Math.Sqrt(_sizingParameters.X * _sizingParameters.P1_InStandardUnit * _sizingParameters.rho1));
                     if (!(tempCv2 / Cv < 0.99))

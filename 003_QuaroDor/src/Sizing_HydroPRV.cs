@@ -860,7 +860,8 @@ namespace QuaroDor
             _hydroFireSizingParameters.LiquidDepth_ft = objUnitsConversion.ConvertLength(_hydroFireSizingParameters.LiquidDepth, _hydroFireSizingParameters.LiquidDepthUnit, "ft");
             _hydroFireSizingParameters.EndtoEndLength_ft = objUnitsConversion.ConvertLength(_hydroFireSizingParameters.EndtoEndLength, _hydroFireSizingParameters.EndtoEndLengthUnit, "ft");
             _hydroFireSizingParameters.SeamToSeamLength_ft = objUnitsConversion.ConvertLength(_hydroFireSizingParameters.SeamToSeamLength, _hydroFireSizingParameters.SeamToSeamLengthUnit, "ft");
-            _hydroFireSizingParameters.LatentHeat_btulb = objUnitsConversion.convertEnthalpyToMetric(_hydroFireSizingParameters.LatentHeat, _hydroFireSizingParameters.LatentHeatUnit);
+            // The latent heat is needed in BTU/lb; a kJ/kg entry is brought there (x 0.429923).
+            _hydroFireSizingParameters.LatentHeat_btulb = _hydroFireSizingParameters.LatentHeatUnit == "BTU/lb" ? _hydroFireSizingParameters.LatentHeat : objUnitsConversion.convertEnthalpyFromMetric(_hydroFireSizingParameters.LatentHeat, "BTU/lb");
             _hydroFireSizingParameters.WallTemp_R = objUnitsConversion.ConvertTemperature(_hydroFireSizingParameters.WallTemp, _hydroFireSizingParameters.WallTempUnit, "deg R");
             _hydroFireSizingParameters.OperatingTemp_R = objUnitsConversion.ConvertTemperature(_hydroFireSizingParameters.OperatingTemp, _hydroFireSizingParameters.OperatingTempUnit, "deg R");
             _hydroFireSizingParameters.OperatingPressure_psig = objUnitsConversion.ConvertPressure(_hydroFireSizingParameters.OperatingPressure, _hydroFireSizingParameters.OperatingPressureUnit, "psi g");
@@ -1021,9 +1022,10 @@ namespace QuaroDor
                 _hydroPRVParameters.F = (_hydroPRVParameters.C * _hydroPRVParameters.Kd_Gas * _hydroPRVParameters.OrificeArea * _hydroPRVParameters.P1_psia) * Math.Sqrt(_hydroPRVParameters.k_Gas / (_hydroPRVParameters.k_Gas + 1)) / 332.7 + _hydroPRVParameters.Fg;
 
                 double Fs = 0.00245 * _hydroPRVParameters.OrificeArea * _hydroPRVParameters.C * _hydroPRVParameters.Kd_Gas * _hydroPRVParameters.P1_psia * _hydroPRVParameters.Kc / (Math.Pow(_hydroPRVParameters.OutletConnectionSize, 2) * Math.Sqrt(_hydroPRVParameters.k_Gas * _hydroPRVParameters.Z)) - _hydroPRVParameters.atmpressure_psia;
-                if (_hydroPRVParameters.A0 + Fs > 0)
+                // Outlet pressure thrust A0 * P2 (in2 * psig = lbf), added while the outlet static pressure is above atmosphere.
+                if (_hydroPRVParameters.A0 * Fs > 0)
                 {
-                    _hydroPRVParameters.F = (_hydroPRVParameters.C * _hydroPRVParameters.Kd_Gas * _hydroPRVParameters.OrificeArea * _hydroPRVParameters.P1_psia * _hydroPRVParameters.Kc) / 366 * Math.Sqrt(_hydroPRVParameters.k_Gas / ((_hydroPRVParameters.k_Gas + 1) * _hydroPRVParameters.Z)) + (_hydroPRVParameters.A0 + Fs);
+                    _hydroPRVParameters.F = (_hydroPRVParameters.C * _hydroPRVParameters.Kd_Gas * _hydroPRVParameters.OrificeArea * _hydroPRVParameters.P1_psia * _hydroPRVParameters.Kc) / 366 * Math.Sqrt(_hydroPRVParameters.k_Gas / ((_hydroPRVParameters.k_Gas + 1) * _hydroPRVParameters.Z)) + (_hydroPRVParameters.A0 * Fs);
                 }
                 else
                 {
