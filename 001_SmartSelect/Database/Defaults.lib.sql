@@ -123,7 +123,7 @@ INSERT INTO "UserPreferences" ("ID", "Description", "AttributeName", "AttributeV
   (57, 'Brand', 'UP_Brand', 'RTK', 'Text', 'RTK', 1, 1),
   (58, 'Unit system', 'UP_UOMType', 'English', 'Text', 'English', 1, 1),
   (59, 'Water flow rate unit', 'UP_WaterFlowRateUOM', 'gpm', 'Text', 'gpm', 1, 1),
-  (60, 'Viscosity unit', 'UP_ViscosityUOM', 'centipoise', 'Text', 'centipoise', 1, 1),
+  (60, 'Viscosity unit', 'UP_ViscosityUOM', 'centistokes', 'Text', 'centistokes', 1, 1),
   (61, 'Style', 'UP_Style', 'Silver', 'Text', 'Silver', 1, 1);
 INSERT INTO "UserPreferences" ("ID", "Description", "AttributeName", "AttributeValue", "AttributeType", "FAttributeValue", "user_id", "ProfileId") VALUES
   (62, 'Two phase partial flow rate unit', 'UP_TwoPhasePartialFRUOM', 'lb/h', 'Text', 'lb/h', 1, 1),
@@ -145,13 +145,13 @@ INSERT INTO "UserPreferences" ("ID", "Description", "AttributeName", "AttributeV
   (80, 'Relief valve liquid capacity unit', 'UP_LiquidCapacityUomHSPRV', 'gpm', 'Text', 'gpm', 1, 1),
   (81, 'Relief valve steam capacity unit', 'UP_SteamCapacityUomHSPRV', 'lb/h', 'Text', 'lb/h', 1, 1),
   (82, 'Relief valve orifice area unit', 'UP_OrificeAreaUomHSPRV', 'in2', 'Text', 'in2', 1, 1),
-  (83, 'Relief valve viscosity unit', 'UP_ViscosityUomHSPRV', 'centipoise', 'Text', 'centipoise', 1, 1),
+  (83, 'Relief valve viscosity unit', 'UP_ViscosityUomHSPRV', 'cP', 'Text', 'cP', 1, 1),
   (84, 'Relief valve density unit', 'UP_DensityUomHSPRV', 'lb/ft3', 'Text', 'lb/ft3', 1, 1),
   (85, 'Relief valve specific volume unit', 'UP_SpVolumeUomHSPRV', 'ft3/lb', 'Text', 'ft3/lb', 1, 1),
-  (86, 'Relief valve surface area unit', 'UP_SurfaceAreaUomHSPRV', 'ft2', 'Text', 'ft2', 1, 1),
-  (87, 'Relief valve vessel length unit', 'UP_VesselLengthUomHSPRV', 'ft', 'Text', 'ft', 1, 1),
+  (86, 'Relief valve surface area unit', 'UP_SurfaceAreaUomHSPRV', 'in2', 'Text', 'in2', 1, 1),
+  (87, 'Relief valve vessel length unit', 'UP_VesselLengthUomHSPRV', 'in', 'Text', 'in', 1, 1),
   (88, 'Atmospheric pressure', 'UP_AtmPressureValueHSPRV', '14.696', 'Text', '14.696', 1, 1),
-  (89, 'Noise distance unit', 'UP_NoiseUomHSPRV', 'ft', 'Text', 'ft', 1, 1),
+  (89, 'Noise distance unit', 'UP_NoiseUomHSPRV', 'dB', 'Text', 'dB', 1, 1),
   (90, 'Noise distance', 'UP_NoiseLevelDistanceValueHSPRV', '100', 'Text', '100', 1, 1),
   (91, 'Rupture disk default', 'UP_HasRuptureDiskDefaultValueHSPRV', 'Kc =1.0', 'Text', 'Kc =1.0', 1, 1);
 
@@ -167,7 +167,7 @@ CREATE TABLE "VERSION" (
   "BuildVersion" TEXT
 );
 INSERT INTO "VERSION" ("BuildVersion") VALUES
-  ('24.1.0');
+  ('v24.1.0');
 
 CREATE TABLE "FactoryNotes_L" (
   "library_fnid" INTEGER,

@@ -790,6 +790,8 @@ CREATE TABLE "BoltingCircleDia_C" (
   "RatingStdId" INTEGER,
   "RefY" INTEGER
 );
+INSERT INTO "BoltingCircleDia_C" ("PipeSizeId", "RatingStdId", "RatingClassId", "InnerDiameter", "RefY") VALUES
+  (105, 101, 101, 7.5, 0);
 
 CREATE TABLE "BoltSize_C" (
   "InnerDiameter" REAL,
@@ -798,6 +800,8 @@ CREATE TABLE "BoltSize_C" (
   "RatingStdId" INTEGER,
   "RefY" INTEGER
 );
+INSERT INTO "BoltSize_C" ("PipeSizeId", "RatingStdId", "RatingClassId", "InnerDiameter", "RefY") VALUES
+  (105, 101, 101, 0.75, 0);
 
 CREATE TABLE "Brands_Ref" (
   "BrandDesc" TEXT,
@@ -2409,7 +2413,7 @@ CREATE TABLE "Version" (
   "BuildVersion" TEXT
 );
 INSERT INTO "Version" ("BuildVersion", "BuildDate") VALUES
-  ('24.1.0', '2024-06-03');
+  ('v24.1.0', '2024-06-03');
 
 CREATE TABLE "Xt_C" (
   "Xt_data_id" INTEGER,

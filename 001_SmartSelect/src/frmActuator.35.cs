@@ -500,6 +500,8 @@ namespace SmartSelect
 
             try
             {
+                // Also read from the sizing page before this page has loaded and named its tables.
+                objActuator.SetTableName();
                 if (!string.IsNullOrEmpty(clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["ShutOffPressure"].ToString()))
                 {
                     sShutOffPress = clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["ShutOffPressure"].ToString();

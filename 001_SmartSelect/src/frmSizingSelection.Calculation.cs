@@ -58,6 +58,8 @@ namespace SmartSelect
                         continue;
                     }
                     SetDataFromUserSelection(i);
+                    if (IsLiquidFluid())
+                        SetLiquidDataFromRow(i);
                     calculate();
 
                     if (_sizingParameters.P2 != 0)
@@ -114,6 +116,19 @@ namespace SmartSelect
                 IsDeltaPChanged = false;
                 frmMsgBox.Show(ex.Message + " ServiceConditionSizing", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
+        }
+
+        /// <summary>
+        /// Liquid properties of condition i: vapour pressure, specific gravity and viscosity of
+        /// its row, and the critical pressure box (pressures in the inlet pressure unit).
+        /// </summary>
+        private void SetLiquidDataFromRow(int i)
+        {
+            double d;
+            _sizingParameters.Pv = double.TryParse(pnlServiceCondition.Controls["txtVapourPressure" + i].Text, out d) ? d : 0;
+            _sizingParameters.Gf = double.TryParse(pnlServiceCondition.Controls["txtLiquidGF" + i].Text, out d) ? d : 0;
+            _sizingParameters.Viscosity = double.TryParse(pnlServiceCondition.Controls["txtViscosity" + i].Text, out d) ? d : 0;
+            _sizingParameters.Pc = double.TryParse(txtCriticalPressure.Text, out d) ? d : 0;
         }
 
         private bool IsLiquidFluid()

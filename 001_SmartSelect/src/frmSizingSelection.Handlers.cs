@@ -22,6 +22,14 @@ namespace SmartSelect
             {
                 if (clsObjectClass.objCommon == null)
                     clsObjectClass.clsCommon_Instance();
+                if (clsObjectClass.objclquaroDorSelection == null)
+                    clsObjectClass.clquaroDorSelection_Instance();
+                // The lists filled below flag the actuator page while they bind, and Calculate
+                // refreshes the stem thrust through the actuator class.
+                if (clsObjectClass.objfrmActuator == null)
+                    clsObjectClass.frmActuar_Instance();
+                if (clsObjectClass.objclsActuator == null)
+                    clsObjectClass.clsActuator_Instance();
                 InitializeForm();
             }
             catch (Exception ex)
@@ -94,6 +102,15 @@ namespace SmartSelect
                 }
                 if (cboSizeUOM.SelectedIndex < 0)
                     cboSizeUOM.SelectedIndex = 0;
+                // What is solved for, by index: Cv, Flow, P1, P2 (the names QuaroDor reads).
+                if (cboCalculationType.ListCount == 0)
+                {
+                    cboCalculationType.DataMode = DataModeEnum.AddItem;
+                    foreach (string sType in Enum.GetNames(typeof(e_CalculationTypeIndex)))
+                        cboCalculationType.AddItem(sType);
+                }
+                if (cboCalculationType.SelectedIndex < 0)
+                    cboCalculationType.SelectedIndex = 0;
                 clsObjectClass.objclquaroDorSelection.PopFluidType(ref cboFluidType);
                 FillUnitCombo(cboInletPressureUnit, "Pressure");
                 FillUnitCombo(cboTempUnit, "Temperature");
@@ -105,6 +122,8 @@ namespace SmartSelect
                 clsObjectClass.objclquaroDorSelection.PopGasPropertiesType(ref cboGasProperties);
                 if (cboFluidType.ListCount > 0 && cboFluidType.SelectedIndex < 0)
                     cboFluidType.SelectedIndex = 0;
+                // The fluid names follow the fluid type (the list may have chosen it while binding).
+                cboFluidType_TextChanged(cboFluidType, EventArgs.Empty);
                 FillFlowRateUnits();
                 ShowServiceRowsForFluid();
                 foreach (C1Combo cmb in new[] { cboInletPressureUnit, cboTempUnit, cboViscosityUOM, cboFlowRateUnit })
@@ -118,6 +137,12 @@ namespace SmartSelect
                 {
                     ClearCombo();
                     txtOrderCode.Text = "";
+                    // A new item's service-condition headings are the user's preferred ones.
+                    clsGlobalVariables g = clsGlobalVariables.objclsGlobalVariables;
+                    string[] sHeadings = { g.G_sSCFirstHeading, g.G_sSCSecondHeading, g.G_sSCThirdHeading, g.G_sSCFourthHeading, g.G_sSCFifthHeading };
+                    TextBox[] txtHeadings = { txtMax, txtNormal, txtMin, txtOther, txtShutOff };
+                    for (int i = 0; i < 5; i++)
+                        txtHeadings[i].Text = sHeadings[i];
                 }
                 EnableDisableBasedOnCondition();
             }
@@ -273,8 +298,8 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Service-condition rows by fluid: liquids show vapour and critical pressure, viscosity
-        /// and specific gravity; gases the gas property and k; steam neither; two-phase both and
+        /// Service-condition rows by fluid: liquids show vapour pressure, viscosity and specific
+        /// gravity (their critical pressure is the one box above the rows); gases the gas property and k; steam neither; two-phase both and
         /// the total flow.
         /// </summary>
         private void ShowServiceRowsForFluid()
@@ -282,7 +307,7 @@ namespace SmartSelect
             int iFluid = Convert.ToInt32(cboFluidType.SelectedValue);
             bool bLiquid = iFluid == 1 || iFluid == 5 || iFluid == 4;
             bool bGas = iFluid == 2 || iFluid == 4;
-            foreach (var row in new[] { new { p = "txtVapourPressure", show = bLiquid }, new { p = "txtCriticalPressure", show = bLiquid }, new { p = "txtViscosity", show = bLiquid },
+            foreach (var row in new[] { new { p = "txtVapourPressure", show = bLiquid }, new { p = "txtCriticalPressure", show = iFluid == 4 }, new { p = "txtViscosity", show = bLiquid },
                                         new { p = "txtLiquidGF", show = bLiquid || iFluid == 2 }, new { p = "txtSpecificHeat", show = bGas }, new { p = "txtTotalFlowrate", show = iFluid == 4 } })
             {
                 for (int i = 1; i <= 5; i++)
@@ -374,7 +399,8 @@ namespace SmartSelect
                 if (iComboNo == 1)
                 {
                     int iModel = Convert.ToInt32(cmb.SelectedValue);
-                    SaveSelectionAttributes(iModel > 0 ? iModel.ToString() : "", objAttributes.ValveModel);
+                    // "Initial Calculation" is model 0; the saving checks read the model as a number.
+                    SaveSelectionAttributes(iModel.ToString(), objAttributes.ValveModel);
                     if (iModel > 0)
                         LoadModelAttributes(iModel);
                     else
@@ -807,9 +833,11 @@ namespace SmartSelect
         /// </summary>
         private void cboFluidType_TextChanged(object sender, EventArgs e)
         {
-            if (cboFluidType.SelectedValue == null)
+            // While the list binds, the value column is not yet set and the value is the text.
+            int iFluidType;
+            if (!int.TryParse(Convert.ToString(cboFluidType.SelectedValue), out iFluidType))
                 return;
-            clsObjectClass.objclquaroDorSelection.PopFluidList(Convert.ToInt32(cboFluidType.SelectedValue), ref cboFluidName);
+            clsObjectClass.objclquaroDorSelection.PopFluidList(iFluidType, ref cboFluidName);
             FillFlowRateUnits();
             ShowServiceRowsForFluid();
             if (IsDataLoading)

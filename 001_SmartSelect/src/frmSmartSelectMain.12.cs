@@ -762,7 +762,7 @@ namespace SmartSelect
                 if (!clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked)
                 {
                     cntxtLineItem.Items["cntmnuLock"].Visible = true;
-                    cntxtLineItem.Items["cntmnuUnLock"].Visible = false;
+                    cntxtLineItem.Items["cntmnuUnlock"].Visible = false;
                     mnuLockUnlock.Image = imglTreeView.Images["LockItem.png"];
                     mnuLockUnlock.Text = "Lock Item";
                 }
@@ -771,7 +771,7 @@ namespace SmartSelect
                     mnuLockUnlock.Text = "Un-Lock Item";
                     mnuLockUnlock.Image = imglTreeView.Images["UnLockItem.png"];
                     cntxtLineItem.Items["cntmnuLock"].Visible = false;
-                    cntxtLineItem.Items["cntmnuUnLock"].Visible = true;
+                    cntxtLineItem.Items["cntmnuUnlock"].Visible = true;
                 }
 
                 // This runs before the project-lock override below, so that the project lock has
@@ -781,7 +781,7 @@ namespace SmartSelect
                 if (clsGlobalVariables.objclsGlobalVariables.G_bIsProjectLocked)
                 {
                     cntxtLineItem.Items["cntmnuLock"].Visible = false;
-                    cntxtLineItem.Items["cntmnuUnLock"].Visible = false;
+                    cntxtLineItem.Items["cntmnuUnlock"].Visible = false;
                 }
 
             }

@@ -118,6 +118,7 @@ namespace SmartSelect
                         // old file's connection is not left open under the new path.
                         SmartSelect.Classes.clsObjectClass.objCommon.CloseConnection(MelvoLin.clsGlobalVariables.objclsGlobalVariables.objOleDbConnProject);
                         MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectFilePath = sFileToSave;
+                        SmartSelect.Classes.clsObjectClass.objCommon.GetConnectionForProject(sFileToSave);
                         RefreshTree();
                         // The title shows version, build date when one is known, and the file
                         // path. Beta releases add " - B". For example, "Title 2.1 - B :- C:\p.csp"

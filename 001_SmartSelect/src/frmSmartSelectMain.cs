@@ -417,6 +417,10 @@ namespace SmartSelect
                     clsObjectClass.clsSmartSelectMain_Instance();
                 }
 
+                // The sizing pages read their lists through it from the first line item on.
+                if (clsObjectClass.objclquaroDorSelection == null)
+                    clsObjectClass.clquaroDorSelection_Instance();
+
                 if (clsObjectClass.objclsUserPreferences == null)	//to Support Server Mode
                 {
                     clsObjectClass.clsUserPreferences_Instance();
@@ -522,14 +526,14 @@ namespace SmartSelect
                         //This block is to open the project using the .MDB path sent by the client
                         clsGlobalVariables.objclsGlobalVariables.sProjectFilePath = sProjectFilePath;
                         clsObjectClass.objCommon.GetConnectionForProject(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath);
-                        RefreshTree();
                         // The attribute info object must exist before InitializeLineItemDataset
                         // and AddNewLineItem use it.
                         if ((clsAttributeInfo.objAttributeInfo == null))
                             clsObjectClass.clsAttributeInfo_Instance();
                         // Index 0 initialises the dataset for the first line item before
-                        // AddNewLineItem is called.
+                        // AddNewLineItem is called; selecting the project node in RefreshTree reads it.
                         clsObjectClass.objCommon.InitializeLineItemDataset(0);
+                        RefreshTree();
                         this.AddNewLineItem();
                     }
                     else

@@ -574,7 +574,7 @@ namespace MelvoLin
                         dsItemNotes.AcceptChanges();
                         for (int i = 0; i < dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows.Count; i++)
                         {
-                            sql = " INSERT INTO item_fnotes(lineid, fnoteid, fnotetitle, fnotedesc, Revision, GroupDesc, Remarks, Is_From_Library, Is_Default,GroupID,Is_Factory_Review,Is_Factory_Review_For_Mallard,LineIndexId,Status,Is_Factory_Review_For_RTK,Is_Factory_Review_For_Hydroseal,Is_Factory_Review_For_Garverex,Is_Factory_Review_For_CIRCOR) VALUES("
+                            sql = " INSERT INTO item_fnotes(lineid, fnoteid, fnotetitle, fnotedesc, Revision, GroupDesc, Remarks, Is_From_Library, Is_Default,GroupID,Is_Factory_Review,Is_Factory_Review_For_Mallard,LineIndexId,Status,Is_Factory_Review_For_RTK,Is_Factory_Review_For_Hydroseal,Is_Factory_Review_For_Garverex,Is_Factory_Review_For_QUAMEVAN) VALUES("
                                 + iLineID.ToString() + ","
                                     + dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i][1].ToString().Replace("'", "''") + ",'"
                                     + dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i][3].ToString().Replace("'", "''") + "','"
@@ -592,9 +592,11 @@ namespace MelvoLin
                                     + (dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Status"] == DBNull.Value ? "null" :
                                     dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Status"].ToString()) + ","
                                     + dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_RTK"].ToString() + ","
-                                    + dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_Hydroseal"].ToString() + ","
+                                    // A library note brings no Hydroseal review flag: it is not one.
+                                    + (dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_Hydroseal"].ToString() == "" ? "False" :
+                                    dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_Hydroseal"].ToString()) + ","
                                     + dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_Garverex"].ToString() + ","
-                                    + dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_CIRCOR"].ToString()
+                                    + dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_QUAMEVAN"].ToString()
                                     + ")";
                             // executing sql
                             cmd.CommandText = sql;

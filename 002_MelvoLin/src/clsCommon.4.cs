@@ -316,6 +316,12 @@ namespace MelvoLin
                         clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ID_Revision"] = "0";
                         clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ID_CustRevision"] = "0";
                         clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ItemStatus"] = "1";
+                        // A new item starts on "Initial Calculation" (model 0) with the preferred
+                        // service-condition headings.
+                        clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ValveModel"] = "0";
+                        string[] sHeadings = { clsGlobalVariables.objclsGlobalVariables.G_sSCFirstHeading, clsGlobalVariables.objclsGlobalVariables.G_sSCSecondHeading, clsGlobalVariables.objclsGlobalVariables.G_sSCThirdHeading, clsGlobalVariables.objclsGlobalVariables.G_sSCFourthHeading, clsGlobalVariables.objclsGlobalVariables.G_sSCFifthHeading };
+                        for (int iHeading = 0; iHeading < sHeadings.Length; iHeading++)
+                            clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ServiceConditionLabel" + (iHeading + 1)] = sHeadings[iHeading];
                     }
                 }
 

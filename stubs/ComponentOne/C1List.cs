@@ -377,7 +377,7 @@ namespace C1.Win.C1List
     /// <summary>
     /// Multi-column combo over a ComboBox. The combo holds one item per source row and shows the
     /// display column (DisplayMember, else the first visible column); SelectedValue is the
-    /// ValueMember field of the selected row.
+    /// ValueMember field (else the first column) of the selected row.
     /// </summary>
     public class C1Combo : ComboBoxContainer, ISupportInitialize, IColumnOwner
     {
@@ -526,18 +526,23 @@ namespace C1.Win.C1List
             return a.Equals(b) || string.Equals(Convert.ToString(a), Convert.ToString(b));
         }
 
+        /// <summary>The ValueMember field, else the first column (callers convert it to an id while DisplayMember is already set).</summary>
+        private string ValueField
+        {
+            get { return m_sValueMember != "" && m_Rows.HasField(m_sValueMember) ? m_sValueMember : (m_Columns.Count > 0 ? m_Columns[0].DataField : DisplayField); }
+        }
+
         public new object SelectedValue
         {
             get
             {
                 int idx = SelectedIndex;
                 if (idx < 0 || idx >= m_Rows.Count) return null;
-                string sField = m_sValueMember != "" && m_Rows.HasField(m_sValueMember) ? m_sValueMember : DisplayField;
-                return m_Rows.GetCell(idx, sField);
+                return m_Rows.GetCell(idx, ValueField);
             }
             set
             {
-                string sField = m_sValueMember != "" && m_Rows.HasField(m_sValueMember) ? m_sValueMember : DisplayField;
+                string sField = ValueField;
                 int found = -1;
                 for (int i = 0; i < m_Rows.Count && found < 0; i++)
                     if (SameValue(m_Rows.GetCell(i, sField), value)) found = i;

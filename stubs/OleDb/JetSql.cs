@@ -28,6 +28,9 @@ namespace JetOleDb
             public string Sql;
             public int ParamCount;
             public List<KeyValuePair<string, string>> Externals = new List<KeyValuePair<string, string>>();
+            // Columns of the outer select list that are a bare literal ("1 AS ItemQty"): Jet types them
+            // statically (Long, Double, Text), SQLite only through a first row.
+            public Dictionary<string, Type> LiteralTypes = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
         }
 
         private sealed class Tok
@@ -53,7 +56,11 @@ namespace JetOleDb
             if (Regex.IsMatch(sSql, @"^\s*ALTER\s+TABLE\s+\S+\s+ALTER\s+COLUMN\b", RegexOptions.IgnoreCase))
                 st.Sql = "";
             else
-                st.Sql = string.Concat(Concat(Rewrite(Tokenize(sSql), st)).Select(t => t.T));
+            {
+                List<Tok> lstTok = Tokenize(sSql);
+                LiteralColumns(lstTok, st);
+                st.Sql = string.Concat(Concat(Rewrite(lstTok, st)).Select(t => t.T));
+            }
             lock (dictCache)
             {
                 if (dictCache.Count > 5000)
@@ -130,6 +137,38 @@ namespace JetOleDb
                 i = j;
             }
             return lst;
+        }
+
+        private static void LiteralColumns(List<Tok> lst, Statement st)
+        {
+            if (lst.Any(x => x.K == 'w' && x.T.Equals("UNION", StringComparison.OrdinalIgnoreCase)))
+                return;
+            List<Tok> lstItem = new List<Tok>();
+            int iDepth = 0;
+            bool bInList = false;
+            foreach (Tok t in lst.Where(x => x.K != ' '))
+            {
+                string u = t.T.ToUpperInvariant();
+                if (!bInList)
+                {
+                    bInList = t.K == 'w' && u == "SELECT";
+                    continue;
+                }
+                if (t.T == "(") iDepth++;
+                if (t.T == ")") iDepth--;
+                bool bEnd = iDepth == 0 && t.K == 'w' && u == "FROM";
+                if (bEnd || (iDepth == 0 && t.T == ","))
+                {
+                    // literal [AS] name
+                    int n = lstItem.Count;
+                    if (n >= 2 && n <= 3 && (lstItem[0].K == 'n' || lstItem[0].K == 's') && (n == 2 || lstItem[1].T.ToUpperInvariant() == "AS") && (lstItem[n - 1].K == 'w' || lstItem[n - 1].K == 'b'))
+                        st.LiteralTypes[lstItem[n - 1].T.Trim('[', ']')] = lstItem[0].K == 's' ? typeof(string) : lstItem[0].T.Contains(".") ? typeof(double) : typeof(int);
+                    lstItem.Clear();
+                    if (bEnd) return;
+                }
+                else if (!(iDepth == 0 && t.K == 'w' && (u == "DISTINCT" || u == "TOP") && lstItem.Count == 0))
+                    lstItem.Add(t);
+            }
         }
 
         private static bool TryDate(string s, out string sLiteral)

@@ -423,7 +423,7 @@ namespace JetOleDb
             try
             {
                 SqliteDataReader r = OleDbException.Run(() => c.ExecuteReader(behavior & ~CommandBehavior.CloseConnection));
-                return new OleDbDataReader(r, c, (behavior & CommandBehavior.CloseConnection) != 0 ? Connection : null);
+                return new OleDbDataReader(r, c, (behavior & CommandBehavior.CloseConnection) != 0 ? Connection : null, st);
             }
             catch
             {
@@ -442,19 +442,30 @@ namespace JetOleDb
         private readonly OleDbConnection objCloseConnection;
         private Type[] arrTypes;
 
-        internal OleDbDataReader(SqliteDataReader reader, SqliteCommand command, OleDbConnection closeConnection)
+        internal OleDbDataReader(SqliteDataReader reader, SqliteCommand command, OleDbConnection closeConnection, JetSql.Statement st)
         {
             rdr = reader;
             cmd = command;
             objCloseConnection = closeConnection;
-            MapTypes();
+            MapTypes(st);
         }
 
-        private void MapTypes()
+        private void MapTypes(JetSql.Statement st)
         {
             arrTypes = new Type[rdr.FieldCount];
+            DataTable dtSchema = null;
             for (int i = 0; i < arrTypes.Length; i++)
+            {
                 arrTypes[i] = JetSql.MapType(rdr.GetDataTypeName(i));
+                if (rdr.HasRows || st == null || arrTypes[i] != typeof(object))
+                    continue;
+                // No row to take an expression's type from: Jet types it statically, a bare literal by its
+                // kind, the rest (CStr, Switch, IIf of texts...) as text.
+                if (st.LiteralTypes.TryGetValue(rdr.GetName(i), out Type t))
+                    arrTypes[i] = t;
+                else if ((dtSchema = dtSchema ?? rdr.GetSchemaTable()).Columns.Contains("IsExpression") && true.Equals(dtSchema.Rows[i]["IsExpression"]))
+                    arrTypes[i] = typeof(string);
+            }
         }
 
         public override int FieldCount => rdr.FieldCount;
@@ -471,7 +482,7 @@ namespace JetOleDb
         {
             bool bMore = OleDbException.Run(rdr.NextResult);
             if (bMore)
-                MapTypes();
+                MapTypes(null);
             return bMore;
         }
 

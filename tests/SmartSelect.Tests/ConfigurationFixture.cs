@@ -45,6 +45,21 @@ namespace SmartSelect.Tests
             catch (System.Reflection.TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 
+        /// <summary>Raises a control's Click event, as a click on it does (PerformClick skips a button on a hidden page).</summary>
+        public static void Click(object oForm, string sControl)
+        {
+            Call(Field<Control>(oForm, sControl), "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>Types a value into a box as a user does: enter it, set the text, leave it.</summary>
+        public static void Type(object oForm, string sControl, string sText)
+        {
+            Control c = Field<Control>(oForm, sControl);
+            Call(c, "OnEnter", EventArgs.Empty);
+            c.Text = sText;
+            Call(c, "OnLeave", EventArgs.Empty);
+        }
+
         /// <summary>A (private) field of an object, e.g. a designer control.</summary>
         public static T Field<T>(object o, string sField)
         {
@@ -56,8 +71,25 @@ namespace SmartSelect.Tests
             throw new MissingFieldException(o.GetType().Name, sField);
         }
 
+        /// <summary>A fresh program start: no instance in clsObjectClass yet (another fixture may have left some).</summary>
+        private static void ClearInstances()
+        {
+            foreach (var fi in ObjectClass.GetFields(All))
+                if (!fi.IsLiteral && !fi.IsInitOnly && !fi.FieldType.IsValueType)
+                    fi.SetValue(null, null);
+        }
+
         public ConfigurationFixture()
         {
+            // Mono: the first use of System.Web's HttpUtility installs System.Web's configuration
+            // system, which in the test host's second AppDomain no longer reads the test's config
+            // file. Use it once, then put a fresh client configuration system back.
+            System.Type.GetType("System.Web.HttpUtility, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")
+                .GetMethod("HtmlDecode", new[] { typeof(string) }).Invoke(null, new object[] { "" });
+            typeof(System.Configuration.ConfigurationManager).GetField("configSystem", All).SetValue(null,
+                Activator.CreateInstance(typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+            ClearInstances();
+            clsGlobalVariables.objclsGlobalVariables = null;
             // The splash screen's file set-up.
             foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
                 if (!File.Exists(Path.Combine(Bin, sFile)))
@@ -91,6 +123,10 @@ namespace SmartSelect.Tests
                 Call(Obj("objclsUserPreferences", "clsUserPreferences_Instance"), "UpdateAppCtrlTable");
                 objCommon.GetConnectionForProject(ProjectFile);
                 Obj("objfrmSmartSelectMain", "frmSmartSelectMain_Instance");
+                // Xvfb has no window manager to maximize the main window: give it the screen, so
+                // that the pages (minimum size about 880x670) fit in its MDI area.
+                Main.WindowState = FormWindowState.Normal;
+                Main.Bounds = Screen.PrimaryScreen.Bounds;
                 Main.Show();
                 Application.DoEvents();
                 G.sDBPath = Bin;
@@ -105,7 +141,7 @@ namespace SmartSelect.Tests
 
         public void Dispose()
         {
-            UiRunner.Run(() => { Main.Dispose(); });
+            UiRunner.Run(() => { Main.Dispose(); ClearInstances(); });
         }
     }
 }

@@ -15,24 +15,25 @@ namespace SmartSelect.Tests
     public class OutputCollection : ICollectionFixture<OutputFixture> { }
 
     /// <summary>
-    /// What the start would set up behind the registration gate (local files, globals, no
-    /// privileges), then the main window opened as the program opens it: its start page creates
-    /// a new project (a copy of Template.mdb made by frmMain's "new project" link, the file name
-    /// typed into the save dialog), which adds the first line item by the program's own code.
+    /// What the start sets up behind the registration gate (local files, the splash screen's
+    /// seeding and globals, no privileges), then the main window opened as the program opens it:
+    /// its start page makes a new project (frmMain's "new project" copies Template.mdb to the file
+    /// named in the save dialog) and adds the first line item; a non-configured item is then added
+    /// from the ribbon, tagged and saved, so the project holds a saved line item.
     /// </summary>
     public class OutputFixture : IDisposable
     {
         public const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        public const string ItemTag = "TAG-OUT-7";
         public static string Bin => AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
         public static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         public static readonly Type ObjectClass = typeof(frmSmartSelectMain).Assembly.GetType("SmartSelect.Classes.clsObjectClass");
         public static frmSmartSelectMain Main => (frmSmartSelectMain)Obj("objfrmSmartSelectMain");
         public static clsCommon Common => (clsCommon)Obj("objCommon");
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "outtests_" + Guid.NewGuid().ToString("N"));
-        public string ProjectFile => Path.Combine(Dir, "P1.csp");
-        public List<string> StartDialogs = new List<string>();
+        public List<string> StartDialogs;
 
-        /// <summary>An instance kept in clsObjectClass, created by its _Instance method when given and still null.</summary>
+        /// <summary>An instance kept in clsObjectClass, made by its _Instance method when given and still null.</summary>
         public static object Obj(string sField, string sInstanceMethod = null)
         {
             if (sInstanceMethod != null && ObjectClass.GetField(sField, All).GetValue(null) == null)
@@ -40,13 +41,15 @@ namespace SmartSelect.Tests
             return ObjectClass.GetField(sField, All).GetValue(null);
         }
 
-        /// <summary>Calls a (private) method; exceptions surface unwrapped.</summary>
+        /// <summary>Calls a (private) method of an object, or of a type when o is a Type; exceptions surface unwrapped.</summary>
         public static object Call(object o, string sMethod, params object[] args)
         {
-            try { return o.GetType().GetMethod(sMethod, All).Invoke(o, args); }
+            Type t = o as Type ?? o.GetType();
+            try { return t.GetMethod(sMethod, All).Invoke(o is Type ? null : o, args); }
             catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 
+        /// <summary>A (private) field, e.g. a designer control.</summary>
         public static T Field<T>(object o, string sField)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
@@ -62,8 +65,88 @@ namespace SmartSelect.Tests
             return Common.FillDataTable(sSql, sConn ?? G.sProjectConnString);
         }
 
+        public static string TextOf(Control c)
+        {
+            string s = "";
+            foreach (Control child in c.Controls)
+                s += (child is Label || child is TextBoxBase ? child.Text + " " : "") + TextOf(child);
+            return s;
+        }
+
+        /// <summary>
+        /// Like UiRunner.Run, for jobs that need their modal dialogs answered: a file dialog gets
+        /// sFile typed in and accepted; a dialog onModal takes (true) is left to it, one it
+        /// waits on (null) is left for now; every other one is closed with Cancel and its text returned.
+        /// </summary>
+        public static List<string> Drive(Action action, string sFile = null, Func<Form, bool?> onModal = null, int timeoutMs = 60000)
+        {
+            var dialogs = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var handled = new HashSet<Form>();
+                var filled = new HashSet<Form>();   // a file dialog still up after its file was given refused it
+                var driver = new System.Windows.Forms.Timer { Interval = 100 };
+                driver.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
+                        if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && sFile != null && filled.Add(f))
+                        {
+                            Field<ComboBox>(Field<object>(f, "owner"), "fileNameComboBox").Text = sFile;
+                            ((Button)f.AcceptButton).PerformClick();
+                        }
+                        else
+                        {
+                            bool? bTaken = onModal == null ? false : onModal(f);
+                            if (bTaken == true)
+                                handled.Add(f);
+                            else if (bTaken == false)
+                            {
+                                dialogs.Add(f.Text + "|" + TextOf(f));
+                                f.DialogResult = DialogResult.Cancel;
+                                f.Close();
+                            }
+                        }
+                    }
+                    handled.RemoveWhere(f => f.IsDisposed || !f.Visible);
+                };
+                driver.Start();
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+                finally { driver.Stop(); }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            if (!thread.Join(timeoutMs))
+                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", dialogs));
+            if (error != null)
+                throw new Exception("UI code failed", error);
+            return dialogs;
+        }
+
+        /// <summary>Runs a (private) handler of a modal form from the message loop, once the form is up.</summary>
+        public static bool Later(Form f, Action act)
+        {
+            f.BeginInvoke(act);
+            return true;
+        }
+
         public OutputFixture()
         {
+            // Under Mono the settings come from the entry program (the test host), not from the
+            // domain's configuration file (App.config here, the program's settings), and the
+            // first System.Web call (HttpUtility, used by the project-info page) swaps the config
+            // system: make that swap now, then give its settings the program's values.
+            Type.GetType("System.Web.HttpUtility, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")
+                .GetMethod("HtmlDecode", new[] { typeof(string) }).Invoke(null, new object[] { "" });
+            var objSettings = System.Configuration.ConfigurationManager.AppSettings;
+            typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly", All).SetValue(objSettings, false);
+            foreach (System.Configuration.KeyValueConfigurationElement kv in System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings)
+                objSettings[kv.Key] = kv.Value;
+
             // The splash screen's file set-up (beside the exe = the test bin folder).
             foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
                 if (!File.Exists(Path.Combine(Bin, sFile)))
@@ -73,75 +156,62 @@ namespace SmartSelect.Tests
                 File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib");
             Directory.CreateDirectory(Dir);
 
-            clsGlobalVariables.GetclsGlobalVariablesInstance();
+            // The test host is not the exe: the exe-relative paths point at the test bin folder.
             string sJet = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
             G.sDBPath = Bin;
             G.sInputConnString = sJet + Bin + "\\Database\\Input.lib;User Id=;Password=;";
             G.sAppCtrlConnString = sJet + Bin + "\\App.ctrl;User Id=;Password=;";
             G.sPricingConnString = sJet + Bin + "\\CIRCORPRBK.lib;User Id=;Password=;";
+            clsAttributeInfo.dbPath = Bin;
             G.sLibraryConnString = sJet + "C:\\QUAMEVANDefault\\Defaults.lib;User Id=;Password=;";
             G.bIsOpenExtProject = false;
+            G.bIsAppLoadedFirstTime = false;
+            G.bIsWelcomeScreenVisited = true;
 
-            Exception error = null;
-            var thread = new Thread(() =>
+            StartDialogs = Drive(() =>
             {
-                bool bNewClicked = false;
-                var driver = new System.Windows.Forms.Timer { Interval = 100 };
-                driver.Tick += (s, e) =>
-                {
-                    File.AppendAllText("/tmp/out/drv.log", DateTime.Now.ToString("HH:mm:ss.fff") + " " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + (x.Modal ? "M" : "") + (x.Visible ? "V" : ""))) + "\n");
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Modal || !f.Visible) continue;
-                        if (f is frmMain)
-                        {
-                            if (bNewClicked) continue;
-                            bNewClicked = true;
-                            f.BeginInvoke((Action)(() => { try { Call(f, "lnkNewProject_LinkClicked", null, null); } catch (Exception ex) { File.AppendAllText("/tmp/out/drv.log", "EX " + ex + "\n"); } File.AppendAllText("/tmp/out/drv.log", "done " + f.DialogResult + " " + G.sProjectFilePath + "\n"); }));
-                        }
-                        else if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
-                        {
-                            object dlg = Field<object>(f, "owner");
-                            Field<ComboBox>(dlg, "fileNameComboBox").Text = ProjectFile;
-                            ((Button)f.AcceptButton).PerformClick();
-                        }
-                        else
-                        {
-                            StartDialogs.Add(f.Text + "|" + TextOf(f)); File.AppendAllText("/tmp/out/drv.log", Environment.StackTrace + "\n");
-                            f.DialogResult = DialogResult.Cancel;
-                            f.Close();
-                        }
-                    }
-                };
-                driver.Start();
-                Application.ThreadException += (s, e) => { if (error == null) error = e.Exception; };
-                try
-                {
-                    Obj("objCommon", "clsCommon_Instance");
-                    Obj("objclsUserPreferences", "clsUserPreferences_Instance");
-                    G.G_sBuildVersion = Common.GetBuildVersion();
-                    Obj("objfrmSmartSelectMain", "frmSmartSelectMain_Instance");
-                    Main.Show();
-                    Application.DoEvents();
-                }
-                catch (Exception ex) { error = ex; }
-                finally { driver.Stop(); }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            if (!thread.Join(60000))
-                throw new TimeoutException("start did not finish");
-            if (error != null)
-                throw new Exception("start failed", error);
-        }
+                // The splash screen's seeding of the local databases and its globals.
+                Obj("objCommon", "clsCommon_Instance");
+                object objPrefs = Obj("objclsUserPreferences", "clsUserPreferences_Instance");
+                G.G_sBuildVersion = Common.GetBuildVersion();
+                Call(objPrefs, "UpdateAppCtrlTable");
+                foreach (string sAttribute in new[] { "Up_UserName", "Up_UserPhone", "UP_UserEmail" })
+                    Call(objPrefs, "UpdateAppCtrlUserPref", sAttribute);
+                if (Common.GetQueryValue("Select AttributeValue from Userpreferences where ID = 70", G.sLibraryConnString).ToString() == string.Empty)
+                    Call(objPrefs, "UpdateSprayWaterCont", "10", "70");
+                G.sCultureSymbol = Common.GetResourceSymbol((string)Call(objPrefs, "GetLanguageInProfile"));
+                G.myCultureInfo = new System.Globalization.CultureInfo(G.sCultureSymbol);
+                G.G_strEnglish = "English";
+                G.G_strMetric = "Metric";
 
-        public static string TextOf(Control c)
-        {
-            string s = "";
-            foreach (Control child in c.Controls)
-                s += (child is Label || child is TextBoxBase ? child.Text + " " : "") + TextOf(child);
-            return s;
+                Exception loadError = null;
+                Application.ThreadException += (s, e) => loadError = loadError ?? e.Exception;
+                Obj("objfrmSmartSelectMain", "frmSmartSelectMain_Instance");
+                Main.Show();
+                Application.DoEvents();
+                if (loadError != null)
+                    throw loadError;
+
+                // The saved line item: a non-configured item added from the ribbon (the first,
+                // unsized item is not kept), tagged on its item page and saved.
+                Call(Main, "mnuAddNonConfigurator_Click", null, null);
+                object objItemInfo = Obj("objfrmItemInfo");
+                Field<C1.Win.C1Command.C1DockingTab>(objItemInfo, "docTabItemInfo").SelectedIndex = 0;
+                DataTable dtTags = (DataTable)Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(objItemInfo, "grdDSHTagsDtl").DataSource;
+                Call(objItemInfo, "mnuAdd_Click", null, EventArgs.Empty);
+                dtTags.Rows[dtTags.Rows.Count - 1]["Description"] = ItemTag;
+                Main.mnuSaveItems_Click(null, null);
+                Application.DoEvents();
+            }, Path.Combine(Dir, "P1.csp"), f =>
+            {
+                // The start page takes its click once its Shown set-up has enabled the tab.
+                if (f is frmMain)
+                    return Field<Control>(f, "docTabOpenNew").Enabled ? Later(f, () => Call(f, "lnkNewProject_LinkClicked", null, null)) : (bool?)null;
+                // "Save the new line item?" about the unsized first item: No.
+                if (f is frmMsgBox && TextOf(f).Contains("new line item"))
+                    return Later(f, () => Call(typeof(frmMsgBox), "btnNo_Click", null, EventArgs.Empty));
+                return false;
+            });
         }
 
         public void Dispose()

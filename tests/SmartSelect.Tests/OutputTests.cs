@@ -1,22 +1,221 @@
 using System;
+using System.Data;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using MelvoLin;
 using Xunit;
 using Xunit.Abstractions;
+using static SmartSelect.Tests.OutputFixture;
 
 namespace SmartSelect.Tests
 {
+    /// <summary>Settings jobs: user preferences (D23) and the factory-note library (D7).</summary>
     [Collection("Output")]
-    public class OutputProbe
+    public class OutputSettingsTests
     {
-        private readonly OutputFixture fx; private readonly ITestOutputHelper o;
-        public OutputProbe(OutputFixture fx, ITestOutputHelper o) { this.fx = fx; this.o = o; }
+        private readonly OutputFixture fx;
+        private readonly ITestOutputHelper output;
+        public OutputSettingsTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
+
         [Fact]
-        public void Probe()
+        public void UserPreferences_Save_WritesPreferenceToDefaultsLib()
         {
-            foreach (var s in fx.StartDialogs) o.WriteLine("dlg: " + s);
-            o.WriteLine("file=" + OutputFixture.G.sProjectFilePath + " exists=" + System.IO.File.Exists(fx.ProjectFile) + " conn=" + OutputFixture.G.sProjectConnString);
-            o.WriteLine("main=" + OutputFixture.Main.Text + " nodes=" + OutputFixture.Main.trvProject.Nodes[0].Nodes.Count);
-            o.WriteLine("li=" + fx.Rows("SELECT COUNT(*) FROM LINEINDEX").Rows[0][0]);
+            string sVelocity = (40 + DateTime.Now.Second % 10).ToString();
+            var dialogs = UiRunner.Run(() =>
+            {
+                Call(Main, "UserPreference");
+                var frm = Field<frmUserPreferences>(Main, "objfrmUserPreferences");
+                // The user's details are mandatory on the form (an unregistered seed has none).
+                foreach (var kv in new[] { ("txtUserName", "Test User"), ("txtUserPhone", "123"), ("txtUserLocation", "Works"), ("txtUserEmail", "user@example.com") })
+                    Field<Control>(frm, kv.Item1).Text = kv.Item2;
+                Field<TextBox>(frm, "txtMaxVelocityLiquid").Text = sVelocity;
+                Call(frm, "btnSave_Click", null, EventArgs.Empty);
+            });
+            foreach (string s in dialogs) output.WriteLine(s);
+            DataTable dt = fx.Rows("SELECT AttributeValue FROM UserPreferences WHERE ID = 10 AND ProfileId = " + G.G_SelectedProfileId, G.sLibraryConnString);
+            Assert.Equal(sVelocity, Convert.ToString(dt.Rows[0][0]));
+        }
+
+        [Fact]
+        public void FactoryNotes_AddAndSave_StoresNoteInLibrary()
+        {
+            string sTitle = "Test note " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var dialogs = Drive(() => Call(Main, "mnuFactoryNotes_Click", null, null), onModal: f => f is frmFactoryNotes
+                ? Later(f, () =>
+                {
+                    Call(f, "cmdAdd_Click", null, EventArgs.Empty);
+                    Field<TextBox>(f, "txtTitle").Text = sTitle;
+                    Field<TextBox>(f, "txtNoteText").Text = "Hydro test at 1.5 x design pressure";
+                    Call(f, "cmdSave_Click", null, EventArgs.Empty);
+                    f.Close();
+                }) : false);
+            foreach (string s in dialogs) output.WriteLine(s);
+            DataTable dt = fx.Rows("SELECT description FROM FactoryNotes WHERE title = '" + sTitle + "'", G.sLibraryConnString);
+            Assert.Equal("Hydro test at 1.5 x design pressure", dt.Rows[0][0].ToString());
+        }
+    }
+
+    /// <summary>Project files: export (D8) and import (D9) of line items as XML.</summary>
+    [Collection("Output")]
+    public class OutputFileTests
+    {
+        private readonly OutputFixture fx;
+        private readonly ITestOutputHelper output;
+        public OutputFileTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
+
+        /// <summary>The export dialog as the main window opens it, its Export pressed (file: the project's name, .xml).</summary>
+        private string Export()
+        {
+            string sXml = Path.ChangeExtension(G.sProjectFilePath.Replace('\\', '/'), ".xml");
+            File.Delete(sXml);
+            foreach (string s in Drive(() => Call(Main, "Export"), onModal: f => f is frmExport
+                ? Later(f, () => { Call(f, "export_Click", null, EventArgs.Empty); f.Close(); }) : false))
+                output.WriteLine(s);
+            return sXml;
+        }
+
+        [Fact]
+        public void Export_WritesXmlWithTheLineItem()
+        {
+            string sXml = Export();
+            Assert.True(File.Exists(sXml));
+            var ds = new DataSet();
+            ds.ReadXml(sXml);
+            // One LineItem element per line item of the project, with its tables (the tag).
+            var exported = ds.Tables["LineItem"].Rows.Cast<DataRow>().Select(r => r["Description"].ToString().Trim()).ToList();
+            foreach (DataRow r in fx.Rows("SELECT Description FROM LINEINDEX WHERE ParentLineId = 0").Rows)
+                Assert.Contains(r[0].ToString(), exported);
+            Assert.Contains(ItemTag, File.ReadAllText(sXml));
+        }
+
+        [Fact]
+        public void Import_OfExportedXml_CreatesLineItem()
+        {
+            string sXml = Export();
+            int iBefore = fx.Rows("SELECT * FROM LINEINDEX").Rows.Count;
+            var dialogs = Drive(() => Call(Main, "ShowImport"), sXml, f => f is frmImport
+                ? Later(f, () =>
+                {
+                    Call(f, "btnImportFile_Click", null, EventArgs.Empty);
+                    var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdItem");
+                    // The item's description is taken in this project: the new one the grid asks for.
+                    grd[0, 4] = "Imported item";
+                    Call(f, "btnImport_Click", null, EventArgs.Empty);
+                    f.Close();
+                }) : false);
+            foreach (string s in dialogs) output.WriteLine(s);
+            Assert.Equal(iBefore + 1, fx.Rows("SELECT * FROM LINEINDEX").Rows.Count);
+            // The whole item came in: its selection row and its tag under the new line item.
+            DataTable dt = fx.Rows("SELECT T.Description FROM LINEINDEX L, NCSELECTION S, NCITEM_TAGS_DTL T WHERE L.LineIndexId = S.LineIndexId AND T.LineIndexId = L.LineIndexId AND L.Description = 'Imported item'");
+            Assert.Contains(ItemTag, dt.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+    }
+
+    /// <summary>Finding line items by tag (D11) and the pricing privilege gate (D12).</summary>
+    [Collection("Output")]
+    public class OutputProjectTests
+    {
+        private readonly OutputFixture fx;
+        private readonly ITestOutputHelper output;
+        public OutputProjectTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
+
+        [Fact]
+        public void SearchTag_FindsTaggedItem_AndSelectsItInTree()
+        {
+            int iFound = -1;
+            var dialogs = Drive(() => Call(Main, "SearchTag"), onModal: f => f is frmSearchTag
+                ? Later(f, () =>
+                {
+                    Field<TextBox>(f, "txtTag").Text = ItemTag;
+                    Field<C1.Win.C1List.C1Combo>(f, "cboCondition").SelectedValue = 0;   // Equals
+                    Call(f, "btnSearch_Click", null, EventArgs.Empty);
+                    var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
+                    if (grd.RowCount > 0)
+                    {
+                        grd.Row = 0;
+                        Call(f, "grdLineItem_DoubleClick", grd, EventArgs.Empty);
+                        iFound = G.G_iSetLineId;
+                    }
+                    if (!f.IsDisposed) f.Close();
+                }) : false);
+            foreach (string s in dialogs) output.WriteLine(s);
+            Assert.True(iFound > 0, "no line item found by its tag");
+            Assert.Equal(ItemTag, fx.Rows("SELECT Description FROM NCITEM_TAGS_DTL WHERE SerialNo = '2' AND LineIndexId = " + iFound).Rows[0][0]);
+            Assert.Equal(iFound.ToString(), Main.trvProject.SelectedNode.Tag.ToString());
+        }
+
+        [Fact]
+        public void Pricing_WithoutPricingPrivilege_IsHidden()
+        {
+            Assert.DoesNotContain("1", clsGlobalVariables.G_sLocalPrivilegesStatus);
+            UiRunner.Run(() => Main.SetBrandPricingPrivilege());
+            Assert.False(Field<C1.Win.C1Command.C1Command>(Main, "mnuPricing").Visible);
+            Assert.False(Field<C1.Win.C1Command.C1Command>(Main, "mnuUploadCR").Visible);
+            Assert.False(G.bBrandPricingEnabled);
+        }
+
+        [Fact]
+        public void SaveAs_SwitchesToCopyWithNewLineItemGuids()
+        {
+            string sOld = G.sProjectConnString;
+            DataTable dtOld = fx.Rows("SELECT LineIndexId, LineItemGUID FROM LINEINDEX ORDER BY LineIndexId");
+            string sNew = Path.Combine(fx.Dir, "Copy" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
+            foreach (string s in Drive(() => Call(Main, "SaveAs"), sNew))
+                output.WriteLine(s);
+            Assert.True(File.Exists(sNew));
+            // The program now works on the copy: its path and its connection.
+            Assert.Equal(sNew, G.sProjectFilePath.Replace('\\', '/'));
+            Assert.Contains(sNew, G.sProjectConnString.Replace('\\', '/'));
+            // Same line items, each with a GUID of its own; the original file keeps its own.
+            DataTable dtNew = fx.Rows("SELECT LineIndexId, LineItemGUID FROM LINEINDEX ORDER BY LineIndexId");
+            Assert.Equal(dtOld.Rows.Count, dtNew.Rows.Count);
+            for (int i = 0; i < dtOld.Rows.Count; i++)
+                Assert.NotEqual(dtOld.Rows[i][1].ToString(), dtNew.Rows[i][1].ToString());
+            Assert.Equal(dtOld.Rows[0][1].ToString(), fx.Rows("SELECT LineItemGUID FROM LINEINDEX ORDER BY LineIndexId", sOld).Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void OpenOlderProject_UpgradesItToCurrentVersion()
+        {
+            string sOld = Path.Combine(fx.Dir, "Old" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
+            File.Copy(G.sProjectFilePath.Replace('\\', '/'), sOld);
+            string sOldConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sOld + ";User Id=;Password=;";
+            OutputFixture.Common.ExecuteQuery("UPDATE PROJECTINFO SET BuildVersion = 'v15.3.0'", sOldConn);
+            string sAppVersion = fx.Rows("SELECT BuildVersion FROM Version", G.sInputConnString).Rows[0][0].ToString();
+            var dialogs = Drive(() => Call(Main, "OpenProject"), sOld, f =>
+            {
+                if (f is frmMsgBox && TextOf(f).Contains("Do you want to upgrade the project file"))
+                    return Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty));
+                if (f is frmUpdateVersion)
+                    return Field<Control>(f, "btnOk").Visible ? Later(f, () => Call(f, "btnOk_Click_1", null, EventArgs.Empty)) : (bool?)null;
+                return false;
+            });
+            foreach (string s in dialogs) output.WriteLine(s);
+            Assert.Equal(sOld, G.sProjectFilePath.Replace('\\', '/'));
+            Assert.Equal(sAppVersion, fx.Rows("SELECT BuildVersion FROM PROJECTINFO", sOldConn).Rows[0][0].ToString());
+        }
+
+        /// <summary>
+        /// Report output for the saved (non-configured) item: with no pricing privilege every
+        /// price report is hidden, and such an item has no other sheet, so nothing is written.
+        /// </summary>
+        [Fact]
+        public void SpecSheet_NonConfiguredItemWithoutPricing_WritesNoReport()
+        {
+            string sPdf = Path.Combine(fx.Dir, "Spec" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+            bool bPriceHidden = false;
+            var dialogs = Drive(() => Call(Main, "Specsheet"), sPdf, f => f is frmSpecSheet
+                ? Later(f, () =>
+                {
+                    bPriceHidden = !Field<CheckBox>(f, "chkPriceSheet").Visible && !Field<CheckBox>(f, "chkPriceSummarySheet").Visible;
+                    Call(f, "btnGenSpecSheet_Click", null, EventArgs.Empty);
+                    f.Close();
+                }) : false);
+            foreach (string s in dialogs) output.WriteLine(s);
+            Assert.True(bPriceHidden);
+            Assert.Contains(dialogs, s => s.Contains("Non configurator contains only Cover Letter Sheet and Item Price Sheet"));
+            Assert.False(File.Exists(sPdf));
         }
     }
 }

@@ -3,20 +3,38 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 
+// The program keeps its state in statics and Mono's WinForms is not safe across threads at once.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// Runs WinForms code on its own STA thread with a message loop. Every modal dialog that opens
+    /// Runs WinForms code on one shared STA thread, one action at a time. Every modal dialog that opens
     /// meanwhile (message boxes, frmMsgBox, prompts) is closed with Cancel and its text recorded, so
     /// a test never waits on a user. Fails when the code does not finish in time.
     /// </summary>
     public static class UiRunner
     {
+        private static System.Collections.Concurrent.BlockingCollection<Action> queue = new System.Collections.Concurrent.BlockingCollection<Action>();
+        private static Thread uiThread;
+
         public static List<string> Run(Action action, int timeoutMs = 60000)
         {
             var dialogs = new List<string>();
             Exception error = null;
-            var thread = new Thread(() =>
+            var done = new ManualResetEvent(false);
+            lock (typeof(UiRunner))
+            {
+                if (uiThread == null)
+                {
+                    var actions = queue;
+                    uiThread = new Thread(() => { foreach (Action a in actions.GetConsumingEnumerable()) a(); });
+                    uiThread.SetApartmentState(ApartmentState.STA);
+                    uiThread.IsBackground = true;
+                    uiThread.Start();
+                }
+            }
+            queue.Add(() =>
             {
                 var closer = new System.Windows.Forms.Timer { Interval = 200 };
                 closer.Tick += (s, e) =>
@@ -35,15 +53,20 @@ namespace SmartSelect.Tests
                     }
                 };
                 closer.Start();
+                // A fixture that closed the main window leaves the program's cached forms disposed.
+                foreach (var fi in typeof(SmartSelect.frmSmartSelectMain).Assembly.GetType("SmartSelect.Classes.clsObjectClass").GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+                    if (fi.GetValue(null) is Form cached && cached.IsDisposed)
+                        fi.SetValue(null, null);
                 try { action(); }
                 catch (Exception ex) { error = ex; }
-                finally { closer.Stop(); }
+                finally { closer.Stop(); closer.Dispose(); done.Set(); }
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            if (!thread.Join(timeoutMs))
+            if (!done.WaitOne(timeoutMs))
+            {
+                // The stuck thread is left behind; the next run gets a thread of its own.
+                lock (typeof(UiRunner)) { queue = new System.Collections.Concurrent.BlockingCollection<Action>(); uiThread = null; }
                 throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", dialogs));
+            }
             if (error != null)
                 throw new Exception("UI code failed", error);
             return dialogs;

@@ -31,6 +31,9 @@ namespace SmartSelect.Classes
             frmUpdateVersion FrmUpVer = new frmUpdateVersion();
             try
             {
+                // The checks below read the chosen file both by its path and through the project
+                // connection string, so the connection string is pointed at it first.
+                clsObjectClass.objCommon.GetConnectionForProject(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectFilePath);
                 // The order of the branches matters. A matching version that still has a Mallard
                 // line item goes straight to UpgradeProject. Any version mismatch takes the older
                 // or newer file path. A matching version then only needs either a version stamp or

@@ -1,0 +1,328 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using MelvoLin;
+using Microsoft.Win32;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// Behind the registration gate: the local files and globals the splash screen sets up
+    /// (files beside the exe, which for the test is the test bin folder; culture; the user
+    /// country the first-run preferences save), then the main window shown as after S7, whose
+    /// start page gets "Create New Project file" with the save dialog answered.
+    /// All of it runs on one UI thread that lives as long as the fixture: it answers file
+    /// dialogs with <see cref="FileAnswer"/>, the program's message box with
+    /// <see cref="MsgAnswer"/>, and cancels any other modal form, recording its text.
+    /// </summary>
+    public sealed class MainWindowFixture : IDisposable
+    {
+        private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        public static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "mainwindow_" + Guid.NewGuid().ToString("N"));
+        public string FileAnswer;
+        public DialogResult MsgAnswer = DialogResult.Cancel;
+        public string Project;
+        public List<string> LoadDialogs;
+        public string LoadTitle;
+        public string[] LoadNodes;
+        private readonly List<string> lstDialogs = new List<string>();
+        private readonly Thread thread;
+        private Control ctlInvoker;
+
+        public static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        public static Type ObjectClass => typeof(frmSmartSelectMain).Assembly.GetType("SmartSelect.Classes.clsObjectClass");
+        public static object Obj(string sField) => ObjectClass.GetField(sField, All).GetValue(null);
+        public static frmSmartSelectMain Main => (frmSmartSelectMain)Obj("objfrmSmartSelectMain");
+        public static T Field<T>(object o, string sField) => StartTests.Field<T>(o, sField);
+
+        public static object Call(object o, string sMethod, params object[] args)
+        {
+            try { return o.GetType().GetMethod(sMethod, All).Invoke(o, args); }
+            catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
+        }
+
+        public MainWindowFixture()
+        {
+            // Mono: the first use of System.Web's HttpUtility (the item notes decode their text with it)
+            // installs System.Web's configuration system, which in the test host's second AppDomain no
+            // longer reads the test's config file (in the program's own domain it does). Use it once,
+            // then put a fresh client configuration system back.
+            Type.GetType("System.Web.HttpUtility, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")
+                .GetMethod("HtmlDecode", new[] { typeof(string) }).Invoke(null, new object[] { "" });
+            Assembly asmConfig = typeof(System.Configuration.ConfigurationManager).Assembly;
+            typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)
+                .SetValue(null, Activator.CreateInstance(asmConfig.GetType("System.Configuration.ClientConfigurationSystem"), true));
+            Directory.CreateDirectory(Dir);
+            foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
+                if (!File.Exists(Path.Combine(Bin, sFile)))
+                    File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile));
+            // A fresh default library, as the splash copies it on a first start.
+            Directory.CreateDirectory("/QUAMEVANDefault");
+            File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib", true);
+            Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\RendaFen\\MRU", false);
+
+            var evReady = new ManualResetEvent(false);
+            thread = new Thread(() =>
+            {
+                Application.ThreadException += (s, e) => { lock (lstDialogs) lstDialogs.Add("UNHANDLED " + e.Exception); };
+                ctlInvoker = new Control();
+                ctlInvoker.CreateControl();
+                var tmrAnswer = new System.Windows.Forms.Timer { Interval = 100 };
+                tmrAnswer.Tick += (s, e) => Answer();
+                tmrAnswer.Start();
+                evReady.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            evReady.WaitOne();
+
+            Project = Path.Combine(Dir, "Q100.csp");
+            LoadDialogs = Run(() =>
+            {
+                clsGlobalVariables.GetclsGlobalVariablesInstance();
+                string sJet = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
+                G.sDBPath = Bin;
+                G.sInputConnString = sJet + Bin + "\\Database\\Input.lib;User Id=;Password=;";
+                G.sAppCtrlConnString = sJet + Bin + "\\App.ctrl;User Id=;Password=;";
+                G.sPricingConnString = sJet + Bin + "\\CIRCORPRBK.lib;User Id=;Password=;";
+                G.sLibraryConnString = sJet + "/QUAMEVANDefault\\Defaults.lib;User Id=;Password=;";
+                G.bIsOpenExtProject = false;
+                ObjectClass.GetMethod("clsCommon_Instance").Invoke(null, null);
+                ObjectClass.GetMethod("clsUserPreferences_Instance").Invoke(null, null);
+                object objPrefs = Obj("objclsUserPreferences");
+                Call(objPrefs, "UpdateAppCtrlTable");
+
+                Call(objPrefs, "UpdateUserDefaults", "UP_UserCountry", "3", 1);
+                G.sCultureSymbol = ((clsCommon)Obj("objCommon")).GetResourceSymbol((string)Call(objPrefs, "GetLanguageInProfile"));
+                G.myCultureInfo = new CultureInfo(G.sCultureSymbol);
+                G.myCultureInfo.NumberFormat.NumberDecimalSeparator = ".";
+                G.myCultureInfo.DateTimeFormat.ShortDatePattern = "MM/dd/yyyy";
+                G.G_strEnglish = "English";
+                G.G_strMetric = "Metric";
+                G.bIsWelcomeScreenVisited = true;
+                ObjectClass.GetField("objfrmSmartSelectMain", All).SetValue(null, null);
+                ObjectClass.GetField("objfrmMain", All).SetValue(null, null);
+                ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
+
+                Main.Show();
+                LoadTitle = Main.Text;
+                TreeView trv = Field<TreeView>(Main, "trvProject");
+                LoadNodes = trv.Nodes.Count == 0 ? new string[0] : trv.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+            }, Project);
+        }
+
+        /// <summary>Runs code on the UI thread; returns the texts of the dialogs it met.</summary>
+        public List<string> Run(Action action, string sFile = null, DialogResult msgAnswer = DialogResult.Cancel, int iTimeoutMs = 20000)
+        {
+            lock (lstDialogs)
+            {
+                lstDialogs.Clear();
+                FileAnswer = sFile;
+                MsgAnswer = msgAnswer;
+            }
+            Exception exError = null;
+            var evDone = new ManualResetEvent(false);
+            ctlInvoker.BeginInvoke((MethodInvoker)(() =>
+            {
+                try { action(); Application.DoEvents(); }
+                catch (Exception ex) { exError = ex; }
+                finally { evDone.Set(); }
+            }));
+            if (!evDone.WaitOne(iTimeoutMs))
+                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", lstDialogs));
+            if (exError != null)
+                throw new Exception("UI code failed", exError);
+            lock (lstDialogs)
+                return new List<string>(lstDialogs);
+        }
+
+        /// <summary>Rows of the open project.</summary>
+        public DataTable Rows(string sSql) => ((clsCommon)Obj("objCommon")).FillDataTable(sSql, G.sProjectConnString);
+
+        private void Answer()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Visible || !f.Modal)
+                    continue;
+                if (f is frmMain)
+                {
+                    // The start page: a new project.
+                    if (f.Tag == null)
+                    {
+                        f.Tag = "clicked";
+                        ctlInvoker.BeginInvoke((MethodInvoker)(() => Call(f, "lnkNewProject_LinkClicked", null, null)));
+                    }
+                    continue;
+                }
+                FieldInfo fiOwner = f.GetType().GetField("owner", All);
+                if (fiOwner != null && fiOwner.GetValue(f) is FileDialog dlg && FileAnswer != null)
+                {
+                    // Mono's file dialog: type the file name and press Save/Open.
+                    Field<ComboBox>(dlg, "fileNameComboBox").Text = FileAnswer;
+                    Button btnOpenSave = Field<Button>(dlg, "openSaveButton");
+                    FileAnswer = null;
+                    ctlInvoker.BeginInvoke((MethodInvoker)(() => btnOpenSave.PerformClick()));
+                    continue;
+                }
+                string sText = f.Text + "|" + TextOf(f) + (f.GetType().Assembly == typeof(Form).Assembly ? string.Join(" ", f.GetType().GetFields(All).Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f))) : "");
+                lock (lstDialogs)
+                    lstDialogs.Add(sText);
+                if (f is frmMsgBox)
+                    frmMsgBox.msgBoxResult = MsgAnswer;
+                f.DialogResult = DialogResult.Cancel;
+                f.Close();
+            }
+        }
+
+        private static string TextOf(Control c)
+        {
+            string s = "";
+            foreach (Control child in c.Controls)
+                s += (child is Label || child is TextBoxBase ? child.Text + " " : "") + TextOf(child);
+            return s;
+        }
+
+        public void Dispose()
+        {
+            try
+            {
+                Run(() => { Main.Dispose(); Application.ExitThread(); });
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+
+    [Collection("Start and main window")]
+    public class MainWindowTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public MainWindowTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        private static frmSmartSelectMain Main => MainWindowFixture.Main;
+        private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
+        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
+
+        /// <summary>S8: behind the gate the main window loads with its menu tabs and toolbars, the project tree and the status bar, and the commands of the main-window jobs reach their handlers.</summary>
+        [Fact]
+        public void MainWindowLoadsWithMenusTreeAndStatusBarAndCommandsReachTheirHandlers()
+        {
+            Assert.DoesNotContain(fx.LoadDialogs, d => d.StartsWith("UNHANDLED"));
+            Assert.True(Main.Visible);
+            var tabs = MainWindowFixture.Field<C1.Win.C1Command.C1DockingTab>(Main, "docTabMainMenu");
+            Assert.True(tabs.TabPages.Count >= 5 && tabs.Visible, "menu tabs");
+            Assert.All(new[] { "tbarProject", "tbarItems", "tbarConfiguration" }, n => Assert.NotEmpty(MainWindowFixture.Field<C1.Win.C1Command.C1ToolBar>(Main, n).CommandLinks.Cast<object>()));
+            Control stbar = MainWindowFixture.Field<Control>(Main, "stbarStrip");
+            Assert.True(stbar.Visible && stbar.FindForm() == Main, "status bar on the window");
+            Assert.True(Tree.Visible && Tree.FindForm() == Main && Tree.Nodes.Count == 1, "project tree");
+
+            // Ribbon commands and context-menu items of jobs M1-M42 (JOBS.md 2.1-2.4, 2.6).
+            string[] arrCommands = { "cmdNewProject", "mnuOpenProject", "mnuSaveAsProj", "mnuProjectInfo", "mnuImportPrjInfo", "mnuExportProject", "mnuImportProj",
+                "mnuSearchTag", "mnuExitApp", "mnuAddNewCV", "mnuAddNewDeSH", "mnuAddNonConfigurator", "mnuAddNewSCV", "mnuAddNewBallValve", "mnuAddPRDS",
+                "mnuSizingSelect", "mnuMaterial", "mnuActuator", "mnuAccessories", "mnuItemInformation", "mnuItemFactoryNotes", "mnuPricing", "mnuOrifice",
+                "mnuEngDetails", "mnuQuickSize", "mnuSaveItems", "mnuCopy", "mnuDeleteItems", "mnuLockUnlock", "mnuAddNewHS", "cmdNewLineItem" };
+            var fiClick = typeof(C1.Win.C1Command.C1Command).GetField("Click", BindingFlags.Instance | BindingFlags.NonPublic);
+            Assert.Equal(new string[0], arrCommands.Where(n => fiClick.GetValue(Command(n)) == null).ToArray());
+            string[] arrItems = { "cntmnuAddLineItemProj", "cntmnuCopyItem", "cntmnuDeleteItem", "cntmnuSave", "cntmnuLock", "cntmnuUnlock", "cntxmnuUnlock",
+                "cntmnuExportProject", "cntmnuImportProject", "cntmnuSearchTagProj", "cntmnuAddHSPRV", "cntmnuAddSCV", "cntmnuAddDSH", "cntmnuAddNC" };
+            object objClickKey = (typeof(ToolStripItem).GetField("ClickEvent", BindingFlags.Static | BindingFlags.NonPublic)
+                ?? typeof(ToolStripItem).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic)).GetValue(null);
+            var piEvents = typeof(System.ComponentModel.Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic);
+            Assert.Equal(new string[0], arrItems.Where(n => ((System.ComponentModel.EventHandlerList)piEvents.GetValue(MainWindowFixture.Field<ToolStripItem>(Main, n)))[objClickKey] == null).ToArray());
+        }
+
+        /// <summary>M1: the start page's "Create New Project file" makes the chosen *.csp a copy of Template.mdb, records it in the recent list and shows it with a first control-valve item.</summary>
+        [Fact]
+        public void NewProjectLinkCreatesTheProjectFileAndTheWindowShowsIt()
+        {
+            Assert.True(File.Exists(fx.Project));
+            Assert.Equal(new[] { "LINEINDEX", "PRICINGHDR", "PROJECTINFO", "SELECTION" },
+                ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable("SELECT name FROM sqlite_master WHERE name IN ('LINEINDEX','PRICINGHDR','PROJECTINFO','SELECTION') ORDER BY name",
+                    "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fx.Project + ";").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            Assert.EndsWith("Q100.csp", fx.LoadTitle);
+            Assert.Equal(new[] { "Line Item1" }, fx.LoadNodes);
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\RendaFen\\MRU"))
+                Assert.Contains(fx.Project, key.GetValueNames().Select(n => key.GetValue(n).ToString()));
+        }
+
+        /// <summary>M33: the ribbon's delete, confirmed, removes the selected line item from the tree.</summary>
+        [Fact]
+        public void DeleteRemovesTheSelectedLineItem()
+        {
+            int iBefore = 0;
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                Tree.SelectedNode = Tree.Nodes[0].Nodes[Tree.Nodes[0].Nodes.Count - 1];
+                iBefore = Tree.Nodes[0].Nodes.Count;
+                Command("mnuDeleteItems").PerformClick();
+            }, null, DialogResult.Yes);
+            Assert.True(iBefore > 0, "a line item to delete");
+            Assert.Contains(lstDialogs, d => d.Contains("delete"));
+            Assert.Equal(iBefore - 1, Tree.Nodes[0].Nodes.Count);
+        }
+
+        /// <summary>M3: a recent project (the fixture's new project) reopens through the start page's recent link without the upgrade prompt, its version stamped as the build's.</summary>
+        [Fact]
+        public void RecentProjectReopensWithoutUpgradePrompt()
+        {
+            var frm = (frmMain)MainWindowFixture.Obj("objfrmMain");
+            string sStamp = null;
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                sStamp = Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue("SELECT BuildVersion FROM PROJECTINFO", G.GetProjectFilePath()));
+                MainWindowFixture.Call(frm, "LinkClick", "1\\" + fx.Project);
+            });
+            Assert.Equal(new string[0], lstDialogs);
+            Assert.Equal(((clsCommon)MainWindowFixture.Obj("objCommon")).GetBuildVersion(), sStamp);
+            Assert.Equal(fx.Project, G.sProjectFilePath);
+            Assert.NotEmpty(Tree.Nodes[0].Nodes);
+        }
+
+        /// <summary>M2 (upgrade): opening a project of this build that lacks a template table adds the table from the template schema.</summary>
+        [Fact]
+        public void OpenProjectMissingATableAddsIt()
+        {
+            string sOld = Path.Combine(fx.Dir, "Old.csp");
+            File.Copy(fx.Project, sOld, true);
+            string sConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sOld + ";";
+            var objCommon = (clsCommon)MainWindowFixture.Obj("objCommon");
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                objCommon.ExecuteQuery("DROP TABLE LEAKAGECALCULATOR", sConn);
+                G.sProjectFilePath = sOld;
+                Assert.True((bool)MainWindowFixture.Call(MainWindowFixture.Obj("objclsSmartSelectMain"), "UpgradationRoutine"));
+            });
+            Assert.Equal(new string[0], lstDialogs);
+            Assert.True(objCommon.IsTableExist("LEAKAGECALCULATOR", sConn));
+        }
+
+        /// <summary>M14: the ribbon's "Add control valve" adds a LINEINDEX row and a tree node for the new item.</summary>
+        [Fact]
+        public void AddControlValveAddsLineIndexRowAndTreeNode()
+        {
+            int iNodes = 0, iRows = 0;
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                iNodes = Tree.Nodes[0].Nodes.Count;
+                iRows = fx.Rows("SELECT * FROM LINEINDEX").Rows.Count;
+                Command("mnuAddNewCV").PerformClick();
+            }, null, DialogResult.No);
+            Assert.True(lstDialogs.Count == 1 && lstDialogs[0].Contains("save the new line item"), string.Join(" / ", lstDialogs));
+            Assert.Equal(iNodes + 1, Tree.Nodes[0].Nodes.Count);
+            Assert.Equal(iRows + 1, fx.Rows("SELECT * FROM LINEINDEX").Rows.Count);
+        }
+    }
+}
