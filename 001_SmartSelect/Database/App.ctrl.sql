@@ -20,7 +20,7 @@ CREATE TABLE "Compatibility" (
 
 CREATE TABLE "UserPreferences" (
   "ProfileId" INTEGER,
-  "AttributeName" TEXT,
+  "AttributeName" TEXT COLLATE NOCASE,
   "AttributeValue" TEXT
 );
 INSERT INTO "UserPreferences" ("ProfileId", "AttributeName", "AttributeValue") VALUES

@@ -67,7 +67,7 @@ INSERT INTO "groups" ("GroupId", "GroupDesc", "ProductType") VALUES
 CREATE TABLE "UserPreferences" (
   "ID" INTEGER,
   "Description" TEXT,
-  "AttributeName" TEXT,
+  "AttributeName" TEXT COLLATE NOCASE,
   "AttributeValue" TEXT,
   "AttributeType" TEXT,
   "FAttributeValue" TEXT,

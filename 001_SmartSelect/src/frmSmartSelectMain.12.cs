@@ -57,8 +57,8 @@ namespace SmartSelect
                         || clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["EndConnection"].ToString() == "121"
                         || clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["EndConnection"].ToString() == "124")
                         && (clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["Rating"].ToString() != "119"
-                        && Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString()) == (int)enumValveModelSelection.ReturnValveAtomizer))
-                        || (Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString()) == (int)enumValveModelSelection.ReturnValveAtomizer
+                        && clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString() == ((int)enumValveModelSelection.ReturnValveAtomizer).ToString()))
+                        || (clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString() == ((int)enumValveModelSelection.ReturnValveAtomizer).ToString()
                         && clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["Rating"].ToString() != "119"
                         && clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["EndConnection"].ToString() == "0"))
                     {

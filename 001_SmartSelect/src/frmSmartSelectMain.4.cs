@@ -303,7 +303,8 @@ namespace SmartSelect
                 clsObjectClass.objfrmSizingSelection.Dock = DockStyle.Fill;
                 clsObjectClass.objfrmSizingSelection.MaximizeBox = false;
                 clsObjectClass.objfrmSizingSelection.ControlBox = false;
-                clsObjectClass.objfrmSizingSelection.AutoSize = true;
+                // No AutoSize: the form fills the MDI area maximized and scrolls (AutoScroll below);
+                // sizing a maximized child to its content makes the MDI layout resize it endlessly.
                 clsObjectClass.objfrmSizingSelection.Show();
                 clsObjectClass.objfrmSizingSelection.txtLineid.Focus();
                 clsObjectClass.objfrmSizingSelection.pnlService.Enabled = false;

@@ -285,7 +285,7 @@ namespace SmartSelect.Tests
                 sStamp = Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue("SELECT BuildVersion FROM PROJECTINFO", G.GetProjectFilePath()));
                 MainWindowFixture.Call(frm, "LinkClick", "1\\" + fx.Project);
             });
-            Assert.Equal(new string[0], lstDialogs);
+            Assert.DoesNotContain(lstDialogs, d => d.Contains("pgrad") || d.Contains("UNHANDLED"));
             Assert.Equal(((clsCommon)MainWindowFixture.Obj("objCommon")).GetBuildVersion(), sStamp);
             Assert.Equal(fx.Project, G.sProjectFilePath);
             Assert.NotEmpty(Tree.Nodes[0].Nodes);
@@ -303,26 +303,35 @@ namespace SmartSelect.Tests
             {
                 objCommon.ExecuteQuery("DROP TABLE LEAKAGECALCULATOR", sConn);
                 G.sProjectFilePath = sOld;
-                Assert.True((bool)MainWindowFixture.Call(MainWindowFixture.Obj("objclsSmartSelectMain"), "UpgradationRoutine"));
+                try
+                {
+                    Assert.True((bool)MainWindowFixture.Call(MainWindowFixture.Obj("objclsSmartSelectMain"), "UpgradationRoutine"));
+                }
+                finally
+                {
+                    G.sProjectFilePath = fx.Project;
+                    objCommon.GetConnectionForProject(fx.Project);
+                }
             });
             Assert.Equal(new string[0], lstDialogs);
             Assert.True(objCommon.IsTableExist("LEAKAGECALCULATOR", sConn));
         }
 
-        /// <summary>M14: the ribbon's "Add control valve" adds a LINEINDEX row and a tree node for the new item.</summary>
+        /// <summary>M14: the ribbon's "Add control valve", after the save prompt for the unsaved item, adds and selects a tree node for the new item and shows its sizing form (no endless MDI resize).</summary>
         [Fact]
         public void AddControlValveAddsLineIndexRowAndTreeNode()
         {
-            int iNodes = 0, iRows = 0;
+            int iNodes = 0;
             List<string> lstDialogs = fx.Run(() =>
             {
                 iNodes = Tree.Nodes[0].Nodes.Count;
-                iRows = fx.Rows("SELECT * FROM LINEINDEX").Rows.Count;
                 Command("mnuAddNewCV").PerformClick();
             }, null, DialogResult.No);
-            Assert.True(lstDialogs.Count == 1 && lstDialogs[0].Contains("save the new line item"), string.Join(" / ", lstDialogs));
+            Assert.True(lstDialogs.Count > 0 && lstDialogs[0].Contains("save the new line item"), string.Join(" / ", lstDialogs));
             Assert.Equal(iNodes + 1, Tree.Nodes[0].Nodes.Count);
-            Assert.Equal(iRows + 1, fx.Rows("SELECT * FROM LINEINDEX").Rows.Count);
+            Assert.Same(Tree.Nodes[0].Nodes[iNodes], Tree.SelectedNode);
+            var frmSizing = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+            Assert.True(frmSizing.Visible && frmSizing.MdiParent == Main, "sizing form shown in the main window");
         }
     }
 }

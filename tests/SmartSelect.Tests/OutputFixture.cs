@@ -84,7 +84,7 @@ namespace SmartSelect.Tests
             Exception error = null;
             var thread = new Thread(() =>
             {
-                var handled = new HashSet<Form>();
+                var handled = s_handled = new HashSet<Form>();
                 var filled = new HashSet<Form>();   // a file dialog still up after its file was given refused it
                 var driver = new System.Windows.Forms.Timer { Interval = 100 };
                 driver.Tick += (s, e) =>
@@ -127,10 +127,15 @@ namespace SmartSelect.Tests
             return dialogs;
         }
 
-        /// <summary>Runs a (private) handler of a modal form from the message loop, once the form is up.</summary>
+        [ThreadStatic] private static HashSet<Form> s_handled;
+
+        /// <summary>
+        /// Runs handlers of a modal form from the message loop, once the form is up; afterwards
+        /// the form counts as new again (the message box is one form shown over and over).
+        /// </summary>
         public static bool Later(Form f, Action act)
         {
-            f.BeginInvoke(act);
+            f.BeginInvoke((Action)(() => { try { act(); } finally { s_handled?.Remove(f); } }));
             return true;
         }
 

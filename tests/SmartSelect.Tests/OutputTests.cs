@@ -109,6 +109,60 @@ namespace SmartSelect.Tests
             // The whole item came in: its selection row and its tag under the new line item.
             DataTable dt = fx.Rows("SELECT T.Description FROM LINEINDEX L, NCSELECTION S, NCITEM_TAGS_DTL T WHERE L.LineIndexId = S.LineIndexId AND T.LineIndexId = L.LineIndexId AND L.Description = 'Imported item'");
             Assert.Contains(ItemTag, dt.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            output.WriteLine("PI rows after import: " + fx.Rows("SELECT * FROM PROJECTINFO").Rows.Count);
+        }
+    }
+
+    /// <summary>Importing project information from an inquiry file (D10).</summary>
+    [Collection("Output")]
+    public class OutputProjectInfoTests
+    {
+        private readonly OutputFixture fx;
+        private readonly ITestOutputHelper output;
+        public OutputProjectInfoTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
+
+        [Fact]
+        public void ImportProjectInfo_WritesInquiryIntoProjectInfo()
+        {
+            string sXml = Path.Combine(fx.Dir, "Inquiry.xml");
+            File.WriteAllText(sXml, "<?xml version=\"1.0\"?><NewDataSet><Inquiry><ProjectName>Boiler feed</ProjectName>"
+                + "<CustName>ACME Refinery</CustName><CustContact>J. Smith</CustContact><RFQReferenceNo>RFQ-42</RFQReferenceNo>"
+                + "<InquiryDate>2026-01-15</InquiryDate></Inquiry></NewDataSet>");
+            var dialogs = Drive(() => Call(Main, "ShowImportPrjInfo"), sXml, f =>
+            {
+                if (f is frmMsgBox && TextOf(f).Contains("Any Existing Information will be Override"))
+                    return Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty));
+                if (f is frmImportPrjInfo)
+                    return Later(f, () =>
+                    {
+                        Call(f, "btnImportPrjInfoFile_Click", null, EventArgs.Empty);
+                        Call(f, "btnImport_Click", null, EventArgs.Empty);
+                        if (!f.IsDisposed) f.Close();
+                    });
+                return false;
+            });
+            foreach (string s in dialogs) output.WriteLine(s);
+            DataRow r = fx.Rows("SELECT Name, CustomerName, CustomerContactName, RFQNo FROM PROJECTINFO").Rows[0];
+            Assert.Equal(new object[] { "Boiler feed", "ACME Refinery", "J. Smith", "RFQ-42" }, r.ItemArray.Select(o => (object)o.ToString()).ToArray());
+        }
+
+        [Fact]
+        public void FinalProposal_GivesQuotationNumberFromInitialsAndSequence()
+        {
+            // The quotation number starts with the user's initials (the profile's user name).
+            Call(Obj("objclsUserPreferences"), "UpdateUserDefaults", "Up_UserName", "Ann Lee", Convert.ToInt32(G.G_AppliedProfileId == "" ? "1" : G.G_AppliedProfileId));
+            object objReg = Obj("objclsRegistration", "getclsRegistration_Instance");
+            string sSeqBefore = (string)Call(objReg, "GetParamValue", "QuotationNumber");
+            var dialogs = Drive(() => Call(Main, "mnuGenProposal_Click", null, null), onModal: f => f is frmProposal
+                ? Later(f, () =>
+                {
+                    Field<C1.Win.C1List.C1Combo>(f, "cboProposalType").SelectedIndex = 1;   // Final
+                    Call(f, "btnGenProposal_Click", null, EventArgs.Empty);
+                    f.Close();
+                }) : false);
+            foreach (string s in dialogs) output.WriteLine(s);
+            Assert.Matches(@"^AL/\d{6}/\d{6}$", fx.Rows("SELECT QuoteRefNo FROM PROJECTINFO").Rows[0][0].ToString());
+            Assert.Equal(sSeqBefore == "" ? 1 : Convert.ToInt32(sSeqBefore) + 1, Convert.ToInt32(Call(objReg, "GetParamValue", "QuotationNumber")));
         }
     }
 
@@ -194,6 +248,9 @@ namespace SmartSelect.Tests
             foreach (string s in dialogs) output.WriteLine(s);
             Assert.Equal(sOld, G.sProjectFilePath.Replace('\\', '/'));
             Assert.Equal(sAppVersion, fx.Rows("SELECT BuildVersion FROM PROJECTINFO", sOldConn).Rows[0][0].ToString());
+            // The file as it was is kept as a backup first.
+            string sBackup = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "QUAMEVANBackup", Path.GetFileNameWithoutExtension(sOld) + "_v15.3.0.csb");
+            Assert.True(File.Exists(sBackup), "no backup at " + sBackup);
         }
 
         /// <summary>
@@ -216,6 +273,31 @@ namespace SmartSelect.Tests
             Assert.True(bPriceHidden);
             Assert.Contains(dialogs, s => s.Contains("Non configurator contains only Cover Letter Sheet and Item Price Sheet"));
             Assert.False(File.Exists(sPdf));
+        }
+    }
+
+    /// <summary>Updates offline: the licence server (stand-in) refuses, so nothing is downloaded (D26).</summary>
+    [Collection("Output")]
+    public class OutputUpdateTests
+    {
+        private readonly OutputFixture fx;
+        private readonly ITestOutputHelper output;
+        public OutputUpdateTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
+
+        [Fact]
+        public void UpdatePricing_ServerRefuses_KeepsPriceBook()
+        {
+            string sPriceBook = Path.Combine(Bin, "CIRCORPRBK.lib");
+            byte[] before = File.ReadAllBytes(sPriceBook);
+            var filesBefore = Directory.GetFiles(Bin);
+            // The update runs when the form is shown (as after the start's pricing check) and hides it when done.
+            var dialogs = Drive(() => { var f = new frmUpdatePricing(); f.ShowDialog(); f.Dispose(); },
+                onModal: f => f is frmUpdatePricing ? (bool?)null : false);
+            foreach (string s in dialogs) output.WriteLine(s);
+            // No privileges from the server: no brand's price file is fetched, the price book stays.
+            Assert.Equal(before, File.ReadAllBytes(sPriceBook));
+            Assert.Equal(filesBefore, Directory.GetFiles(Bin));
+            Assert.DoesNotContain(dialogs, s => s.Contains("PricingDB") || s.Contains("DownloadPricingFile") || s.Contains("StartPricingProcess"));
         }
     }
 }

@@ -255,7 +255,7 @@ namespace SmartSelect.Classes
             try
             {
                 //BOC to check if system is having space for project file backup
-                DriveInfo LocalDrive = new DriveInfo("C");
+                DriveInfo LocalDrive = new DriveInfo(Path.GetPathRoot(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal)));
                 Double Free = LocalDrive.AvailableFreeSpace;
                 FileInfo FilePath = new FileInfo(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectFilePath);
                 Double FileLength = Convert.ToDouble(FilePath.Length);                
@@ -270,9 +270,9 @@ namespace SmartSelect.Classes
                 {
                     //EOC to check if system is having space for project file backup
                     // If Backup Folder Not Exist, Means First Time Taking BackUp, so Create That Folder
-                    if (Directory.Exists(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\" + "QUAMEVANBackup") == false)
+                    if (Directory.Exists(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "QUAMEVANBackup")) == false)
                     {
-                        Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\" + "QUAMEVANBackup");
+                        Directory.CreateDirectory(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "QUAMEVANBackup"));
                     }
                     else
                     {
