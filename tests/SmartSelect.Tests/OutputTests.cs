@@ -26,7 +26,7 @@ namespace SmartSelect.Tests
             {
                 Call(Main, "UserPreference");
                 var frm = Field<frmUserPreferences>(Main, "objfrmUserPreferences");
-                // The user's details are mandatory on the form (an unregistered seed has none).
+                // The user's details are mandatory on the form.
                 foreach (var kv in new[] { ("txtUserName", "Test User"), ("txtUserPhone", "123"), ("txtUserLocation", "Works"), ("txtUserEmail", "user@example.com") })
                     Field<Control>(frm, kv.Item1).Text = kv.Item2;
                 Field<TextBox>(frm, "txtMaxVelocityLiquid").Text = sVelocity;
@@ -109,7 +109,6 @@ namespace SmartSelect.Tests
             // The whole item came in: its selection row and its tag under the new line item.
             DataTable dt = fx.Rows("SELECT T.Description FROM LINEINDEX L, NCSELECTION S, NCITEM_TAGS_DTL T WHERE L.LineIndexId = S.LineIndexId AND T.LineIndexId = L.LineIndexId AND L.Description = 'Imported item'");
             Assert.Contains(ItemTag, dt.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
-            output.WriteLine("PI rows after import: " + fx.Rows("SELECT * FROM PROJECTINFO").Rows.Count);
         }
     }
 
@@ -166,7 +165,10 @@ namespace SmartSelect.Tests
         }
     }
 
-    /// <summary>Finding line items by tag (D11) and the pricing privilege gate (D12).</summary>
+    /// <summary>
+    /// Jobs on the open project: find by tag (D11), the pricing privilege gate (D12), save as
+    /// (D22), upgrade of an older file on opening (D27), report output (D17).
+    /// </summary>
     [Collection("Output")]
     public class OutputProjectTests
     {
