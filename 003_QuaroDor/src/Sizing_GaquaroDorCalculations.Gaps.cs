@@ -7,11 +7,11 @@ namespace QuaroDor
     {
         #region Calculate P2
         /// <summary>
-        /// Outlet pressure is inlet minus drop, in the same unit as the inputs.
+        /// Outlet pressure is inlet minus drop, as the leakage gas calculation has it.
         /// </summary>
         public double Calculate_P2(double P1, double DeltaP)
         {
-            return (P1 - DeltaP);
+            return objObjectClass.clsGaquaroDorCalculationsForLeakage_Instance().Calculate_P2(P1, DeltaP);
         }
 
         /// <summary>
@@ -61,46 +61,21 @@ namespace QuaroDor
 
         #region Calculate Y and Xtp
         /// <summary>
-        /// Expansion factor Y = 1 - X / (3 · Fk · Xt), where Fk = k / 1.4, clamped to 0.667 to 1.
+        /// Expansion factor Y, as the leakage gas calculation has it.
         /// </summary>
         public double Calculate_Y(double X, double Xt, double k)
         {
-            double yTemp = 0;
-            try
-            {
-                yTemp = 1 - (X / (3 * (k / 1.4) * Xt));
-                if (yTemp < 0.667)
-                    yTemp = 0.667;
-                else if (yTemp > 1.0)
-                    yTemp = 1;
-            }
-            catch (Exception ex)
-            {
-                clsGlobalVariables.objclsGlobalVariables.ExceptionMessage += ex.Message + "  Calculate_Y()";
-                clsException.catchErr(ex);
-            }
-            return yTemp;
+            return objObjectClass.clsGaquaroDorCalculationsForLeakage_Instance().Calculate_Y(X, Xt, k);
         }
 
         /// <summary>
-        /// Combined Xtp for a valve with fittings: (Xt / Fp²) · (0.00214 · d⁴) / (Xt · Ki · Cv² +
-        /// 0.00214 · d⁴), and X = (P1 - P2) / P1 capped at Fk · Xtp.
+        /// Combined Xtp for a valve with fittings and X capped at Fk · Xtp, as the leakage gas
+        /// calculation has it.
         /// </summary>
         public void Calculate_Xtp(double P1, double P2, double Cv, double Ki, double ValveInletDia, double FL, double Fm, double Fp, double k, double Xt,
                                     ref double X, ref double Xtp)
         {
-            try
-            {
-                Xtp = (Xt / Math.Pow(Fp, 2)) * (0.00214 * Math.Pow(ValveInletDia, 4)) / (Xt * Ki * Math.Pow(Cv, 2) + (0.00214 * Math.Pow(ValveInletDia, 4)));
-                X = (P1 - P2) / P1;
-                if (X > (Xtp * k / 1.4))
-                    X = Xtp * k / 1.4;
-            }
-            catch (Exception ex)
-            {
-                clsGlobalVariables.objclsGlobalVariables.ExceptionMessage += ex.Message + "  Calculate_Xtp()";
-                clsException.catchErr(ex);
-            }
+            objObjectClass.clsGaquaroDorCalculationsForLeakage_Instance().Calculate_Xtp(P1, P2, Cv, Ki, ValveInletDia, FL, Fm, Fp, k, Xt, ref X, ref Xtp);
         }
         #endregion
 
