@@ -62,13 +62,7 @@ namespace SmartSelect
                 if (iStrokeID == 0)
                     return "";
                 string sCol = dtSel.Rows[0]["UOM"].ToString().ToUpper() == "ENGLISH" ? "Stroke" : "StrokeMM";
-                using (OleDbConnection con = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sInputConnString))
-                using (OleDbCommand cmd = new OleDbCommand("SELECT " + sCol + " FROM Stroke_Ref WHERE StrokeID = ?", con))
-                {
-                    cmd.Parameters.AddWithValue("@StrokeID", iStrokeID);
-                    con.Open();
-                    return Convert.ToString(cmd.ExecuteScalar());
-                }
+                return Convert.ToString(clsParameterQuery.GetValue("SELECT " + sCol + " FROM Stroke_Ref WHERE StrokeID = ?", clsGlobalVariables.objclsGlobalVariables.sInputConnString, iStrokeID));
             }
             catch (Exception ex)
             {

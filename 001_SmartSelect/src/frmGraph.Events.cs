@@ -690,30 +690,7 @@ namespace SmartSelect
 
         private int ExecuteProjectCommand(string sCommandText, params object[] arrValues)
         {
-            OleDbConnection objConn = null;
-            OleDbCommand objCmd = null;
-            try
-            {
-                objConn = new OleDbConnection();
-                objConn.ConnectionString = MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath();
-                objConn.Open();
-                objCmd = new OleDbCommand();
-                objCmd.Connection = objConn;
-                objCmd.CommandType = CommandType.Text;
-                objCmd.CommandText = sCommandText;
-                for (int i = 0; i < arrValues.Length; i++)
-                {
-                    objCmd.Parameters.AddWithValue("@p" + i.ToString(), arrValues[i] ?? DBNull.Value);
-                }
-                return objCmd.ExecuteNonQuery();
-            }
-            finally
-            {
-                if (objCmd != null)
-                    objCmd.Dispose();
-                if (objConn != null)
-                    objConn.Close();
-            }
+            return clsParameterQuery.Execute(sCommandText, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath(), arrValues);
         }
 
         #endregion

@@ -80,15 +80,7 @@ namespace SmartSelect
                 }
                 sQuery += " ORDER BY gl.GroupId, fn.library_fnid";
 
-                DataTable dtAvailable = new DataTable();
-                using (OleDbConnection con = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sLibraryConnString))
-                using (OleDbCommand cmd = new OleDbCommand(sQuery, con))
-                {
-                    for (int i = 0; i < lstParams.Count; i++)
-                        cmd.Parameters.AddWithValue("@p" + i, lstParams[i]);
-                    using (OleDbDataAdapter da = new OleDbDataAdapter(cmd))
-                        da.Fill(dtAvailable);
-                }
+                DataTable dtAvailable = clsParameterQuery.Fill(sQuery, clsGlobalVariables.objclsGlobalVariables.sLibraryConnString, lstParams.ToArray());
 
                 // Texts are stored HTML-encoded, as the notes library dialog saves them.
                 foreach (DataRow dr in dtAvailable.Rows)

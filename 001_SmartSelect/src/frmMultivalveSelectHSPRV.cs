@@ -96,17 +96,7 @@ namespace SmartSelect
                 + " FROM ValveModel_Ref v, OrificeArea_Ref o WHERE o.ValveModelID = v.ValveModelID AND v.ProductTypeId = 107"
                 + " AND v.MinTemp <= ? AND v.MaxTemp >= ? AND v.MinSetOfPressure <= ? AND v." + sMaxSetColumn + " >= ?"
                 + " ORDER BY v.ValveModel, o.ActualArea";
-            DataTable dtRows = new DataTable();
-            using (OleDbConnection objConn = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput.ConnectionString))
-            using (OleDbCommand objCmd = new OleDbCommand(sSql, objConn))
-            {
-                objCmd.Parameters.AddWithValue("@MinTemp", relievingTemp);
-                objCmd.Parameters.AddWithValue("@MaxTemp", relievingTemp);
-                objCmd.Parameters.AddWithValue("@MinSet", setPress);
-                objCmd.Parameters.AddWithValue("@MaxSet", setPress);
-                using (OleDbDataAdapter objAdapter = new OleDbDataAdapter(objCmd))
-                    objAdapter.Fill(dtRows);
-            }
+            DataTable dtRows = clsParameterQuery.Fill(sSql, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput.ConnectionString, relievingTemp, relievingTemp, setPress, setPress);
 
             dtCandidates = new DataTable();
             dtCandidates.Columns.Add("Model", typeof(string));

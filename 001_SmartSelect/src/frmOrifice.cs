@@ -124,23 +124,13 @@ namespace SmartSelect
             {
                 int iLineIndexId = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId;
                 string sServiceTable = clsGlobalVariables.objclsGlobalVariables.sServiceCondition;
-                using (OleDbConnection objConn = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sProjectConnString))
+                foreach (string sSql in new string[]
                 {
-                    objConn.Open();
-                    foreach (string sSql in new string[]
-                    {
-                        "DELETE FROM SERVICECONDITION_ORIFICEPLATE WHERE LineIndexId = ?",
-                        "DELETE FROM SERVICECONDITION_ORIFICEVALVE WHERE LineIndexId = ?",
-                        "UPDATE " + sServiceTable + " SET IsOrificePlate = false WHERE LineIndexId = ?"
-                    })
-                    {
-                        using (OleDbCommand objCmd = new OleDbCommand(sSql, objConn))
-                        {
-                            objCmd.Parameters.AddWithValue("@LineIndexId", iLineIndexId);
-                            objCmd.ExecuteNonQuery();
-                        }
-                    }
-                }
+                    "DELETE FROM SERVICECONDITION_ORIFICEPLATE WHERE LineIndexId = ?",
+                    "DELETE FROM SERVICECONDITION_ORIFICEVALVE WHERE LineIndexId = ?",
+                    "UPDATE " + sServiceTable + " SET IsOrificePlate = false WHERE LineIndexId = ?"
+                })
+                    clsParameterQuery.Execute(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString, iLineIndexId);
 
                 DataSet dsLineItem = clsAttributeInfo.dsLineItem;
                 if (dsLineItem != null)
@@ -180,15 +170,7 @@ namespace SmartSelect
 
         private static DataTable ReadTable(string sTable)
         {
-            DataTable dt = new DataTable();
-            using (OleDbConnection objConn = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sProjectConnString))
-            using (OleDbCommand objCmd = new OleDbCommand("SELECT * FROM " + sTable + " WHERE LineIndexId = ?", objConn))
-            {
-                objCmd.Parameters.AddWithValue("@LineIndexId", clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId);
-                using (OleDbDataAdapter objAdapter = new OleDbDataAdapter(objCmd))
-                    objAdapter.Fill(dt);
-            }
-            return dt;
+            return clsParameterQuery.Fill("SELECT * FROM " + sTable + " WHERE LineIndexId = ?", clsGlobalVariables.objclsGlobalVariables.sProjectConnString, clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId);
         }
 
         private static DataTable BuildResultTable(DataTable dtSource)

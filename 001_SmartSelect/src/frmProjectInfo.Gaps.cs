@@ -34,14 +34,7 @@ namespace SmartSelect
         {
             try
             {
-                DataTable dtList = new DataTable();
-                using (OleDbConnection con = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sInputConnString))
-                using (OleDbCommand cmd = new OleDbCommand("SELECT DESCRIPTION, ID FROM CommonMaster_Ref WHERE TypeID = ? ORDER BY Ranking, ID", con))
-                {
-                    cmd.Parameters.AddWithValue("@TypeID", iTypeId);
-                    using (OleDbDataAdapter da = new OleDbDataAdapter(cmd))
-                        da.Fill(dtList);
-                }
+                DataTable dtList = clsParameterQuery.Fill("SELECT DESCRIPTION, ID FROM CommonMaster_Ref WHERE TypeID = ? ORDER BY Ranking, ID", clsGlobalVariables.objclsGlobalVariables.sInputConnString, iTypeId);
                 cmbBox.ClearItems();
                 cmbBox.DataSource = null;
                 cmbBox.DataSource = dtList;
@@ -228,14 +221,7 @@ namespace SmartSelect
                 int iLineId;
                 if (!int.TryParse(sLineId, out iLineId))
                     return;
-                DataTable dtIndex = new DataTable();
-                using (OleDbConnection con = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sProjectConnString))
-                using (OleDbCommand cmd = new OleDbCommand("SELECT LineIndexId FROM LINEINDEX WHERE LineId = ?", con))
-                {
-                    cmd.Parameters.AddWithValue("@LineId", iLineId);
-                    using (OleDbDataAdapter da = new OleDbDataAdapter(cmd))
-                        da.Fill(dtIndex);
-                }
+                DataTable dtIndex = clsParameterQuery.Fill("SELECT LineIndexId FROM LINEINDEX WHERE LineId = ?", clsGlobalVariables.objclsGlobalVariables.sProjectConnString, iLineId);
                 foreach (DataRow dr in dtIndex.Rows)
                 {
                     UpdateConvertedPriciceForImportedLineItem(sExchangeRate, dr["LineIndexId"].ToString(), sProductTypeId);

@@ -48,14 +48,8 @@ namespace SmartSelect
         /// </summary>
         private void FillUnitsCombo(string sUnitsFor, C1Combo cmb)
         {
-            DataTable dt = new DataTable();
             string sOrder = cboSizeUOM.Text == clsGlobalVariables.objclsGlobalVariables.G_strMetric ? " ORDER BY UnitsType DESC, OrderId" : " ORDER BY UnitsType, OrderId";
-            using (OleDbConnection con = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sInputConnString))
-            using (OleDbDataAdapter da = new OleDbDataAdapter("SELECT OrderId, UnitsDisplay, UnitsValue FROM Units_S WHERE UnitsFor = ?" + sOrder, con))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@UnitsFor", sUnitsFor);
-                da.Fill(dt);
-            }
+            DataTable dt = clsParameterQuery.Fill("SELECT OrderId, UnitsDisplay, UnitsValue FROM Units_S WHERE UnitsFor = ?" + sOrder, clsGlobalVariables.objclsGlobalVariables.sInputConnString, sUnitsFor);
             cmb.DataMode = DataModeEnum.Normal;
             cmb.ClearItems();
             cmb.ColumnHeaders = false;
@@ -166,13 +160,8 @@ namespace SmartSelect
             if (iPreviousValveModel <= 0 || !dsLineItem.Tables.Contains(clsGlobalVariables.objclsGlobalVariables.sHSPRVSelection))
                 return;
             DataTable dtSel = dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sHSPRVSelection];
-            DataTable dtAttr = new DataTable();
-            using (OleDbConnection con = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sInputConnString))
-            using (OleDbDataAdapter da = new OleDbDataAdapter("SELECT a.AttributeColName FROM ModelConfig mc, Attributes a WHERE mc.AttributeID = a.AttributeID AND mc.ValveModelID = ?", con))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@ValveModelID", iPreviousValveModel);
-                da.Fill(dtAttr);
-            }
+            DataTable dtAttr = clsParameterQuery.Fill("SELECT a.AttributeColName FROM ModelConfig mc, Attributes a WHERE mc.AttributeID = a.AttributeID AND mc.ValveModelID = ?",
+                clsGlobalVariables.objclsGlobalVariables.sInputConnString, iPreviousValveModel);
             foreach (DataRow dr in dtAttr.Rows)
             {
                 string sCol = dr[0].ToString();

@@ -255,13 +255,7 @@ namespace SmartSelect
         private void FillUnitCombo(C1Combo cmb, string sUnitsFor)
         {
             object oSelected = cmb.SelectedValue;
-            DataTable dt = new DataTable();
-            using (OleDbConnection con = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sInputConnString))
-            using (OleDbDataAdapter da = new OleDbDataAdapter("SELECT UnitsDisplay, Symbol, UnitsValue FROM Units_S WHERE UnitsFor = ? ORDER BY UnitsType, OrderId", con))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@UnitsFor", sUnitsFor);
-                da.Fill(dt);
-            }
+            DataTable dt = clsParameterQuery.Fill("SELECT UnitsDisplay, Symbol, UnitsValue FROM Units_S WHERE UnitsFor = ? ORDER BY UnitsType, OrderId", clsGlobalVariables.objclsGlobalVariables.sInputConnString, sUnitsFor);
             cmb.DataSource = dt.DefaultView;
             cmb.DataMember = "UnitsDisplay";
             cmb.DisplayMember = "UnitsDisplay";

@@ -390,19 +390,9 @@ namespace SmartSelect
             if (!int.TryParse(sAttributeValueId, out iValueId))
                 return string.Empty;
             string sGroups = string.Empty;
-            using (OleDbConnection con = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.sInputConnString))
-            using (OleDbCommand cmd = new OleDbCommand("SELECT GroupId FROM Group_Ref WHERE AttributeID = ? AND ValveModelId = ? AND AttributeValueId = ?", con))
-            {
-                cmd.Parameters.AddWithValue("@AttributeID", iAttributeId);
-                cmd.Parameters.AddWithValue("@ValveModelId", iValveModelId);
-                cmd.Parameters.AddWithValue("@AttributeValueId", iValueId);
-                con.Open();
-                using (OleDbDataReader rd = cmd.ExecuteReader())
-                {
-                    while (rd.Read())
-                        sGroups += Convert.ToString(rd[0]);
-                }
-            }
+            foreach (DataRow dr in clsParameterQuery.Fill("SELECT GroupId FROM Group_Ref WHERE AttributeID = ? AND ValveModelId = ? AND AttributeValueId = ?",
+                clsGlobalVariables.objclsGlobalVariables.sInputConnString, iAttributeId, iValveModelId, iValueId).Rows)
+                sGroups += Convert.ToString(dr[0]);
             return sGroups;
         }
 

@@ -559,13 +559,7 @@ namespace SmartSelect
                 if (iValveModel == 0 || iBrand == 5)
                     return false;
 
-                using (OleDbConnection objConn = new OleDbConnection(clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput.ConnectionString))
-                using (OleDbCommand objCmd = new OleDbCommand("SELECT COUNT(1) FROM DwgFileSelection WHERE ValveModelID = ?", objConn))
-                {
-                    objCmd.Parameters.AddWithValue("@ValveModelID", iValveModel);
-                    objConn.Open();
-                    return Convert.ToInt32(objCmd.ExecuteScalar()) > 0;
-                }
+                return Convert.ToInt32(clsParameterQuery.GetValue("SELECT COUNT(1) FROM DwgFileSelection WHERE ValveModelID = ?", clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput.ConnectionString, iValveModel)) > 0;
             }
             catch (Exception ex)
             {
