@@ -18,7 +18,7 @@ namespace SmartSelect.Tests
     /// </summary>
     public class ConfigurationFixture : IDisposable
     {
-        public static string Bin => AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+        public static string Bin => ProgramSetUp.Bin;
         public string ProjectFile;
         public List<string> LoadDialogs;
 
@@ -81,31 +81,11 @@ namespace SmartSelect.Tests
 
         public ConfigurationFixture()
         {
-            // Mono: the first use of System.Web's HttpUtility installs System.Web's configuration
-            // system, which in the test host's second AppDomain no longer reads the test's config
-            // file. Use it once, then put a fresh client configuration system back.
-            System.Type.GetType("System.Web.HttpUtility, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")
-                .GetMethod("HtmlDecode", new[] { typeof(string) }).Invoke(null, new object[] { "" });
-            typeof(System.Configuration.ConfigurationManager).GetField("configSystem", All).SetValue(null,
-                Activator.CreateInstance(typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+            ProgramSetUp.UseSystemWebOnce();
             ClearInstances();
             clsGlobalVariables.objclsGlobalVariables = null;
-            // The splash screen's file set-up.
-            foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
-                if (!File.Exists(Path.Combine(Bin, sFile)))
-                    File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile));
-            Directory.CreateDirectory("/QUAMEVANDefault");
-            if (!File.Exists("/QUAMEVANDefault/Defaults.lib"))
-                File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib");
-
-            clsGlobalVariables.GetclsGlobalVariablesInstance();
-            // The test host is not the exe: point the exe-relative paths at the test bin folder.
-            string sJet = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
-            G.sDBPath = Bin;
-            G.sInputConnString = sJet + Bin + "\\Database\\Input.lib;User Id=;Password=;";
-            G.sAppCtrlConnString = sJet + Bin + "\\App.ctrl;User Id=;Password=;";
-            G.sPricingConnString = sJet + Bin + "\\CIRCORPRBK.lib;User Id=;Password=;";
-            G.sLibraryConnString = sJet + "/QUAMEVANDefault\\Defaults.lib;User Id=;Password=;";
+            ProgramSetUp.CopyLocalFiles(false);
+            ProgramSetUp.PointGlobalsAtBin();
 
             // New project: a copy of Template.mdb opened the way frmMain opens it.
             string sDir = Path.Combine(Path.GetTempPath(), "cfgtests_" + Guid.NewGuid().ToString("N"));

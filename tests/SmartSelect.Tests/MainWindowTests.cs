@@ -25,7 +25,7 @@ namespace SmartSelect.Tests
     public sealed class MainWindowFixture : IDisposable
     {
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-        public static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+        public static readonly string Bin = ProgramSetUp.Bin;
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "mainwindow_" + Guid.NewGuid().ToString("N"));
         public string FileAnswer;
         public DialogResult MsgAnswer = DialogResult.Cancel;
@@ -51,22 +51,10 @@ namespace SmartSelect.Tests
 
         public MainWindowFixture()
         {
-            // Mono: the first use of System.Web's HttpUtility (the item notes decode their text with it)
-            // installs System.Web's configuration system, which in the test host's second AppDomain no
-            // longer reads the test's config file (in the program's own domain it does). Use it once,
-            // then put a fresh client configuration system back.
-            Type.GetType("System.Web.HttpUtility, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")
-                .GetMethod("HtmlDecode", new[] { typeof(string) }).Invoke(null, new object[] { "" });
-            Assembly asmConfig = typeof(System.Configuration.ConfigurationManager).Assembly;
-            typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)
-                .SetValue(null, Activator.CreateInstance(asmConfig.GetType("System.Configuration.ClientConfigurationSystem"), true));
+            // The item notes decode their text with System.Web.
+            ProgramSetUp.UseSystemWebOnce();
             Directory.CreateDirectory(Dir);
-            foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
-                if (!File.Exists(Path.Combine(Bin, sFile)))
-                    File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile));
-            // A fresh default library, as the splash copies it on a first start.
-            Directory.CreateDirectory("/QUAMEVANDefault");
-            File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib", true);
+            ProgramSetUp.CopyLocalFiles(true);
             Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\RendaFen\\MRU", false);
 
             var evReady = new ManualResetEvent(false);
@@ -89,13 +77,7 @@ namespace SmartSelect.Tests
             Project = Path.Combine(Dir, "Q100.csp");
             LoadDialogs = Run(() =>
             {
-                clsGlobalVariables.GetclsGlobalVariablesInstance();
-                string sJet = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
-                G.sDBPath = Bin;
-                G.sInputConnString = sJet + Bin + "\\Database\\Input.lib;User Id=;Password=;";
-                G.sAppCtrlConnString = sJet + Bin + "\\App.ctrl;User Id=;Password=;";
-                G.sPricingConnString = sJet + Bin + "\\CIRCORPRBK.lib;User Id=;Password=;";
-                G.sLibraryConnString = sJet + "/QUAMEVANDefault\\Defaults.lib;User Id=;Password=;";
+                ProgramSetUp.PointGlobalsAtBin();
                 G.bIsOpenExtProject = false;
                 ObjectClass.GetMethod("clsCommon_Instance").Invoke(null, null);
                 ObjectClass.GetMethod("clsUserPreferences_Instance").Invoke(null, null);

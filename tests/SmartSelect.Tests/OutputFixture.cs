@@ -26,7 +26,7 @@ namespace SmartSelect.Tests
     {
         public const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         public const string ItemTag = "TAG-OUT-7";
-        public static string Bin => AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+        public static string Bin => ProgramSetUp.Bin;
         public static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         public static readonly Type ObjectClass = typeof(frmSmartSelectMain).Assembly.GetType("SmartSelect.Classes.clsObjectClass");
         public static frmSmartSelectMain Main => (frmSmartSelectMain)Obj("objfrmSmartSelectMain");
@@ -153,23 +153,10 @@ namespace SmartSelect.Tests
             foreach (System.Configuration.KeyValueConfigurationElement kv in System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings)
                 objSettings[kv.Key] = kv.Value;
 
-            // The splash screen's file set-up (beside the exe = the test bin folder).
-            foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
-                if (!File.Exists(Path.Combine(Bin, sFile)))
-                    File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile));
-            Directory.CreateDirectory("/QUAMEVANDefault");
-            if (!File.Exists("/QUAMEVANDefault/Defaults.lib"))
-                File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib");
+            ProgramSetUp.CopyLocalFiles(false);
             Directory.CreateDirectory(Dir);
-
-            // The test host is not the exe: the exe-relative paths point at the test bin folder.
-            string sJet = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
-            G.sDBPath = Bin;
-            G.sInputConnString = sJet + Bin + "\\Database\\Input.lib;User Id=;Password=;";
-            G.sAppCtrlConnString = sJet + Bin + "\\App.ctrl;User Id=;Password=;";
-            G.sPricingConnString = sJet + Bin + "\\CIRCORPRBK.lib;User Id=;Password=;";
+            ProgramSetUp.PointGlobalsAtBin();
             clsAttributeInfo.dbPath = Bin;
-            G.sLibraryConnString = sJet + "C:\\QUAMEVANDefault\\Defaults.lib;User Id=;Password=;";
             G.bIsOpenExtProject = false;
             G.bIsAppLoadedFirstTime = false;
             G.bIsWelcomeScreenVisited = true;

@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+using MelvoLin;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// What the splash screen sets up before the main window, for fixtures that start behind the
+    /// registration gate in the test host (whose folder is not the exe's).
+    /// </summary>
+    public static class ProgramSetUp
+    {
+        public static string Bin => AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+
+        /// <summary>
+        /// App.ctrl and the price book beside the exe, the default library in its folder (a fresh
+        /// copy when asked, as on a first start), as frmSplashScreen copies them.
+        /// </summary>
+        public static void CopyLocalFiles(bool bFreshDefaults)
+        {
+            foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
+                if (!File.Exists(Path.Combine(Bin, sFile)))
+                    File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile));
+            Directory.CreateDirectory("/QUAMEVANDefault");
+            if (bFreshDefaults || !File.Exists("/QUAMEVANDefault/Defaults.lib"))
+                File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib", true);
+        }
+
+        /// <summary>The exe-relative paths of the globals, pointed at the test bin folder.</summary>
+        public static void PointGlobalsAtBin()
+        {
+            clsGlobalVariables G = clsGlobalVariables.GetclsGlobalVariablesInstance();
+            string sJet = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=";
+            G.sDBPath = Bin;
+            G.sInputConnString = sJet + Bin + "\\Database\\Input.lib;User Id=;Password=;";
+            G.sAppCtrlConnString = sJet + Bin + "\\App.ctrl;User Id=;Password=;";
+            G.sPricingConnString = sJet + Bin + "\\CIRCORPRBK.lib;User Id=;Password=;";
+            G.sLibraryConnString = sJet + "/QUAMEVANDefault\\Defaults.lib;User Id=;Password=;";
+        }
+
+        /// <summary>
+        /// Mono: the first use of System.Web's HttpUtility installs System.Web's configuration
+        /// system, which in the test host's second AppDomain no longer reads the test's config file.
+        /// Use it once, then put a fresh client configuration system back.
+        /// </summary>
+        public static void UseSystemWebOnce()
+        {
+            Type.GetType("System.Web.HttpUtility, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")
+                .GetMethod("HtmlDecode", new[] { typeof(string) }).Invoke(null, new object[] { "" });
+            Type tManager = typeof(System.Configuration.ConfigurationManager);
+            tManager.GetField("configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                .SetValue(null, Activator.CreateInstance(tManager.Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+        }
+    }
+}
