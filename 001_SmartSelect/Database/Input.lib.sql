@@ -260,13 +260,15 @@ CREATE TABLE "ActFailPosition_Ref" (
   "ActFailPosition" INTEGER,
   "ActFailPositionId" INTEGER,
   "Rank" INTEGER,
-  "RTKRank" INTEGER
+  "RTKRank" INTEGER,
+  "ActFailPositionPrintDesc" TEXT
 );
 INSERT INTO "ActFailPosition_Ref" ("ActFailPositionId", "ActFailPosition", "Rank", "RTKRank") VALUES
   (1, 'Fail Closed', 1, 1),
   (2, 'Fail Open', 2, 2),
   (3, 'Not Applicable', 4, 4),
   (4, 'Fail in Place', 3, 3);
+UPDATE "ActFailPosition_Ref" SET "ActFailPositionPrintDesc" = "ActFailPosition";
 
 CREATE TABLE "ActFliterRTK_L" (
   "ActEcuID" INTEGER,
@@ -312,7 +314,8 @@ CREATE TABLE "ActHODReq_L" (
 CREATE TABLE "ActHODReq_Ref" (
   "ActHODREq" TEXT,
   "ActHODReqID" INTEGER,
-  "Rank" INTEGER
+  "Rank" INTEGER,
+  "ActHODReqPrintDesc" TEXT
 );
 INSERT INTO "ActHODReq_Ref" ("ActHODReqID", "ActHODREq", "Rank") VALUES
   (1, 'No', 1),
@@ -320,6 +323,7 @@ INSERT INTO "ActHODReq_Ref" ("ActHODReqID", "ActHODREq", "Rank") VALUES
   (3, 'None', 3),
   (4, 'Handwheel', 4),
   (5, 'Handjack', 5);
+UPDATE "ActHODReq_Ref" SET "ActHODReqPrintDesc" = "ActHODREq";
 
 CREATE TABLE "ActIncrInputSignal_Ref" (
   "ActFailPositionId" INTEGER,
@@ -390,11 +394,15 @@ CREATE TABLE "ActModel_Ref" (
   "ActModel" TEXT,
   "ActModelAeroFlow" REAL,
   "ActModelId" INTEGER,
-  "Rank" INTEGER
+  "Rank" INTEGER,
+  "ActModelPrintDesc" TEXT,
+  "ActModelAeroFlowPrintDesc" TEXT
 );
 INSERT INTO "ActModel_Ref" ("ActModelId", "ActModel", "ActModelAeroFlow", "Rank") VALUES
   (39, 'MSD 100', 'MSD 100', 1),
   (61, 'CGSV 200', 'CGSV 200', 2);
+UPDATE "ActModel_Ref" SET "ActModelAeroFlowPrintDesc" = "ActModelAeroFlow";
+UPDATE "ActModel_Ref" SET "ActModelPrintDesc" = "ActModel";
 
 CREATE TABLE "ActOnIncreasingSignal_Ref" (
   "ActInputSignalID" INTEGER,
@@ -494,7 +502,8 @@ CREATE TABLE "ActSize_Ref" (
   "ActSizeId" INTEGER,
   "ActSizeIn" TEXT,
   "Rank" INTEGER,
-  "ValveModelID" INTEGER
+  "ValveModelID" INTEGER,
+  "ActSizePrintDesc" TEXT
 );
 INSERT INTO "ActSize_Ref" ("ActSizeId", "ActSize", "ActSizeIn", "Rank", "ValveModelID") VALUES
   (30, '10 in', '10', 1, -1),
@@ -502,16 +511,19 @@ INSERT INTO "ActSize_Ref" ("ActSizeId", "ActSize", "ActSizeIn", "Rank", "ValveMo
   (32, '16 in', '16', 3, -1),
   (33, '20 in', '20', 4, -1),
   (38, 'No Actuator', '0', 0, -1);
+UPDATE "ActSize_Ref" SET "ActSizePrintDesc" = "ActSize";
 
 CREATE TABLE "ActSpringNo_Ref" (
   "ActSpringNo" TEXT,
   "ActSpringNoId" INTEGER,
-  "Rank" INTEGER
+  "Rank" INTEGER,
+  "ActSpringNoPrintDesc" TEXT
 );
 INSERT INTO "ActSpringNo_Ref" ("ActSpringNoId", "ActSpringNo", "Rank") VALUES
   (1, '1', 1),
   (2, '2', 2),
   (3, '3', 3);
+UPDATE "ActSpringNo_Ref" SET "ActSpringNoPrintDesc" = "ActSpringNo";
 
 CREATE TABLE "ActSpringRange_Ref" (
   "Ranking" TEXT,
@@ -556,7 +568,8 @@ CREATE TABLE "ActType_Ref" (
   "Rank" INTEGER,
   "TypeOfActuator" TEXT,
   "ActTypeMallard" TEXT,
-  "ActTypeMallardPrintDesc" TEXT
+  "ActTypeMallardPrintDesc" TEXT,
+  "ActTypePrintDesc" TEXT
 );
 INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMallard", "ActTypeMallardPrintDesc", "Rank", "PRIVEVIORank", "QUAMEVANRank", "GarverexRank") VALUES
   (0, 'No Actuator', 'None', 'No Actuator', 'No Actuator', 0, 0, 0, 0),
@@ -566,6 +579,7 @@ INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMal
   (6, 'Electric', 'Electric', 'Electric', 'Electric', 4, 5, 4, 4),
   (7, 'Other', 'Other', 'Other', 'Other', 5, 6, 5, 5),
   (15, 'RTK ST 6100 Multi-Spring Diaphragm', 'Pneumatic', 'Multi Spring Diaphragm', 'Multi Spring Diaphragm', 6, 1, 6, 6);
+UPDATE "ActType_Ref" SET "ActTypePrintDesc" = "ActType";
 
 CREATE TABLE "ActualTrimSize" (
   "EquivalentID" INTEGER,
@@ -762,6 +776,13 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (189, 'InletxOutletSizes', 'InletxOutletSizesID', 'InletxOutletSizes_Ref', 'InletxOutletSizes', 'resInletxOutletSizes'),
   (190, 'ValveAction', 'ValveActionID', 'ValveAction_Ref', 'ValveAction', 'resValveAction'),
   (212, 'MaterialsOfConstruction', 'MaterialsOfConstructionID', 'MaterialsOfConstruction_Ref', 'MaterialsOfConstruction', 'resMaterialsOfConstruction');
+INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName", "AttributeTableName", "AttributeDesc", "ResourceName") VALUES
+  (301, 'PipeInSize', 'ValveSizeID', 'ValveSize_Ref', 'Pipe Inlet Size', 'resPipeInSize'),
+  (302, 'PipeOutSize', 'ValveSizeID', 'ValveSize_Ref', 'Pipe Outlet Size', 'resPipeOutSize'),
+  (303, 'PipeInSch', 'SCHEDULEID', 'PipeSchedule_Ref', 'Pipe Inlet Schedule', 'resPipeInSch'),
+  (304, 'PipeOutSch', 'SCHEDULEID', 'PipeSchedule_Ref', 'Pipe Outlet Schedule', 'resPipeOutSch'),
+  (305, 'FluidName', 'FluidID', 'FluidName_Ref', 'Fluid Name', 'resFluidName'),
+  (306, 'BonnetMaterial', 'BonnetMaterialID', 'BonnetMaterial_Ref', 'Bonnet Material', 'resBonnetMaterial');
 
 CREATE TABLE "BodyMaterial_L" (
   "BodyMaterialID" INTEGER,
@@ -792,6 +813,15 @@ CREATE TABLE "BoltingCircleDia_C" (
 );
 INSERT INTO "BoltingCircleDia_C" ("PipeSizeId", "RatingStdId", "RatingClassId", "InnerDiameter", "RefY") VALUES
   (105, 101, 101, 7.5, 0);
+
+CREATE TABLE "BonnetMaterial_Ref" (
+  "BonnetMaterial" TEXT,
+  "BonnetMaterialID" INTEGER,
+  "BonnetMaterialPrintDesc" TEXT
+);
+INSERT INTO "BonnetMaterial_Ref" ("BonnetMaterialID", "BonnetMaterial", "BonnetMaterialPrintDesc") VALUES
+  (101, 'Carbon Steel A216 WCB', 'Carbon Steel A216 WCB'),
+  (102, 'Stainless Steel A351 CF8M', 'Stainless Steel A351 CF8M');
 
 CREATE TABLE "BoltSize_C" (
   "InnerDiameter" REAL,

@@ -289,9 +289,12 @@ namespace SmartSelect
                 UpdateFactoryNoteDataTable(ref dtTable, iLineItemID, ref myCultureInfo, ref sCultureSymbol);
                 //Assigns Data Source to Report
                 AssignReportDataSourceToReport(ref rdFactoryNote, "FactoryNotes_dtFacoryNotes", ref dtTable);
-                // File name is the current long time with colons replaced, plus the line item id,
-                // e.g. "14_05_32_7"; the id keeps two notes made within one second apart.
-                CreatePDFFile(Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineItemID.ToString());
+                // File name is the current long time with colons replaced, plus the line item id
+                // and "_FN" with the product type, e.g. "14_05_32_7_FN101"; the id keeps two notes
+                // made within one second apart, the suffix keeps the note from replacing the
+                // item's main report of the same second (and the DSH note its valve's note), and
+                // sorts it after that report.
+                CreatePDFFile(Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineItemID.ToString() + "_FN" + objclsSpecSheet.iProductType.ToString());
                 SetProgressBarValue();
 
             }
@@ -511,13 +514,13 @@ namespace SmartSelect
                     // Closing with true saves again; the explicit Save above already wrote the
                     // page setup.
                     wb.Close(true);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(wb);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(wb)) System.Runtime.InteropServices.Marshal.ReleaseComObject(wb);
                     wb = null;
                 }
                
                 if (wk1 != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(wk1);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(wk1)) System.Runtime.InteropServices.Marshal.ReleaseComObject(wk1);
                     wk1 = null;
                 }
 
@@ -525,7 +528,7 @@ namespace SmartSelect
                 if (oXL != null)
                 {
                     oXL.Quit();
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(oXL)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
                     oXL = null;
                 }
             }

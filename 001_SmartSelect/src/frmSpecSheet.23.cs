@@ -863,11 +863,10 @@ namespace SmartSelect
 													bytes = this.rptSpecSheetViewer.LocalReport.Render(renderFormat, deviceInfo, out mimeType, out encoding, out extension, out streamids, out warnings);
 
 													FileCount++;
-													// This path uses iSelectedLineIndexId, which is not
-													// set in this loop. Names from the same second can
-													// repeat, and FileMode.Create would overwrite the
-													// earlier file.
-													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iSelectedLineIndexId.ToString() + appExt);
+													// The name carries the line item and the file count,
+													// so two sheets written in the same second do not
+													// overwrite each other.
+													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineIndexId.ToString() + "_" + FileCount.ToString() + appExt);
 												
 													FileStream fs = new FileStream(sOutputFileName.ToString(), FileMode.Create);
 													fs.Write(bytes, 0, bytes.Length);
@@ -887,7 +886,7 @@ namespace SmartSelect
 													dtExcel_SpecSheet_Language = null;
 													bytes = this.rptSpecSheetViewer.LocalReport.Render(renderFormat, deviceInfo, out mimeType, out encoding, out extension, out streamids, out warnings);
 													FileCount++;
-													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iSelectedLineIndexId.ToString() + appExt);
+													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineIndexId.ToString() + "_" + FileCount.ToString() + appExt);
 													FileStream fs = new FileStream(sOutputFileName.ToString(), FileMode.Create);
 													fs.Write(bytes, 0, bytes.Length);
 													fs.Close();
@@ -906,7 +905,7 @@ namespace SmartSelect
 													dtExcel_SpecSheet_Language = null;
 													bytes = this.rptSpecSheetViewer.LocalReport.Render(renderFormat, deviceInfo, out mimeType, out encoding, out extension, out streamids, out warnings);
 													FileCount++;
-													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iSelectedLineIndexId.ToString() + appExt);
+													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineIndexId.ToString() + "_" + FileCount.ToString() + appExt);
 													FileStream fs = new FileStream(sOutputFileName.ToString(), FileMode.Create);
 													fs.Write(bytes, 0, bytes.Length);
 													fs.Close();
@@ -922,7 +921,7 @@ namespace SmartSelect
 													dtExcel_SpecSheetCV_Language = null;
 													bytes = this.rptSpecSheetViewer.LocalReport.Render(renderFormat, deviceInfo, out mimeType, out encoding, out extension, out streamids, out warnings);
 													FileCount++;
-													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iSelectedLineIndexId.ToString() + appExt);
+													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineIndexId.ToString() + "_" + FileCount.ToString() + appExt);
 													fs = new FileStream(sOutputFileName.ToString(), FileMode.Create);
 													fs.Write(bytes, 0, bytes.Length);
 													fs.Close();
@@ -945,7 +944,7 @@ namespace SmartSelect
 													bytes = this.rptSpecSheetViewer.LocalReport.Render(renderFormat, deviceInfo, out mimeType, out encoding, out extension, out streamids, out warnings);
 
 													FileCount++;
-													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iSelectedLineIndexId.ToString() + appExt);
+													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineIndexId.ToString() + "_" + FileCount.ToString() + appExt);
 													FileStream fs = new FileStream(sOutputFileName.ToString(), FileMode.Create);
 													fs.Write(bytes, 0, bytes.Length);
 													fs.Close();
@@ -965,7 +964,7 @@ namespace SmartSelect
 													bytes = this.rptSpecSheetViewer.LocalReport.Render(renderFormat, deviceInfo, out mimeType, out encoding, out extension, out streamids, out warnings);
 
 													FileCount++;
-													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iSelectedLineIndexId.ToString() + appExt);
+													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineIndexId.ToString() + "_" + FileCount.ToString() + appExt);
 													FileStream fs = new FileStream(sOutputFileName.ToString(), FileMode.Create);
 													fs.Write(bytes, 0, bytes.Length);
 													fs.Close();
@@ -985,7 +984,7 @@ namespace SmartSelect
 													bytes = this.rptSpecSheetViewer.LocalReport.Render(renderFormat, deviceInfo, out mimeType, out encoding, out extension, out streamids, out warnings);
 
 													FileCount++;
-													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iSelectedLineIndexId.ToString() + appExt);
+													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineIndexId.ToString() + "_" + FileCount.ToString() + appExt);
 													FileStream fs = new FileStream(sOutputFileName.ToString(), FileMode.Create);
 													fs.Write(bytes, 0, bytes.Length);
 													fs.Close();
@@ -1001,7 +1000,7 @@ namespace SmartSelect
 													dtExcel_AnalysisSheetCV_Language = null;
 													bytes = this.rptSpecSheetViewer.LocalReport.Render(renderFormat, deviceInfo, out mimeType, out encoding, out extension, out streamids, out warnings);
 													FileCount++;
-													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iSelectedLineIndexId.ToString() + appExt);
+													sOutputFileName.Append(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV\\" + Convert.ToString(DateTime.Now.ToLongTimeString().Replace(":", "_")) + "_" + iLineIndexId.ToString() + "_" + FileCount.ToString() + appExt);
 													fs = new FileStream(sOutputFileName.ToString(), FileMode.Create);
 													fs.Write(bytes, 0, bytes.Length);
 													fs.Close();
@@ -1126,7 +1125,7 @@ namespace SmartSelect
 
 								if (Directory.Exists(sDir.ToString()) && sDwgFilePath.Length > 0)
 								{
-									Excel.Application oXLDest = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromProgID("Excel.Application"));
+									Excel.Application oXLDest = new Excel.Application();
 									Excel._Workbook oWBDest = null;
 									Excel.Workbook oWBSrc = null;
 									Excel.Worksheet wSheetSrc = null;
@@ -1154,7 +1153,7 @@ namespace SmartSelect
 
 												if (wSheetDest != null)
 												{
-													Marshal.ReleaseComObject(wSheetDest);
+													if (Marshal.IsComObject(wSheetDest)) Marshal.ReleaseComObject(wSheetDest);
 													wSheetDest = null;
 												}
 											}
@@ -1174,7 +1173,6 @@ namespace SmartSelect
 									// combined workbook can be saved under that name.
 									if (File.Exists(SelectedFilePath + "\\" + SelectedFileName))
 									{
-										File.GetAccessControl(SelectedFilePath + "\\" + SelectedFileName);
 										File.Delete(SelectedFilePath + "\\" + SelectedFileName);
 									}
 
@@ -1194,27 +1192,27 @@ namespace SmartSelect
 									if (oWBDest != null)
 									{
 										oWBDest.Close(true, Type.Missing, Type.Missing);
-										Marshal.ReleaseComObject(oWBDest);
+										if (Marshal.IsComObject(oWBDest)) Marshal.ReleaseComObject(oWBDest);
 										oWBDest = null;
 									}
 
 									if (oWBSrc != null)
 									{
 										((Excel._Workbook)oWBSrc).Close(true, Type.Missing, Type.Missing);
-										Marshal.ReleaseComObject(oWBSrc);
+										if (Marshal.IsComObject(oWBSrc)) Marshal.ReleaseComObject(oWBSrc);
 										oWBSrc = null;
 									}
 
 									if (wSheetSrc != null)
 									{
-										Marshal.ReleaseComObject(wSheetSrc);
+										if (Marshal.IsComObject(wSheetSrc)) Marshal.ReleaseComObject(wSheetSrc);
 										wSheetSrc = null;
 									}
 
 									if (oXLDest != null)
 									{
 										oXLDest.Quit();
-										Marshal.ReleaseComObject(oXLDest);
+										if (Marshal.IsComObject(oXLDest)) Marshal.ReleaseComObject(oXLDest);
 										oXLDest = null;
 									}
 
@@ -1228,7 +1226,7 @@ namespace SmartSelect
 							{
 								if (rdbExcel.Checked)
 								{
-									if (Type.GetTypeFromProgID("Excel.Application") == null)
+									if (typeof(Excel.Application) == null)
 									{
 										frmMsgBox.Show("Excel application is not installed on machine\nExcel report can not be opened.", 
 											frmMsgBox.Buttons.OK, 
@@ -1240,7 +1238,7 @@ namespace SmartSelect
 										// opens the workbook even without the Excel option.
 										if (rdbExcel.Checked && chkSpecSheet.Checked || chkAnalysisSheet.Checked)
 										{
-											Excel.Application oXL = (Excel.Application)Activator.CreateInstance(Type.GetTypeFromProgID("Excel.Application"));
+											Excel.Application oXL = new Excel.Application();
 											if (SelectedFilePath.EndsWith("\\") || SelectedFilePath.EndsWith("/"))
 											{
 												oXL.Workbooks.Open(SelectedFilePath + SelectedFileName, Type.Missing, Type.Missing, Type.Missing,
@@ -1265,7 +1263,6 @@ namespace SmartSelect
 										foreach (string sDirectoryFile in Directory.GetFiles(SelectedFilePath + "\\QUAMEVAN_TEMP_DIR_010IV"))
 										{
 											Thread.Sleep(100);
-											File.GetAccessControl(sDirectoryFile);
 											File.Delete(sDirectoryFile);
 										}
 										Thread.Sleep(1000);

@@ -1,8 +1,11 @@
-// Stand-in for Microsoft.Reporting.WinForms (ReportViewer/LocalReport): keeps the report set-up, renders nothing.
+// Stand-in for Microsoft.Reporting.WinForms (ReportViewer/LocalReport): keeps the report set-up and renders the
+// report file's parameters and data rows as plain text (PDF or workbook); no layout.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml.Linq;
 
 namespace Microsoft.Reporting.WinForms
 {
@@ -74,8 +77,11 @@ namespace Microsoft.Reporting.WinForms
         }
 
         /// <summary>
-        /// No report engine here: the output is empty, with the MIME type and extension of the
-        /// format asked for and no warnings.
+        /// Renders the report file at ReportPath as plain text: the report's parameters with their
+        /// values, then the rows of each data set the file names (one "column: value" line per
+        /// field); every subreport the file names is asked for its data through
+        /// SubreportProcessing and read from its own file beside the report. PDF gives a plain PDF
+        /// with the lines as text, Excel a workbook with label and value in two columns.
         /// </summary>
         public byte[] Render(string format, string deviceInfo, out string mimeType, out string encoding, out string fileNameExtension, out string[] streams, out Warning[] warnings)
         {
@@ -106,7 +112,40 @@ namespace Microsoft.Reporting.WinForms
             encoding = null;
             streams = new string[0];
             warnings = new Warning[0];
-            return new byte[0];
+
+            string sPath = ReportFile.MapPath(ReportPath);
+            if (!File.Exists(sPath))
+            {
+                throw new LocalProcessingException("The report definition for report '" + Path.GetFileNameWithoutExtension(sPath) + "' has not been specified: " + ReportPath);
+            }
+            XDocument docReport = XDocument.Load(sPath);
+            XNamespace ns = docReport.Root.Name.Namespace;
+            List<string[]> lstLines = new List<string[]>();
+            lstLines.Add(new[] { Path.GetFileNameWithoutExtension(sPath), "" });
+            foreach (XElement parameter in docReport.Descendants(ns + "ReportParameter"))
+            {
+                ReportParameter value;
+                m_Parameters.TryGetValue((string)parameter.Attribute("Name"), out value);
+                lstLines.Add(new[] { (string)parameter.Attribute("Name"), value == null ? "" : string.Join(", ", value.Values) });
+            }
+            ReportFile.AddDataSets(docReport, m_DataSources, true, lstLines);
+            foreach (XElement subreport in docReport.Descendants(ns + "Subreport"))
+            {
+                string sName = (string)subreport.Element(ns + "ReportName");
+                SubreportProcessingEventArgs args = new SubreportProcessingEventArgs(sName);
+                if (SubreportProcessing != null)
+                {
+                    SubreportProcessing(this, args);
+                }
+                string sSubPath = Path.Combine(Path.GetDirectoryName(sPath), sName + ".rdlc");
+                if (!File.Exists(sSubPath))
+                {
+                    lstLines.Add(new[] { "Error: Subreport could not be shown.", sName });
+                    continue;
+                }
+                ReportFile.AddDataSets(XDocument.Load(sSubPath), args.DataSources, false, lstLines);
+            }
+            return sFormat == "PDF" ? ReportFile.Pdf(lstLines) : ReportFile.Workbook(Path.GetFileNameWithoutExtension(sPath), lstLines);
         }
     }
 
@@ -169,5 +208,13 @@ namespace Microsoft.Reporting.WinForms
 
     public class Warning
     {
+    }
+
+    public class LocalProcessingException : Exception
+    {
+        public LocalProcessingException(string message)
+            : base(message)
+        {
+        }
     }
 }

@@ -227,6 +227,10 @@ namespace SmartSelect.Tests
         public void Dispose()
         {
             UiRunner.Run(() => Main.Dispose());
+            // Another fixture of this kind starts the program afresh: no instance left in clsObjectClass.
+            foreach (FieldInfo fi in ObjectClass.GetFields(All))
+                if (!fi.IsLiteral && !fi.IsInitOnly && !fi.FieldType.IsValueType)
+                    fi.SetValue(null, null);
         }
     }
 }
