@@ -105,7 +105,9 @@ namespace SmartSelect.Tests
             // reported; nothing else is.
             Assert.All(dialogs, s => Assert.Contains("Report file is not found", s));
             string sText = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
+            // One document: the item's pages merged under one page tree.
             Assert.StartsWith("%PDF-1.4", sText);
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(sText, "/Type /Pages "));
             string sDesc = fx.Rows("SELECT Description FROM LINEINDEX WHERE LineIndexId = " + iLineIndexId).Rows[0][0].ToString();
             var expected = new[]
             {
