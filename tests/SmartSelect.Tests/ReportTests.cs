@@ -11,6 +11,9 @@ using static SmartSelect.Tests.OutputFixture;
 
 namespace SmartSelect.Tests
 {
+    [CollectionDefinition("Reports")]
+    public class ReportsCollection : ICollectionFixture<OutputFixture> { }
+
     /// <summary>
     /// Reports (M47/D17) from the main window's spec sheet command, for a control valve added from
     /// the ribbon and sized on its sizing page (water 100 gpm, 100 to 50 psi, 70 F, 3 in sch 40),
@@ -18,9 +21,6 @@ namespace SmartSelect.Tests
     /// sizing page saves the selection, in a project of their own (the output fixture's start
     /// once more), beside its non-configured item.
     /// </summary>
-    [CollectionDefinition("Reports")]
-    public class ReportsCollection : ICollectionFixture<OutputFixture> { }
-
     [Collection("Reports")]
     public class ReportTests
     {
