@@ -22,13 +22,15 @@ CREATE TABLE "Version" (
   "Version" TEXT
 );
 INSERT INTO "Version" ("ProductBrandId", "Version") VALUES
-  (1, NULL),
-  (2, NULL),
-  (3, NULL),
-  (4, NULL),
-  (5, NULL),
-  (6, NULL),
-  (7, NULL);
+  (1, 'V1.0.0'),
+  (2, 'V1.0.0'),
+  (3, 'V1.0.0'),
+  (4, 'V1.0.0'),
+  (5, 'V1.0.0'),
+  (6, 'V1.0.0'),
+  (7, 'V1.0.0'),
+  (8, 'V1.0.0'),
+  (9, 'V1.0.0');
 
 CREATE TABLE "DiscountType" (
   "DiscountTypeId" INTEGER,

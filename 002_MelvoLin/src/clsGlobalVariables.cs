@@ -888,7 +888,9 @@ namespace MelvoLin
             With_Welded_End = 9024
         }
 
-        /// <summary>Brands_Ref ids: 1 Vellatra Controls, 6 QUAMEVAN, 7 Hydroseal, 100 Other. Members valued 9001 and up have no known id; they match no stored row.</summary>
+        /// <summary>Brands_Ref ids: 1 Vellatra Controls, 6 QUAMEVAN, 7 Hydroseal, 100 Other. VS and FP are the price-book brands 1 and 2
+        /// (frmImport compares them with product brands "1" and "2"); VELANTIS and BIRON, whose projects' logos the upgrade moves to
+        /// another brand, are price-book brands 8 and 9. Members valued 9001 and up have no known id; they match no stored row.</summary>
         public enum e_Brand
         {
             Leslie = 1,
@@ -896,7 +898,7 @@ namespace MelvoLin
             KTERS = 7,
             Other = 100,
             Av = 9001,
-            BIRON = 9002,
+            BIRON = 9,
             Baron = 9003,
             CALLENIA = 9004,
             CCI = 9005,
@@ -905,7 +907,7 @@ namespace MelvoLin
             Copes = 9008,
             FISHER = 9009,
             FISHERCONTROLS = 9010,
-            FP = 9011,
+            FP = 2,
             FercEnergy = 9012,
             HL = 9013,
             LCI = 9014,
@@ -918,8 +920,8 @@ namespace MelvoLin
             Sussle = 9021,
             Switchcomm = 9022,
             Syletix = 9023,
-            VELANTIS = 9024,
-            VS = 9025,
+            VELANTIS = 8,
+            VS = 1,
             Weir = 9026
         }
 
