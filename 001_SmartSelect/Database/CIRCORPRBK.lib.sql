@@ -1,6 +1,7 @@
 -- CIRCORPRBK.lib: Price book (sPricingConnString; copied to <app>\CIRCORPRBK.lib).
--- Version and currency rows, the discount lists, a few charges so the pricing page has rows to
--- show; no prices (the list-price tables are empty, so every charge comes out "not found").
+-- Version and currency rows, the discount lists, the charges of the seeded valves and the list
+-- prices of the reference valve (model 1, Aeroflow, brand 1: valve by size, actuator by size,
+-- positioner by model); other charges come out "not found".
 -- ChargesApplicable.ProductBrandId is the price-book brand (4 = the relief-valve price book).
 -- List prices (LP, LP_M0) are stored encrypted, as text.
 -- SQLite text, built into the database file by Database.targets. Column types: INTEGER, REAL, TEXT,
@@ -91,6 +92,10 @@ CREATE TABLE "ChargeDependency" (
   "AttributeColName" TEXT,
   "AttributeIDColName" TEXT
 );
+INSERT INTO "ChargeDependency" ("ValveModelId", "ChargeId", "AttributeColName", "AttributeIDColName") VALUES
+  (1, 101, 'ValveSize', 'ValveSizeID'),
+  (1, 112, 'ActSize', 'ActSizeId'),
+  (1, 120, 'Positioner_MfrModel', 'Positioner_MfrModelID');
 
 -- Relief-valve charges: price table and column, and the lookup columns; -1 in
 -- MaterialsOfConstruction or CapType matches any.
@@ -112,15 +117,28 @@ CREATE TABLE "CustomAdders" (
   "Rank" INTEGER
 );
 
--- List prices per brand (frmPricing GetListPrice: Pricing_<brand>_L); empty.
+-- List prices per brand (frmPricing GetListPrice: Pricing_<brand>_L); -1 in a lookup column
+-- matches any. Leslie: valve 2/3/4 in 4200/5600/7300, actuator 10/13/16 in 1800/2400/3100,
+-- positioner 950/1450.
 CREATE TABLE "Pricing_Leslie_L" (
   "ChargeId" INTEGER,
   "LP" TEXT,
   "ActSizeId" INTEGER,
   "ActTypeID" INTEGER,
   "MinDesignPressure" REAL,
-  "MaxDesignPressure" REAL
+  "MaxDesignPressure" REAL,
+  "ValveSizeID" INTEGER,
+  "Positioner_MfrModelID" INTEGER
 );
+INSERT INTO "Pricing_Leslie_L" ("ChargeId", "LP", "ActSizeId", "ActTypeID", "MinDesignPressure", "MaxDesignPressure", "ValveSizeID", "Positioner_MfrModelID") VALUES
+  (101, 'StCbls7cZ+4=', -1, -1, 0, 10000, 103, -1),
+  (101, 'xPXxg+BO4Z8=', -1, -1, 0, 10000, 104, -1),
+  (101, 'uwWwNvJgCGQ=', -1, -1, 0, 10000, 105, -1),
+  (112, 'TSKkYrGmUCE=', 30, -1, 0, 10000, -1, -1),
+  (112, 'boO60bnaC5I=', 31, -1, 0, 10000, -1, -1),
+  (112, 'ZOr9Yr/8WsY=', 32, -1, 0, 10000, -1, -1),
+  (120, 'hxri1jx3asc=', -1, -1, 0, 10000, -1, 101),
+  (120, 'JNPSpD1Xbik=', -1, -1, 0, 10000, -1, 102);
 
 CREATE TABLE "Pricing_Mallard_L" (
   "ChargeId" INTEGER,

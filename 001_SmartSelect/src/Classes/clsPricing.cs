@@ -197,10 +197,11 @@ namespace SmartSelect.Classes
             {
                 dtList.Rows.Add(Convert.ToString(drSource[0]), ToInt(drSource[1]));
             }
+            // Members first: binding selects the first row, whose TextChanged handlers save the id.
             cboCombo.DataSource = null;
-            cboCombo.DataSource = dtList;
             cboCombo.DisplayMember = sTextColumn;
             cboCombo.ValueMember = sValueColumn;
+            cboCombo.DataSource = dtList;
             cboCombo.ColumnHeaders = false;
             cboCombo.Splits[0].DisplayColumns[1].Visible = false;
         }

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using MelvoLin;
+using Xunit;
+using Xunit.Abstractions;
+using static SmartSelect.Tests.OutputFixture;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// Pricing (M27/D12), margin analysis (M53/D21) and quote upload (M54/D28) on the output
+    /// fixture's project, with the pricing privileges a registered session holds in memory.
+    /// </summary>
+    [Collection("Output")]
+    public class PricingTests
+    {
+        private readonly OutputFixture fx;
+        private readonly ITestOutputHelper output;
+        public PricingTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
+
+        /// <summary>Dialogs of the item factory-notes page, which is not this job's (it shows them on every new item).</summary>
+        private static bool Unexpected(string sDialog) => !sDialog.Contains("(frmItemFactoryNotes)");
+
+        private static Form Pricing => (Form)Obj("objfrmPricing");
+        private static string Text(string sControl) => Field<Control>(Pricing, sControl).Text;
+
+        /// <summary>
+        /// As a registered user with pricing privileges: a new control valve, reference valve
+        /// (brand 1, model 1) 3 in, with a 13 in actuator and two smart positioners as the sizing,
+        /// actuator and accessories pages leave them, the project's CN multiplier 0.8, quantity 2.
+        /// Pricing lists the price book's prices times the multiplier; the CF charge gets its CN
+        /// price typed in; saved to the project file.
+        /// </summary>
+        [Fact]
+        public void Pricing_ControlValveWithActuatorAndAccessories_GetsListPriceSavedAndReadBack()
+        {
+            string sPrivileges = clsGlobalVariables.G_sLocalPrivilegesStatus;
+            TreeNode nodeBefore = Main.trvProject.SelectedNode;
+            string[] arrGrid = null;
+            string sTotal = null;
+            TreeNode node = null;
+            try
+            {
+                var dialogs = Drive(() =>
+                {
+                    // The session of a registered user with pricing for the brands; the main
+                    // window's load then finds the price book's versions.
+                    clsGlobalVariables.G_sLocalPrivilegesStatus = "V1M1R1M1G1Q1H1";
+                    clsGlobalVariables.G_bIsPricingLoaded = true;
+                    Call(Main, "mnuAddNewCV_Click", null, null);
+                    Application.DoEvents();
+                    node = Main.trvProject.SelectedNode;
+                    // The multiplier of the user's brand, as the project-information page saves it.
+                    OutputFixture.Common.ExecuteQuery("DELETE FROM BRAND_CNMULTIPLIER", G.sProjectConnString);
+                    OutputFixture.Common.ExecuteQuery("INSERT INTO BRAND_CNMULTIPLIER (CNMultiplier, CompanyID) VALUES (0.8, " + G.G_iBrandID + ")", G.sProjectConnString);
+                    DataSet ds = clsAttributeInfo.dsLineItem;
+                    DataRow drSel = ds.Tables["SELECTION"].Rows[0];
+                    drSel["ProductBrand"] = 1; drSel["ValveModel"] = 1; drSel["ValveSize"] = 104; drSel["DesignPressure"] = 150; drSel["PressureUOM"] = "psig"; drSel["ID_Qty"] = 2;
+                    DataRow drAct = ds.Tables["ACTUATOR"].Rows[0];
+                    drAct["ActType"] = 1; drAct["ActSize"] = 31;
+                    DataRow drAcc = ds.Tables["ACCESSORIES"].Rows[0];
+                    drAcc["Positioner_MfrModel"] = 102; drAcc["Pos_Qty"] = 2;
+                    Main.bIsActuatorLoaded = true;
+                    Main.SetBrandPricingPrivilege();
+
+                    Call(Main, "mnuPricing_Click", null, null);
+                    Application.DoEvents();
+                    var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdPricing");
+                    // "Special requirements" is priced on request (CF*): the user types its CN price.
+                    grd.Col = 5;
+                    grd.Row = 3;
+                    grd.Columns[5].Text = "500";
+                    Call(Pricing, "grdPricing_KeyUp", grd, new KeyEventArgs(Keys.D0));
+                    arrGrid = ((DataTable)grd.DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]).ToArray();
+                    sTotal = Text("txtChargeTotal") + " " + Text("txtTotalNetPrice");
+                    Main.mnuSaveItems_Click(null, null);
+                    Application.DoEvents();
+                }, onModal: f =>
+                {
+                    if (f is frmMsgBox && TextOf(f).Contains("new line item"))
+                        return Later(f, () => Call(typeof(frmMsgBox), "btnNo_Click", null, EventArgs.Empty));
+                    return false;
+                });
+                foreach (string s in dialogs) output.WriteLine(s);
+                Assert.Empty(dialogs.Where(Unexpected));
+                // 5600 x 0.8; 2400 x 0.8; 1450 x 0.8 x 2 positioners; 500 typed.
+                Assert.Equal(new[] { "101 5600.00 4480.00 4480.00", "112 2400.00 1920.00 1920.00", "120 1450.00 1160.00 2320.00", "148 CF* 500 500.00" }, arrGrid);
+                Assert.Equal("9220.00 18440.00", sTotal);
+                DataTable dtHdr = fx.Rows("SELECT ChargeTotal, TotalNetPrice, ItemQty, Version, CurrencyID, CNMultiplier FROM PRICINGHDR WHERE LineIndexId = " + node.Tag);
+                Assert.Equal("9220|18440|2|V1.0.0|156|0.8", string.Join("|", dtHdr.Rows[0].ItemArray));
+                DataTable dtPricing = fx.Rows("SELECT ChargeId, ListPrice, CNPrice, NetPrice FROM PRICING WHERE LineIndexId = " + node.Tag + " ORDER BY Rank");
+                Assert.Equal(new[] { "101|5600|4480|4480", "112|2400|1920|1920", "120|1450|1160|2320", "148|-1|500|500" }, dtPricing.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+            }
+            finally
+            {
+                // Back to the fixture's project and session: the item deleted, no privileges,
+                // its item selected, pricing hidden as the load left it.
+                clsGlobalVariables.G_sLocalPrivilegesStatus = sPrivileges;
+                clsGlobalVariables.G_bIsPricingLoaded = false;
+                Drive(() =>
+                {
+                    if (node != null && node.TreeView != null)
+                    {
+                        Main.trvProject.SelectedNode = node;
+                        Field<C1.Win.C1Command.C1Command>(Main, "mnuDeleteItems").PerformClick();
+                    }
+                    Main.trvProject.SelectedNode = nodeBefore;
+                    Application.DoEvents();
+                    Field<C1.Win.C1Command.C1Command>(Main, "mnuPricing").Visible = false;
+                    G.bBrandPricingEnabled = false;
+                }, onModal: f => f is frmMsgBox && TextOf(f).Contains("delete") ? Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty)) : false);
+            }
+        }
+    }
+}
