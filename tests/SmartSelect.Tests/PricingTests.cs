@@ -102,15 +102,18 @@ namespace SmartSelect.Tests
                 clsGlobalVariables.G_bIsPricingLoaded = false;
                 Drive(() =>
                 {
-                    if (node != null && node.TreeView != null)
+                    // Saving rebuilt the tree: its nodes are found again by their line index.
+                    TreeNode Find(object oTag) => Main.trvProject.Nodes[0].Nodes.Cast<TreeNode>().FirstOrDefault(n => Equals(n.Tag?.ToString(), oTag?.ToString()));
+                    if (node != null && Find(node.Tag) != null)
                     {
-                        Main.trvProject.SelectedNode = node;
+                        Main.trvProject.SelectedNode = Find(node.Tag);
                         Field<C1.Win.C1Command.C1Command>(Main, "mnuDeleteItems").PerformClick();
                     }
-                    Main.trvProject.SelectedNode = nodeBefore;
+                    Main.trvProject.SelectedNode = Find(nodeBefore.Tag);
                     Application.DoEvents();
                     Field<C1.Win.C1Command.C1Command>(Main, "mnuPricing").Visible = false;
                     G.bBrandPricingEnabled = false;
+                    output.WriteLine("after delete " + fx.Rows("SELECT * FROM LINEINDEX").Rows.Count + " " + Main.trvProject.SelectedNode?.Text);
                 }, onModal: f => f is frmMsgBox && TextOf(f).Contains("delete") ? Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty)) : false);
             }
         }
