@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using MelvoLin;
@@ -113,9 +114,46 @@ namespace SmartSelect.Tests
                     Application.DoEvents();
                     Field<C1.Win.C1Command.C1Command>(Main, "mnuPricing").Visible = false;
                     G.bBrandPricingEnabled = false;
-                    output.WriteLine("after delete " + fx.Rows("SELECT * FROM LINEINDEX").Rows.Count + " " + Main.trvProject.SelectedNode?.Text);
                 }, onModal: f => f is frmMsgBox && TextOf(f).Contains("delete") ? Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty)) : false);
             }
+        }
+        /// <summary>
+        /// The pricing versions the upgrade (brands VELANTIS, BIRON) and the import (VS, FP)
+        /// compare a project's with are in the price book (V1.0.0): a line priced with a newer
+        /// version is found, one priced with the same version is not, and no lookup fails.
+        /// </summary>
+        [Fact]
+        public void PricingVersionCheck_OfUpgradeAndImport_FindsNewerLineVersionsFromThePriceBook()
+        {
+            string sCopy = Path.Combine(fx.Dir, "Versions" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
+            File.Copy(G.sProjectFilePath.Replace('\\', '/'), sCopy);
+            string sConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sCopy + ";";
+            OutputFixture.Common.ExecuteQuery("INSERT INTO SELECTION (LineIndexId, Lineid, ProductBrand) VALUES (901, 901, " + (int)clsGlobalVariables.e_Brand.VELANTIS + ")", sConn);
+            OutputFixture.Common.ExecuteQuery("INSERT INTO PRICINGHDR (LineIndexId, Lineid, Version) VALUES (901, 901, 'V1.0.1')", sConn);
+            var dtSelection = new DataTable();
+            dtSelection.Columns.Add("Lineid"); dtSelection.Columns.Add("ProductBrand");
+            dtSelection.Rows.Add("7", "1");
+            var dtHdr = new DataTable();
+            dtHdr.Columns.Add("Lineid"); dtHdr.Columns.Add("Version");
+            dtHdr.Rows.Add("7", "V1.0.1");
+            bool bUpgradeNewer = false, bImportNewer = false, bImportSame = true;
+            var dialogs = UiRunner.Run(() =>
+            {
+                string sProject = G.sProjectConnString;
+                G.sProjectConnString = sConn;
+                try { bUpgradeNewer = new SmartSelect.Classes.clsUpgrade().IsHigherPricingVersion(); }
+                finally { G.sProjectConnString = sProject; }
+                using (var frm = new frmImport())
+                {
+                    bImportNewer = (bool)Call(frm, "IsHigherPricingVersion", dtHdr, dtSelection);
+                    dtHdr.Rows[0]["Version"] = "V1.0.0";
+                    bImportSame = (bool)Call(frm, "IsHigherPricingVersion", dtHdr, dtSelection);
+                }
+            });
+            Assert.Empty(dialogs);
+            Assert.True(bUpgradeNewer, "upgrade: a VELANTIS line priced V1.0.1 is newer than the price book");
+            Assert.True(bImportNewer, "import: a brand 1 line priced V1.0.1 is newer");
+            Assert.False(bImportSame, "import: V1.0.0 is the price book's own");
         }
     }
 }
