@@ -117,6 +117,7 @@ namespace SmartSelect.Tests
                 }, onModal: f => f is frmMsgBox && TextOf(f).Contains("delete") ? Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty)) : false);
             }
         }
+
         /// <summary>
         /// The pricing versions the upgrade (brands VELANTIS, BIRON) and the import (VS, FP)
         /// compare a project's with are in the price book (V1.0.0): a line priced with a newer
