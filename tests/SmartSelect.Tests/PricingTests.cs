@@ -156,5 +156,51 @@ namespace SmartSelect.Tests
             Assert.True(bImportNewer, "import: a brand 1 line priced V1.0.1 is newer");
             Assert.False(bImportSame, "import: V1.0.0 is the price book's own");
         }
+        /// <summary>
+        /// M53: margin analysis from the ribbon, with the margin privilege a registered user's
+        /// session holds: the picker lists the project's item; Process with no item ticked is
+        /// refused; with it ticked, the item is handed on to the cost workbook (frmMargins, whose
+        /// encrypted template is not shipped, so it reports that it cannot open it).
+        /// </summary>
+        [Fact]
+        public void MarginAnalysis_Process_HandsTickedItemsToTheCostWorkbook()
+        {
+            string sPrivileges = clsGlobalVariables.G_sMarginAnalysisPrivileges;
+            int iListed = -1;
+            bool bShownUnticked = true, bShown = false;
+            List<string> dialogs;
+            try
+            {
+                dialogs = Drive(() =>
+                {
+                    clsGlobalVariables.G_sMarginAnalysisPrivileges = "V1M1R1M1G1Q1H1";
+                    Call(Main, "mnuMarginAnalysis_Click", null, null);
+                    Application.DoEvents();
+                    bShown = Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
+                }, onModal: f => f is frmMarginAnalysis
+                    ? Later(f, () =>
+                    {
+                        var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
+                        iListed = grd.RowCount;
+                        grd[0, 0] = false;
+                        Call(f, "btnProcess_Click", null, EventArgs.Empty);
+                        bShownUnticked = Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
+                        grd[0, 0] = true;
+                        Call(f, "btnProcess_Click", null, EventArgs.Empty);
+                    }) : false);
+                foreach (string s in dialogs) output.WriteLine(s);
+            }
+            finally
+            {
+                clsGlobalVariables.G_sMarginAnalysisPrivileges = sPrivileges;
+            }
+            Assert.Equal(1, iListed);
+            Assert.Contains(dialogs, d => d.Contains("Please select atleast one record"));
+            Assert.False(bShownUnticked, "nothing handed on with no item ticked");
+            // The ticked item, with its description and product, is what the workbook gets.
+            Assert.True(bShown, "cost workbook shown");
+            Assert.Equal(new[] { "True|Non Configured Item1|106" }, G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["Description"] + "|" + r["ProductId"]));
+            Assert.DoesNotContain(dialogs, d => d.Contains("mnuImportProj_Click") || d.Contains("Margin") || d.Contains("Steam Conditioning"));
+        }
     }
 }
