@@ -13,7 +13,7 @@ namespace SmartSelect
         /// <summary>
         /// Root folder; the local database files are expected under dir + "QMTR\\".
         /// </summary>
-        string dir = "C:\\";
+        string dir = System.IO.Path.DirectorySeparatorChar == '\\' ? "C:\\" : "/";
         public frmQMTRUpdateDatabase()
         {
             InitializeComponent();

@@ -452,7 +452,7 @@ namespace SmartSelect
                 Process myprocess = new Process();
                 // The utility path is relative to the application's startup folder. If the
                 // executable is missing, Start throws and the error is shown.
-                myprocess.StartInfo = new ProcessStartInfo(Application.StartupPath + "\\QMTR\\QMTR.exe");
+                myprocess.StartInfo = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "QMTR", "QMTR.exe"));
                 myprocess.Start();
 
                 // The UI thread polls once per second until the utility exits, so the main window

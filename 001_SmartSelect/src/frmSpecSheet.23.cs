@@ -1360,7 +1360,7 @@ namespace SmartSelect
 												try
 												{	
 													Process qmtrProcess = new Process();
-													qmtrProcess.StartInfo = new ProcessStartInfo(Application.StartupPath + "\\QMTR\\QMTR.exe");
+													qmtrProcess.StartInfo = new ProcessStartInfo(System.IO.Path.Combine(Application.StartupPath, "QMTR", "QMTR.exe"));
 													qmtrProcess.Start();
 													// The form waits for the upload program to exit by
 													// polling once a second, and the UI is blocked

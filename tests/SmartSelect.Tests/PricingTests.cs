@@ -202,5 +202,99 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "True|Non Configured Item1|106" }, G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["Description"] + "|" + r["ProductId"]));
             Assert.DoesNotContain(dialogs, d => d.Contains("mnuImportProj_Click") || d.Contains("Margin") || d.Contains("Steam Conditioning"));
         }
+        /// <summary>The quote-upload database's folder (C:\QMTR\ on Windows).</summary>
+        private static readonly string QmtrFolder = "/QMTR/";
+
+        /// <summary>
+        /// The program looks beside its exe (in the test the test host's) for the quote database
+        /// template and the upload program: copies of the build's there for the action.
+        /// </summary>
+        private static void BesideExe(Action action)
+        {
+            var arrOwn = new[] { "Database", "QMTR" }.Where(d => !Directory.Exists(Path.Combine(Application.StartupPath, d))).ToArray();
+            try
+            {
+                foreach (string sDir in arrOwn)
+                {
+                    Directory.CreateDirectory(Path.Combine(Application.StartupPath, sDir));
+                    foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, sDir)))
+                        File.Copy(sFile, Path.Combine(Application.StartupPath, sDir, Path.GetFileName(sFile)));
+                }
+                action();
+            }
+            finally
+            {
+                foreach (string sDir in arrOwn)
+                    Directory.Delete(Path.Combine(Application.StartupPath, sDir), true);
+                if (Directory.Exists(QmtrFolder)) Directory.Delete(QmtrFolder, true);
+            }
+        }
+
+        /// <summary>
+        /// M54: the quote of the project's item, as the final proposal writes it (ids "0,&lt;item&gt;"),
+        /// goes into the quote database made from the shipped template, and "Upload Quotes" starts
+        /// the upload program and waits for it: it sends the quote (into its Uploaded folder, as
+        /// there is no quotation system here) and marks it uploaded.
+        /// </summary>
+        [Fact]
+        public void UploadQuotes_QuoteWrittenToQuoteDatabase_IsSentByTheUploadProgram()
+        {
+            if (Directory.Exists(QmtrFolder)) Directory.Delete(QmtrFolder, true);
+            string sItem = fx.Rows("SELECT LineIndexId FROM LINEINDEX WHERE ProductId = 106").Rows[0][0].ToString();
+            string sQuoteRef = Convert.ToString(fx.Rows("SELECT QuoteRefNo FROM PROJECTINFO").Rows[0][0]);
+            // The item's price as the pricing page saves it: 3 at 120.50.
+            OutputFixture.Common.ExecuteQuery("DELETE FROM NCPRICINGHDR WHERE LineIndexId = " + sItem, G.sProjectConnString);
+            OutputFixture.Common.ExecuteQuery("INSERT INTO NCPRICINGHDR (LineIndexId, ItemQty, DiscountedUnitPrice, TotalNetPrice) VALUES (" + sItem + ", 3, 120.5, 361.5)", G.sProjectConnString);
+            BesideExe(() =>
+            {
+                int iWritten = 0;
+                var dialogs = Drive(() =>
+                {
+                    iWritten = new SmartSelect.Classes.clsQuotationDetails().WRITE_QMTR_QUOTE_DATA(("0," + sItem).Split(','));
+                    Call(Main, "mnuUploadCR_Click", null, null);
+                });
+                foreach (string s in dialogs) output.WriteLine(s);
+                Assert.Empty(dialogs);
+                Assert.Equal(1, iWritten);
+                string sQmtr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + QmtrFolder + "QMTR_DB.mdb;";
+                Assert.Equal(sQuoteRef + "|361.5|True", string.Join("|", fx.Rows("SELECT QuoteRefNo, TotalNetPrice, Uploaded FROM Quote", sQmtr).Rows[0].ItemArray));
+                Assert.Equal(new[] { sItem + "|Non Configured Item1|3|120.5|361.5" }, fx.Rows("SELECT LineIndexId, Description, ItemQty, UnitPrice, TotalNetPrice FROM QuoteLine", sQmtr).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+                string sSent = File.ReadAllText(Directory.GetFiles(QmtrFolder + "Uploaded").Single());
+                Assert.Contains("Line\t" + sItem + "\tNon Configured Item1\t3\t120.5\t361.5", sSent);
+            });
+        }
+
+        /// <summary>
+        /// D28: an older quote database (a table and a column missing) is brought up to the
+        /// shipped template when a new project is started: the update dialog opens, adds them,
+        /// and closes on Finish.
+        /// </summary>
+        [Fact]
+        public void QuoteDatabaseUpdate_AddsMissingTableAndColumn()
+        {
+            if (Directory.Exists(QmtrFolder)) Directory.Delete(QmtrFolder, true);
+            Directory.CreateDirectory(QmtrFolder);
+            string sQmtr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + QmtrFolder + "QMTR_DB.mdb;";
+            // An older database: the template less the QuoteLine table and the Uploaded column.
+            File.Copy(Path.Combine(Bin, "Database", "QMTR_DB_Template.lib.mdb"), QmtrFolder + "QMTR_DB.mdb");
+            OutputFixture.Common.ExecuteQuery("DROP TABLE QuoteLine", sQmtr);
+            OutputFixture.Common.ExecuteQuery("ALTER TABLE Quote DROP COLUMN Uploaded", sQmtr);
+            Assert.DoesNotContain("Uploaded", fx.Rows("SELECT * FROM Quote WHERE 1=2", sQmtr).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            BesideExe(() =>
+            {
+                bool bShown = false;
+                var dialogs = Drive(() => new SmartSelect.Classes.clsQuotationDetails().UpdateDatabase(), onModal: f =>
+                {
+                    if (!(f is frmQMTRUpdateDatabase)) return false;
+                    bShown = true;
+                    return Field<Control>(f, "btnOk").Visible ? Later(f, () => Call(f, "btnOk_Click", null, EventArgs.Empty)) : (bool?)null;
+                });
+                foreach (string s in dialogs) output.WriteLine(s);
+                Assert.Empty(dialogs);
+                Assert.True(bShown);
+                Assert.Contains("Uploaded", fx.Rows("SELECT * FROM Quote WHERE 1=2", sQmtr).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                Assert.Equal(new[] { "QuoteRefNo", "LineIndexId", "Description", "ItemQty", "UnitPrice", "TotalNetPrice" }, fx.Rows("SELECT * FROM QuoteLine WHERE 1=2", sQmtr).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            });
+        }
     }
 }
