@@ -47,8 +47,8 @@ namespace SmartSelect.Tests
             {
                 var dialogs = Drive(() =>
                 {
-                    // The session of a registered user with pricing for the brands; the main
-                    // window's load then finds the price book's versions.
+                    // The session of a registered user with pricing for the brands, whose main
+                    // window's load found the price book's versions.
                     clsGlobalVariables.G_sLocalPrivilegesStatus = "V1M1R1M1G1Q1H1";
                     clsGlobalVariables.G_bIsPricingLoaded = true;
                     Call(Main, "mnuAddNewCV_Click", null, null);
@@ -158,8 +158,8 @@ namespace SmartSelect.Tests
         }
         /// <summary>
         /// M53: margin analysis from the ribbon, with the margin privilege a registered user's
-        /// session holds: the picker lists the project's item; Process with no item ticked is
-        /// refused; with it ticked, the item is handed on to the cost workbook (frmMargins, whose
+        /// session holds: the picker lists the project's priced items; Process with no item ticked
+        /// is refused; with the first ticked, that item is handed on to the cost workbook (frmMargins, whose
         /// encrypted template is not shipped, so it reports that it cannot open it).
         /// </summary>
         [Fact]
@@ -182,7 +182,8 @@ namespace SmartSelect.Tests
                     {
                         var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
                         iListed = grd.RowCount;
-                        grd[0, 0] = false;
+                        for (int i = 0; i < grd.RowCount; i++)
+                            grd[i, 0] = false;
                         Call(f, "btnProcess_Click", null, EventArgs.Empty);
                         bShownUnticked = Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
                         grd[0, 0] = true;
@@ -194,10 +195,10 @@ namespace SmartSelect.Tests
             {
                 clsGlobalVariables.G_sMarginAnalysisPrivileges = sPrivileges;
             }
-            Assert.Equal(1, iListed);
+            Assert.Equal(fx.Rows("SELECT * FROM LINEINDEX L, NCPRICINGHDR P WHERE L.LineIndexId = P.LineIndexId AND L.ProductId = 106").Rows.Count, iListed);
             Assert.Contains(dialogs, d => d.Contains("Please select atleast one record"));
             Assert.False(bShownUnticked, "nothing handed on with no item ticked");
-            // The ticked item, with its description and product, is what the workbook gets.
+            // The ticked (first) item, with its description and product, is what the workbook gets.
             Assert.True(bShown, "cost workbook shown");
             Assert.Equal(new[] { "True|Non Configured Item1|106" }, G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["Description"] + "|" + r["ProductId"]));
             Assert.DoesNotContain(dialogs, d => d.Contains("mnuImportProj_Click") || d.Contains("Margin") || d.Contains("Steam Conditioning"));
@@ -206,26 +207,32 @@ namespace SmartSelect.Tests
         private static readonly string QmtrFolder = "/QMTR/";
 
         /// <summary>
-        /// The program looks beside its exe (in the test the test host's) for the quote database
-        /// template and the upload program: copies of the build's there for the action.
+        /// The program looks beside its exe (in the test the test host's) for the upload program
+        /// and the quote database template: a copy of the build's file or folder there for the action.
         /// </summary>
-        private static void BesideExe(Action action)
+        private static void BesideExe(string sEntry, Action action)
         {
-            var arrOwn = new[] { "Database", "QMTR" }.Where(d => !Directory.Exists(Path.Combine(Application.StartupPath, d))).ToArray();
+            string sTarget = Path.Combine(Application.StartupPath, sEntry);
+            bool bFolder = Directory.Exists(Path.Combine(Bin, sEntry));
+            bool bOwn = !File.Exists(sTarget) && !Directory.Exists(sTarget);
+            bool bOwnParent = !Directory.Exists(Path.GetDirectoryName(sTarget));
             try
             {
-                foreach (string sDir in arrOwn)
-                {
-                    Directory.CreateDirectory(Path.Combine(Application.StartupPath, sDir));
-                    foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, sDir)))
-                        File.Copy(sFile, Path.Combine(Application.StartupPath, sDir, Path.GetFileName(sFile)));
-                }
+                if (bOwn && bFolder)
+                    foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, sEntry)))
+                        File.Copy(sFile, Path.Combine(Directory.CreateDirectory(sTarget).FullName, Path.GetFileName(sFile)));
+                else if (bOwn)
+                    File.Copy(Path.Combine(Bin, sEntry), Path.Combine(Directory.CreateDirectory(Path.GetDirectoryName(sTarget)).FullName, Path.GetFileName(sTarget)));
                 action();
             }
             finally
             {
-                foreach (string sDir in arrOwn)
-                    Directory.Delete(Path.Combine(Application.StartupPath, sDir), true);
+                if (bOwn && bFolder)
+                    Directory.Delete(sTarget, true);
+                else if (bOwn)
+                    File.Delete(sTarget);
+                if (bOwnParent)
+                    Directory.Delete(Path.GetDirectoryName(sTarget), true);
                 if (Directory.Exists(QmtrFolder)) Directory.Delete(QmtrFolder, true);
             }
         }
@@ -245,7 +252,7 @@ namespace SmartSelect.Tests
             // The item's price as the pricing page saves it: 3 at 120.50.
             OutputFixture.Common.ExecuteQuery("DELETE FROM NCPRICINGHDR WHERE LineIndexId = " + sItem, G.sProjectConnString);
             OutputFixture.Common.ExecuteQuery("INSERT INTO NCPRICINGHDR (LineIndexId, ItemQty, DiscountedUnitPrice, TotalNetPrice) VALUES (" + sItem + ", 3, 120.5, 361.5)", G.sProjectConnString);
-            BesideExe(() =>
+            BesideExe("QMTR", () =>
             {
                 int iWritten = 0;
                 var dialogs = Drive(() =>
@@ -280,7 +287,7 @@ namespace SmartSelect.Tests
             OutputFixture.Common.ExecuteQuery("DROP TABLE QuoteLine", sQmtr);
             OutputFixture.Common.ExecuteQuery("ALTER TABLE Quote DROP COLUMN Uploaded", sQmtr);
             Assert.DoesNotContain("Uploaded", fx.Rows("SELECT * FROM Quote WHERE 1=2", sQmtr).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            BesideExe(() =>
+            BesideExe(Path.Combine("Database", "QMTR_DB_Template.lib.mdb"), () =>
             {
                 bool bShown = false;
                 var dialogs = Drive(() => new SmartSelect.Classes.clsQuotationDetails().UpdateDatabase(), onModal: f =>

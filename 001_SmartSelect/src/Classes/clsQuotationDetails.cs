@@ -105,7 +105,7 @@ namespace SmartSelect.Classes
 
         private static string TemplatePath()
         {
-            return Path.Combine(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath), "Database", "QMTR_DB_Template.lib.mdb");
+            return clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\Database\\QMTR_DB_Template.lib.mdb";
         }
 
         private static string GetQMTRDatabasePath()
