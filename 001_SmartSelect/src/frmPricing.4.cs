@@ -140,8 +140,13 @@ using System;
 				{
 					sConversion = "1";
 				}
-				txtCurrencyConversionFactor.Text = Convert.ToDouble(sConversion).ToString("0.000");
-				txtCVCurrencyConversion.Text = Convert.ToDouble(sConversion).ToString("0.000");
+				// A brand with no exchange-rate row for its rank (no conversion) leaves the boxes as
+				// they are, as the sizing page does.
+				if (sConversion != "")
+				{
+					txtCurrencyConversionFactor.Text = Convert.ToDouble(sConversion).ToString("0.000");
+					txtCVCurrencyConversion.Text = Convert.ToDouble(sConversion).ToString("0.000");
+				}
 
 
 				// A root node has no line item to price, so the method stops after setting

@@ -22,8 +22,11 @@ namespace SmartSelect.Tests
         private readonly ITestOutputHelper output;
         public PricingTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
 
-        /// <summary>Dialogs of the item factory-notes page, which is not this job's (it shows them on every new item).</summary>
-        private static bool Unexpected(string sDialog) => !sDialog.Contains("(frmItemFactoryNotes)");
+        /// <summary>
+        /// Dialogs of pages that are not these jobs' (the item factory-notes page on every item,
+        /// the sizing page's FindInCombo on opening a control valve).
+        /// </summary>
+        private static bool Unexpected(string sDialog) => !sDialog.Contains("(frmItemFactoryNotes)") && !sDialog.Contains("FindInCombo");
 
         private static Form Pricing => (Form)Obj("objfrmPricing");
         private static string Text(string sControl) => Field<Control>(Pricing, sControl).Text;
@@ -33,15 +36,15 @@ namespace SmartSelect.Tests
         /// (brand 1, model 1) 3 in, with a 13 in actuator and two smart positioners as the sizing,
         /// actuator and accessories pages leave them, the project's CN multiplier 0.8, quantity 2.
         /// Pricing lists the price book's prices times the multiplier; the CF charge gets its CN
-        /// price typed in; saved to the project file.
+        /// price typed in; saved to the project file, and shown again when the item is reopened.
         /// </summary>
         [Fact]
         public void Pricing_ControlValveWithActuatorAndAccessories_GetsListPriceSavedAndReadBack()
         {
             string sPrivileges = clsGlobalVariables.G_sLocalPrivilegesStatus;
             TreeNode nodeBefore = Main.trvProject.SelectedNode;
-            string[] arrGrid = null;
-            string sTotal = null;
+            string[] arrGrid = null, arrReadBack = null;
+            string sTotal = null, sTotalReadBack = null;
             TreeNode node = null;
             try
             {
@@ -54,7 +57,8 @@ namespace SmartSelect.Tests
                     Call(Main, "mnuAddNewCV_Click", null, null);
                     Application.DoEvents();
                     node = Main.trvProject.SelectedNode;
-                    // The multiplier of the user's brand, as the project-information page saves it.
+                    // Brand 1 chosen on the sizing page; its multiplier as the project-information page saves it.
+                    G.G_iBrandID = 1;
                     OutputFixture.Common.ExecuteQuery("DELETE FROM BRAND_CNMULTIPLIER", G.sProjectConnString);
                     OutputFixture.Common.ExecuteQuery("INSERT INTO BRAND_CNMULTIPLIER (CNMultiplier, CompanyID) VALUES (0.8, " + G.G_iBrandID + ")", G.sProjectConnString);
                     DataSet ds = clsAttributeInfo.dsLineItem;
@@ -64,6 +68,8 @@ namespace SmartSelect.Tests
                     drAct["ActType"] = 1; drAct["ActSize"] = 31;
                     DataRow drAcc = ds.Tables["ACCESSORIES"].Rows[0];
                     drAcc["Positioner_MfrModel"] = 102; drAcc["Pos_Qty"] = 2;
+                    G.G_bActuatorChanged = true;
+                    G.G_bAccessoriesChanged = true;
                     Main.bIsActuatorLoaded = true;
                     Main.SetBrandPricingPrivilege();
 
@@ -79,9 +85,24 @@ namespace SmartSelect.Tests
                     sTotal = Text("txtChargeTotal") + " " + Text("txtTotalNetPrice");
                     Main.mnuSaveItems_Click(null, null);
                     Application.DoEvents();
+
+                    // Opened again: the other item, then this one, and its pricing page.
+                    TreeNode Find(object oTag) => Main.trvProject.Nodes[0].Nodes.Cast<TreeNode>().First(n => Equals(n.Tag?.ToString(), oTag?.ToString()));
+                    Main.trvProject.SelectedNode = Find(nodeBefore.Tag);
+                    Application.DoEvents();
+                    Main.trvProject.SelectedNode = Find(node.Tag);
+                    Application.DoEvents();
+                    Call(Main, "mnuPricing_Click", null, null);
+                    Application.DoEvents();
+                    grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdPricing");
+                    arrReadBack = ((DataTable)grd.DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]).ToArray();
+                    sTotalReadBack = Text("txtChargeTotal") + " " + Text("txtTotalNetPrice");
                 }, onModal: f =>
                 {
                     if (f is frmMsgBox && TextOf(f).Contains("new line item"))
+                        return Later(f, () => Call(typeof(frmMsgBox), "btnNo_Click", null, EventArgs.Empty));
+                    // Leaving the other (non-configured) item: its page marks it changed on loading.
+                    if (f is frmMsgBox && TextOf(f).Contains("save the changes"))
                         return Later(f, () => Call(typeof(frmMsgBox), "btnNo_Click", null, EventArgs.Empty));
                     return false;
                 });
@@ -94,6 +115,9 @@ namespace SmartSelect.Tests
                 Assert.Equal("9220|18440|2|V1.0.0|156|0.8", string.Join("|", dtHdr.Rows[0].ItemArray));
                 DataTable dtPricing = fx.Rows("SELECT ChargeId, ListPrice, CNPrice, NetPrice FROM PRICING WHERE LineIndexId = " + node.Tag + " ORDER BY Rank");
                 Assert.Equal(new[] { "101|5600|4480|4480", "112|2400|1920|1920", "120|1450|1160|2320", "148|-1|500|500" }, dtPricing.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+                // Opened again, the page shows the saved prices (the typed CN price as stored).
+                Assert.Equal(new[] { "101 5600.00 4480.00 4480.00", "112 2400.00 1920.00 1920.00", "120 1450.00 1160.00 2320.00", "148 CF* 500.00 500.00" }, arrReadBack);
+                Assert.Equal("9220.00 18440.00", sTotalReadBack);
             }
             finally
             {

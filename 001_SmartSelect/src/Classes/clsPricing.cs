@@ -246,7 +246,7 @@ namespace SmartSelect.Classes
         /// Charges that apply to a valve model of a brand, in rank order, as the rows of the price
         /// grid (modelid, ChargeID, Rank, ChargeDescription, ListPrice, CNPrice, Discount,
         /// NetPrice, IsConditional, Condition, ChargeParentID, DiscountedPrice, ViewNetPrice). The
-        /// price columns are left empty for the pricing page to fill.
+        /// price columns are left empty for the pricing page to fill; a charge's own discount is 0.
         /// </summary>
         public DataTable GetChargesApplicable(string sValveModelId, string sBrandId)
         {
@@ -275,6 +275,7 @@ namespace SmartSelect.Classes
                     drCharge["ChargeID"] = ToInt(drApplicable["ChargeId"]);
                     drCharge["Rank"] = ToInt(drApplicable["Rank"]);
                     drCharge["ChargeDescription"] = Convert.ToString(drApplicable["ChargeDescription"]);
+                    drCharge["Discount"] = "0";
                     drCharge["IsConditional"] = Convert.ToString(drApplicable["IsConditional"]);
                     drCharge["Condition"] = Convert.ToString(drApplicable["Condition"]);
                     drCharge["ChargeParentID"] = ToInt(drApplicable["ChargeParentId"]);
