@@ -1,7 +1,8 @@
 -- CIRCORPRBK.lib: Price book (sPricingConnString; copied to <app>\CIRCORPRBK.lib).
 -- Version and currency rows, the discount lists, the charges of the seeded valves and the list
 -- prices of the reference valve (model 1, Aeroflow, brand 1: valve by size, actuator by size,
--- positioner by model); other charges come out "not found".
+-- positioner by model) and an adder offered for it (priced by the user); other charges come out
+-- "not found".
 -- ChargesApplicable.ProductBrandId is the price-book brand (4 = the relief-valve price book).
 -- List prices (LP, LP_M0) are stored encrypted, as text.
 -- SQLite text, built into the database file by Database.targets. Column types: INTEGER, REAL, TEXT,
@@ -116,6 +117,8 @@ CREATE TABLE "CustomAdders" (
   "Adders" TEXT,
   "Rank" INTEGER
 );
+INSERT INTO "CustomAdders" ("ValveModelId", "ChargeId", "Adders", "Rank") VALUES
+  (1, 0, 'Oxygen cleaning', 1);
 
 -- List prices per brand (frmPricing GetListPrice: Pricing_<brand>_L); -1 in a lookup column
 -- matches any. Leslie: valve 2/3/4 in 4200/5600/7300, actuator 10/13/16 in 1800/2400/3100,

@@ -35,8 +35,9 @@ namespace SmartSelect.Tests
         /// As a registered user with pricing privileges: a new control valve, reference valve
         /// (brand 1, model 1) 3 in, with a 13 in actuator and two smart positioners as the sizing,
         /// actuator and accessories pages leave them, the project's CN multiplier 0.8, quantity 2.
-        /// Pricing lists the price book's prices times the multiplier; the CF charge gets its CN
-        /// price typed in; saved to the project file, and shown again when the item is reopened.
+        /// Pricing lists the price book's prices times the multiplier; the CF charge and the adder
+        /// the price book offers get their CN prices typed in; saved to the project file, and
+        /// shown again when the item is reopened.
         /// </summary>
         [Fact]
         public void Pricing_ControlValveWithActuatorAndAccessories_GetsListPriceSavedAndReadBack()
@@ -81,8 +82,14 @@ namespace SmartSelect.Tests
                     grd.Row = 3;
                     grd.Columns[5].Text = "500";
                     Call(Pricing, "grdPricing_KeyUp", grd, new KeyEventArgs(Keys.D0));
+                    var grdAdders = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdCustomPricing");
+                    // The adder the price book offers for the valve ("Oxygen cleaning"), priced by the user.
+                    grdAdders.Col = 4;
+                    grdAdders.Row = 0;
+                    grdAdders.Columns[4].Text = "250";
+                    Call(Pricing, "grdCustomPricing_KeyUp", grdAdders, new KeyEventArgs(Keys.D0));
                     arrGrid = ((DataTable)grd.DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]).ToArray();
-                    sTotal = Text("txtChargeTotal") + " " + Text("txtTotalNetPrice");
+                    sTotal = Text("txtChargeTotal") + " " + Text("txtOtherAdderTotal") + " " + Text("txtTotalNetPrice");
                     Main.mnuSaveItems_Click(null, null);
                     Application.DoEvents();
 
@@ -96,7 +103,7 @@ namespace SmartSelect.Tests
                     Application.DoEvents();
                     grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdPricing");
                     arrReadBack = ((DataTable)grd.DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]).ToArray();
-                    sTotalReadBack = Text("txtChargeTotal") + " " + Text("txtTotalNetPrice");
+                    sTotalReadBack = Text("txtChargeTotal") + " " + Text("txtOtherAdderTotal") + " " + Text("txtTotalNetPrice");
                 }, onModal: f =>
                 {
                     if (f is frmMsgBox && TextOf(f).Contains("new line item"))
@@ -108,16 +115,16 @@ namespace SmartSelect.Tests
                 });
                 foreach (string s in dialogs) output.WriteLine(s);
                 Assert.Empty(dialogs.Where(Unexpected));
-                // 5600 x 0.8; 2400 x 0.8; 1450 x 0.8 x 2 positioners; 500 typed.
+                // 5600 x 0.8; 2400 x 0.8; 1450 x 0.8 x 2 positioners; 500 typed; adder 250; 2 items.
                 Assert.Equal(new[] { "101 5600.00 4480.00 4480.00", "112 2400.00 1920.00 1920.00", "120 1450.00 1160.00 2320.00", "148 CF* 500 500.00" }, arrGrid);
-                Assert.Equal("9220.00 18440.00", sTotal);
-                DataTable dtHdr = fx.Rows("SELECT ChargeTotal, TotalNetPrice, ItemQty, Version, CurrencyID, CNMultiplier FROM PRICINGHDR WHERE LineIndexId = " + node.Tag);
-                Assert.Equal("9220|18440|2|V1.0.0|156|0.8", string.Join("|", dtHdr.Rows[0].ItemArray));
-                DataTable dtPricing = fx.Rows("SELECT ChargeId, ListPrice, CNPrice, NetPrice FROM PRICING WHERE LineIndexId = " + node.Tag + " ORDER BY Rank");
-                Assert.Equal(new[] { "101|5600|4480|4480", "112|2400|1920|1920", "120|1450|1160|2320", "148|-1|500|500" }, dtPricing.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+                Assert.Equal("9220.00 250.00 18940.00", sTotal);
+                DataTable dtHdr = fx.Rows("SELECT ChargeTotal, OtherAdderTotal, TotalNetPrice, ItemQty, Version, CurrencyID, CNMultiplier FROM PRICINGHDR WHERE LineIndexId = " + node.Tag);
+                Assert.Equal("9220|250|18940|2|V1.0.0|156|0.8", string.Join("|", dtHdr.Rows[0].ItemArray));
+                DataTable dtPricing = fx.Rows("SELECT ChargeId, ListPrice, CNPrice, NetPrice, CustomAdders FROM PRICING WHERE LineIndexId = " + node.Tag + " ORDER BY ChargeId, Rank");
+                Assert.Equal(new[] { "0|0|250|250|Oxygen cleaning", "101|5600|4480|4480|", "112|2400|1920|1920|", "120|1450|1160|2320|", "148|-1|500|500|" }, dtPricing.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
                 // Opened again, the page shows the saved prices (the typed CN price as stored).
                 Assert.Equal(new[] { "101 5600.00 4480.00 4480.00", "112 2400.00 1920.00 1920.00", "120 1450.00 1160.00 2320.00", "148 CF* 500.00 500.00" }, arrReadBack);
-                Assert.Equal("9220.00 18440.00", sTotalReadBack);
+                Assert.Equal("9220.00 250.00 18940.00", sTotalReadBack);
             }
             finally
             {
