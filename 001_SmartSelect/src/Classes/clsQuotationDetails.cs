@@ -46,8 +46,8 @@ namespace SmartSelect.Classes
         /// project's quote (Quote: reference, project, customer, currency, total) and one QuoteLine
         /// per item with its quantity and prices from its product's pricing header. A quote
         /// written again replaces its earlier rows; the database is made from the template when
-        /// there is none yet. Returns 1 on
-        /// success, 0 on failure (the caller then reports it and leaves the project unlocked).
+        /// there is none yet. Returns 1 on success, 0 on failure (the caller then reports it and
+        /// leaves the project unlocked).
         /// </summary>
         public int WRITE_QMTR_QUOTE_DATA(string[] arrLineIndexIds)
         {
