@@ -43,6 +43,7 @@ namespace SmartSelect.Tests
         public void Pricing_ControlValveWithActuatorAndAccessories_GetsListPriceSavedAndReadBack()
         {
             string sPrivileges = clsGlobalVariables.G_sLocalPrivilegesStatus;
+            int iBrand = G.G_iBrandID;
             TreeNode nodeBefore = Main.trvProject.SelectedNode;
             string[] arrGrid = null, arrReadBack = null;
             string sTotal = null, sTotalReadBack = null;
@@ -132,6 +133,7 @@ namespace SmartSelect.Tests
                 // its item selected, pricing hidden as the load left it.
                 clsGlobalVariables.G_sLocalPrivilegesStatus = sPrivileges;
                 clsGlobalVariables.G_bIsPricingLoaded = false;
+                G.G_iBrandID = iBrand;
                 Drive(() =>
                 {
                     // Saving rebuilt the tree: its nodes are found again by their line index.
