@@ -530,7 +530,11 @@ namespace SmartSelect
                 flxSingleDataView.SaveExcel(objSFD.FileName);
             }
             // Opens the written file with the application Windows associates with its extension.
-            Process.Start(objSFD.FileName);
+            // Mono's shell execute finds xdg-open but does not start it, so there the file goes to xdg-open.
+            if (Path.DirectorySeparatorChar == '\\')
+                Process.Start(objSFD.FileName);
+            else
+                Process.Start("xdg-open", "\"" + objSFD.FileName + "\"");
             objSFD.Dispose();
             objSFD = null;
         }

@@ -326,7 +326,11 @@ namespace SmartSelect
                 byte[] arrBytes = rptLeakageCalculator.LocalReport.Render("PDF", null, out sMimeType, out sEncoding, out sExtension, out arrStreams, out arrWarnings);
                 string sFilePath = Path.Combine(Path.GetTempPath(), "LeakageSavingCalculator_" + MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() + ".pdf");
                 File.WriteAllBytes(sFilePath, arrBytes);
-                System.Diagnostics.Process.Start(sFilePath);
+                // Mono's shell execute finds xdg-open but does not start it, so there the file goes to xdg-open.
+                if (Path.DirectorySeparatorChar == '\\')
+                    System.Diagnostics.Process.Start(sFilePath);
+                else
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + sFilePath + "\"");
             }
             catch (Exception ex)
             {

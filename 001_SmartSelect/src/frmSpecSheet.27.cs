@@ -136,7 +136,11 @@ namespace SmartSelect
             // This is outside the try, so it runs after every path that got past the dialog. It
             // opens whatever sReportNameToOpen holds at this point, using the shell's default
             // handler for that file type.
-            System.Diagnostics.Process.Start(sReportNameToOpen);
+            // Mono's shell execute finds xdg-open but does not start it, so there the file goes to xdg-open.
+            if (Path.DirectorySeparatorChar == '\\')
+                System.Diagnostics.Process.Start(sReportNameToOpen);
+            else
+                System.Diagnostics.Process.Start("xdg-open", "\"" + sReportNameToOpen.Replace('\\', '/') + "\"");
         }
 
         #region ... SCV ...
@@ -193,7 +197,11 @@ namespace SmartSelect
                     dtNoiseSheet = null;
                     // Opening the file sits inside the try here. If the viewer fails to start, the
                     // user sees the same "try again" message as for a failed write.
-                    System.Diagnostics.Process.Start(sReportNameToOpen);
+                    // Mono's shell execute finds xdg-open but does not start it, so there the file goes to xdg-open.
+                    if (Path.DirectorySeparatorChar == '\\')
+                        System.Diagnostics.Process.Start(sReportNameToOpen);
+                    else
+                        System.Diagnostics.Process.Start("xdg-open", "\"" + sReportNameToOpen.Replace('\\', '/') + "\"");
 
                 }
                 catch

@@ -101,9 +101,8 @@ namespace SmartSelect.Tests
             try { dialogs = Generate(sPdf, false, "chkSpecSheet", "chkAnalysisSheet", "chkPriceSheet", "chkFactoryNotes"); }
             finally { clsGlobalVariables.G_sLocalPrivilegesStatus = sPrivileges; }
 
-            // Mono has no program to open a document with, so opening the written file is
-            // reported; nothing else is.
-            Assert.All(dialogs, s => Assert.Contains("Report file is not found", s));
+            // The written file is handed to the viewer without any message.
+            Assert.Empty(dialogs);
             string sText = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
             // One document: the item's pages merged under one page tree.
             Assert.StartsWith("%PDF-1.4", sText);
