@@ -366,7 +366,7 @@ namespace SmartSelect
                         objHydroPRVParameters.inletLossPressure = Convert.ToDouble(txtInletLoss.Text);
                     }
                 }
-                objHydroPRVParameters.isSaturatedSteam = true;
+                objHydroPRVParameters.isSaturatedSteam = chkSaturatedSteam.Checked;
                 objHydroPRVParameters.isPRVInstall = true;
                 if (txtNoiseDistance.Text != "")
                 {

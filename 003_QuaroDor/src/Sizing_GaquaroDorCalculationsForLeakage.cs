@@ -927,7 +927,7 @@ namespace QuaroDor
 
         /// <summary>
         /// Flow-from-Cv core. Fp is forced to 1 and Xtp is derived from FL, so piping geometry and
-        /// the database Xt do not enter this path. Fk, Fm and k must already be set on the
+        /// the database Xt do not enter this path. Fm and k must already be set on the
         /// parameters before this runs.
         /// </summary>
         private void CalculateFlow_Data(ref Sizing_DataStructures.sizingParameters _sizingParameters, ref Sizing_DataStructures.sizingDataFromDatabase _sizingDataFromDatabase,
@@ -939,9 +939,10 @@ namespace QuaroDor
                 _sizingParameters.FLp = _sizingParameters.FL;
                 // Xtp = 0.84 · FL². Example: the fallback FL of 0.9 gives 0.84 · 0.81 = 0.6804.
                 _sizingParameters.Xtp = 0.84 * Math.Pow(_sizingParameters.FL, 2);
-                // X is the product Fk · Xtp · P1 (bar a), not a plain pressure ratio. Example: Fk
-                // 1, Xtp 0.6804 and P1 10 bar a give X = 6.804.
-                _sizingParameters.X = _sizingParameters.Fk * _sizingParameters.Xtp * _sizingParameters.P1_InStandardUnit;
+                // X = min(ΔP / P1, Fk · Xtp) with Fk = k / 1.4 (IEC 60534-2-1). Example: air, Xtp
+                // 0.6804, 10 → 1.013 bar a gives X = 0.6804 (choked), 10 → 8 bar a gives X = 0.2.
+                _sizingParameters.Fk = _sizingParameters.k / 1.4;
+                _sizingParameters.X = Math.Min((_sizingParameters.P1_InStandardUnit - _sizingParameters.P2_InStandardUnit) / _sizingParameters.P1_InStandardUnit, _sizingParameters.Fk * _sizingParameters.Xtp);
 
                 CalculatedCv = _sizingParameters.Cv; //Modified for BugZilla Id:32536
 
@@ -995,7 +996,7 @@ namespace QuaroDor
         private void Calculate_GasFlowRate(double P1, double P2, double k, double Fp, double Xtp, double Xm, double Fm,
                                 double Ym, double Cv, double rho1, ref double W, ref int flowStateFlag)
         {
-            double flowStateFlag1 = 0;
+            double flowStateFlag1 = k / 1.4;
             try
             {
                 W = (27.3 * Cv * Fp * Ym * Math.Sqrt(Xm * P1 * rho1));

@@ -483,7 +483,7 @@ namespace QuaroDor
             _hydroPRVParameters.Kb = 1;
             _hydroPRVParameters.Kc = GaquaroDor_Kc(_hydroPRVParameters.isRupturedisk);
             _hydroPRVParameters.Kn = SizingNapierCorrectionFactor_Kn(_hydroPRVParameters.P1_psia);
-            _hydroPRVParameters.KSH = SizingSuperHeatCorrectionFactor_Ksh(_hydroPRVParameters.isSaturatedSteam);
+            _hydroPRVParameters.KSH = SizingSuperHeatCorrectionFactor_Ksh(_hydroPRVParameters.isSaturatedSteam, _hydroPRVParameters.P1_psia, _hydroPRVParameters.T_RelievingK);
 
             if (_hydroPRVParameters.isCalculateArea)
             {
@@ -519,15 +519,23 @@ namespace QuaroDor
         }
 
         /// <summary>
-        /// Ksh is 1 for saturated steam and 0 otherwise.
+        /// Superheat correction factor Ksh (API 520 Part I): 1 for saturated steam. For superheated
+        /// steam it is the ratio of the critical vapour flow W = C * A * P1 * sqrt(M / (T * Z)) of
+        /// steam (k 1.3, so C = 347; M 18.015; Z from the steam tables at P1 and T) to the
+        /// saturated-steam flow W = 51.5 * A * P1, and at most 1. For example, 124.7 psia at 500
+        /// deg F gives about 0.93, the value API 520 tabulates.
         /// </summary>
-        public double SizingSuperHeatCorrectionFactor_Ksh(bool isSaturatedSteam)
+        public double SizingSuperHeatCorrectionFactor_Ksh(bool isSaturatedSteam, double P1_psia, double T_K)
         {
             double Ksh;
             if (isSaturatedSteam)
                 Ksh = 1;
             else
-                Ksh = 0;
+            {
+                double p = objUnitsConversion.ConvertPressure(P1_psia, "psi a", "MPa a");
+                double Z = p * 1e6 * clsGlobalVariables.VBPT(ref p, ref T_K) / (461.526 * T_K);
+                Ksh = Math.Min(1, GaquaroDorCritical_C(1.3) * Math.Sqrt(18.015 / (T_K * 1.8 * Z)) / 51.5);
+            }
             return Ksh;
         }
 
@@ -1017,7 +1025,6 @@ namespace QuaroDor
 
                 Sizing_GetDataFromDatabase objGetDetailsFromDatabase = new Sizing_GetDataFromDatabase();
                 _hydroPRVParameters.Kr = objGetDetailsFromDatabase.GetKrFromDataBase(_hydroPRVParameters.k_Gas);
-                _hydroPRVParameters.Kn = (.1906 * _hydroPRVParameters.P1_psia - 1000) / (.2292 * _hydroPRVParameters.P1_psia - 1061);
                 _hydroPRVParameters.Fg = ((_hydroPRVParameters.Kd_Gas * _hydroPRVParameters.OrificeArea * _hydroPRVParameters.P1_psia * _hydroPRVParameters.Kr) / (1.383 * _hydroPRVParameters.A0) - _hydroPRVParameters.atmpressure_psia) * _hydroPRVParameters.A0;
                 _hydroPRVParameters.F = (_hydroPRVParameters.C * _hydroPRVParameters.Kd_Gas * _hydroPRVParameters.OrificeArea * _hydroPRVParameters.P1_psia) * Math.Sqrt(_hydroPRVParameters.k_Gas / (_hydroPRVParameters.k_Gas + 1)) / 332.7 + _hydroPRVParameters.Fg;
 

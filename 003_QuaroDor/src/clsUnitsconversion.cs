@@ -91,10 +91,8 @@ namespace QuaroDor
         }
 
         /// <summary>
-        /// The name says "from kg/m3", but the lb/ft3 branch divides by 0.062428, while
-        /// convertDensityToKg3H multiplies by the same factor. For example, 1000 in lb/ft3 returns
-        /// about 16018.5 here and 62.428 there. Check the direction against the callers before
-        /// swapping either method.
+        /// Converts a density held in kg/m3 to the requested unit. For example, 1000 kg/m3 in
+        /// lb/ft3 returns 62.428.
         /// </summary>
         public double convertDensityFromKg3H(double densityKgM3, String densityUM)
         {
@@ -117,7 +115,7 @@ namespace QuaroDor
                 case "lb/ft3 14.73 psi a, 60 F":
                     {
                         // 0.062428 is lb/ft3 per kg/m3.
-                        dbl_Result = densityKgM3 / 0.062428; break;
+                        dbl_Result = densityKgM3 * 0.062428; break;
                     }
             }
             return dbl_Result;
@@ -193,8 +191,8 @@ namespace QuaroDor
         }
 
         /// <summary>
-        /// Multiplies lb/ft3 by 0.062428. For example, 62.428 becomes 3.897, not 1000, so this
-        /// method is the exact reverse of convertDensityFromKg3H. Unlisted units return 0.
+        /// Converts a density to kg/m3, the reverse of convertDensityFromKg3H. For example, 62.428
+        /// lb/ft3 becomes 1000. Unlisted units return 0.
         /// </summary>
         public double convertDensityToKg3H(double densityIN, String densityUM)
         {
@@ -214,7 +212,7 @@ namespace QuaroDor
                 case "lb/ft3 14.7 psi a, 60 F":
                 case "lb/ft3 14.73 psi a, 60 F":
                     {
-                        dbl_Result = densityIN * 0.062428;
+                        dbl_Result = densityIN / 0.062428;
                         break;
                     }
             }
