@@ -1331,7 +1331,9 @@ CREATE TABLE "LeakageFLXt_C" (
   "Xt" REAL
 );
 INSERT INTO "LeakageFLXt_C" ("ValveTypeLeakageID", "Fl", "Xt") VALUES
-  (1, 0.9, 0.72);
+  (1, 0.9, 0.72),
+  (101, 0.9, 0.72),
+  (106, 0.9, 0.72);
 
 CREATE TABLE "LiquidOrificeNoiseC1_C" (
   "DPByP1MinusPv" REAL,

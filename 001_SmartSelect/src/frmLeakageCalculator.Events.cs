@@ -461,11 +461,15 @@ namespace SmartSelect
         private bool SaveLeakageCalculator()
         {
             MelvoLin.clsGlobalVariables.objclsGlobalVariables.bIsLeakageSave = true;
-            object oCount = clsObjectClass.objCommon.GetQueryValue("SELECT COUNT(*) FROM LeakageCalculator WHERE LineIndexId = " + MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString(), MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
-            if (ToInt(oCount) > 0)
+            // The update leaves the proposed valve as inserted, so the first calculation saved
+            // for the item replaces the status row its save keeps with a full row.
+            if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.IsLeakageCalculated)
                 UpdateLeakageCalculator();
             else
+            {
+                clsParameterQuery.Execute("DELETE FROM LeakageCalculator WHERE LineIndexId = ?", MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString, MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId);
                 InsertLeakageCalculator();
+            }
             if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.bIsLeakageSave)
             {
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.IsLeakageCalculated = true;
