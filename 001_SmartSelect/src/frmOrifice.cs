@@ -6,14 +6,16 @@ using C1.Win.C1Command;
 using C1.Win.C1FlexGrid;
 using C1.Win.C1Input;
 using MelvoLin;
+using QuaroDor;
 using SmartSelect.Classes;
 
 namespace SmartSelect
 {
     /// <summary>
     /// Restriction orifice plate page of a control valve line item (MDI child of the main
-    /// window): shows the orifice plate applied to the valve with the plate and valve results
-    /// per service condition, and removes the plate again (DeleteOrificeData).
+    /// window): sizes a plate behind the valve (QuaroDor's Sizing_OrificePlateSizing), shows the
+    /// plate and valve results per service condition, and removes the plate again
+    /// (DeleteOrificeData).
     /// </summary>
     public class frmOrifice : Form
     {
@@ -40,6 +42,7 @@ namespace SmartSelect
         public C1FlexGrid grdOrificeValve;
         public Label lblPlateData;
         public C1Button btnRemoveOrifice;
+        public C1Button btnSizeOrifice;
 
         public frmOrifice()
         {
@@ -63,6 +66,9 @@ namespace SmartSelect
             btnRemoveOrifice = new C1Button { Name = "btnRemoveOrifice", Text = "Remove Orifice Plate", Location = new Point(10, 550), Size = new Size(160, 26) };
             btnRemoveOrifice.Click += new EventHandler(btnRemoveOrifice_Click);
             docTabPageOrifice.Controls.Add(btnRemoveOrifice);
+            btnSizeOrifice = new C1Button { Name = "btnSizeOrifice", Text = "Size Orifice Plate", Location = new Point(180, 550), Size = new Size(160, 26) };
+            btnSizeOrifice.Click += new EventHandler(btnSizeOrifice_Click);
+            docTabPageOrifice.Controls.Add(btnSizeOrifice);
 
             VisibleChanged += (s, e) => { if (Visible) LoadOrificeData(); };
         }
@@ -106,6 +112,7 @@ namespace SmartSelect
                     lblPlateData.Text = "No orifice plate is applied to this line item.";
                 }
                 btnRemoveOrifice.Enabled = clsGlobalVariables.objclsGlobalVariables.bOrificeApplied && !clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked;
+                btnSizeOrifice.Enabled = !clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked;
             }
             catch (Exception ex)
             {
@@ -166,6 +173,83 @@ namespace SmartSelect
                 clsObjectClass.objfrmSizingSelection.Show();
                 clsObjectClass.objfrmSizingSelection.BringToFront();
             }
+        }
+
+        /// <summary>
+        /// Sizes the plate on the first service condition with a flow (the plate takes the drop
+        /// from the intermediate pressure Pi the valve's noise allows down to P2), back-sizes the
+        /// other conditions through that plate, and keeps plate and valve results in
+        /// SERVICECONDITION_ORIFICEPLATE / _ORIFICEVALVE; the service condition is marked as
+        /// having the plate.
+        /// </summary>
+        private void btnSizeOrifice_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Cursor = Cursors.WaitCursor;
+                Sizing_OrificePlateSizing objOrificeSizing = new Sizing_OrificePlateSizing();
+                var lstPlate = new System.Collections.Generic.List<(string, object)>();
+                var lstValve = new System.Collections.Generic.List<(string, object)>();
+                DataRow drService = clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sServiceCondition].Rows[0];
+                Sizing_DataStructures.OrificeParameters objFirst = new Sizing_DataStructures.OrificeParameters();
+                string sFirst = null;
+                for (int c = 0; c < sConditions.Length; c++)
+                {
+                    double dFlow;
+                    if (!double.TryParse(Convert.ToString(drService[sConditions[c] + "FlowRate"]), out dFlow) || dFlow <= 0)
+                        continue;
+                    clsObjectClass.objfrmSizingSelection.getInitialDataforOrifice((byte)(c + 1));
+                    var u = clsObjectClass.objfrmSizingSelection._sizingDataFromUserInput;
+                    var p = clsObjectClass.objfrmSizingSelection._sizingParameters;
+                    var d = clsObjectClass.objfrmSizingSelection._sizingDataFromDatabase;
+                    var def = clsObjectClass.objfrmSizingSelection._defaultData;
+                    var o = new Sizing_DataStructures.OrificeParameters { OriginalSysP1 = p.P1, sysP2 = p.P2 };
+                    double dP2 = p.P2;
+                    objOrificeSizing.calculateOrificeParameters(ref u, ref p, ref d, ref def, ref o, sFirst == null, "Auto", objFirst.PlateCv, c + 1, sConditions.Length);
+                    if (sFirst == null)
+                    {
+                        sFirst = sConditions[c];
+                        objFirst = o;
+                    }
+                    string sCond = sConditions[c];
+                    lstPlate.AddRange(new (string, object)[] { (sCond + "InletPress", o.Pi), (sCond + "OutletPress", dP2), (sCond + "PressDrop", o.Pi - dP2),
+                        (sCond + "RequiredCV", objFirst.PlateCv), (sCond + "SoundLVL", o.PlateNoise.ToString()), (sCond + "InletVelocity", o.PlateInletVelocity),
+                        (sCond + "OutletVelocity", o.PlateVelocity), (sCond + "MachNo", o.PlateMachNumber.ToString()), ("Warning" + (c + 1), o.Warning ?? "") });
+                    lstValve.AddRange(new (string, object)[] { (sCond + "InletPress", o.OriginalSysP1), (sCond + "OutletPress", o.Pi), (sCond + "PressDrop", o.OriginalSysP1 - o.Pi),
+                        (sCond + "RequiredCV", o.ValveCv), (sCond + "SoundLVL", o.ValveNoise.ToString()), (sCond + "InletVelocity", o.ValveInletVelocity),
+                        (sCond + "BodyVelocity", o.ValveBodyVelocity), (sCond + "OutletVelocity", o.ValveVelocity), (sCond + "MachNo", o.ValveOutletMach.ToString()) });
+                }
+                if (sFirst == null)
+                    return;
+                lstPlate.AddRange(new (string, object)[] { ("CalculationMode", "Auto"), ("NoOfPlates", 1), ("OrificePipeSizeId", objFirst.orificePlateSizeID),
+                    ("OrificePipeSchId", objFirst.orificeSchId), ("OrificeMaxCv", objFirst.MaxPlateCv), ("SelectedServCondition", sFirst) });
+                SaveResults("SERVICECONDITION_ORIFICEPLATE", "Lineid", lstPlate);
+                SaveResults("SERVICECONDITION_ORIFICEVALVE", "LineId", lstValve);
+                clsParameterQuery.Execute("UPDATE " + clsGlobalVariables.objclsGlobalVariables.sServiceCondition + " SET IsOrificePlate = true WHERE LineIndexId = ?", clsGlobalVariables.objclsGlobalVariables.sProjectConnString, clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId);
+                if (drService.Table.Columns.Contains("IsOrificePlate"))
+                    drService["IsOrificePlate"] = true;
+                clsGlobalVariables.objclsGlobalVariables.bOrificeApplied = true;
+                LoadOrificeData();
+            }
+            catch (Exception ex)
+            {
+                frmMsgBox.Show("frmOrifice - btnSizeOrifice_Click() :" + ex.Message, frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+            }
+        }
+
+        /// <summary>The line item's row of a result table, written anew.</summary>
+        private static void SaveResults(string sTable, string sLineIdColumn, System.Collections.Generic.List<(string, object)> lstValues)
+        {
+            string sProject = clsGlobalVariables.objclsGlobalVariables.sProjectConnString;
+            clsParameterQuery.Execute("DELETE FROM " + sTable + " WHERE LineIndexId = ?", sProject, clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId);
+            lstValues.InsertRange(0, new (string, object)[] { ("LineIndexId", clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId), (sLineIdColumn, clsGlobalVariables.objclsGlobalVariables.G_iLineID), ("Revision", 0) });
+            string sColumns = string.Join(", ", lstValues.ConvertAll(v => v.Item1));
+            string sMarks = string.Join(", ", lstValues.ConvertAll(v => "?"));
+            clsParameterQuery.Execute("INSERT INTO " + sTable + " (" + sColumns + ") VALUES (" + sMarks + ")", sProject, lstValues.ConvertAll(v => v.Item2).ToArray());
         }
 
         private static DataTable ReadTable(string sTable)

@@ -463,7 +463,7 @@ namespace SmartSelect
                                 sOriSchString = "SELECT DISTINCT (OrificePlateMaxCv_C.PipeSizeID) AS PipeSizeID, OrificePlateMaxCv_C.SCHID, OrificePlateMaxCv_C.DeltaPByP1Min, " +
                                 "OrificePlateMaxCv_C.DeltaPByP1Max, OrificePlateMaxCv_C.MaxCv, ValveSize_Ref.ValveSize,ValveSizeMM, PipeSchedule_Ref.SCHEDULE FROM (OrificePlateMaxCv_C LEFT JOIN " +
                                 "ValveSize_Ref ON OrificePlateMaxCv_C.PipeSizeID = ValveSize_Ref.ValveSizeID) LEFT JOIN PipeSchedule_Ref ON OrificePlateMaxCv_C.SCHID = PipeSchedule_Ref.SCHEDULEID";
-                                DataView dvSchedule = SmartSelect.Classes.clsObjectClass.objCommon.FillDataTable(sOriSchString, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString).AsDataView();
+                                DataView dvSchedule = new DataView(SmartSelect.Classes.clsObjectClass.objCommon.FillDataTable(sOriSchString, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString));
                                 // The query rows are filtered to the inlet pipe schedule. When no
                                 // rows remain, no orifice plate data exists for that schedule and
                                 // the step stops.
