@@ -570,7 +570,7 @@ CREATE TABLE "DSHITEM_FNotes" (
   "LineIndexId" INTEGER,
   "Remarks" TEXT,
   "Revision" INTEGER,
-  "Status" INTEGER,
+  "Status" BYTE,
   "Is_Factory_Review_For_QUAMEVAN" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0,
   "Is_Factory_Review_For_CIRCOR" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0
 );
@@ -1162,7 +1162,7 @@ CREATE TABLE "HSRVITEM_FNotes" (
   "LineIndexId" INTEGER,
   "Remarks" TEXT,
   "Revision" INTEGER,
-  "Status" INTEGER,
+  "Status" BYTE,
   "Is_Factory_Review_For_Garverex" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0,
   "Is_Factory_Review_For_PRIVEVIO" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0
 );
@@ -1403,7 +1403,7 @@ CREATE TABLE "ITEM_FNOTES" (
   "LineIndexId" INTEGER,
   "Remarks" TEXT,
   "Revision" INTEGER,
-  "Status" INTEGER,
+  "Status" BYTE,
   "Is_Factory_Review_For_PRIVEVIO" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0,
   "Is_Factory_Review_For_Mivazo" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0
 );
@@ -1493,7 +1493,7 @@ CREATE TABLE "NCITEM_FNotes" (
   "LineIndexId" INTEGER,
   "Remarks" TEXT,
   "Revision" INTEGER,
-  "Status" INTEGER
+  "Status" BYTE
 );
 
 CREATE TABLE "NCITEM_TAGS_DTL" (
@@ -2456,7 +2456,7 @@ CREATE TABLE "TEMPLATE_ITEM_FNOTES" (
   "TemplateID" INTEGER,
   "Remarks" TEXT,
   "Revision" INTEGER,
-  "Status" INTEGER,
+  "Status" BYTE,
   "Is_Factory_Review_For_PRIVEVIO" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0,
   "Is_Factory_Review_For_Mivazo" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0
 );

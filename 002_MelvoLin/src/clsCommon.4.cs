@@ -491,7 +491,7 @@ namespace MelvoLin
                     {
                         strSQL = " SELECT LineIndexId, fnoteid AS ID, GroupDesc as Category,"
                         + " FNoteTitle AS Title, fnotedesc AS Description, Remarks, '' AS DeleteIt,"
-                        + " Is_From_Library, Is_Default,GroupId,Is_Factory_Review,Is_Factory_Review_For_Mallard,Is_Factory_Review_For_RTK,Is_Factory_Review_For_Hydroseal,Is_Factory_Review_For_Garverex,Is_Factory_Review_For_QUAMEVAN,Status"
+                        + " Is_From_Library, Is_Default,GroupId,Is_Factory_Review,Is_Factory_Review_For_Mallard,Is_Factory_Review_For_RTK,Is_Factory_Review_For_Hydroseal,Is_Factory_Review_For_Garverex,Is_Factory_Review_For_QUAMEVAN,Status,Is_Factory_Review_For_PRIVEVIO"
                         + " FROM   item_fnotes WHERE  LineIndexId=" + piLineID.ToString();
 
                         dtLineItems = FillDataTable(strSQL, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
