@@ -188,7 +188,7 @@ namespace SmartSelect.Tests
     }
 
     [Collection("Start and main window")]
-    public class MainWindowTests : IClassFixture<MainWindowFixture>
+    public partial class MainWindowTests : IClassFixture<MainWindowFixture>
     {
         private readonly MainWindowFixture fx;
         public MainWindowTests(MainWindowFixture fx) { this.fx = fx; }

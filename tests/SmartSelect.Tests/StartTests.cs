@@ -49,7 +49,8 @@ namespace SmartSelect.Tests
                 foreach (string sFile in arrBeside)
                     File.Delete(Path.Combine(sExeDir, sFile));
                 if (Directory.Exists(sDefaultFolder))
-                    Directory.Delete(sDefaultFolder, true);
+                    foreach (string sFile in Directory.GetFiles(sDefaultFolder, "*", SearchOption.AllDirectories))
+                        File.Delete(sFile);
                 Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\RendaFen", false);
                 clsGlobalVariables.objclsGlobalVariables = null;
 
