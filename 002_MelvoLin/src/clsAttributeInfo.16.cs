@@ -591,7 +591,9 @@ namespace MelvoLin
                                     + Convert.ToString(iLineIndexId) + ","
                                     + (dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Status"] == DBNull.Value ? "null" :
                                     dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Status"].ToString()) + ","
-                                    + dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_RTK"].ToString() + ","
+                                    // Nor does a note moved in from the list bring the RTK flag of older note tables.
+                                    + (dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_RTK"].ToString() == "" ? "False" :
+                                    dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_RTK"].ToString()) + ","
                                     // A library note brings no Hydroseal review flag: it is not one.
                                     + (dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_Hydroseal"].ToString() == "" ? "False" :
                                     dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[i]["Is_Factory_Review_For_Hydroseal"].ToString()) + ","

@@ -610,14 +610,14 @@ namespace MelvoLin
             public string Pos_Bypass = "Pos_Bypass";
             public string Pos_CamChar = "Pos_CamChar";
             public string Pos_Gauges = "Pos_Gauges";
-            public string Pos_InputSignal = "Pos_InputSignal";
+            public string Pos_InputSignal = "Positioner_InputSignal";
             public string Pos_LesliPartNo = "Pos_LesliPartNo";
             public string Pos_ManufacturerCode = "Pos_ManufacturerCode";
-            public string Pos_MfrModel = "Pos_MfrModel";
+            public string Pos_MfrModel = "Positioner_MfrModel";
             public string Pos_OnIncSignal = "Pos_OnIncSignal";
             public string Pos_PositionFeedback = "Pos_PositionFeedback";
             public string Pos_Qty = "Pos_Qty";
-            public string Pos_Type = "Pos_Type";
+            public string Pos_Type = "Positioner_Type";
             public string Positioner = "Positioner";
             public string PostGuideBush = "PostGuideBush";
             public string PressController_Action = "PressController_Action";

@@ -423,7 +423,8 @@ namespace C1.Win.C1List
             {
                 m_oDataSource = value;
                 Rebind(false);
-                if (ListCount > 0) SelectedIndex = 0;
+                // Before ValueMember is named no row's value is known: the caller picks the row.
+                if (ListCount > 0 && m_sValueMember != "") SelectedIndex = 0;
             }
         }
 
