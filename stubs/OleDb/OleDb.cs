@@ -441,12 +441,14 @@ namespace JetOleDb
         private readonly SqliteCommand cmd;
         private readonly OleDbConnection objCloseConnection;
         private Type[] arrTypes;
+        private readonly string sSql;
 
         internal OleDbDataReader(SqliteDataReader reader, SqliteCommand command, OleDbConnection closeConnection, JetSql.Statement st)
         {
             rdr = reader;
             cmd = command;
             objCloseConnection = closeConnection;
+            sSql = st?.Sql;
             MapTypes(st);
         }
 
@@ -495,7 +497,17 @@ namespace JetOleDb
             objCloseConnection?.Close();
         }
 
-        public override string GetName(int ordinal) => rdr.GetName(ordinal);
+        public override string GetName(int ordinal) => NameAsWritten(rdr.GetName(ordinal));
+
+        // Jet names a selected column as the statement writes it (SELECT Title ... gives "Title"),
+        // SQLite as the table declares it ("title"): take the spelling of the statement.
+        private string NameAsWritten(string sName)
+        {
+            System.Text.RegularExpressions.Match m = sSql == null ? null
+                : System.Text.RegularExpressions.Regex.Match(sSql, @"(?<!\w)" + System.Text.RegularExpressions.Regex.Escape(sName) + @"(?!\w)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            return m != null && m.Success ? m.Value : sName;
+        }
+
         public override int GetOrdinal(string name) => rdr.GetOrdinal(name);
         public override Type GetFieldType(int ordinal) => arrTypes[ordinal];
         public override string GetDataTypeName(int ordinal) => rdr.GetDataTypeName(ordinal);

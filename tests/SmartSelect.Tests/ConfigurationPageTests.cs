@@ -84,17 +84,18 @@ namespace SmartSelect.Tests
             });
             Assert.Empty(dialogs);
             // Library notes 1, 2, 22, 50, 53, 60 are the defaults of the valve (FactoryNotes_L).
-            Assert.Equal(new[] { "Pressure test", "Seat leakage", "Painting", "Documentation", "Actuator sizing", "Packing" }, lstTitles);
+            Assert.Equal(new[] { "Pressure test", "Seat leakage", "Painting", "Documentation", "Actuator sizing", "Packing" }, lstTitles.Where(x => !x.StartsWith("Witnessed")));
             Assert.Equal("Seat leakage is tested to ANSI/FCI 70-2 for the stated class.", sText);
             Assert.Equal(6, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE Is_Default = True").Rows.Count);
         }
 
         /// <summary>
-        /// M55: a note added in the factory-note library is saved in Defaults.lib and shown in the
-        /// library's list at once; a second note of the same title is refused.
+        /// M55 then M26: a note added in the factory-note library is saved in Defaults.lib and
+        /// shown in the library's list at once; a second note of the same title is refused. Back
+        /// on the QA plan the note is offered and, moved to the item, saved in ITEM_FNOTES.
         /// </summary>
         [Fact]
-        public void LibraryAddsANoteAndShowsIt()
+        public void LibraryAddsANoteWhichTheQaPlanAssignsToTheItem()
         {
             string sTitle = "Witnessed test " + Guid.NewGuid().ToString("N").Substring(0, 6);
             List<string> lstLibrary = null;
@@ -119,6 +120,18 @@ namespace SmartSelect.Tests
             Assert.Contains(sTitle, lstLibrary);
             Assert.Equal(1, new MelvoLin.clsCommon().FillDataTable("SELECT * FROM FactoryNotes WHERE title = '" + sTitle + "'", ConfigurationFixture.G.sLibraryConnString).Rows.Count);
 
+            // Back on the QA plan (refreshed when the library closed) the note is assigned.
+            dialogs = UiRunner.Run(() =>
+            {
+                object q = ConfigurationFixture.Obj("objfrmItemFactoryNotes");
+                var available = F<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(q, "tdbAvailableNotes");
+                // A click on the note's title cell.
+                available.CurrentCell = available.Rows[Titles(available, "Title").IndexOf(sTitle)].Cells["Title"];
+                ConfigurationFixture.Click(q, "cmdSingleMoveToRight");
+                ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+            });
+            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
+            Assert.Equal(1, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE FNoteTitle = '" + sTitle + "' AND Is_Default = False").Rows.Count);
         }
     }
 
