@@ -554,18 +554,18 @@ CREATE TABLE "ActType_Ref" (
   "PRIVEVIORank" INTEGER,
   "QUAMEVANRank" INTEGER,
   "Rank" INTEGER,
-  "TypeOfActuator" TEXT,
+  "TypeOfActuator" INTEGER,
   "ActTypeMallard" TEXT,
   "ActTypeMallardPrintDesc" TEXT
 );
 INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMallard", "ActTypeMallardPrintDesc", "Rank", "PRIVEVIORank", "QUAMEVANRank", "GarverexRank") VALUES
-  (0, 'No Actuator', 'None', 'No Actuator', 'No Actuator', 0, 0, 0, 0),
-  (1, 'Spring Diaphragm', 'Pneumatic', 'Spring Diaphragm', 'Spring Diaphragm', 1, 2, 1, 1),
-  (4, 'Piston Cylinder Double Acting', 'Pneumatic', 'Piston DA', 'Piston DA', 2, 3, 2, 2),
-  (5, 'Manual Handwheel Only', 'Manual', 'Manual', 'Manual', 3, 4, 3, 3),
-  (6, 'Electric', 'Electric', 'Electric', 'Electric', 4, 5, 4, 4),
-  (7, 'Other', 'Other', 'Other', 'Other', 5, 6, 5, 5),
-  (15, 'RTK ST 6100 Multi-Spring Diaphragm', 'Pneumatic', 'Multi Spring Diaphragm', 'Multi Spring Diaphragm', 6, 1, 6, 6);
+  (0, 'No Actuator', 0, 'No Actuator', 'No Actuator', 0, 0, 0, 0),
+  (1, 'Spring Diaphragm', 1, 'Spring Diaphragm', 'Spring Diaphragm', 1, 2, 1, 1),
+  (4, 'Piston Cylinder Double Acting', 4, 'Piston DA', 'Piston DA', 2, 3, 2, 2),
+  (5, 'Manual Handwheel Only', 5, 'Manual', 'Manual', 3, 4, 3, 3),
+  (6, 'Electric', 6, 'Electric', 'Electric', 4, 5, 4, 4),
+  (7, 'Other', 7, 'Other', 'Other', 5, 6, 5, 5),
+  (15, 'RTK ST 6100 Multi-Spring Diaphragm', 15, 'Multi Spring Diaphragm', 'Multi Spring Diaphragm', 6, 1, 6, 6);
 
 CREATE TABLE "ActualTrimSize" (
   "EquivalentID" INTEGER,
