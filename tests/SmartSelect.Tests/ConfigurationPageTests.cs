@@ -30,9 +30,9 @@ namespace SmartSelect.Tests
             }
         }
 
-        private static T F<T>(object o, string s) => ConfigurationFixture.Field<T>(o, s);
+        internal static T F<T>(object o, string s) => ConfigurationFixture.Field<T>(o, s);
 
-        private static void SizeAndChooseAeroflow()
+        internal static void SizeAndChooseAeroflow()
         {
             object f = ConfigurationFixture.Obj("objfrmSizingSelection");
             foreach (string sCombo in new[] { "cboPipeInSize", "cboPipeOutSize" })
@@ -84,17 +84,18 @@ namespace SmartSelect.Tests
             });
             Assert.Empty(dialogs);
             // Library notes 1, 2, 22, 50, 53, 60 are the defaults of the valve (FactoryNotes_L).
-            Assert.Equal(new[] { "Pressure test", "Seat leakage", "Painting", "Documentation", "Actuator sizing", "Packing" }, lstTitles);
+            Assert.Equal(new[] { "Pressure test", "Seat leakage", "Painting", "Documentation", "Actuator sizing", "Packing" }, lstTitles.Where(x => !x.StartsWith("Witnessed")));
             Assert.Equal("Seat leakage is tested to ANSI/FCI 70-2 for the stated class.", sText);
             Assert.Equal(6, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE Is_Default = True").Rows.Count);
         }
 
         /// <summary>
-        /// M55: a note added in the factory-note library is saved in Defaults.lib and shown in the
-        /// library's list at once; a second note of the same title is refused.
+        /// M55 then M26: a note added in the factory-note library is saved in Defaults.lib and
+        /// shown in the library's list at once; a second note of the same title is refused. Back
+        /// on the QA plan the note is offered and, moved to the item, saved in ITEM_FNOTES.
         /// </summary>
         [Fact]
-        public void LibraryAddsANoteAndShowsIt()
+        public void LibraryAddsANoteWhichTheQaPlanAssignsToTheItem()
         {
             string sTitle = "Witnessed test " + Guid.NewGuid().ToString("N").Substring(0, 6);
             List<string> lstLibrary = null;
@@ -118,6 +119,64 @@ namespace SmartSelect.Tests
             Assert.Single(dialogs.Skip(1), s => s.Contains("already exists"));
             Assert.Contains(sTitle, lstLibrary);
             Assert.Equal(1, new MelvoLin.clsCommon().FillDataTable("SELECT * FROM FactoryNotes WHERE title = '" + sTitle + "'", ConfigurationFixture.G.sLibraryConnString).Rows.Count);
+
+            // Back on the QA plan (refreshed when the library closed) the note is assigned.
+            dialogs = UiRunner.Run(() =>
+            {
+                object q = ConfigurationFixture.Obj("objfrmItemFactoryNotes");
+                var available = F<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(q, "tdbAvailableNotes");
+                // A click on the note's title cell.
+                available.CurrentCell = available.Rows[Titles(available, "Title").IndexOf(sTitle)].Cells["Title"];
+                ConfigurationFixture.Click(q, "cmdSingleMoveToRight");
+                ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+            });
+            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
+            Assert.Equal(1, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE FNoteTitle = '" + sTitle + "' AND Is_Default = False").Rows.Count);
+        }
+    }
+
+    /// <summary>The materials page on a fresh start (its own fixture), as opened first after sizing.</summary>
+    [Collection("Configuration pages")]
+    public class MaterialsPageTests : IClassFixture<ConfigurationFixture>
+    {
+        private readonly ConfigurationFixture fx;
+
+        public MaterialsPageTests(ConfigurationFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        private static T F<T>(object o, string s) => ConfigurationFixture.Field<T>(o, s);
+
+        /// <summary>
+        /// M22: the materials page fills its lists for the valve (Input.lib) and saves the ids, not
+        /// the shown names, of its choices in SELECTION: the defaults, a changed plug material,
+        /// and the body material, which for brand 1 is the one kept from the sizing page.
+        /// </summary>
+        [Fact]
+        public void MaterialsPageSavesTheChosenMaterialIds()
+        {
+            int iPlugList = 0;
+            string sBody = null, sPlug = null;
+            Assert.Empty(UiRunner.Run(ConfigurationPageTests.SizeAndChooseAeroflow));
+            var dialogs = UiRunner.Run(() =>
+            {
+                ConfigurationFixture.Main.mnuMaterial_Click(null, null);
+                object m = ConfigurationFixture.Obj("objMaterial");
+                var cboPlug = F<C1.Win.C1List.C1Combo>(m, "cboPlugMaterial");
+                iPlugList = cboPlug.ListCount;
+                cboPlug.SelectedValue = 102;
+                ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuItemFactoryNotes_Click", null, null);
+                ConfigurationFixture.Main.mnuMaterial_Click(null, null);
+                sBody = F<C1.Win.C1List.C1Combo>(m, "cboBodyMaterial").Text;
+                sPlug = cboPlug.Text;
+            });
+            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
+            Assert.Equal(2, iPlugList);
+            DataRow r = fx.Rows("SELECT BodyMaterial, PlugMaterial, SeatRingMaterial, StemMaterial, CageMaterial FROM SELECTION").Rows[0];
+            Assert.Equal(new object[] { 101, 102, 101, 101, 101 }, r.ItemArray);
+            Assert.Equal(("Carbon Steel A216 WCB", "17-4 PH SS"), (sBody, sPlug));
         }
     }
 }
