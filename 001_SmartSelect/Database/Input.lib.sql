@@ -1021,6 +1021,8 @@ CREATE TABLE "DwgFileName_Ref" (
   "FileID" INTEGER,
   "FileName" TEXT
 );
+INSERT INTO "DwgFileName_Ref" ("FileID", "FileName") VALUES
+  (1, 'AeroflowGlobe');
 
 CREATE TABLE "DwgFileSelection" (
   "ActHODReqID" INTEGER,
@@ -1042,6 +1044,8 @@ CREATE TABLE "DwgFileSelection" (
   "OutletConnectionTypeId" INTEGER,
   "ValveTypeId" INTEGER
 );
+INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "ValveTypeId", "EndConnectionId", "IsActuator", "ActHODReqID") VALUES
+  (1, 1, 101, 101, 0, -1);
 
 CREATE TABLE "DwgWeight" (
   "ValveModelId" INTEGER,
