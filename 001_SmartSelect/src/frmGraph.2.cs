@@ -691,8 +691,8 @@ namespace SmartSelect
                             double TravelVal = Convert.ToDouble(sTravelVal);
                             // PercentOpng is the largest header percentage not above the travel.
                             // It stays 0 when the travel lies below every header.
-                            DataTable final = dtBeforTravel.AsEnumerable().Where(order => order.Field<double>("Percent") <= TravelVal).AsDataView().ToTable();
-                            if (final.Rows.Count != 0)
+                            var final = dtBeforTravel.AsEnumerable().Where(order => order.Field<double>("Percent") <= TravelVal).ToList();
+                            if (final.Count != 0)
                             {
                                 PercentOpng = final.AsEnumerable().Max(r => r.Field<double>("Percent"));
                                 final.AsEnumerable().Max(r => r.Field<double>("Travel"));
@@ -701,8 +701,8 @@ namespace SmartSelect
                             // The lower bracket takes the maximum CV and maximum header
                             // separately, and the upper bracket takes the minima. These pair up as
                             // one point only while CV rises with travel along the row.
-                            final = dtAfterTravel.AsEnumerable().Where(order => order.Field<double>("Travel") <= PercentOpng).AsDataView().ToTable();
-                            if (final.Rows.Count != 0)
+                            final = dtAfterTravel.AsEnumerable().Where(order => order.Field<double>("Travel") <= PercentOpng).ToList();
+                            if (final.Count != 0)
                             {
                                 y1 = final.AsEnumerable().Max(r => r.Field<double>("CV"));
                                 x1 = final.AsEnumerable().Max(r => r.Field<double>("Travel"));
@@ -710,8 +710,8 @@ namespace SmartSelect
                             }
                             // The strict > keeps the upper bracket distinct from the lower one. If
                             // no header lies above, x2 and y2 stay 0.
-                            final = dtAfterTravel.AsEnumerable().Where(order => order.Field<double>("Travel") > PercentOpng).AsDataView().ToTable();
-                            if (final.Rows.Count != 0)
+                            final = dtAfterTravel.AsEnumerable().Where(order => order.Field<double>("Travel") > PercentOpng).ToList();
+                            if (final.Count != 0)
                             {
                                 y2 = final.AsEnumerable().Min(r => r.Field<double>("CV"));
                                 x2 = final.AsEnumerable().Min(r => r.Field<double>("Travel"));
