@@ -384,6 +384,8 @@ namespace SmartSelect {
         {
             // Product type 101 gets the standard noise report and 109 the SCV report. Any other
             // type does nothing.
+            if (SmartSelect.Classes.clsObjectClass.objfrmSpecSheet == null)
+                SmartSelect.Classes.clsObjectClass.frmSpecSheet_Instance();
             if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 101)
             {
                 SmartSelect.Classes.clsObjectClass.objfrmSpecSheet.GenerateNoiseReport(MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtExcel);
