@@ -112,7 +112,6 @@ namespace SmartSelect.Tests
                 var frm = (frmNoiseDialog)Obj("objfrmNoiseDialog");
                 bShown = frm.Visible && frm.MdiParent == Main;
                 values = Field<DataGridView>(frm, "dtGdNoise").Rows.Cast<DataGridViewRow>().ToDictionary(r => Convert.ToString(r.Cells[0].Value), r => Convert.ToString(r.Cells[2].Value));
-               
             });
             Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
             Assert.True(bShown);
@@ -124,7 +123,7 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// The check both commands make: an item with no valve model chosen has no flow curve and
-        /// no engineering details ("Please select a valve model."), and opens no form.
+        /// no engineering details ("Please select a valve model.", and no flow curve dialog).
         /// </summary>
         [Fact]
         public void FlowCurveAndEngineeringDetailsAskForAValveModel()
