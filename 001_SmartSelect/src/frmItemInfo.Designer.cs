@@ -207,6 +207,14 @@ namespace SmartSelect
             this.txtDSHLineId.Name = "txtDSHLineId";
             this.txtDSHLineId.Visible = false;
             this.grpDSHGenInfo.Controls.Add(this.txtDSHLineId);
+            foreach (System.Windows.Forms.Control ctlDSH in new System.Windows.Forms.Control[] { this.txtDSHProdInfo, this.txtDSHQty, this.txtDSHPartNo,
+                this.txtDSHCustPartNo, this.txtDSHLeadTime, this.txtDSHLineNo, this.txtDSHUnitNumber, this.rtbDSHNotes, this.cboDSHLocationType,
+                this.txtDSHAreaClassification, this.txtDSHMinAmbTemp, this.txtDSHMaxAmbTemp, this.txtDSHCustRev, this.rtbDSHRevisionComments, this.txtValvemodel })
+            {
+                ctlDSH.TextChanged += new System.EventHandler(this.DSHField_Changed);
+            }
+            this.dtpDSHCustRevDate.ValueChanged += new System.EventHandler(this.DSHField_Changed);
+            this.cboBrand.SelectedValueChanged += new System.EventHandler(this.DSHField_Changed);
 
             // Brand and valve model of a non-configured (NC) item.
             this.SetupGroup(this.grpBrand, "grpBrand", "Brand", 8, 422, 470, 70);

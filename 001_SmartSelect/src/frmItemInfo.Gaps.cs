@@ -170,7 +170,8 @@ namespace SmartSelect
         /// <summary>
         /// Checks the tags of a tag grid: every tag after the first must be filled in and no two
         /// tags may be equal. Passing tags are written back into the line-item table sTableName,
-        /// which the save reads. On failure sValidationMsg holds the message.
+        /// and the first one into its selection's Tag (of an item that is no alternate), which the
+        /// save reads. On failure sValidationMsg holds the message.
         /// </summary>
         private bool fn_validateTagDtl(C1.Win.C1TrueDBGrid.C1TrueDBGrid grd, string sTableName)
         {
@@ -207,8 +208,68 @@ namespace SmartSelect
                     if (dr.RowState != DataRowState.Deleted)
                         dtTags.ImportRow(dr);
                 }
+                clsGlobalVariables g = clsGlobalVariables.objclsGlobalVariables;
+                string sSelTable = sTableName == g.sDSHITEM_TAGS_DTL ? g.sDSHSelection : sTableName == g.sNCITEM_TAGS_DTL ? g.sNCSELECTION
+                    : sTableName == g.sHSRVITEM_TAGS_DTL ? g.sHSPRVSelection : g.sSelection;
+                DataTable dtSel = clsAttributeInfo.dsLineItem.Tables[sSelTable];
+                if (dtTags.Rows.Count > 0 && dtSel != null && dtSel.Rows.Count > 0
+                    && (Convert.ToString(dtSel.Rows[0]["ParentLineId"]) == "0" || Convert.ToString(dtSel.Rows[0]["ParentLineId"]) == ""))
+                {
+                    dtSel.Rows[0]["Tag"] = HttpUtility.HtmlEncode(Convert.ToString(dtTags.Rows[0]["Description"]).Trim());
+                }
             }
             return true;
+        }
+
+        /// <summary>
+        /// The DSH / NC page's boxes: a user edit is saved at once into the page's selection
+        /// table (DSHSELECTION or NCSELECTION), as the CV page's handlers save into SELECTION.
+        /// A blank quantity or temperature is stored as "0", the description HTML-encoded and an
+        /// unchecked revision date as "null"; the quantity also goes to the pricing header.
+        /// </summary>
+        private void DSHField_Changed(object sender, EventArgs e)
+        {
+            try
+            {
+                if (IsDataLoading)
+                    return;
+                SetTableName();
+                string sValue = (sender as Control).Text.Trim();
+                if (sender == txtDSHQty || sender == txtDSHMinAmbTemp || sender == txtDSHMaxAmbTemp)
+                    sValue = sValue == "" ? "0" : sValue;
+                else if (sender == txtDSHProdInfo)
+                    sValue = HttpUtility.HtmlEncode(sValue);
+                else if (sender == dtpDSHCustRevDate)
+                    sValue = dtpDSHCustRevDate.Checked ? dtpDSHCustRevDate.Value.ToString("dd-MMM-yyyy") : "null";
+                else if (sender == cboBrand)
+                    sValue = Convert.ToString(cboBrand.SelectedValue);
+                else if ((sender == cboDSHLocationType && cboDSHLocationType.SelectedIndex == -1) || (sender == cboBrand && cboBrand.SelectedIndex == -1))
+                    return;
+                sChangedVals[0] = sender == txtDSHProdInfo ? "Description" : sender == txtDSHQty ? "ID_Qty" : sender == txtDSHPartNo ? "OrderCode"
+                    : sender == txtDSHCustPartNo ? "ID_CustPartNo" : sender == txtDSHLeadTime ? "ID_LeadTime" : sender == txtDSHLineNo ? "ID_LineNo"
+                    : sender == txtDSHUnitNumber ? "ID_UnitNumber" : sender == rtbDSHNotes ? "ID_Notes" : sender == cboDSHLocationType ? "ID_LocationType"
+                    : sender == txtDSHAreaClassification ? "ID_AreaClassification" : sender == txtDSHMinAmbTemp ? "MinAmbTemp"
+                    : sender == txtDSHMaxAmbTemp ? "MaxAmbTemp" : sender == txtDSHCustRev ? "ID_CustRevision" : sender == rtbDSHRevisionComments ? "ID_RevisionComments"
+                    : sender == dtpDSHCustRevDate ? "ID_RevisionDate" : sender == cboBrand ? "ProductBrand" : "ValveModel";
+                sChangedVals[1] = sValue;
+                if (frmSmartSelectMain.ClickedNode != null)
+                    TempNode = frmSmartSelectMain.ClickedNode.Parent;
+                if (TempNode != null)
+                    clsAttributeInfo.objAttributeInfo.SaveFormData(ref sChangedVals, sSelectionTableName);
+                if (sender == txtDSHQty && clsAttributeInfo.dsLineItem.Tables.Contains(sPricingHDRTableName)
+                    && clsAttributeInfo.dsLineItem.Tables[sPricingHDRTableName].Rows.Count > 0)
+                {
+                    clsAttributeInfo.dsLineItem.Tables[sPricingHDRTableName].Rows[0]["ItemQty"] = sValue;
+                }
+                clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
+                clsGlobalVariables.objclsGlobalVariables.G_bItemInfoChanged = true;
+                Array.Clear(sChangedVals, 0, sChangedVals.Length);
+            }
+            catch (Exception ex)
+            {
+                frmMsgBox.Show(clsObjectClass.objCommon.getErrMsg(ex.Message, this.Name, " - frmItemInfo : DSHField_Changed"), frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                clsException.WriteErrorLog(ex, this.Name, " - frmItemInfo : DSHField_Changed");
+            }
         }
 
         #endregion

@@ -762,8 +762,8 @@ namespace SmartSelect
                         {
 
                             #region PR Item tag Desc
-                            //Checking for PR ITEM TAG 
-                            if (dtSelection.Rows[k]["ProductID"].ToString() == "101")
+                            //Checking for PR ITEM TAG (control and ball valves)
+                            if (dtSelection.Rows[k]["ProductID"].ToString() == "101" || dtSelection.Rows[k]["ProductID"].ToString() == "108")
                             {
                                 sRefreshTag1 = "ITEM_TAGS_DTL";
                             }

@@ -6,17 +6,17 @@ namespace MelvoLin
     public static class SGlobalEnums
     {
         /// <summary>
-        /// Product type ids; each name reads the tag table of that product. No caller gives the
-        /// number for the members valued 9001 and up; they are kept out of the id ranges the code
-        /// uses, so they match no stored row.
+        /// Product type ids as the item information page tests them (the same ids as its table
+        /// choice): the two valve types on the main tag grid (101, 108), the desuperheater whose
+        /// control valve also uses that grid (102), non-configured items (106) and HSPRV (107).
         /// </summary>
         public enum en_Product_Type
         {
-            Control_Valve = 101,
+            Butterfly_Valves = 101,
+            Control_Valve = 102,
             Non_Certified_Product_Part = 106,
             HeatSaver = 107,
-            Ball_Valves = 108,
-            Butterfly_Valves = 9001
+            Ball_Valves = 108
         }
 
         /// <summary>

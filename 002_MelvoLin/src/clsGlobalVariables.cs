@@ -1256,9 +1256,10 @@ namespace MelvoLin
             contDeleteChild = 14
         }
 
+        /// <summary>"Delete Alternate Soln.": deletes the item's alternates, as enumContextMenu.contDeleteChild.</summary>
         public enum MenuChildItems
         {
-            DeleteLineItem = 8
+            DeleteLineItem = 14
         }
 
         public enum WarningMessageCaller

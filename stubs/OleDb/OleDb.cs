@@ -136,6 +136,7 @@ namespace JetOleDb
             {
                 c.Open();
                 JetSql.Register(c);
+                EnforceRelationships(c);
             }
             catch (SqliteException ex)
             {
@@ -145,6 +146,20 @@ namespace JetOleDb
             Inner = c;
             OnStateChange(new StateChangeEventArgs(ConnectionState.Closed, ConnectionState.Open));
         }
+
+        #region Relationships
+        // Jet enforces the relationships a database file declares (the project template's REFERENCES
+        // clauses): a row must have its parent, and a deleted or renumbered parent cascades to its
+        // child rows where the relationship says so. SQLite does so only when asked, per connection.
+        private static void EnforceRelationships(SqliteConnection c)
+        {
+            using (SqliteCommand cmd = c.CreateCommand())
+            {
+                cmd.CommandText = "PRAGMA foreign_keys = ON";
+                cmd.ExecuteNonQuery();
+            }
+        }
+        #endregion
 
         public override void Close()
         {

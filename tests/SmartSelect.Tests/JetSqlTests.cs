@@ -39,7 +39,9 @@ namespace SmartSelect.Tests
             int iDeleted = 0, iLeft = 0;
             var dialogs = UiRunner.Run(() =>
             {
-                // Yes/No columns written and read with True / False (frmSizeSelectHSRV.17).
+                // Yes/No columns written and read with True / False (frmSizeSelectHSRV.17), on items of LINEINDEX.
+                objCommon.ExecuteQuery("INSERT INTO LINEINDEX (LineIndexId) VALUES (1)", sConn);
+                objCommon.ExecuteQuery("INSERT INTO LINEINDEX (LineIndexId) VALUES (2)", sConn);
                 objCommon.ExecuteQuery("INSERT INTO HSPRVSELECTION (LineIndexID, Tag, MultiValveID, IsMultiValve) VALUES (1, 'PSV-1', 7, True)", sConn);
                 objCommon.ExecuteQuery("INSERT INTO HSPRVSELECTION (LineIndexID, Tag, MultiValveID, IsMultiValve) VALUES (2, 'PSV-2', 7, False)", sConn);
                 dtMulti = objCommon.FillDataTable("Select Tag,LineIndexID From HSPRVSelection Where IsMultiValve=True AND MultiValveID=7", sConn);

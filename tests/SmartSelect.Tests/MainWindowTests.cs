@@ -34,8 +34,11 @@ namespace SmartSelect.Tests
         public string LoadTitle;
         public string[] LoadNodes;
         private readonly List<string> lstDialogs = new List<string>();
-        private readonly Thread thread;
-        private Control ctlInvoker;
+        // One UI thread for every main-window fixture: the program's message box (one static form) lives on it.
+        private static Thread thread;
+        private static Control ctlInvoker;
+        private static MainWindowFixture fxCurrent;
+        private System.Windows.Forms.Timer tmrAnswer;
 
         public static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         public static Type ObjectClass => typeof(frmSmartSelectMain).Assembly.GetType("SmartSelect.Classes.clsObjectClass");
@@ -57,22 +60,29 @@ namespace SmartSelect.Tests
             ProgramSetUp.CopyLocalFiles(true);
             Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\RendaFen\\MRU", false);
 
-            var evReady = new ManualResetEvent(false);
-            thread = new Thread(() =>
+            fxCurrent = this;
+            if (thread == null)
             {
-                Application.ThreadException += (s, e) => { lock (lstDialogs) lstDialogs.Add("UNHANDLED " + e.Exception); };
-                ctlInvoker = new Control();
-                ctlInvoker.CreateControl();
-                var tmrAnswer = new System.Windows.Forms.Timer { Interval = 100 };
+                var evReady = new ManualResetEvent(false);
+                thread = new Thread(() =>
+                {
+                    Application.ThreadException += (s, e) => { lock (fxCurrent.lstDialogs) fxCurrent.lstDialogs.Add("UNHANDLED " + e.Exception); };
+                    ctlInvoker = new Control();
+                    ctlInvoker.CreateControl();
+                    evReady.Set();
+                    Application.Run();
+                });
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.IsBackground = true;
+                thread.Start();
+                evReady.WaitOne();
+            }
+            ctlInvoker.Invoke((MethodInvoker)(() =>
+            {
+                tmrAnswer = new System.Windows.Forms.Timer { Interval = 100 };
                 tmrAnswer.Tick += (s, e) => Answer();
                 tmrAnswer.Start();
-                evReady.Set();
-                Application.Run();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            evReady.WaitOne();
+            }));
 
             Project = Path.Combine(Dir, "Q100.csp");
             LoadDialogs = Run(() =>
@@ -94,6 +104,10 @@ namespace SmartSelect.Tests
                 G.bIsWelcomeScreenVisited = true;
                 ObjectClass.GetField("objfrmSmartSelectMain", All).SetValue(null, null);
                 ObjectClass.GetField("objfrmMain", All).SetValue(null, null);
+                // A main window closed by an earlier fixture leaves the program's cached pages disposed.
+                foreach (FieldInfo fi in ObjectClass.GetFields(All))
+                    if (fi.GetValue(null) is Form frm && frm.IsDisposed)
+                        fi.SetValue(null, null);
                 ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
 
                 Main.Show();
@@ -179,7 +193,7 @@ namespace SmartSelect.Tests
         {
             try
             {
-                Run(() => { Main.Dispose(); Application.ExitThread(); });
+                Run(() => { Main.Dispose(); tmrAnswer.Stop(); });
             }
             catch (Exception)
             {

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// Line-item jobs of the main window on the fixture's new project: item information, non-configured and
+    /// ball-valve items, delete, reorder, alternates and the template library. Each test adds the items it needs.
+    /// </summary>
+    [Collection("Start and main window: line items")]
+    public class LineItemTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+
+        public LineItemTests(MainWindowFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        private static frmSmartSelectMain Main => MainWindowFixture.Main;
+        private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
+        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
+        private static frmItemInfo ItemInfo => (frmItemInfo)MainWindowFixture.Obj("objfrmItemInfo");
+        private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
+
+        /// <summary>
+        /// Dialogs that are faults of other pages met on the way (factory notes' Yes/No columns and ITEM_FNOTES, the
+        /// sizing page's service conditions, the Garverex actuator page, the project-information page).
+        /// </summary>
+        private static readonly string[] arrOthers = { "valid Boolean", "ITEM_FNOTES", "PopServiceConditions", "ValidateActuator",
+            "Country value", "LoadChildItemGrid", "cboLogo_TextChanged" };
+
+        private static List<string> Unexpected(List<string> lstDialogs) => lstDialogs.Where(d => !arrOthers.Any(d.Contains)).ToList();
+
+        /// <summary>Adds a control valve by the ribbon (not saving the item before) and opens its item information page.</summary>
+        private DataTable AddControlValveWithItemInfo()
+        {
+            Assert.Equal(new string[0], Unexpected(fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No)).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], Unexpected(fx.Run(() => Command("mnuItemInformation").PerformClick())));
+            return (DataTable)ItemInfo.grdTagsDtl.DataSource;
+        }
+
+        private List<string> Save() => fx.Run(() => Command("mnuSaveItems").PerformClick());
+
+        private string[] Column(string sSql) => fx.Rows(sSql).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
+
+        /// <summary>D6: tags, quantity and ambient temperatures typed on a control valve's item information page are saved into the project file.</summary>
+        [Fact]
+        public void ItemInformationTagsAndTemperaturesAreSaved()
+        {
+            DataTable dtTags = AddControlValveWithItemInfo();
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                ItemInfo.txtQty.Text = "2";
+                dtTags.Rows[0]["Description"] = "TV-101";
+                Call(ItemInfo, "mnuAdd_Click", null, EventArgs.Empty);
+                dtTags.Rows[1]["Description"] = "TV-102";
+                ItemInfo.txtMinAmbTemp.Text = "-10";
+                ItemInfo.txtMaxAmbTemp.Text = "45";
+                Command("mnuSaveItems").PerformClick();
+            });
+            Assert.Equal(new string[0], Unexpected(lstDialogs));
+            int iId = G.G_iLineIndexId;
+            Assert.Equal(new[] { "TV-101", "TV-102" }, Column("SELECT Description FROM ITEM_TAGS_DTL WHERE LineIndexId = " + iId + " ORDER BY SerialNo"));
+            Assert.Equal("TV-101|2|-10|45", string.Join("|", fx.Rows("SELECT Tag, ID_Qty, MinAmbTemp, MaxAmbTemp FROM SELECTION WHERE LineIndexId = " + iId).Rows[0].ItemArray));
+        }
+
+        /// <summary>D6's checks on save: a minimum ambient temperature above the maximum, and a tag given twice, are refused with a message and nothing is saved.</summary>
+        [Fact]
+        public void ItemInformationRefusesMinAboveMaxAndADuplicateTag()
+        {
+            DataTable dtTags = AddControlValveWithItemInfo();
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                dtTags.Rows[0]["Description"] = "TV-201";
+                ItemInfo.txtMinAmbTemp.Text = "50";
+                ItemInfo.txtMaxAmbTemp.Text = "45";
+                Command("mnuSaveItems").PerformClick();
+            });
+            Assert.Contains(lstDialogs, d => d.Contains("minimum ambient temperature must be a number less than the maximum"));
+            lstDialogs = fx.Run(() =>
+            {
+                ItemInfo.txtMaxAmbTemp.Text = "60";
+                Call(ItemInfo, "mnuAdd_Click", null, EventArgs.Empty);
+                dtTags.Rows[1]["Description"] = "TV-201";
+                Command("mnuSaveItems").PerformClick();
+            });
+            Assert.Contains(lstDialogs, d => d.Contains("Tag  already exists"));
+            Assert.Empty(Column("SELECT Tag FROM SELECTION WHERE Tag = 'TV-201'"));
+        }
+
+        /// <summary>M16: a non-configured item added by the ribbon keeps the quantity, notes, part number and tag typed on its page.</summary>
+        [Fact]
+        public void NonConfiguredItemIsSavedWithItsPage()
+        {
+            Assert.Equal(new string[0], Unexpected(fx.Run(() => Command("mnuAddNonConfigurator").PerformClick(), null, DialogResult.No)).Where(d => !d.Contains("save the new line item")));
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                ItemInfo.txtDSHQty.Text = "2";
+                MainWindowFixture.Field<TextBox>(ItemInfo, "rtbDSHNotes").Text = "Spare parts";
+                ItemInfo.txtDSHPartNo.Text = "P-100";
+                ((DataTable)ItemInfo.grdDSHTagsDtl.DataSource).Rows[0]["Description"] = "NC-1";
+                Command("mnuSaveItems").PerformClick();
+            });
+            Assert.Equal(new string[0], Unexpected(lstDialogs));
+            int iId = G.G_iLineIndexId;
+            Assert.Equal("NC-1|2|Spare parts|P-100", string.Join("|", fx.Rows("SELECT Tag, ID_Qty, ID_Notes, OrderCode FROM NCSELECTION WHERE LineIndexId = " + iId).Rows[0].ItemArray));
+            Assert.Equal(new[] { "NC-1" }, Column("SELECT Description FROM NCITEM_TAGS_DTL WHERE LineIndexId = " + iId));
+        }
+
+        /// <summary>M18: a ball valve added by the ribbon is saved and listed in the tree without a query error.</summary>
+        [Fact]
+        public void BallValveIsSaved()
+        {
+            List<string> lstDialogs = fx.Run(() => Command("mnuAddNewBallValve").PerformClick(), null, DialogResult.No);
+            lstDialogs.AddRange(Save());
+            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new[] { "108" }, Column("SELECT ProductId FROM LINEINDEX WHERE LineIndexId = " + G.G_iLineIndexId));
+            Assert.Contains(Tree.Nodes[0].Nodes.Cast<TreeNode>(), n => Convert.ToString(n.Tag) == G.G_iLineIndexId.ToString());
+        }
+
+        /// <summary>M33: deleting a saved item by the ribbon leaves no row of it in the project's item tables.</summary>
+        [Fact]
+        public void DeleteLeavesNoRowOfTheItem()
+        {
+            AddControlValveWithItemInfo();
+            Assert.Equal(new string[0], Unexpected(Save()));
+            int iId = G.G_iLineIndexId;
+            string[] arrTables = { "LINEINDEX", "SELECTION", "SERVICECONDITION", "ITEM_TAGS_DTL", "ACTUATOR", "PRICINGHDR" };
+            string sCount = string.Join(" + ", arrTables.Select(t => "(SELECT COUNT(*) FROM " + t + " WHERE LineIndexId = " + iId + ")"));
+            Assert.Equal(new[] { "6" }, Column("SELECT " + sCount));
+            List<string> lstDialogs = fx.Run(() => Command("mnuDeleteItems").PerformClick(), null, DialogResult.Yes);
+            Assert.Equal(new[] { "Do you want to delete Line Item?" }, Unexpected(lstDialogs).Select(d => d.Split('|')[1].Trim()));
+            Assert.Equal(new[] { "0" }, Column("SELECT " + sCount));
+        }
+    }
+}
