@@ -32,9 +32,9 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// Dialogs that are faults of other pages met on the way (factory notes' Yes/No columns and ITEM_FNOTES, the
-        /// sizing page's service conditions, the Garverex actuator page, the project-information page).
+        /// sizing page's service conditions and lists, the Garverex actuator page, the project-information page).
         /// </summary>
-        private static readonly string[] arrOthers = { "valid Boolean", "ITEM_FNOTES", "PopServiceConditions", "ValidateActuator",
+        private static readonly string[] arrOthers = { "valid Boolean", "ITEM_FNOTES", "PopServiceConditions", "FindInCombo", "ValidateActuator",
             "Country value", "LoadChildItemGrid", "cboLogo_TextChanged" };
 
         private static List<string> Unexpected(List<string> lstDialogs) => lstDialogs.Where(d => !arrOthers.Any(d.Contains)).ToList();
@@ -139,6 +139,46 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = fx.Run(() => Command("mnuDeleteItems").PerformClick(), null, DialogResult.Yes);
             Assert.Equal(new[] { "Do you want to delete Line Item?" }, Unexpected(lstDialogs).Select(d => d.Split('|')[1].Trim()));
             Assert.Equal(new[] { "0" }, Column("SELECT " + sCount));
+        }
+
+        /// <summary>Drops the top-level item at tree position iFrom on the one at iTo, as a drag in the tree does.</summary>
+        private List<string> Drop(int iFrom, int iTo) => fx.Run(() =>
+        {
+            TreeNode tnTo = Tree.Nodes[0].Nodes[iTo];
+            System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(tnTo.Bounds.X + 2, tnTo.Bounds.Y + tnTo.Bounds.Height / 2));
+            Call(Main, "trvProject_DragDrop", Tree, new DragEventArgs(new DataObject(Tree.Nodes[0].Nodes[iFrom]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
+        });
+
+        private string[] TreeItems() => Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => Convert.ToString(n.Tag)).ToArray();
+
+        /// <summary>M34: a drop swaps the dragged item with the one it is dropped on, also once the ranks no longer follow the ids; a drop on the project node is refused.</summary>
+        [Fact]
+        public void DropSwapsTheDraggedItemsAndRefusesTheProjectNode()
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                AddControlValveWithItemInfo();
+                Assert.Equal(new string[0], Unexpected(Save()));
+            }
+            string[] arrBefore = TreeItems();
+            int n = arrBefore.Length;
+            Assert.True(n >= 3, "three items");
+            Assert.Equal(new string[0], Unexpected(Drop(n - 3, n - 1)));
+            string[] arrExpected = (string[])arrBefore.Clone();
+            arrExpected[n - 3] = arrBefore[n - 1];
+            arrExpected[n - 1] = arrBefore[n - 3];
+            Assert.Equal(arrExpected, TreeItems());
+            // The ranks now run against the ids: the next drop must still swap what it shows.
+            Assert.Equal(new string[0], Unexpected(Drop(n - 3, n - 2)));
+            Assert.Equal(new[] { arrBefore[n - 2], arrBefore[n - 1], arrBefore[n - 3] }, TreeItems().Skip(n - 3));
+            Assert.Equal(TreeItems(), Column("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = 0 AND IsHiddenForTree = 0 ORDER BY Rank"));
+
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(Tree.Nodes[0].Bounds.X + 2, Tree.Nodes[0].Bounds.Y + 2));
+                Call(Main, "trvProject_DragDrop", Tree, new DragEventArgs(new DataObject(Tree.Nodes[0].Nodes[0]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
+            });
+            Assert.Contains(lstDialogs, d => d.Contains("Project node cannot be moved."));
         }
     }
 }
