@@ -180,5 +180,29 @@ namespace SmartSelect.Tests
             });
             Assert.Contains(lstDialogs, d => d.Contains("Project node cannot be moved."));
         }
+
+        private string[] Children(int iParent) => Column("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = " + iParent + " ORDER BY LineIndexId");
+
+        /// <summary>M36, M38: an alternate added to a saved item is saved under it, and "Delete Alternate Soln." removes the alternates but keeps the item.</summary>
+        [Fact]
+        public void AlternateIsAddedAndDeletedAlone()
+        {
+            AddControlValveWithItemInfo();
+            Assert.Equal(new string[0], Unexpected(Save()));
+            int iParent = G.G_iLineIndexId;
+            List<string> lstDialogs = fx.Run(() => Command("mnuAddAlternateSolution").PerformClick());
+            lstDialogs.AddRange(Save());
+            Assert.Equal(new string[0], Unexpected(lstDialogs));
+            Assert.Equal(new[] { G.G_iLineIndexId.ToString() }, Children(iParent));
+
+            lstDialogs = fx.Run(() =>
+            {
+                Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iParent.ToString());
+                Command("mnuDeleteAlternateSoln").PerformClick();
+            }, null, DialogResult.Yes);
+            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("also deletes all its alternate solutions")));
+            Assert.Empty(Children(iParent));
+            Assert.Equal(new[] { iParent.ToString() }, Column("SELECT LineIndexId FROM LINEINDEX WHERE LineIndexId = " + iParent));
+        }
     }
 }
