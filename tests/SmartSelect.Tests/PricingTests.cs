@@ -162,6 +162,7 @@ namespace SmartSelect.Tests
             string sCopy = Path.Combine(fx.Dir, "Versions" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
             File.Copy(G.sProjectFilePath.Replace('\\', '/'), sCopy);
             string sConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sCopy + ";";
+            OutputFixture.Common.ExecuteQuery("INSERT INTO LINEINDEX (LineIndexId, Lineid) VALUES (901, 901)", sConn);
             OutputFixture.Common.ExecuteQuery("INSERT INTO SELECTION (LineIndexId, Lineid, ProductBrand) VALUES (901, 901, " + (int)clsGlobalVariables.e_Brand.VELANTIS + ")", sConn);
             OutputFixture.Common.ExecuteQuery("INSERT INTO PRICINGHDR (LineIndexId, Lineid, Version) VALUES (901, 901, 'V1.0.1')", sConn);
             var dtSelection = new DataTable();
