@@ -94,9 +94,8 @@ namespace SmartSelect
         /// </summary>
         private void btnC1Cancel_Click(object sender, EventArgs e)
         {
-                // ExitThread ends the message loop on this thread and closes its forms. Esc
-                // triggers this too, since this button is the form's CancelButton.
-                Application.ExitThread();
+                // The button's DialogResult (Cancel) ends the start page, and the main window's
+                // Load then ends the program. Esc does this too, as the form's CancelButton.
         }
         #endregion
 

@@ -493,15 +493,15 @@ namespace SmartSelect
                     }
                     this.Cursor = Cursors.Default;
                     // The login/open dialog is skipped when the application is already closing. A
-                    // Cancel closes the main form and returns at once, so no title, privileges or
+                    // Cancel ends the program and returns at once, so no title, privileges or
                     // tree selection are applied.
                     if (!IsAppClosing && clsObjectClass.objfrmMain != null)
                     {
-                        // Closing from inside Load sets the form to close. The early return keeps
-                        // the remaining setup from touching a form that is shutting down.
+                        // The program ends once the Show that runs this Load has returned, so no
+                        // form is disposed while it is being shown.
                         if (clsObjectClass.objfrmMain.ShowDialog() == DialogResult.Cancel)
                         {
-                            this.Close();
+                            this.BeginInvoke(new MethodInvoker(Application.ExitThread));
                             return;
                         }
                     }
