@@ -421,9 +421,9 @@ namespace C1.Win.C1List
             get { return m_oDataSource; }
             set
             {
+                // Binding selects no row; the callers select one themselves.
                 m_oDataSource = value;
                 Rebind(false);
-                if (ListCount > 0) SelectedIndex = 0;
             }
         }
 

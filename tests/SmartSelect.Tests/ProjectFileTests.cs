@@ -13,7 +13,6 @@ namespace SmartSelect.Tests
     /// <summary>Project file, project information, start page, import and preferences jobs, on the main window of MainWindowTests' fixture.</summary>
     public partial class MainWindowTests
     {
-
         /// <summary>M5: project information, changed and saved, is read back from PROJECTINFO; the page shows no error box.</summary>
         [Fact]
         public void ProjectInformationIsSavedAndReadBack()
@@ -26,9 +25,10 @@ namespace SmartSelect.Tests
                 frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
                 frm.Refresh();
                 MainWindowFixture.Field<TextBox>(frm, "txtProjectName").Text = "Boiler feed";
-                Command("mnuSaveProj").PerformClick();
+                MainWindowFixture.Call(frm, "btnSave_Click", null, EventArgs.Empty);
             }, null, DialogResult.No);
-            Assert.DoesNotContain(lstDialogs, d => d.Contains("LoadChildItemGrid") || d.Contains("FetchCellStyle"));
+            Assert.Equal("Boiler feed", fx.Rows("SELECT Name FROM PROJECTINFO").Rows[0][0]);
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
         }
     }
 
