@@ -32,6 +32,21 @@ namespace SmartSelect.Tests
         }
     }
 
+    public partial class MainWindowTests
+    {
+        /// <summary>M57: the help folder ships under sDBPath, so a key typed in the main window is left alone and F1 goes to help, with no "help is not available" box.</summary>
+        [Fact]
+        public void OnlyF1GoesToHelp()
+        {
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                MainWindowFixture.Call(Main, "frmSmartSelectMain_KeyDown", Main, new KeyEventArgs(Keys.A));
+                MainWindowFixture.Call(Main, "frmSmartSelectMain_KeyDown", Main, new KeyEventArgs(Keys.F1));
+            });
+            Assert.Equal(new string[0], lstDialogs);
+        }
+    }
+
     [Collection("Start and main window")]
     public class StartPageTests
     {
