@@ -421,9 +421,10 @@ namespace C1.Win.C1List
             get { return m_oDataSource; }
             set
             {
-                // Binding selects no row; the callers select one themselves.
                 m_oDataSource = value;
                 Rebind(false);
+                // Before ValueMember is named no row's value is known: the caller picks the row.
+                if (ListCount > 0 && m_sValueMember != "") SelectedIndex = 0;
             }
         }
 
