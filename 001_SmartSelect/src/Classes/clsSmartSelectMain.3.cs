@@ -145,10 +145,9 @@ namespace SmartSelect.Classes
                         if (isProjectToLibrary)
                         {
                             sSql = "SELECT COUNT(TemplateID) FROM TEMPLATE_LIBRARY";
-                            sSql = "SELECT MAX(Templateid) FROM TEMPLATE_LIBRARY";
-                            // New template ids are the current highest plus one. On an empty
-                            // TEMPLATE_LIBRARY, MAX is DBNull, which converts to 0, so the first
-                            // id is 1.
+                            sSql = "SELECT IIF(ISNULL(MAX(Templateid)),0,MAX(Templateid)) FROM TEMPLATE_LIBRARY";
+                            // New template ids are the current highest plus one; on an empty
+                            // TEMPLATE_LIBRARY the first id is 1.
                             NewLineItemId = Convert.ToInt32(clsObjectClass.objCommon.GetQueryValue(sSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath())) + 1;
                             // The copied row takes the new id and the generated description before
                             // it is written, so the source row's key and name are not reused.
