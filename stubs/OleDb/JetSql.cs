@@ -172,6 +172,39 @@ namespace JetOleDb
             }
         }
 
+        #region DISTINCT order
+        // Jet removes the duplicates of SELECT DISTINCT by sorting, so a DISTINCT query without ORDER BY comes back
+        // sorted by its columns, left to right (text without regard to case); SQLite keeps no such order. The outer
+        // SELECT DISTINCT with a known column list and no ORDER BY or UNION gets ORDER BY 1, 2, .. n.
+        private static void DistinctOrder(List<Tok> lst)
+        {
+            List<int> lstSig = Enumerable.Range(0, lst.Count).Where(k => lst[k].K != ' ').ToList();
+            if (lstSig.Count < 4 || !lst[lstSig[0]].T.Equals("SELECT", StringComparison.OrdinalIgnoreCase)
+                || !lst[lstSig[1]].T.StartsWith("DISTINCT", StringComparison.OrdinalIgnoreCase))
+                return;
+            int iDepth = 0, iColumns = 1, iEnd = lst.Count;
+            bool bInList = true;
+            for (int j = 2; j < lstSig.Count; j++)
+            {
+                Tok t = lst[lstSig[j]];
+                string u = t.T.ToUpperInvariant();
+                if (t.T == "(") iDepth++;
+                else if (t.T == ")") iDepth--;
+                else if (iDepth == 0 && t.K == 'w' && (u == "UNION" || u == "ORDER"))
+                    return;
+                else if (iDepth == 0 && t.K == 'w' && u == "FROM")
+                    bInList = false;
+                else if (bInList && iDepth == 0 && t.T == ",")
+                    iColumns++;
+                else if (bInList && iDepth == 0 && t.T == "*")
+                    return;
+                else if (iDepth == 0 && t.T == ";")
+                    iEnd = lstSig[j];
+            }
+            lst.Insert(iEnd, new Tok('o', " ORDER BY " + string.Join(", ", Enumerable.Range(1, iColumns).Select(i => i + " COLLATE NOCASE"))));
+        }
+        #endregion
+
         private static bool TryDate(string s, out string sLiteral)
         {
             sLiteral = null;
@@ -550,39 +583,6 @@ namespace JetOleDb
             {
                 return DBNull.Value;
             }
-        }
-        #endregion
-
-        #region DISTINCT order
-        // Jet removes the duplicates of SELECT DISTINCT by sorting, so a DISTINCT query without ORDER BY comes back
-        // sorted by its columns, left to right (text without regard to case); SQLite keeps no such order. The outer
-        // SELECT DISTINCT with a known column list and no ORDER BY or UNION gets ORDER BY 1, 2, .. n.
-        private static void DistinctOrder(List<Tok> lst)
-        {
-            List<int> lstSig = Enumerable.Range(0, lst.Count).Where(k => lst[k].K != ' ').ToList();
-            if (lstSig.Count < 4 || !lst[lstSig[0]].T.Equals("SELECT", StringComparison.OrdinalIgnoreCase)
-                || !lst[lstSig[1]].T.StartsWith("DISTINCT", StringComparison.OrdinalIgnoreCase))
-                return;
-            int iDepth = 0, iColumns = 1, iEnd = lst.Count;
-            bool bInList = true;
-            for (int j = 2; j < lstSig.Count; j++)
-            {
-                Tok t = lst[lstSig[j]];
-                string u = t.T.ToUpperInvariant();
-                if (t.T == "(") iDepth++;
-                else if (t.T == ")") iDepth--;
-                else if (iDepth == 0 && t.K == 'w' && (u == "UNION" || u == "ORDER"))
-                    return;
-                else if (iDepth == 0 && t.K == 'w' && u == "FROM")
-                    bInList = false;
-                else if (bInList && iDepth == 0 && t.T == ",")
-                    iColumns++;
-                else if (bInList && iDepth == 0 && t.T == "*")
-                    return;
-                else if (iDepth == 0 && t.T == ";")
-                    iEnd = lstSig[j];
-            }
-            lst.Insert(iEnd, new Tok('o', " ORDER BY " + string.Join(", ", Enumerable.Range(1, iColumns).Select(i => i + " COLLATE NOCASE"))));
         }
         #endregion
     }
