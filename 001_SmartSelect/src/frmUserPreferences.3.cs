@@ -613,16 +613,15 @@ namespace SmartSelect
                         SetThisFormStyle(MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sStyle);
                     }
 
-                    // On first run, the application setup is completed and this form is closed and
-                    // disposed before the main form is shown. The lines after this block still run
-                    // on the disposed form.
+                    // On first run, the application setup is completed and this form is closed
+                    // before the main form is shown; the splash, whose ShowDialog opened it,
+                    // disposes it.
                     if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.bIsAppLoadedFirstTime == true)
                     {
                         this.UpdateRegistryForApplication();
                         MelvoLin.clsGlobalVariables.objclsGlobalVariables.bIsAppLoadedFirstTime = false;
                         this.DialogResult = DialogResult.OK;
                         this.Close();
-                        this.Dispose();
                         SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.Show();
                     }
                     else

@@ -51,22 +51,27 @@ namespace SmartSelect.Tests
     public class StartPageTests
     {
         /// <summary>
-        /// M4: the splash, past the registration check, shows the main window, whose start page's Close
-        /// ends the program: the message loop ends with no exception box.
+        /// The splash past the registration check: its timer, enabled from the start, opens the first-run
+        /// preferences or shows the main window. A thread of its own pumps messages, standing in for
+        /// Application.Run(splash), until the main window has been shown and disposed. <paramref name="answer"/>
+        /// gets each modal form and tells whether it handled it; other modal forms are closed and recorded.
         /// </summary>
-        [Fact]
-        public void StartPageCloseEndsTheProgram()
+        private static List<string> RunSplash(bool bFirstRun, Func<Form, bool> answer)
         {
             var lstDialogs = new List<string>();
-            int iClicks = 0;
             var thread = new Thread(() =>
             {
                 Application.ThreadException += (s, e) => lstDialogs.Add("UNHANDLED " + e.Exception);
                 ProgramSetUp.UseSystemWebOnce();
-                ProgramSetUp.CopyLocalFiles(false);
+                ProgramSetUp.CopyLocalFiles(bFirstRun);
                 ProgramSetUp.PointGlobalsAtBin();
                 MainWindowFixture.G.bIsOpenExtProject = false;
-                MainWindowFixture.G.bIsAppLoadedFirstTime = false;
+                // The splash's Load tells a first run by the visit count it keeps in the registry.
+                Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\RendaFen\\WELCOME_SCREEN").SetValue("ApplicationVisitCount", bFirstRun ? "0" : "1");
+                // What the splash's Shown sets up past the registration check: the user preferences and the culture.
+                MainWindowFixture.ObjectClass.GetMethod("clsUserPreferences_Instance").Invoke(null, null);
+                MainWindowFixture.G.sCultureSymbol = "en-US";
+                MainWindowFixture.G.myCultureInfo = new System.Globalization.CultureInfo("en-US");
                 foreach (System.Reflection.FieldInfo fi in MainWindowFixture.ObjectClass.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
                     if (fi.GetValue(null) is Form)
                         fi.SetValue(null, null);
@@ -75,24 +80,19 @@ namespace SmartSelect.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
                     {
-                        if (f is frmMain)
-                        {
-                            // Clicked once the page has set itself up and enabled it.
-                            iClicks++;
-                            MainWindowFixture.Field<C1.Win.C1Input.C1Button>(f, "btnC1Cancel").PerformClick();
-                            return;
-                        }
-                        lstDialogs.Add(f.Text + "|" + MainWindowFixture.Field<Label>(f, "lblMessage").Text);
+                        if (answer(f))
+                            continue;
+                        lstDialogs.Add(f.Text + "|" + (f is frmMsgBox ? MainWindowFixture.Field<Label>(f, "lblMessage").Text : f.GetType().Name));
                         f.Close();
                     }
                 };
                 tmrDriver.Start();
                 try
                 {
-                    // Its timer, enabled from the start, shows the main window. The program's message loop
-                    // (Application.Run(splash)) ends when ExitThread has disposed its forms.
+                    // Its Load makes the main window; its timer, enabled from the start, shows it or the first-run preferences.
                     var frmSplash = new frmSplashScreen();
-                    for (int i = 0; i < 2500 && (iClicks == 0 || !MainWindowFixture.Main.IsDisposed); i++)
+                    MainWindowFixture.Call(frmSplash, "frmSplashScreen_Load", frmSplash, EventArgs.Empty);
+                    for (int i = 0; i < 2500 && !MainWindowFixture.Main.IsDisposed; i++)
                     {
                         Application.DoEvents();
                         Thread.Sleep(20);
@@ -107,9 +107,56 @@ namespace SmartSelect.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            Assert.True(thread.Join(60000));
+            Assert.True(thread.Join(60000), "the program ended; dialogs: " + string.Join(" / ", lstDialogs));
+            return lstDialogs;
+        }
+
+        private static bool CloseStartPage(Form f)
+        {
+            if (!(f is frmMain))
+                return false;
+            // Clicked once the page has set itself up and enabled it.
+            MainWindowFixture.Field<C1.Win.C1Input.C1Button>(f, "btnC1Cancel").PerformClick();
+            return true;
+        }
+
+        /// <summary>M4: the start page's Close ends the program: its forms are gone, with no exception box.</summary>
+        [Fact]
+        public void StartPageCloseEndsTheProgram()
+        {
+            List<string> lstDialogs = RunSplash(false, CloseStartPage);
             Assert.True(lstDialogs.Count == 0, string.Join("\n", lstDialogs));
-            Assert.True(iClicks > 0 && MainWindowFixture.Main.IsDisposed, "start page shown and closed, and with it the program");
+            Assert.True(MainWindowFixture.Main.IsDisposed, "start page closed, and with it the program");
+        }
+
+        /// <summary>S7: the first-run preferences open with Save enabled; Save stores them and shows the main window (whose start page is then closed).</summary>
+        [Fact]
+        public void FirstRunPreferencesSaveLeadsToTheMainWindow()
+        {
+            bool bSaveEnabled = false;
+            List<string> lstDialogs = RunSplash(true, f =>
+            {
+                if (f is frmWelcomeScreen)
+                {
+                    f.Close();
+                    return true;
+                }
+                if (f is frmUserPreferences && f.Tag == null && !Application.OpenForms.OfType<frmWelcomeScreen>().Any())
+                {
+                    f.Tag = "saved";
+                    foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
+                        MainWindowFixture.Field<TextBox>(f, kv.Key).Text = kv.Value;
+                    bSaveEnabled = MainWindowFixture.Field<Button>(f, "btnSave").Enabled;
+                    // Clicked outside the driver's tick, which goes on to answer the start page.
+                    f.BeginInvoke((MethodInvoker)(() => MainWindowFixture.Call(f, "btnSave_Click", null, EventArgs.Empty)));
+                    return true;
+                }
+                return f is frmUserPreferences || CloseStartPage(f);
+            });
+            Assert.True(lstDialogs.Count == 0, string.Join("\n", lstDialogs));
+            Assert.True(bSaveEnabled, "Save enabled on the first run");
+            Assert.True(MainWindowFixture.Main.IsDisposed, "main window shown, then closed with the start page");
+            Assert.False(MainWindowFixture.G.bIsAppLoadedFirstTime);
         }
     }
 }
