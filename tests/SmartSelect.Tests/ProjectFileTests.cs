@@ -47,6 +47,32 @@ namespace SmartSelect.Tests
         }
     }
 
+    public partial class MainWindowTests
+    {
+        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back).</summary>
+        [Fact]
+        public void PreferencesSaveTheUnitSystem()
+        {
+            string sSql = "SELECT AttributeValue FROM UserPreferences WHERE AttributeName='UP_UOMType' AND ProfileId=" + G.G_AppliedProfileId;
+            var lstSaved = new List<string>();
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                MainWindowFixture.Call(Main, "UserPreference");
+                var frm = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences");
+                foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
+                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
+                foreach (string sUnits in new[] { "Metric", "English" })
+                {
+                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = sUnits;
+                    MainWindowFixture.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));
+                }
+            }, null, DialogResult.No);
+            Assert.Equal(new[] { "Metric", "English" }, lstSaved);
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
+        }
+    }
+
     [Collection("Start and main window")]
     public class StartPageTests
     {
