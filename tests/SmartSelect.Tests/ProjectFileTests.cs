@@ -49,7 +49,7 @@ namespace SmartSelect.Tests
 
     public partial class MainWindowTests
     {
-        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back).</summary>
+        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back), and refuses to delete the Default profile.</summary>
         [Fact]
         public void PreferencesSaveTheUnitSystem()
         {
@@ -67,9 +67,13 @@ namespace SmartSelect.Tests
                     MainWindowFixture.Call(frm, "btnSave_Click", null, EventArgs.Empty);
                     lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));
                 }
+                // The Default profile is refused deletion.
+                MainWindowFixture.Call(frm, "btnDelete_Click", null, EventArgs.Empty);
             }, null, DialogResult.No);
             Assert.Equal(new[] { "Metric", "English" }, lstSaved);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
+            Assert.Contains(lstDialogs, d => d.Contains("default profile cannot be deleted"));
+            Assert.Equal("1", Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue("SELECT COUNT(*) FROM UserProfiles WHERE ProfileId=1", G.sLibraryConnString)));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile") || d.Contains("default profile")), string.Join("\n", lstDialogs));
         }
     }
 
