@@ -530,11 +530,7 @@ namespace SmartSelect
                 flxSingleDataView.SaveExcel(objSFD.FileName);
             }
             // Opens the written file with the application Windows associates with its extension.
-            // Mono's shell execute finds xdg-open but does not start it, so there the file goes to xdg-open.
-            if (Path.DirectorySeparatorChar == '\\')
-                Process.Start(objSFD.FileName);
-            else
-                Process.Start("xdg-open", "\"" + objSFD.FileName + "\"");
+            clsObjectClass.objCommon.OpenDocument(objSFD.FileName);
             objSFD.Dispose();
             objSFD = null;
         }

@@ -326,11 +326,7 @@ namespace SmartSelect
                 byte[] arrBytes = rptLeakageCalculator.LocalReport.Render("PDF", null, out sMimeType, out sEncoding, out sExtension, out arrStreams, out arrWarnings);
                 string sFilePath = Path.Combine(Path.GetTempPath(), "LeakageSavingCalculator_" + MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() + ".pdf");
                 File.WriteAllBytes(sFilePath, arrBytes);
-                // Mono's shell execute finds xdg-open but does not start it, so there the file goes to xdg-open.
-                if (Path.DirectorySeparatorChar == '\\')
-                    System.Diagnostics.Process.Start(sFilePath);
-                else
-                    System.Diagnostics.Process.Start("xdg-open", "\"" + sFilePath + "\"");
+                clsObjectClass.objCommon.OpenDocument(sFilePath);
             }
             catch (Exception ex)
             {

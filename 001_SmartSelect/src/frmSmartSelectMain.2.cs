@@ -284,7 +284,7 @@ namespace SmartSelect
                         {
                             // Fallback starts the .chm file through the shell rather than through
                             // Help.ShowHelp.
-                            System.Diagnostics.Process.Start(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\Help\QUAMEVAN_Select.chm");
+                            clsObjectClass.objCommon.OpenDocument(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\Help\QUAMEVAN_Select.chm");
                         }
                     }
                 }

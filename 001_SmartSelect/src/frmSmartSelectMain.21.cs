@@ -551,7 +551,7 @@ namespace SmartSelect
                 // message.
                 if (Directory.Exists(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\Help"))
                 {
-                    System.Diagnostics.Process.Start(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\Help" + "\\QUAMEVAN_Select.chm");
+                    clsObjectClass.objCommon.OpenDocument(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\Help" + "\\QUAMEVAN_Select.chm");
                 }
                 else
                 {

@@ -304,10 +304,9 @@ namespace SmartSelect
         {
             try
             {
-                // The path is resolved from the executable's folder. Process.Start opens the PDF
-                // with the shell's associated program and throws if the file or handler is
-                // missing.
-                System.Diagnostics.Process.Start(Path.GetDirectoryName(Application.ExecutablePath) + "\\ReleaseNote\\Release Notes v23.1.0.pdf");
+                // The path is resolved from the executable's folder. The PDF opens with the shell's
+                // associated program.
+                clsObjectClass.objCommon.OpenDocument(Path.GetDirectoryName(Application.ExecutablePath) + "\\ReleaseNote\\Release Notes v23.1.0.pdf");
             }
             catch (Exception Exc)
             {

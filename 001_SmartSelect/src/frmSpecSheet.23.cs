@@ -1276,11 +1276,7 @@ namespace SmartSelect
 										// The wait before opening the merged PDF gives the merge
 										// stream time to release the file.
 										Thread.Sleep(2000);
-										// Mono's shell execute finds xdg-open but does not start it, so there the file goes to xdg-open.
-										if (Path.DirectorySeparatorChar == '\\')
-											Process.Start(SelectedFilePath + "\\" + SelectedFileName);
-										else
-											Process.Start("xdg-open", "\"" + SelectedFilePath + "/" + SelectedFileName + "\"");
+										clsObjectClass.objCommon.OpenDocument(SelectedFilePath + "\\" + SelectedFileName);
 									}
 									catch (System.Exception)
 									{

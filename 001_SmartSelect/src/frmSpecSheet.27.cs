@@ -136,11 +136,7 @@ namespace SmartSelect
             // This is outside the try, so it runs after every path that got past the dialog. It
             // opens whatever sReportNameToOpen holds at this point, using the shell's default
             // handler for that file type.
-            // Mono's shell execute finds xdg-open but does not start it, so there the file goes to xdg-open.
-            if (Path.DirectorySeparatorChar == '\\')
-                System.Diagnostics.Process.Start(sReportNameToOpen);
-            else
-                System.Diagnostics.Process.Start("xdg-open", "\"" + sReportNameToOpen.Replace('\\', '/') + "\"");
+            Classes.clsObjectClass.objCommon.OpenDocument(sReportNameToOpen);
         }
 
         #region ... SCV ...
@@ -197,11 +193,7 @@ namespace SmartSelect
                     dtNoiseSheet = null;
                     // Opening the file sits inside the try here. If the viewer fails to start, the
                     // user sees the same "try again" message as for a failed write.
-                    // Mono's shell execute finds xdg-open but does not start it, so there the file goes to xdg-open.
-                    if (Path.DirectorySeparatorChar == '\\')
-                        System.Diagnostics.Process.Start(sReportNameToOpen);
-                    else
-                        System.Diagnostics.Process.Start("xdg-open", "\"" + sReportNameToOpen.Replace('\\', '/') + "\"");
+                    Classes.clsObjectClass.objCommon.OpenDocument(sReportNameToOpen);
 
                 }
                 catch

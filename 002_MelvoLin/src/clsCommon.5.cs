@@ -1096,6 +1096,18 @@ namespace MelvoLin
             return input;
         }
 
+        /// <summary>
+        /// Opens a document with the program the system gives its type. Mono's shell execute finds
+        /// xdg-open but does not start it, so off Windows the file goes to xdg-open.
+        /// </summary>
+        public void OpenDocument(string sPath)
+        {
+            if (System.IO.Path.DirectorySeparatorChar == '\\')
+                System.Diagnostics.Process.Start(sPath);
+            else
+                System.Diagnostics.Process.Start("xdg-open", "\"" + sPath.Replace('\\', '/') + "\"");
+        }
+
         #region AppVersion
         // To Get the Application build version
         public string GetBuildVersion()
