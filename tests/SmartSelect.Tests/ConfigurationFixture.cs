@@ -83,6 +83,9 @@ namespace SmartSelect.Tests
         {
             ProgramSetUp.UseSystemWebOnce();
             ClearInstances();
+            // The main window's clicked tree node is static too: a node of an earlier window would
+            // pass for the new item's node, and selecting that would not load the item.
+            frmSmartSelectMain.ClickedNode = null;
             clsGlobalVariables.objclsGlobalVariables = null;
             ProgramSetUp.CopyLocalFiles(false);
             ProgramSetUp.PointGlobalsAtBin();
