@@ -132,6 +132,13 @@ namespace SmartSelect
                         cmb.SelectedIndex = 0;
                 }
                 DifferentialPressureUnit();
+                // The item's brand (a new item's is the profile's) gives the models.
+                int iBrand;
+                if (int.TryParse(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(SelectionTable, "int", "ProductBrand"), out iBrand) && iBrand > 0)
+                {
+                    cboBrand.SelectedValue = iBrand;
+                    clsGlobalVariables.objclsGlobalVariables.G_iBrandID = iBrand;
+                }
                 PopValveModelList();
                 if (!clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved)
                 {
@@ -332,6 +339,9 @@ namespace SmartSelect
             popTemperature(iModel);
             DataTable dtRef = clsAttributeInfo.dsRef.Tables[0];
             DataTable dtSel = clsAttributeInfo.dsLineItem.Tables[SelectionTable];
+            // Attributes that hang on no other take the model's values (NondependentAttr).
+            var lstNonDependent = clsParameterQuery.Fill("SELECT AttributeID FROM Dependency WHERE ValveModelID = ? AND DependentAttrID = -1", clsGlobalVariables.objclsGlobalVariables.sInputConnString, iModel)
+                .Rows.Cast<DataRow>().Select(d => Convert.ToInt32(d[0])).ToList();
             bInComboCascade = true;
             try
             {
@@ -348,14 +358,22 @@ namespace SmartSelect
                         lbl.Visible = bShow;
                     if (!bShow)
                         continue;
+                    // A resource the library names but the program lacks gives way to the description.
                     string sRes = dtRef.Rows[r]["ResourceName"].ToString();
+                    string sLabel = sRes != "" ? ReadResourceValue("RendaFen", sRes) : sRes;
                     if (lbl != null)
-                        lbl.Text = sRes != "" ? ReadResourceValue("RendaFen", sRes) : dtRef.Rows[r]["attributedesc"].ToString();
+                        lbl.Text = sLabel != sRes ? sLabel : dtRef.Rows[r]["attributedesc"].ToString();
                     cmb.Tag = dtRef.Rows[r]["attributedesc"].ToString();
                     string sCol = dtRef.Rows[r]["AttributeColName"].ToString();
                     int iSaved;
                     int.TryParse(dtSel.Columns.Contains(sCol) ? dtSel.Rows[0][sCol].ToString() : "", out iSaved);
-                    PopulateCombo(r, ref cmb, iSaved);
+                    if (lstNonDependent.Contains(Convert.ToInt32(dtRef.Rows[r]["attributeid"])))
+                        PopulateNonDependentCombo(iModel, dtRef.Rows[r], ref cmb, iSaved);
+                    else
+                        PopulateCombo(r, ref cmb, iSaved);
+                    // A new item takes the first value offered; the lists after it read it.
+                    if (cmb.SelectedValue != null && cmb.SelectedValue.ToString() != iSaved.ToString())
+                        SaveSelectionAttributes(ref cmb, sCol);
                     string sCustom = dtSel.Columns.Contains("Custom" + sCol) ? dtSel.Rows[0]["Custom" + sCol].ToString() : "";
                     if (sCustom != "" && cmb.Text == clsGlobalVariables.G_sOtherDesc)
                     {
@@ -369,6 +387,37 @@ namespace SmartSelect
             {
                 bInComboCascade = false;
             }
+        }
+
+        /// <summary>
+        /// The values of model iModel for an attribute that hangs on no other (NondependentAttr),
+        /// within the design temperature where the model has temperature limits for it, as the
+        /// materials page fills its lists.
+        /// </summary>
+        private void PopulateNonDependentCombo(int iModel, DataRow drRef, ref C1Combo cmb, int iSelectedValue)
+        {
+            string sCol = drRef["AttributeColName"].ToString(), sIdCol = drRef["AttributeIDColName"].ToString(), sTable = drRef["AttributeTableName"].ToString();
+            int iAttr = Convert.ToInt32(drRef["attributeid"]);
+            bool bTemperature = dsTemperature.Tables.Count > 0 && dsTemperature.Tables[0].Select("AttributeID=" + iAttr).Length > 0;
+            string sSize = sCol.ToUpper() == "VALVESIZE" || sCol.ToUpper() == "STROKE" ? ", " + sCol + "MM" : "";
+            string sSql = "SELECT " + sCol + ", " + sIdCol + sSize + " FROM " + sTable + (bTemperature ? ", Temperature" : "")
+                + " WHERE " + sIdCol + " IN (SELECT AttrValueid FROM NondependentAttr WHERE AttributeID = ? AND ValveModelID = ?)"
+                + (bTemperature ? " AND Temperature.AttributeValueid = " + sTable + "." + sIdCol + " AND Temperature.ValveModelID = ? AND Temperature.AttributeID = ? AND ? >= Temperature.MinTemp AND ? <= Temperature.MaxTemp" : "")
+                + " AND languageid = 1 ORDER BY Rank";
+            DataTable dt = bTemperature
+                ? clsParameterQuery.Fill(sSql, clsGlobalVariables.objclsGlobalVariables.sInputConnString, iAttr, iModel, iModel, iAttr, dTemperatureInF, dTemperatureInF)
+                : clsParameterQuery.Fill(sSql, clsGlobalVariables.objclsGlobalVariables.sInputConnString, iAttr, iModel);
+            cmb.DataSource = null;
+            cmb.DataMode = DataModeEnum.Normal;
+            cmb.DataSource = dt;
+            cmb.ColumnHeaders = false;
+            cmb.DataMember = sCol;
+            cmb.DisplayMember = sCol;
+            cmb.ValueMember = sIdCol;
+            cmb.Splits[0].DisplayColumns[1].Visible = false;
+            if (sSize != "")
+                SetComboBoxPerUOM(ref cmb, sCol, Convert.ToString(cboSizeUOM.SelectedValue));
+            FindInCombo(ref cmb, iSelectedValue);
         }
 
         #endregion
@@ -405,7 +454,8 @@ namespace SmartSelect
                 }
                 DataTable dtRef = clsAttributeInfo.dsRef.Tables.Count > 0 ? clsAttributeInfo.dsRef.Tables[0] : null;
                 int r = iComboNo - 2;
-                if (dtRef == null || r >= dtRef.Rows.Count || cmb.SelectedValue == null)
+                // While a list binds, before its value column is set, the value is the text.
+                if (dtRef == null || r >= dtRef.Rows.Count || cmb.SelectedValue == null || string.IsNullOrEmpty(cmb.ValueMember))
                     return;
                 string sCol = dtRef.Rows[r]["AttributeColName"].ToString();
                 SaveSelectionAttributes(ref cmb, sCol);

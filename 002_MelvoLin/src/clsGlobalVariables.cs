@@ -728,7 +728,7 @@ namespace MelvoLin
             public string Yoke = "Yoke";
         }
 
-        /// <summary>Product ids (LINEINDEX.ProductId, G_iProductType): 101 control valve, 102 desuperheater, 106 non-configured item, 107 safety relief valve, 108 ball valve, 109 steam conditioning valve. Members valued 9001 and up have no known id; they match no stored row.</summary>
+        /// <summary>Product ids (LINEINDEX.ProductId, G_iProductType): 101 control valve, 102 desuperheater, 106 non-configured item, 107 safety relief valve, 108 ball valve, 109 steam conditioning valve; Service and Gas are the two products sized on the control-valve sizing page (101, 108). Members valued 9003 and up have no known id; they match no stored row.</summary>
         public enum ProductType
         {
             CONTROL_VALVE = 101,
@@ -739,8 +739,8 @@ namespace MelvoLin
             Hydroseal = 107,
             SDHCA = 108,
             SCV = 109,
-            Service = 9001,
-            Gas = 9002,
+            Service = 101,
+            Gas = 108,
             Other = 9003,
             FinalWindows7 = 9004
         }

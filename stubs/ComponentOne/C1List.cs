@@ -427,7 +427,7 @@ namespace C1.Win.C1List
             }
         }
 
-        public string DataMember { get; set; }
+        public string DataMember { get; set; } = "";
 
         public new string DisplayMember
         {

@@ -92,6 +92,10 @@ namespace SmartSelect.Tests
                 G.G_strEnglish = "English";
                 G.G_strMetric = "Metric";
                 G.bIsWelcomeScreenVisited = true;
+                // A fixture that closed its main window before leaves the program's cached forms disposed.
+                foreach (FieldInfo fi in ObjectClass.GetFields(All))
+                    if (fi.GetValue(null) is Form cached && cached.IsDisposed)
+                        fi.SetValue(null, null);
                 ObjectClass.GetField("objfrmSmartSelectMain", All).SetValue(null, null);
                 ObjectClass.GetField("objfrmMain", All).SetValue(null, null);
                 ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
@@ -188,7 +192,7 @@ namespace SmartSelect.Tests
     }
 
     [Collection("Start and main window")]
-    public class MainWindowTests : IClassFixture<MainWindowFixture>
+    public partial class MainWindowTests : IClassFixture<MainWindowFixture>
     {
         private readonly MainWindowFixture fx;
         public MainWindowTests(MainWindowFixture fx) { this.fx = fx; }
