@@ -1189,7 +1189,7 @@ INSERT INTO "FluidType_Ref" ("Fluid_Type_Id", "Fluid_Type", "Language_id", "SEQU
   (1, 'Liquid', 1, 1),
   (2, 'Gas', 1, 2),
   (3, 'Steam', 1, 3),
-  (4, 'Two Phase', 1, 4),
+  (4, 'Two-Phase', 1, 4),
   (5, 'Water', 1, 5);
 
 CREATE TABLE "FL_C" (

@@ -132,7 +132,8 @@ namespace SmartSelect
                         // as unused and is not reported.
                         if (ctl[8].Text == string.Empty || Convert.ToDouble(ctl[8].Text) == 0)
                         {
-                            if (iCnt < 8)
+                            // A condition left wholly empty (every box the fluid shows) is not missing data.
+                            if (iCnt < Math.Min(8, Array.FindAll(ctl, c => c.Visible && (c.Enabled || (c != ctl[0] && c != ctl[3]))).Length))
                             {
                                 // This loop reaches column 9, the flow rate itself, and flags only
                                 // enabled boxes.

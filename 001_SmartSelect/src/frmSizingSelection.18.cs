@@ -475,17 +475,18 @@ namespace SmartSelect
                         else if (String.Equals(cboFluidType.Text, "Gas") && Convert.ToString(cboFluidName.Text).ToLower() != clsGlobalVariables.G_sOtherDesc.ToLower() && cboFluidName.SelectedValue != null && cboFluidName.SelectedValue.ToString() != "41")
                         {
                             objThermo.Get_GasProperties(Convert.ToDouble(cboFluidName.SelectedValue), Convert.ToString(cboFluidName.Text), cboTempUnit.SelectedValue.ToString(), cboInletPressureUnit.SelectedValue.ToString(), Convert.ToDouble(((TextBox)(pnlServiceCondition.Controls["txtInletPressure" + txtNo.ToString()])).Text), Convert.ToDouble(Temp), ref CalculatedGAMMA, ref vap_density, ref CriticalPressure, ref CalculatedvisK, ref CalculatedZ);
+                            // Get_GasProperties hands back Mw, k, Pc, Z and rho1 in that order: k
+                            // goes to the k box, the molecular weight to the critical-pressure box,
+                            // Z to the viscosity box and the gas property the page asks for
+                            // (molecular weight, specific gravity or density) to the gravity box.
+                            TextBox objK = (TextBox)pnlServiceCondition.Controls["txtSpecificHeat" + txtNo.ToString()];
                             if (vap_density != 0 && !double.IsInfinity(vap_density) && !double.IsNaN(vap_density))
                             {
-                                // For gas, the vapour-pressure box shows vap_density, the
-                                // critical-pressure box shows CalculatedGAMMA and the gravity box
-                                // shows CalculatedZ. The same boxes hold different quantities
-                                // depending on fluid type.
-                                objVPressure.Text = Math.Round(vap_density, 2).ToString();
+                                objK.Text = Math.Round(vap_density, 3).ToString();
                             }
                             else
                             {
-                                objVPressure.Text = string.Empty;
+                                objK.Text = string.Empty;
                             }
                             if (CalculatedGAMMA != 0 && !double.IsInfinity(CalculatedGAMMA) && !double.IsNaN(CalculatedGAMMA))
                             {
@@ -511,9 +512,11 @@ namespace SmartSelect
                                 ((System.Windows.Forms.Label)(pnlServiceCondition.Controls["lblCustVisc" + txtNo.ToString()])).Visible = false;
                             }
 
-                            if (CalculatedZ != 0 && !double.IsInfinity(CalculatedZ) && !double.IsNaN(CalculatedZ))
+                            int iGasProperty = Convert.ToInt32(cboGasProperties.SelectedValue);
+                            double dGasProperty = iGasProperty == 3 ? CalculatedZ : (iGasProperty == 2 ? CalculatedGAMMA / 28.97 : CalculatedGAMMA);
+                            if (dGasProperty != 0 && !double.IsInfinity(dGasProperty) && !double.IsNaN(dGasProperty))
                             {
-                                objLiquidSp.Text = Math.Round(CalculatedZ, 3).ToString();
+                                objLiquidSp.Text = Math.Round(dGasProperty, 3).ToString();
                             }
                             else
                             {

@@ -60,6 +60,8 @@ namespace SmartSelect
                     SetDataFromUserSelection(i);
                     if (IsLiquidFluid())
                         SetLiquidDataFromRow(i);
+                    else if (Convert.ToInt32(cboFluidType.SelectedValue) == 2)
+                        SetGasDataFromRow(i);
                     calculate();
 
                     if (_sizingParameters.P2 != 0)
@@ -129,6 +131,28 @@ namespace SmartSelect
             _sizingParameters.Gf = double.TryParse(pnlServiceCondition.Controls["txtLiquidGF" + i].Text, out d) ? d : 0;
             _sizingParameters.Viscosity = double.TryParse(pnlServiceCondition.Controls["txtViscosity" + i].Text, out d) ? d : 0;
             _sizingParameters.Pc = double.TryParse(txtCriticalPressure.Text, out d) ? d : 0;
+        }
+
+        /// <summary>
+        /// Gas properties of condition i: the property cboGasProperties names (molecular weight,
+        /// specific gravity or density) from the gravity box, k from its box and Z from the
+        /// viscosity box, where the fluid list puts it (1, an ideal gas, when none is given).
+        /// </summary>
+        private void SetGasDataFromRow(int i)
+        {
+            double d, dProperty = double.TryParse(pnlServiceCondition.Controls["txtLiquidGF" + i].Text, out d) ? d : 0;
+            int iProperty = Convert.ToInt32(cboGasProperties.SelectedValue);
+            _sizingParameters.IsMolecularWeightAvail = iProperty == 1;
+            _sizingParameters.IsSpecificGravityAvail = iProperty == 2;
+            _sizingParameters.IsDensityAvail = iProperty == 3;
+            if (iProperty == 1)
+                _sizingParameters.Mw = dProperty;
+            else if (iProperty == 2)
+                _sizingParameters.Gg = dProperty;
+            else
+                _sizingParameters.rho = dProperty;
+            _sizingParameters.k = double.TryParse(pnlServiceCondition.Controls["txtSpecificHeat" + i].Text, out d) ? d : 0;
+            _sizingParameters.Z = double.TryParse(pnlServiceCondition.Controls["txtViscosity" + i].Text, out d) && d > 0 ? d : 1;
         }
 
         private bool IsLiquidFluid()

@@ -35,10 +35,10 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// A new control valve from the ribbon; the size-unit list closed (which opens the page);
-        /// brand 1, Aeroflow; fluid type and name; 3" schedule 40 pipe in and out; allowable
+        /// brand 1, Aeroflow; fluid type, name and flow unit; 3" schedule 40 pipe in and out; allowable
         /// sound level; a 3" valve.
         /// </summary>
-        private List<string> NewValve(int iFluidType, int iFluidName = -1)
+        private List<string> NewValve(int iFluidType, int iFluidName, string sFlowUnit)
         {
             List<string> lst = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
             lst.AddRange(fx.Run(() =>
@@ -47,8 +47,8 @@ namespace SmartSelect.Tests
                 Combo("cboBrand").SelectedValue = 1;
                 Combo("ComboBox1").SelectedValue = 1;
                 Combo("cboFluidType").SelectedValue = iFluidType;
-                if (iFluidName > 0)
-                    Combo("cboFluidName").SelectedValue = iFluidName;
+                Combo("cboFluidName").SelectedValue = iFluidName;
+                Combo("cboFlowRateUnit").SelectedValue = sFlowUnit;
                 Combo("cboPipeInSize").SelectedValue = 104;
                 Combo("cboPipeOutSize").SelectedValue = 104;
                 Type("txtAllowableSPL", "85");
@@ -83,7 +83,7 @@ namespace SmartSelect.Tests
             Assert.Equal(3, clsGlobalVariables.objclsGlobalVariables.G_iBrandID);
             Assert.Contains("D Series", arrRtkModels);
 
-            lstDialogs.AddRange(NewValve(5));
+            lstDialogs.AddRange(NewValve(5, 38, "gpm"));
             string[] arrLabels = null, arrEmpty = null;
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -93,7 +93,7 @@ namespace SmartSelect.Tests
                 Condition(1, "100", "100", "50", "70");
                 Click("btnCalculate_Click");
             }));
-            Assert.Empty(Unexpected(lstDialogs));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(16, arrLabels.Length);
             Assert.DoesNotContain(arrLabels, s => s.StartsWith("res"));
             Assert.Empty(arrEmpty);
@@ -101,6 +101,58 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "14.13", "66", "21" }, new[] { Grid(0), Grid(1), Grid(2) });
             var row = MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0];
             Assert.Equal(new[] { "1", "1", "104", "1041" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"] }.Select(Convert.ToString));
+        }
+
+        /// <summary>
+        /// M31/M35: the item saves its fluid, brand, valve and values into the project file and,
+        /// picked again in the tree after another item, shows them without an error.
+        /// </summary>
+        [Fact]
+        public void SizingItemSavesAndReopensWithItsFluidBrandAndValues()
+        {
+            List<string> lstDialogs = NewValve(1, 38, "gpm");
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                F<TextBox>("txtTag").Text = "FV-611";
+                Condition(1, "100", "100", "50", "70");
+                Click("btnCalculate_Click");
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            var dt = fx.Rows("SELECT FLUID_TYPE, FluidName, ProductBrand, ValveModel, ValveSize FROM SELECTION WHERE Tag = 'FV-611'");
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal(new[] { "1", "38", "1", "1", "104" }, dt.Rows[0].ItemArray.Select(Convert.ToString));
+            TreeNode tnItem = Tree.SelectedNode;
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes[0], null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = tnItem, null, DialogResult.No));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(new object[] { 1, 1, 38, 104 }, new[] { Combo("cboBrand").SelectedValue, Combo("ComboBox1").SelectedValue, Combo("cboFluidName").SelectedValue, Combo("ComboBox3").SelectedValue }.Select(o => (object)Convert.ToInt32(o)));
+            Assert.Equal(new[] { "100", "50", "14.13" }, new[] { F<TextBox>("txtFlowrate1").Text, F<TextBox>("txtOutletPressure1").Text, Grid(0) });
+            // The window's other tests expect a new, unsaved item selected.
+            fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+        }
+
+        /// <summary>
+        /// D2 gas: air (library fluid 3) 1000 scfh 100 to 60 psig at 70 F. The page shows the
+        /// molecular weight (28.96) and k (1.4) of air and Z 0.996; by hand (IEC 60534-2-1):
+        /// W = 1000 scfh x 1.2225 kg/m3 (air at 14.696 psi a, 60 F) = 34.62 kg/h, P1 = 7.908 bar a,
+        /// x = 40 / 114.7 = 0.3488, rho1 = 7.908 x 100 x 28.96 / (8.314 x 294.26 x 0.996) = 9.398
+        /// kg/m3, xT of the valve 0.79, Y = 1 - x / (3 x 0.79) = 0.853,
+        /// Cv = W / (27.3 Y sqrt(x P1 rho1)) = 34.62 / (27.3 x 0.853 x 5.091) = 0.29.
+        /// </summary>
+        [Fact]
+        public void SizingGasCvFromTheAirPropertiesOfThePage()
+        {
+            List<string> lstDialogs = NewValve(2, 3, "scfh");
+            string[] arrBoxes = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Condition(1, "1000", "100", "60", "70");
+                arrBoxes = new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtSpecificHeat1").Text };
+                Click("btnCalculate_Click");
+            }));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
+            Assert.Equal(new[] { "0.29", "0.79" }, new[] { Grid(0), Grid(4) });
         }
     }
 }
