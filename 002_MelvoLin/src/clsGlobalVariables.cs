@@ -1263,9 +1263,9 @@ namespace MelvoLin
 
         public enum WarningMessageCaller
         {
-            Execute_Fun = 1,
-            frmSizingSelection = 2,
-            HSRVCall = 3
+            Execute_Fun = 0,
+            frmSizingSelection = 1,
+            HSRVCall = 2
         }
 
         public enum WhichUOM

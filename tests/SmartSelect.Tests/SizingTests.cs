@@ -65,6 +65,16 @@ namespace SmartSelect.Tests
             Type("txtTemperature" + i, sT);
         }
 
+        /// <summary>
+        /// The window's other tests expect the project as saved with a new, untouched item
+        /// selected: the project is opened again (M3) and a control valve added.
+        /// </summary>
+        private void NewItemForTheOtherTests()
+        {
+            fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + fx.Project), null, DialogResult.No);
+            fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+        }
+
         private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item") && !d.Contains("grdProjectNotes_RowColChange"));
 
         /// <summary>
@@ -101,6 +111,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "14.13", "66", "21" }, new[] { Grid(0), Grid(1), Grid(2) });
             var row = MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0];
             Assert.Equal(new[] { "1", "1", "104", "1041" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"] }.Select(Convert.ToString));
+            NewItemForTheOtherTests();
         }
 
         /// <summary>
@@ -127,8 +138,7 @@ namespace SmartSelect.Tests
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new object[] { 1, 1, 38, 104 }, new[] { Combo("cboBrand").SelectedValue, Combo("ComboBox1").SelectedValue, Combo("cboFluidName").SelectedValue, Combo("ComboBox3").SelectedValue }.Select(o => (object)Convert.ToInt32(o)));
             Assert.Equal(new[] { "100", "50", "14.13" }, new[] { F<TextBox>("txtFlowrate1").Text, F<TextBox>("txtOutletPressure1").Text, Grid(0) });
-            // The window's other tests expect a new, unsaved item selected.
-            fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            NewItemForTheOtherTests();
         }
 
         /// <summary>
@@ -153,6 +163,64 @@ namespace SmartSelect.Tests
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
             Assert.Equal(new[] { "0.29", "0.79" }, new[] { Grid(0), Grid(4) });
+            NewItemForTheOtherTests();
+        }
+
+        /// <summary>
+        /// D2 checks: an outlet pressure not below the inlet pressure, and no flow in any
+        /// condition, each stop Calculate with their message and give no Cv.
+        /// </summary>
+        [Fact]
+        public void SizingChecksRefuseAnOutletPressureAboveTheInletAndNoFlow()
+        {
+            NewValve(5, 38, "gpm");
+            List<string> lstHigh = fx.Run(() =>
+            {
+                Condition(1, "100", "50", "60", "70");
+                Click("btnCalculate_Click");
+            });
+            string sCvHigh = Grid(0);
+            List<string> lstNoFlow = fx.Run(() =>
+            {
+                Condition(1, "", "100", "50", "70");
+                Click("btnCalculate_Click");
+            });
+            Assert.Contains(lstHigh, d => d.Contains("The outlet pressure must be less than the inlet pressure"));
+            Assert.Contains(lstNoFlow, d => d.Contains("Please enter the service conditions"));
+            Assert.Equal(new[] { "", "" }, new[] { sCvHigh, Grid(0) });
+            NewItemForTheOtherTests();
+        }
+
+        /// <summary>
+        /// D20: water 100 gpm 150 to 10 psig at 200 F (Pv 11.5 psi a, far above P2) is choked and
+        /// cavitating; double-clicking the flow-condition row of the sizing grid lists those
+        /// warnings.
+        /// </summary>
+        [Fact]
+        public void SizingChokedConditionWarningsShowOnTheWarningRow()
+        {
+            List<string> lstDialogs = NewValve(5, 38, "gpm");
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Condition(1, "100", "150", "10", "200");
+                Click("btnCalculate_Click");
+            }));
+            string sCondition = Grid(6);
+            List<string> lstWarnings = fx.Run(() =>
+            {
+                var grd = F<C1.Win.C1TrueDBGrid.C1TrueDBGrid>("grdSizing");
+                grd.Row = 6;
+                grd.Col = 0;
+                Call("grdSizing_MouseDoubleClick", grd, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+            });
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal("Choked", sCondition);
+            Assert.True(lstWarnings.Count == 1 && lstWarnings[0].StartsWith("List Of Warning Messages"), string.Join(" / ", lstWarnings));
+            // What the dialog lists: the flags of the clicked column (choked, cavitation).
+            object[] arrArgs = { "", "", false };
+            fx.Run(() => Call("GetWarnings", arrArgs));
+            Assert.Equal("11", arrArgs[0].ToString().Substring(1, 2));
+            NewItemForTheOtherTests();
         }
     }
 }
