@@ -102,6 +102,10 @@ namespace SmartSelect.Tests
                 G.G_strEnglish = "English";
                 G.G_strMetric = "Metric";
                 G.bIsWelcomeScreenVisited = true;
+                // A fixture that closed its main window before leaves the program's cached forms disposed.
+                foreach (FieldInfo fi in ObjectClass.GetFields(All))
+                    if (fi.GetValue(null) is Form cached && cached.IsDisposed)
+                        fi.SetValue(null, null);
                 ObjectClass.GetField("objfrmSmartSelectMain", All).SetValue(null, null);
                 ObjectClass.GetField("objfrmMain", All).SetValue(null, null);
                 // A main window closed by an earlier fixture leaves the program's cached pages disposed.

@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using C1.Win.C1List;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// (The main window's fixture serves one test class only: these tests are part of it.)
+    /// D2/M21 and the jobs that hang on a chosen control valve, on a new project behind the
+    /// registration gate: a control valve added from the ribbon, its sizing page filled as a user
+    /// fills it (lists chosen, boxes typed and left), then the page's and the ribbon's commands.
+    /// </summary>
+    public partial class MainWindowTests
+    {
+        private static Form Sizing => (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+        private static T F<T>(string s) => MainWindowFixture.Field<T>(Sizing, s);
+        private static C1Combo Combo(string s) => F<C1Combo>(s);
+        private static object Call(string sMethod, params object[] args) => MainWindowFixture.Call(Sizing, sMethod, args);
+        private static void Click(string sHandler) => Call(sHandler, null, EventArgs.Empty);
+
+        /// <summary>Types a value into a box of the page and leaves it.</summary>
+        private static void Type(string sBox, string sText)
+        {
+            F<Control>(sBox).Text = sText;
+            if (Sizing.GetType().GetMethod(sBox + "_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null)
+                Call(sBox + "_Leave", F<Control>(sBox), EventArgs.Empty);
+        }
+
+        /// <summary>Column iCond of grid row iRow (0 required Cv, 1 rated Cv, 2 % opening).</summary>
+        private static string Grid(int iRow, int iCond = 0) => Convert.ToString(F<DataGridView>("grdSizing").Rows[iRow].Cells[iCond].Value);
+
+        /// <summary>
+        /// A new control valve from the ribbon; the size-unit list closed (which opens the page);
+        /// brand 1, Aeroflow; fluid type, name and flow unit; 3" schedule 40 pipe in and out; allowable
+        /// sound level; a 3" valve.
+        /// </summary>
+        private List<string> NewValve(int iFluidType, int iFluidName, string sFlowUnit)
+        {
+            List<string> lst = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            lst.AddRange(fx.Run(() =>
+            {
+                Click("cboSizeUOM_Close");
+                Combo("cboBrand").SelectedValue = 1;
+                Combo("ComboBox1").SelectedValue = 1;
+                Combo("cboFluidType").SelectedValue = iFluidType;
+                Combo("cboFluidName").SelectedValue = iFluidName;
+                Combo("cboFlowRateUnit").SelectedValue = sFlowUnit;
+                Combo("cboPipeInSize").SelectedValue = 104;
+                Combo("cboPipeOutSize").SelectedValue = 104;
+                Type("txtAllowableSPL", "85");
+                Combo("ComboBox3").SelectedValue = 104;
+            }));
+            return lst;
+        }
+
+        private static void Condition(int i, string sFlow, string sP1, string sP2, string sT)
+        {
+            Type("txtFlowrate" + i, sFlow);
+            Type("txtInletPressure" + i, sP1);
+            Type("txtOutletPressure" + i, sP2);
+            Type("txtTemperature" + i, sT);
+        }
+
+        /// <summary>
+        /// The window's other tests expect the project as saved with a new, untouched item
+        /// selected: the project is opened again (M3) and a control valve added.
+        /// </summary>
+        private void NewItemForTheOtherTests()
+        {
+            fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + fx.Project), null, DialogResult.No);
+            fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+        }
+
+        private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item") && !d.Contains("grdProjectNotes_RowColChange"));
+
+        /// <summary>
+        /// D2: a new control valve gets the profile's brand and its models; brand 1 offers
+        /// Aeroflow, whose attribute lists all fill from the library (labels in words); water
+        /// 100 gpm 100 to 50 psig at 70 F in a 3" valve gives Cv = 100 x sqrt(0.998 / 50) = 14.13
+        /// (SG of water at 70 F 0.998), the rated Cv of the first 3" trim (66) and 14.13 / 66 =
+        /// 21 % opening of the linear trim.
+        /// </summary>
+        [Fact]
+        public void SizingNewControlValveChoosesAeroflowThroughTheListsAndShowsRatedCvAndOpening()
+        {
+            string[] arrRtkModels = null;
+            List<string> lstDialogs = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            fx.Run(() => arrRtkModels = Enumerable.Range(0, Combo("ComboBox1").ListCount).Select(i => Combo("ComboBox1").Items[i].ToString()).ToArray());
+            Assert.Equal(3, clsGlobalVariables.objclsGlobalVariables.G_iBrandID);
+            Assert.Contains("D Series", arrRtkModels);
+
+            lstDialogs.AddRange(NewValve(5, 38, "gpm"));
+            string[] arrLabels = null, arrEmpty = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                var lstShown = Enumerable.Range(2, 16).Where(n => Combo("ComboBox" + n).Visible).ToList();
+                arrLabels = lstShown.Select(n => F<Control>("label" + n).Text).ToArray();
+                arrEmpty = lstShown.Where(n => Combo("ComboBox" + n).SelectedIndex < 0).Select(n => "ComboBox" + n).ToArray();
+                Condition(1, "100", "100", "50", "70");
+                Click("btnCalculate_Click");
+            }));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(16, arrLabels.Length);
+            Assert.DoesNotContain(arrLabels, s => s.StartsWith("res"));
+            Assert.Empty(arrEmpty);
+            Assert.Equal("0.998", F<TextBox>("txtLiquidGF1").Text);
+            Assert.Equal(new[] { "14.13", "66", "21" }, new[] { Grid(0), Grid(1), Grid(2) });
+            var row = MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0];
+            Assert.Equal(new[] { "1", "1", "104", "1041" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"] }.Select(Convert.ToString));
+            NewItemForTheOtherTests();
+        }
+
+        /// <summary>
+        /// M31/M35: the item saves its fluid, brand, valve and values into the project file and,
+        /// picked again in the tree after another item, shows them without an error.
+        /// </summary>
+        [Fact]
+        public void SizingItemSavesAndReopensWithItsFluidBrandAndValues()
+        {
+            List<string> lstDialogs = NewValve(1, 38, "gpm");
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                F<TextBox>("txtTag").Text = "FV-611";
+                Condition(1, "100", "100", "50", "70");
+                Click("btnCalculate_Click");
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            var dt = fx.Rows("SELECT FLUID_TYPE, FluidName, ProductBrand, ValveModel, ValveSize FROM SELECTION WHERE Tag = 'FV-611'");
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal(new[] { "1", "38", "1", "1", "104" }, dt.Rows[0].ItemArray.Select(Convert.ToString));
+            TreeNode tnItem = Tree.SelectedNode;
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes[0], null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = tnItem, null, DialogResult.No));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(new object[] { 1, 1, 38, 104 }, new[] { Combo("cboBrand").SelectedValue, Combo("ComboBox1").SelectedValue, Combo("cboFluidName").SelectedValue, Combo("ComboBox3").SelectedValue }.Select(o => (object)Convert.ToInt32(o)));
+            Assert.Equal(new[] { "100", "50", "14.13" }, new[] { F<TextBox>("txtFlowrate1").Text, F<TextBox>("txtOutletPressure1").Text, Grid(0) });
+            NewItemForTheOtherTests();
+        }
+
+        /// <summary>
+        /// D2 gas: air (library fluid 3) 1000 scfh 100 to 60 psig at 70 F. The page shows the
+        /// molecular weight (28.96) and k (1.4) of air and Z 0.996; by hand (IEC 60534-2-1):
+        /// W = 1000 scfh x 1.2225 kg/m3 (air at 14.696 psi a, 60 F) = 34.62 kg/h, P1 = 7.908 bar a,
+        /// x = 40 / 114.7 = 0.3488, rho1 = 7.908 x 100 x 28.96 / (8.314 x 294.26 x 0.996) = 9.398
+        /// kg/m3, xT of the valve 0.79, Y = 1 - x / (3 x 0.79) = 0.853,
+        /// Cv = W / (27.3 Y sqrt(x P1 rho1)) = 34.62 / (27.3 x 0.853 x 5.091) = 0.29.
+        /// </summary>
+        [Fact]
+        public void SizingGasCvFromTheAirPropertiesOfThePage()
+        {
+            List<string> lstDialogs = NewValve(2, 3, "scfh");
+            string[] arrBoxes = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Condition(1, "1000", "100", "60", "70");
+                arrBoxes = new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtSpecificHeat1").Text };
+                Click("btnCalculate_Click");
+            }));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
+            Assert.Equal(new[] { "0.29", "0.79" }, new[] { Grid(0), Grid(4) });
+            NewItemForTheOtherTests();
+        }
+
+        /// <summary>
+        /// D2 checks: an outlet pressure not below the inlet pressure, and no flow in any
+        /// condition, each stop Calculate with their message and give no Cv.
+        /// </summary>
+        [Fact]
+        public void SizingChecksRefuseAnOutletPressureAboveTheInletAndNoFlow()
+        {
+            NewValve(5, 38, "gpm");
+            List<string> lstHigh = fx.Run(() =>
+            {
+                Condition(1, "100", "50", "60", "70");
+                Click("btnCalculate_Click");
+            });
+            string sCvHigh = Grid(0);
+            List<string> lstNoFlow = fx.Run(() =>
+            {
+                Condition(1, "", "100", "50", "70");
+                Click("btnCalculate_Click");
+            });
+            Assert.Contains(lstHigh, d => d.Contains("The outlet pressure must be less than the inlet pressure"));
+            Assert.Contains(lstNoFlow, d => d.Contains("Please enter the service conditions"));
+            Assert.Equal(new[] { "", "" }, new[] { sCvHigh, Grid(0) });
+            NewItemForTheOtherTests();
+        }
+
+        /// <summary>
+        /// D20: water 100 gpm 150 to 10 psig at 200 F (Pv 11.5 psi a, far above P2) is choked and
+        /// cavitating; double-clicking the flow-condition row of the sizing grid lists those
+        /// warnings.
+        /// </summary>
+        [Fact]
+        public void SizingChokedConditionWarningsShowOnTheWarningRow()
+        {
+            List<string> lstDialogs = NewValve(5, 38, "gpm");
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Condition(1, "100", "150", "10", "200");
+                Click("btnCalculate_Click");
+            }));
+            string sCondition = Grid(6);
+            List<string> lstWarnings = fx.Run(() =>
+            {
+                var grd = F<C1.Win.C1TrueDBGrid.C1TrueDBGrid>("grdSizing");
+                grd.Row = 6;
+                grd.Col = 0;
+                Call("grdSizing_MouseDoubleClick", grd, new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+            });
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal("Choked", sCondition);
+            Assert.True(lstWarnings.Count == 1 && lstWarnings[0].StartsWith("List Of Warning Messages"), string.Join(" / ", lstWarnings));
+            // What the dialog lists: the flags of the clicked column (choked, cavitation).
+            object[] arrArgs = { "", "", false };
+            fx.Run(() => Call("GetWarnings", arrArgs));
+            Assert.Equal("11", arrArgs[0].ToString().Substring(1, 2));
+            NewItemForTheOtherTests();
+        }
+    }
+}
