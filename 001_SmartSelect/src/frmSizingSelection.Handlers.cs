@@ -150,7 +150,7 @@ namespace SmartSelect
                     TextBox[] txtHeadings = { txtMax, txtNormal, txtMin, txtOther, txtShutOff };
                     for (int i = 0; i < 5; i++)
                         txtHeadings[i].Text = sHeadings[i];
-                    // Nothing of the previous item's conditions stays; the fluid shown is the item's.
+                    // Nothing of the previous item's conditions stays; the fluid and units shown are the item's.
                     foreach (Control c in pnlServiceCondition.Controls)
                     {
                         if (c is TextBox && c.Name.Length > 3 && char.IsDigit(c.Name[c.Name.Length - 1]))
@@ -159,6 +159,7 @@ namespace SmartSelect
                     ClearPreviousData();
                     SaveSelectionAttributes(ref cboFluidType, "FLUID_TYPE");
                     SaveSelectionAttributes(ref cboFluidName, objAttributes.FluidName);
+                    SetUnitsInLineItem();
                 }
                 EnableDisableBasedOnCondition();
             }

@@ -222,5 +222,20 @@ namespace SmartSelect.Tests
             Assert.Equal("11", arrArgs[0].ToString().Substring(1, 2));
             NewItemForTheOtherTests();
         }
+
+        /// <summary>
+        /// M51/D19 on the sized water valve (14.13 of the linear trim's 66, 21 %): the flow curve
+        /// shows the chosen valve and the condition's point at 21 % of Cv and 21 % of travel.
+        /// </summary>
+        [Fact]
+        public void SizingFlowCurveOfTheChosenValve()
+        {
+            NewValve(5, 38, "gpm");
+            fx.Run(() => { Condition(1, "100", "100", "50", "70"); Click("btnCalculate_Click"); });
+            List<string> lstCurve = Unexpected(fx.Run(() => Command("mnuCvCurve").PerformClick(), null, DialogResult.Yes)).ToList();
+            NewItemForTheOtherTests();
+            Assert.True(lstCurve.Count == 1 && lstCurve[0].StartsWith("Flow Curve|"), string.Join(" / ", lstCurve));
+            Assert.All(new[] { "Aeroflow", "Linear", "Globe", "1: Maximum (21, 21)" }, s => Assert.Contains(s, lstCurve[0]));
+        }
     }
 }
