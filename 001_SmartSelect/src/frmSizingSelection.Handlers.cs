@@ -132,6 +132,9 @@ namespace SmartSelect
                         cmb.SelectedIndex = 0;
                 }
                 DifferentialPressureUnit();
+                // The pressure labels name the unit the pressure boxes (vapour pressure too) are in.
+                if (cboInletPressureUnit.SelectedValue != null)
+                    lblPressureUOM.Text = lblvapourPressureunit.Text = lblOutletPressUOM.Text = cboInletPressureUnit.SelectedValue.ToString();
                 // The item's brand (a new item's is the profile's) gives the models.
                 int iBrand;
                 if (int.TryParse(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(SelectionTable, "int", "ProductBrand"), out iBrand) && iBrand > 0)

@@ -107,7 +107,8 @@ namespace SmartSelect.Tests
             Assert.Equal(16, arrLabels.Length);
             Assert.DoesNotContain(arrLabels, s => s.StartsWith("res"));
             Assert.Empty(arrEmpty);
-            Assert.Equal("0.998", F<TextBox>("txtLiquidGF1").Text);
+            // Water at 70 F: SG 0.998, Pv 0.363 psi a = -14.33 psig, labelled in the unit it is in.
+            Assert.Equal(new[] { "0.998", "-14.33", "psig" }, new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtVapourPressure1").Text, F<Label>("lblvapourPressureunit").Text });
             Assert.Equal(new[] { "14.13", "66", "21" }, new[] { Grid(0), Grid(1), Grid(2) });
             var row = MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0];
             Assert.Equal(new[] { "1", "1", "104", "1041" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"] }.Select(Convert.ToString));
