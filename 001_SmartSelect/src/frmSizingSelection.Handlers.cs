@@ -132,6 +132,9 @@ namespace SmartSelect
                         cmb.SelectedIndex = 0;
                 }
                 DifferentialPressureUnit();
+                // The pressure labels name the unit the pressure boxes (vapour pressure too) are in.
+                if (cboInletPressureUnit.SelectedValue != null)
+                    lblPressureUOM.Text = lblvapourPressureunit.Text = lblOutletPressUOM.Text = cboInletPressureUnit.SelectedValue.ToString();
                 // The item's brand (a new item's is the profile's) gives the models.
                 int iBrand;
                 if (int.TryParse(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(SelectionTable, "int", "ProductBrand"), out iBrand) && iBrand > 0)
@@ -150,7 +153,7 @@ namespace SmartSelect
                     TextBox[] txtHeadings = { txtMax, txtNormal, txtMin, txtOther, txtShutOff };
                     for (int i = 0; i < 5; i++)
                         txtHeadings[i].Text = sHeadings[i];
-                    // Nothing of the previous item's conditions stays; the fluid shown is the item's.
+                    // Nothing of the previous item's conditions stays; the fluid and units shown are the item's.
                     foreach (Control c in pnlServiceCondition.Controls)
                     {
                         if (c is TextBox && c.Name.Length > 3 && char.IsDigit(c.Name[c.Name.Length - 1]))
@@ -159,6 +162,7 @@ namespace SmartSelect
                     ClearPreviousData();
                     SaveSelectionAttributes(ref cboFluidType, "FLUID_TYPE");
                     SaveSelectionAttributes(ref cboFluidName, objAttributes.FluidName);
+                    SetUnitsInLineItem();
                 }
                 EnableDisableBasedOnCondition();
             }

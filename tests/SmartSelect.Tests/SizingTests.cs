@@ -107,7 +107,8 @@ namespace SmartSelect.Tests
             Assert.Equal(16, arrLabels.Length);
             Assert.DoesNotContain(arrLabels, s => s.StartsWith("res"));
             Assert.Empty(arrEmpty);
-            Assert.Equal("0.998", F<TextBox>("txtLiquidGF1").Text);
+            // Water at 70 F: SG 0.998, Pv 0.363 psi a = -14.33 psig, labelled in the unit it is in.
+            Assert.Equal(new[] { "0.998", "-14.33", "psig" }, new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtVapourPressure1").Text, F<Label>("lblvapourPressureunit").Text });
             Assert.Equal(new[] { "14.13", "66", "21" }, new[] { Grid(0), Grid(1), Grid(2) });
             var row = MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0];
             Assert.Equal(new[] { "1", "1", "104", "1041" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"] }.Select(Convert.ToString));
@@ -221,6 +222,21 @@ namespace SmartSelect.Tests
             fx.Run(() => Call("GetWarnings", arrArgs));
             Assert.Equal("11", arrArgs[0].ToString().Substring(1, 2));
             NewItemForTheOtherTests();
+        }
+
+        /// <summary>
+        /// M51/D19 on the sized water valve (14.13 of the linear trim's 66, 21 %): the flow curve
+        /// shows the chosen valve and the condition's point at 21 % of Cv and 21 % of travel.
+        /// </summary>
+        [Fact]
+        public void SizingFlowCurveOfTheChosenValve()
+        {
+            NewValve(5, 38, "gpm");
+            fx.Run(() => { Condition(1, "100", "100", "50", "70"); Click("btnCalculate_Click"); });
+            List<string> lstCurve = Unexpected(fx.Run(() => Command("mnuCvCurve").PerformClick(), null, DialogResult.Yes)).ToList();
+            NewItemForTheOtherTests();
+            Assert.True(lstCurve.Count == 1 && lstCurve[0].StartsWith("Flow Curve|"), string.Join(" / ", lstCurve));
+            Assert.All(new[] { "Aeroflow", "Linear", "Globe", "1: Maximum (21, 21)" }, s => Assert.Contains(s, lstCurve[0]));
         }
     }
 }
