@@ -11,7 +11,8 @@ namespace MelvoLin
         public const int ABCType = 101;
         public const int PressureReducingValves = 101;
         public const int DESUPERHEATER = 102;
-        public const int DSH = 102;
+        // The safety relief valve's commands (AddNewHSRV) set and convert with this member.
+        public const int DSH = 107;
         public const int DSHType = 102;
         // A desuperheater item, which may carry a control valve (it has both selection rows).
         public const int BallValves = 102;
