@@ -422,6 +422,8 @@ namespace SmartSelect
             ((System.ComponentModel.ISupportInitialize)(this.picLogoHSPRV)).BeginInit();
             this.SuspendLayout();
             this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
             this.InitializeComponentPart5();
             this.InitializeComponentPart6();
             this.InitializeComponentPart7();

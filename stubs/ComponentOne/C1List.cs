@@ -392,6 +392,7 @@ namespace C1.Win.C1List
         private string m_sValueMember = "";
         private bool m_bFetchRowStyles;
         private int m_iValueIndex = -2;
+        private string m_sRaisedText = "";
         private ToolTip m_Tip;
         private FetchRowStyleEventHandler m_FetchRowStyle;
         private FetchCellTipsEventHandler m_FetchCellTips;
@@ -423,7 +424,9 @@ namespace C1.Win.C1List
             {
                 m_oDataSource = value;
                 Rebind(false);
-                if (ListCount > 0) SelectedIndex = 0;
+                // A list whose display or value field is not named yet shows no row until the
+                // caller names them and picks one (its TextChanged handlers read the value).
+                if (ListCount > 0 && (m_sDisplayMember != "" || m_sValueMember != "")) SelectedIndex = 0;
             }
         }
 
@@ -478,6 +481,9 @@ namespace C1.Win.C1List
         private void FillItems()
         {
             m_Columns.Rebuild(m_Rows.Fields);
+            // Clearing Mono's list drops the selection without clearing the text it raised
+            // TextChanged for, so choosing the same row again would raise none.
+            if (SelectedIndex >= 0) SelectedIndex = -1;
             BeginUpdate();
             base.Items.Clear();
             for (int i = 0; i < m_Rows.Count; i++)
@@ -619,7 +625,19 @@ namespace C1.Win.C1List
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            // Mono raises no TextChanged for a row whose text it last raised it for, even when
+            // the selection was dropped in between.
+            if (SelectedIndex < 0)
+                m_sRaisedText = Text;
+            else if (m_sRaisedText != Text)
+                OnTextChanged(EventArgs.Empty);
             if (m_iValueIndex != SelectedIndex) OnSelectedValueChanged(e);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            m_sRaisedText = Text;
+            base.OnTextChanged(e);
         }
 
         protected override void OnSelectedValueChanged(EventArgs e)
