@@ -64,14 +64,9 @@ namespace SmartSelect.Tests
             return lst.Where(d => !d.Contains("save the new line item")).ToList();
         }
 
-        /// <summary>M16b/D3: "Safety Relief Valve" makes a product 107 item whose page sizes a gas case by API 520: air (M 28.96, k 1.4, C 356.06),
-        /// 10000 lb/h, set 100 psig + 10 % + 14.696 = P1 124.696 psia, 100 F (559.67 R), Z 1, Kd 0.878 (0.9 x 0.975):
-        /// A = W/(C Kd P1) sqrt(T Z/M) = 10000/(356.06 x 0.878 x 124.696) x sqrt(559.67/28.96) = 1.128 in2.</summary>
-        [Fact]
-        public void ReliefValveSizesGasCase()
+        private static List<string> SizeGasCase()
         {
-            Assert.Equal(new string[0], AddReliefValve());
-            List<string> lst = UiRunner.Run(() =>
+            return UiRunner.Run(() =>
             {
                 Pick("cboFluidType", "Gas");
                 Pick("cboFluidName", "Air");
@@ -83,7 +78,16 @@ namespace SmartSelect.Tests
                 Type("txtRelievTemp", "100");
                 Ctl<C1.Win.C1Input.C1Button>("btnCalculate").PerformClick();
             });
-            Assert.Equal(new string[0], lst);
+        }
+
+        /// <summary>M16b/D3: "Safety Relief Valve" makes a product 107 item whose page sizes a gas case by API 520: air (M 28.96, k 1.4, C 356.06),
+        /// 10000 lb/h, set 100 psig + 10 % + 14.696 = P1 124.696 psia, 100 F (559.67 R), Z 1, Kd 0.878 (0.9 x 0.975):
+        /// A = W/(C Kd P1) sqrt(T Z/M) = 10000/(356.06 x 0.878 x 124.696) x sqrt(559.67/28.96) = 1.128 in2.</summary>
+        [Fact]
+        public void ReliefValveSizesGasCase()
+        {
+            Assert.Equal(new string[0], AddReliefValve());
+            Assert.Equal(new string[0], SizeGasCase());
             Assert.Equal("28.96", Ctl<TextBox>("txtMolWeight").Text);
             Assert.Equal("1.128", Ctl<TextBox>("txtPreliminaryArea").Text);
         }
