@@ -2792,6 +2792,7 @@ CREATE TABLE "Positioner_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "Positioner_MfrModel_Ref" ("Positioner_MfrModelID", "Positioner_MfrModel", "Positioner_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Electro-Pneumatic Positioner', 'Electro-Pneumatic Positioner', 1, 1),
   (102, 'Smart Digital Positioner', 'Smart Digital Positioner', 1, 2);
 
@@ -2802,6 +2803,7 @@ CREATE TABLE "Positioner_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "Positioner_MfrModel_L" ("Positioner_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1),
   (102, -1, -1, -1);
 
@@ -2967,6 +2969,7 @@ CREATE TABLE "LimitSwitch_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "LimitSwitch_MfrModel_Ref" ("LimitSwitch_MfrModelID", "LimitSwitch_MfrModel", "LimitSwitch_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Mechanical Limit Switch Box', 'Mechanical Limit Switch Box', 1, 1);
 
 CREATE TABLE "LimitSwitch_MfrModel_L" (
@@ -2976,6 +2979,7 @@ CREATE TABLE "LimitSwitch_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "LimitSwitch_MfrModel_L" ("LimitSwitch_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "LimitSwitch_Type_Ref" (
@@ -3070,6 +3074,7 @@ CREATE TABLE "Airset_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "Airset_MfrModel_Ref" ("Airset_MfrModelID", "Airset_MfrModel", "Airset_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Filter Regulator', 'Filter Regulator', 1, 1);
 
 CREATE TABLE "Airset_MfrModel_L" (
@@ -3079,6 +3084,7 @@ CREATE TABLE "Airset_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "Airset_MfrModel_L" ("Airset_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "Airset_Filter_Ref" (
@@ -3153,6 +3159,7 @@ CREATE TABLE "Solenoid_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "Solenoid_MfrModel_Ref" ("Solenoid_MfrModelID", "Solenoid_MfrModel", "Solenoid_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, '3-Way Solenoid Valve', '3-Way Solenoid Valve', 1, 1);
 
 CREATE TABLE "Solenoid_MfrModel_L" (
@@ -3162,6 +3169,7 @@ CREATE TABLE "Solenoid_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "Solenoid_MfrModel_L" ("Solenoid_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "Solenoid_Voltage_Ref" (
@@ -3194,6 +3202,7 @@ CREATE TABLE "LockupValve_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "LockupValve_MfrModel_Ref" ("LockupValve_MfrModelID", "LockupValve_MfrModel", "LockupValve_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Lock-up Valve', 'Lock-up Valve', 1, 1);
 
 CREATE TABLE "LockupValve_MfrModel_L" (
@@ -3203,6 +3212,7 @@ CREATE TABLE "LockupValve_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "LockupValve_MfrModel_L" ("LockupValve_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "LockupValve_Range_Ref" (
@@ -3253,6 +3263,7 @@ CREATE TABLE "VolumeBooster_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "VolumeBooster_MfrModel_Ref" ("VolumeBooster_MfrModelID", "VolumeBooster_MfrModel", "VolumeBooster_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Volume Booster', 'Volume Booster', 1, 1);
 
 CREATE TABLE "VolumeBooster_MfrModel_L" (
@@ -3262,6 +3273,7 @@ CREATE TABLE "VolumeBooster_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "VolumeBooster_MfrModel_L" ("VolumeBooster_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "VolumeTank_MfrModel_Ref" (
@@ -3272,6 +3284,7 @@ CREATE TABLE "VolumeTank_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "VolumeTank_MfrModel_Ref" ("VolumeTank_MfrModelID", "VolumeTank_MfrModel", "VolumeTank_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Volume Tank 5 gal', 'Volume Tank 5 gal', 1, 1);
 
 CREATE TABLE "VolumeTank_MfrModel_L" (
@@ -3281,6 +3294,7 @@ CREATE TABLE "VolumeTank_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "VolumeTank_MfrModel_L" ("VolumeTank_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "Tubing_Fittings_Matl_Ref" (

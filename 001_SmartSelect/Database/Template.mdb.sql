@@ -104,6 +104,7 @@ CREATE TABLE "ACCESSORIES" (
   "isCustomVolumeBooster_MfrModel" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0,
   "Brandid" INTEGER,
   "PressControllerOrderCode" TEXT,
+  "Pos_LesliPartNo" TEXT,
   "isCustomTubing_MfrModel" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0,
   "isCustomTubing_Fittings_Matl" BIT NOT NULL ON CONFLICT REPLACE DEFAULT 0,
   "CustomTubing_MfrModel" TEXT,

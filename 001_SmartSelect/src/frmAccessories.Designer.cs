@@ -257,6 +257,7 @@ namespace SmartSelect
             this.SuspendLayout();
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
+            this.InitializeComponentPart5();
             this.InitializeComponentPart4();
         }
 

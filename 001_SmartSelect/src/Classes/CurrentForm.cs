@@ -1,11 +1,12 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Positions of the line item status passed to SetLineItemStatusForForm and SetDocTabStatus: 1
-    /// sizing, 2 actuator, 3 material, 4 accessories, 6 item information, 7 line item, 9 pricing.
+    /// Positions of the line item status passed to SetLineItemStatusForForm and SetDocTabStatus. A
+    /// changed accessory marks the item's pricing (position 9) to be done again, as a changed
+    /// actuator does.
     /// </summary>
     public enum CurrentForm
     {
-        Accessories = 4
+        Accessories = 9
     }
 }
