@@ -2826,6 +2826,7 @@ CREATE TABLE "Positioner_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "Positioner_MfrModel_Ref" ("Positioner_MfrModelID", "Positioner_MfrModel", "Positioner_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Electro-Pneumatic Positioner', 'Electro-Pneumatic Positioner', 1, 1),
   (102, 'Smart Digital Positioner', 'Smart Digital Positioner', 1, 2);
 
@@ -2836,6 +2837,7 @@ CREATE TABLE "Positioner_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "Positioner_MfrModel_L" ("Positioner_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1),
   (102, -1, -1, -1);
 
@@ -3001,6 +3003,7 @@ CREATE TABLE "LimitSwitch_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "LimitSwitch_MfrModel_Ref" ("LimitSwitch_MfrModelID", "LimitSwitch_MfrModel", "LimitSwitch_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Mechanical Limit Switch Box', 'Mechanical Limit Switch Box', 1, 1);
 
 CREATE TABLE "LimitSwitch_MfrModel_L" (
@@ -3010,6 +3013,7 @@ CREATE TABLE "LimitSwitch_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "LimitSwitch_MfrModel_L" ("LimitSwitch_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "LimitSwitch_Type_Ref" (
@@ -3104,6 +3108,7 @@ CREATE TABLE "Airset_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "Airset_MfrModel_Ref" ("Airset_MfrModelID", "Airset_MfrModel", "Airset_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Filter Regulator', 'Filter Regulator', 1, 1);
 
 CREATE TABLE "Airset_MfrModel_L" (
@@ -3113,6 +3118,7 @@ CREATE TABLE "Airset_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "Airset_MfrModel_L" ("Airset_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "Airset_Filter_Ref" (
@@ -3187,6 +3193,7 @@ CREATE TABLE "Solenoid_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "Solenoid_MfrModel_Ref" ("Solenoid_MfrModelID", "Solenoid_MfrModel", "Solenoid_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, '3-Way Solenoid Valve', '3-Way Solenoid Valve', 1, 1);
 
 CREATE TABLE "Solenoid_MfrModel_L" (
@@ -3196,6 +3203,7 @@ CREATE TABLE "Solenoid_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "Solenoid_MfrModel_L" ("Solenoid_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "Solenoid_Voltage_Ref" (
@@ -3228,6 +3236,7 @@ CREATE TABLE "LockupValve_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "LockupValve_MfrModel_Ref" ("LockupValve_MfrModelID", "LockupValve_MfrModel", "LockupValve_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Lock-up Valve', 'Lock-up Valve', 1, 1);
 
 CREATE TABLE "LockupValve_MfrModel_L" (
@@ -3237,6 +3246,7 @@ CREATE TABLE "LockupValve_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "LockupValve_MfrModel_L" ("LockupValve_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "LockupValve_Range_Ref" (
@@ -3287,6 +3297,7 @@ CREATE TABLE "VolumeBooster_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "VolumeBooster_MfrModel_Ref" ("VolumeBooster_MfrModelID", "VolumeBooster_MfrModel", "VolumeBooster_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Volume Booster', 'Volume Booster', 1, 1);
 
 CREATE TABLE "VolumeBooster_MfrModel_L" (
@@ -3296,6 +3307,7 @@ CREATE TABLE "VolumeBooster_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "VolumeBooster_MfrModel_L" ("VolumeBooster_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "VolumeTank_MfrModel_Ref" (
@@ -3306,6 +3318,7 @@ CREATE TABLE "VolumeTank_MfrModel_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "VolumeTank_MfrModel_Ref" ("VolumeTank_MfrModelID", "VolumeTank_MfrModel", "VolumeTank_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
+  (1, 'None', 'None', 1, 0),
   (101, 'Volume Tank 5 gal', 'Volume Tank 5 gal', 1, 1);
 
 CREATE TABLE "VolumeTank_MfrModel_L" (
@@ -3315,6 +3328,7 @@ CREATE TABLE "VolumeTank_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "VolumeTank_MfrModel_L" ("VolumeTank_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
+  (1, -1, -1, -1),
   (101, -1, -1, -1);
 
 CREATE TABLE "Tubing_Fittings_Matl_Ref" (
