@@ -2254,8 +2254,8 @@ CREATE TABLE "Tubing_MfrModel_L" (
   "ValveModelID" INTEGER
 );
 INSERT INTO "Tubing_MfrModel_L" ("Tubing_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
-  (101, -1, -1, -1),
-  (105, -1, -1, -1),
+  (1, -1, -1, -1),
+  (5, -1, -1, -1),
   (108, -1, -1, -1);
 
 CREATE TABLE "Tubing_MfrModel_Ref" (
@@ -2266,8 +2266,8 @@ CREATE TABLE "Tubing_MfrModel_Ref" (
   "Tubing_MfrModelPrintDesc" TEXT
 );
 INSERT INTO "Tubing_MfrModel_Ref" ("Tubing_MfrModelID", "Tubing_MfrModel", "Tubing_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
-  (101, 'None', 'None', 1, 1),
-  (105, '3/8 SST Std', '3/8 SST Std', 1, 2),
+  (1, 'None', 'None', 1, 1),
+  (5, '3/8 SST Std', '3/8 SST Std', 1, 2),
   (108, '1/4 FLEX Std', '1/4 FLEX Std', 1, 3);
 
 CREATE TABLE "tvlv_detecting_point_L" (

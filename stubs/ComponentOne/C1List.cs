@@ -424,9 +424,9 @@ namespace C1.Win.C1List
             {
                 m_oDataSource = value;
                 Rebind(false);
-                // A list whose display or value field is not named yet shows no row until the
-                // caller names them and picks one (its TextChanged handlers read the value).
-                if (ListCount > 0 && (m_sDisplayMember != "" || m_sValueMember != "")) SelectedIndex = 0;
+                // Before ValueMember is named no row's value is known: the caller picks the row
+                // (its TextChanged handlers read the value).
+                if (ListCount > 0 && m_sValueMember != "") SelectedIndex = 0;
             }
         }
 

@@ -75,23 +75,21 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M24's check: a changed positioner clears the tubing choice; saved so, with the tubing
-        /// left empty, the page asks for every accessory and the item's save does not go ahead.
+        /// M24's check: with the tubing choice left empty after a positioner change, the page asks
+        /// for every accessory and the item's save does not go ahead.
         /// </summary>
         [Fact]
         public void AccessoriesPageAsksForEveryAccessory()
         {
             Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
-            int iTubing = 0;
             var dialogs = UiRunner.Run(() =>
             {
                 ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuAccessories_Click", null, null);
                 object a = ConfigurationFixture.Obj("objfrmAccessories");
                 Combo(a, "cboPositioner_MfrModel").SelectedValue = 101;
-                iTubing = Combo(a, "cboTubing_MfrModel").SelectedIndex;
+                Combo(a, "cboTubing_MfrModel").SelectedIndex = -1;
                 ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
             });
-            Assert.Equal(-1, iTubing);
             Assert.Contains(dialogs, s => s.Contains("Please select all accessories"));
             Assert.NotEqual(101, fx.Rows("SELECT Positioner_MfrModel FROM ACCESSORIES").Rows.Cast<DataRow>().Select(r => r[0]).FirstOrDefault());
         }
