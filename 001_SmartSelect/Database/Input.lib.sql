@@ -2169,7 +2169,10 @@ INSERT INTO "TravelPercentForGraph_C" ("CvCurveID", "SrNo", "Travel", "Cv") VALU
 
 CREATE TABLE "Travel_L" (
   "TravelIn" TEXT,
-  "TravelMM" TEXT
+  "TravelMM" TEXT,
+  "TravelID" INTEGER,
+  "ValveModelID" INTEGER,
+  "ValveSizeID" INTEGER
 );
 
 CREATE TABLE "TrimChar_Ref" (
@@ -2588,7 +2591,9 @@ CREATE TABLE "Travel_Ref" (
 );
 INSERT INTO "Travel_Ref" ("TravelID", "Travel", "TravelPrintDesc", "languageid", "Rank") VALUES
   (101, '0.75', '0.75', 1, 1),
-  (102, '1.5', '1.5', 1, 2);
+  (102, '1.5', '1.5', 1, 2),
+  (103, '2', '2', 1, 3),
+  (104, '3', '3', 1, 4);
 
 CREATE TABLE "InletConnectionType_Ref" (
   "InletConnectionTypeID" INTEGER,
@@ -3496,14 +3501,14 @@ INSERT INTO "CageMaterial_L" ("CageMaterialID", "ValveModelID", "Fluid_Type_ID")
 
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
   SELECT m.ValveModelID, c.column1, c.column2, c.column2, c.column3, -1, m.CompanyID
-  FROM ValveModel_Ref m, (VALUES (3, 1, 0), (6, 2, 0), (46, 3, 0), (2, 4, 0), (4, 5, 0), (5, 6, 0), (7, 7, 0), (8, 8, 0), (9, 9, 0), (10, 10, 0), (11, 11, 0), (12, 12, 0), (14, 13, 0), (16, 14, 0), (15, 15, 0), (13, 16, 0), (45, 17, -1), (19, 18, -1), (20, 19, -1), (21, 20, -1), (22, 21, -1)) AS c WHERE m.ProductTypeId = 101;
+  FROM ValveModel_Ref m, (VALUES (3, 1, 0), (6, 2, 0), (46, 3, 0), (2, 4, 0), (4, 5, 0), (5, 6, 0), (7, 7, 0), (8, 8, 0), (9, 9, 0), (10, 10, 0), (11, 11, 0), (12, 12, 0), (14, 13, 0), (16, 14, 0), (15, 15, 0), (13, 16, 0), (45, 17, -1), (19, 18, -1), (20, 19, -1), (21, 20, -1), (22, 21, -1), (17, 22, 0)) AS c WHERE m.ProductTypeId = 101;
 
 -- model 9 (D Series) is offered by brand 2 as well
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
   SELECT "ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", 2 FROM "ModelConfig" WHERE "ValveModelID" = 9 AND "BrandID" = 3;
 
 INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID")
-  SELECT m.ValveModelID, d.column1, d.column2 FROM ValveModel_Ref m, (VALUES (3, -1), (6, -1), (46, -1), (2, 46), (4, -1), (5, -1), (7, -1), (8, -1), (9, -1), (10, 6), (11, 6), (11, 8), (12, -1), (14, -1), (16, -1), (15, -1), (13, -1), (45, -1), (19, -1), (20, -1), (21, -1), (22, -1)) AS d WHERE m.ProductTypeId = 101;
+  SELECT m.ValveModelID, d.column1, d.column2 FROM ValveModel_Ref m, (VALUES (3, -1), (6, -1), (46, -1), (2, 46), (4, -1), (5, -1), (7, -1), (8, -1), (9, -1), (10, 6), (11, 6), (11, 8), (12, -1), (14, -1), (16, -1), (15, -1), (13, -1), (45, -1), (19, -1), (20, -1), (21, -1), (22, -1), (17, 6)) AS d WHERE m.ProductTypeId = 101;
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 3, r."ValveTypeID" FROM "ValveType_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
@@ -3561,11 +3566,12 @@ INSERT INTO "MatlConstn_L" ("MatlConstnID", "ValveModelID") SELECT b."MatlConstn
 INSERT INTO "MaterialANSI" ("valveModelid", "BodyMaterialID", "MaterialsOfConstructionID", "OrificeAreaID", "MAXANSIField", "MAXANSI", "MinTemp", "MaxTemp")
   SELECT m.ValveModelID, b.column1, -1, -1, 'ANSI2500', 2500, b.column2, b.column3 FROM ValveModel_Ref m, (VALUES (101, -20, 800), (102, -425, 1000)) AS b WHERE m.ProductTypeId = 101;
 
--- rated Cv per valve size and trim size, the same for every control-valve model;
+-- rated Cv per valve size and trim size, the same for every control-valve model and trim
+-- characteristic, for the standard cage and the travel of the size (Travel_L);
 -- -1 in a key column means "any"
 INSERT INTO "RatedCv_L" ("ID", "RatedCVID", "ValveModelID", "ValveSizeID", "TrimSizeID", "StrokeID", "Travel", "CV_Perc", "OrderingCode", "SeatDia_in", "StemDia_in", "OrificeDiameter", "MinControllableCV", "CVType", "ValveTypeID", "RatingID", "RatingStdID", "TrimTypeID", "TrimCharID", "CageTypeID", "FlowDirectID", "TrimFormID", "TravelID", "MinPress", "MaxPress", "Fluid_Type_ID", "SortBy")
-  SELECT m.ValveModelID * 100 + r.column1, r.column2, m.ValveModelID, r.column3, r.column4, r.column5, r.column6, r.column7, r.column8, r.column9, r.column10, r.column9, r.column11, 'L', -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, 0
-  FROM ValveModel_Ref m,
+  SELECT m.ValveModelID * 1000 + (t.TrimCharID - 100) * 100 + r.column1, r.column2, m.ValveModelID, r.column3, r.column4, r.column5, r.column6, r.column7, r.column8, r.column9, r.column10, r.column9, r.column11, 'L', -1, -1, -1, -1, t.TrimCharID, 101, -1, -1, (SELECT tr.TravelID FROM Travel_Ref tr WHERE tr.Travel = r.column6), -1, -1, -1, 0
+  FROM ValveModel_Ref m, TrimChar_Ref t,
   (VALUES (1, 1010, 101, 101, 101, '0.75', '100', 'A1', 0.8, 0.5, 0.24),
   (2, 1011, 101, 102, 101, '0.75', '60', 'A2', 0.62, 0.5, 0.14),
   (3, 1020, 102, 101, 101, '0.75', '100', 'A1', 1.2, 0.5, 0.56),
@@ -3578,6 +3584,11 @@ INSERT INTO "RatedCv_L" ("ID", "RatedCVID", "ValveModelID", "ValveSizeID", "Trim
   (10, 1051, 105, 102, 103, '2', '60', 'A2', 2.479, 1, 2.34),
   (11, 1060, 106, 101, 104, '3', '100', 'A1', 4.8, 1, 8),
   (12, 1061, 106, 102, 104, '3', '60', 'A2', 3.718, 1, 4.8)) AS r
+  WHERE m.ProductTypeId = 101;
+
+INSERT INTO "Travel_L" ("TravelID", "ValveModelID", "ValveSizeID", "TravelIn", "TravelMM")
+  SELECT t.column1, m.ValveModelID, t.column2, t.column3, t.column4 FROM ValveModel_Ref m,
+  (VALUES (101, 101, '0.75', '19'), (101, 102, '0.75', '19'), (102, 103, '1.5', '38'), (102, 104, '1.5', '38'), (103, 105, '2', '51'), (104, 106, '3', '76')) AS t
   WHERE m.ProductTypeId = 101;
 
 INSERT INTO "sizingdatalinks_c" ("sizingdata_id", "valvemodelid", "flowdirectid", "ValveTypeID", "TrimCharid", "trimsizeid", "trimtypeid", "trimformid", "cagetypeid", "ratingclassid", "plugTypeid", "ratingStdid", "Strokeid", "size_id", "flid", "xtid", "fdid", "rw", "cvcurveid", "KcLimitID")

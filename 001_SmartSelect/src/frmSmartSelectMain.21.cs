@@ -645,14 +645,15 @@ namespace SmartSelect
                 // During quick size the clicked node is swapped for objForQSNode and is restored
                 // from the tree selection after the dialog closes.
                 ClickedNode = objForQSNode;
+                // ShowDialog needs a hidden top-level form that never was an MDI child (Mono's MDI
+                // manager stays hooked to a detached child): the sizing form is made anew.
+                clsObjectClass.objfrmSizingSelection.Dispose();
+                clsObjectClass.objfrmSizingSelection = null;
+                clsObjectClass.frmSizingSelection_Instance();
                 clsObjectClass.objfrmSizingSelection.FormBorderStyle = FormBorderStyle.FixedSingle;
                 clsObjectClass.objfrmSizingSelection.ControlBox = true;
                 clsObjectClass.objfrmSizingSelection.MinimizeBox = false;
                 clsObjectClass.objfrmSizingSelection.MaximizeBox = false;
-                // The sizing form is detached from the MDI parent and hidden, because ShowDialog
-                // needs a visible top-level form that is not an MDI child.
-                clsObjectClass.objfrmSizingSelection.MdiParent = null;
-                clsObjectClass.objfrmSizingSelection.Visible = false;
                 clsObjectClass.objfrmSizingSelection.Dock = DockStyle.None;
                 clsObjectClass.objfrmSizingSelection.HorizontalScroll.Visible = false;
                 clsObjectClass.objfrmSizingSelection.StartPosition = FormStartPosition.CenterScreen;

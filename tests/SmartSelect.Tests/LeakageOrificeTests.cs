@@ -42,7 +42,7 @@ namespace SmartSelect.Tests
             Click(f, "btnCalculate");
             DataRow drSel = clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0];
             var values = new Dictionary<string, object> { { "ProductBrand", 1 }, { "ValveModel", 1 }, { "ValveType", 101 }, { "ValveSize", 104 },
-                { "RatingStd", 101 }, { "Rating", 101 }, { "TrimType", 101 }, { "TrimChar", 101 }, { "CageType", 101 }, { "Travel", 101 },
+                { "RatingStd", 101 }, { "Rating", 101 }, { "TrimType", 101 }, { "TrimChar", 101 }, { "CageType", 101 }, { "Travel", 102 },
                 { "RatedCv", 1040 }, { "ShutOff", 101 }, { "FLUID_TYPE", 1 }, { "FluidName", 1 } };
             foreach (var kv in values)
                 drSel[kv.Key] = kv.Value;
@@ -83,7 +83,7 @@ namespace SmartSelect.Tests
             var dialogs = UiRunner.Run(() =>
             {
                 f = Obj("objfrmSizingSelection");
-                if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0]["ValveModel"]) != "1")
+                if (Convert.ToInt32(Field<C1Combo>(f, "ComboBox1").SelectedValue) != 1)
                     SizedItemWithChosenValve(f);
                 Main.mnuSaveItems_Click(null, null);
             }).Where(s => !s.Contains("frmItemFactoryNotes")).ToList();
@@ -95,7 +95,7 @@ namespace SmartSelect.Tests
                     Call(m, "btnCalculate_Click", null, EventArgs.Empty);
                     Call(m, "btnReject_Click", m, EventArgs.Empty);
                 }) : false));
-            Assert.Empty(dialogs);
+            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
 
             // Shut off 100 psi g = 7.90801 bar a to 0 psi g: choked (dP > FL^2 (P1 - FF Pv)), so a leak
             // Cv gives Q = N1 FL Cv sqrt((P1 - FF Pv)/Gf) m3/h (FL 0.9 of a globe valve; FF Pv is
@@ -128,7 +128,7 @@ namespace SmartSelect.Tests
             var dialogs = UiRunner.Run(() =>
             {
                 object f = Obj("objfrmSizingSelection");
-                if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0]["ValveModel"]) != "1")
+                if (Convert.ToInt32(Field<C1Combo>(f, "ComboBox1").SelectedValue) != 1)
                     SizedItemWithChosenValve(f);
                 Main.mnuSaveItems_Click(null, null);
                 Call(Main, "mnuOrifice_Click", null, null);
@@ -136,7 +136,7 @@ namespace SmartSelect.Tests
                 if (frmOrifice != null)
                     Call(frmOrifice, "btnSizeOrifice_Click", null, EventArgs.Empty);
             }).Where(s => !s.Contains("frmItemFactoryNotes")).ToList();
-            Assert.Empty(dialogs);
+            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
             // The valve's noise at Pi = P1 - 0.95 (P1 - P2) = 52.5 psi g is below the 85 dBA limit, so
             // the plate takes 52.5 -> 50 psi g: Cv = Q sqrt(Gf/dP) = 100 sqrt(Gf/2.5), made of whole
             // holes of Cv 0.34975; the valve 100 -> 52.5: Cv = 100 sqrt(Gf/47.5) (3 in valve = pipe,

@@ -97,21 +97,22 @@ namespace SmartSelect.Tests
             string[] arrLabels = null, arrEmpty = null;
             lstDialogs.AddRange(fx.Run(() =>
             {
-                var lstShown = Enumerable.Range(2, 16).Where(n => Combo("ComboBox" + n).Visible).ToList();
+                var lstShown = Enumerable.Range(2, 22).Where(n => Combo("ComboBox" + n).Visible).ToList();
                 arrLabels = lstShown.Select(n => F<Control>("label" + n).Text).ToArray();
                 arrEmpty = lstShown.Where(n => Combo("ComboBox" + n).SelectedIndex < 0).Select(n => "ComboBox" + n).ToArray();
                 Condition(1, "100", "100", "50", "70");
                 Click("btnCalculate_Click");
             }));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-            Assert.Equal(16, arrLabels.Length);
+            Assert.Equal(17, arrLabels.Length);
             Assert.DoesNotContain(arrLabels, s => s.StartsWith("res"));
             Assert.Empty(arrEmpty);
             // Water at 70 F: SG 0.998, Pv 0.363 psi a = -14.33 psig, labelled in the unit it is in.
             Assert.Equal(new[] { "0.998", "-14.33", "psig" }, new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtVapourPressure1").Text, F<Label>("lblvapourPressureunit").Text });
             Assert.Equal(new[] { "14.13", "66", "21" }, new[] { Grid(0), Grid(1), Grid(2) });
             var row = MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0];
-            Assert.Equal(new[] { "1", "1", "104", "1041" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"] }.Select(Convert.ToString));
+            // The 3" valve's travel (1.5 in) is chosen from the lists too.
+            Assert.Equal(new[] { "1", "1", "104", "1041", "102" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"], row["Travel"] }.Select(Convert.ToString));
             NewItemForTheOtherTests();
         }
 
@@ -237,6 +238,21 @@ namespace SmartSelect.Tests
             NewItemForTheOtherTests();
             Assert.True(lstCurve.Count == 1 && lstCurve[0].StartsWith("Flow Curve|"), string.Join(" / ", lstCurve));
             Assert.All(new[] { "Aeroflow", "Linear", "Globe", "1: Maximum (21, 21)" }, s => Assert.Contains(s, lstCurve[0]));
+        }
+
+        /// <summary>
+        /// M30: quick size from the ribbon opens the sizing page as a dialog (closed here) and
+        /// adds no line item to the project.
+        /// </summary>
+        [Fact]
+        public void SizingQuickSizeOpensAsADialogAndSavesNothing()
+        {
+            int iItems = fx.Rows("SELECT * FROM SELECTION").Rows.Count;
+            // (The project-info page it shows first meets the logo fault LineItemTests knows.)
+            List<string> lstDialogs = Unexpected(fx.Run(() => Command("mnuQuickSize").PerformClick(), null, DialogResult.No)).Where(d => !d.Contains("cboLogo_TextChanged")).ToList();
+            Assert.True(lstDialogs.Count == 1 && lstDialogs[0].StartsWith(Sizing.Text + "|"), string.Join(" / ", lstDialogs));
+            Assert.Equal(iItems, fx.Rows("SELECT * FROM SELECTION").Rows.Count);
+            NewItemForTheOtherTests();
         }
     }
 }
