@@ -2217,7 +2217,9 @@ CREATE TABLE "TrimType_Ref" (
 INSERT INTO "TrimType_Ref" ("TrimTypeID", "TrimType", "TrimTypePrintDesc", "languageid", "Rank") VALUES
   (115, 'Unbalanced Top Guided', 'Unbalanced Top Guided', 1, 1),
   (116, 'Unbalanced Cage Guided', 'Unbalanced Cage Guided', 1, 2),
-  (117, 'Balanced Cage Guided PTFE Seal', 'Balanced Cage Guided PTFE Seal', 1, 3);
+  (117, 'Balanced Cage Guided PTFE Seal', 'Balanced Cage Guided PTFE Seal', 1, 3),
+  (104, 'Cage High Recovery', 'Cage High Recovery', 1, 4),
+  (105, 'Flow Down Low Recovery', 'Flow Down Low Recovery', 1, 5);
 
 CREATE TABLE "Tubing_MfrModel_L" (
   "ActSizeID" INTEGER,

@@ -155,9 +155,9 @@ namespace SmartSelect
                         {
                             SetFormStatus(2);
                         }
-                        // The status is read again after the checks above, so a status just
-                        // lowered to 2 always stores Warnings as 0 here.
-                        if (int.Parse(clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus[0].ToString(), CultureInfo.InvariantCulture.NumberFormat) == 1)
+                        // The status is read again after the checks above: an item already sent
+                        // to factory review (2, a choked flow) keeps its reasons as well.
+                        if (int.Parse(clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus[0].ToString(), CultureInfo.InvariantCulture.NumberFormat) != 0)
                         {
                             if (System.Convert.ToInt32(ComboBox1.SelectedValue) == 1)
                             {

@@ -32,7 +32,7 @@ namespace SmartSelect
                         SetFormStatus(2);
                     }
                 }
-                if (Int32.Parse(clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus[0].ToString()) == 1)  //New 
+                if (Int32.Parse(clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus[0].ToString()) != 0) 
                 {
                     // The warning rule applies only to valve type 1; every other type stores a
                     // cleared warning.

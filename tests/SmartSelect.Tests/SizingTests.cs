@@ -226,6 +226,31 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
+        /// M61: the choked, cavitating water valve of D20 (sent to factory review by its choked
+        /// flow) with the cage high-recovery trim and flow over the seat: Calculate keeps that
+        /// factory-review reason (flow direction against trim type) in SELECTION.Warnings, and the
+        /// status bar's line-status command shows it.
+        /// </summary>
+        [Fact]
+        public void SizingStatusBarLineStatusShowsTheFactoryReviewReasonOfAChokedValve()
+        {
+            List<string> lstDialogs = NewValve(5, 38, "gpm");
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                foreach (var kv in new[] { ("FlowDirect", 102), ("TrimType", 104), ("TrimSize", 101) })
+                    Combo("ComboBox" + (Convert.ToInt32(MelvoLin.clsAttributeInfo.dsRef.Tables[0].Rows.Cast<System.Data.DataRow>().First(r => string.Equals(r["AttributeColName"].ToString(), kv.Item1, StringComparison.OrdinalIgnoreCase))["Sequence"]) + 1)).SelectedValue = kv.Item2;
+                Condition(1, "100", "150", "10", "200");
+                Click("btnCalculate_Click");
+            }));
+            string[] arrRead = { Grid(6), Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["Warnings"]) };
+            List<string> lstStatus = fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Main, "cmdLineStatus_Click", null, EventArgs.Empty));
+            NewItemForTheOtherTests();
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(new[] { "Choked", "1" }, arrRead);
+            Assert.True(lstStatus.Count == 1 && lstStatus[0].StartsWith("Factors Causing Factory Review|"), string.Join(" / ", lstStatus));
+        }
+
+        /// <summary>
         /// M51/D19 on the sized water valve (14.13 of the linear trim's 66, 21 %): the flow curve
         /// shows the chosen valve and the condition's point at 21 % of Cv and 21 % of travel.
         /// </summary>
