@@ -265,6 +265,10 @@ namespace SmartSelect
                         {
                             sCalCNM = "1";
                         }
+                        else
+                        {
+                            sCalCNM = sOldCNM;
+                        }
 
                         if (Convert.ToDouble((string.IsNullOrEmpty(sOldCNM) ? "0" : sOldCNM)) != Convert.ToDouble((string.IsNullOrEmpty(sCalCNM) ? "0" : sCalCNM)))
                         {

@@ -30,6 +30,8 @@ namespace SmartSelect.Tests
         public string FileAnswer;
         public DialogResult MsgAnswer = DialogResult.Cancel;
         public string Project;
+        /// <summary>Given each modal form first (on the UI thread); true when it handled the form.</summary>
+        public Func<Form, bool> ModalAnswer;
         public List<string> LoadDialogs;
         public string LoadTitle;
         public string[] LoadNodes;
@@ -149,7 +151,7 @@ namespace SmartSelect.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!f.Visible || !f.Modal)
+                if (!f.Visible || !f.Modal || (ModalAnswer != null && ModalAnswer(f)))
                     continue;
                 if (f is frmMain)
                 {

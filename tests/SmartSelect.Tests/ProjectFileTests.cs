@@ -77,6 +77,70 @@ namespace SmartSelect.Tests
         }
     }
 
+    public partial class MainWindowTests
+    {
+        /// <summary>Answers the modal form of type T once, clicking its buttons' handlers outside the answering tick.</summary>
+        private Func<Form, bool> Once<T>(params string[] arrHandlers) where T : Form
+        {
+            return f =>
+            {
+                if (!(f is T) || f.Tag != null)
+                    return f is T;
+                f.Tag = "answered";
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    foreach (string sHandler in arrHandlers)
+                        MainWindowFixture.Call(f, sHandler, null, EventArgs.Empty);
+                    f.Close();
+                }));
+                return true;
+            };
+        }
+
+        /// <summary>M9/M10: two saved control valves exported to XML, then imported into another new project, come in both, with no error box.</summary>
+        [Fact]
+        public void ExportedProjectImportsBothItemsIntoAnotherProject()
+        {
+            string sXml = Path.Combine(fx.Dir, "Both.xml");
+            string sOther = Path.Combine(fx.Dir, "Other.csp");
+            string Items() => string.Join(";", fx.Rows("SELECT L.Description FROM LINEINDEX L, SELECTION S WHERE S.LineIndexId = L.LineIndexId ORDER BY L.Description").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            var lstDialogs = new List<string>();
+            // Open fault, not this job's: the preferences page of a session without pricing privileges has no CN-multiplier
+            // rows and saves the list empty (PreferencesSaveTheUnitSystem), which the new project's information page then fails on.
+            ((clsCommon)MainWindowFixture.Obj("objCommon")).ExecuteQuery("UPDATE UserPreferences SET AttributeValue = FAttributeValue WHERE AttributeName = 'UP_CNMultiplier'", G.sLibraryConnString);
+            try
+            {
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Command("mnuSaveItems").PerformClick();
+                    Command("mnuAddNewCV").PerformClick();
+                    Command("mnuSaveItems").PerformClick();
+                }, null, DialogResult.Yes));
+                string sExported = Items();
+                fx.ModalAnswer = f =>
+                {
+                    if (f is frmExport && f.Tag == null)
+                        MainWindowFixture.Field<Control>(f, "txtFileName").Text = sXml;
+                    return Once<frmExport>("export_Click")(f);
+                };
+                lstDialogs.AddRange(fx.Run(() => Command("mnuExportProject").PerformClick(), null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sOther, DialogResult.No));
+                Assert.Equal(sOther, G.sProjectFilePath);
+                Assert.Equal("", Items());
+                fx.ModalAnswer = Once<frmImport>("btnImportFile_Click", "btnImport_Click");
+                lstDialogs.AddRange(fx.Run(() => Command("mnuImportProj").PerformClick(), sXml, DialogResult.No));
+                Assert.Equal(sExported, Items());
+                Assert.Equal("Line Item1;Line Item2", sExported);
+            }
+            finally
+            {
+                fx.ModalAnswer = null;
+                fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + fx.Project), null, DialogResult.No);
+            }
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("exported successfully") || d.Contains("imported successfully")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
+        }
+    }
+
     [Collection("Start and main window")]
     public class StartPageTests
     {
