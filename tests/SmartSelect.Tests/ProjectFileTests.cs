@@ -141,6 +141,26 @@ namespace SmartSelect.Tests
         }
     }
 
+    public partial class MainWindowTests
+    {
+        /// <summary>M10's checks: Import with no file chosen asks for one, and an XML file without the project's line items is refused as not valid; nothing comes in.</summary>
+        [Fact]
+        public void ImportRefusesNoFileAndAnXmlWithoutTheProject()
+        {
+            string sXml = Path.Combine(fx.Dir, "NoProject.xml");
+            File.WriteAllText(sXml, "<?xml version=\"1.0\"?><NewDataSet><Inquiry><ProjectName>Boiler feed</ProjectName></Inquiry></NewDataSet>");
+            int iBefore = fx.Rows("SELECT * FROM LINEINDEX").Rows.Count;
+            fx.ModalAnswer = Once<frmImport>("btnImport_Click", "btnImportFile_Click");
+            List<string> lstDialogs;
+            try { lstDialogs = fx.Run(() => MainWindowFixture.Call(Main, "ShowImport"), sXml, DialogResult.OK); }
+            finally { fx.ModalAnswer = null; }
+            Assert.Equal(2, lstDialogs.Count);
+            Assert.Contains("Please select a file to import", lstDialogs[0]);
+            Assert.Contains("Please select a valid XML file", lstDialogs[1]);
+            Assert.Equal(iBefore, fx.Rows("SELECT * FROM LINEINDEX").Rows.Count);
+        }
+    }
+
     [Collection("Start and main window")]
     public class StartPageTests
     {
