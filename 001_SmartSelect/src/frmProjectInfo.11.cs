@@ -536,37 +536,37 @@ namespace SmartSelect
                     //file name of the Logo options image file that usually gets selected at the start
                     btnBrows.Visible = false;
                     lblDimension.Visible = false;
-                    picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\VellatraLogo.jpg";
+                    picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "VellatraLogo.jpg");
                 }                
                 else if (Convert.ToInt32(cboLogo.SelectedValue) == 2)
                 {
                     btnBrows.Visible = false;
                     lblDimension.Visible = false;
-                    picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\MallardLogo.png";
+                    picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "MallardLogo.png");
                 }
                 else if (Convert.ToInt32(cboLogo.SelectedValue) == 6)
                 {
                     btnBrows.Visible = false;
                     lblDimension.Visible = false;
-                    picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\QUAMEVANLogo.jpg";
+                    picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "QUAMEVANLogo.jpg");
                 }
                 else if (Convert.ToInt32(cboLogo.SelectedValue) == 3)
                 {
                     btnBrows.Visible = false;
                     lblDimension.Visible = false;
-                    picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\NewRTKLogo.jpg";
+                    picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "NewRTKLogo.jpg");
                 }
                 else if (Convert.ToInt32(cboLogo.SelectedValue) == 4)
                 {
                     btnBrows.Visible = false;
                     lblDimension.Visible = false;
-                    picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\MivazoLogo.png";
+                    picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "MivazoLogo.png");
                 }
                 else if (Convert.ToInt32(cboLogo.SelectedValue) == 5)
                 {
                     btnBrows.Visible = false;
                     lblDimension.Visible = false;
-                    picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\ZenmeliaLogo.jpg";
+                    picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "ZenmeliaLogo.jpg");
                 }
                 else if (Convert.ToInt32(cboLogo.SelectedValue) == (int)e_LogoBrand.Other)
                 {

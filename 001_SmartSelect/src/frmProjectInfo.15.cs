@@ -103,6 +103,9 @@ namespace SmartSelect
 			this.picLogo.Name = "picLogo";
 			this.picLogo.Size = new System.Drawing.Size(166, 40);
 			this.picLogo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+			// The logo is set several times in one pass; Mono's background load refuses a second
+			// one while the first is running.
+			this.picLogo.WaitOnLoad = true;
 			this.picLogo.TabIndex = 473;
 			this.picLogo.TabStop = false;
 			// 

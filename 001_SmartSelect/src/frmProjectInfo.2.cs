@@ -623,7 +623,7 @@ namespace SmartSelect
                     if (Convert.ToInt32(sID) == Convert.ToInt32(e_LogoBrand.Mallard))
                     {
                         cboLogo.SelectedValue = 2;
-                        picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\MallardLogo.png";
+                        picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "MallardLogo.png");
                     }                    
                     else if (Convert.ToInt32(sID) == 100)
                     {
@@ -640,27 +640,27 @@ namespace SmartSelect
                     else if (Convert.ToInt32(sID) == 1)
                     {
                         cboLogo.SelectedValue = 1;
-                        picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\LeslieLogo.jpg";
+                        picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "LeslieLogo.jpg");
                     }
                     else if (Convert.ToInt32(sID) == 6)
                     {
                         cboLogo.SelectedValue = 6;
-                        picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\QUAMEVANLogo.jpg";
+                        picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "QUAMEVANLogo.jpg");
                     }
                     else if (Convert.ToInt32(sID) == 3)
                     {
                         cboLogo.SelectedValue = 3;
-                        picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\NewRTKLogo.jpg";
+                        picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "NewRTKLogo.jpg");
                     }
                     else if (Convert.ToInt32(sID) == 4)
                     {
                         cboLogo.SelectedValue = 4;
-                        picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\MivazoLogo.png";
+                        picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "MivazoLogo.png");
                     }
                     else if (Convert.ToInt32(sID) == 5)
                     {
                         cboLogo.SelectedValue = 5;
-                        picLogo.ImageLocation = Application.StartupPath + "\\SpecSheet_Images\\ZenmeliaLogo.jpg";
+                        picLogo.ImageLocation = Path.Combine(Application.StartupPath, "SpecSheet_Images", "ZenmeliaLogo.jpg");
                     }
                 }              
                 // IsDataChanged is held true only while the currency is selected and then cleared.

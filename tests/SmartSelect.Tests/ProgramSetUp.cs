@@ -21,6 +21,11 @@ namespace SmartSelect.Tests
             foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
                 if (!File.Exists(Path.Combine(Bin, sFile)))
                     File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile));
+            // The project-information page shows its logo from beside the exe (here the test host's).
+            string sImages = Path.Combine(System.Windows.Forms.Application.StartupPath, "SpecSheet_Images");
+            if (!Directory.Exists(sImages))
+                foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, "SpecSheet_Images")))
+                    File.Copy(sFile, Path.Combine(Directory.CreateDirectory(sImages).FullName, Path.GetFileName(sFile)));
             Directory.CreateDirectory("/QUAMEVANDefault");
             if (bFreshDefaults || !File.Exists("/QUAMEVANDefault/Defaults.lib"))
                 File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib", true);
