@@ -60,7 +60,8 @@ namespace SmartSelect
                 ShowSingleValue(cboRatingStandard, ratingStd);
                 ShowSingleValue(cboValveModel, valveSeries);
                 iProposedValveModelID = ToInt(valveSeries.SelectedValue);
-                txtCv.Text = ratedCv.Text;
+                // The rated Cv list shows more than the number (e.g. "66 (60%-L)"): the page gives the Cv.
+                txtCv.Text = clsObjectClass.objfrmSizingSelection.GetRatedCv().ToString();
                 txtPressureDrop.Text = sShutOffPress;
                 txtCompPressureDrop.Text = sShutOffPress;
 
@@ -192,7 +193,7 @@ namespace SmartSelect
             try
             {
                 // Proposed valve.
-                double dRatedCv = ToDouble(cboCv.Text);
+                double dRatedCv = ToDouble(txtCv.Text);
                 double dSeat = ToDouble(txtSeatDiameter.Text);
                 double dPressureDrop = ToDouble(txtPressureDrop.Text);
                 double dFlowProposed = CalculateLeakageFlowRate(ToInt(cboLeakageClass.SelectedValue), dSeat, dRatedCv, dPressureDrop, false) * dHoursPerYear;
@@ -492,7 +493,7 @@ namespace SmartSelect
             ShowSingleValue(cboCompCV, cboCv);
             ShowSingleValue(cboCompValveApplication, cboValveApplication);
             txtCompValveModel.Text = cboValveModel.Text;
-            txtCompCv.Text = cboCv.Text;
+            txtCompCv.Text = txtCv.Text;
             txtCompSeatDiameter.Text = txtSeatDiameter.Text;
             txtCompPressureDrop.Text = txtPressureDrop.Text;
             IsDataloading = bLoading;

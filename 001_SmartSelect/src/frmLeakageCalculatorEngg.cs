@@ -493,14 +493,16 @@ namespace SmartSelect
 
             if (iValveModelId == 1)
             {
+                // A model whose lists offer no travel leaves it empty: id 0 then, as the actuator's travel lookup does.
+                string sTravel = Convert.ToString(dtSelect.Rows[0]["Travel"]) == "" ? "0" : Convert.ToString(dtSelect.Rows[0]["Travel"]);
                 //Geenral//
-                strAttrbQuery = "SELECT SeatDia_in FROM RatedCV_L WHERE ValveModelID = 1  And ValveSizeID = " + iValveSize.ToString() + " And CageTypeID = " + Convert.ToString(dtSelect.Rows[0]["CageType"]) + " And TravelId = " + Convert.ToString(dtSelect.Rows[0]["Travel"]) + " And TrimCharID = " + Convert.ToString(dtSelect.Rows[0]["TrimChar"] )+ " And RatedCVID = " + iRatedCvId.ToString() + " And TrimTypeID = " + Convert.ToString(dtSelect.Rows[0]["TrimType"]);
+                strAttrbQuery = "SELECT SeatDia_in FROM RatedCV_L WHERE ValveModelID = 1  And ValveSizeID = " + iValveSize.ToString() + " And CageTypeID = " + Convert.ToString(dtSelect.Rows[0]["CageType"]) + " And TravelId = " + sTravel + " And TrimCharID = " + Convert.ToString(dtSelect.Rows[0]["TrimChar"] )+ " And RatedCVID = " + iRatedCvId.ToString() + " And TrimTypeID = " + Convert.ToString(dtSelect.Rows[0]["TrimType"]);
                 seatRing = Math.Round(objUnitconv.convertLengthToMM(Convert.ToDouble(SmartSelect.Classes.clsObjectClass.objCommon.GetQueryValue(strAttrbQuery, clsGlobalVariables.objclsGlobalVariables.sInputConnString)), "in"), 2);
                 // If the exact match finds nothing, the lookup is retried without the RatedCVID
                 // and TrimTypeID filters.
                 if (seatRing == 0)
                 {
-                    strAttrbQuery = "SELECT SeatDia_in FROM RatedCV_L WHERE ValveModelID = 1  And ValveSizeID = " + iValveSize.ToString() + " And CageTypeID = " + Convert.ToString(dtSelect.Rows[0]["CageType"]) + " And TravelId = " + Convert.ToString(dtSelect.Rows[0]["Travel"]) + " And TrimCharID = " + Convert.ToString(dtSelect.Rows[0]["TrimChar"]);
+                    strAttrbQuery = "SELECT SeatDia_in FROM RatedCV_L WHERE ValveModelID = 1  And ValveSizeID = " + iValveSize.ToString() + " And CageTypeID = " + Convert.ToString(dtSelect.Rows[0]["CageType"]) + " And TravelId = " + sTravel + " And TrimCharID = " + Convert.ToString(dtSelect.Rows[0]["TrimChar"]);
                     seatRing = Math.Round(objUnitconv.convertLengthToMM(Convert.ToDouble(SmartSelect.Classes.clsObjectClass.objCommon.GetQueryValue(strAttrbQuery, clsGlobalVariables.objclsGlobalVariables.sInputConnString)), "in"), 2);
             
                 }
