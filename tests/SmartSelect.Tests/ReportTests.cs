@@ -58,7 +58,7 @@ namespace SmartSelect.Tests
             int iId = Convert.ToInt32(fx.Rows("SELECT MAX(LineIndexId) FROM LINEINDEX WHERE ProductId = 101").Rows[0][0]);
             OutputFixture.Common.ExecuteQuery("UPDATE SELECTION SET ProductBrand = 1, ValveModel = 1, ValveType = 101, ValveSize = 104, Rating = 101, EndConnection = 101, FlowDirect = 101, " +
                 "TrimType = 115, TrimChar = 102, TrimSize = 101, RatedCV = 1040, Stroke = 102, Travel = 102, Packing = 101, ShutOff = 104, CageType = 101, BodyMaterial = 101, " +
-                "Fluid_type = 1, FluidName = 1, UOM = 'English', Tag = '" + Tag + "' WHERE LineIndexId = " + iId, G.sProjectConnString);
+                "Fluid_type = 1, FluidName = 38, UOM = 'English', Tag = '" + Tag + "' WHERE LineIndexId = " + iId, G.sProjectConnString);
             return iId;
         }
 
