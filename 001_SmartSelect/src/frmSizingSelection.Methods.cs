@@ -101,7 +101,11 @@ namespace SmartSelect
                 SaveServiceValue("PressDropUOM", lblDiffPressureUOM.Text);
             }
             if (cboTempUnit.SelectedValue != null)
+            {
                 SaveServiceValue("TempUOM", cboTempUnit.SelectedValue.ToString());
+                SaveSelectionAttributes(cboTempUnit.SelectedValue.ToString(), "MinTempUOM");
+                SaveSelectionAttributes(cboTempUnit.SelectedValue.ToString(), "MaxTempUOM");
+            }
             if (cboFlowRateUnit.SelectedValue != null)
                 SaveServiceValue("FlowRateUOM", cboFlowRateUnit.SelectedValue.ToString());
             if (cboViscosityUOM.SelectedValue != null)

@@ -204,5 +204,74 @@ namespace SmartSelect.Tests
             Assert.Empty(Children(iParent));
             Assert.Equal(new[] { iParent.ToString() }, Column("SELECT LineIndexId FROM LINEINDEX WHERE LineIndexId = " + iParent));
         }
+
+        /// <summary>A new control valve sized on its page (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and saved.</summary>
+        private List<string> SizedValve()
+        {
+            List<string> lst = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            lst.AddRange(fx.Run(() =>
+            {
+                Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+                Call(frm, "cboSizeUOM_Close", null, EventArgs.Empty);
+                foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
+                    { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", 104 }, { "cboPipeOutSize", 104 }, { "ComboBox3", 104 } })
+                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, kv.Key).SelectedValue = kv.Value;
+                foreach (var kv in new Dictionary<string, string> { { "txtMaxTemperature", "150" }, { "txtAllowableSPL", "85" }, { "txtFlowrate1", "100" }, { "txtInletPressure1", "100" }, { "txtOutletPressure1", "50" }, { "txtTemperature1", "70" } })
+                {
+                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = "";
+                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
+                    if (frm.GetType().GetMethod(kv.Key + "_Leave", BindingFlags.Instance | BindingFlags.NonPublic) != null)
+                        Call(frm, kv.Key + "_Leave", MainWindowFixture.Field<TextBox>(frm, kv.Key), EventArgs.Empty);
+                }
+                Call(frm, "btnCalculate_Click", null, EventArgs.Empty);
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            return lst;
+        }
+
+        /// <summary>
+        /// M37: a sized item copied as alternate of another sized item (parent chosen on the "Select Primary Line" dialog,
+        /// description typed) passes the model's range check at the parent's design temperature and is saved under it.
+        /// </summary>
+        [Fact]
+        public void SizedItemIsCopiedAsAlternate()
+        {
+            List<string> lstDialogs = SizedValve();
+            int iCopied = G.G_iLineIndexId;
+            lstDialogs.AddRange(SizedValve());
+            int iParent = G.G_iLineIndexId;
+            fx.ModalAnswer = f =>
+            {
+                if (f.Text == "Current Line Item" && f.Tag == null)
+                {
+                    f.Tag = "named";
+                    f.Controls.OfType<TextBox>().First().Text = "Copied alternate";
+                    f.DialogResult = DialogResult.OK;
+                    return true;
+                }
+                if (!(f is frmAltSolnSelection) || f.Tag != null)
+                    return false;
+                f.Tag = "chosen";
+                TreeView trv = MainWindowFixture.Field<TreeView>(f, "trvProject");
+                trv.SelectedNode = trv.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iParent.ToString());
+                f.BeginInvoke((MethodInvoker)(() => Call(f, "btnOk_Click", null, EventArgs.Empty)));
+                return true;
+            };
+            try
+            {
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iCopied.ToString());
+                    Command("mnuCopyAsAlternte").PerformClick();
+                }, null, DialogResult.No));
+            }
+            finally { fx.ModalAnswer = null; }
+            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
+            string[] arrAlt = Children(iParent);
+            Assert.Single(arrAlt);
+            // The alternate takes the parent's design temperature and unit, the typed description, and awaits recalculation (status 3).
+            Assert.Equal(new[] { "Copied alternate", "3", "150", "deg F" }, fx.Rows("SELECT Description, ConfigStatus, MaxDesignTemp, MaxTempUOM FROM SELECTION WHERE LineId = " + arrAlt[0]).Rows[0].ItemArray.Select(Convert.ToString));
+            Assert.Equal(new[] { "0" }, Column("SELECT ParentLineId FROM LINEINDEX WHERE LineIndexId = " + iCopied));
+        }
     }
 }
