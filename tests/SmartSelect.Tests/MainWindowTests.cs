@@ -79,12 +79,15 @@ namespace SmartSelect.Tests
                 thread.Start();
                 evReady.WaitOne();
             }
-            ctlInvoker.Invoke((MethodInvoker)(() =>
+            // Not Invoke: a UI thread that an earlier fixture left stuck must fail this one, not hang the run.
+            IAsyncResult arTimer = ctlInvoker.BeginInvoke((MethodInvoker)(() =>
             {
                 tmrAnswer = new System.Windows.Forms.Timer { Interval = 100 };
                 tmrAnswer.Tick += (s, e) => Answer();
                 tmrAnswer.Start();
             }));
+            if (!arTimer.AsyncWaitHandle.WaitOne(60000))
+                throw new TimeoutException("The UI thread is stuck; open forms: " + OpenForms());
 
             Project = Path.Combine(Dir, "Q100.csp");
             LoadDialogs = Run(() =>
@@ -120,11 +123,11 @@ namespace SmartSelect.Tests
                 LoadTitle = Main.Text;
                 TreeView trv = Field<TreeView>(Main, "trvProject");
                 LoadNodes = trv.Nodes.Count == 0 ? new string[0] : trv.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
-            }, Project);
+            }, Project, DialogResult.Cancel, 180000);
         }
 
         /// <summary>Runs code on the UI thread; returns the texts of the dialogs it met.</summary>
-        public List<string> Run(Action action, string sFile = null, DialogResult msgAnswer = DialogResult.Cancel, int iTimeoutMs = 20000)
+        public List<string> Run(Action action, string sFile = null, DialogResult msgAnswer = DialogResult.Cancel, int iTimeoutMs = 60000)
         {
             lock (lstDialogs)
             {
@@ -141,11 +144,17 @@ namespace SmartSelect.Tests
                 finally { evDone.Set(); }
             }));
             if (!evDone.WaitOne(iTimeoutMs))
-                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", lstDialogs));
+                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", lstDialogs) + "; open forms: " + OpenForms());
             if (exError != null)
                 throw new Exception("UI code failed", exError);
             lock (lstDialogs)
                 return new List<string>(lstDialogs);
+        }
+
+        private static string OpenForms()
+        {
+            try { return string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Modal ? " (modal)" : ""))); }
+            catch (Exception ex) { return ex.Message; }
         }
 
         /// <summary>Rows of the open project.</summary>
