@@ -1184,6 +1184,7 @@ CREATE TABLE "FluidListName_L" (
 INSERT INTO "FluidListName_L" ("Fluidid", "ForLiquid", "ForGas", "ForSteam", "ForTwoPhase", "ForWater", "Mw", "k", "Pc", "tc", "Pcf", "ZRA", "acentricfactor", "mintempVisc", "maxtempVisc", "minVisc", "maxVisc") VALUES
   (38, -1, 0, 0, -1, -1, 18.015, 1.33, 22064, 647.1, 3200.1, 0.2338, 0.344, 273.15, 373.15, 0.001792, 0.000282),
   (2, 0, 0, -1, -1, 0, 18.015, 1.33, 22064, 647.1, 3200.1, 0.2338, 0.344, 273.15, 373.15, 0.001792, 0.000282),
+  (39, 0, 0, 0, -1, 0, 18.015, 1.33, 22064, 647.1, 3200.1, 0.2338, 0.344, 273.15, 373.15, 0.001792, 0.000282),
   (3, 0, -1, 0, 0, 0, 28.96, 1.4, 3786, 132.5, 549.1, 0.29, 0.035, 250, 400, 0.0000160, 0.0000230),
   (4, -1, -1, 0, -1, 0, 16.04, 1.31, 4599, 190.6, 667, 0.2892, 0.011, 200, 400, 0.0000077, 0.0000141),
   (5, -1, -1, 0, 0, 0, 28.01, 1.4, 3396, 126.2, 492.5, 0.29, 0.037, 250, 400, 0.0000155, 0.0000220),
@@ -1208,6 +1209,7 @@ CREATE TABLE "FluidName_Ref" (
 INSERT INTO "FluidName_Ref" ("FluidID", "FluidName", "FluidNamePrintDesc", "Symbol", "Languageid") VALUES
   (38, 'Water', 'Water', 'H2O', 1),
   (2, 'Steam', 'Steam', 'H2O', 1),
+  (39, 'Water/Steam', 'Water/Steam', 'H2O', 1),
   (3, 'Air', 'Air', 'Air', 1),
   (4, 'Methane', 'Methane', 'CH4', 1),
   (5, 'Nitrogen', 'Nitrogen', 'N2', 1),

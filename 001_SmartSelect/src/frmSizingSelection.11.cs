@@ -164,7 +164,9 @@ namespace SmartSelect
 
                         if (txtOutletPressure[10].Text == String.Empty || Convert.ToDouble(txtOutletPressure[10].Text) == 0)
                         {
-                            if (iErrorCount < 10)
+                            // A condition left wholly empty (every box the page lets the user fill
+                            // but the critical pressure copied into it) is not missing data.
+                            if (iErrorCount < Math.Min(10, Array.FindAll(txtOutletPressure, c => c.Visible && c.Enabled && c != txtOutletPressure[2]).Length))
                             {
                                 for (byte iMissingdata = 0; iMissingdata <= 10; iMissingdata++)
                                 {

@@ -115,6 +115,9 @@ namespace SmartSelect
                 FillUnitCombo(cboInletPressureUnit, "Pressure");
                 FillUnitCombo(cboTempUnit, "Temperature");
                 FillUnitCombo(cboViscosityUOM, "Viscosity");
+                // Two-phase: the total flow and the gas density have units of their own.
+                FillUnitCombo(cboTotalFlowRateUOM, "TwoPhaseFlow");
+                FillUnitCombo(cboGasDensity, "Density");
                 clsObjectClass.objclquaroDorSelection.PopPipeInOutSize(ref cboPipeInSize, cboSizeUOM.Text);
                 clsObjectClass.objclquaroDorSelection.PopPipeInOutSize(ref cboPipeOutSize, cboSizeUOM.Text);
                 clsObjectClass.objclquaroDorSelection.PopPipeLineInsulation(ref cboPipeInsulation);
@@ -126,7 +129,7 @@ namespace SmartSelect
                 cboFluidType_TextChanged(cboFluidType, EventArgs.Empty);
                 FillFlowRateUnits();
                 ShowServiceRowsForFluid();
-                foreach (C1Combo cmb in new[] { cboInletPressureUnit, cboTempUnit, cboViscosityUOM, cboFlowRateUnit })
+                foreach (C1Combo cmb in new[] { cboInletPressureUnit, cboTempUnit, cboViscosityUOM, cboFlowRateUnit, cboTotalFlowRateUOM, cboGasDensity })
                 {
                     if (cmb.ListCount > 0 && cmb.SelectedIndex < 0)
                         cmb.SelectedIndex = 0;

@@ -857,9 +857,9 @@ namespace QuaroDor
                 // Example: FL = 0.9 gives 0.6804.
                 Xt = 0.84 * Math.Pow(FL, 2);
                 Xtp = Xt / Math.Pow(Fp, 2) * (0.00214 * Math.Pow(ValveInletDia, 4) / ((Xt * Ki * Math.Pow(Cv, 2)) + (0.00214 * Math.Pow(ValveInletDia, 4))));
-                // X = Fk*Xtp*P1, with Xtp rounded to 2 places, so X carries P1's pressure unit
-                // here.
-                X = (k / 1.4) * Math.Round(Xtp, 2) * P1;
+                // X is the pressure-drop ratio, capped at Fk*Xtp (Xtp rounded to 2 places), the
+                // choked limit, as the gas sizing takes it.
+                X = Math.Min((P1 - P2) / P1, (k / 1.4) * Math.Round(Xtp, 2));
             }
             catch (Exception ex)
             {
