@@ -523,7 +523,9 @@ namespace QuaroDor
                 // so a second call on the same input does not convert it again.
                 if (_sizingDataFromUserInput.densityUnit != "lb/ft3 14.7 psi a, 60 F")
                 {
-                    _sizingParameters.Gg = this.objUnitsConversion.convertDensityFromKg3H(_sizingParameters.Gg, "lb/ft3");
+                    // A density the page gives in lb/ft3 is in lb/ft3 already; any other is in kg/m3.
+                    if (_sizingDataFromUserInput.densityUnit != "lb/ft3")
+                        _sizingParameters.Gg = this.objUnitsConversion.convertDensityFromKg3H(_sizingParameters.Gg, "lb/ft3");
                     _sizingDataFromUserInput.densityUnit = "lb/ft3 14.7 psi a, 60 F";
                 }
 
