@@ -523,7 +523,9 @@ namespace QuaroDor
                 // so a second call on the same input does not convert it again.
                 if (_sizingDataFromUserInput.densityUnit != "lb/ft3 14.7 psi a, 60 F")
                 {
-                    _sizingParameters.Gg = this.objUnitsConversion.convertDensityFromKg3H(_sizingParameters.Gg, "lb/ft3");
+                    // A density the page gives in lb/ft3 is in lb/ft3 already; any other is in kg/m3.
+                    if (_sizingDataFromUserInput.densityUnit != "lb/ft3")
+                        _sizingParameters.Gg = this.objUnitsConversion.convertDensityFromKg3H(_sizingParameters.Gg, "lb/ft3");
                     _sizingDataFromUserInput.densityUnit = "lb/ft3 14.7 psi a, 60 F";
                 }
 
@@ -857,9 +859,9 @@ namespace QuaroDor
                 // Example: FL = 0.9 gives 0.6804.
                 Xt = 0.84 * Math.Pow(FL, 2);
                 Xtp = Xt / Math.Pow(Fp, 2) * (0.00214 * Math.Pow(ValveInletDia, 4) / ((Xt * Ki * Math.Pow(Cv, 2)) + (0.00214 * Math.Pow(ValveInletDia, 4))));
-                // X = Fk*Xtp*P1, with Xtp rounded to 2 places, so X carries P1's pressure unit
-                // here.
-                X = (k / 1.4) * Math.Round(Xtp, 2) * P1;
+                // X is the pressure-drop ratio, capped at Fk*Xtp (Xtp rounded to 2 places), the
+                // choked limit, as the gas sizing takes it.
+                X = Math.Min((P1 - P2) / P1, (k / 1.4) * Math.Round(Xtp, 2));
             }
             catch (Exception ex)
             {
