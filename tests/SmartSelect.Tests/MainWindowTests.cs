@@ -75,6 +75,7 @@ namespace SmartSelect.Tests
                     Application.Run();
                 });
                 thread.SetApartmentState(ApartmentState.STA);
+                thread.Name = "MainWindowFixture UI";
                 thread.IsBackground = true;
                 thread.Start();
                 evReady.WaitOne();
@@ -87,7 +88,7 @@ namespace SmartSelect.Tests
                 tmrAnswer.Start();
             }));
             if (!arTimer.AsyncWaitHandle.WaitOne(60000))
-                throw new TimeoutException("The UI thread is stuck; open forms: " + OpenForms());
+                throw new TimeoutException("The UI thread is stuck; open forms: " + OpenForms() + "\n" + UiRunner.StackOf("MainWindowFixture UI"));
 
             Project = Path.Combine(Dir, "Q100.csp");
             LoadDialogs = Run(() =>
@@ -144,7 +145,7 @@ namespace SmartSelect.Tests
                 finally { evDone.Set(); }
             }));
             if (!evDone.WaitOne(iTimeoutMs))
-                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", lstDialogs) + "; open forms: " + OpenForms());
+                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", lstDialogs) + "; open forms: " + OpenForms() + "\n" + UiRunner.StackOf("MainWindowFixture UI"));
             if (exError != null)
                 throw new Exception("UI code failed", exError);
             lock (lstDialogs)

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -40,6 +42,7 @@ namespace SmartSelect.Tests
                     var actions = queue;
                     uiThread = new Thread(() => { foreach (Action a in actions.GetConsumingEnumerable()) a(); });
                     uiThread.SetApartmentState(ApartmentState.STA);
+                    uiThread.Name = "UiRunner UI";
                     uiThread.IsBackground = true;
                     uiThread.Start();
                 }
@@ -75,11 +78,50 @@ namespace SmartSelect.Tests
             {
                 // The stuck thread is left behind; the next run gets a thread of its own.
                 lock (typeof(UiRunner)) { queue = new System.Collections.Concurrent.BlockingCollection<Action>(); uiThread = null; }
-                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", dialogs));
+                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", dialogs) + "\n" + StackOf("UiRunner UI"));
             }
             if (error != null)
                 throw new Exception("UI code failed", error);
             return dialogs;
+        }
+
+        [DllImport("libc")] private static extern int getpid();
+        [DllImport("libc")] private static extern int kill(int pid, int sig);
+        [DllImport("libc")] private static extern int dup(int fd);
+        [DllImport("libc")] private static extern int dup2(int fdFrom, int fdTo);
+        [DllImport("libc")] private static extern int fflush(IntPtr file);
+
+        /// <summary>
+        /// Where a stuck UI thread stands: Mono prints every thread's stack to standard output on SIGQUIT;
+        /// standard output goes to a file meanwhile, and the named thread's part of it is returned.
+        /// </summary>
+        public static string StackOf(string sThreadName)
+        {
+            try
+            {
+                string sFile = Path.GetTempFileName(), sDump;
+                using (var fs = new FileStream(sFile, FileMode.Create))
+                {
+                    fflush(IntPtr.Zero);
+                    int iOut = dup(1);
+                    dup2((int)fs.SafeFileHandle.DangerousGetHandle(), 1);
+                    kill(getpid(), 3);
+                    Thread.Sleep(3000);
+                    fflush(IntPtr.Zero);
+                    dup2(iOut, 1);
+                }
+                sDump = File.ReadAllText(sFile);
+                File.Delete(sFile);
+                int iStart = sDump.IndexOf("\"" + sThreadName + "\"");
+                if (iStart < 0)
+                    return sDump;
+                int iEnd = sDump.IndexOf("\n\n", iStart);
+                return sDump.Substring(iStart, (iEnd < 0 ? sDump.Length : iEnd) - iStart);
+            }
+            catch (Exception ex)
+            {
+                return "no stack: " + ex.Message;
+            }
         }
 
         private static IEnumerable<Form> Cast(this FormCollection forms)
