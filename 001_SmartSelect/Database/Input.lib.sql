@@ -257,7 +257,7 @@ CREATE TABLE "ActFailPosition_L" (
 );
 
 CREATE TABLE "ActFailPosition_Ref" (
-  "ActFailPosition" INTEGER,
+  "ActFailPosition" TEXT,
   "ActFailPositionId" INTEGER,
   "Rank" INTEGER,
   "RTKRank" INTEGER,
@@ -2427,9 +2427,9 @@ INSERT INTO "ValveModel_Ref" ("ValveModelID", "ValveModel", "CompanyID", "Produc
   (19, 'HS 1000', 7, 107, -20, 750, 0, 19, 0, 'HS 1000', 1),
   (20, 'HS 1500', 7, 107, -20, 750, 0, 20, 0, 'HS 1500', 1),
   (21, 'HS 2500', 7, 107, -20, 1000, 0, 21, 0, 'HS 2500', 1),
-  (22, 'Type Cage Ball', 4, 101, -20, 650, 1000, 22, 1, 'Type Cage Ball', 1),
-  (23, 'Type Uni Cage', 4, 101, -20, 650, 1000, 23, 1, 'Type Uni Cage', 1),
-  (24, 'Type Rotary Ball', 4, 101, -20, 650, 2000, 24, 1, 'Type Rotary Ball', 1),
+  (22, 'Type Cage Ball', 5, 101, -20, 650, 1000, 22, 1, 'Type Cage Ball', 1),
+  (23, 'Type Uni Cage', 5, 101, -20, 650, 1000, 23, 1, 'Type Uni Cage', 1),
+  (24, 'Type Rotary Ball', 5, 101, -20, 650, 2000, 24, 1, 'Type Rotary Ball', 1),
   (25, 'QUAMEVAN 3100', 6, 101, -50, 1000, 1500, 25, 1, 'QUAMEVAN 3100', 1),
   (26, 'MV5200 Two Way General Purpose', 3, 101, -50, 800, 1200, 26, 15, 'MV5200 Two Way General Purpose', 1),
   (27, 'MV5200 QCS Design', 3, 101, -50, 800, 1200, 27, 15, 'MV5200 QCS Design', 1);
@@ -3686,5 +3686,31 @@ INSERT INTO "Actuator_L" ("ValveModelID", "ActTypeID", "ActSizeID", "ActSpringNo
   SELECT m.ValveModelID, 1, a.column1, 1, f.column1, 39, 1, 1, s."ValveSizeID", -1, '101,102,103,104,110', -1, -1, 1500, 3, 15, 3, 3, 15, 12, a.column2, a.column2 * 12, a.column2 * 3, -1, 'SD' || a.column1
   FROM ValveModel_Ref m, "valvesize_Ref" s, (VALUES (30, 46.0), (31, 69.0), (32, 105.0)) AS a, (VALUES (1), (2)) AS f
   WHERE m.ProductTypeId = 101;
+
+-- Garverex (brand 5) valves 22-24 and the actuator page frmGarverexActuator fills for them: its
+-- own types (after ActType_L above, so other models keep their list) and the options of each list
+INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMallard", "ActTypeMallardPrintDesc", "Rank", "PRIVEVIORank", "QUAMEVANRank", "GarverexRank") VALUES
+  (17, 'Pneumatic Spring Return', 17, 'Pneumatic Spring Return', 'Pneumatic Spring Return', 17, 17, 17, 1),
+  (18, 'Pneumatic Double Acting', 18, 'Pneumatic Double Acting', 'Pneumatic Double Acting', 18, 18, 18, 2),
+  (19, 'Hydraulic', 19, 'Hydraulic', 'Hydraulic', 19, 19, 19, 3),
+  (20, 'Electro-Hydraulic', 20, 'Electro-Hydraulic', 'Electro-Hydraulic', 20, 20, 20, 4),
+  (21, 'Manual Gear', 21, 'Manual Gear', 'Manual Gear', 21, 21, 21, 6);
+DELETE FROM "ActType_L" WHERE "ValveModelid" IN (22, 23, 24);
+INSERT INTO "ActType_L" ("ValveModelid", "ActTypeid", "ActMakeID", "PackingId")
+  SELECT m.ValveModelID, t.ActTypeID, 1, NULL FROM ValveModel_Ref m, "ActType_Ref" t WHERE m.CompanyID = 5 AND t.ActTypeID IN (0, 6, 17, 18, 19, 20, 21);
+INSERT INTO "ActAction_Ref" ("ActActionID", "ActAction", "ActTypeId", "Ranking") VALUES
+  (11, 'Reverse Acting', 17, 1), (12, 'Direct Acting', 17, 2), (13, 'Double Acting', 18, 1), (14, 'Double Acting', 19, 1),
+  (15, 'Double Acting', 20, 1), (16, 'Not Applicable', 6, 1);
+INSERT INTO "ActFailPosition_L" ("ActFailPositionId", "ActTypeId", "ValveModelId", "FlowDirection", "ActActionID")
+  SELECT f.column1, t.column1, m.ValveModelID, -1, -1 FROM ValveModel_Ref m, (VALUES (1), (2), (4)) AS f, (VALUES (6), (17), (18), (19), (20)) AS t WHERE m.CompanyID = 5;
+INSERT INTO "ActIncrInputSignal_Ref" ("ActIncrInputSignalId", "ActIncrInputSignal", "ActFailPositionId", "ValveModelId", "Rank")
+  SELECT s.column1, s.column2, f.column1, m.ValveModelID, s.column1 FROM ValveModel_Ref m, (VALUES (1), (2), (4)) AS f, (VALUES (1, 'No'), (2, 'Yes')) AS s WHERE m.CompanyID = 5;
+INSERT INTO "ActMechanism_Ref" ("ActMechanismID", "ActMechanism", "Rank") VALUES (1, 'Scotch Yoke', 1), (2, 'Rack and Pinion', 2);
+INSERT INTO "ActElectricPower_Ref" ("ElectricPowerID", "ElectricPower", "Rank") VALUES (101, '24 V DC', 1), (102, '110 V AC', 2), (110, 'Other', 3);
+INSERT INTO "ActManualOverRide_Ref" ("ManualOverRideID", "ManualOverRide", "Rank") VALUES (1, 'No', 1), (2, 'Yes', 2);
+INSERT INTO "ActExtendedStem_Ref" ("ExtendedStemID", "ExtendedStem", "BonnetTypeID", "Rank") VALUES (101, 'No', -1, 1), (102, 'Yes', -1, 2);
+INSERT INTO "ActEmergencySeatSealInjection_Ref" ("EmergencySeatSealInjectionID", "EmergencySeatSealInjection", "Rank") VALUES (1, 'No', 1), (2, 'Yes', 2);
+INSERT INTO "ActEmergencyStemSealInjection_Ref" ("EmergencyStemSealInjectionID", "EmergencyStemSealInjection", "Rank") VALUES (1, 'No', 1), (2, 'Yes', 2);
+INSERT INTO "ActValveStemAntiBlowOut_Ref" ("ValveStemAntiBlowOutID", "ValveStemAntiBlowOut", "Rank") VALUES (1, 'No', 1), (2, 'Yes', 2);
 
 COMMIT;

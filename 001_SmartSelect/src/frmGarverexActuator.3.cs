@@ -670,6 +670,7 @@ namespace SmartSelect
                 {
                     if (!bIsActDataLoading)
                     {
+                        clsObjectClass.frmAccessories_Instance();
                         clsObjectClass.objfrmAccessories.FillDependentAccessories("ActType");
                         MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsValveModelChanged = false;
                     }

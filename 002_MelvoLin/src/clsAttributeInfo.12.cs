@@ -231,7 +231,7 @@ namespace MelvoLin
         /// <summary>
         /// Writes the actuator for the third-party valve range into GARVEREXACTUATOR. Every value
         /// is read from the sActuator table. Several columns that are numeric in ACTUATOR, such as
-        /// MinAir, MaxAir, ActMake, ActSpringNo, ActSpringRange and ShuttOffPressure, are saved
+        /// MinAir, MaxAir, ActMake, SpringNo, SpringRange and ShuttOffPressure, are saved
         /// here as text parameters. Success means exactly one row updated.
         /// </summary>
         private bool UpdateGarverexActuator(ref  int iLineIndexID, string sParentNode)
@@ -248,35 +248,35 @@ namespace MelvoLin
                      "ValveModel = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ValveModel") + ", " +
                      "ActType = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActType") + ", " +
                      "CustomActType = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "CustomActType")) + ", " +
-                     "ActMachanism = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActMachanism") + ", " +
+                     "ActMachanism = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActMechanism") + ", " +
                      "ActAction = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActAction") + ", " +
                      "ActFailPosition = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActFailPosition") + ", " +
-                     "ActLockInLastPosition = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActLockInLastPosition") + ", " +
-                     "Leakage = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "Leakage") + ", " +
+                     "ActLockInLastPosition = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActOnIncrInputSignal") + ", " +
+                     "Leakage = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ShutOff") + ", " +
                      "MinAir = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "MinAir")) + ", " +
                      "MaxAir = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "MaxAir")) + ", " +
-                     "ActHydraulicPressure = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActHydraulicPressure")) + ", " +
-                     "ActElectricPower = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActElectricPower") + ", " +
-                     "CustumActElectricPower = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "CustumActElectricPower")) + ", " +
-                     "ActHydraulicFlowRate = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActHydraulicFlowRate")) + ", " +
+                     "ActHydraulicPressure = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "HydraulicPressure")) + ", " +
+                     "ActElectricPower = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ElectricPower") + ", " +
+                     "CustumActElectricPower = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "CustomElectricPower")) + ", " +
+                     "ActHydraulicFlowRate = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "HydraulicFlowRate")) + ", " +
                      "ActMake = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActMake")) + ", " +
                      "ActModelSize = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActModelSize")) + ", " +
-                     "ActSpringNo = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActSpringNo")) + ", " +
-                     "ActSpringRange = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActSpringRange")) + ", " +
-                     "ActManualOveride = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActManualOveride") + ", " +
+                     "ActSpringNo = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "SpringNo")) + ", " +
+                     "ActSpringRange = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "SpringRange")) + ", " +
+                     "ActManualOveride = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ManualOverRide") + ", " +
                      "ActNotes = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActNotes")) + ", " +
                      "ValveSize = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ValveSize") + ", " +
                      "Control = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "Control") + ", " +
                      "PressureUOM = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "PressureUOM")) + ", " +
                      "UOM = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "UOM")) + ", " +
-                     "ActValveStemAntiBlowOut = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActValveStemAntiBlowOut") + ", " +
-                     "ActEmergencySeatSealInjection = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActEmergencySeatSealInjection") + ", " +
-                     "ActEmergencyStemSealInjection = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActEmergencyStemSealInjection") + ", " +
-                     "ActAntiStatic = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActAntiStatic")) + ", " +
-                     "ActExtendedStem = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActExtendedStem") + ", " +
+                     "ActValveStemAntiBlowOut = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ValveStemAntiBlowOut") + ", " +
+                     "ActEmergencySeatSealInjection = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "EmergencySeatSealInjection") + ", " +
+                     "ActEmergencyStemSealInjection = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "EmergencyStemSealInjection") + ", " +
+                     "ActAntiStatic = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "AntiStatic")) + ", " +
+                     "ActExtendedStem = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ExtendedStem") + ", " +
                      "ShuttOffPressure = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ShuttOffPressure")) + ", " +
-                     "ActLengthOfExtendedStem = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActLengthOfExtendedStem")) + ", " +
-                    "ActLengthOfPups = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ActLengthOfPups")) +
+                     "ActLengthOfExtendedStem = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "LengthOfExtendedStem")) + ", " +
+                    "ActLengthOfPups = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "LengthOfPups")) +
                     " WHERE LineIndexId = " + iLineIndexID.ToString();
 
                 // The number of "?" markers in sql equals cmd.Parameters.Count at this point.

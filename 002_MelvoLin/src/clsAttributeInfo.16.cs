@@ -462,6 +462,21 @@ namespace MelvoLin
 
                 }
 
+                // A Garverex valve (brand 5) keeps the choices of its actuator page in GARVEREXACTUATOR.
+                if (iLineIndexId > 0 && GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "int", "ProductBrand") == "5")
+                {
+                    sql = "SELECT COUNT(1) FROM GARVEREXACTUATOR WHERE LineIndexId = " + iLineIndexId.ToString();
+                    if (Convert.ToInt32(objCommon.GetQueryValue(sql, Connection, ot)) == 1)
+                        bSave = UpdateGarverexActuator(ref iLineIndexId, sParentNode);
+                    else
+                        bSave = InsertGarverexActuator(ref iLineIndexId, ref iLineID, sParentNode);
+
+                    if (bSave == false)
+                    {
+                        return bSave;
+                    }
+                }
+
                 if (iLineIndexId > 0)
                 {
 

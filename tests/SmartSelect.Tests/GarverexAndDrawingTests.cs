@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// A Garverex valve (brand 5, model 22 Type Cage Ball, 3 in) sized as in ConfigurationPageTests,
+    /// whose actuator page (frmGarverexActuator) the main window's actuator command opens.
+    /// </summary>
+    [Collection("Garverex actuator page")]
+    public class GarverexActuatorPageTests : IClassFixture<ConfigurationFixture>
+    {
+        private readonly ConfigurationFixture fx;
+        private static ConfigurationFixture sized;
+        private static List<string> setUpDialogs;
+
+        public GarverexActuatorPageTests(ConfigurationFixture fx)
+        {
+            this.fx = fx;
+            if (sized != fx)
+            {
+                sized = fx;
+                setUpDialogs = UiRunner.Run(() =>
+                {
+                    // The sized valve, then Garverex's model chosen in its place.
+                    ConfigurationPageTests.SizeAndChooseAeroflow();
+                    ConfigurationFixture.G.G_iBrandID = 5;
+                    DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];
+                    r["ProductBrand"] = 5;
+                    r["ValveModel"] = 22;
+                    ConfigurationFixture.Call(ConfigurationFixture.Obj("objfrmSizingSelection"), "LoadModelAttributes", 22);
+                    ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+                });
+            }
+        }
+
+        private static C1.Win.C1List.C1Combo Combo(object o, string s) => ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(o, s);
+
+        /// <summary>
+        /// D4b: the actuator command opens the Garverex page for the brand-5 valve; a chosen type
+        /// fills the page's lists (Input.lib); the choices are saved in GARVEREXACTUATOR and shown
+        /// again when the page is opened anew.
+        /// </summary>
+        [Fact]
+        public void GarverexPageSavesTheChosenActuator()
+        {
+            Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
+            int iFailPositions = 0, iSignals = 0;
+            string[] shown = null;
+            var dialogs = UiRunner.Run(() =>
+            {
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuActuator_Click", null, null);
+                object g = ConfigurationFixture.Obj("objfrmGarverexActuator");
+                Combo(g, "cboActuatorType").SelectedValue = 20;
+                iFailPositions = Combo(g, "cboFailPosition").ListCount;
+                Combo(g, "cboFailPosition").SelectedValue = 2;
+                iSignals = Combo(g, "cboLockinLastPosition").ListCount;
+                Combo(g, "cboElectricPower").SelectedValue = 102;
+                ConfigurationFixture.Type(g, "txtHydrualicPressure", "1500");
+                ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuSizingSelect_Click", null, null);
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuActuator_Click", null, null);
+                shown = new[] { "cboActuatorType", "cboFailPosition", "cboElectricPower", "txtHydrualicPressure" }
+                    .Select(c => ConfigurationFixture.Field<Control>(g, c).Text).ToArray();
+            });
+            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
+            // Input.lib: fail open, fail closed and fail in place; no and yes.
+            Assert.Equal((3, 2), (iFailPositions, iSignals));
+            DataRow r = fx.Rows("SELECT ValveModel, ActType, ActFailPosition, ActElectricPower, ActHydraulicPressure FROM GARVEREXACTUATOR").Rows[0];
+            Assert.Equal(new object[] { 22, 20.0, 2, 102.0, "1500" }, r.ItemArray);
+            Assert.Equal(new[] { "Electro-Hydraulic", "Fail Open", "110 V AC", "1500" }, shown);
+        }
+        /// <summary>
+        /// D4b's rules: an air actuator takes the air supply but no hydraulic pressure or electric
+        /// power; no actuator clears and locks every option but the torque, and is saved so.
+        /// </summary>
+        [Fact]
+        public void GarverexPageLocksWhatTheActuatorTypeDoesNotTake()
+        {
+            Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
+            bool[] air = null, none = null;
+            var dialogs = UiRunner.Run(() =>
+            {
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuActuator_Click", null, null);
+                object g = ConfigurationFixture.Obj("objfrmGarverexActuator");
+                Func<string, bool> enabled = c => ConfigurationFixture.Field<Control>(g, c).Enabled;
+                Combo(g, "cboActuatorType").SelectedValue = 17;
+                air = new[] { "txtMinAir", "txtMaxAir", "txtHydrualicPressure", "cboElectricPower", "cboFailPosition" }.Select(enabled).ToArray();
+                Combo(g, "cboActuatorType").SelectedValue = 0;
+                none = new[] { "cboManufacturer", "cboActuatorAction", "cboFailPosition", "cboExtendedStem", "txtActuatorMake", "txtTorque" }.Select(enabled).ToArray();
+                ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+            });
+            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
+            Assert.Equal(new[] { true, true, false, false, true }, air);
+            Assert.Equal(new[] { false, false, false, false, false, true }, none);
+            DataRow r = fx.Rows("SELECT ActType, ActAction, ActFailPosition FROM GARVEREXACTUATOR").Rows[0];
+            Assert.Equal(new object[] { 0.0, 0.0, 0 }, r.ItemArray);
+        }
+    }
+}
