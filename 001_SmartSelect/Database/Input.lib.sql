@@ -770,7 +770,8 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (204, 'PressController_Mounting', 'PressController_MountingID', 'PressController_Mounting_Ref', 'PressController Mounting', 'resPressController_Mounting'),
   (205, 'PressController_Options', 'PressController_OptionsID', 'PressController_Options_Ref', 'PressController Options', 'resPressController_Options'),
   (206, 'PressController_Output', 'PressController_OutputID', 'PressController_Output_Ref', 'PressController Output', 'resPressController_Output'),
-  (63, 'ActTypeID', 'ActTypeID', 'ActType_Ref', 'Actuator Type', 'resActType'),
+  (63, 'ActType', 'ActTypeID', 'ActType_Ref', 'Actuator Type', 'resActType'),
+  (64, 'ActSize', 'ActSizeId', 'ActSize_Ref', 'Actuator Size', 'resActSize'),
   (157, 'BrandId', 'BrandId', 'Brands_Ref', 'Brand', 'resBrand'),
   (188, 'OrificeArea', 'OrificeAreaID', 'OrificeArea_Ref', 'OrificeArea', 'resOrificeArea'),
   (189, 'InletxOutletSizes', 'InletxOutletSizesID', 'InletxOutletSizes_Ref', 'InletxOutletSizes', 'resInletxOutletSizes'),
@@ -997,17 +998,49 @@ CREATE TABLE "DwgDim" (
   "ValveModelId" INTEGER
 );
 
+-- Dimension tables, one per dimension letter (DwgDim<letter>_L): the value in inches and mm for the
+-- attributes the dimension depends on (dwgDimDependency); A is Aeroflow's face to face, C its height
+CREATE TABLE "DwgDimA_L" (
+  "ValveModelId" INTEGER,
+  "ValveSizeID" INTEGER,
+  "RatingID" INTEGER,
+  "Ain" TEXT,
+  "Amm" TEXT,
+  "Schedule_Applicable" BIT
+);
+INSERT INTO "DwgDimA_L" ("ValveModelId", "ValveSizeID", "RatingID", "Ain", "Amm", "Schedule_Applicable") VALUES
+  (1, 103, 101, '10.00', '254', 0),
+  (1, 104, 101, '11.75', '298', 0),
+  (1, 104, 102, '12.50', '318', 0);
+
+CREATE TABLE "DwgDimC_L" (
+  "ValveModelId" INTEGER,
+  "ValveSizeID" INTEGER,
+  "Cin" TEXT,
+  "Cmm" TEXT
+);
+INSERT INTO "DwgDimC_L" ("ValveModelId", "ValveSizeID", "Cin", "Cmm") VALUES
+  (1, 103, '21.50', '546'),
+  (1, 104, '24.25', '616');
+
 CREATE TABLE "dwgDimDependency" (
   "CheckGroup" BIT,
   "DwgDimDepAttr" INTEGER,
   "dwgdimid" INTEGER
 );
+INSERT INTO "dwgDimDependency" ("dwgdimid", "DwgDimDepAttr", "CheckGroup") VALUES
+  (1, 6, 0),
+  (1, 2, 0),
+  (3, 6, 0);
 
 CREATE TABLE "DwgDimension_Ref" (
   "Dimesion" TEXT,
   "DwgDimid" INTEGER,
   "ValveModelid" INTEGER
 );
+INSERT INTO "DwgDimension_Ref" ("DwgDimid", "Dimesion", "ValveModelid") VALUES
+  (1, 'A', 1),
+  (3, 'C', 1);
 
 CREATE TABLE "DwgDimPositions" (
   "DwgDimid" INTEGER,
@@ -1016,6 +1049,9 @@ CREATE TABLE "DwgDimPositions" (
   "Position_Y" TEXT,
   "ValveModelid" INTEGER
 );
+INSERT INTO "DwgDimPositions" ("DwgDimid", "fileid", "Position_X", "Position_Y", "ValveModelid") VALUES
+  (1, 1, '230', '610', 1),
+  (3, 1, '20', '330', 1);
 
 CREATE TABLE "DwgFileName_Ref" (
   "FileID" INTEGER,
@@ -1044,8 +1080,9 @@ CREATE TABLE "DwgFileSelection" (
   "OutletConnectionTypeId" INTEGER,
   "ValveTypeId" INTEGER
 );
-INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "ValveTypeId", "EndConnectionId", "IsActuator", "ActHODReqID") VALUES
-  (1, 1, 101, 101, 0, -1);
+-- Aeroflow's globe drawing with no actuator or with each of its actuator types, flanged or butt-welded ends
+INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "ValveTypeId", "EndConnectionId", "IsActuator", "ActHODReqID", "ActTypeID", "OutletConnectionTypeId")
+  SELECT 1, 1, 101, 101, a.column1, -1, a.column2, c.column1 FROM (VALUES (0, -1), (-1, 1), (-1, 4), (-1, 5), (-1, 6)) AS a, (VALUES (101), (103)) AS c;
 
 CREATE TABLE "DwgWeight" (
   "ValveModelId" INTEGER,

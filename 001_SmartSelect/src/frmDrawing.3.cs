@@ -26,20 +26,20 @@ namespace SmartSelect
 				// The temp folder is wiped on every call, so only the stamped copy of the current
 				// drawing survives. It is recreated only when the source drawing exists, so a
 				// missing drawing leaves no temp folder at all.
-				if (Directory.Exists(Application.StartupPath + "\\temp"))
+				if (Directory.Exists(Path.Combine(Application.StartupPath, "temp")))
 				{
-					Directory.Delete(Application.StartupPath + "\\temp", true);
+					Directory.Delete(Path.Combine(Application.StartupPath, "temp"), true);
 				}
-				if (File.Exists(Application.StartupPath + "\\Drawings\\" + text))
+				if (File.Exists(Path.Combine(Application.StartupPath, "Drawings", text)))
 				{
-					if (!Directory.Exists(Application.StartupPath + "\\temp"))
+					if (!Directory.Exists(Path.Combine(Application.StartupPath, "temp")))
 					{
-						Directory.CreateDirectory(Application.StartupPath + "\\temp");
+						Directory.CreateDirectory(Path.Combine(Application.StartupPath, "temp"));
 					}
 
 					// Image.FromFile keeps the source drawing file locked for as long as the image
 					// is alive.
-					this.pbDrawing.Image = Image.FromFile(Application.StartupPath + "\\Drawings\\" + text);
+					this.pbDrawing.Image = Image.FromFile(Path.Combine(Application.StartupPath, "Drawings", text));
 
 					if (Convert.ToInt32(this.sValveModelID) != 11 && Convert.ToInt32(this.sValveModelID) != 12)
 					{
@@ -113,7 +113,7 @@ namespace SmartSelect
 					// Saved only after every stamp is drawn, so the file in temp carries the
 					// dimensions, weight and labels.
 					Image image = this.pbDrawing.Image;
-					image.Save(Application.StartupPath + "\\temp\\" + this.sSrcImgName + "_WithDim.jpg");
+					image.Save(Path.Combine(Application.StartupPath, "temp", this.sSrcImgName + "_WithDim.jpg"));
 					this.pbDrawing.Image = image;
 					image = null;
 				}

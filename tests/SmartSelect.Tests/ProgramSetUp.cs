@@ -26,6 +26,11 @@ namespace SmartSelect.Tests
             if (!Directory.Exists(sImages))
                 foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, "SpecSheet_Images")))
                     File.Copy(sFile, Path.Combine(Directory.CreateDirectory(sImages).FullName, Path.GetFileName(sFile)));
+            // The drawing page shows its pictures from there too.
+            string sDrawings = Path.Combine(System.Windows.Forms.Application.StartupPath, "Drawings");
+            if (!Directory.Exists(sDrawings))
+                foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, "Drawings")))
+                    File.Copy(sFile, Path.Combine(Directory.CreateDirectory(sDrawings).FullName, Path.GetFileName(sFile)));
             Directory.CreateDirectory("/QUAMEVANDefault");
             if (bFreshDefaults || !File.Exists("/QUAMEVANDefault/Defaults.lib"))
                 File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib", true);
