@@ -8,15 +8,16 @@ using Xunit;
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// A Garverex valve (brand 5, model 22 Type Cage Ball, 3 in) sized as in ConfigurationPageTests,
-    /// whose actuator page (frmGarverexActuator) the main window's actuator command opens.
+    /// A Garverex valve (brand 5, model 22 Type Cage Ball, 3 in) sized as in ConfigurationPageTests
+    /// and chosen on the sizing page, whose actuator page (frmGarverexActuator) the main window's
+    /// actuator command opens.
     /// </summary>
     [Collection("Garverex actuator page")]
     public class GarverexActuatorPageTests : IClassFixture<ConfigurationFixture>
     {
         private readonly ConfigurationFixture fx;
         private static ConfigurationFixture sized;
-        private static List<string> setUpDialogs;
+        private static List<string> setUpDialogs, lstModels;
 
         public GarverexActuatorPageTests(ConfigurationFixture fx)
         {
@@ -26,13 +27,12 @@ namespace SmartSelect.Tests
                 sized = fx;
                 setUpDialogs = UiRunner.Run(() =>
                 {
-                    // The sized valve, then Garverex's model chosen in its place.
+                    // The sized valve, then Garverex's brand and model chosen on the sizing page.
                     ConfigurationPageTests.SizeAndChooseAeroflow();
-                    ConfigurationFixture.G.G_iBrandID = 5;
-                    DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];
-                    r["ProductBrand"] = 5;
-                    r["ValveModel"] = 22;
-                    ConfigurationFixture.Call(ConfigurationFixture.Obj("objfrmSizingSelection"), "LoadModelAttributes", 22);
+                    object f = ConfigurationFixture.Obj("objfrmSizingSelection");
+                    Combo(f, "cboBrand").SelectedValue = 5;
+                    lstModels = Enumerable.Range(0, Combo(f, "ComboBox1").ListCount).Select(i => Combo(f, "ComboBox1").GetItemText(i, 0)).ToList();
+                    Combo(f, "ComboBox1").SelectedValue = 22;
                     ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
                 });
             }
@@ -49,6 +49,7 @@ namespace SmartSelect.Tests
         public void GarverexPageSavesTheChosenActuator()
         {
             Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
+            Assert.Equal(new[] { "Initial Calculation", "Type Cage Ball", "Type Uni Cage", "Type Rotary Ball" }, lstModels);
             int iFailPositions = 0, iSignals = 0;
             string[] shown = null;
             var dialogs = UiRunner.Run(() =>
