@@ -257,7 +257,7 @@ CREATE TABLE "ActFailPosition_L" (
 );
 
 CREATE TABLE "ActFailPosition_Ref" (
-  "ActFailPosition" INTEGER,
+  "ActFailPosition" TEXT,
   "ActFailPositionId" INTEGER,
   "Rank" INTEGER,
   "RTKRank" INTEGER,
@@ -770,7 +770,8 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (204, 'PressController_Mounting', 'PressController_MountingID', 'PressController_Mounting_Ref', 'PressController Mounting', 'resPressController_Mounting'),
   (205, 'PressController_Options', 'PressController_OptionsID', 'PressController_Options_Ref', 'PressController Options', 'resPressController_Options'),
   (206, 'PressController_Output', 'PressController_OutputID', 'PressController_Output_Ref', 'PressController Output', 'resPressController_Output'),
-  (63, 'ActTypeID', 'ActTypeID', 'ActType_Ref', 'Actuator Type', 'resActType'),
+  (63, 'ActType', 'ActTypeID', 'ActType_Ref', 'Actuator Type', 'resActType'),
+  (64, 'ActSize', 'ActSizeId', 'ActSize_Ref', 'Actuator Size', 'resActSize'),
   (157, 'BrandId', 'BrandId', 'Brands_Ref', 'Brand', 'resBrand'),
   (188, 'OrificeArea', 'OrificeAreaID', 'OrificeArea_Ref', 'OrificeArea', 'resOrificeArea'),
   (189, 'InletxOutletSizes', 'InletxOutletSizesID', 'InletxOutletSizes_Ref', 'InletxOutletSizes', 'resInletxOutletSizes'),
@@ -997,17 +998,49 @@ CREATE TABLE "DwgDim" (
   "ValveModelId" INTEGER
 );
 
+-- Dimension tables, one per dimension letter (DwgDim<letter>_L): the value in inches and mm for the
+-- attributes the dimension depends on (dwgDimDependency); A is Aeroflow's face to face, C its height
+CREATE TABLE "DwgDimA_L" (
+  "ValveModelId" INTEGER,
+  "ValveSizeID" INTEGER,
+  "RatingID" INTEGER,
+  "Ain" TEXT,
+  "Amm" TEXT,
+  "Schedule_Applicable" BIT
+);
+INSERT INTO "DwgDimA_L" ("ValveModelId", "ValveSizeID", "RatingID", "Ain", "Amm", "Schedule_Applicable") VALUES
+  (1, 103, 101, '10.00', '254', 0),
+  (1, 104, 101, '11.75', '298', 0),
+  (1, 104, 102, '12.50', '318', 0);
+
+CREATE TABLE "DwgDimC_L" (
+  "ValveModelId" INTEGER,
+  "ValveSizeID" INTEGER,
+  "Cin" TEXT,
+  "Cmm" TEXT
+);
+INSERT INTO "DwgDimC_L" ("ValveModelId", "ValveSizeID", "Cin", "Cmm") VALUES
+  (1, 103, '21.50', '546'),
+  (1, 104, '24.25', '616');
+
 CREATE TABLE "dwgDimDependency" (
   "CheckGroup" BIT,
   "DwgDimDepAttr" INTEGER,
   "dwgdimid" INTEGER
 );
+INSERT INTO "dwgDimDependency" ("dwgdimid", "DwgDimDepAttr", "CheckGroup") VALUES
+  (1, 6, 0),
+  (1, 2, 0),
+  (3, 6, 0);
 
 CREATE TABLE "DwgDimension_Ref" (
   "Dimesion" TEXT,
   "DwgDimid" INTEGER,
   "ValveModelid" INTEGER
 );
+INSERT INTO "DwgDimension_Ref" ("DwgDimid", "Dimesion", "ValveModelid") VALUES
+  (1, 'A', 1),
+  (3, 'C', 1);
 
 CREATE TABLE "DwgDimPositions" (
   "DwgDimid" INTEGER,
@@ -1016,6 +1049,9 @@ CREATE TABLE "DwgDimPositions" (
   "Position_Y" TEXT,
   "ValveModelid" INTEGER
 );
+INSERT INTO "DwgDimPositions" ("DwgDimid", "fileid", "Position_X", "Position_Y", "ValveModelid") VALUES
+  (1, 1, '230', '610', 1),
+  (3, 1, '20', '330', 1);
 
 CREATE TABLE "DwgFileName_Ref" (
   "FileID" INTEGER,
@@ -1044,8 +1080,9 @@ CREATE TABLE "DwgFileSelection" (
   "OutletConnectionTypeId" INTEGER,
   "ValveTypeId" INTEGER
 );
-INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "ValveTypeId", "EndConnectionId", "IsActuator", "ActHODReqID") VALUES
-  (1, 1, 101, 101, 0, -1);
+-- Aeroflow's globe drawing with no actuator or with each of its actuator types, flanged or butt-welded ends
+INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "ValveTypeId", "EndConnectionId", "IsActuator", "ActHODReqID", "ActTypeID", "OutletConnectionTypeId")
+  SELECT 1, 1, 101, 101, a.column1, -1, a.column2, c.column1 FROM (VALUES (0, -1), (-1, 1), (-1, 4), (-1, 5), (-1, 6)) AS a, (VALUES (101), (103)) AS c;
 
 CREATE TABLE "DwgWeight" (
   "ValveModelId" INTEGER,
@@ -2429,9 +2466,9 @@ INSERT INTO "ValveModel_Ref" ("ValveModelID", "ValveModel", "CompanyID", "Produc
   (19, 'HS 1000', 7, 107, -20, 750, 0, 19, 0, 'HS 1000', 1),
   (20, 'HS 1500', 7, 107, -20, 750, 0, 20, 0, 'HS 1500', 1),
   (21, 'HS 2500', 7, 107, -20, 1000, 0, 21, 0, 'HS 2500', 1),
-  (22, 'Type Cage Ball', 4, 101, -20, 650, 1000, 22, 1, 'Type Cage Ball', 1),
-  (23, 'Type Uni Cage', 4, 101, -20, 650, 1000, 23, 1, 'Type Uni Cage', 1),
-  (24, 'Type Rotary Ball', 4, 101, -20, 650, 2000, 24, 1, 'Type Rotary Ball', 1),
+  (22, 'Type Cage Ball', 5, 101, -20, 650, 1000, 22, 1, 'Type Cage Ball', 1),
+  (23, 'Type Uni Cage', 5, 101, -20, 650, 1000, 23, 1, 'Type Uni Cage', 1),
+  (24, 'Type Rotary Ball', 5, 101, -20, 650, 2000, 24, 1, 'Type Rotary Ball', 1),
   (25, 'QUAMEVAN 3100', 6, 101, -50, 1000, 1500, 25, 1, 'QUAMEVAN 3100', 1),
   (26, 'MV5200 Two Way General Purpose', 3, 101, -50, 800, 1200, 26, 15, 'MV5200 Two Way General Purpose', 1),
   (27, 'MV5200 QCS Design', 3, 101, -50, 800, 1200, 27, 15, 'MV5200 QCS Design', 1);
@@ -3688,5 +3725,31 @@ INSERT INTO "Actuator_L" ("ValveModelID", "ActTypeID", "ActSizeID", "ActSpringNo
   SELECT m.ValveModelID, 1, a.column1, 1, f.column1, 39, 1, 1, s."ValveSizeID", -1, '101,102,103,104,110', -1, -1, 1500, 3, 15, 3, 3, 15, 12, a.column2, a.column2 * 12, a.column2 * 3, -1, 'SD' || a.column1
   FROM ValveModel_Ref m, "valvesize_Ref" s, (VALUES (30, 46.0), (31, 69.0), (32, 105.0)) AS a, (VALUES (1), (2)) AS f
   WHERE m.ProductTypeId = 101;
+
+-- Garverex (brand 5) valves 22-24 and the actuator page frmGarverexActuator fills for them: its
+-- own types (after ActType_L above, so other models keep their list) and the options of each list
+INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMallard", "ActTypeMallardPrintDesc", "Rank", "PRIVEVIORank", "QUAMEVANRank", "GarverexRank") VALUES
+  (17, 'Pneumatic Spring Return', 17, 'Pneumatic Spring Return', 'Pneumatic Spring Return', 17, 17, 17, 1),
+  (18, 'Pneumatic Double Acting', 18, 'Pneumatic Double Acting', 'Pneumatic Double Acting', 18, 18, 18, 2),
+  (19, 'Hydraulic', 19, 'Hydraulic', 'Hydraulic', 19, 19, 19, 3),
+  (20, 'Electro-Hydraulic', 20, 'Electro-Hydraulic', 'Electro-Hydraulic', 20, 20, 20, 4),
+  (21, 'Manual Gear', 21, 'Manual Gear', 'Manual Gear', 21, 21, 21, 6);
+DELETE FROM "ActType_L" WHERE "ValveModelid" IN (22, 23, 24);
+INSERT INTO "ActType_L" ("ValveModelid", "ActTypeid", "ActMakeID", "PackingId")
+  SELECT m.ValveModelID, t.ActTypeID, 1, NULL FROM ValveModel_Ref m, "ActType_Ref" t WHERE m.CompanyID = 5 AND t.ActTypeID IN (0, 6, 17, 18, 19, 20, 21);
+INSERT INTO "ActAction_Ref" ("ActActionID", "ActAction", "ActTypeId", "Ranking") VALUES
+  (11, 'Reverse Acting', 17, 1), (12, 'Direct Acting', 17, 2), (13, 'Double Acting', 18, 1), (14, 'Double Acting', 19, 1),
+  (15, 'Double Acting', 20, 1), (16, 'Not Applicable', 6, 1);
+INSERT INTO "ActFailPosition_L" ("ActFailPositionId", "ActTypeId", "ValveModelId", "FlowDirection", "ActActionID")
+  SELECT f.column1, t.column1, m.ValveModelID, -1, -1 FROM ValveModel_Ref m, (VALUES (1), (2), (4)) AS f, (VALUES (6), (17), (18), (19), (20)) AS t WHERE m.CompanyID = 5;
+INSERT INTO "ActIncrInputSignal_Ref" ("ActIncrInputSignalId", "ActIncrInputSignal", "ActFailPositionId", "ValveModelId", "Rank")
+  SELECT s.column1, s.column2, f.column1, m.ValveModelID, s.column1 FROM ValveModel_Ref m, (VALUES (1), (2), (4)) AS f, (VALUES (1, 'No'), (2, 'Yes')) AS s WHERE m.CompanyID = 5;
+INSERT INTO "ActMechanism_Ref" ("ActMechanismID", "ActMechanism", "Rank") VALUES (1, 'Scotch Yoke', 1), (2, 'Rack and Pinion', 2);
+INSERT INTO "ActElectricPower_Ref" ("ElectricPowerID", "ElectricPower", "Rank") VALUES (101, '24 V DC', 1), (102, '110 V AC', 2), (110, 'Other', 3);
+INSERT INTO "ActManualOverRide_Ref" ("ManualOverRideID", "ManualOverRide", "Rank") VALUES (1, 'No', 1), (2, 'Yes', 2);
+INSERT INTO "ActExtendedStem_Ref" ("ExtendedStemID", "ExtendedStem", "BonnetTypeID", "Rank") VALUES (101, 'No', -1, 1), (102, 'Yes', -1, 2);
+INSERT INTO "ActEmergencySeatSealInjection_Ref" ("EmergencySeatSealInjectionID", "EmergencySeatSealInjection", "Rank") VALUES (1, 'No', 1), (2, 'Yes', 2);
+INSERT INTO "ActEmergencyStemSealInjection_Ref" ("EmergencyStemSealInjectionID", "EmergencyStemSealInjection", "Rank") VALUES (1, 'No', 1), (2, 'Yes', 2);
+INSERT INTO "ActValveStemAntiBlowOut_Ref" ("ValveStemAntiBlowOutID", "ValveStemAntiBlowOut", "Rank") VALUES (1, 'No', 1), (2, 'Yes', 2);
 
 COMMIT;
