@@ -178,6 +178,7 @@ INSERT INTO "FactoryNotes_L" ("library_fnid", "ValveModelid") VALUES
   (1, 2),
   (1, 5),
   (1, 9),
+  (1, 10),
   (1, 25),
   (1, 26),
   (1, 27),

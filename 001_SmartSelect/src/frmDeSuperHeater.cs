@@ -77,6 +77,11 @@ namespace SmartSelect
         public C1Combo cboDSH2;
         public C1Combo cboDSH3;
         public C1Combo cboDSH4;
+        public C1Combo cboDSHSteamInSize;
+        public C1Combo cboDSHSteamInSch;
+        public C1Combo cboDSHSteamOutSize;
+        public C1Combo cboDSHSteamOutSch;
+        public C1Combo cboDSHPipeMatl;
         public TextBox txtDSHOtherPipeInSize;
         public TextBox txtDSHOtherPipeInSch;
         public TextBox txtDSHOtherPipeOutSize;
@@ -106,7 +111,7 @@ namespace SmartSelect
             ClientSize = new Size(1000, 640);
             AutoScroll = true;
 
-            docTabDSHSelection = new C1DockingTab { Name = "docTabDSHSelection", Dock = DockStyle.Top, Height = 175 };
+            docTabDSHSelection = new C1DockingTab { Name = "docTabDSHSelection", Dock = DockStyle.Top, Height = 200 };
             docTabPageDSHSelection = new C1DockingTabPage { Name = "docTabPageDSHSelection", Text = "Desuperheater Selection" };
             docTabDSHSelection.Controls.Add(docTabPageDSHSelection);
             pnlDSHSelection = new Panel { Name = "pnlDSHSelection", Dock = DockStyle.Fill, AutoScroll = true };
@@ -135,7 +140,7 @@ namespace SmartSelect
             txtOrderCode.ReadOnly = true;
             cboDSHApplication = AddSelectionCombo("cboDSHApplication", "Application", 0, 3);
             cboDSH1 = AddSelectionCombo("cboDSH1", "Model", 0, 4);
-            cboDSH2 = AddSelectionCombo("cboDSH2", "Size", 0, 5);
+            cboDSH2 = AddSelectionCombo("cboDSH2", "Stub size", 0, 5);
             cboDSH3 = AddSelectionCombo("cboDSH3", "Rating", 1, 0);
             cboDSH4 = AddSelectionCombo("cboDSH4", "End connection", 1, 1);
             txtDSHOtherPipeInSize = AddSelectionText("txtDSHOtherPipeInSize", "Steam pipe in size (other)", 1, 2);
@@ -144,6 +149,12 @@ namespace SmartSelect
             txtDSHOtherPipeOutSch = AddSelectionText("txtDSHOtherPipeOutSch", "Steam pipe out sch. (other)", 1, 5);
             txtDSHSWOtherPipeInSize = AddSelectionText("txtDSHSWOtherPipeInSize", "Water pipe in size (other)", 2, 0);
             txtDSHSWOtherPipeInSch = AddSelectionText("txtDSHSWOtherPipeInSch", "Water pipe in sch. (other)", 2, 1);
+            // The steam pipes and their material, which the drawing and the specification sheet read.
+            cboDSHSteamInSize = AddSelectionCombo("cboDSHSteamInSize", "Steam pipe in size", 2, 2);
+            cboDSHSteamInSch = AddSelectionCombo("cboDSHSteamInSch", "Steam pipe in sch.", 2, 3);
+            cboDSHSteamOutSize = AddSelectionCombo("cboDSHSteamOutSize", "Steam pipe out size", 2, 4);
+            cboDSHSteamOutSch = AddSelectionCombo("cboDSHSteamOutSch", "Steam pipe out sch.", 2, 5);
+            cboDSHPipeMatl = AddSelectionCombo("cboDSHPipeMatl", "Pipe material", 2, 6);
             cboDSHApplication.DropDownStyle = ComboBoxStyle.DropDown;
 
             // Service condition grid: header labels, units, inputs, Calculate, results.
@@ -179,6 +190,7 @@ namespace SmartSelect
                 AddGridRow(sResultRows[r, 0], sResultRows[r, 1], iLeft, iTop, iWidth, true);
 
             foreach (Control ctrl in new Control[] { txtDSHDescription, txtDSHTag, cboDSHApplication, cboDSH1, cboDSH2, cboDSH3, cboDSH4,
+                cboDSHSteamInSize, cboDSHSteamInSch, cboDSHSteamOutSize, cboDSHSteamOutSch, cboDSHPipeMatl,
                 txtDSHOtherPipeInSize, txtDSHOtherPipeInSch, txtDSHOtherPipeOutSize, txtDSHOtherPipeOutSch, txtDSHSWOtherPipeInSize, txtDSHSWOtherPipeInSch })
             {
                 ctrl.TextChanged += new EventHandler(Selection_TextChanged);
@@ -532,9 +544,14 @@ namespace SmartSelect
                 txtOrderCode.Text = HttpUtility.HtmlDecode(Convert.ToString(GetCell(sSel, "OrderCode"))).Replace("''", "'");
                 cboDSHApplication.Text = Convert.ToString(GetCell(sSel, "CustomApplication"));
                 SelectValue(cboDSH1, GetCell(sSel, "ValveModel"));
-                SelectValue(cboDSH2, GetCell(sSel, "ValveSize"));
+                SelectValue(cboDSH2, GetCell(sSel, "StubSize"));
                 SelectValue(cboDSH3, GetCell(sSel, "Rating"));
                 SelectValue(cboDSH4, GetCell(sSel, "EndConnection"));
+                SelectValue(cboDSHSteamInSize, GetCell(sSel, "SteamInSize"));
+                SelectValue(cboDSHSteamInSch, GetCell(sSel, "SteamInSch"));
+                SelectValue(cboDSHSteamOutSize, GetCell(sSel, "SteamOutSize"));
+                SelectValue(cboDSHSteamOutSch, GetCell(sSel, "SteamOutSch"));
+                SelectValue(cboDSHPipeMatl, GetCell(sSel, "SteamInMatl"));
                 txtDSHOtherPipeInSize.Text = Convert.ToString(GetCell(sSel, "CustomPipeInSize"));
                 txtDSHOtherPipeInSch.Text = Convert.ToString(GetCell(sSel, "CustomPipeInSch"));
                 txtDSHOtherPipeOutSize.Text = Convert.ToString(GetCell(sSel, "CustomPipeOutSize"));
@@ -599,9 +616,14 @@ namespace SmartSelect
             SetCell(sSel, "CustomApplication", cboDSHApplication.Text);
             SetCell(sSel, "ValveModel", cboDSH1.SelectedValue ?? DBNull.Value);
             SetCell(sSel, "Model", cboDSH1.SelectedValue ?? DBNull.Value);
-            SetCell(sSel, "ValveSize", cboDSH2.SelectedValue ?? DBNull.Value);
+            SetCell(sSel, "StubSize", cboDSH2.SelectedValue ?? DBNull.Value);
             SetCell(sSel, "Rating", cboDSH3.SelectedValue ?? DBNull.Value);
             SetCell(sSel, "EndConnection", cboDSH4.SelectedValue ?? DBNull.Value);
+            SetCell(sSel, "SteamInSize", cboDSHSteamInSize.SelectedValue ?? DBNull.Value);
+            SetCell(sSel, "SteamInSch", cboDSHSteamInSch.SelectedValue ?? DBNull.Value);
+            SetCell(sSel, "SteamOutSize", cboDSHSteamOutSize.SelectedValue ?? DBNull.Value);
+            SetCell(sSel, "SteamOutSch", cboDSHSteamOutSch.SelectedValue ?? DBNull.Value);
+            SetCell(sSel, "SteamInMatl", cboDSHPipeMatl.SelectedValue ?? DBNull.Value);
             SetCell(sSel, "CustomPipeInSize", txtDSHOtherPipeInSize.Text);
             SetCell(sSel, "CustomPipeInSch", txtDSHOtherPipeInSch.Text);
             SetCell(sSel, "CustomPipeOutSize", txtDSHOtherPipeOutSize.Text);
@@ -614,7 +636,8 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Model, size, rating and end connection lists from the input database (filled once).
+        /// Model, size, rating, end connection, steam pipe and pipe material lists from the input
+        /// database (filled once).
         /// </summary>
         private void FillSelectionCombos()
         {
@@ -624,6 +647,11 @@ namespace SmartSelect
             BindCombo(cboDSH2, "SELECT ValveSize, ValveSizeID FROM valvesize_Ref WHERE languageid = 1 ORDER BY Rank", "ValveSize", "ValveSizeID");
             BindCombo(cboDSH3, "SELECT Rating, RatingID FROM Rating_Ref WHERE languageid = 1 ORDER BY Rank", "Rating", "RatingID");
             BindCombo(cboDSH4, "SELECT EndConnection, EndConnectionID FROM EndConnection_Ref", "EndConnection", "EndConnectionID");
+            BindCombo(cboDSHSteamInSize, "SELECT ValveSize, ValveSizeID FROM valvesize_Ref WHERE languageid = 1 ORDER BY Rank", "ValveSize", "ValveSizeID");
+            BindCombo(cboDSHSteamInSch, "SELECT Schedule, ScheduleID FROM PipeSchedule_Ref", "Schedule", "ScheduleID");
+            BindCombo(cboDSHSteamOutSize, "SELECT ValveSize, ValveSizeID FROM valvesize_Ref WHERE languageid = 1 ORDER BY Rank", "ValveSize", "ValveSizeID");
+            BindCombo(cboDSHSteamOutSch, "SELECT Schedule, ScheduleID FROM PipeSchedule_Ref", "Schedule", "ScheduleID");
+            BindCombo(cboDSHPipeMatl, "SELECT PipeMaterial, PipeMaterialID FROM PipeMaterial_Ref", "PipeMaterial", "PipeMaterialID");
         }
 
         private static void BindCombo(C1Combo cbo, string sSql, string sDisplay, string sValue)

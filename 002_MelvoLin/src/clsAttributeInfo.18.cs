@@ -21,9 +21,8 @@ namespace MelvoLin
 
                 // The two ids are ints, so concatenating them yields plain digits. Revision is
                 // always inserted as 0. The five Recommendation columns get fixed literal text,
-                // not parameters. Every @name placeholder here must have a parameter of the same
-                // name added below; if one is missing, execution fails and the method returns
-                // false.
+                // not parameters. Every @name placeholder here gets its parameter below, in the
+                // placeholders' order.
                 sql = "INSERT INTO DSHSERVICECONDITION " +
                     "(LineIndexId," +
                     "Lineid," +
@@ -210,22 +209,27 @@ namespace MelvoLin
                 // added here.
                 cmd.Parameters.Clear();
 
-                // A NULL column in the row gives DBNull, whose ToString() is an empty string, so
-                // it is stored as NULL too.
-                foreach (string sColumn in sNumericColumns)
-                    AddDshParameter("@" + sColumn, drServiceCondition[sColumn].ToString().Trim() == string.Empty ? (object)DBNull.Value : drServiceCondition[sColumn].ToString());
-
-                foreach (string sColumn in sRequiredCvColumns)
-                    AddDshParameter("@" + sColumn, (drServiceCondition[sColumn].ToString().Trim() == string.Empty || drServiceCondition[sColumn].ToString().Trim() == "NaN") ? (object)DBNull.Value : drServiceCondition[sColumn].ToString());
-
-                // Trim() keeps padding out of the stored text. A NULL source value becomes an
-                // empty string here.
-                foreach (string sColumn in sTextColumns)
-                    AddDshParameter("@" + sColumn, drServiceCondition[sColumn].ToString().Trim());
-
-                // Only an exactly empty value, which also covers a NULL column, falls back to the
-                // global spray water default. A value made only of spaces is stored as it is.
-                AddDshParameter("@SprayWaterContingency", drServiceCondition["SprayWaterContingency"].ToString() == "" ? clsGlobalVariables.objclsGlobalVariables.G_sSprayWater : drServiceCondition["SprayWaterContingency"].ToString());
+                // Jet binds parameters by position, not by name, so they are added in the order
+                // their placeholders stand in the SQL text, each by its column's rule.
+                foreach (System.Text.RegularExpressions.Match mParam in System.Text.RegularExpressions.Regex.Matches(sql, @"@(\w+)"))
+                {
+                    string sColumn = mParam.Groups[1].Value;
+                    // A NULL column in the row gives DBNull, whose ToString() is an empty string,
+                    // so it is stored as NULL too.
+                    if (Array.IndexOf(sNumericColumns, sColumn) >= 0)
+                        AddDshParameter(mParam.Value, drServiceCondition[sColumn].ToString().Trim() == string.Empty ? (object)DBNull.Value : drServiceCondition[sColumn].ToString());
+                    else if (Array.IndexOf(sRequiredCvColumns, sColumn) >= 0)
+                        AddDshParameter(mParam.Value, (drServiceCondition[sColumn].ToString().Trim() == string.Empty || drServiceCondition[sColumn].ToString().Trim() == "NaN") ? (object)DBNull.Value : drServiceCondition[sColumn].ToString());
+                    // Trim() keeps padding out of the stored text. A NULL source value becomes an
+                    // empty string here.
+                    else if (Array.IndexOf(sTextColumns, sColumn) >= 0)
+                        AddDshParameter(mParam.Value, drServiceCondition[sColumn].ToString().Trim());
+                    // SprayWaterContingency: only an exactly empty value, which also covers a NULL
+                    // column, falls back to the global spray water default. A value made only of
+                    // spaces is stored as it is.
+                    else
+                        AddDshParameter(mParam.Value, drServiceCondition[sColumn].ToString() == "" ? clsGlobalVariables.objclsGlobalVariables.G_sSprayWater : drServiceCondition[sColumn].ToString());
+                }
 
                 cmd.CommandText = sql;
                 // Success means exactly one affected row. Any other count, including 0, is

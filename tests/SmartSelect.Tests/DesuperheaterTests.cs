@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using C1.Win.C1List;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// M15/M49 desuperheater items on the main window's new project, behind the registration gate: added
+    /// from the project's context menu, their page filled as a user fills it, then the page's and the
+    /// ribbon's commands. (The main window's fixture keeps every form on one UI thread: Mono waits for a
+    /// window's X events on the thread that made it, so a form hidden from another thread never returns.)
+    /// </summary>
+    [Collection("Start and main window: desuperheater")]
+    public class DesuperheaterTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public DesuperheaterTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static frmSmartSelectMain Main => MainWindowFixture.Main;
+        private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
+        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
+        private static frmDeSuperHeater Dsh => (frmDeSuperHeater)MainWindowFixture.Obj("objfrmDeSuperHeater");
+        private static TextBox Box(string sName) => (TextBox)Dsh.pnlDSHService.Controls[sName];
+        private static readonly string[] arrInputs = { "txtDSHSteamFlow", "txtDSHSteamPress", "txtDSHSteamTemp", "txtDSHOutletTemp", "txtDSHSWPress", "txtDSHSWTemp" };
+
+        /// <summary>"Add New Desuperheater" from the project's context menu; the project-information changes it asks about are not kept.</summary>
+        private List<string> AddDesuperheater() => fx.Run(() => MainWindowFixture.Call(Main, "cntmnuAddDSH_Click", null, EventArgs.Empty), null, DialogResult.No);
+
+        private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the changes"));
+
+        private static void Pick(C1Combo cbo, string sText)
+        {
+            int i = cbo.FindStringExact(sText);
+            Assert.True(i >= 0, cbo.Name + " lists " + sText);
+            cbo.SelectedIndex = i;
+        }
+
+        /// <summary>Units kg/h, bar a, deg C; condition i: steam flow, pressure, temperature, outlet temperature, water pressure and temperature.</summary>
+        private static void Condition(int i, params string[] arrValues)
+        {
+            Pick(Dsh.cboDSHFlowUOM, "kg/h");
+            Pick(Dsh.cboDSHPressUOM, "bar a");
+            Pick(Dsh.cboDSHTempUOM, "deg C");
+            for (int r = 0; r < arrInputs.Length; r++)
+                Box(arrInputs[r] + i).Text = arrValues[r];
+        }
+
+        /// <summary>
+        /// M15/M49: a new desuperheater calculates two cases by an enthalpy balance, spray = steam x (h1 - h2) / (h2 - hw):
+        /// 1000 kg/h at 10 bar a 300 C (h1 3051.7 kJ/kg) to 200 C (h2 2828.3) with water at 20 bar a 50 C (hw 211.1)
+        /// needs 1000 x 223.4 / 2617.2 = 85.37 kg/h; 800 kg/h at 280 C (h1 3008.7, cp 2.15 below 300 C) needs
+        /// 800 x 180.4 / 2617.2 = 55.14 kg/h. The Venturi model, its stub and steam pipes picked in the lists, it saves both
+        /// cases and its selection into the project file, opens again with them, and its drawing shows the selection.
+        /// </summary>
+        [Fact]
+        public void DesuperheaterCalculatesTwoCasesSavesReopensAndShowsItsDrawing()
+        {
+            List<string> lstDialogs = AddDesuperheater();
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Condition(1, "1000", "10", "300", "200", "20", "50");
+                Condition(2, "800", "10", "280", "200", "20", "50");
+                Dsh.btnDSHCalculate.PerformClick();
+                Pick(Dsh.cboDSH1, "Venturi DSH");
+                Pick(Dsh.cboDSH2, "1.5");
+                Pick(Dsh.cboDSHSteamInSize, "3");
+                Pick(Dsh.cboDSHSteamInSch, "40");
+                Pick(Dsh.cboDSHSteamOutSize, "3");
+                Pick(Dsh.cboDSHSteamOutSch, "40");
+                Pick(Dsh.cboDSHPipeMatl, "Carbon Steel");
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+
+            TreeNode tnItem = Tree.SelectedNode;
+            DataTable dtSel = fx.Rows("SELECT ValveModel, StubSize, SteamInSize, SteamInSch, SteamOutSize, SteamOutSch, SteamInMatl FROM DSHSELECTION WHERE LineIndexId = " + tnItem.Tag);
+            Assert.Equal("11|102|104|1|104|1|1", string.Join("|", dtSel.Rows[0].ItemArray));
+            DataRow drSC = fx.Rows("SELECT * FROM DSHSERVICECONDITION WHERE LineIndexId = " + tnItem.Tag).Rows[0];
+            Assert.Equal("kg/h|bar a|deg C|1000|800|300|280", string.Join("|", new[] { "SteamFlowRateUOM", "SteamInletPressUOM", "TempUOM", "MaxSteamInletFlowRate", "NormSteamInletFlowRate", "MaxSteamInletTemp", "NormSteamInletTemp" }.Select(s => drSC[s])));
+            Assert.InRange(Convert.ToDouble(drSC["MaxSprayWaterFlowRate"]), 85.35, 85.39);
+            Assert.InRange(Convert.ToDouble(drSC["NormSprayWaterFlowRate"]), 55.10, 55.20);
+
+            // Opened again: the project node, then the item.
+            lstDialogs = fx.Run(() => Tree.SelectedNode = Tree.Nodes[0], null, DialogResult.No);
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Equals(n.Tag, tnItem.Tag)), null, DialogResult.No));
+            Assert.Equal(new[] { "85.369", "55.154", "Venturi DSH", "1.5" }, new[] { Box("txtDSHSWFlow1").Text, Box("txtDSHSWFlow2").Text, Dsh.cboDSH1.Text, Dsh.cboDSH2.Text });
+
+            lstDialogs.AddRange(fx.Run(() => Command("mnuDSHDrawing").PerformClick(), null, DialogResult.No));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Form frmDrawing = (Form)MainWindowFixture.Obj("objfrmDrawing");
+            Assert.True(frmDrawing.Visible && frmDrawing.MdiParent == Main, "drawing shown");
+            Assert.Equal(new[] { "Venturi DSH", "1.5", "DN80 Sch. 40", "Carbon Steel" },
+                new[] { "lblValveSeries", "lblValveSize", "lblInPipeSizeSch", "lblBodyMatl" }.Select(s => MainWindowFixture.Field<Label>(frmDrawing, s).Text));
+        }
+
+        /// <summary>
+        /// M15: an outlet set temperature above the steam inlet temperature gets no spray water: the condition shows why, in
+        /// red, and the item cannot be saved before a calculation that works.
+        /// </summary>
+        [Fact]
+        public void DesuperheaterOutletAboveInletIsRefused()
+        {
+            int iSaved = fx.Rows("SELECT LineIndexId FROM DSHSELECTION").Rows.Count;
+            List<string> lstDialogs = AddDesuperheater();
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Condition(1, "1000", "10", "300", "320", "20", "50");
+                Dsh.btnDSHCalculate.PerformClick();
+            }));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal("Outlet set temperature must be below the steam inlet temperature", Box("txtDSHFlowCond1").Text);
+            Assert.Equal(Color.Red, Box("txtDSHFlowCond1").BackColor);
+            Assert.Equal("", Box("txtDSHSWFlow1").Text);
+
+            lstDialogs = fx.Run(() => Command("mnuSaveItems").PerformClick(), null, DialogResult.Yes);
+            Assert.Contains(lstDialogs, d => d.Contains("Please calculate before saving"));
+            Assert.Equal(iSaved, fx.Rows("SELECT LineIndexId FROM DSHSELECTION").Rows.Count);
+        }
+    }
+}
