@@ -431,12 +431,13 @@ namespace SmartSelect
 				string text = string.Empty;
 				string text2 = string.Empty;
 				// Models 10, 11 and 12 take their sizes from the steam and stub attributes, and
-				// all other models use ValveSize.
+				// all other models use ValveSize. The stub size carries its unit (inch mark, or mm
+				// in metric), which the end connection below strips again.
 				if (piModelID == 12 || piModelID == 11 || piModelID == 10)
 				{
 					text = clsAttributeInfo.objAttributeInfo.GetAttributeInfo(this.sSelection, "int", "SteamInSize");
 					text2 = clsAttributeInfo.objAttributeInfo.GetAttributeInfo(this.sSelection, "int", "StubSize");
-					this.lblValveSize.Text = this.GetStubSize(Convert.ToInt16(text2));
+					this.lblValveSize.Text = this.sLengthUnitType.Equals("in") ? this.GetStubSize(Convert.ToInt16(text2)) + "\"" : this.GetValveSizeInMM(Convert.ToInt16(text2)) + " " + this.sLengthUnitType;
 				}
 				else
 				{

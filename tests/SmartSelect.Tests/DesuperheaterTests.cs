@@ -55,7 +55,7 @@ namespace SmartSelect.Tests
         /// M15/M49: a new desuperheater calculates two cases by an enthalpy balance, spray = steam x (h1 - h2) / (h2 - hw):
         /// 1000 kg/h at 10 bar a 300 C (h1 3051.7 kJ/kg) to 200 C (h2 2828.3) with water at 20 bar a 50 C (hw 211.1)
         /// needs 1000 x 223.4 / 2617.2 = 85.37 kg/h; 800 kg/h at 280 C (h1 3008.7, cp 2.15 below 300 C) needs
-        /// 800 x 180.4 / 2617.2 = 55.14 kg/h. The Venturi model, its stub and steam pipes picked in the lists, it saves both
+        /// 800 x 180.4 / 2617.2 = 55.14 kg/h. The Venturi model, its 2" stub and steam pipes picked in the lists, it saves both
         /// cases and its selection into the project file, opens again with them, and its drawing shows the selection.
         /// </summary>
         [Fact]
@@ -68,7 +68,7 @@ namespace SmartSelect.Tests
                 Condition(2, "800", "10", "280", "200", "20", "50");
                 Dsh.btnDSHCalculate.PerformClick();
                 Pick(Dsh.cboDSH1, "Venturi DSH");
-                Pick(Dsh.cboDSH2, "1.5");
+                Pick(Dsh.cboDSH2, "2");
                 Pick(Dsh.cboDSHSteamInSize, "3");
                 Pick(Dsh.cboDSHSteamInSch, "40");
                 Pick(Dsh.cboDSHSteamOutSize, "3");
@@ -80,7 +80,7 @@ namespace SmartSelect.Tests
 
             TreeNode tnItem = Tree.SelectedNode;
             DataTable dtSel = fx.Rows("SELECT ValveModel, StubSize, SteamInSize, SteamInSch, SteamOutSize, SteamOutSch, SteamInMatl FROM DSHSELECTION WHERE LineIndexId = " + tnItem.Tag);
-            Assert.Equal("11|102|104|1|104|1|1", string.Join("|", dtSel.Rows[0].ItemArray));
+            Assert.Equal("11|103|104|1|104|1|1", string.Join("|", dtSel.Rows[0].ItemArray));
             DataRow drSC = fx.Rows("SELECT * FROM DSHSERVICECONDITION WHERE LineIndexId = " + tnItem.Tag).Rows[0];
             Assert.Equal("kg/h|bar a|deg C|1000|800|300|280", string.Join("|", new[] { "SteamFlowRateUOM", "SteamInletPressUOM", "TempUOM", "MaxSteamInletFlowRate", "NormSteamInletFlowRate", "MaxSteamInletTemp", "NormSteamInletTemp" }.Select(s => drSC[s])));
             Assert.InRange(Convert.ToDouble(drSC["MaxSprayWaterFlowRate"]), 85.35, 85.39);
@@ -89,14 +89,15 @@ namespace SmartSelect.Tests
             // Opened again: the project node, then the item.
             lstDialogs = fx.Run(() => Tree.SelectedNode = Tree.Nodes[0], null, DialogResult.No);
             lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Equals(n.Tag, tnItem.Tag)), null, DialogResult.No));
-            Assert.Equal(new[] { "85.369", "55.154", "Venturi DSH", "1.5" }, new[] { Box("txtDSHSWFlow1").Text, Box("txtDSHSWFlow2").Text, Dsh.cboDSH1.Text, Dsh.cboDSH2.Text });
+            Assert.Equal(new[] { "85.369", "55.154", "Venturi DSH", "2" }, new[] { Box("txtDSHSWFlow1").Text, Box("txtDSHSWFlow2").Text, Dsh.cboDSH1.Text, Dsh.cboDSH2.Text });
 
             lstDialogs.AddRange(fx.Run(() => Command("mnuDSHDrawing").PerformClick(), null, DialogResult.No));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Form frmDrawing = (Form)MainWindowFixture.Obj("objfrmDrawing");
             Assert.True(frmDrawing.Visible && frmDrawing.MdiParent == Main, "drawing shown");
-            Assert.Equal(new[] { "Venturi DSH", "1.5", "DN80 Sch. 40", "Carbon Steel" },
-                new[] { "lblValveSeries", "lblValveSize", "lblInPipeSizeSch", "lblBodyMatl" }.Select(s => MainWindowFixture.Field<Label>(frmDrawing, s).Text));
+            // In mm (the item's units are not English): the 2" stub is 50 mm, DN50 at its end connection.
+            Assert.Equal(new[] { "Venturi DSH", "50 mm", "DN80 Sch. 40", "Carbon Steel", "DN50" },
+                new[] { "lblValveSeries", "lblValveSize", "lblInPipeSizeSch", "lblBodyMatl", "lblInletEndConn" }.Select(s => MainWindowFixture.Field<Label>(frmDrawing, s).Text.Trim()));
         }
 
         /// <summary>
