@@ -845,10 +845,10 @@ INSERT INTO "Brands_Ref" ("BrandId", "BrandName", "BrandDesc", "ProductTypeId", 
   (1, 'Vellatra Controls', 'Vellatra Controls', 101, 1),
   (2, 'Mallard', 'Mallard Control', 101, 2),
   (3, 'RTK', 'RTK', 101, 3),
-  (4, 'Mivazo', 'Mivazo', 101, 4),
+  (4, 'Hydroseal', 'Hydroseal', 101, 4),
   (5, 'Garverex', 'Garverex', 101, 5),
   (6, 'QUAMEVAN', 'QUAMEVAN', 101, 6),
-  (7, 'Hydroseal', 'Hydroseal', 107, 7),
+  (7, 'Mivazo', 'Mivazo', 101, 7),
   (100, 'Other', 'Other', 101, 100);
 
 CREATE TABLE "Brand_Currency_Ref" (
@@ -2424,12 +2424,12 @@ INSERT INTO "ValveModel_Ref" ("ValveModelID", "ValveModel", "CompanyID", "Produc
   (16, 'Continuous Blow Down', 2, 101, -20, 800, 100, 16, 1, 'Continuous Blow Down', 1),
   (17, 'Two Way General Purpose', 2, 101, -20, 650, 600, 17, 1, 'Two Way General Purpose', 1),
   (18, 'Three Way General Purpose', 2, 101, -20, 650, 600, 18, 1, 'Three Way General Purpose', 1),
-  (19, 'HS 1000', 7, 107, -20, 750, 0, 19, 0, 'HS 1000', 1),
-  (20, 'HS 1500', 7, 107, -20, 750, 0, 20, 0, 'HS 1500', 1),
-  (21, 'HS 2500', 7, 107, -20, 1000, 0, 21, 0, 'HS 2500', 1),
-  (22, 'Type Cage Ball', 4, 101, -20, 650, 1000, 22, 1, 'Type Cage Ball', 1),
-  (23, 'Type Uni Cage', 4, 101, -20, 650, 1000, 23, 1, 'Type Uni Cage', 1),
-  (24, 'Type Rotary Ball', 4, 101, -20, 650, 2000, 24, 1, 'Type Rotary Ball', 1),
+  (19, 'HS 1000', 4, 107, -20, 750, 0, 19, 0, 'HS 1000', 1),
+  (20, 'HS 1500', 4, 107, -20, 750, 0, 20, 0, 'HS 1500', 1),
+  (21, 'HS 2500', 4, 107, -20, 1000, 0, 21, 0, 'HS 2500', 1),
+  (22, 'Type Cage Ball', 7, 101, -20, 650, 1000, 22, 1, 'Type Cage Ball', 1),
+  (23, 'Type Uni Cage', 7, 101, -20, 650, 1000, 23, 1, 'Type Uni Cage', 1),
+  (24, 'Type Rotary Ball', 7, 101, -20, 650, 2000, 24, 1, 'Type Rotary Ball', 1),
   (25, 'QUAMEVAN 3100', 6, 101, -50, 1000, 1500, 25, 1, 'QUAMEVAN 3100', 1),
   (26, 'MV5200 Two Way General Purpose', 3, 101, -50, 800, 1200, 26, 15, 'MV5200 Two Way General Purpose', 1),
   (27, 'MV5200 QCS Design', 3, 101, -50, 800, 1200, 27, 15, 'MV5200 QCS Design', 1);
@@ -3643,7 +3643,7 @@ INSERT INTO "sizingdatalinks_c" ("sizingdata_id", "valvemodelid", "flowdirectid"
 
 INSERT INTO "SeatRingDia_L" ("SeatRingDiaID", "ValveModelID", "ValveSizeID", "trimSizeId") SELECT s."ValveSizeID", m.ValveModelID, s."ValveSizeID", -1 FROM "valvesize_Ref" s, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
-UPDATE "ValveModel_Ref" SET "MinSetOfPressure" = 15, "MaxSetOfPressure" = 1500, "MaxSteamSetOfPressure" = 1000, "MinOrificeArea" = 0.11, "MaxOrificeArea" = 0.503 WHERE "ProductTypeId" = 107;
+UPDATE "ValveModel_Ref" SET "MinSetOfPressure" = 15, "MaxSetOfPressure" = 1500, "MaxSteamSetOfPressure" = 1000, "MinOrificeArea" = 0.11, "MaxOrificeArea" = 26 WHERE "ProductTypeId" = 107;
 
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
   SELECT m.ValveModelID, c.column1, c.column2, c.column2, 0, -1, m.CompanyID FROM (VALUES (188, 1), (189, 2), (190, 3), (212, 4), (4, 5)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;

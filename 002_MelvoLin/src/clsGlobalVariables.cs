@@ -888,14 +888,14 @@ namespace MelvoLin
             With_Welded_End = 9024
         }
 
-        /// <summary>Brands_Ref ids: 1 Vellatra Controls, 6 QUAMEVAN, 7 Hydroseal, 100 Other. VS and FP are the price-book brands 1 and 2
+        /// <summary>Brands_Ref ids: 1 Vellatra Controls, 4 Hydroseal, 6 QUAMEVAN, 100 Other. VS and FP are the price-book brands 1 and 2
         /// (frmImport compares them with product brands "1" and "2"); VELANTIS and BIRON, whose projects' logos the upgrade moves to
         /// another brand, are price-book brands 8 and 9. Members valued 9001 and up have no known id; they match no stored row.</summary>
         public enum e_Brand
         {
             Leslie = 1,
             QUAMEVAN = 6,
-            KTERS = 7,
+            KTERS = 4,
             Other = 100,
             Av = 9001,
             BIRON = 9,

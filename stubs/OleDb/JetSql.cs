@@ -164,6 +164,9 @@ namespace JetOleDb
                     int n = lstItem.Count;
                     if (n >= 2 && n <= 3 && (lstItem[0].K == 'n' || lstItem[0].K == 's') && (n == 2 || lstItem[1].T.ToUpperInvariant() == "AS") && (lstItem[n - 1].K == 'w' || lstItem[n - 1].K == 'b'))
                         st.LiteralTypes[lstItem[n - 1].T.Trim('[', ']')] = lstItem[0].K == 's' ? typeof(string) : lstItem[0].T.Contains(".") ? typeof(double) : typeof(int);
+                    // CInt(...) / CLng(...) [AS] name: a whole number whatever the rows
+                    else if (n >= 4 && lstItem[0].K == 'w' && (lstItem[0].T.Equals("CInt", StringComparison.OrdinalIgnoreCase) || lstItem[0].T.Equals("CLng", StringComparison.OrdinalIgnoreCase)) && lstItem[1].T == "(" && lstItem[n - 2].T.ToUpperInvariant() == "AS")
+                        st.LiteralTypes[lstItem[n - 1].T.Trim('[', ']')] = typeof(int);
                     lstItem.Clear();
                     if (bEnd) return;
                 }
