@@ -775,7 +775,10 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (188, 'OrificeArea', 'OrificeAreaID', 'OrificeArea_Ref', 'OrificeArea', 'resOrificeArea'),
   (189, 'InletxOutletSizes', 'InletxOutletSizesID', 'InletxOutletSizes_Ref', 'InletxOutletSizes', 'resInletxOutletSizes'),
   (190, 'ValveAction', 'ValveActionID', 'ValveAction_Ref', 'ValveAction', 'resValveAction'),
-  (212, 'MaterialsOfConstruction', 'MaterialsOfConstructionID', 'MaterialsOfConstruction_Ref', 'MaterialsOfConstruction', 'resMaterialsOfConstruction');
+  (212, 'MaterialsOfConstruction', 'MaterialsOfConstructionID', 'MaterialsOfConstruction_Ref', 'MaterialsOfConstruction', 'resMaterialsOfConstruction'),
+  (213, 'EndConnectionFacingStyle', 'EndConnectionFacingStyleID', 'EndConnectionFacingStyle_Ref', 'End Connection Facing Style', 'resEndConnectionFacingStyle'),
+  (214, 'Body', 'BodyID', 'Body_Ref', 'Body', 'resBody'),
+  (215, 'Disc', 'DiscID', 'Disc_Ref', 'Disc', 'resDisc');
 INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName", "AttributeTableName", "AttributeDesc", "ResourceName") VALUES
   (301, 'PipeInSize', 'ValveSizeID', 'ValveSize_Ref', 'Pipe Inlet Size', 'resPipeInSize'),
   (302, 'PipeOutSize', 'ValveSizeID', 'ValveSize_Ref', 'Pipe Outlet Size', 'resPipeOutSize'),
@@ -1002,12 +1005,36 @@ CREATE TABLE "dwgDimDependency" (
   "DwgDimDepAttr" INTEGER,
   "dwgdimid" INTEGER
 );
+INSERT INTO "dwgDimDependency" ("CheckGroup", "DwgDimDepAttr", "dwgdimid") VALUES
+  (0, 189, 191);
+
+-- Relief valve dimension A (inlet centre to outlet face) by inlet x outlet size (InletxOutletSizes_Ref).
+CREATE TABLE "DwgDimA_L" (
+  "Ain" TEXT,
+  "Amm" TEXT,
+  "InletxOutletSizesID" INTEGER,
+  "ValveModelId" INTEGER
+);
+INSERT INTO "DwgDimA_L" ("Ain", "Amm", "InletxOutletSizesID", "ValveModelId") VALUES
+  ('4.50', '114', 101, 19),
+  ('4.88', '124', 102, 19),
+  ('5.50', '140', 103, 19),
+  ('4.50', '114', 101, 20),
+  ('4.88', '124', 102, 20),
+  ('5.50', '140', 103, 20),
+  ('4.50', '114', 101, 21),
+  ('4.88', '124', 102, 21),
+  ('5.50', '140', 103, 21);
 
 CREATE TABLE "DwgDimension_Ref" (
   "Dimesion" TEXT,
   "DwgDimid" INTEGER,
   "ValveModelid" INTEGER
 );
+INSERT INTO "DwgDimension_Ref" ("Dimesion", "DwgDimid", "ValveModelid") VALUES
+  ('A', 191, 19),
+  ('A', 191, 20),
+  ('A', 191, 21);
 
 CREATE TABLE "DwgDimPositions" (
   "DwgDimid" INTEGER,
@@ -1016,13 +1043,20 @@ CREATE TABLE "DwgDimPositions" (
   "Position_Y" TEXT,
   "ValveModelid" INTEGER
 );
+INSERT INTO "DwgDimPositions" ("DwgDimid", "fileid", "Position_X", "Position_Y", "ValveModelid") VALUES
+  (191, 2, '300', '520', 19),
+  (191, 3, '300', '520', 20),
+  (191, 4, '300', '520', 21);
 
 CREATE TABLE "DwgFileName_Ref" (
   "FileID" INTEGER,
   "FileName" TEXT
 );
 INSERT INTO "DwgFileName_Ref" ("FileID", "FileName") VALUES
-  (1, 'AeroflowGlobe');
+  (1, 'AeroflowGlobe'),
+  (2, 'HS1000'),
+  (3, 'HS1500'),
+  (4, 'HS2500');
 
 CREATE TABLE "DwgFileSelection" (
   "ActHODReqID" INTEGER,
@@ -1046,6 +1080,10 @@ CREATE TABLE "DwgFileSelection" (
 );
 INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "ValveTypeId", "EndConnectionId", "IsActuator", "ActHODReqID") VALUES
   (1, 1, 101, 101, 0, -1);
+INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "EndConnectionFacingStyleID", "ValveActionID") VALUES
+  (2, 19, -1, -1),
+  (3, 20, -1, -1),
+  (4, 21, -1, -1);
 
 CREATE TABLE "DwgWeight" (
   "ValveModelId" INTEGER,
@@ -1080,8 +1118,15 @@ INSERT INTO "electconn_ref" ("elec_conn_id", "elec_conn", "language_id") VALUES
 
 CREATE TABLE "EndConnectionFacingStyle_Ref" (
   "EndConnectionFacingStyle" TEXT,
-  "EndConnectionFacingStyleID" INTEGER
+  "EndConnectionFacingStyleID" INTEGER,
+  "EndConnectionFacingStylePrintDesc" TEXT,
+  "languageid" INTEGER,
+  "Rank" INTEGER
 );
+INSERT INTO "EndConnectionFacingStyle_Ref" ("EndConnectionFacingStyleID", "EndConnectionFacingStyle", "EndConnectionFacingStylePrintDesc", "languageid", "Rank") VALUES
+  (101, 'Screwed', 'Screwed', 1, 1),
+  (102, 'Raised Face', 'Raised Face', 1, 2),
+  (103, 'Ring Type Joint', 'Ring Type Joint', 1, 3);
 
 CREATE TABLE "EndConnection_L" (
   "EndConnectionFacingStyleID" INTEGER,
@@ -1453,7 +1498,47 @@ INSERT INTO "MaterialPressureRating" ("GroupName", "TempF", "ANSI150", "ANSI300"
 
 CREATE TABLE "MaterialsMaster_Ref" (
   "MaterialsMasterID" INTEGER,
-  "MaterialsMasterPrintDisc" TEXT
+  "MaterialsMasterPrintDisc" TEXT,
+  "MaterialsMaster" TEXT
+);
+INSERT INTO "MaterialsMaster_Ref" ("MaterialsMasterID", "MaterialsMaster", "MaterialsMasterPrintDisc") VALUES
+  (1, 'A216 WCB', 'ASME SA216 WCB'),
+  (2, 'A351 CF8M', 'ASME SA351 CF8M'),
+  (3, '316 SS', '316 Stainless Steel'),
+  (4, '316 SS / Stellite', '316 Stainless Steel, Stellite 6 faced');
+
+-- Relief valve body and disc materials (the materials page): each a MaterialsMaster_Ref id, listed per model
+-- and materials of construction in their _L tables.
+CREATE TABLE "Body_Ref" (
+  "Body" INTEGER,
+  "BodyID" INTEGER,
+  "languageid" INTEGER,
+  "Rank" INTEGER
+);
+INSERT INTO "Body_Ref" ("BodyID", "Body", "languageid", "Rank") VALUES
+  (101, 1, 1, 1),
+  (102, 2, 1, 2);
+
+CREATE TABLE "Body_L" (
+  "BodyID" INTEGER,
+  "MaterialsOfConstructionID" INTEGER,
+  "ValveModelID" INTEGER
+);
+
+CREATE TABLE "Disc_Ref" (
+  "Disc" INTEGER,
+  "DiscID" INTEGER,
+  "languageid" INTEGER,
+  "Rank" INTEGER
+);
+INSERT INTO "Disc_Ref" ("DiscID", "Disc", "languageid", "Rank") VALUES
+  (101, 3, 1, 1),
+  (102, 4, 1, 2);
+
+CREATE TABLE "Disc_L" (
+  "DiscID" INTEGER,
+  "MaterialsOfConstructionID" INTEGER,
+  "ValveModelID" INTEGER
 );
 
 CREATE TABLE "MaterialsOfConstruction_L" (
@@ -3646,9 +3731,18 @@ INSERT INTO "SeatRingDia_L" ("SeatRingDiaID", "ValveModelID", "ValveSizeID", "tr
 UPDATE "ValveModel_Ref" SET "MinSetOfPressure" = 15, "MaxSetOfPressure" = 1500, "MaxSteamSetOfPressure" = 1000, "MinOrificeArea" = 0.11, "MaxOrificeArea" = 26 WHERE "ProductTypeId" = 107;
 
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
-  SELECT m.ValveModelID, c.column1, c.column2, c.column2, 0, -1, m.CompanyID FROM (VALUES (188, 1), (189, 2), (190, 3), (212, 4), (4, 5)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+  SELECT m.ValveModelID, c.column1, c.column2, c.column2, 0, -1, m.CompanyID FROM (VALUES (188, 1), (189, 2), (190, 3), (212, 4), (4, 5), (213, 6)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
-INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT m.ValveModelID, c.column1, -1 FROM (VALUES (188), (189), (190), (212), (4)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT m.ValveModelID, c.column1, -1 FROM (VALUES (188), (189), (190), (212), (4), (213)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
+  SELECT m.ValveModelID, c.column1, c.column2, c.column2, 1, -1, m.CompanyID FROM (VALUES (214, 7), (215, 8)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT m.ValveModelID, c.column1, 212 FROM (VALUES (214), (215)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "Body_L" ("BodyID", "MaterialsOfConstructionID", "ValveModelID") SELECT c.column1, c.column2, m.ValveModelID FROM (VALUES (101, 101), (102, 102)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "Disc_L" ("DiscID", "MaterialsOfConstructionID", "ValveModelID") SELECT c.column1, -1, m.ValveModelID FROM (VALUES (101), (102)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT "ValveModelID", 188, "OrificeAreaID" FROM "OrificeArea_Ref";
 
@@ -3659,6 +3753,8 @@ INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SE
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 212, r."MaterialsOfConstructionID" FROM "MaterialsOfConstruction_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 4, r."EndConnectionID" FROM "EndConnection_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 213, r."EndConnectionFacingStyleID" FROM "EndConnectionFacingStyle_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
 INSERT INTO "Temperature" ("ValveModelid", "AttributeID", "AttributeValueid", "MinTemp", "MaxTemp")
   SELECT "valvemodelid", "AttributeID", "AttrValueid", -459, 1500 FROM "NondependentAttr" WHERE "valvemodelid" IN (SELECT "ValveModelID" FROM "ValveModel_Ref" WHERE "ProductTypeId" = 107);

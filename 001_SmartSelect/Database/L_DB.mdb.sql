@@ -55,8 +55,8 @@ CREATE TABLE "HydrosealSizingBasis_Ref" (
 );
 INSERT INTO "HydrosealSizingBasis_Ref" ("SizingBasisID", "SizingBasisDescription") VALUES
   (1, 'Blocked Outlet'),
-  (2, 'Fire Case'),
-  (3, 'Thermal Expansion');
+  (2, 'Thermal Expansion'),
+  (3, 'Fire Case');
 
 CREATE TABLE "HydrosealSizingStandard_Ref" (
   "StandardDescriprion" TEXT,

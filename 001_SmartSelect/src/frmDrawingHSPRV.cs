@@ -553,19 +553,19 @@ namespace SmartSelect
                 // The temp folder is rebuilt on every render, so it only ever holds the current
                 // drawing's "_WithDim.jpg" copy, which the zoom handler reloads. Any IO failure is
                 // swallowed and leaves the picture box empty.
-                if (Directory.Exists(Application.StartupPath + "\\temp"))
+                if (Directory.Exists(Path.Combine(Application.StartupPath, "temp")))
                 {
-                    Directory.Delete(Application.StartupPath + "\\temp", true);
+                    Directory.Delete(Path.Combine(Application.StartupPath, "temp"), true);
                 }
-                if (File.Exists(Application.StartupPath + "\\Drawings\\" + sStringFileName))
+                if (File.Exists(Path.Combine(Application.StartupPath, "Drawings", sStringFileName)))
                 {
-                    if (!Directory.Exists(Application.StartupPath + "\\temp"))
+                    if (!Directory.Exists(Path.Combine(Application.StartupPath, "temp")))
                     {
-                        Directory.CreateDirectory(Application.StartupPath + "\\temp");
+                        Directory.CreateDirectory(Path.Combine(Application.StartupPath, "temp"));
                     }
-                    pbDrawing.Image = Image.FromFile(Application.StartupPath + "\\Drawings\\" + sStringFileName);
+                    pbDrawing.Image = Image.FromFile(Path.Combine(Application.StartupPath, "Drawings", sStringFileName));
                     Image imgTemp = pbDrawing.Image;
-                    imgTemp.Save(Application.StartupPath + "\\temp\\" + sSrcImgName + "_WithDim.jpg");
+                    imgTemp.Save(Path.Combine(Application.StartupPath, "temp", sSrcImgName + "_WithDim.jpg"));
                     pbDrawing.Image = imgTemp;
                     imgTemp = null;
                 }
@@ -944,9 +944,9 @@ namespace SmartSelect
             
             if (bIsLoadingFirstTime == true)
             {
-                if (File.Exists(Application.StartupPath + "\\temp\\" + sSrcImgName + "_WithDim.jpg"))
+                if (File.Exists(Path.Combine(Application.StartupPath, "temp", sSrcImgName + "_WithDim.jpg")))
                 {
-                    imgSrc = Image.FromFile(Application.StartupPath + "\\temp\\" + sSrcImgName + "_WithDim.jpg");
+                    imgSrc = Image.FromFile(Path.Combine(Application.StartupPath, "temp", sSrcImgName + "_WithDim.jpg"));
                 }
 
                 pbDrawing.Image = imgSrc;
@@ -958,9 +958,9 @@ namespace SmartSelect
             {
                 RenderDrawing();
 
-                if (File.Exists(Application.StartupPath + "\\temp\\" + sSrcImgName + "_WithDim.jpg"))
+                if (File.Exists(Path.Combine(Application.StartupPath, "temp", sSrcImgName + "_WithDim.jpg")))
                 {
-                    imgSrc = Image.FromFile(Application.StartupPath + "\\temp\\" + sSrcImgName + "_WithDim.jpg");
+                    imgSrc = Image.FromFile(Path.Combine(Application.StartupPath, "temp", sSrcImgName + "_WithDim.jpg"));
                 }
 
                 pbDrawing.Image = imgSrc;

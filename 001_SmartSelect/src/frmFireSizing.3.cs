@@ -330,7 +330,7 @@ namespace SmartSelect
                 {
                     // Image.FromFile throws when the file is missing under Images next to the
                     // executable. The exception reaches the caller through the rethrow below.
-                    pbTankImage.Image = Image.FromFile(Application.StartupPath + "\\Images\\Hyd_Spherical.jpg");
+                    pbTankImage.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", "Hyd_Spherical.jpg"));
                 }
                 else if (cboTankShape.SelectedIndex == 1)
                 {
@@ -338,22 +338,22 @@ namespace SmartSelect
                     {
                         if (rdoFlatEnds.Checked)
                         {
-                            pbTankImage.Image = Image.FromFile(Application.StartupPath + "\\Images\\Hyd_HCwithflatends.jpg");
+                            pbTankImage.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", "Hyd_HCwithflatends.jpg"));
                         }
                         else if (rdoHemiSpericalends.Checked)
                         {
-                            pbTankImage.Image = Image.FromFile(Application.StartupPath + "\\Images\\Hyd_HCwithhemisphericalends.jpg");
+                            pbTankImage.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", "Hyd_HCwithhemisphericalends.jpg"));
                         }
                     }
                     else if (rdoVertical.Checked)
                     {
                         if (rdoFlatEnds.Checked)
                         {
-                            pbTankImage.Image = Image.FromFile(Application.StartupPath + "\\Images\\Hyd_VCwithflatends.jpg");
+                            pbTankImage.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", "Hyd_VCwithflatends.jpg"));
                         }
                         else if (rdoHemiSpericalends.Checked)
                         {
-                            pbTankImage.Image = Image.FromFile(Application.StartupPath + "\\Images\\Hyd_VCwithhemisphericalends.jpg");
+                            pbTankImage.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Images", "Hyd_VCwithhemisphericalends.jpg"));
                         }
                     }
 

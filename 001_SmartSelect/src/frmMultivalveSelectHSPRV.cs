@@ -176,6 +176,8 @@ namespace SmartSelect
             {
                 double dblCapacity = clsObjectClass.objfrmHSRV.CalculateCapacity_ForMultiValve(Convert.ToDouble(dr["Area per valve (in2)"]), Convert.ToInt32(dr["ValveModelID"]));
                 clsObjectClass.objfrmHSRV.txtTotalCapacity.Text = Math.Round(dblCapacity * (double)nudValveCount.Value, 3).ToString();
+                // The page shows the chosen model; its orifice list takes the orifice set above.
+                clsObjectClass.objfrmHSRV.FindInCombo(ref clsObjectClass.objfrmHSRV.c1Combo1, Convert.ToInt32(dr["ValveModelID"]));
                 clsObjectClass.objfrmHSRV.isSelectionChanged = true;
             }
             clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;

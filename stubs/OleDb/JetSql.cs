@@ -60,6 +60,7 @@ namespace JetOleDb
                 List<Tok> lstTok = Tokenize(sSql);
                 LiteralColumns(lstTok, st);
                 DistinctOrder(lstTok);
+                UnionPartOrder(lstTok);
                 st.Sql = string.Concat(Concat(Rewrite(lstTok, st)).Select(t => t.T));
             }
             lock (dictCache)
@@ -207,6 +208,27 @@ namespace JetOleDb
             lst.Insert(iEnd, new Tok('o', " ORDER BY " + string.Join(", ", Enumerable.Range(1, iColumns).Select(i => i + " COLLATE NOCASE"))));
         }
         #endregion
+
+        // Jet takes an ORDER BY at the end of a SELECT that a UNION follows (the union is sorted as a whole, by its
+        // last ORDER BY); SQLite refuses it there, so such a clause is dropped.
+        private static void UnionPartOrder(List<Tok> lst)
+        {
+            int iDepth = 0, iOrder = -1;
+            for (int k = 0; k < lst.Count; k++)
+            {
+                string u = lst[k].K == 'w' ? lst[k].T.ToUpperInvariant() : "";
+                if (lst[k].T == "(") iDepth++;
+                else if (lst[k].T == ")") iDepth--;
+                else if (iDepth == 0 && u == "ORDER")
+                    iOrder = k;
+                else if (iDepth == 0 && u == "UNION" && iOrder >= 0)
+                {
+                    lst.RemoveRange(iOrder, k - iOrder);
+                    k = iOrder;
+                    iOrder = -1;
+                }
+            }
+        }
 
         private static bool TryDate(string s, out string sLiteral)
         {

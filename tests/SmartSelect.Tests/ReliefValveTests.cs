@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using MelvoLin;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace SmartSelect.Tests
 {
@@ -18,13 +17,15 @@ namespace SmartSelect.Tests
     [Collection("Relief valve")]
     public class ReliefValveTests : IClassFixture<ReliefFixture>
     {
-        private readonly ITestOutputHelper log;
-        public ReliefValveTests(ReliefFixture fx, ITestOutputHelper o)
+        public ReliefValveTests(ReliefFixture fx)
         {
-            log = o;
             string sLDB = "Provider=Microsoft.Jet.OLEDB.4.0 ; Data Source = " + Path.Combine(OutputFixture.Bin, "L_DB.mdb") + " ;";
             frmSizeSelectHSRV.sConStringSidh = sLDB;
             frmFireSizing.sConStringSidh = sLDB;
+            // The pages open their pictures from beside the exe (here the test host's).
+            foreach (string sFolder in new[] { "Images", "Drawings" })
+                foreach (string sFile in Directory.GetFiles(Path.Combine(OutputFixture.Bin, sFolder)))
+                    File.Copy(sFile, Path.Combine(Directory.CreateDirectory(Path.Combine(Application.StartupPath, sFolder)).FullName, Path.GetFileName(sFile)), true);
         }
 
         private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
@@ -44,13 +45,6 @@ namespace SmartSelect.Tests
             TextBox txt = Ctl<TextBox>(sBox);
             txt.Text = sText;
             OutputFixture.Call(Srv, sBox + "_Leave", txt, EventArgs.Empty);
-        }
-        private static string Items(string sCombo)
-        {
-            C1Combo cbo = Ctl<C1Combo>(sCombo);
-            var l = new List<string>();
-            for (int i = 0; i < cbo.ListCount; i++) l.Add(cbo.GetItemText(i, 0) + "/" + cbo.GetItemText(i, 1));
-            return sCombo + "[" + cbo.SelectedIndex + "]=" + string.Join(",", l);
         }
 
         private static TreeView Tree => Main.trvProject;
@@ -73,11 +67,20 @@ namespace SmartSelect.Tests
             });
         }
 
+        /// <summary>A new relief valve item; an item left unsaved before is given up (No to saving it).</summary>
         private static List<string> AddReliefValve()
         {
-            List<string> lst = UiRunner.Run(() => Command("mnuAddNewHS").PerformClick());
+            List<string> lst = OutputFixture.Drive(() => Command("mnuAddNewHS").PerformClick(), null, f =>
+            {
+                if (!OutputFixture.TextOf(f).Contains("save the new line item"))
+                    return false;
+                frmMsgBox.msgBoxResult = DialogResult.No;
+                f.Close();
+                return true;
+            });
             Assert.Equal(107, G.G_iProductType);
-            return lst.Where(d => !d.Contains("save the new line item")).ToList();
+            Assert.Equal("", Ctl<TextBox>("txtPreliminaryArea").Text);
+            return lst;
         }
 
         private static DataRow Saved(string sTable, int iLineIndexId)
@@ -140,6 +143,150 @@ namespace SmartSelect.Tests
 
             Assert.Equal(new string[0], Size("Liquid", "Water", "gpm", "100", "psig", "150", "deg F", "70"));
             Assert.Equal(("1", "0.315"), (Ctl<TextBox>("txtSpecificGravity").Text, Ctl<TextBox>("txtPreliminaryArea").Text));
+        }
+
+        /// <summary>D3 multivalve: 300000 lb/h of the gas case needs 30 x 1.128 = 33.834 in2, more than the largest (T, 26 in2)
+        /// orifice, so the page offers multivalve; two HS 1000 valves with T orifices are chosen. With several valves API 520
+        /// allows 16 % overpressure: P1 = 100 + 16 + 14.696 = 130.696 psia, and each relieves
+        /// W = A C Kd P1 sqrt(M/(T Z)) = 26 x 356.06 x 0.975 x 130.696 x sqrt(28.96/559.76) = 268326 lb/h (T = 310.978 K).
+        /// Saved, the item holds the model, the T orifice and two valves.</summary>
+        [Fact]
+        public void ReliefValveMultivalve()
+        {
+            Assert.Equal(new string[0], AddReliefValve());
+            Assert.Equal(new string[0], Size("Gas", "Air", "lb/h", "300000", "psig", "100", "deg F", "100"));
+            Assert.Equal(("33.834", true, true), (Ctl<TextBox>("txtPreliminaryArea").Text, Ctl<CheckBox>("chkMultiValve").Checked, Ctl<C1.Win.C1Input.C1Button>("btnMultivalve").Visible));
+            string sCapacity = null;
+            Assert.Equal(new string[0], OutputFixture.Drive(() => Ctl<C1.Win.C1Input.C1Button>("btnMultivalve").PerformClick(), null, f =>
+                !(f is frmMultivalveSelectHSPRV frm) ? false : OutputFixture.Later(f, () =>
+                {
+                    DataTable dt = (DataTable)frm.grdMultivalve.DataSource;
+                    int i = dt.Rows.IndexOf(dt.Select("Model = 'HS 1000' AND Orifice = 'T'")[0]);
+                    frm.grdMultivalve.CurrentCell = ((DataGridView)frm.grdMultivalve).Rows[i].Cells[0];
+                    sCapacity = frm.lblCapacity.Text;
+                    frm.btnOk.PerformClick();
+                })));
+            Assert.StartsWith("Capacity per valve: 268325.6", sCapacity);
+            Assert.Equal(("HS 1000", "T", "536651.3"), (Ctl<C1Combo>("c1Combo1").Text, Ctl<C1Combo>("c1Combo2").Text, Ctl<TextBox>("txtTotalCapacity").Text.Substring(0, 8)));
+            TreeNode tnItem = Tree.SelectedNode;
+            Assert.Equal(new string[0], UiRunner.Run(() => Command("mnuSaveItems").PerformClick()));
+            DataRow drSel = Saved("HSPRVSELECTION", Convert.ToInt32(tnItem.Tag));
+            Assert.Equal((19, 140, 2), (Convert.ToInt32(drSel["ValveModel"]), Convert.ToInt32(drSel["OrificeArea"]), Convert.ToInt32(drSel["ID_Qty"])));
+        }
+
+        /// <summary>D3b fire sizing, from the page's button for the fire case: a wetted vessel, API 521 heat input
+        /// Q = 34500 F A^0.82 = 34500 x 1 x 100^0.82 = 1505979 Btu/h for 100 ft2, relieved as vapour of latent heat
+        /// 144 Btu/lb: W = Q/L = 10458.19 lb/h, accepted as the page's required flow.</summary>
+        [Fact]
+        public void ReliefValveFireSizing()
+        {
+            Assert.Equal(new string[0], AddReliefValve());
+            Assert.Equal(new string[0], UiRunner.Run(() =>
+            {
+                Pick("cboBrand", "Hydroseal");
+                Pick("cboSizeBasis", "Fire Case");
+                Pick("cboFluidType", "Liquid");
+                Pick("cboReqPFlowUOM", "lb/h");
+                Type("txtSetPress", "150");
+            }));
+            string sFlow = null;
+            Assert.Equal(new string[0], OutputFixture.Drive(() => Ctl<C1.Win.C1Input.C1Button>("btnFireSizing").PerformClick(), null, f =>
+                !(f is frmFireSizing frm) ? false : OutputFixture.Later(f, () =>
+                {
+                    T Fire<T>(string sName) => OutputFixture.Field<T>(frm, sName);
+                    Fire<C1Combo>("cboWettedAreaUOM").SelectedIndex = Fire<C1Combo>("cboWettedAreaUOM").FindStringExact("ft2");
+                    Fire<C1Combo>("cboReqPressureFlowUOM").SelectedIndex = Fire<C1Combo>("cboReqPressureFlowUOM").FindStringExact("lb/h");
+                    Fire<TextBox>("txtLatentHeat").Text = "144";
+                    Fire<TextBox>("txtWEnvironmentFactor").Text = "1";
+                    Fire<TextBox>("txtWettedArea").Text = "100";
+                    Fire<C1.Win.C1Input.C1Button>("btnCalculate").PerformClick();
+                    sFlow = Fire<TextBox>("txtFlowRate").Text;
+                    Fire<C1.Win.C1Input.C1Button>("btnAccept").PerformClick();
+                })));
+            Assert.Equal(("10458.19", "10458.19"), (sFlow, Ctl<TextBox>("txtPreliminaryFlow").Text));
+            DataRow drSvc = clsAttributeInfo.dsLineItem.Tables["HSRVSERVICECONDITION"].Rows[0];
+            Assert.Equal((true, 100.0), (Convert.ToBoolean(drSvc["ISFireSizing"]), Convert.ToDouble(drSvc["W_WettedArea"])));
+        }
+
+        /// <summary>M50/D18b: the SRV drawing of a saved HS 1000 with the 1 x 2 in inlet x outlet size: its picture and
+        /// dimension A (4.50 in [114 mm]).</summary>
+        [Fact]
+        public void ReliefValveDrawing()
+        {
+            Assert.Equal(new string[0], AddReliefValve());
+            Assert.Equal(new string[0], Size("Gas", "Air", "lb/h", "10000", "psig", "100", "deg F", "100"));
+            Assert.Equal(new string[0], UiRunner.Run(() =>
+            {
+                Pick("c1Combo1", "HS 1000");
+                Command("mnuSaveItems").PerformClick();
+                Assert.Equal("1 x 2", Ctl<C1Combo>("c1Combo3").Text);
+            }));
+            Assert.Equal(new string[0], UiRunner.Run(() => Command("mnuHSPRVDrawing").PerformClick()));
+            frmDrawingHSPRV frmDrawing = (frmDrawingHSPRV)OutputFixture.Obj("objfrmDrawingHSPRV");
+            Assert.True(frmDrawing.Visible && frmDrawing.MdiParent == Main, "drawing shown");
+            Assert.NotNull(OutputFixture.Field<PictureBox>(frmDrawing, "pbDrawing").Image);
+            DataTable dtDimensions = (DataTable)OutputFixture.Field<DataGridView>(frmDrawing, "dgvDimensions").DataSource;
+            Assert.Equal("4.50\r\n[114]", dtDimensions.Rows[0]["A"]);
+        }
+
+        /// <summary>D3's checks: Calculate with the set pressure left empty names it and computes nothing; a set pressure
+        /// under 15 psig is refused and offers no model; saving before a model is chosen is refused.</summary>
+        [Fact]
+        public void ReliefValveChecks()
+        {
+            Assert.Equal(new string[0], AddReliefValve());
+            List<string> lst = UiRunner.Run(() =>
+            {
+                Pick("cboBrand", "Hydroseal");
+                Pick("cboFluidName", "Air");
+                Type("txtPreliminaryFlow", "10000");
+                Type("txtRelievTemp", "100");
+                Ctl<C1.Win.C1Input.C1Button>("btnCalculate").PerformClick();
+            });
+            Assert.Contains("Set Pressure", Assert.Single(lst));
+            Assert.Equal("", Ctl<TextBox>("txtPreliminaryArea").Text);
+
+            lst = Size("Gas", "Air", "lb/h", "10000", "psig", "10", "deg F", "100");
+            Assert.NotEmpty(lst);
+            Assert.All(lst, d => Assert.Contains("Please enter set Pressure Greater than or equal to 15 psig.", d));
+            Assert.Equal(1, Ctl<C1Combo>("c1Combo1").ListCount);
+
+            lst = UiRunner.Run(() => Command("mnuSaveItems").PerformClick());
+            Assert.Contains("Please Select Valve Model before saving the Hydroseal Configuration.", Assert.Single(lst));
+        }
+
+        /// <summary>M22/D3: the Hydroseal materials page of a chosen HS 1000 in carbon steel lists the body and disc materials the
+        /// model offers (the body only in the carbon steel of the materials of construction); the disc chosen there is saved
+        /// with the item.</summary>
+        [Fact]
+        public void ReliefValveMaterials()
+        {
+            Assert.Equal(new string[0], AddReliefValve());
+            Assert.Equal(new string[0], Size("Gas", "Air", "lb/h", "10000", "psig", "100", "deg F", "100"));
+            Assert.Equal(new string[0], UiRunner.Run(() =>
+            {
+                Pick("c1Combo1", "HS 1000");
+                Assert.Equal("Carbon Steel", Ctl<C1Combo>("c1Combo5").Text);
+                Command("mnuMaterial").PerformClick();
+            }));
+            frmHydrosealMaterial frmMaterial = (frmHydrosealMaterial)OutputFixture.Obj("objHSRVMaterial");
+            Assert.True(frmMaterial.Visible && frmMaterial.MdiParent == Main, "materials page shown");
+            C1Combo Material(string sLabel)
+            {
+                Label lbl = frmMaterial.grpMaterialOfConstruction.Controls.OfType<Label>().First(l => l.Visible && l.Text == sLabel);
+                return (C1Combo)frmMaterial.grpMaterialOfConstruction.Controls.Find("ComboBox" + lbl.Name.Substring("labelMaterial".Length), false)[0];
+            }
+            C1Combo cboBody = Material("Body"), cboDisc = Material("Disc");
+            Assert.Equal((1, "A216 WCB"), (cboBody.ListCount, cboBody.Text));
+            Assert.Equal(2, cboDisc.ListCount);
+            TreeNode tnItem = Tree.SelectedNode;
+            Assert.Equal(new string[0], UiRunner.Run(() =>
+            {
+                cboDisc.SelectedIndex = cboDisc.FindStringExact("316 SS / Stellite");
+                Command("mnuSaveItems").PerformClick();
+            }));
+            DataRow drSel = Saved("HSPRVSELECTION", Convert.ToInt32(tnItem.Tag));
+            Assert.Equal(102, Convert.ToInt32(drSel["Disc"]));
         }
     }
 }

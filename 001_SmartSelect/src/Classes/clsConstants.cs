@@ -39,13 +39,12 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// SizingBasis ids of the safety relief sizing form. No caller gives the number for the
-        /// members valued 9001 and up; they are kept out of the id ranges the code uses, so they
-        /// match no stored row.
+        /// SizingBasis ids of the safety relief sizing form: 3 the fire case (heat input), as the
+        /// form compares the basis with 3 for its fire sizing.
         /// </summary>
         public enum SizingBasis
         {
-            HeatInput = 9001
+            HeatInput = 3
         }
 
         /// <summary>
