@@ -137,6 +137,9 @@ namespace SmartSelect
                     clsObjectClass.objfrmHSRV.PopulateCombo(j, ref cbo, iSaved);
                     cbo.Tag = dtRef.Columns.Contains("Sequence") ? Convert.ToInt32(drRef["Sequence"]) + 1 : j + 1;
                     cbo.Enabled = cbo.ListCount > 0;
+                    // A material the item has none of yet keeps the one the list shows.
+                    if (iSaved == 0 && cbo.SelectedValue != null)
+                        clsObjectClass.objfrmHSRV.SaveSelectionValues(ref cbo, Convert.ToInt32(cbo.Tag));
                 }
             }
             catch (Exception ex)

@@ -111,11 +111,14 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Brands the user may select, as on the control-valve page.
+        /// Brands the user may select, as on the control-valve page; the line item's brand is shown.
         /// </summary>
         private void FillProductBrandUOM()
         {
             clsObjectClass.objclsUserPreferences.FillBrandComboOnSelection(ref cboBrand);
+            DataTable dtSel = clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sHSPRVSelection];
+            if (dtSel != null && dtSel.Rows.Count > 0 && dtSel.Rows[0]["ProductBrand"] != DBNull.Value)
+                cboBrand.SelectedValue = dtSel.Rows[0]["ProductBrand"];
         }
 
         /// <summary>

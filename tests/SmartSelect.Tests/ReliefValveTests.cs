@@ -49,12 +49,11 @@ namespace SmartSelect.Tests
 
         private static TreeView Tree => Main.trvProject;
 
-        /// <summary>The relief valve page as its user fills it: the Hydroseal brand, then the service conditions, then Calculate.</summary>
+        /// <summary>The relief valve page as its user fills it: the service conditions, then Calculate.</summary>
         private static List<string> Size(string sFluidType, string sFluid, string sFlowUOM, string sFlow, string sSetPUOM, string sSetP, string sTempUOM, string sTemp)
         {
             return UiRunner.Run(() =>
             {
-                Pick("cboBrand", "Hydroseal");
                 Pick("cboFluidType", sFluidType);
                 if (sFluid != null) Pick("cboFluidName", sFluid);
                 Pick("cboReqPFlowUOM", sFlowUOM);
@@ -79,7 +78,7 @@ namespace SmartSelect.Tests
                 return true;
             });
             Assert.Equal(107, G.G_iProductType);
-            Assert.Equal("", Ctl<TextBox>("txtPreliminaryArea").Text);
+            Assert.Equal(("", "Hydroseal"), (Ctl<TextBox>("txtPreliminaryArea").Text, Ctl<C1Combo>("cboBrand").Text));
             return lst;
         }
 
@@ -133,7 +132,6 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], AddReliefValve());
             Assert.Equal(new string[0], UiRunner.Run(() =>
             {
-                Pick("cboBrand", "Hydroseal");
                 Pick("cboFluidType", "Steam");
                 Ctl<CheckBox>("chkSaturatedSteam").Checked = true;
                 OutputFixture.Call(Srv, "chkSaturatedSteam_Click", Ctl<CheckBox>("chkSaturatedSteam"), EventArgs.Empty);
@@ -183,7 +181,6 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], AddReliefValve());
             Assert.Equal(new string[0], UiRunner.Run(() =>
             {
-                Pick("cboBrand", "Hydroseal");
                 Pick("cboSizeBasis", "Fire Case");
                 Pick("cboFluidType", "Liquid");
                 Pick("cboReqPFlowUOM", "lb/h");
@@ -237,7 +234,6 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], AddReliefValve());
             List<string> lst = UiRunner.Run(() =>
             {
-                Pick("cboBrand", "Hydroseal");
                 Pick("cboFluidName", "Air");
                 Type("txtPreliminaryFlow", "10000");
                 Type("txtRelievTemp", "100");
@@ -256,8 +252,8 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>M22/D3: the Hydroseal materials page of a chosen HS 1000 in carbon steel lists the body and disc materials the
-        /// model offers (the body only in the carbon steel of the materials of construction); the disc chosen there is saved
-        /// with the item.</summary>
+        /// model offers (the body only in the carbon steel of the materials of construction); the body it shows and the disc
+        /// chosen there are saved with the item.</summary>
         [Fact]
         public void ReliefValveMaterials()
         {
@@ -286,7 +282,7 @@ namespace SmartSelect.Tests
                 Command("mnuSaveItems").PerformClick();
             }));
             DataRow drSel = Saved("HSPRVSELECTION", Convert.ToInt32(tnItem.Tag));
-            Assert.Equal(102, Convert.ToInt32(drSel["Disc"]));
+            Assert.Equal((101, 102), (Convert.ToInt32(drSel["Body"]), Convert.ToInt32(drSel["Disc"])));
         }
     }
 }
