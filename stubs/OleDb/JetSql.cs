@@ -219,7 +219,7 @@ namespace JetOleDb
                 string u = lst[k].K == 'w' ? lst[k].T.ToUpperInvariant() : "";
                 if (lst[k].T == "(") iDepth++;
                 else if (lst[k].T == ")") iDepth--;
-                else if (iDepth == 0 && u == "ORDER")
+                else if (iDepth == 0 && u == "ORDER" && NextSig(lst, k) < lst.Count && lst[NextSig(lst, k)].T.Equals("BY", StringComparison.OrdinalIgnoreCase))
                     iOrder = k;
                 else if (iDepth == 0 && u == "UNION" && iOrder >= 0)
                 {

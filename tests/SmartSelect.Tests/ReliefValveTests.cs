@@ -147,7 +147,7 @@ namespace SmartSelect.Tests
         /// orifice, so the page offers multivalve; two HS 1000 valves with T orifices are chosen. With several valves API 520
         /// allows 16 % overpressure: P1 = 100 + 16 + 14.696 = 130.696 psia, and each relieves
         /// W = A C Kd P1 sqrt(M/(T Z)) = 26 x 356.06 x 0.975 x 130.696 x sqrt(28.96/559.76) = 268326 lb/h (T = 310.978 K).
-        /// Saved, the item holds the model, the T orifice and two valves.</summary>
+        /// Saved, the item holds the model, the T orifice and two valves; selected again, the page shows them in multivalve.</summary>
         [Fact]
         public void ReliefValveMultivalve()
         {
@@ -170,6 +170,10 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], UiRunner.Run(() => Command("mnuSaveItems").PerformClick()));
             DataRow drSel = Saved("HSPRVSELECTION", Convert.ToInt32(tnItem.Tag));
             Assert.Equal((19, 140, 2), (Convert.ToInt32(drSel["ValveModel"]), Convert.ToInt32(drSel["OrificeArea"]), Convert.ToInt32(drSel["ID_Qty"])));
+
+            Assert.Equal(new string[0], UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes[0]));
+            Assert.Equal(new string[0], UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == Convert.ToString(tnItem.Tag))));
+            Assert.Equal(("HS 1000", "T", true), (Ctl<C1Combo>("c1Combo1").Text, Ctl<C1Combo>("c1Combo2").Text, Ctl<CheckBox>("chkMultiValve").Checked));
         }
 
         /// <summary>D3b fire sizing, from the page's button for the fire case: a wetted vessel, API 521 heat input
