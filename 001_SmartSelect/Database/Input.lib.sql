@@ -776,7 +776,10 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (188, 'OrificeArea', 'OrificeAreaID', 'OrificeArea_Ref', 'OrificeArea', 'resOrificeArea'),
   (189, 'InletxOutletSizes', 'InletxOutletSizesID', 'InletxOutletSizes_Ref', 'InletxOutletSizes', 'resInletxOutletSizes'),
   (190, 'ValveAction', 'ValveActionID', 'ValveAction_Ref', 'ValveAction', 'resValveAction'),
-  (212, 'MaterialsOfConstruction', 'MaterialsOfConstructionID', 'MaterialsOfConstruction_Ref', 'MaterialsOfConstruction', 'resMaterialsOfConstruction');
+  (212, 'MaterialsOfConstruction', 'MaterialsOfConstructionID', 'MaterialsOfConstruction_Ref', 'MaterialsOfConstruction', 'resMaterialsOfConstruction'),
+  (213, 'EndConnectionFacingStyle', 'EndConnectionFacingStyleID', 'EndConnectionFacingStyle_Ref', 'End Connection Facing Style', 'resEndConnectionFacingStyle'),
+  (214, 'Body', 'BodyID', 'Body_Ref', 'Body', 'resBody'),
+  (215, 'Disc', 'DiscID', 'Disc_Ref', 'Disc', 'resDisc');
 INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName", "AttributeTableName", "AttributeDesc", "ResourceName") VALUES
   (301, 'PipeInSize', 'ValveSizeID', 'ValveSize_Ref', 'Pipe Inlet Size', 'resPipeInSize'),
   (302, 'PipeOutSize', 'ValveSizeID', 'ValveSize_Ref', 'Pipe Outlet Size', 'resPipeOutSize'),
@@ -846,10 +849,10 @@ INSERT INTO "Brands_Ref" ("BrandId", "BrandName", "BrandDesc", "ProductTypeId", 
   (1, 'Vellatra Controls', 'Vellatra Controls', 101, 1),
   (2, 'Mallard', 'Mallard Control', 101, 2),
   (3, 'RTK', 'RTK', 101, 3),
-  (4, 'Mivazo', 'Mivazo', 101, 4),
+  (4, 'Hydroseal', 'Hydroseal', 101, 4),
   (5, 'Garverex', 'Garverex', 101, 5),
   (6, 'QUAMEVAN', 'QUAMEVAN', 101, 6),
-  (7, 'Hydroseal', 'Hydroseal', 107, 7),
+  (7, 'Mivazo', 'Mivazo', 101, 7),
   (100, 'Other', 'Other', 101, 100);
 
 CREATE TABLE "Brand_Currency_Ref" (
@@ -1006,12 +1009,24 @@ CREATE TABLE "DwgDimA_L" (
   "RatingID" INTEGER,
   "Ain" TEXT,
   "Amm" TEXT,
-  "Schedule_Applicable" BIT
+  "Schedule_Applicable" BIT,
+  "InletxOutletSizesID" INTEGER
 );
 INSERT INTO "DwgDimA_L" ("ValveModelId", "ValveSizeID", "RatingID", "Ain", "Amm", "Schedule_Applicable") VALUES
   (1, 103, 101, '10.00', '254', 0),
   (1, 104, 101, '11.75', '298', 0),
   (1, 104, 102, '12.50', '318', 0);
+-- Relief valve dimension A (inlet centre to outlet face) by inlet x outlet size (InletxOutletSizes_Ref).
+INSERT INTO "DwgDimA_L" ("Ain", "Amm", "InletxOutletSizesID", "ValveModelId") VALUES
+  ('4.50', '114', 101, 19),
+  ('4.88', '124', 102, 19),
+  ('5.50', '140', 103, 19),
+  ('4.50', '114', 101, 20),
+  ('4.88', '124', 102, 20),
+  ('5.50', '140', 103, 20),
+  ('4.50', '114', 101, 21),
+  ('4.88', '124', 102, 21),
+  ('5.50', '140', 103, 21);
 
 CREATE TABLE "DwgDimC_L" (
   "ValveModelId" INTEGER,
@@ -1031,7 +1046,8 @@ CREATE TABLE "dwgDimDependency" (
 INSERT INTO "dwgDimDependency" ("dwgdimid", "DwgDimDepAttr", "CheckGroup") VALUES
   (1, 6, 0),
   (1, 2, 0),
-  (3, 6, 0);
+  (3, 6, 0),
+  (191, 189, 0);
 
 CREATE TABLE "DwgDimension_Ref" (
   "Dimesion" TEXT,
@@ -1040,7 +1056,10 @@ CREATE TABLE "DwgDimension_Ref" (
 );
 INSERT INTO "DwgDimension_Ref" ("DwgDimid", "Dimesion", "ValveModelid") VALUES
   (1, 'A', 1),
-  (3, 'C', 1);
+  (3, 'C', 1),
+  (191, 'A', 19),
+  (191, 'A', 20),
+  (191, 'A', 21);
 
 CREATE TABLE "DwgDimPositions" (
   "DwgDimid" INTEGER,
@@ -1051,14 +1070,20 @@ CREATE TABLE "DwgDimPositions" (
 );
 INSERT INTO "DwgDimPositions" ("DwgDimid", "fileid", "Position_X", "Position_Y", "ValveModelid") VALUES
   (1, 1, '230', '610', 1),
-  (3, 1, '20', '330', 1);
+  (3, 1, '20', '330', 1),
+  (191, 2, '300', '520', 19),
+  (191, 3, '300', '520', 20),
+  (191, 4, '300', '520', 21);
 
 CREATE TABLE "DwgFileName_Ref" (
   "FileID" INTEGER,
   "FileName" TEXT
 );
 INSERT INTO "DwgFileName_Ref" ("FileID", "FileName") VALUES
-  (1, 'AeroflowGlobe');
+  (1, 'AeroflowGlobe'),
+  (2, 'HS1000'),
+  (3, 'HS1500'),
+  (4, 'HS2500');
 
 CREATE TABLE "DwgFileSelection" (
   "ActHODReqID" INTEGER,
@@ -1083,6 +1108,10 @@ CREATE TABLE "DwgFileSelection" (
 -- Aeroflow's globe drawing with no actuator or with each of its actuator types, flanged or butt-welded ends
 INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "ValveTypeId", "EndConnectionId", "IsActuator", "ActHODReqID", "ActTypeID", "OutletConnectionTypeId")
   SELECT 1, 1, 101, 101, a.column1, -1, a.column2, c.column1 FROM (VALUES (0, -1), (-1, 1), (-1, 4), (-1, 5), (-1, 6)) AS a, (VALUES (101), (103)) AS c;
+INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "EndConnectionFacingStyleID", "ValveActionID") VALUES
+  (2, 19, -1, -1),
+  (3, 20, -1, -1),
+  (4, 21, -1, -1);
 
 CREATE TABLE "DwgWeight" (
   "ValveModelId" INTEGER,
@@ -1117,8 +1146,15 @@ INSERT INTO "electconn_ref" ("elec_conn_id", "elec_conn", "language_id") VALUES
 
 CREATE TABLE "EndConnectionFacingStyle_Ref" (
   "EndConnectionFacingStyle" TEXT,
-  "EndConnectionFacingStyleID" INTEGER
+  "EndConnectionFacingStyleID" INTEGER,
+  "EndConnectionFacingStylePrintDesc" TEXT,
+  "languageid" INTEGER,
+  "Rank" INTEGER
 );
+INSERT INTO "EndConnectionFacingStyle_Ref" ("EndConnectionFacingStyleID", "EndConnectionFacingStyle", "EndConnectionFacingStylePrintDesc", "languageid", "Rank") VALUES
+  (101, 'Screwed', 'Screwed', 1, 1),
+  (102, 'Raised Face', 'Raised Face', 1, 2),
+  (103, 'Ring Type Joint', 'Ring Type Joint', 1, 3);
 
 CREATE TABLE "EndConnection_L" (
   "EndConnectionFacingStyleID" INTEGER,
@@ -1492,7 +1528,47 @@ INSERT INTO "MaterialPressureRating" ("GroupName", "TempF", "ANSI150", "ANSI300"
 
 CREATE TABLE "MaterialsMaster_Ref" (
   "MaterialsMasterID" INTEGER,
-  "MaterialsMasterPrintDisc" TEXT
+  "MaterialsMasterPrintDisc" TEXT,
+  "MaterialsMaster" TEXT
+);
+INSERT INTO "MaterialsMaster_Ref" ("MaterialsMasterID", "MaterialsMaster", "MaterialsMasterPrintDisc") VALUES
+  (1, 'A216 WCB', 'ASME SA216 WCB'),
+  (2, 'A351 CF8M', 'ASME SA351 CF8M'),
+  (3, '316 SS', '316 Stainless Steel'),
+  (4, '316 SS / Stellite', '316 Stainless Steel, Stellite 6 faced');
+
+-- Relief valve body and disc materials (the materials page): each a MaterialsMaster_Ref id, listed per model
+-- and materials of construction in their _L tables.
+CREATE TABLE "Body_Ref" (
+  "Body" INTEGER,
+  "BodyID" INTEGER,
+  "languageid" INTEGER,
+  "Rank" INTEGER
+);
+INSERT INTO "Body_Ref" ("BodyID", "Body", "languageid", "Rank") VALUES
+  (101, 1, 1, 1),
+  (102, 2, 1, 2);
+
+CREATE TABLE "Body_L" (
+  "BodyID" INTEGER,
+  "MaterialsOfConstructionID" INTEGER,
+  "ValveModelID" INTEGER
+);
+
+CREATE TABLE "Disc_Ref" (
+  "Disc" INTEGER,
+  "DiscID" INTEGER,
+  "languageid" INTEGER,
+  "Rank" INTEGER
+);
+INSERT INTO "Disc_Ref" ("DiscID", "Disc", "languageid", "Rank") VALUES
+  (101, 3, 1, 1),
+  (102, 4, 1, 2);
+
+CREATE TABLE "Disc_L" (
+  "DiscID" INTEGER,
+  "MaterialsOfConstructionID" INTEGER,
+  "ValveModelID" INTEGER
 );
 
 CREATE TABLE "MaterialsOfConstruction_L" (
@@ -2463,9 +2539,9 @@ INSERT INTO "ValveModel_Ref" ("ValveModelID", "ValveModel", "CompanyID", "Produc
   (16, 'Continuous Blow Down', 2, 101, -20, 800, 100, 16, 1, 'Continuous Blow Down', 1),
   (17, 'Two Way General Purpose', 2, 101, -20, 650, 600, 17, 1, 'Two Way General Purpose', 1),
   (18, 'Three Way General Purpose', 2, 101, -20, 650, 600, 18, 1, 'Three Way General Purpose', 1),
-  (19, 'HS 1000', 7, 107, -20, 750, 0, 19, 0, 'HS 1000', 1),
-  (20, 'HS 1500', 7, 107, -20, 750, 0, 20, 0, 'HS 1500', 1),
-  (21, 'HS 2500', 7, 107, -20, 1000, 0, 21, 0, 'HS 2500', 1),
+  (19, 'HS 1000', 4, 107, -20, 750, 0, 19, 0, 'HS 1000', 1),
+  (20, 'HS 1500', 4, 107, -20, 750, 0, 20, 0, 'HS 1500', 1),
+  (21, 'HS 2500', 4, 107, -20, 1000, 0, 21, 0, 'HS 2500', 1),
   (22, 'Type Cage Ball', 5, 101, -20, 650, 1000, 22, 1, 'Type Cage Ball', 1),
   (23, 'Type Uni Cage', 5, 101, -20, 650, 1000, 23, 1, 'Type Uni Cage', 1),
   (24, 'Type Rotary Ball', 5, 101, -20, 650, 2000, 24, 1, 'Type Rotary Ball', 1),
@@ -3682,12 +3758,21 @@ INSERT INTO "sizingdatalinks_c" ("sizingdata_id", "valvemodelid", "flowdirectid"
 
 INSERT INTO "SeatRingDia_L" ("SeatRingDiaID", "ValveModelID", "ValveSizeID", "trimSizeId") SELECT s."ValveSizeID", m.ValveModelID, s."ValveSizeID", -1 FROM "valvesize_Ref" s, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
-UPDATE "ValveModel_Ref" SET "MinSetOfPressure" = 15, "MaxSetOfPressure" = 1500, "MaxSteamSetOfPressure" = 1000, "MinOrificeArea" = 0.11, "MaxOrificeArea" = 0.503 WHERE "ProductTypeId" = 107;
+UPDATE "ValveModel_Ref" SET "MinSetOfPressure" = 15, "MaxSetOfPressure" = 1500, "MaxSteamSetOfPressure" = 1000, "MinOrificeArea" = 0.11, "MaxOrificeArea" = 26 WHERE "ProductTypeId" = 107;
 
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
-  SELECT m.ValveModelID, c.column1, c.column2, c.column2, 0, -1, m.CompanyID FROM (VALUES (188, 1), (189, 2), (190, 3), (212, 4), (4, 5)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+  SELECT m.ValveModelID, c.column1, c.column2, c.column2, 0, -1, m.CompanyID FROM (VALUES (188, 1), (189, 2), (190, 3), (212, 4), (4, 5), (213, 6)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
-INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT m.ValveModelID, c.column1, -1 FROM (VALUES (188), (189), (190), (212), (4)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT m.ValveModelID, c.column1, -1 FROM (VALUES (188), (189), (190), (212), (4), (213)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
+  SELECT m.ValveModelID, c.column1, c.column2, c.column2, 1, -1, m.CompanyID FROM (VALUES (214, 7), (215, 8)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT m.ValveModelID, c.column1, 212 FROM (VALUES (214), (215)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "Body_L" ("BodyID", "MaterialsOfConstructionID", "ValveModelID") SELECT c.column1, c.column2, m.ValveModelID FROM (VALUES (101, 101), (102, 102)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "Disc_L" ("DiscID", "MaterialsOfConstructionID", "ValveModelID") SELECT c.column1, -1, m.ValveModelID FROM (VALUES (101), (102)) AS c, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT "ValveModelID", 188, "OrificeAreaID" FROM "OrificeArea_Ref";
 
@@ -3698,6 +3783,8 @@ INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SE
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 212, r."MaterialsOfConstructionID" FROM "MaterialsOfConstruction_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 4, r."EndConnectionID" FROM "EndConnection_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 213, r."EndConnectionFacingStyleID" FROM "EndConnectionFacingStyle_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
 INSERT INTO "Temperature" ("ValveModelid", "AttributeID", "AttributeValueid", "MinTemp", "MaxTemp")
   SELECT "valvemodelid", "AttributeID", "AttrValueid", -459, 1500 FROM "NondependentAttr" WHERE "valvemodelid" IN (SELECT "ValveModelID" FROM "ValveModel_Ref" WHERE "ProductTypeId" = 107);

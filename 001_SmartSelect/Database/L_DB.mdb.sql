@@ -55,8 +55,8 @@ CREATE TABLE "HydrosealSizingBasis_Ref" (
 );
 INSERT INTO "HydrosealSizingBasis_Ref" ("SizingBasisID", "SizingBasisDescription") VALUES
   (1, 'Blocked Outlet'),
-  (2, 'Fire Case'),
-  (3, 'Thermal Expansion');
+  (2, 'Thermal Expansion'),
+  (3, 'Fire Case');
 
 CREATE TABLE "HydrosealSizingStandard_Ref" (
   "StandardDescriprion" TEXT,
@@ -126,8 +126,8 @@ INSERT INTO "Units_S" ("UnitsFor", "UnitsType", "OrderId", "UnitsDisplay", "Unit
   ('Distance', 'Metric', 4, 'mm', 'mm'),
   ('Enthalpy', 'English', 1, 'BTU/lb', 'BTU/lb'),
   ('Enthalpy', 'Metric', 2, 'kJ/kg', 'kJ/kg'),
-  ('Viscosity', 'English', 1, 'cP', 'centipoise'),
-  ('Viscosity', 'Metric', 2, 'cP', 'centipoise'),
+  ('Viscosity', 'English', 1, 'cP', 'cP'),
+  ('Viscosity', 'Metric', 2, 'cP', 'cP'),
   ('SpecificVolume', 'English', 1, 'ft3/lb', 'ft3/lb'),
   ('SpecificVolume', 'Metric', 2, 'm3/kg', 'm3/kg'),
   ('Density', 'English', 1, 'lb/ft3', 'lb/ft3'),

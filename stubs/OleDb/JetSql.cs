@@ -60,6 +60,7 @@ namespace JetOleDb
                 List<Tok> lstTok = Tokenize(sSql);
                 LiteralColumns(lstTok, st);
                 DistinctOrder(lstTok);
+                UnionPartOrder(lstTok);
                 st.Sql = string.Concat(Concat(Rewrite(lstTok, st)).Select(t => t.T));
             }
             lock (dictCache)
@@ -164,6 +165,9 @@ namespace JetOleDb
                     int n = lstItem.Count;
                     if (n >= 2 && n <= 3 && (lstItem[0].K == 'n' || lstItem[0].K == 's') && (n == 2 || lstItem[1].T.ToUpperInvariant() == "AS") && (lstItem[n - 1].K == 'w' || lstItem[n - 1].K == 'b'))
                         st.LiteralTypes[lstItem[n - 1].T.Trim('[', ']')] = lstItem[0].K == 's' ? typeof(string) : lstItem[0].T.Contains(".") ? typeof(double) : typeof(int);
+                    // CInt(...) / CLng(...) [AS] name: a whole number whatever the rows
+                    else if (n >= 4 && lstItem[0].K == 'w' && (lstItem[0].T.Equals("CInt", StringComparison.OrdinalIgnoreCase) || lstItem[0].T.Equals("CLng", StringComparison.OrdinalIgnoreCase)) && lstItem[1].T == "(" && lstItem[n - 2].T.ToUpperInvariant() == "AS")
+                        st.LiteralTypes[lstItem[n - 1].T.Trim('[', ']')] = typeof(int);
                     lstItem.Clear();
                     if (bEnd) return;
                 }
@@ -204,6 +208,27 @@ namespace JetOleDb
             lst.Insert(iEnd, new Tok('o', " ORDER BY " + string.Join(", ", Enumerable.Range(1, iColumns).Select(i => i + " COLLATE NOCASE"))));
         }
         #endregion
+
+        // Jet takes an ORDER BY at the end of a SELECT that a UNION follows (the union is sorted as a whole, by its
+        // last ORDER BY); SQLite refuses it there, so such a clause is dropped.
+        private static void UnionPartOrder(List<Tok> lst)
+        {
+            int iDepth = 0, iOrder = -1;
+            for (int k = 0; k < lst.Count; k++)
+            {
+                string u = lst[k].K == 'w' ? lst[k].T.ToUpperInvariant() : "";
+                if (lst[k].T == "(") iDepth++;
+                else if (lst[k].T == ")") iDepth--;
+                else if (iDepth == 0 && u == "ORDER" && NextSig(lst, k) < lst.Count && lst[NextSig(lst, k)].T.Equals("BY", StringComparison.OrdinalIgnoreCase))
+                    iOrder = k;
+                else if (iDepth == 0 && u == "UNION" && iOrder >= 0)
+                {
+                    lst.RemoveRange(iOrder, k - iOrder);
+                    k = iOrder;
+                    iOrder = -1;
+                }
+            }
+        }
 
         private static bool TryDate(string s, out string sLiteral)
         {
