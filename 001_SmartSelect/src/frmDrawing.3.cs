@@ -167,8 +167,10 @@ namespace SmartSelect
 				// Font size and offset are chosen from the ValveModel and ActType attributes of
 				// the selection, not from sValveModelID. Model 14, and the listed model and
 				// actuator pairs, shift every stamp 10 px left and 15 px up.
-				int num = Convert.ToInt32(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(this.sSelection, "int", "ValveModel"));
-				int num2 = Convert.ToInt32(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(this.sActuator, "int", "ActType"));
+				// An attribute left empty (a desuperheater has no actuator type) comes back as the SQL text null: 0 here.
+				int num, num2;
+				int.TryParse(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(this.sSelection, "int", "ValveModel"), out num);
+				int.TryParse(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(this.sActuator, "int", "ActType"), out num2);
 				if (num == 14)
 				{
 					this.myFont = new Font("Arial", 7.3f);

@@ -21,16 +21,11 @@ namespace SmartSelect.Tests
             foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
                 if (!File.Exists(Path.Combine(Bin, sFile)))
                     File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile));
-            // The project-information page shows its logo from beside the exe (here the test host's).
-            string sImages = Path.Combine(System.Windows.Forms.Application.StartupPath, "SpecSheet_Images");
-            if (!Directory.Exists(sImages))
-                foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, "SpecSheet_Images")))
-                    File.Copy(sFile, Path.Combine(Directory.CreateDirectory(sImages).FullName, Path.GetFileName(sFile)));
-            // The drawing page shows its pictures from there too.
-            string sDrawings = Path.Combine(System.Windows.Forms.Application.StartupPath, "Drawings");
-            if (!Directory.Exists(sDrawings))
-                foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, "Drawings")))
-                    File.Copy(sFile, Path.Combine(Directory.CreateDirectory(sDrawings).FullName, Path.GetFileName(sFile)));
+            // The project-information page shows its logo, and the drawing page its pictures, from beside the exe
+            // (here the test host's, which outlives this build: copied anew each time).
+            foreach (string sFolder in new[] { "SpecSheet_Images", "Drawings" })
+                foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, sFolder)))
+                    File.Copy(sFile, Path.Combine(Directory.CreateDirectory(Path.Combine(System.Windows.Forms.Application.StartupPath, sFolder)).FullName, Path.GetFileName(sFile)), true);
             Directory.CreateDirectory("/QUAMEVANDefault");
             if (bFreshDefaults || !File.Exists("/QUAMEVANDefault/Defaults.lib"))
                 File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib", true);
