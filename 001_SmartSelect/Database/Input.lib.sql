@@ -572,7 +572,7 @@ CREATE TABLE "ActType_Ref" (
   "ActTypePrintDesc" TEXT
 );
 INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMallard", "ActTypeMallardPrintDesc", "Rank", "PRIVEVIORank", "QUAMEVANRank", "GarverexRank") VALUES
-  (0, 'No Actuator', 0, 'No Actuator', 'No Actuator', 0, 0, 0, 0),
+  (0, 'None', 0, 'No Actuator', 'No Actuator', 0, 0, 0, 0),
   (1, 'Spring Diaphragm', 1, 'Spring Diaphragm', 'Spring Diaphragm', 1, 2, 1, 1),
   (4, 'Piston Cylinder Double Acting', 4, 'Piston DA', 'Piston DA', 2, 3, 2, 2),
   (5, 'Manual Handwheel Only', 5, 'Manual', 'Manual', 3, 4, 3, 3),
@@ -770,7 +770,7 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (204, 'PressController_Mounting', 'PressController_MountingID', 'PressController_Mounting_Ref', 'PressController Mounting', 'resPressController_Mounting'),
   (205, 'PressController_Options', 'PressController_OptionsID', 'PressController_Options_Ref', 'PressController Options', 'resPressController_Options'),
   (206, 'PressController_Output', 'PressController_OutputID', 'PressController_Output_Ref', 'PressController Output', 'resPressController_Output'),
-  (63, 'ActTypeID', 'ActTypeID', 'ActType_Ref', 'Actuator Type', 'resActType'),
+  (63, 'ActType', 'ActTypeID', 'ActType_Ref', 'Actuator Type', 'resActType'),
   (157, 'BrandId', 'BrandId', 'Brands_Ref', 'Brand', 'resBrand'),
   (188, 'OrificeArea', 'OrificeAreaID', 'OrificeArea_Ref', 'OrificeArea', 'resOrificeArea'),
   (189, 'InletxOutletSizes', 'InletxOutletSizesID', 'InletxOutletSizes_Ref', 'InletxOutletSizes', 'resInletxOutletSizes'),

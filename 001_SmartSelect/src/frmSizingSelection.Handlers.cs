@@ -160,6 +160,10 @@ namespace SmartSelect
                             c.Text = string.Empty;
                     }
                     ClearPreviousData();
+                    // Nor its pipe diameters and walls: the same size and schedule chosen again must
+                    // write them (a box given its own text raises no TextChanged).
+                    foreach (TextBox t in new[] { txtPipeInOD, txtPipeInWall, txtPipeOutOD, txtPipeOutWall })
+                        t.Text = string.Empty;
                     SaveSelectionAttributes(ref cboFluidType, "FLUID_TYPE");
                     SaveSelectionAttributes(ref cboFluidName, objAttributes.FluidName);
                     SetUnitsInLineItem();

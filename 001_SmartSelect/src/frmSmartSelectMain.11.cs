@@ -311,6 +311,7 @@ namespace SmartSelect
                             //Show successful save status in Multilingual format
                             SetStatus(String.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resConfigSavedSuccessfully, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol));
                             MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
+                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.bNeedsToValidated = false;
                             clsAttributeInfo.dsLineItem.Tables[SmartSelect.Classes.clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["LineIndexId"] = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId;
                             clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"] = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId;
                             clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineId"] = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID;

@@ -14,7 +14,7 @@ namespace SmartSelect.Tests
     /// ball-valve items, delete, reorder, alternates and the template library. Each test adds the items it needs.
     /// </summary>
     [Collection("Start and main window: line items")]
-    public class LineItemTests : IClassFixture<MainWindowFixture>
+    public partial class LineItemTests : IClassFixture<MainWindowFixture>
     {
         private readonly MainWindowFixture fx;
 
@@ -229,23 +229,15 @@ namespace SmartSelect.Tests
             return lst;
         }
 
-        /// <summary>
-        /// M37: a sized item copied as alternate of another sized item (parent chosen on the "Select Primary Line" dialog,
-        /// description typed) passes the model's range check at the parent's design temperature and is saved under it.
-        /// </summary>
-        [Fact]
-        public void SizedItemIsCopiedAsAlternate()
+        /// <summary>Copy as alternate (M37) of item iCopied under item iParent, chosen on the "Select Primary Line" dialog, with the description typed.</summary>
+        private List<string> CopyAsAlternate(int iCopied, int iParent, string sDescription)
         {
-            List<string> lstDialogs = SizedValve();
-            int iCopied = G.G_iLineIndexId;
-            lstDialogs.AddRange(SizedValve());
-            int iParent = G.G_iLineIndexId;
             fx.ModalAnswer = f =>
             {
                 if (f.Text == "Current Line Item" && f.Tag == null)
                 {
                     f.Tag = "named";
-                    f.Controls.OfType<TextBox>().First().Text = "Copied alternate";
+                    f.Controls.OfType<TextBox>().First().Text = sDescription;
                     f.DialogResult = DialogResult.OK;
                     return true;
                 }
@@ -259,13 +251,27 @@ namespace SmartSelect.Tests
             };
             try
             {
-                lstDialogs.AddRange(fx.Run(() =>
+                return fx.Run(() =>
                 {
                     Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iCopied.ToString());
                     Command("mnuCopyAsAlternte").PerformClick();
-                }, null, DialogResult.No));
+                }, null, DialogResult.No);
             }
             finally { fx.ModalAnswer = null; }
+        }
+
+        /// <summary>
+        /// M37: a sized item copied as alternate of another sized item (parent chosen on the "Select Primary Line" dialog,
+        /// description typed) passes the model's range check at the parent's design temperature and is saved under it.
+        /// </summary>
+        [Fact]
+        public void SizedItemIsCopiedAsAlternate()
+        {
+            List<string> lstDialogs = SizedValve();
+            int iCopied = G.G_iLineIndexId;
+            lstDialogs.AddRange(SizedValve());
+            int iParent = G.G_iLineIndexId;
+            lstDialogs.AddRange(CopyAsAlternate(iCopied, iParent, "Copied alternate"));
             Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
             string[] arrAlt = Children(iParent);
             Assert.Single(arrAlt);

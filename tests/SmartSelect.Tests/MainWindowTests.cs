@@ -110,6 +110,9 @@ namespace SmartSelect.Tests
                         fi.SetValue(null, null);
                 ObjectClass.GetField("objfrmSmartSelectMain", All).SetValue(null, null);
                 ObjectClass.GetField("objfrmMain", All).SetValue(null, null);
+                // As at a program start no project connection is open (an open one keeps its file).
+                G.objOleDbConnProject?.Close();
+                G.objOleDbConnProject = null;
                 // A main window closed by an earlier fixture leaves the program's cached pages disposed.
                 foreach (FieldInfo fi in ObjectClass.GetFields(All))
                     if (fi.GetValue(null) is Form frm && frm.IsDisposed)
