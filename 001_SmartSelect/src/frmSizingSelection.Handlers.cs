@@ -146,6 +146,8 @@ namespace SmartSelect
                 if (!clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved)
                 {
                     ClearCombo();
+                    // No model chosen yet (Initial Calculation), also where the model list is the previous item's.
+                    ComboBox1.SelectedValue = 0;
                     txtOrderCode.Text = "";
                     // A new item's service-condition headings are the user's preferred ones.
                     clsGlobalVariables g = clsGlobalVariables.objclsGlobalVariables;
@@ -164,6 +166,7 @@ namespace SmartSelect
                     // write them (a box given its own text raises no TextChanged).
                     foreach (TextBox t in new[] { txtPipeInOD, txtPipeInWall, txtPipeOutOD, txtPipeOutWall })
                         t.Text = string.Empty;
+                    SaveSelectionAttributes(ref cboBrand, "ProductBrand");
                     SaveSelectionAttributes(ref cboFluidType, "FLUID_TYPE");
                     SaveSelectionAttributes(ref cboFluidName, objAttributes.FluidName);
                     SetUnitsInLineItem();

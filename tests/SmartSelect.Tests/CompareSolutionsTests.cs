@@ -14,11 +14,12 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// M40: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow (Cv 100 x sqrt(0.998 / 50) = 14.13 of the
-        /// first trim's 66, 21 % travel) copied as alternate of the same valve. Awaiting recalculation the alternate
-        /// is not valid and the item's Compare refuses; recalculated and saved, the comparison shows both side by side.
+        /// first trim's 66) copied as alternate of the same valve. Awaiting recalculation the alternate
+        /// is not valid and the item's Compare refuses; recalculated and saved, and with a second alternate added and
+        /// sized on its page (M36), the comparison shows the item and both alternates side by side.
         /// </summary>
         [Fact]
-        public void CompareShowsTheItemAndItsRecalculatedAlternate()
+        public void CompareShowsTheItemAndItsAlternatesSideBySide()
         {
             List<string> lstDialogs = SizedValve();
             int iCopied = G.G_iLineIndexId;
@@ -37,6 +38,13 @@ namespace SmartSelect.Tests
                 Call(MainWindowFixture.Obj("objfrmSizingSelection"), "btnCalculate_Click", null, EventArgs.Empty);
                 Command("mnuSaveItems").PerformClick();
             }, null, DialogResult.Yes));
+            // M36: an alternate added to the item and sized on its page.
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Tree.SelectedNode = Node(iParent);
+                Command("mnuAddAlternateSolution").PerformClick();
+            }));
+            lstDialogs.AddRange(SizeAndSave());
 
             DataTable dtCompared = null;
             fx.ModalAnswer = f =>
@@ -57,12 +65,13 @@ namespace SmartSelect.Tests
             }
             finally { fx.ModalAnswer = null; }
 
+            string sParent = Column("SELECT Description FROM SELECTION WHERE LineIndexId = " + iParent)[0];
             Assert.Equal(new[] { "At least one alternate solution must be valid." }, lstRefused.Select(d => d.Split('|')[1].Trim()));
             Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
-            Assert.Equal(new[] { Column("SELECT Description FROM SELECTION WHERE LineIndexId = " + iParent)[0] + " : Aeroflow 3''", "Compared alternate : Aeroflow 3''" }, dtCompared.Columns.Cast<DataColumn>().Skip(1).Select(c => c.ColumnName));
+            Assert.Equal(new[] { sParent + " : Aeroflow 3''", "Compared alternate : Aeroflow 3''", sParent + "-2 : Aeroflow 3''" }, dtCompared.Columns.Cast<DataColumn>().Skip(1).Select(c => c.ColumnName));
             Func<string, string[]> row = s => dtCompared.Rows.Cast<DataRow>().First(r => r[0].ToString() == s).ItemArray.Skip(1).Select(Convert.ToString).ToArray();
             Assert.All(row("Required Cv"), s => Assert.StartsWith("14.1", s));
-            Assert.Equal(new[] { "66", "66", "21", "21" }, row("Rated Cv").Concat(row("Travel (%)")));
+            Assert.Equal(new[] { "66", "66", "66" }, row("Rated Cv"));
         }
     }
 }

@@ -209,7 +209,14 @@ namespace SmartSelect.Tests
         private List<string> SizedValve()
         {
             List<string> lst = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
-            lst.AddRange(fx.Run(() =>
+            lst.AddRange(SizeAndSave());
+            return lst;
+        }
+
+        /// <summary>The item shown sized on its page as <see cref="SizedValve"/> says, and saved.</summary>
+        private List<string> SizeAndSave()
+        {
+            return fx.Run(() =>
             {
                 Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
                 Call(frm, "cboSizeUOM_Close", null, EventArgs.Empty);
@@ -225,8 +232,7 @@ namespace SmartSelect.Tests
                 }
                 Call(frm, "btnCalculate_Click", null, EventArgs.Empty);
                 Command("mnuSaveItems").PerformClick();
-            }, null, DialogResult.Yes));
-            return lst;
+            }, null, DialogResult.Yes);
         }
 
         /// <summary>Copy as alternate (M37) of item iCopied under item iParent, chosen on the "Select Primary Line" dialog, with the description typed.</summary>
