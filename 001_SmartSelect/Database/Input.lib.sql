@@ -782,7 +782,11 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (303, 'PipeInSch', 'SCHEDULEID', 'PipeSchedule_Ref', 'Pipe Inlet Schedule', 'resPipeInSch'),
   (304, 'PipeOutSch', 'SCHEDULEID', 'PipeSchedule_Ref', 'Pipe Outlet Schedule', 'resPipeOutSch'),
   (305, 'FluidName', 'FluidID', 'FluidName_Ref', 'Fluid Name', 'resFluidName'),
-  (306, 'BonnetMaterial', 'BonnetMaterialID', 'BonnetMaterial_Ref', 'Bonnet Material', 'resBonnetMaterial');
+  (306, 'BonnetMaterial', 'BonnetMaterialID', 'BonnetMaterial_Ref', 'Bonnet Material', 'resBonnetMaterial'),
+  (307, 'FLUID_TYPE', 'Fluid_Type_Id', 'FluidType_Ref', 'Fluid Type', 'resFluidType'),
+  (308, 'Schedule', 'SCHEDULEID', 'PipeSchedule_Ref', 'Pipe Schedule', 'resSchedule'),
+  (309, 'PipeInsulation', 'PipeInsulationId', 'PipeInsulation_Ref', 'Pipe Insulation', 'resPipeInsulation'),
+  (310, 'Thickness', 'ThicknessId', 'Thickness_Ref', 'Insulation Thickness', 'resThickness');
 
 CREATE TABLE "BodyMaterial_L" (
   "BodyMaterialID" INTEGER,

@@ -47,11 +47,13 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(SizeAndSave());
 
             DataTable dtCompared = null;
+            string sService = null;
             fx.ModalAnswer = f =>
             {
                 if (!(f is frmCompareAtlSolution))
                     return false;
                 dtCompared = (DataTable)MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(f, "flxSingleDataView").DataSource;
+                sService = string.Join("|", new[] { "cboFluidType", "cboFluidName", "cboPipeInSize", "cboPipeInSch" }.Select(c => MainWindowFixture.Field<Control>(f, c).Text));
                 f.Close();
                 return true;
             };
@@ -69,6 +71,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "At least one alternate solution must be valid." }, lstRefused.Select(d => d.Split('|')[1].Trim()));
             Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
             Assert.Equal(new[] { sParent + " : Aeroflow 3''", "Compared alternate : Aeroflow 3''", sParent + "-2 : Aeroflow 3''" }, dtCompared.Columns.Cast<DataColumn>().Skip(1).Select(c => c.ColumnName));
+            Assert.Equal("Liquid|Water|3''|40", sService);
             Func<string, string[]> row = s => dtCompared.Rows.Cast<DataRow>().First(r => r[0].ToString() == s).ItemArray.Skip(1).Select(Convert.ToString).ToArray();
             Assert.All(row("Required Cv"), s => Assert.StartsWith("14.1", s));
             Assert.Equal(new[] { "66", "66", "66" }, row("Rated Cv"));
