@@ -572,7 +572,7 @@ CREATE TABLE "ActType_Ref" (
   "ActTypePrintDesc" TEXT
 );
 INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMallard", "ActTypeMallardPrintDesc", "Rank", "PRIVEVIORank", "QUAMEVANRank", "GarverexRank") VALUES
-  (0, 'No Actuator', 0, 'No Actuator', 'No Actuator', 0, 0, 0, 0),
+  (0, 'None', 0, 'No Actuator', 'No Actuator', 0, 0, 0, 0),
   (1, 'Spring Diaphragm', 1, 'Spring Diaphragm', 'Spring Diaphragm', 1, 2, 1, 1),
   (4, 'Piston Cylinder Double Acting', 4, 'Piston DA', 'Piston DA', 2, 3, 2, 2),
   (5, 'Manual Handwheel Only', 5, 'Manual', 'Manual', 3, 4, 3, 3),
@@ -786,7 +786,11 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (303, 'PipeInSch', 'SCHEDULEID', 'PipeSchedule_Ref', 'Pipe Inlet Schedule', 'resPipeInSch'),
   (304, 'PipeOutSch', 'SCHEDULEID', 'PipeSchedule_Ref', 'Pipe Outlet Schedule', 'resPipeOutSch'),
   (305, 'FluidName', 'FluidID', 'FluidName_Ref', 'Fluid Name', 'resFluidName'),
-  (306, 'BonnetMaterial', 'BonnetMaterialID', 'BonnetMaterial_Ref', 'Bonnet Material', 'resBonnetMaterial');
+  (306, 'BonnetMaterial', 'BonnetMaterialID', 'BonnetMaterial_Ref', 'Bonnet Material', 'resBonnetMaterial'),
+  (307, 'FLUID_TYPE', 'Fluid_Type_Id', 'FluidType_Ref', 'Fluid Type', 'resFluidType'),
+  (308, 'Schedule', 'SCHEDULEID', 'PipeSchedule_Ref', 'Pipe Schedule', 'resSchedule'),
+  (309, 'PipeInsulation', 'PipeInsulationId', 'PipeInsulation_Ref', 'Pipe Insulation', 'resPipeInsulation'),
+  (310, 'Thickness', 'ThicknessId', 'Thickness_Ref', 'Insulation Thickness', 'resThickness');
 
 CREATE TABLE "BodyMaterial_L" (
   "BodyMaterialID" INTEGER,
