@@ -392,7 +392,7 @@ CREATE TABLE "ActMechanism_Ref" (
 
 CREATE TABLE "ActModel_Ref" (
   "ActModel" TEXT,
-  "ActModelAeroFlow" REAL,
+  "ActModelAeroFlow" TEXT,
   "ActModelId" INTEGER,
   "Rank" INTEGER,
   "ActModelPrintDesc" TEXT,
@@ -613,7 +613,10 @@ CREATE TABLE "Actuator_L" (
   "TrimSizeID" INTEGER,
   "Trust" REAL,
   "ValveModelID" INTEGER,
-  "ValveSizeID" INTEGER
+  "ValveSizeID" INTEGER,
+  "InitialLoadMax" REAL,
+  "FinalLoadMax" REAL,
+  "ValveTvl" REAL
 );
 
 CREATE TABLE "ActValveSeatShutoffLoad_L" (
@@ -771,6 +774,7 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (205, 'PressController_Options', 'PressController_OptionsID', 'PressController_Options_Ref', 'PressController Options', 'resPressController_Options'),
   (206, 'PressController_Output', 'PressController_OutputID', 'PressController_Output_Ref', 'PressController Output', 'resPressController_Output'),
   (63, 'ActTypeID', 'ActTypeID', 'ActType_Ref', 'Actuator Type', 'resActType'),
+  (64, 'ActSize', 'ActSizeID', 'ActSize_Ref', 'Actuator Size', 'resActSize'),
   (157, 'BrandId', 'BrandId', 'Brands_Ref', 'Brand', 'resBrand'),
   (188, 'OrificeArea', 'OrificeAreaID', 'OrificeArea_Ref', 'OrificeArea', 'resOrificeArea'),
   (189, 'InletxOutletSizes', 'InletxOutletSizesID', 'InletxOutletSizes_Ref', 'InletxOutletSizes', 'resInletxOutletSizes'),
@@ -2341,7 +2345,8 @@ INSERT INTO "Units_S" ("UnitsFor", "UnitsType", "OrderId", "UnitsDisplay", "Unit
   ('Velocity', 'Metric', 2, 'm/s', 'm/s', 'm/s', NULL),
   ('Area', 'English', 1, 'in2', 'in2', 'in²', NULL),
   ('Area', 'Metric', 2, 'mm2', 'mm2', 'mm²', NULL),
-  ('Area', 'Metric', 3, 'cm2', 'cm2', 'cm²', NULL);
+  ('Area', 'Metric', 3, 'cm2', 'cm2', 'cm²', NULL),
+  ('ActuatorPressure', 'English', 1, 'psi g', 'psi g', 'psig', NULL);
 
 CREATE TABLE "UOM_S" (
   "MEASUREMENT" TEXT,
@@ -2505,13 +2510,14 @@ INSERT INTO "Xt_C" ("Xt_data_id", "Xt10", "Xt20", "Xt30", "Xt40", "Xt50", "Xt60"
 CREATE TABLE "ActPackingLoad" (
   "Packing" TEXT,
   "PackingLoad" REAL,
-  "StemDia" REAL
+  "StemDia" REAL,
+  "ShutOffCondition" BIT
 );
-INSERT INTO "ActPackingLoad" ("Packing", "StemDia", "PackingLoad") VALUES
-  (101, 0.5, 50),
-  (104, 0.5, 120),
-  (101, 1, 100),
-  (104, 1, 240);
+INSERT INTO "ActPackingLoad" ("Packing", "StemDia", "PackingLoad", "ShutOffCondition") VALUES
+  (101, 0.5, 50, -1),
+  (104, 0.5, 120, -1),
+  (101, 1, 100, -1),
+  (104, 1, 240, -1);
 
 CREATE TABLE "CommonMaster_Ref" (
   "ID" INTEGER,
@@ -2759,7 +2765,8 @@ CREATE TABLE "Stroke_L" (
 CREATE TABLE "ShutOff_L" (
   "ShutOffID" INTEGER,
   "ValveModelID" INTEGER,
-  "Fluid_Type_ID" INTEGER
+  "Fluid_Type_ID" INTEGER,
+  "TrimTypeID" INTEGER DEFAULT -1
 );
 
 CREATE TABLE "BonnetType_L" (
@@ -3554,7 +3561,7 @@ INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCode
   SELECT "ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", 2 FROM "ModelConfig" WHERE "ValveModelID" = 9 AND "BrandID" = 3;
 
 INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID")
-  SELECT m.ValveModelID, d.column1, d.column2 FROM ValveModel_Ref m, (VALUES (3, -1), (6, -1), (46, -1), (2, 46), (4, -1), (5, -1), (7, -1), (8, -1), (9, -1), (10, 6), (11, 6), (11, 8), (12, -1), (14, -1), (16, -1), (15, -1), (13, -1), (45, -1), (19, -1), (20, -1), (21, -1), (22, -1), (17, 6)) AS d WHERE m.ProductTypeId = 101;
+  SELECT m.ValveModelID, d.column1, d.column2 FROM ValveModel_Ref m, (VALUES (3, -1), (6, -1), (46, -1), (2, 46), (4, -1), (5, -1), (7, -1), (8, -1), (9, -1), (10, 6), (11, 6), (11, 8), (11, 7), (12, -1), (14, 7), (16, -1), (15, -1), (13, -1), (45, -1), (19, -1), (20, -1), (21, -1), (22, -1), (17, 6)) AS d WHERE m.ProductTypeId = 101;
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 3, r."ValveTypeID" FROM "ValveType_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
@@ -3612,12 +3619,12 @@ INSERT INTO "MatlConstn_L" ("MatlConstnID", "ValveModelID") SELECT b."MatlConstn
 INSERT INTO "MaterialANSI" ("valveModelid", "BodyMaterialID", "MaterialsOfConstructionID", "OrificeAreaID", "MAXANSIField", "MAXANSI", "MinTemp", "MaxTemp")
   SELECT m.ValveModelID, b.column1, -1, -1, 'ANSI2500', 2500, b.column2, b.column3 FROM ValveModel_Ref m, (VALUES (101, -20, 800), (102, -425, 1000)) AS b WHERE m.ProductTypeId = 101;
 
--- rated Cv per valve size and trim size, the same for every control-valve model and trim
--- characteristic, for the standard cage and the travel of the size (Travel_L);
+-- rated Cv per valve size and trim size, the same for every control-valve model, trim type and trim
+-- characteristic, for the standard cage and the travel of the size (Travel_L, as inch text 1.5");
 -- -1 in a key column means "any"
 INSERT INTO "RatedCv_L" ("ID", "RatedCVID", "ValveModelID", "ValveSizeID", "TrimSizeID", "StrokeID", "Travel", "CV_Perc", "OrderingCode", "SeatDia_in", "StemDia_in", "OrificeDiameter", "MinControllableCV", "CVType", "ValveTypeID", "RatingID", "RatingStdID", "TrimTypeID", "TrimCharID", "CageTypeID", "FlowDirectID", "TrimFormID", "TravelID", "MinPress", "MaxPress", "Fluid_Type_ID", "SortBy")
-  SELECT m.ValveModelID * 1000 + (t.TrimCharID - 100) * 100 + r.column1, r.column2, m.ValveModelID, r.column3, r.column4, r.column5, r.column6, r.column7, r.column8, r.column9, r.column10, r.column9, r.column11, 'L', -1, -1, -1, -1, t.TrimCharID, 101, -1, -1, (SELECT tr.TravelID FROM Travel_Ref tr WHERE tr.Travel = r.column6), -1, -1, -1, 0
-  FROM ValveModel_Ref m, TrimChar_Ref t,
+  SELECT (m.ValveModelID * 1000 + (t.TrimCharID - 100) * 100 + r.column1) * 100 + tt.TrimTypeID - 100, r.column2, m.ValveModelID, r.column3, r.column4, r.column5, r.column6 || '"', r.column7, r.column8, r.column9, r.column10, r.column9, r.column11, 'L', -1, -1, -1, tt.TrimTypeID, t.TrimCharID, 101, -1, -1, (SELECT tr.TravelID FROM Travel_Ref tr WHERE tr.Travel = r.column6), -1, -1, -1, 0
+  FROM ValveModel_Ref m, TrimChar_Ref t, TrimType_Ref tt,
   (VALUES (1, 1010, 101, 101, 101, '0.75', '100', 'A1', 0.8, 0.5, 0.24),
   (2, 1011, 101, 102, 101, '0.75', '60', 'A2', 0.62, 0.5, 0.14),
   (3, 1020, 102, 101, 101, '0.75', '100', 'A1', 1.2, 0.5, 0.56),
@@ -3681,10 +3688,22 @@ INSERT INTO "ActFailPosition_L" ("ActFailPositionId", "ActTypeId", "ValveModelId
 
 INSERT INTO "ActHODReq_L" ("ActHODReqID", "ActTypeID", "FlowDirectID", "ValveModelID", "ValveTypeID") SELECT h.column1, t.column1, -1, m.ValveModelID, -1 FROM ValveModel_Ref m, (VALUES (1), (2)) AS h, (VALUES (1), (4), (15)) AS t WHERE m.ProductTypeId = 101;
 
--- spring-diaphragm actuators 10, 13 and 16 in (effective area sq in), 3-15 psig bench, both fail positions
-INSERT INTO "Actuator_L" ("ValveModelID", "ActTypeID", "ActSizeID", "ActSpringNoID", "ActFailPositionID", "ActModelId", "ActServiceID", "SpringRangID", "ValveSizeID", "TrimSizeID", "ShutOffID", "TrimControlID", "FlowDirect", "MaxPressure", "MinAir", "MaxAir", "Bench", "InitialBench", "FinalBench", "Span", "EffectiveArea", "Trust", "InitialLoadMin", "StandardSpring", "ActCode")
-  SELECT m.ValveModelID, 1, a.column1, 1, f.column1, 39, 1, 1, s."ValveSizeID", -1, '101,102,103,104,110', -1, -1, 1500, 3, 15, 3, 3, 15, 12, a.column2, a.column2 * 12, a.column2 * 3, -1, 'SD' || a.column1
-  FROM ValveModel_Ref m, "valvesize_Ref" s, (VALUES (30, 46.0), (31, 69.0), (32, 105.0)) AS a, (VALUES (1), (2)) AS f
+-- spring-diaphragm actuators 10, 13, 16 and 20 in (effective area sq in), 3-15 psig bench, both fail positions;
+-- largest load at the start and the end of the stroke (lbf) and the valve travel of the size (in, Travel_L)
+INSERT INTO "Actuator_L" ("ValveModelID", "ActTypeID", "ActSizeID", "ActSpringNoID", "ActFailPositionID", "ActModelId", "ActServiceID", "SpringRangID", "ValveSizeID", "TrimSizeID", "ShutOffID", "TrimControlID", "FlowDirect", "MaxPressure", "MinAir", "MaxAir", "Bench", "InitialBench", "FinalBench", "Span", "EffectiveArea", "Trust", "InitialLoadMin", "StandardSpring", "ActCode", "InitialLoadMax", "FinalLoadMax", "ValveTvl")
+  SELECT m.ValveModelID, 1, a.column1, 1, f.column1, 39, 1, 1, s."ValveSizeID", -1, '101,102,103,104,110', -1, -1, 1500, 3, 15, 3, 3, 15, 12, a.column2, a.column2 * 12, a.column2 * 3, -1, 'SD' || a.column1, a.column2 * 20, a.column2 * 20,
+    (SELECT CAST(t."TravelIn" AS REAL) FROM "Travel_L" t WHERE t."ValveModelID" = m.ValveModelID AND t."ValveSizeID" = s."ValveSizeID")
+  FROM ValveModel_Ref m, "valvesize_Ref" s, (VALUES (30, 46.0), (31, 69.0), (32, 105.0), (33, 165.0)) AS a, (VALUES (1), (2)) AS f
   WHERE m.ProductTypeId = 101;
+
+-- seat diameter of the full-size trim of each valve size, trim type and pressure class (in, RatedCv_L)
+INSERT INTO "ActSeatDia" ("RatingStd", "Rating", "ValveSize", "TrimType", "SeatDia")
+  SELECT DISTINCT r."RatingStdID", r."RatingID", c."ValveSizeID", c."TrimTypeID", c."SeatDia_in" FROM "RatedCv_L" c, "Rating_L" r
+  WHERE c."ValveModelID" = 1 AND r."ValveModelID" = 1 AND c."TrimSizeID" = 101 AND c."TrimCharID" = 102;
+
+-- cage bore of each valve size and pressure class (in): half an inch over the full-size seat
+INSERT INTO "ActCageDia_L" ("RatingStd", "Rating", "ValveSize", "CageDia")
+  SELECT DISTINCT r."RatingStdID", r."RatingID", c."ValveSizeID", c."SeatDia_in" + 0.5 FROM "RatedCv_L" c, "Rating_L" r
+  WHERE c."ValveModelID" = 1 AND r."ValveModelID" = 1 AND c."TrimSizeID" = 101 AND c."TrimCharID" = 102 AND c."TrimTypeID" = 104;
 
 COMMIT;

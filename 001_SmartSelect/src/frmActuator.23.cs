@@ -453,6 +453,10 @@ namespace SmartSelect
                             // changes made here as implicit, and resetting it afterwards keeps
                             // later user edits from being misclassified.
                             MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsTubingChangeImplicitly = true;
+                            if (SmartSelect.Classes.clsObjectClass.objfrmAccessories == null)
+                            {
+                                SmartSelect.Classes.clsObjectClass.frmAccessories_Instance();
+                            }
                             SmartSelect.Classes.clsObjectClass.objfrmAccessories.FillDependentAccessories("ActSize");
                             MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsTubingChangeImplicitly = false;
                         }

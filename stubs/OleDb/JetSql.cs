@@ -112,8 +112,12 @@ namespace JetOleDb
                 }
                 else if (char.IsDigit(c) || (c == '.' && j < s.Length && char.IsDigit(s[j])))
                 {
-                    while (j < s.Length && (char.IsLetterOrDigit(s[j]) || s[j] == '.')) j++;
+                    while (j < s.Length && (char.IsDigit(s[j]) || s[j] == '.' || ((s[j] == 'e' || s[j] == 'E') && j + 1 < s.Length && (char.IsDigit(s[j + 1]) || s[j + 1] == '-' || s[j + 1] == '+'))))
+                        j += char.IsDigit(s[j]) || s[j] == '.' ? 1 : 2;
                     lst.Add(new Tok('n', s.Substring(i, j - i)));
+                    // Jet ends a number where a letter follows ("= 1OR x"): a space keeps them apart.
+                    if (j < s.Length && char.IsLetter(s[j]))
+                        lst.Add(new Tok(' ', " "));
                 }
                 else if (char.IsLetter(c) || c == '_' || c > 127 || (c == '@' && j < s.Length && s[j] == '@'))
                 {
