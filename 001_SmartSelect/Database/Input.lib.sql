@@ -422,9 +422,10 @@ CREATE TABLE "ActOrientation_Ref" (
   "KmaxCondition" TEXT,
   "Rank" INTEGER
 );
+-- KmaxCondition: the orientation set the actuator page asks for, written as it writes it ('2 ')
 INSERT INTO "ActOrientation_Ref" ("ActOrientationID", "ActOrientation", "KmaxCondition", "Rank") VALUES
-  (1, 'Vertical Upright', NULL, 1),
-  (2, 'Horizontal', NULL, 2),
+  (1, 'Vertical Upright', '2 ', 1),
+  (2, 'Horizontal', '2 ', 2),
   (3, 'No Actuator', NULL, 3);
 
 CREATE TABLE "ActPackingFrictionLoad_L" (

@@ -393,6 +393,7 @@ namespace C1.Win.C1List
         private bool m_bFetchRowStyles;
         private int m_iValueIndex = -2;
         private string m_sRaisedText = "";
+        private bool m_bUnbinding;
         private ToolTip m_Tip;
         private FetchRowStyleEventHandler m_FetchRowStyle;
         private FetchCellTipsEventHandler m_FetchCellTips;
@@ -423,7 +424,11 @@ namespace C1.Win.C1List
             set
             {
                 m_oDataSource = value;
-                Rebind(false);
+                // Unbinding drops the fields named for the old list and the shown row, quietly:
+                // the code unbinds before filling a list anew.
+                if (value == null) m_sValueMember = "";
+                m_bUnbinding = value == null;
+                try { Rebind(false); } finally { m_bUnbinding = false; }
                 // Before ValueMember is named no row's value is known: the caller picks the row
                 // (its TextChanged handlers read the value).
                 if (ListCount > 0 && m_sValueMember != "") SelectedIndex = 0;
@@ -637,7 +642,7 @@ namespace C1.Win.C1List
         protected override void OnTextChanged(EventArgs e)
         {
             m_sRaisedText = Text;
-            base.OnTextChanged(e);
+            if (!m_bUnbinding) base.OnTextChanged(e);
         }
 
         protected override void OnSelectedValueChanged(EventArgs e)

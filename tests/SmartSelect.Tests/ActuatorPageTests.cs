@@ -95,3 +95,108 @@ namespace SmartSelect.Tests
         }
     }
 }
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// M23/D4a: the actuator page of the Aeroflow sized and chosen as in ConfigurationPageTests,
+    /// with the unbalanced plug trim (UBP, trim type 104, whose stem thrust the page computes)
+    /// and the 1.5 in travel of the 3 in size. A project of its own: the accessories tests beside
+    /// it leave choices unsaved.
+    /// </summary>
+    [Collection("Actuator page")]
+    public class ActuatorPageJobTests : IClassFixture<ConfigurationFixture>
+    {
+        private readonly ConfigurationFixture fx;
+        private static ConfigurationFixture sized;
+        private static List<string> setUpDialogs;
+
+        public ActuatorPageJobTests(ConfigurationFixture fx)
+        {
+            this.fx = fx;
+            if (sized != fx)
+            {
+                sized = fx;
+                setUpDialogs = UiRunner.Run(() =>
+                {
+                    ConfigurationPageTests.SizeAndChooseAeroflow();
+                    DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];
+                    r["TrimType"] = 104;
+                    r["Travel"] = 102;
+                    ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+                });
+            }
+        }
+
+        private static object Page => ConfigurationFixture.Obj("objfrmActuator");
+        private static C1.Win.C1List.C1Combo Combo(string s) => ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(Page, s);
+        private static List<string> Texts(C1.Win.C1List.C1Combo c) => Enumerable.Range(0, c.ListCount).Select(i => c.GetItemText(c.Items[i])).ToList();
+
+        /// <summary>
+        /// M23: the page opens from the main window with the spring-diaphragm actuators of the
+        /// valve; with leakage class IV the required stem thrust is 1683 lbf (packing 100 + seat
+        /// load pi x 2.4 in x (100 psi + 50) + unbalance 0.7854 x 2.4 in^2 x 100 psi), so only
+        /// the 16 and 20 in sizes (load limit 20 psi over 105 and 165 sq in) are offered. The
+        /// 20 in size and the air supply chosen, the item is valid, ACTUATOR is saved and the
+        /// page shows the choice again when it is opened anew.
+        /// </summary>
+        [Fact]
+        public void ActuatorPageSizesASpringDiaphragmActuatorAndSavesIt()
+        {
+            Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
+            List<string> lstTypes = null, lstSizes = null;
+            string sThrust = null, sModel = null, sSpring = null, sSizeAgain = null, sModelAgain = null;
+            bool bInvalid = true;
+            var dialogs = UiRunner.Run(() =>
+            {
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuActuator_Click", null, null);
+                lstTypes = Texts(Combo("cboActuatorType"));
+                Combo("cboActuatorType").SelectedValue = 1;
+                Combo("cboShutOffClass").SelectedValue = 102;
+                lstSizes = Texts(Combo("cboActSize"));
+                sThrust = ConfigurationFixture.Field<TextBox>(Page, "txtStemThrust").Text;
+                Combo("cboActSize").SelectedValue = 33;
+                ConfigurationFixture.Type(Page, "txtMinAir", "40");
+                ConfigurationFixture.Type(Page, "txtMaxAir", "50");
+                sModel = Combo("cboActuatorModel").Text;
+                sSpring = Combo("cboSpringNo").Text;
+                bInvalid = ConfigurationFixture.Field<TextBox>(Page, "txtInvalidSelection").Visible;
+                ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuItemFactoryNotes_Click", null, null);
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuActuator_Click", null, null);
+                sSizeAgain = Combo("cboActSize").Text;
+                sModelAgain = Combo("cboActuatorModel").Text;
+            });
+            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
+            Assert.Contains("Spring Diaphragm", lstTypes);
+            Assert.Equal(new[] { "16 in", "20 in" }, lstSizes);
+            Assert.Equal("1683", sThrust);
+            Assert.Equal(("MSD 100 20 in Spring Diaphragm", "12 psig (1)"), (sModel, sSpring));
+            Assert.False(bInvalid);
+            // Input.lib: type 1 spring diaphragm, size 33 (20 in), model 39 (MSD 100), spring 1, class IV 102.
+            DataRow r = fx.Rows("SELECT ActType, ActSize, ActModel, ActSpringNo, ShutOff, MinAir, MaxAir, StemThrust FROM ACTUATOR").Rows[0];
+            Assert.Equal("1 33 39 1 102 40 50 1683", string.Join(" ", r.ItemArray));
+            Assert.Equal(("20 in", "MSD 100 20 in Spring Diaphragm"), (sSizeAgain, sModelAgain));
+        }
+
+        /// <summary>
+        /// M23's check: an available minimum air supply below the air the actuator needs (10 psig
+        /// against its 18.6), the item's save says so and does not go ahead.
+        /// </summary>
+        [Fact]
+        public void ActuatorPageRefusesTooLittleAirSupply()
+        {
+            Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
+            var dialogs = UiRunner.Run(() =>
+            {
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuActuator_Click", null, null);
+                ConfigurationFixture.Type(Page, "txtMinAir", "10");
+                ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+            });
+            // Enough air again, for the other test of this item.
+            UiRunner.Run(() => ConfigurationFixture.Type(Page, "txtMinAir", "40"));
+            Assert.Contains(dialogs, s => s.Contains("The available minimum air supply is less than the minimum required air pressure"));
+            Assert.NotEqual("10", fx.Rows("SELECT MinAir FROM ACTUATOR").Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).FirstOrDefault());
+        }
+    }
+}
