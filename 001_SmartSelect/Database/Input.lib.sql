@@ -257,7 +257,7 @@ CREATE TABLE "ActFailPosition_L" (
 );
 
 CREATE TABLE "ActFailPosition_Ref" (
-  "ActFailPosition" INTEGER,
+  "ActFailPosition" TEXT,
   "ActFailPositionId" INTEGER,
   "Rank" INTEGER,
   "RTKRank" INTEGER,

@@ -145,7 +145,7 @@ namespace SmartSelect.Tests
         {
             Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
             List<string> lstTypes = null, lstSizes = null;
-            string sThrust = null, sModel = null, sSpring = null, sSizeAgain = null, sModelAgain = null;
+            string sThrust = null, sFail = null, sModel = null, sSpring = null, sSizeAgain = null, sModelAgain = null;
             bool bInvalid = true;
             var dialogs = UiRunner.Run(() =>
             {
@@ -158,6 +158,7 @@ namespace SmartSelect.Tests
                 Combo("cboActSize").SelectedValue = 33;
                 ConfigurationFixture.Type(Page, "txtMinAir", "40");
                 ConfigurationFixture.Type(Page, "txtMaxAir", "50");
+                sFail = Combo("cboFailPosition").Text;
                 sModel = Combo("cboActuatorModel").Text;
                 sSpring = Combo("cboSpringNo").Text;
                 bInvalid = ConfigurationFixture.Field<TextBox>(Page, "txtInvalidSelection").Visible;
@@ -171,7 +172,7 @@ namespace SmartSelect.Tests
             Assert.Contains("Spring Diaphragm", lstTypes);
             Assert.Equal(new[] { "16 in", "20 in" }, lstSizes);
             Assert.Equal("1683", sThrust);
-            Assert.Equal(("MSD 100 20 in Spring Diaphragm", "12 psig (1)"), (sModel, sSpring));
+            Assert.Equal(("Fail Closed", "MSD 100 20 in Spring Diaphragm", "12 psig (1)"), (sFail, sModel, sSpring));
             Assert.False(bInvalid);
             // Input.lib: type 1 spring diaphragm, size 33 (20 in), model 39 (MSD 100), spring 1, class IV 102.
             DataRow r = fx.Rows("SELECT ActType, ActSize, ActModel, ActSpringNo, ShutOff, MinAir, MaxAir, StemThrust FROM ACTUATOR").Rows[0];
