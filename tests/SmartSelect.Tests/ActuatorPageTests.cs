@@ -169,6 +169,8 @@ namespace SmartSelect.Tests
                 sModelAgain = Combo("cboActuatorModel").Text;
             });
             Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
+            // Input.lib offers every actuator type for the control-valve models.
+            Assert.Equal(7, lstTypes.Count);
             Assert.Contains("Spring Diaphragm", lstTypes);
             Assert.Equal(new[] { "16 in", "20 in" }, lstSizes);
             Assert.Equal("1683", sThrust);
@@ -181,8 +183,8 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M23's check: an available minimum air supply below the air the actuator needs (10 psig
-        /// against its 18.6), the item's save says so and does not go ahead.
+        /// M23's check: an available minimum air supply (10 psig) below the least air pressure the
+        /// chosen actuator needs (about 19 psig), the item's save says so and does not go ahead.
         /// </summary>
         [Fact]
         public void ActuatorPageRefusesTooLittleAirSupply()
