@@ -424,9 +424,10 @@ namespace C1.Win.C1List
             set
             {
                 m_oDataSource = value;
-                // Unbinding drops the fields named for the old list and the shown row, quietly:
-                // the code unbinds before filling a list anew.
-                if (value == null) m_sValueMember = "";
+                // Unbinding drops the shown row quietly: the code unbinds before filling a list anew.
+                // A list bound anew without the old value field forgets it.
+                DataTable dtNew = value as DataTable ?? (value as DataView)?.Table;
+                if (dtNew != null && m_sValueMember != "" && !dtNew.Columns.Contains(m_sValueMember)) m_sValueMember = "";
                 m_bUnbinding = value == null;
                 try { Rebind(false); } finally { m_bUnbinding = false; }
                 // Before ValueMember is named no row's value is known: the caller picks the row
