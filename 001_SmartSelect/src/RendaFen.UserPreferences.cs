@@ -227,8 +227,8 @@ namespace SmartSelect
 
         /// <summary>
         /// Loads the chosen profile into the form. IsProfileChanged stays true while InitForm runs,
-        /// and the finally block resets both flags even if loading fails, so the reload never
-        /// leaves the form marked as edited.
+        /// and the finally block resets both flags and the unsaved-changes flag even if loading
+        /// fails, so the reload never leaves the form marked as edited.
         /// </summary>
         private void ChangeProfile()
         {
@@ -278,6 +278,7 @@ namespace SmartSelect
             {
                 IsProfileChanged = false;
                 IsDataChanged = false;
+                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_FlagSave = false;
             }
         }
 

@@ -131,6 +131,12 @@ namespace SmartSelect
                     if (cmb.ListCount > 0 && cmb.SelectedIndex < 0)
                         cmb.SelectedIndex = 0;
                 }
+                // A new item's pressure and temperature units are the user's preferred ones.
+                if (!clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved)
+                {
+                    cboInletPressureUnit.SelectedValue = clsGlobalVariables.objclsGlobalVariables.G_sInletPressureUOM;
+                    cboTempUnit.SelectedValue = clsGlobalVariables.objclsGlobalVariables.G_sTemperatureUOM;
+                }
                 DifferentialPressureUnit();
                 // The pressure labels name the unit the pressure boxes (vapour pressure too) are in.
                 if (cboInletPressureUnit.SelectedValue != null)

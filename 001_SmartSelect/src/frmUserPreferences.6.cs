@@ -168,11 +168,10 @@ namespace SmartSelect
                         dt.Columns.Add("FAttributeValue");
                         dt.Columns.Add("USER_ID");
                         dt.Columns.Add("ProfileId");
-                        // The bound is inclusive and the switch tests i + 1, so values 1 to
-                        // Length+1 are tried. Each case assumes its enum member has that 1-based
-                        // number. A value with no case creates a row that is never added, so that
-                        // attribute is not saved.
-                        for (int i = 0; i <= System.Enum.GetValues(typeof(MelvoLin.clsGlobalVariables.e_UD_UP_Attribs)).Length; i++)
+                        // The switch tests i + 1, so every attribute number from 1 to the last
+                        // enum member's is tried. A value with no case creates a row that is never
+                        // added.
+                        for (int i = 0; i < (int)MelvoLin.clsGlobalVariables.e_UD_UP_Attribs.UP_HasRuptureDiskDefaultValueHSPRV; i++)
                         {
                             System.Data.DataRow dr = dt.NewRow();
                             switch (i + 1)

@@ -261,8 +261,8 @@ namespace MelvoLin
                 // The preference is a flat comma list of CompanyID,multiplier pairs.
                 // "1,0.5,2,0.75" becomes two rows: (1, 0.5) and (2, 0.75).
                 sCNMultiplier = Convert.ToString(GetQueryValue(sQuery, clsGlobalVariables.objclsGlobalVariables.sLibraryConnString));
-                // Splitting an empty preference yields one empty element, which the Length > 1
-                // check below skips.
+                // Splitting an empty preference (saved without pricing privileges) yields one empty
+                // element, which the Length > 1 checks below skip.
                 string[] sCNMultiplierArray = sCNMultiplier.Split(',');
 
                 sQuery = "";
@@ -298,7 +298,7 @@ namespace MelvoLin
                         }
                     }
                 } 
-                else if (iNoOfCLRecords < iNoOfBrands)
+                else if (iNoOfCLRecords < iNoOfBrands && sCNMultiplierArray.Length > 1)
                 {
                     // Starts after the pairs already stored. With 3 rows in BRAND_CNMULTIPLIER,
                     // reading begins at index 6, the fourth pair.

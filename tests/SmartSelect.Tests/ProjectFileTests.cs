@@ -106,9 +106,6 @@ namespace SmartSelect.Tests
             string sFirst = Path.Combine(fx.Dir, "First.csp");
             string Items() => string.Join(";", fx.Rows("SELECT L.Description FROM LINEINDEX L, SELECTION S WHERE S.LineIndexId = L.LineIndexId ORDER BY L.Description").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             var lstDialogs = new List<string>();
-            // Open fault, not this job's: the preferences page of a session without pricing privileges has no CN-multiplier
-            // rows and saves the list empty (PreferencesSaveTheUnitSystem), which the new project's information page then fails on.
-            ((clsCommon)MainWindowFixture.Obj("objCommon")).ExecuteQuery("UPDATE UserPreferences SET AttributeValue = FAttributeValue WHERE AttributeName = 'UP_CNMultiplier'", G.sLibraryConnString);
             try
             {
                 lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sFirst, DialogResult.No));

@@ -1,0 +1,140 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>Preferences and profiles (M56/D23) and the project-information page's checks, on the main window of MainWindowTests' fixture.</summary>
+    public partial class MainWindowTests
+    {
+        private static string Library(string sSql) => Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString));
+
+        /// <summary>Opens the preferences page from the main window with the user's details (which it requires) filled.</summary>
+        private static frmUserPreferences OpenPreferences()
+        {
+            MainWindowFixture.Call(Main, "UserPreference");
+            var frm = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences");
+            foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
+                MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
+            return frm;
+        }
+
+        /// <summary>
+        /// M56/D23: metric units saved as a new profile (an empty name refused first), applied, make a new control valve's
+        /// sizing page show bar g and deg C; the profile is then deleted and the Default profile applied again.
+        /// </summary>
+        [Fact]
+        public void NewProfileIsAppliedAndANewValveShowsItsUnits()
+        {
+            var arrNames = new Queue<string>(new[] { "", "Plant metric" });
+            fx.ModalAnswer = f =>
+            {
+                if (f.GetType() != typeof(C1.Win.C1Ribbon.C1RibbonForm))
+                    return false;
+                if (f.Tag == null)
+                {
+                    f.Tag = "answered";
+                    f.Controls.OfType<TextBox>().First().Text = arrNames.Dequeue();
+                    f.DialogResult = DialogResult.OK;
+                }
+                return true;
+            };
+            string sId = null, sUnits = null, sApplied = null, sPressure = null, sTemperature = null;
+            var lstDialogs = new List<string>();
+            frmUserPreferences frm = null;
+            try
+            {
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    frm = OpenPreferences();
+                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = "Metric";
+                    MainWindowFixture.Call(frm, "btnSaveAs_Click", null, EventArgs.Empty);
+                    sId = Library("SELECT ProfileId FROM UserProfiles WHERE ProfileName = 'Plant metric'");
+                    sUnits = Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_UOMType' AND ProfileId = " + sId)
+                        + "|" + Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_UOMTypeHSPRV' AND ProfileId = " + sId)
+                        + "|" + Library("SELECT COUNT(*) FROM UserPreferences WHERE ID > 63 AND ProfileId = " + sId);
+                    MainWindowFixture.Call(frm, "btnApply_Click", null, EventArgs.Empty);
+                    sApplied = G.G_AppliedProfileId;
+                }, null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Command("mnuAddNewCV").PerformClick();
+                    sPressure = Convert.ToString(Combo("cboInletPressureUnit").SelectedValue);
+                    sTemperature = Convert.ToString(Combo("cboTempUnit").SelectedValue);
+                }, null, DialogResult.No));
+            }
+            finally
+            {
+                fx.ModalAnswer = null;
+                // The new profile, applied, is deleted: the Default profile is applied in its place and shown.
+                if (frm != null && !string.IsNullOrEmpty(sId))
+                    lstDialogs.AddRange(fx.Run(() =>
+                    {
+                        MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboProfile").SelectedValue = Convert.ToInt32(sId);
+                        MainWindowFixture.Call(frm, "btnDelete_Click", null, EventArgs.Empty);
+                    }, null, DialogResult.Yes));
+            }
+            Assert.True(sId != "", string.Join("\n", lstDialogs));
+            // The attributes numbered past 63 are saved too: 64-70, 72, 73 and the relief valve's 75-91.
+            Assert.Equal("Metric|English|26", sUnits);
+            Assert.Equal(sId, sApplied);
+            Assert.Equal("bar g|deg C", sPressure + "|" + sTemperature);
+            Assert.Equal("1|1|psig", G.G_AppliedProfileId + "|" + G.G_SelectedProfileId + "|" + G.G_sInletPressureUOM);
+            Assert.Equal("0", Library("SELECT COUNT(*) FROM UserProfiles WHERE ProfileId = " + sId));
+            Assert.Single(lstDialogs, d => d.Contains("Profile name. cannot be blank"));
+            Assert.True(lstDialogs.All(d => d.Contains("Profile") || d.Contains("save the new line item")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
+        }
+
+        /// <summary>
+        /// Preferences saved in a session without pricing privileges keep no CN multipliers; a new project's information
+        /// page then opens with its pricing grid empty and hidden, with no error box.
+        /// </summary>
+        [Fact]
+        public void PreferencesSavedWithoutPricingLeaveANewProjectsInformationPageWorking()
+        {
+            string sNew = System.IO.Path.Combine(fx.Dir, "NoPricing.csp");
+            var lstDialogs = new List<string>();
+            try
+            {
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    MainWindowFixture.Call(OpenPreferences(), "btnSave_Click", null, EventArgs.Empty);
+                }, null, DialogResult.No));
+                Assert.True("" == Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId), string.Join("\n", lstDialogs));
+                lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sNew, DialogResult.No));
+                Assert.True(sNew == G.sProjectFilePath, string.Join("\n", lstDialogs));
+            }
+            finally
+            {
+                fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + fx.Project), null, DialogResult.No);
+            }
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
+        }
+
+        /// <summary>The project-information page keeps the quoted delivery to two digits of weeks: a third digit and a letter are dropped, a second digit and backspace are kept.</summary>
+        [Fact]
+        public void QuotedDeliveryWeeksTakeTwoDigits()
+        {
+            var lstHandled = new List<bool>();
+            fx.Run(() =>
+            {
+                Command("mnuProjectInfo").PerformClick();
+                var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+                TextBox txtWeeks = MainWindowFixture.Field<TextBox>(frm, "txtQuotedDelWeeks");
+                foreach (var kv in new[] { Tuple.Create("1", '2'), Tuple.Create("12", '3'), Tuple.Create("1", 'a'), Tuple.Create("12", '\b') })
+                {
+                    txtWeeks.Text = kv.Item1;
+                    var e = new KeyPressEventArgs(kv.Item2);
+                    MainWindowFixture.Call(frm, "txtQuotedDelWeeks_KeyPress", txtWeeks, e);
+                    lstHandled.Add(e.Handled);
+                }
+                // Saved, so no change is left pending on the page.
+                MainWindowFixture.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+            }, null, DialogResult.No);
+            Assert.Equal(new[] { false, true, true, false }, lstHandled);
+        }
+    }
+}
