@@ -89,6 +89,9 @@ namespace SmartSelect
                     // This copies the parent's LineIndexId into ParentLineId in both the selection
                     // table and the line index table.
                     UpdateSelectionServiceDataSet(sParentLineId);
+                    // The new alternate's brand is the profile's, as for a new control valve (a DIKA brand gives brand id 1).
+                    int iBrandId = clsObjectClass.objclquaroDorSelection.GetBrandIdFromName(clsObjectClass.objclquaroDorSelection.GetBrandTypeInProfile());
+                    clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ProductBrand"] = iBrandId != (int)clsGlobalVariables.Brand.DIKA ? iBrandId : 1;
 
                     tabConfiguration.Focus();
                     tabConfiguration.Show();

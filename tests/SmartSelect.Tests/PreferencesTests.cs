@@ -137,4 +137,55 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { false, true, true, false }, lstHandled);
         }
     }
+
+    /// <summary>
+    /// Opening an alternate's sizing page on a project opened again (its own main window and project, run last: the sizing
+    /// page's state after an alternate changes what the window's other tests see).
+    /// </summary>
+    [Collection("Start and main window: opened alternate")]
+    public class OpenedAlternateTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public OpenedAlternateTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        private static TreeView Tree => MainWindowFixture.Field<TreeView>(MainWindowFixture.Main, "trvProject");
+        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(MainWindowFixture.Main, sName);
+
+        /// <summary>
+        /// M3 with an alternate: a sized valve (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and its alternate,
+        /// saved; the project opened again (recent list) and the alternate chosen in the tree shows its sizing page with the
+        /// profile's brand (RTK, id 3) it was saved with, with no error box (the brand is read as a number on opening).
+        /// </summary>
+        [Fact]
+        public void AlternateOpensItsSizingPageAfterTheProjectIsOpened()
+        {
+            List<string> lstDialogs = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+                MainWindowFixture.Call(frm, "cboSizeUOM_Close", null, EventArgs.Empty);
+                foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
+                    { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", 104 }, { "cboPipeOutSize", 104 }, { "ComboBox3", 104 } })
+                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, kv.Key).SelectedValue = kv.Value;
+                foreach (var kv in new Dictionary<string, string> { { "txtAllowableSPL", "85" }, { "txtFlowrate1", "100" }, { "txtInletPressure1", "100" }, { "txtOutletPressure1", "50" }, { "txtTemperature1", "70" } })
+                {
+                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
+                    if (frm.GetType().GetMethod(kv.Key + "_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null)
+                        MainWindowFixture.Call(frm, kv.Key + "_Leave", MainWindowFixture.Field<TextBox>(frm, kv.Key), EventArgs.Empty);
+                }
+                MainWindowFixture.Call(frm, "btnCalculate_Click", null, EventArgs.Empty);
+                Command("mnuSaveItems").PerformClick();
+                Command("mnuAddAlternateSolution").PerformClick();
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            string sAlternate = G.G_iLineIndexId.ToString();
+            lstDialogs.AddRange(fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + fx.Project), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == sAlternate), null, DialogResult.No));
+            // (Saving an RTK item meets the factory notes' ITEM_FNOTES fault, another page's.)
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("ITEM_FNOTES")), string.Join(" / ", lstDialogs));
+            Assert.Equal("3|3|" + sAlternate, fx.Rows("SELECT ProductBrand FROM SELECTION WHERE LineIndexId = " + sAlternate).Rows[0][0] + "|"
+                + Convert.ToInt32(MainWindowFixture.Field<C1.Win.C1List.C1Combo>(MainWindowFixture.Obj("objfrmSizingSelection"), "cboBrand").SelectedValue) + "|" + G.G_iLineIndexId);
+        }
+    }
 }
