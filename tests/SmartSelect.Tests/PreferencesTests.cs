@@ -149,18 +149,13 @@ namespace SmartSelect.Tests
         public OpenedAlternateTests(MainWindowFixture fx) { this.fx = fx; }
 
         private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
-        private static TreeView Tree => MainWindowFixture.Field<TreeView>(MainWindowFixture.Main, "trvProject");
-        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(MainWindowFixture.Main, sName);
+        internal static TreeView Tree => MainWindowFixture.Field<TreeView>(MainWindowFixture.Main, "trvProject");
+        internal static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(MainWindowFixture.Main, sName);
 
-        /// <summary>
-        /// M3 with an alternate: a sized valve (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and its alternate,
-        /// saved; the project opened again (recent list) and the alternate chosen in the tree shows its sizing page with the
-        /// profile's brand (RTK, id 3) it was saved with, with no error box (the brand is read as a number on opening).
-        /// </summary>
-        [Fact]
-        public void AlternateOpensItsSizingPageAfterTheProjectIsOpened()
+        /// <summary>A sized valve and its alternate, saved, and the project opened again (recent list); returns the alternate's id.</summary>
+        internal static string SavedValveAndAlternateReopened(MainWindowFixture fx, List<string> lstDialogs)
         {
-            List<string> lstDialogs = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            lstDialogs.AddRange(fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
@@ -181,11 +176,87 @@ namespace SmartSelect.Tests
             }, null, DialogResult.Yes));
             string sAlternate = G.G_iLineIndexId.ToString();
             lstDialogs.AddRange(fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + fx.Project), null, DialogResult.No));
+            return sAlternate;
+        }
+
+        /// <summary>
+        /// M3 with an alternate: a sized valve (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and its alternate,
+        /// saved; the project opened again (recent list) and the alternate chosen in the tree shows its sizing page with the
+        /// profile's brand (RTK, id 3) it was saved with, with no error box (the brand is read as a number on opening).
+        /// </summary>
+        [Fact]
+        public void AlternateOpensItsSizingPageAfterTheProjectIsOpened()
+        {
+            var lstDialogs = new List<string>();
+            string sAlternate = SavedValveAndAlternateReopened(fx, lstDialogs);
             lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == sAlternate), null, DialogResult.No));
             // (Saving an RTK item meets the factory notes' ITEM_FNOTES fault, another page's.)
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("ITEM_FNOTES")), string.Join(" / ", lstDialogs));
             Assert.Equal("3|3|" + sAlternate, fx.Rows("SELECT ProductBrand FROM SELECTION WHERE LineIndexId = " + sAlternate).Rows[0][0] + "|"
                 + Convert.ToInt32(MainWindowFixture.Field<C1.Win.C1List.C1Combo>(MainWindowFixture.Obj("objfrmSizingSelection"), "cboBrand").SelectedValue) + "|" + G.G_iLineIndexId);
+        }
+    }
+
+    /// <summary>
+    /// Export and import of a project holding a valve and its alternate (its own main window and project, run before the
+    /// opened alternate's).
+    /// </summary>
+    [Collection("Start and main window: exported alternate")]
+    public class ExportedAlternateTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public ExportedAlternateTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static C1.Win.C1Command.C1Command Command(string sName) => OpenedAlternateTests.Command(sName);
+
+        /// <summary>
+        /// M9/M10 on a reopened project (whose upgrade keeps the template's columns, CustomBall among them): the valve and its
+        /// alternate, exported to XML, come into another new project, both, with no error box.
+        /// </summary>
+        [Fact]
+        public void ReopenedProjectWithAnAlternateIsExportedAndImportedIntoAnotherProject()
+        {
+            string sXml = System.IO.Path.Combine(fx.Dir, "Alternate.xml");
+            string sOther = System.IO.Path.Combine(fx.Dir, "WithAlternate.csp");
+            string Items() => string.Join(";", fx.Rows("SELECT L.Description FROM LINEINDEX L, SELECTION S WHERE S.LineIndexId = L.LineIndexId ORDER BY L.Description").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
+            var lstDialogs = new List<string>();
+            OpenedAlternateTests.SavedValveAndAlternateReopened(fx, lstDialogs);
+            string sExported = Items();
+            const string sAlternates = "SELECT * FROM SELECTION WHERE ParentLineId <> 0 OR LineIndexId IN (SELECT ParentLineId FROM SELECTION)";
+            int iAlternates = fx.Rows(sAlternates).Rows.Count;
+            // The export and import dialogs, answered once each: file typed and Export; file chosen and Import.
+            Func<Form, bool> Once<T>(string sFile, params string[] arrHandlers) => f =>
+            {
+                if (!(f is T) || f.Tag != null)
+                    return f is T;
+                f.Tag = "answered";
+                if (sFile != null)
+                    MainWindowFixture.Field<Control>(f, "txtFileName").Text = sFile;
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    foreach (string sHandler in arrHandlers)
+                        MainWindowFixture.Call(f, sHandler, null, EventArgs.Empty);
+                    f.Close();
+                }));
+                return true;
+            };
+            try
+            {
+                fx.ModalAnswer = Once<frmExport>(sXml, "export_Click");
+                lstDialogs.AddRange(fx.Run(() => Command("mnuExportProject").PerformClick(), null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sOther, DialogResult.No));
+                Assert.Equal("", Items());
+                fx.ModalAnswer = Once<frmImport>(null, "btnImportFile_Click", "btnImport_Click");
+                lstDialogs.AddRange(fx.Run(() => Command("mnuImportProj").PerformClick(), sXml, DialogResult.No));
+            }
+            finally
+            {
+                fx.ModalAnswer = null;
+            }
+            Assert.Equal(sExported, Items());
+            // Valves and alternates still in pairs.
+            Assert.True(iAlternates >= 2 && fx.Rows(sAlternates).Rows.Count == iAlternates, iAlternates + " " + fx.Rows(sAlternates).Rows.Count);
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("ITEM_FNOTES") || d.Contains("exported successfully") || d.Contains("imported successfully")), string.Join(" / ", lstDialogs));
         }
     }
 }
