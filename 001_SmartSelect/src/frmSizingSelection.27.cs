@@ -405,12 +405,12 @@ namespace SmartSelect
                 }
                 else if (cboInletPressureUnit.Text.ToString().StartsWith("bar"))
                 {
-                    // Other units lose their last three characters, for example "bar g" becomes
-                    // "bar". A unit text shorter than three characters would throw.
-                    lblDiffPressureUOM.Text = cboInletPressureUnit.Text.ToString().Remove((cboInletPressureUnit.Text.Length - 3), 3);
+                    // Other units lose their " g" or " a" suffix, for example "bar g" becomes
+                    // "bar". A unit text shorter than two characters would throw.
+                    lblDiffPressureUOM.Text = cboInletPressureUnit.Text.ToString().Remove((cboInletPressureUnit.Text.Length - 2), 2);
                 }
                 else
-                    lblDiffPressureUOM.Text = cboInletPressureUnit.Text.ToString().Remove((cboInletPressureUnit.Text.Length - 3), 3);
+                    lblDiffPressureUOM.Text = cboInletPressureUnit.Text.ToString().Remove((cboInletPressureUnit.Text.Length - 2), 2);
             }
         }
 

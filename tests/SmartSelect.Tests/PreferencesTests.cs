@@ -24,7 +24,7 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// M56/D23: metric units saved as a new profile (an empty name refused first), applied, make a new control valve's
-        /// sizing page show bar g and deg C; the profile is then deleted and the Default profile applied again.
+        /// sizing page show bar g, deg C and a pressure drop in bar; the profile is then deleted and the Default profile applied again.
         /// </summary>
         [Fact]
         public void NewProfileIsAppliedAndANewValveShowsItsUnits()
@@ -63,7 +63,7 @@ namespace SmartSelect.Tests
                 {
                     Command("mnuAddNewCV").PerformClick();
                     sPressure = Convert.ToString(Combo("cboInletPressureUnit").SelectedValue);
-                    sTemperature = Convert.ToString(Combo("cboTempUnit").SelectedValue);
+                    sTemperature = Convert.ToString(Combo("cboTempUnit").SelectedValue) + "|" + F<Label>("lblDiffPressureUOM").Text;
                 }, null, DialogResult.No));
             }
             finally
@@ -81,7 +81,8 @@ namespace SmartSelect.Tests
             // The attributes numbered past 63 are saved too: 64-70, 72, 73 and the relief valve's 75-91.
             Assert.Equal("Metric|English|26", sUnits);
             Assert.Equal(sId, sApplied);
-            Assert.Equal("bar g|deg C", sPressure + "|" + sTemperature);
+            // The pressure drop is in bar (the unit without its gauge suffix).
+            Assert.Equal("bar g|deg C|bar", sPressure + "|" + sTemperature);
             Assert.Equal("1|1|psig", G.G_AppliedProfileId + "|" + G.G_SelectedProfileId + "|" + G.G_sInletPressureUOM);
             Assert.Equal("0", Library("SELECT COUNT(*) FROM UserProfiles WHERE ProfileId = " + sId));
             Assert.Single(lstDialogs, d => d.Contains("Profile name. cannot be blank"));
