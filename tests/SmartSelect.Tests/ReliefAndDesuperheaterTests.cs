@@ -37,19 +37,19 @@ namespace SmartSelect.Tests
             frmFireSizing.sConStringSidh = sLDB;
         }
 
-        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
-        private static frmSmartSelectMain Main => OutputFixture.Main;
-        private static C1.Win.C1Command.C1Command Command(string sName) => OutputFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
-        private static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)OutputFixture.Obj("objfrmHSRV");
-        private static T Ctl<T>(string sName) => OutputFixture.Field<T>(Srv, sName);
-        private static void Pick(string sCombo, string sText)
+        internal static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        internal static frmSmartSelectMain Main => OutputFixture.Main;
+        internal static C1.Win.C1Command.C1Command Command(string sName) => OutputFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
+        internal static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)OutputFixture.Obj("objfrmHSRV");
+        internal static T Ctl<T>(string sName) => OutputFixture.Field<T>(Srv, sName);
+        internal static void Pick(string sCombo, string sText)
         {
             C1Combo cbo = Ctl<C1Combo>(sCombo);
             int i = cbo.FindStringExact(sText);
             Assert.True(i >= 0, sCombo + " lists " + sText);
             cbo.SelectedIndex = i;
         }
-        private static void Type(string sBox, string sText)
+        internal static void Type(string sBox, string sText)
         {
             TextBox txt = Ctl<TextBox>(sBox);
             txt.Text = sText;

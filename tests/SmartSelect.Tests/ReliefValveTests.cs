@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using MelvoLin;
 using Xunit;
+using static SmartSelect.Tests.ReliefAndDesuperheaterTests;
 
 namespace SmartSelect.Tests
 {
@@ -26,25 +27,6 @@ namespace SmartSelect.Tests
             foreach (string sFolder in new[] { "Images", "Drawings" })
                 foreach (string sFile in Directory.GetFiles(Path.Combine(OutputFixture.Bin, sFolder)))
                     File.Copy(sFile, Path.Combine(Directory.CreateDirectory(Path.Combine(Application.StartupPath, sFolder)).FullName, Path.GetFileName(sFile)), true);
-        }
-
-        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
-        private static frmSmartSelectMain Main => OutputFixture.Main;
-        private static C1.Win.C1Command.C1Command Command(string sName) => OutputFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
-        private static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)OutputFixture.Obj("objfrmHSRV");
-        private static T Ctl<T>(string sName) => OutputFixture.Field<T>(Srv, sName);
-        private static void Pick(string sCombo, string sText)
-        {
-            C1Combo cbo = Ctl<C1Combo>(sCombo);
-            int i = cbo.FindStringExact(sText);
-            Assert.True(i >= 0, sCombo + " lists " + sText);
-            cbo.SelectedIndex = i;
-        }
-        private static void Type(string sBox, string sText)
-        {
-            TextBox txt = Ctl<TextBox>(sBox);
-            txt.Text = sText;
-            OutputFixture.Call(Srv, sBox + "_Leave", txt, EventArgs.Empty);
         }
 
         private static TreeView Tree => Main.trvProject;
