@@ -460,7 +460,7 @@ namespace MelvoLin
                     strSQL = " SELECT 0 AS lineid, fn.library_fnid AS ID, "
                         + " (SELECT  groupdesc FROM groups gp, fn_group_l fl WHERE gp.GroupId=fl.GroupId AND fl.fnoteid=fn.library_fnid) AS Category,"
                         + " Title, Description, Remarks, '' AS DeleteIt, Is_From_Library, Is_Default, "
-                        + " (SELECT  gp.GroupId FROM groups gp, fn_group_l fl WHERE gp.GroupId=fl.GroupId AND fl.fnoteid=fn.library_fnid) AS GroupId,Is_Factory_Review,Is_Factory_Review_For_Mallard,Is_Factory_Review_For_RTK,Is_Factory_Review_For_Hydroseal,Is_Factory_Review_For_Garverex,Is_Factory_Review_For_QUAMEVAN "
+                        + " (SELECT  gp.GroupId FROM groups gp, fn_group_l fl WHERE gp.GroupId=fl.GroupId AND fl.fnoteid=fn.library_fnid) AS GroupId,Is_Factory_Review,Is_Factory_Review_For_Mallard,Is_Factory_Review_For_RTK,Is_Factory_Review_For_Hydroseal,Is_Factory_Review_For_Garverex,Is_Factory_Review_For_QUAMEVAN,Is_Factory_Review_For_PRIVEVIO "
                         + " FROM   FactoryNotes fn,FactoryNOtes_L fl "
                         + " WHERE  is_default=true AND "
                         + " fn.library_fnid= fl.library_fnid AND "

@@ -31,10 +31,10 @@ namespace SmartSelect.Tests
         private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
 
         /// <summary>
-        /// Dialogs that are faults of other pages met on the way (factory notes' Yes/No columns and ITEM_FNOTES, the
+        /// Dialogs that are faults of other pages met on the way (factory notes' Yes/No columns, the
         /// sizing page's service conditions and lists, the Garverex actuator page, the project-information page).
         /// </summary>
-        private static readonly string[] arrOthers = { "valid Boolean", "ITEM_FNOTES", "PopServiceConditions", "FindInCombo", "ValidateActuator",
+        private static readonly string[] arrOthers = { "valid Boolean", "PopServiceConditions", "FindInCombo", "ValidateActuator",
             "Country value", "LoadChildItemGrid", "cboLogo_TextChanged" };
 
         private static List<string> Unexpected(List<string> lstDialogs) => lstDialogs.Where(d => !arrOthers.Any(d.Contains)).ToList();

@@ -191,8 +191,7 @@ namespace SmartSelect.Tests
             var lstDialogs = new List<string>();
             string sAlternate = SavedValveAndAlternateReopened(fx, lstDialogs);
             lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == sAlternate), null, DialogResult.No));
-            // (Saving an RTK item meets the factory notes' ITEM_FNOTES fault, another page's.)
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("ITEM_FNOTES")), string.Join(" / ", lstDialogs));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal("3|3|" + sAlternate, fx.Rows("SELECT ProductBrand FROM SELECTION WHERE LineIndexId = " + sAlternate).Rows[0][0] + "|"
                 + Convert.ToInt32(MainWindowFixture.Field<C1.Win.C1List.C1Combo>(MainWindowFixture.Obj("objfrmSizingSelection"), "cboBrand").SelectedValue) + "|" + G.G_iLineIndexId);
         }
@@ -257,7 +256,7 @@ namespace SmartSelect.Tests
             Assert.Equal(sExported, Items());
             // Valves and alternates still in pairs.
             Assert.True(iAlternates >= 2 && fx.Rows(sAlternates).Rows.Count == iAlternates, iAlternates + " " + fx.Rows(sAlternates).Rows.Count);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("ITEM_FNOTES") || d.Contains("exported successfully") || d.Contains("imported successfully")), string.Join(" / ", lstDialogs));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("exported successfully") || d.Contains("imported successfully")), string.Join(" / ", lstDialogs));
         }
     }
 }
