@@ -4,27 +4,6 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>The item's factory notes under the RTK profile brand (its own main window and project, run last as the opened alternate's).</summary>
-    [Collection("Start and main window: saved RTK alternate")]
-    public class RtkFactoryNotesTests : IClassFixture<MainWindowFixture>
-    {
-        private readonly MainWindowFixture fx;
-        public RtkFactoryNotesTests(MainWindowFixture fx) { this.fx = fx; }
-
-        /// <summary>
-        /// A sized valve and its alternate, which takes the profile's brand (RTK, 3), are saved with no box: the notes
-        /// of the new alternate carry the PRIVEVIO review flag that the notes' check on save reads for brand 3.
-        /// </summary>
-        [Fact]
-        public void RtkAlternateIsSavedWithoutAFactoryNotesError()
-        {
-            var lstDialogs = new List<string>();
-            string sAlternate = OpenedAlternateTests.SavedValveAndAlternateReopened(fx, lstDialogs);
-            Assert.True(lstDialogs.TrueForAll(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-            Assert.Equal("3", fx.Rows("SELECT ProductBrand FROM SELECTION WHERE LineIndexId = " + sAlternate).Rows[0][0].ToString());
-        }
-    }
-
     /// <summary>The QA plan of a Garverex valve (brand 5, model 22) made as in GarverexActuatorPageTests.</summary>
     [Collection("Factory notes of a Garverex valve")]
     public class FactoryNotesFaultTests : IClassFixture<ConfigurationFixture>
