@@ -171,6 +171,11 @@ namespace SmartSelect
                             c.Text = string.Empty;
                     }
                     ClearPreviousData();
+                    // Nor the Kv that an RTK item without a model (an alternate) put first in the
+                    // calculation types: a new item is sized in Cv.
+                    cboCalculationType.RemoveItem(0);
+                    cboCalculationType.InsertItem("Cv", 0);
+                    cboCalculationType.Text = "Cv";
                     // Nor its pipe diameters and walls: the same size and schedule chosen again must
                     // write them (a box given its own text raises no TextChanged).
                     foreach (TextBox t in new[] { txtPipeInOD, txtPipeInWall, txtPipeOutOD, txtPipeOutWall })

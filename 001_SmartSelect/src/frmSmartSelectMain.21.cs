@@ -293,7 +293,10 @@ namespace SmartSelect
 
                 else if (clsGlobalVariables.objclsGlobalVariables.G_bProjectInfoChanged)
                 {
-                    CheckProjectInfoChange(17);
+                    // Away from the project info page the check only clears the flag and returns
+                    // false: the new project then goes on (a failed validation keeps the flag).
+                    if (!CheckProjectInfoChange(17) && !clsGlobalVariables.objclsGlobalVariables.G_bProjectInfoChanged)
+                        NewProject();
                 }
                 else
                 {

@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>New project after unsaved project information and after an alternate was shown (its own main window, run last).</summary>
+    [Collection("Start and main window: z new project")]
+    public class NewProjectAfterChangesTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public NewProjectAfterChangesTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        private static C1.Win.C1Command.C1Command Command(string sName) => OpenedAlternateTests.Command(sName);
+
+        /// <summary>
+        /// M1 with the project information marked changed while another page (the preferences) is shown, as a key typed in
+        /// the preferences' exchange-rate grid marks it: New Project makes the new project (it did nothing).
+        /// </summary>
+        [Fact]
+        public void NewProjectGoesOnWhenProjectInformationChangedElsewhere()
+        {
+            string sNew = Path.Combine(fx.Dir, "AfterInfo.csp");
+            var lstDialogs = fx.Run(() =>
+            {
+                // The fixture's unsaved first item is let go (No) on the way.
+                Command("mnuProjectInfo").PerformClick();
+                MainWindowFixture.Call(MainWindowFixture.Main, "UserPreference");
+                G.G_bProjectInfoChanged = true;
+            }, null, DialogResult.No);
+            lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sNew, DialogResult.No));
+            Assert.True(sNew == G.sProjectFilePath, string.Join(" / ", lstDialogs));
+            // (Leaving the preferences unsaved asks about the profile; the new project's quote currency is asked for.)
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("changes to the profile") || d.Contains("Currency for Quote")), string.Join(" / ", lstDialogs));
+        }
+
+        /// <summary>
+        /// M1 after an alternate (RTK without a model, shown in Kv) was shown in the tree: the new project comes with no error
+        /// box, and a valve sized in it is sized in Cv: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow needs
+        /// Cv 100 x sqrt(0.998 / 50) = 14.13, 21 % of the trim's 66 (in Kv, 12.22, it would read 19 %).
+        /// </summary>
+        [Fact]
+        public void NewProjectAfterAnAlternateSizesInCv()
+        {
+            var lstDialogs = new List<string>();
+            string sAlternate = OpenedAlternateTests.SavedValveAndAlternateReopened(fx, lstDialogs);
+            lstDialogs.AddRange(fx.Run(() => OpenedAlternateTests.Tree.SelectedNode = OpenedAlternateTests.Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == sAlternate), null, DialogResult.No));
+            string sNew = Path.Combine(fx.Dir, "AfterAlternate.csp");
+            lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sNew, DialogResult.No));
+            Assert.Equal(sNew, G.sProjectFilePath);
+            string[] arrGrid = null;
+            lstDialogs.AddRange(fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+                MainWindowFixture.Call(frm, "cboSizeUOM_Close", null, EventArgs.Empty);
+                foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
+                    { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", 104 }, { "cboPipeOutSize", 104 }, { "ComboBox3", 104 } })
+                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, kv.Key).SelectedValue = kv.Value;
+                foreach (var kv in new Dictionary<string, string> { { "txtAllowableSPL", "85" }, { "txtFlowrate1", "100" }, { "txtInletPressure1", "100" }, { "txtOutletPressure1", "50" }, { "txtTemperature1", "70" } })
+                {
+                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
+                    if (frm.GetType().GetMethod(kv.Key + "_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null)
+                        MainWindowFixture.Call(frm, kv.Key + "_Leave", MainWindowFixture.Field<TextBox>(frm, kv.Key), EventArgs.Empty);
+                }
+                MainWindowFixture.Call(frm, "btnCalculate_Click", null, EventArgs.Empty);
+                var grd = MainWindowFixture.Field<DataGridView>(frm, "grdSizing");
+                arrGrid = new[] { 0, 1, 2 }.Select(i => Convert.ToString(grd.Rows[i].Cells[0].Value)).ToArray();
+            }));
+            Assert.Equal(new[] { "14.13", "66", "21" }, arrGrid);
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("ITEM_FNOTES")), string.Join(" / ", lstDialogs));
+        }
+    }
+}
