@@ -21,9 +21,9 @@ namespace SmartSelect.Tests
             foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
                 if (!File.Exists(Path.Combine(Bin, sFile)))
                     File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile));
-            // The project-information page shows its logo, and the drawing page its pictures, from beside the exe
-            // (here the test host's, which outlives this build: copied anew each time).
-            foreach (string sFolder in new[] { "SpecSheet_Images", "Drawings" })
+            // The project-information page shows its logo, the drawing pages their pictures and fire sizing its tanks
+            // from beside the exe (here the test host's, which outlives this build: copied anew each time).
+            foreach (string sFolder in new[] { "SpecSheet_Images", "Drawings", "Images" })
                 foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, sFolder)))
                     File.Copy(sFile, Path.Combine(Directory.CreateDirectory(Path.Combine(System.Windows.Forms.Application.StartupPath, sFolder)).FullName, Path.GetFileName(sFile)), true);
             Directory.CreateDirectory("/QUAMEVANDefault");

@@ -22,6 +22,10 @@ namespace SmartSelect.Tests
         {
             UiRunner.Run(() => { });
             Output = new OutputFixture();
+            // The relief-valve data sits beside the program; the test host starts elsewhere.
+            string sLDB = "Provider=Microsoft.Jet.OLEDB.4.0 ; Data Source = " + Path.Combine(OutputFixture.Bin, "L_DB.mdb") + " ;";
+            frmSizeSelectHSRV.sConStringSidh = sLDB;
+            frmFireSizing.sConStringSidh = sLDB;
         }
         public void Dispose() => Output.Dispose();
     }
@@ -29,14 +33,6 @@ namespace SmartSelect.Tests
     [Collection("Relief valve and desuperheater")]
     public class ReliefAndDesuperheaterTests : IClassFixture<ReliefFixture>
     {
-        public ReliefAndDesuperheaterTests(ReliefFixture fx)
-        {
-            // The relief-valve data sits beside the program; the test host starts elsewhere.
-            string sLDB = "Provider=Microsoft.Jet.OLEDB.4.0 ; Data Source = " + Path.Combine(OutputFixture.Bin, "L_DB.mdb") + " ;";
-            frmSizeSelectHSRV.sConStringSidh = sLDB;
-            frmFireSizing.sConStringSidh = sLDB;
-        }
-
         internal static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         internal static frmSmartSelectMain Main => OutputFixture.Main;
         internal static C1.Win.C1Command.C1Command Command(string sName) => OutputFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);

@@ -18,17 +18,6 @@ namespace SmartSelect.Tests
     [Collection("Relief valve")]
     public class ReliefValveTests : IClassFixture<ReliefFixture>
     {
-        public ReliefValveTests(ReliefFixture fx)
-        {
-            string sLDB = "Provider=Microsoft.Jet.OLEDB.4.0 ; Data Source = " + Path.Combine(OutputFixture.Bin, "L_DB.mdb") + " ;";
-            frmSizeSelectHSRV.sConStringSidh = sLDB;
-            frmFireSizing.sConStringSidh = sLDB;
-            // The pages open their pictures from beside the exe (here the test host's).
-            foreach (string sFolder in new[] { "Images", "Drawings" })
-                foreach (string sFile in Directory.GetFiles(Path.Combine(OutputFixture.Bin, sFolder)))
-                    File.Copy(sFile, Path.Combine(Directory.CreateDirectory(Path.Combine(Application.StartupPath, sFolder)).FullName, Path.GetFileName(sFile)), true);
-        }
-
         private static TreeView Tree => Main.trvProject;
 
         /// <summary>The relief valve page as its user fills it: the service conditions, then Calculate.</summary>
