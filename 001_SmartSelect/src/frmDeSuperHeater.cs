@@ -644,13 +644,15 @@ namespace SmartSelect
             if (cboDSH1.DataSource != null || clsObjectClass.objCommon == null)
                 return;
             BindCombo(cboDSH1, "SELECT ValveModel, ValveModelID FROM ValveModel_Ref WHERE ProductTypeId = 102 ORDER BY Rank", "ValveModel", "ValveModelID");
-            BindCombo(cboDSH2, "SELECT ValveSize, ValveSizeID FROM valvesize_Ref WHERE languageid = 1 ORDER BY Rank", "ValveSize", "ValveSizeID");
+            const string sSizes = "SELECT ValveSize, ValveSizeID FROM valvesize_Ref WHERE languageid = 1 ORDER BY Rank";
+            const string sSchedules = "SELECT Schedule, ScheduleID FROM PipeSchedule_Ref";
+            BindCombo(cboDSH2, sSizes, "ValveSize", "ValveSizeID");
             BindCombo(cboDSH3, "SELECT Rating, RatingID FROM Rating_Ref WHERE languageid = 1 ORDER BY Rank", "Rating", "RatingID");
             BindCombo(cboDSH4, "SELECT EndConnection, EndConnectionID FROM EndConnection_Ref", "EndConnection", "EndConnectionID");
-            BindCombo(cboDSHSteamInSize, "SELECT ValveSize, ValveSizeID FROM valvesize_Ref WHERE languageid = 1 ORDER BY Rank", "ValveSize", "ValveSizeID");
-            BindCombo(cboDSHSteamInSch, "SELECT Schedule, ScheduleID FROM PipeSchedule_Ref", "Schedule", "ScheduleID");
-            BindCombo(cboDSHSteamOutSize, "SELECT ValveSize, ValveSizeID FROM valvesize_Ref WHERE languageid = 1 ORDER BY Rank", "ValveSize", "ValveSizeID");
-            BindCombo(cboDSHSteamOutSch, "SELECT Schedule, ScheduleID FROM PipeSchedule_Ref", "Schedule", "ScheduleID");
+            BindCombo(cboDSHSteamInSize, sSizes, "ValveSize", "ValveSizeID");
+            BindCombo(cboDSHSteamInSch, sSchedules, "Schedule", "ScheduleID");
+            BindCombo(cboDSHSteamOutSize, sSizes, "ValveSize", "ValveSizeID");
+            BindCombo(cboDSHSteamOutSch, sSchedules, "Schedule", "ScheduleID");
             BindCombo(cboDSHPipeMatl, "SELECT PipeMaterial, PipeMaterialID FROM PipeMaterial_Ref", "PipeMaterial", "PipeMaterialID");
         }
 
