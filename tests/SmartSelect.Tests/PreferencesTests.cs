@@ -23,8 +23,9 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M56/D23: metric units saved as a new profile (an empty name refused first), applied, make a new control valve's
-        /// sizing page show bar g, deg C and a pressure drop in bar; the profile is then deleted and the Default profile applied again.
+        /// M56/D23 by the page's enabled buttons: metric units saved as a new profile (an empty name refused first) and
+        /// applied make a new control valve's sizing page show bar g, deg C and a pressure drop in bar; with the Default
+        /// profile picked in the list Delete is off, with the new one picked again it deletes it and applies Default again.
         /// </summary>
         [Fact]
         public void NewProfileIsAppliedAndANewValveShowsItsUnits()
@@ -42,49 +43,63 @@ namespace SmartSelect.Tests
                 }
                 return true;
             };
-            string sId = null, sUnits = null, sApplied = null, sPressure = null, sTemperature = null;
+            string sId = null, sUnits = null, sApplied = null, sShown = null;
             var lstDialogs = new List<string>();
+            var lstClicked = new List<string>();
             frmUserPreferences frm = null;
+            C1.Win.C1List.C1Combo Profiles() => MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboProfile");
+            void Click(string sButton)
+            {
+                var btn = MainWindowFixture.Field<Button>(frm, sButton);
+                lstClicked.Add(Profiles().Text + " " + sButton + " " + btn.Enabled);
+                if (btn.Enabled)
+                    btn.PerformClick();
+            }
             try
             {
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     frm = OpenPreferences();
-                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = "Metric";
-                    MainWindowFixture.Call(frm, "btnSaveAs_Click", null, EventArgs.Empty);
+                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").SelectedValue = "Metric";
+                    Click("btnSaveAs");
                     sId = Library("SELECT ProfileId FROM UserProfiles WHERE ProfileName = 'Plant metric'");
                     sUnits = Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_UOMType' AND ProfileId = " + sId)
                         + "|" + Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_UOMTypeHSPRV' AND ProfileId = " + sId)
                         + "|" + Library("SELECT COUNT(*) FROM UserPreferences WHERE ID > 63 AND ProfileId = " + sId);
-                    MainWindowFixture.Call(frm, "btnApply_Click", null, EventArgs.Empty);
-                    sApplied = G.G_AppliedProfileId;
+                    Click("btnApply");
+                    sApplied = Library("SELECT ProfileId FROM UserProfiles WHERE isapplied");
                 }, null, DialogResult.No));
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     Command("mnuAddNewCV").PerformClick();
-                    sPressure = Convert.ToString(Combo("cboInletPressureUnit").SelectedValue);
-                    sTemperature = Convert.ToString(Combo("cboTempUnit").SelectedValue) + "|" + F<Label>("lblDiffPressureUOM").Text;
+                    sShown = Convert.ToString(Combo("cboInletPressureUnit").SelectedValue) + "|" + Convert.ToString(Combo("cboTempUnit").SelectedValue) + "|" + F<Label>("lblDiffPressureUOM").Text;
                 }, null, DialogResult.No));
             }
             finally
             {
                 fx.ModalAnswer = null;
-                // The new profile, applied, is deleted: the Default profile is applied in its place and shown.
+                // Default picked in the list cannot be deleted; the new profile, applied, can: Default is applied in its place.
                 if (frm != null && !string.IsNullOrEmpty(sId))
+                {
                     lstDialogs.AddRange(fx.Run(() =>
                     {
-                        MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboProfile").SelectedValue = Convert.ToInt32(sId);
-                        MainWindowFixture.Call(frm, "btnDelete_Click", null, EventArgs.Empty);
-                    }, null, DialogResult.Yes));
+                        OpenPreferences();
+                        Profiles().SelectedIndex = 0;
+                        Click("btnDelete");
+                        Profiles().SelectedValue = Convert.ToInt32(sId);
+                    }, null, DialogResult.No));
+                    lstDialogs.AddRange(fx.Run(() => Click("btnDelete"), null, DialogResult.Yes));
+                }
             }
             Assert.True(sId != "", string.Join("\n", lstDialogs));
+            Assert.Equal("Default btnSaveAs True|Plant metric btnApply True|Default btnDelete False|Plant metric btnDelete True", string.Join("|", lstClicked));
             // The attributes numbered past 63 are saved too: 64-70, 72, 73 and the relief valve's 75-91.
             Assert.Equal("Metric|English|26", sUnits);
             Assert.Equal(sId, sApplied);
             // The pressure drop is in bar (the unit without its gauge suffix).
-            Assert.Equal("bar g|deg C|bar", sPressure + "|" + sTemperature);
-            Assert.Equal("1|1|psig", G.G_AppliedProfileId + "|" + G.G_SelectedProfileId + "|" + G.G_sInletPressureUOM);
-            Assert.Equal("0", Library("SELECT COUNT(*) FROM UserProfiles WHERE ProfileId = " + sId));
+            Assert.Equal("bar g|deg C|bar", sShown);
+            Assert.Equal("0|1|1|1|psig", Library("SELECT COUNT(*) FROM UserProfiles WHERE ProfileId = " + sId) + "|" + Library("SELECT ProfileId FROM UserProfiles WHERE isapplied")
+                + "|" + G.G_AppliedProfileId + "|" + G.G_SelectedProfileId + "|" + G.G_sInletPressureUOM);
             Assert.Single(lstDialogs, d => d.Contains("Profile name. cannot be blank"));
             Assert.True(lstDialogs.All(d => d.Contains("Profile") || d.Contains("save the new line item")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
         }
