@@ -375,7 +375,8 @@ CREATE TABLE "ActManufacturer_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "ActManufacturer_Ref" ("ActManufacturerID", "ActManufacturer", "Rank") VALUES
-  (1, 'Standard', 1);
+  (1, 'Standard', 1),
+  (107, 'Other', 2);
 
 CREATE TABLE "ActMaxStemThrust" (
   "ActTypeid" INTEGER,

@@ -316,6 +316,7 @@ namespace SmartSelect
                             // line index ID.
                             string sQRY = "SELECT * FROM " + objGarverexActuator.sActuatorTableName.ToString() + " WHERE LineIndexID = " + clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
                             dt1 = clsObjectClass.objCommon.FillDataTable(sQRY, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
+                            clsObjectClass.objCommon.ReadGarverexActuator(dt1, clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId);
                         }
                         //Get the Actuator Valve Model                            
                         if (dt1 != null && dt1.Rows.Count > 0)

@@ -276,7 +276,9 @@ namespace MelvoLin
                      "ActExtendedStem = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ExtendedStem") + ", " +
                      "ShuttOffPressure = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ShuttOffPressure")) + ", " +
                      "ActLengthOfExtendedStem = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "LengthOfExtendedStem")) + ", " +
-                    "ActLengthOfPups = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "LengthOfPups")) +
+                    "ActLengthOfPups = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "LengthOfPups")) + ", " +
+                    "ActManufacturer = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActManufacturer") + ", " +
+                    "CustomActManufacturer = " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "CustomActManufacturer")) +
                     " WHERE LineIndexId = " + iLineIndexID.ToString();
 
                 // The number of "?" markers in sql equals cmd.Parameters.Count at this point.

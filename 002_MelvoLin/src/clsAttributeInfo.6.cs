@@ -184,7 +184,9 @@ namespace MelvoLin
                 + "ActExtendedStem,"
                 + "ShuttOffPressure,"
                 + "ActLengthOfExtendedStem,"
-              + "ActLengthOfPups"
+              + "ActLengthOfPups,"
+                + "ActManufacturer,"
+                + "CustomActManufacturer"
                 + ")"
                 + "Values ("
                 + iLineIndexId
@@ -222,6 +224,8 @@ namespace MelvoLin
                 + ", " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "ShuttOffPressure"))
                 + ", " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "LengthOfExtendedStem"))
                 + ", " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "LengthOfPups"))
+                + ", " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "ActManufacturer")
+                + ", " + AddTextParameter(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sActuator, "string", "CustomActManufacturer"))
                 + ")";
 
                 cmd.CommandText = sql;

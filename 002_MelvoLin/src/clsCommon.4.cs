@@ -403,6 +403,7 @@ namespace MelvoLin
                     dr = clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sActuator].NewRow();
                     clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sActuator].Rows.Add(dr);
                 }
+                ReadGarverexActuator(clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sActuator], piLineID);
 
 
                 // Clearing this cached actuator copy means actuator data from the previous item
@@ -939,6 +940,27 @@ namespace MelvoLin
             // since each load replaces a whole set.
             dr = null;
             System.GC.Collect();
+        }
+
+        /// <summary>
+        /// Gives a Garverex valve's actuator row (the line item's, or one read from ACTUATOR) the choices of its actuator
+        /// page, which the save keeps in GARVEREXACTUATOR under names of their own (clsAttributeInfo.InsertGarverexActuator).
+        /// </summary>
+        public void ReadGarverexActuator(DataTable dtActuator, int iLineIndexId)
+        {
+            DataTable dtGarverex = new DataTable();
+            using (OleDbDataAdapter da = new OleDbDataAdapter("SELECT ActMachanism AS ActMechanism, ActHydraulicPressure AS HydraulicPressure, ActElectricPower AS ElectricPower, CustumActElectricPower AS CustomElectricPower, "
+                + "ActHydraulicFlowRate AS HydraulicFlowRate, ActMake, ActModelSize, ActSpringNo AS SpringNo, ActSpringRange AS SpringRange, ActManualOveride AS ManualOverRide, ActNotes, "
+                + "ActValveStemAntiBlowOut AS ValveStemAntiBlowOut, ActEmergencySeatSealInjection AS EmergencySeatSealInjection, ActEmergencyStemSealInjection AS EmergencyStemSealInjection, "
+                + "ActAntiStatic AS AntiStatic, ActExtendedStem AS ExtendedStem, ActLengthOfExtendedStem AS LengthOfExtendedStem, ActLengthOfPups AS LengthOfPups, ActManufacturer, CustomActManufacturer "
+                + "FROM GARVEREXACTUATOR WHERE LineIndexId = ?", clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()))
+            {
+                da.SelectCommand.Parameters.AddWithValue("?", iLineIndexId);
+                da.Fill(dtGarverex);
+            }
+            foreach (DataRow drGarverex in dtGarverex.Rows)
+                foreach (DataColumn dc in dtGarverex.Columns)
+                    dtActuator.Rows[0][dc.ColumnName] = drGarverex[dc];
         }
     }
 }
