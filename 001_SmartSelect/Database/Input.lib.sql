@@ -12,7 +12,7 @@ CREATE TABLE "AccDependency" (
   "DependentAttrID" INTEGER
 );
 INSERT INTO "AccDependency" ("AccessoryID", "AttributeID", "DependentAttrID") VALUES
-  (1, 120, -1),
+  (1, 120, 47),
   (1, 121, 120),
   (1, 122, 120),
   (1, 123, 120),
@@ -708,6 +708,7 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (3, 'ValveType', 'ValveTypeID', 'ValveType_Ref', 'Valve Type', 'resValveType'),
   (6, 'ValveSize', 'ValveSizeID', 'ValveSize_Ref', 'Valve Size', 'resValveSize'),
   (46, 'RatingStd', 'RatingStdID', 'RatingStd_Ref', 'Rating Standard', 'resRatingStd'),
+  (47, 'BrandName', 'BrandId', 'Brands_Ref', 'Brand', 'resBrandName'),
   (2, 'Rating', 'RatingID', 'Rating_Ref', 'Pressure Class', 'resRating'),
   (4, 'EndConnection', 'EndConnectionID', 'EndConnection_Ref', 'End Connection', 'resEndConnection'),
   (5, 'FlowDirect', 'FlowDirectID', 'FlowDirect_Ref', 'Flow Direction', 'resFlowDirect'),

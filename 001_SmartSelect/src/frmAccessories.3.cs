@@ -257,6 +257,12 @@ namespace SmartSelect
                             dtAttributeInfo = clsObjectClass.objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.sInputConnString);
                         }
 
+                        // The combo is bound to a copy of the snapshot, so setting dtAttributeInfo to null at
+                        // the end does not clear its rows. A list bound anew selects its first row through
+                        // the combo's handlers, which may reset the shared attribute fields: the check below
+                        // puts them back before the members are named.
+                        cmbBox.DataSource = dtAttributes.Copy();
+
                         //added to fill the proper data when dependency is there so that valve model changes to none then no data is highlited
                         if ("cbo" + sAttributeColName != cmbBox.Name)
                         {
@@ -269,9 +275,6 @@ namespace SmartSelect
                             dtAttributeInfo = dtAttributes.Copy();
                         }
 
-                        // The combo is bound to a copy, so setting dtAttributeInfo to null at the
-                        // end does not clear the combo's rows.
-                        cmbBox.DataSource = dtAttributeInfo.Copy();
                         cmbBox.DataMember = sAttributeColName;
                         cmbBox.DisplayMember = sAttributeColName;
                         cmbBox.ValueMember = sAttributeIDColName;

@@ -276,6 +276,11 @@ namespace SmartSelect
 			this.grpSolenoid.Controls.Add(this.lblSol_Voltage);
 			this.grpSolenoid.Controls.Add(this.lblSol_Model);
 			this.grpSolenoid.Controls.Add(this.cboSolenoid_MfrModel);
+			this.grpSolenoid.Controls.Add(this.txtSolenoidMfrModelOther);
+			this.grpSolenoid.Controls.Add(this.txtSolenoidVoltageOther);
+			this.grpSolenoid.Controls.Add(this.txtSolenoidQty);
+			this.grpSolenoid.Controls.Add(this.txtSolenoidEnergizedQty);
+			this.grpSolenoid.Controls.Add(this.txtSolenoidDeEnergizedQty);
             this.grpSolenoid.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((Byte)(0)));
 			this.grpSolenoid.ForeColor = System.Drawing.SystemColors.Desktop;
 			this.grpSolenoid.Location = new System.Drawing.Point(301, 3);

@@ -125,10 +125,76 @@ namespace SmartSelect.Tests
                 arrShown = arrControls.Select(c => MainWindowFixture.Field<Control>(g, c).Text).ToArray();
             }));
             // (The quote database beside the test host, which opening a project updates, is not there.)
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("QMTR")), string.Join(" / ", lstDialogs));
+            Assert.True(lstDialogs.All(d => d.StartsWith("QUAMEVAN Select|Do you want to save the") || d.Contains("QMTR")), string.Join(" / ", lstDialogs));
             // Input.lib: type 20, mechanism 2, power 102, override and extended stem yes (2, 102), manufacturer 107 (Other).
             Assert.Equal("20 2 102 2 102 1500 107 Plant workshop", sSaved);
             Assert.Equal(new[] { "Electro-Hydraulic", "Rack and Pinion", "110 V AC", "Yes", "Yes", "1500", "Other", "Plant workshop" }, arrShown);
+        }
+
+        /// <summary>The item's accessories page, opened from the ribbon (after its actuator page, which it needs).</summary>
+        private static object Accessories()
+        {
+            Click("mnuActuator");
+            Click("mnuAccessories");
+            return MainWindowFixture.Obj("objfrmAccessories");
+        }
+
+        /// <summary>
+        /// M24/D4d: an Aeroflow's accessories, a smart positioner (3-15 psig) and two 3-way solenoid valves, chosen in the
+        /// page's lists and quantity box with no error box, saved in ACCESSORIES; the project opened again, the page shows them.
+        /// </summary>
+        [Fact]
+        public void AccessoriesAreShownAfterTheProjectIsOpenedAgain()
+        {
+            var lstDialogs = new List<string>();
+            string sItem = SizedValve(lstDialogs, "Vellatra Controls", "Aeroflow");
+            string[] arrControls = { "cboPositioner_MfrModel", "cboPositioner_InputSignal", "cboSolenoid_MfrModel", "txtSolenoidQty", "txtPositionerQty" };
+            string[] arrShown = null;
+            bool bQtyOnPage = false;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                object a = Accessories();
+                Choose(a, "cboPositioner_MfrModel", "Smart Digital Positioner");
+                Choose(a, "cboPositioner_InputSignal", "3-15 psig");
+                Choose(a, "cboSolenoid_MfrModel", "3-Way Solenoid Valve");
+                Control txtQty = MainWindowFixture.Field<Control>(a, "txtSolenoidQty");
+                bQtyOnPage = txtQty.FindForm() == a && txtQty.Enabled;
+                ConfigurationFixture.Type(a, "txtSolenoidQty", "2");
+                Click("mnuSaveItems");
+            }));
+            DataRow r = fx.Rows("SELECT Positioner_MfrModel, Positioner_InputSignal, Solenoid_MfrModel, Solenoid_Qty, Pos_Qty FROM ACCESSORIES WHERE LineIndexId = " + sItem).Rows[0];
+            string sSaved = string.Join(" ", r.ItemArray);
+            Reopened(lstDialogs, sItem);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                object a = Accessories();
+                arrShown = arrControls.Select(c => MainWindowFixture.Field<Control>(a, c).Text).ToArray();
+            }));
+            Assert.True(lstDialogs.All(d => d.StartsWith("QUAMEVAN Select|Do you want to save the") || d.Contains("QMTR")), string.Join(" / ", lstDialogs));
+            Assert.True(bQtyOnPage);
+            // Input.lib: positioner 102, input signal 102, solenoid 101.
+            Assert.Equal("102 102 101 2 1", sSaved);
+            Assert.Equal(new[] { "Smart Digital Positioner", "3-15 psig", "3-Way Solenoid Valve", "2", "1" }, arrShown);
+        }
+
+        /// <summary>
+        /// M24's check: a solenoid valve chosen with a quantity of 0 in its box, the item's save asks for the solenoid's
+        /// quantity and does not go ahead.
+        /// </summary>
+        [Fact]
+        public void AccessoriesPageRefusesASolenoidQuantityOfZero()
+        {
+            var lstDialogs = new List<string>();
+            string sItem = SizedValve(lstDialogs, "Vellatra Controls", "Aeroflow");
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                object a = Accessories();
+                Choose(a, "cboSolenoid_MfrModel", "3-Way Solenoid Valve");
+                ConfigurationFixture.Type(a, "txtSolenoidQty", "0");
+                Click("mnuSaveItems");
+            }));
+            Assert.Contains(lstDialogs, d => d.Contains("Solenoid"));
+            Assert.Empty(fx.Rows("SELECT * FROM ACCESSORIES WHERE Solenoid_MfrModel = 101 AND LineIndexId = " + sItem).Rows);
         }
     }
 }
