@@ -199,7 +199,8 @@ namespace SmartSelect
                     return false;
                 }
             }
-            if (clsAttributeInfo.dsLineItem != null && clsAttributeInfo.dsLineItem.Tables.Contains(sTableName))
+            // Written back only into the table the grid was filled from: the page may still show an earlier item.
+            if (clsAttributeInfo.dsLineItem != null && clsAttributeInfo.dsLineItem.Tables.Contains(sTableName) && grd.Tag == clsAttributeInfo.dsLineItem.Tables[sTableName])
             {
                 DataTable dtTags = clsAttributeInfo.dsLineItem.Tables[sTableName];
                 dtTags.Rows.Clear();
@@ -391,7 +392,7 @@ namespace SmartSelect
                     txtValvemodel.Text = Field(dr, "ValveModel");
                 }
 
-                // The grid edits a copy of the tag table; fn_validateTagDtl writes it back.
+                // The grid edits a copy of the tag table; fn_validateTagDtl writes it back into the table it names.
                 C1.Win.C1TrueDBGrid.C1TrueDBGrid grd = bCV ? grdTagsDtl : grdDSHTagsDtl;
                 if (clsAttributeInfo.dsLineItem.Tables.Contains(sTagTable))
                 {
@@ -405,6 +406,7 @@ namespace SmartSelect
                         dtTags.Rows.Add(drTag);
                     }
                     grd.DataSource = dtTags;
+                    grd.Tag = clsAttributeInfo.dsLineItem.Tables[sTagTable];
                     if (grd.Splits[0].DisplayColumns.Count >= 3)
                     {
                         grd.Splits[0].DisplayColumns[0].Visible = false;

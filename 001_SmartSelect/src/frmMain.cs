@@ -256,6 +256,8 @@ namespace SmartSelect
                 // The check above guarantees objfrmProjectInfo exists before InitializeForm is
                 // called.
                 clsObjectClass.objfrmProjectInfo.InitializeForm();
+                // Its totals, filled last, mark the page changed; as after the ribbon's New Project, nothing is.
+                clsGlobalVariables.objclsGlobalVariables.G_bProjectInfoChanged = false;
 
                 string CurrencyConvertionFactor = "", SqlCommand;
 

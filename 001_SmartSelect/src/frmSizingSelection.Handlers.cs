@@ -51,6 +51,9 @@ namespace SmartSelect
                 clsObjectClass.objfrmItemInfo.Focus();
                 return;
             }
+            // A relief valve's or desuperheater's tags are their pages' (this page's tag goes to ITEM_TAGS_DTL).
+            if (clsGlobalVariables.objclsGlobalVariables.G_iProductType == 107 || clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102)
+                return;
             FormBorderStyle = FormBorderStyle.None;
             ControlBox = false;
             MinimizeBox = false;

@@ -267,7 +267,8 @@ namespace SmartSelect
                     Classes.clsObjectClass.objfrmSizingSelection.Dock = DockStyle.Fill;
                     Classes.clsObjectClass.objfrmSizingSelection.MaximizeBox = false;
                     Classes.clsObjectClass.objfrmSizingSelection.ControlBox = false;
-                    Classes.clsObjectClass.objfrmSizingSelection.AutoSize = true;
+                    // No AutoSize, as in ShowSizingSelection: shown maximized later, the page sized
+                    // to its content makes the MDI layout resize it endlessly.
                     Classes.clsObjectClass.objfrmSizingSelection.Show();
                     Classes.clsObjectClass.objfrmSizingSelection.Hide();
                 }

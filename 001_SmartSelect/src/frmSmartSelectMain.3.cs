@@ -148,8 +148,10 @@ namespace SmartSelect
                     // LineIndexId by SET_RANK.
                     GETALL_LINEITEM();
                     // This runs after every delete, including one the user cancelled, because
-                    // cancelling returns before this point.
+                    // cancelling returns before this point. The tree is then shown in the new
+                    // order, as after the ribbon's delete.
                     SET_RANK();
+                    RefreshTree();
                 }
             }
             catch (Exception ex)
@@ -736,7 +738,10 @@ namespace SmartSelect
                 {
                     dtSelection = clsObjectClass.objclsSmartSelectMain.GetAllLineItemsInProject();
                     // The root node itself is kept; only its child nodes are rebuilt from the
-                    // database.
+                    // database. A selected item is let go first: Mono selects the next node of a
+                    // removed one, whose AfterSelect would load it (from a project maybe closed).
+                    if (trvProject.SelectedNode != trvProject.Nodes[0])
+                        trvProject.SelectedNode = null;
                     trvProject.Nodes[0].Nodes.Clear();
 
                     if (!MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsProjectLocked)

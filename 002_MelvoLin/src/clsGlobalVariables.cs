@@ -146,7 +146,8 @@ namespace MelvoLin
         public bool G_bIsFinalProposal;
         public bool G_bIsImported;
         public bool G_bIsItemSaveCancelOnNavigation;
-        public bool G_bIsItemSaved;
+        /// <summary>No line item is left unsaved until one is added (at a start, the start page's Open asks nothing).</summary>
+        public bool G_bIsItemSaved = true;
         public bool G_bIsLineItemLocked;
         public bool G_bIsNextConnectDateExceeded;
         public bool G_bIsPressUOMChangedForAct;

@@ -1,0 +1,281 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using C1.Win.C1List;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// Opening projects and line items (issue 23): a project holding a control valve, a relief valve and a desuperheater
+    /// opened from the ribbon, the start page and its recent link; a new item's tags; the first Add after the start page's
+    /// New; open of the project already open, then New; a drag after a delete. Each test on its own main window and project.
+    /// </summary>
+    [Collection("Start and main window: issue 23")]
+    public class Issue23Tests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public Issue23Tests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        private static frmSmartSelectMain Main => MainWindowFixture.Main;
+        private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
+        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
+        private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
+        private static T Ctl<T>(string sForm, string sName) => MainWindowFixture.Field<T>(MainWindowFixture.Obj(sForm), sName);
+        private static TreeNode[] Items => Tree.Nodes[0].Nodes.Cast<TreeNode>().ToArray();
+        /// <summary>Other than the save prompt of the unsaved item and the quote-upload database's update (its folder is shared with other runs).</summary>
+        private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item") && !d.Contains("QMTR"));
+        private static string Project => G.sProjectFilePath.Replace('\\', '/');
+
+        private static void Pick(C1Combo cbo, string sText)
+        {
+            int i = cbo.FindStringExact(sText);
+            Assert.True(i >= 0, cbo.Name + " lists " + sText);
+            cbo.SelectedIndex = i;
+        }
+
+        /// <summary>The program started again (fresh globals); its start page opens the project open now by "Open..." or by its recent link, or (null) makes a new one.</summary>
+        private List<string> Restart(string sLink, DialogResult dr = DialogResult.No)
+        {
+            string sProject = Project;
+            fx.ModalAnswer = f =>
+            {
+                if (!(f is frmMain) || f.Tag != null || sLink == null)
+                    return f is frmMain && sLink != null;
+                f.Tag = "clicked";
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    if (sLink == "Open...")
+                        Call(f, "lnkMoreProjects_LinkClicked", null, null);
+                    else
+                        Call(f, "LinkClick", "1\\" + sProject);
+                }));
+                return true;
+            };
+            try
+            {
+                return fx.Run(() =>
+                {
+                    Main.Dispose();
+                    foreach (FieldInfo fi in MainWindowFixture.ObjectClass.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                        if (fi.GetValue(null) is Form frm && (frm.IsDisposed || frm is frmMain))
+                            fi.SetValue(null, null);
+                    G.objOleDbConnProject?.Close();
+                    // A start's globals, set as the splash screen and the fixture set them.
+                    clsGlobalVariables.objclsGlobalVariables = null;
+                    ProgramSetUp.PointGlobalsAtBin();
+                    G.sCultureSymbol = "en-US";
+                    G.myCultureInfo = new System.Globalization.CultureInfo("en-US");
+                    G.G_strEnglish = "English";
+                    G.G_strMetric = "Metric";
+                    G.bIsWelcomeScreenVisited = true;
+                    MainWindowFixture.ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
+                    Main.Show();
+                }, sLink == null ? Path.Combine(fx.Dir, "Started.csp") : sProject, dr, 180000);
+            }
+            finally { fx.ModalAnswer = null; }
+        }
+
+        /// <summary>A control valve, a relief valve (gas case sized, HS 1000) and a desuperheater (one case, Venturi DSH), each added by the ribbon and saved.</summary>
+        private List<string> ThreeItems()
+        {
+            frmSizeSelectHSRV.sConStringSidh = "Provider=Microsoft.Jet.OLEDB.4.0 ; Data Source = " + Path.Combine(ProgramSetUp.Bin, "L_DB.mdb") + " ;";
+            var lst = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            lst.AddRange(fx.Run(() => Command("mnuSaveItems").PerformClick(), null, DialogResult.Yes));
+            lst.AddRange(fx.Run(() => Command("mnuAddNewHS").PerformClick(), null, DialogResult.No));
+            lst.AddRange(fx.Run(() =>
+            {
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboFluidType"), "Gas");
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboFluidName"), "Air");
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboReqPFlowUOM"), "lb/h");
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboSetPUOM"), "psig");
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboRelievUOM"), "deg F");
+                foreach (var kv in new[] { ("txtPreliminaryFlow", "10000"), ("txtSetPress", "100"), ("txtRelievTemp", "100") })
+                {
+                    Ctl<TextBox>("objfrmHSRV", kv.Item1).Text = kv.Item2;
+                    Call(MainWindowFixture.Obj("objfrmHSRV"), kv.Item1 + "_Leave", Ctl<TextBox>("objfrmHSRV", kv.Item1), EventArgs.Empty);
+                }
+                Ctl<C1.Win.C1Input.C1Button>("objfrmHSRV", "btnCalculate").PerformClick();
+                Pick(Ctl<C1Combo>("objfrmHSRV", "c1Combo1"), "HS 1000");
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            lst.AddRange(fx.Run(() => Call(Main, "cntmnuAddDSH_Click", null, EventArgs.Empty), null, DialogResult.No));
+            lst.AddRange(fx.Run(() =>
+            {
+                var dsh = (frmDeSuperHeater)MainWindowFixture.Obj("objfrmDeSuperHeater");
+                Pick(dsh.cboDSHFlowUOM, "kg/h");
+                Pick(dsh.cboDSHPressUOM, "bar a");
+                Pick(dsh.cboDSHTempUOM, "deg C");
+                string[] arrInputs = { "txtDSHSteamFlow1", "txtDSHSteamPress1", "txtDSHSteamTemp1", "txtDSHOutletTemp1", "txtDSHSWPress1", "txtDSHSWTemp1" };
+                string[] arrValues = { "1000", "10", "300", "200", "20", "50" };
+                for (int i = 0; i < arrInputs.Length; i++)
+                    dsh.pnlDSHService.Controls[arrInputs[i]].Text = arrValues[i];
+                dsh.btnDSHCalculate.PerformClick();
+                foreach (var kv in new[] { (dsh.cboDSH1, "Venturi DSH"), (dsh.cboDSH2, "2"), (dsh.cboDSHSteamInSize, "3"), (dsh.cboDSHSteamInSch, "40"),
+                    (dsh.cboDSHSteamOutSize, "3"), (dsh.cboDSHSteamOutSch, "40"), (dsh.cboDSHPipeMatl, "Carbon Steel") })
+                    Pick(kv.Item1, kv.Item2);
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            return lst;
+        }
+
+        /// <summary>The last three items' ids and products.</summary>
+        private DataRow[] LastThree() => fx.Rows("SELECT LineIndexId, ProductId FROM LINEINDEX ORDER BY LineIndexId DESC").Rows.Cast<DataRow>().Take(3).Reverse().ToArray();
+
+        /// <summary>Each of the three items chosen in the tree (the new line item the opening added let go, or saved, by dr) shows its own page; returns the dialogs met.</summary>
+        private List<string> ShowEachItem(DialogResult dr, string[] arrIds)
+        {
+            var lst = new List<string>();
+            var dicPages = new Dictionary<string, string> { { "101", "objfrmSizingSelection" }, { "107", "objfrmHSRV" }, { "102", "objfrmDeSuperHeater" } };
+            foreach (DataRow row in fx.Rows("SELECT LineIndexId, ProductId FROM LINEINDEX WHERE LineIndexId IN (" + string.Join(",", arrIds) + ")").Rows)
+            {
+                lst.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == row[0].ToString()), null, dr));
+                Assert.Equal((row[0].ToString(), row[1].ToString()), (G.G_iLineIndexId.ToString(), G.G_iProductType.ToString()));
+                Assert.True(((Form)MainWindowFixture.Obj(dicPages[row[1].ToString()])).Visible, row[1] + " page shown");
+            }
+            return lst;
+        }
+
+        /// <summary>
+        /// M2/M3 (issue 23.1, 23.2): a project holding a control valve, a relief valve and a desuperheater, opened by the ribbon's
+        /// Open Project (a copy of it), and by the start page's "Open..." and its recent link on a new start: each item chosen in
+        /// the tree shows its page, the new line item the opening added let go (No) or saved (Yes), with no error box.
+        /// </summary>
+        [Fact]
+        public void ProjectWithReliefValveAndDesuperheaterOpensFromRibbonStartPageAndRecentLink()
+        {
+            var lstDialogs = ThreeItems();
+            Assert.Equal(new[] { "101", "107", "102" }, LastThree().Select(r => r[1].ToString()));
+            string[] arrIds = LastThree().Select(r => r[0].ToString()).ToArray();
+            string sProject = Project, sCopy = Path.Combine(fx.Dir, "Copy.csp");
+            File.Copy(sProject, sCopy);
+            lstDialogs.AddRange(fx.Run(() => Command("mnuOpenProject").PerformClick(), sCopy, DialogResult.No));
+            Assert.Equal(sCopy, G.sProjectFilePath);
+            lstDialogs.AddRange(ShowEachItem(DialogResult.No, arrIds));
+            // The recent link in the running window: its first item's save prompt about the unsaved item answered Yes.
+            lstDialogs.AddRange(fx.Run(() => Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + sProject), null, DialogResult.Yes));
+            lstDialogs.AddRange(ShowEachItem(DialogResult.Yes, arrIds));
+            foreach (var (sLink, dr) in new[] { ("Open...", DialogResult.No), ("recent", DialogResult.Yes) })
+            {
+                lstDialogs.AddRange(Restart(sLink, dr));
+                Assert.Equal(sProject, Project);
+                lstDialogs.AddRange(ShowEachItem(dr, arrIds));
+            }
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+
+        /// <summary>D6 (23.4): a tag typed on item 1's information page is not given to the next new control valve, saved with no tag.</summary>
+        [Fact]
+        public void NewItemAfterATaggedItemIsSavedWithNoTag()
+        {
+            var lstDialogs = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Command("mnuItemInformation").PerformClick();
+                ((DataTable)((frmItemInfo)MainWindowFixture.Obj("objfrmItemInfo")).grdTagsDtl.DataSource).Rows[0]["Description"] = "TV-23";
+                Command("mnuSaveItems").PerformClick();
+            }));
+            int iTagged = G.G_iLineIndexId;
+            lstDialogs.AddRange(fx.Run(() => Command("mnuAddNewCV").PerformClick()));
+            lstDialogs.AddRange(fx.Run(() => Command("mnuSaveItems").PerformClick()));
+            int iNew = G.G_iLineIndexId;
+            Assert.True(iNew > iTagged, "a new item saved");
+            Assert.Equal("TV-23", Convert.ToString(fx.Rows("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iTagged).Rows[0][0]));
+            Assert.Equal(new[] { "" }, fx.Rows("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iNew).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Replace("null", "")));
+            Assert.Empty(fx.Rows("SELECT * FROM ITEM_TAGS_DTL WHERE Description = 'TV-23' AND LineIndexId = " + iNew).Rows);
+            Assert.NotEqual("TV-23", Items.First(n => Convert.ToString(n.Tag) == iNew.ToString()).Text);
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+
+        /// <summary>M1/M14 (23.5): on a new start the start page's New makes a project whose information nobody changed; the first Add control valve (the first item saved) adds the second item.</summary>
+        [Fact]
+        public void FirstAddAfterStartPageNewAdds()
+        {
+            var lstDialogs = Restart(null);
+            Assert.Equal(Path.Combine(fx.Dir, "Started.csp"), Project);
+            Assert.False(G.G_bProjectInfoChanged);
+            lstDialogs.AddRange(fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.Yes));
+            Assert.Equal(new[] { "Line Item1", "Line Item2" }, Items.Select(n => n.Text));
+            Assert.Same(Items[1], Tree.SelectedNode);
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+
+        /// <summary>Two control valves added by the ribbon and saved.</summary>
+        private List<string> TwoValves()
+        {
+            var lst = new List<string>();
+            for (int i = 0; i < 2; i++)
+            {
+                lst.AddRange(fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No));
+                lst.AddRange(fx.Run(() => Command("mnuSaveItems").PerformClick(), null, DialogResult.Yes));
+            }
+            return lst;
+        }
+
+        /// <summary>M2/M1 (23.3): Open Project of the project already open says so; New then makes the new project with its first item and no error box.</summary>
+        [Fact]
+        public void OpenOfTheOpenProjectThenNew()
+        {
+            var lstDialogs = TwoValves();
+            string sOther = Path.Combine(fx.Dir, "Twice.csp");
+            File.Copy(G.sProjectFilePath, sOther, true);
+            lstDialogs.AddRange(fx.Run(() => Command("mnuOpenProject").PerformClick(), sOther, DialogResult.No));
+            Assert.True(Items.Length >= 2, "the project's items");
+            var lstAgain = fx.Run(() => Command("mnuOpenProject").PerformClick(), sOther, DialogResult.No);
+            Assert.Contains(lstAgain, d => d.Contains("already open"));
+            string sNew = Path.Combine(fx.Dir, "AfterTwice.csp");
+            lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sNew, DialogResult.No));
+            Assert.Equal(sNew, G.sProjectFilePath);
+            Assert.Equal(new[] { "Line Item1" }, Items.Select(n => n.Text));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+
+        private string[] Ranked() => fx.Rows("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = 0 ORDER BY Rank").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+
+        /// <summary>
+        /// M36/M33/M34 (23.6): an alternate of the first item set as parent, the old parent deleted from its context menu: the tree
+        /// shows the items in their ranks, and dragging the first onto the second swaps those two.
+        /// </summary>
+        [Fact]
+        public void DragAfterADeleteSwapsTheDraggedItems()
+        {
+            var lstDialogs = TwoValves();
+            TreeNode tnFirst = Items[Items.Length - 2];
+            string sOld = Convert.ToString(tnFirst.Tag);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Tree.SelectedNode = tnFirst;
+                Command("mnuAddAlternateSolution").PerformClick();
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            string sAlternate = G.G_iLineIndexId.ToString();
+            foreach (string sMenu in new[] { "cntmnuSetActive", "cntmnuDeleteChild" })
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    // The alternate, then (after Set As Parent) the old parent, chosen in the tree and its context menu clicked.
+                    Tree.SelectedNode = Items.SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == (sMenu == "cntmnuSetActive" ? sAlternate : sOld));
+                    ToolStripMenuItem mnu = MainWindowFixture.Field<ToolStripMenuItem>(Main, sMenu);
+                    Assert.True(mnu.Enabled, sMenu);
+                    mnu.PerformClick();
+                }, null, DialogResult.Yes));
+            Assert.Empty(fx.Rows("SELECT * FROM LINEINDEX WHERE LineIndexId = " + sOld).Rows);
+            string[] arrBefore = Items.Select(n => Convert.ToString(n.Tag)).ToArray();
+            Assert.Equal(Ranked(), arrBefore);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                TreeNode tnTo = Items[1];
+                System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(tnTo.Bounds.X + 2, tnTo.Bounds.Y + tnTo.Bounds.Height / 2));
+                Call(Main, "trvProject_DragDrop", Tree, new DragEventArgs(new DataObject(Items[0]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
+            }));
+            Assert.Equal(new[] { arrBefore[1], arrBefore[0] }.Concat(arrBefore.Skip(2)), Items.Select(n => Convert.ToString(n.Tag)));
+            Assert.Equal(Ranked(), Items.Select(n => Convert.ToString(n.Tag)));
+            Assert.True(!Unexpected(lstDialogs).Any(d => !d.Contains("delete Line Item")), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+    }
+}
