@@ -303,6 +303,9 @@ namespace SmartSelect
                                 clsGlobalVariables.objclsGlobalVariables.G_bIsProjectLocked = false;
                                 clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked = false;
                                 clsGlobalVariables.objclsGlobalVariables.bOrificeApplied = false;
+                                // The closed project's item is let go first: Mono selects the next
+                                // node of a removed one, whose AfterSelect would load it from the new file.
+                                trvProject.SelectedNode = null;
                                 RefreshTree();
                                 EnableDisableBasedOnProjectLock(true);
 

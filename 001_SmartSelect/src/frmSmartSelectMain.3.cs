@@ -738,10 +738,7 @@ namespace SmartSelect
                 {
                     dtSelection = clsObjectClass.objclsSmartSelectMain.GetAllLineItemsInProject();
                     // The root node itself is kept; only its child nodes are rebuilt from the
-                    // database. A selected item is let go first: Mono selects the next node of a
-                    // removed one, whose AfterSelect would load it (from a project maybe closed).
-                    if (trvProject.SelectedNode != trvProject.Nodes[0])
-                        trvProject.SelectedNode = null;
+                    // database.
                     trvProject.Nodes[0].Nodes.Clear();
 
                     if (!MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsProjectLocked)
