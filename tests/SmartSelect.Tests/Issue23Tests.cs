@@ -41,7 +41,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>The program started again (fresh globals); its start page opens the project open now by "Open..." or by its recent link, or (null) makes a new one.</summary>
-        private List<string> Restart(string sLink, DialogResult dr = DialogResult.No)
+        private List<string> Restart(string sLink)
         {
             string sProject = Project;
             fx.ModalAnswer = f =>
@@ -64,8 +64,11 @@ namespace SmartSelect.Tests
                 {
                     Main.Dispose();
                     foreach (FieldInfo fi in MainWindowFixture.ObjectClass.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-                        if (fi.GetValue(null) is Form frm && (frm.IsDisposed || frm is frmMain))
+                        if (fi.GetValue(null) is Form frm)
+                        {
+                            frm.Dispose();
                             fi.SetValue(null, null);
+                        }
                     G.objOleDbConnProject?.Close();
                     // A start's globals, set as the splash screen and the fixture set them.
                     clsGlobalVariables.objclsGlobalVariables = null;
@@ -77,7 +80,7 @@ namespace SmartSelect.Tests
                     G.bIsWelcomeScreenVisited = true;
                     MainWindowFixture.ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
                     Main.Show();
-                }, sLink == null ? Path.Combine(fx.Dir, "Started.csp") : sProject, dr, 180000);
+                }, sLink == null ? Path.Combine(fx.Dir, "Started.csp") : sProject, DialogResult.No, 180000);
             }
             finally { fx.ModalAnswer = null; }
         }
@@ -128,14 +131,14 @@ namespace SmartSelect.Tests
         /// <summary>The last three items' ids and products.</summary>
         private DataRow[] LastThree() => fx.Rows("SELECT LineIndexId, ProductId FROM LINEINDEX ORDER BY LineIndexId DESC").Rows.Cast<DataRow>().Take(3).Reverse().ToArray();
 
-        /// <summary>Each of the three items chosen in the tree (the new line item the opening added let go, or saved, by dr) shows its own page; returns the dialogs met.</summary>
-        private List<string> ShowEachItem(DialogResult dr, string[] arrIds)
+        /// <summary>Each of the three items chosen in the tree shows its own page; returns the dialogs met.</summary>
+        private List<string> ShowEachItem(string[] arrIds)
         {
             var lst = new List<string>();
             var dicPages = new Dictionary<string, string> { { "101", "objfrmSizingSelection" }, { "107", "objfrmHSRV" }, { "102", "objfrmDeSuperHeater" } };
             foreach (DataRow row in fx.Rows("SELECT LineIndexId, ProductId FROM LINEINDEX WHERE LineIndexId IN (" + string.Join(",", arrIds) + ")").Rows)
             {
-                lst.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == row[0].ToString()), null, dr));
+                lst.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == row[0].ToString()), null, DialogResult.No));
                 Assert.Equal((row[0].ToString(), row[1].ToString()), (G.G_iLineIndexId.ToString(), G.G_iProductType.ToString()));
                 Assert.True(((Form)MainWindowFixture.Obj(dicPages[row[1].ToString()])).Visible, row[1] + " page shown");
             }
@@ -144,8 +147,9 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// M2/M3 (issue 23.1, 23.2): a project holding a control valve, a relief valve and a desuperheater, opened by the ribbon's
-        /// Open Project (a copy of it), and by the start page's "Open..." and its recent link on a new start: each item chosen in
-        /// the tree shows its page, the new line item the opening added let go (No) or saved (Yes), with no error box.
+        /// Open Project (a copy of it, the unsaved item before let go), by the recent link in the running window, and by the start
+        /// page's "Open..." and its recent link on a new start, where nothing is unsaved to ask about: each item chosen in the tree
+        /// shows its page, with no error box.
         /// </summary>
         [Fact]
         public void ProjectWithReliefValveAndDesuperheaterOpensFromRibbonStartPageAndRecentLink()
@@ -157,15 +161,15 @@ namespace SmartSelect.Tests
             File.Copy(sProject, sCopy);
             lstDialogs.AddRange(fx.Run(() => Command("mnuOpenProject").PerformClick(), sCopy, DialogResult.No));
             Assert.Equal(sCopy, G.sProjectFilePath);
-            lstDialogs.AddRange(ShowEachItem(DialogResult.No, arrIds));
-            // The recent link in the running window: its first item's save prompt about the unsaved item answered Yes.
-            lstDialogs.AddRange(fx.Run(() => Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + sProject), null, DialogResult.Yes));
-            lstDialogs.AddRange(ShowEachItem(DialogResult.Yes, arrIds));
-            foreach (var (sLink, dr) in new[] { ("Open...", DialogResult.No), ("recent", DialogResult.Yes) })
+            lstDialogs.AddRange(ShowEachItem(arrIds));
+            lstDialogs.AddRange(fx.Run(() => Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + sProject)));
+            lstDialogs.AddRange(ShowEachItem(arrIds));
+            foreach (string sLink in new[] { "Open...", "recent" })
             {
-                lstDialogs.AddRange(Restart(sLink, dr));
+                List<string> lstStart = Restart(sLink);
+                Assert.True(!lstStart.Any(d => d.Contains("save the new line item")), string.Join(" / ", lstStart));
                 Assert.Equal(sProject, Project);
-                lstDialogs.AddRange(ShowEachItem(dr, arrIds));
+                lstDialogs.AddRange(lstStart.Concat(ShowEachItem(arrIds)));
             }
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
         }
@@ -193,14 +197,15 @@ namespace SmartSelect.Tests
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
         }
 
-        /// <summary>M1/M14 (23.5): on a new start the start page's New makes a project whose information nobody changed; the first Add control valve (the first item saved) adds the second item.</summary>
+        /// <summary>M1/M14 (23.5): on a new start the start page's New makes a project whose information nobody changed; its first item saved, the first Add control valve adds the second item.</summary>
         [Fact]
         public void FirstAddAfterStartPageNewAdds()
         {
             var lstDialogs = Restart(null);
             Assert.Equal(Path.Combine(fx.Dir, "Started.csp"), Project);
             Assert.False(G.G_bProjectInfoChanged);
-            lstDialogs.AddRange(fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.Yes));
+            lstDialogs.AddRange(fx.Run(() => Command("mnuSaveItems").PerformClick()));
+            lstDialogs.AddRange(fx.Run(() => Command("mnuAddNewCV").PerformClick()));
             Assert.Equal(new[] { "Line Item1", "Line Item2" }, Items.Select(n => n.Text));
             Assert.Same(Items[1], Tree.SelectedNode);
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
