@@ -148,8 +148,10 @@ namespace SmartSelect
                     // LineIndexId by SET_RANK.
                     GETALL_LINEITEM();
                     // This runs after every delete, including one the user cancelled, because
-                    // cancelling returns before this point.
+                    // cancelling returns before this point. The tree is then shown in the new
+                    // order, as after the ribbon's delete.
                     SET_RANK();
+                    RefreshTree();
                 }
             }
             catch (Exception ex)
