@@ -15,7 +15,7 @@ namespace SmartSelect.Tests
         /// <summary>Opens the preferences page from the main window with the user's details (which it requires) filled.</summary>
         private static frmUserPreferences OpenPreferences()
         {
-            MainWindowFixture.Call(Main, "UserPreference");
+            Command("mnuUserDefaults").PerformClick();
             var frm = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences");
             foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
                 MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
