@@ -3647,7 +3647,8 @@ INSERT INTO "EndConnection_L" ("EndConnectionID", "ValveModelID", "Fluid_Type_ID
 
 INSERT INTO "FlowDirect_L" ("FlowDirectID", "ValveModelID", "Fluid_Type_ID") SELECT r.FlowDirectID, m.ValveModelID, -1 FROM "FlowDirect_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
-INSERT INTO "TrimType_L" ("TrimTypeID", "ValveModelID", "Fluid_Type_ID") SELECT r.TrimTypeID, m.ValveModelID, -1 FROM "TrimType_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
+-- the trim types whose stem thrust each model's actuator sizing computes: 115-117 for the QUAMEVAN 3100 (25), 104 and 105 for the others
+INSERT INTO "TrimType_L" ("TrimTypeID", "ValveModelID", "Fluid_Type_ID") SELECT r.TrimTypeID, m.ValveModelID, -1 FROM "TrimType_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101 AND (r.TrimTypeID >= 115) = (m.ValveModelID = 25);
 
 INSERT INTO "TrimChar_L" ("TrimCharID", "ValveModelID", "Fluid_Type_ID") SELECT r.TrimCharID, m.ValveModelID, -1 FROM "TrimChar_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
@@ -3692,7 +3693,7 @@ INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SE
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 5, r."FlowDirectID" FROM "FlowDirect_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
-INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 7, r."TrimTypeID" FROM "TrimType_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT "ValveModelID", 7, "TrimTypeID" FROM "TrimType_L";
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 8, r."TrimCharID" FROM "TrimChar_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 

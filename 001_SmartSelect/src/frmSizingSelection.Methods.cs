@@ -759,6 +759,9 @@ namespace SmartSelect
         /// </summary>
         public void FillActPanel(object sender, EventArgs e)
         {
+            // The page's own list fills (its leakage class) ask for the panel again: one fill at a time.
+            if (ISActInitialise)
+                return;
             if (clsObjectClass.objfrmActuator == null)
                 clsObjectClass.frmActuar_Instance();
             flag_Actuator = true;

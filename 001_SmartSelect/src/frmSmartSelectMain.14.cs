@@ -295,6 +295,7 @@ namespace SmartSelect
                             cmdProjectDock.Dock = DockStyle.Left;
                         }
                         IquaroDorSelectionLoaded = true;
+                        bIsSelectionLoaded = true;
                         Classes.clsObjectClass.objfrmSizingSelection.IsDataLoading = true;
 
                         // Set the last added LineIndexId

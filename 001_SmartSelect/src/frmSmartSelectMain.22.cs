@@ -506,10 +506,9 @@ namespace SmartSelect
                         }
                     }
 
-                    // With actuators populated and no entry, or the first entry, picked in
-                    // ComboBox1, the actuator form is reset to the values stored in the database
-                    // before it is shown.
-                    if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType != 102 && SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.IsActPopulates && SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.ComboBox1.SelectedIndex <= 0)
+                    // With actuators populated and an entry picked in ComboBox1, the actuator
+                    // form is filled from the item's values before it is shown.
+                    if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType != 102 && SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.IsActPopulates && SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.ComboBox1.SelectedIndex >= 0)
                         SmartSelect.Classes.clsObjectClass.objfrmActuator.InitializeActuatorToDatabaseValue();
 
                     if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iCurrentActiveForm != 2)
