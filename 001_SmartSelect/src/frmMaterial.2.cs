@@ -372,10 +372,13 @@ namespace SmartSelect
                                 // Text and DataSource are cleared before rebinding so that no text
                                 // or binding from the previous model's list remains while the new
                                 // view is attached.
+                                // The rebinding is no choice of the user: it must not overwrite the stored one.
+                                IsMaterialLoading = true;
                                 cboTemp.Text = "";
                                 cboTemp.DataSource = null;
                                 cboTemp.DataMode = DataModeEnum.Normal;
                                 cboTemp.DataSource = SmartSelect.Classes.clsObjectClass.objCommon.FillDataTable(sql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString).DefaultView;
+                                IsMaterialLoading = false;
                                 cboTemp.ColumnHeaders = false;
                                 cboTemp.DataMember = sColName;
                                 cboTemp.DisplayMember = sColName;

@@ -366,8 +366,8 @@ namespace SmartSelect
                         }
                         if (clsGlobalVariables.objclsGlobalVariables.G_iProductType != 109)
                         {
-                            // Only the form that is currently active gets its line id box updated.
-                            // The material form is always created and updated.
+                            // Only the form that is currently active gets its line id box updated,
+                            // as it holds the item; the material form is always created.
                             if (clsGlobalVariables.objclsGlobalVariables.G_iCurrentActiveForm == 1)
                             {
                                 (Classes.clsObjectClass.objfrmSizingSelection.txtLineid).Text = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
@@ -388,7 +388,8 @@ namespace SmartSelect
                             {
                                 Classes.clsObjectClass.frmMaterial_Instance();
                             }
-                            Classes.clsObjectClass.objMaterial.txtLineId.Text = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
+                            if (clsGlobalVariables.objclsGlobalVariables.G_iCurrentActiveForm == 3)
+                                Classes.clsObjectClass.objMaterial.txtLineId.Text = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
                         }
                     }
                     else if (bSave == false && clsAttributeInfo.objAttributeInfo.iFailedMessage == 1)
