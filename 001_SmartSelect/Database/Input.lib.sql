@@ -776,6 +776,7 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (206, 'PressController_Output', 'PressController_OutputID', 'PressController_Output_Ref', 'PressController Output', 'resPressController_Output'),
   (63, 'ActType', 'ActTypeID', 'ActType_Ref', 'Actuator Type', 'resActType'),
   (64, 'ActSize', 'ActSizeId', 'ActSize_Ref', 'Actuator Size', 'resActSize'),
+  (65, 'ActModel', 'ActModelId', 'ActModel_Ref', 'Actuator Model', 'resActModel'),
   (157, 'BrandId', 'BrandId', 'Brands_Ref', 'Brand', 'resBrand'),
   (188, 'OrificeArea', 'OrificeAreaID', 'OrificeArea_Ref', 'OrificeArea', 'resOrificeArea'),
   (189, 'InletxOutletSizes', 'InletxOutletSizesID', 'InletxOutletSizes_Ref', 'InletxOutletSizes', 'resInletxOutletSizes'),
