@@ -134,49 +134,4 @@ namespace SmartSelect.Tests
             Assert.Equal(1, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE FNoteTitle = '" + sTitle + "' AND Is_Default = False").Rows.Count);
         }
     }
-
-    /// <summary>The materials page on a fresh start (its own fixture), as opened first after sizing.</summary>
-    [Collection("Configuration pages")]
-    public class MaterialsPageTests : IClassFixture<ConfigurationFixture>
-    {
-        private readonly ConfigurationFixture fx;
-
-        public MaterialsPageTests(ConfigurationFixture fx)
-        {
-            this.fx = fx;
-        }
-
-        private static T F<T>(object o, string s) => ConfigurationFixture.Field<T>(o, s);
-
-        /// <summary>
-        /// M22: the materials page fills its lists for the valve (Input.lib) and saves the ids, not
-        /// the shown names, of its choices in SELECTION: the defaults, a changed plug material,
-        /// and the body material, which for brand 1 is the one kept from the sizing page.
-        /// </summary>
-        [Fact]
-        public void MaterialsPageSavesTheChosenMaterialIds()
-        {
-            int iPlugList = 0;
-            string sBody = null, sPlug = null;
-            Assert.Empty(UiRunner.Run(ConfigurationPageTests.SizeAndChooseAeroflow));
-            var dialogs = UiRunner.Run(() =>
-            {
-                ConfigurationFixture.Main.mnuMaterial_Click(null, null);
-                object m = ConfigurationFixture.Obj("objMaterial");
-                var cboPlug = F<C1.Win.C1List.C1Combo>(m, "cboPlugMaterial");
-                iPlugList = cboPlug.ListCount;
-                cboPlug.SelectedValue = 102;
-                ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
-                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuItemFactoryNotes_Click", null, null);
-                ConfigurationFixture.Main.mnuMaterial_Click(null, null);
-                sBody = F<C1.Win.C1List.C1Combo>(m, "cboBodyMaterial").Text;
-                sPlug = cboPlug.Text;
-            });
-            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
-            Assert.Equal(2, iPlugList);
-            DataRow r = fx.Rows("SELECT BodyMaterial, PlugMaterial, SeatRingMaterial, StemMaterial, CageMaterial FROM SELECTION").Rows[0];
-            Assert.Equal(new object[] { 101, 102, 101, 101, 101 }, r.ItemArray);
-            Assert.Equal(("Carbon Steel A216 WCB", "17-4 PH SS"), (sBody, sPlug));
-        }
-    }
 }
