@@ -527,9 +527,9 @@ namespace SmartSelect
 
                 flxPricingGrid.Cols[4].Visible = false;
 
-                // One flag per privilege character, as set above (none without pricing privileges);
-                // grid row i + 1 is table row i because of the header row.
-                for (int i = 0; i < sPricingList.Length; i++)
+                // One flag per privilege character, as set above (none without pricing privileges
+                // or multipliers); grid row i + 1 is table row i because of the header row.
+                for (int i = 0; i < sPricingList.Length && i < dtCNMuliplierGridTable.Rows.Count; i++)
                 {
                     if (dtCNMuliplierGridTable.Rows[i]["PricingPrivileges"].ToString() == "0")
                     {

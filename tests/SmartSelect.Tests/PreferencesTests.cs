@@ -13,7 +13,7 @@ namespace SmartSelect.Tests
         private static string Library(string sSql) => Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString));
 
         /// <summary>Opens the preferences page from the main window with the user's details (which it requires) filled.</summary>
-        private static frmUserPreferences OpenPreferences()
+        internal static frmUserPreferences OpenPreferences()
         {
             MainWindowFixture.Call(Main, "UserPreference");
             var frm = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences");
