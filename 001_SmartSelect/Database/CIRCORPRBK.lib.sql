@@ -110,6 +110,8 @@ CREATE TABLE "HSPRVChargeDependency" (
   "AttributeColName" TEXT,
   "AttributeIDColName" TEXT
 );
+INSERT INTO "HSPRVChargeDependency" ("ValveModelId", "ChargeId", "MaterialsOfConstruction", "CapType", "TableName", "ColumnName", "AttributeColName", "AttributeIDColName") VALUES
+  (19, 176, -1, -1, 'Hydroseal_BaseCharge', 'LP_M0', 'ValveModel', 'ValveModelID');
 
 CREATE TABLE "CustomAdders" (
   "ValveModelId" INTEGER,
@@ -192,5 +194,8 @@ CREATE TABLE "Hydroseal_BaseCharge" (
   "ValveModelID" INTEGER,
   "LP_M0" TEXT
 );
+-- HS 1000 (model 19): 2150.
+INSERT INTO "Hydroseal_BaseCharge" ("ValveModelID", "LP_M0") VALUES
+  (19, 'm0tS5rwxjI4=');
 
 COMMIT;

@@ -851,7 +851,13 @@ CREATE TABLE "Brands_Ref" (
   "BrandName" TEXT,
   "ProductTypeId" INTEGER,
   "Rank" INTEGER,
-  "warranty" TEXT
+  "warranty" TEXT,
+  "CLBrandName" TEXT,
+  "CLAddress" TEXT,
+  "CLPhoneNo" TEXT,
+  "CLFaxNo" TEXT,
+  "CLEmail" TEXT,
+  "TermsConditionLink" TEXT
 );
 INSERT INTO "Brands_Ref" ("BrandId", "BrandName", "BrandDesc", "ProductTypeId", "Rank") VALUES
   (1, 'Vellatra Controls', 'Vellatra Controls', 101, 1),
@@ -862,6 +868,8 @@ INSERT INTO "Brands_Ref" ("BrandId", "BrandName", "BrandDesc", "ProductTypeId", 
   (6, 'QUAMEVAN', 'QUAMEVAN', 101, 6),
   (7, 'Mivazo', 'Mivazo', 101, 7),
   (100, 'Other', 'Other', 101, 100);
+-- The cover letter's letterhead (the brand of the project's logo).
+UPDATE "Brands_Ref" SET "CLBrandName" = "BrandDesc";
 
 CREATE TABLE "Brand_Currency_Ref" (
   "BRANDID" INTEGER,
@@ -1160,9 +1168,9 @@ CREATE TABLE "EndConnectionFacingStyle_Ref" (
   "Rank" INTEGER
 );
 INSERT INTO "EndConnectionFacingStyle_Ref" ("EndConnectionFacingStyleID", "EndConnectionFacingStyle", "EndConnectionFacingStylePrintDesc", "languageid", "Rank") VALUES
-  (101, 'Screwed', 'Screwed', 1, 1),
-  (102, 'Raised Face', 'Raised Face', 1, 2),
-  (103, 'Ring Type Joint', 'Ring Type Joint', 1, 3);
+  (101, 'Screwed', 'NPT', 1, 1),
+  (102, 'Raised Face', 'RFXRF', 1, 2),
+  (103, 'Ring Type Joint', 'RTJXRTJ', 1, 3);
 
 CREATE TABLE "EndConnection_L" (
   "EndConnectionFacingStyleID" INTEGER,
@@ -1572,6 +1580,23 @@ CREATE TABLE "Disc_Ref" (
 INSERT INTO "Disc_Ref" ("DiscID", "Disc", "languageid", "Rank") VALUES
   (101, 3, 1, 1),
   (102, 4, 1, 2);
+
+-- Parts the seeded relief-valve models offer no choice of; the spec sheet reads them by the same pattern.
+CREATE TABLE "Bonnet_Ref" ("Bonnet" INTEGER, "BonnetID" INTEGER);
+CREATE TABLE "Nozzle_Ref" ("Nozzle" INTEGER, "NozzleID" INTEGER);
+CREATE TABLE "Guide_Ref" ("Guide" INTEGER, "GuideID" INTEGER);
+CREATE TABLE "SpringHSPRV_Ref" ("SpringHSPRV" INTEGER, "SpringHSPRVID" INTEGER);
+CREATE TABLE "CapType_Ref" ("CapTypePrintDesc" TEXT, "CapTypeID" INTEGER);
+
+-- The relief valve's sizing basis as the spec sheet prints it (the relief page lists it from L_DB).
+CREATE TABLE "HydrosealSizingBasis_Ref" (
+  "SizingBasisPrintDesc" TEXT,
+  "SizingBasisID" INTEGER
+);
+INSERT INTO "HydrosealSizingBasis_Ref" ("SizingBasisID", "SizingBasisPrintDesc") VALUES
+  (1, 'Blocked Outlet'),
+  (2, 'Thermal Expansion'),
+  (3, 'Fire Case');
 
 CREATE TABLE "Disc_L" (
   "DiscID" INTEGER,
@@ -3793,7 +3818,11 @@ INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SE
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 212, r."MaterialsOfConstructionID" FROM "MaterialsOfConstruction_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
-INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 4, r."EndConnectionID" FROM "EndConnection_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 107;
+-- The relief valves' own end connection (inlet x outlet rating, as their spec sheet prints it), after the
+-- control valves' lists are made.
+INSERT INTO "EndConnection_Ref" ("EndConnectionID", "EndConnection", "EndConnectionPrintDesc", "languageid", "Rank") VALUES
+  (115, '150 x 150 ANSI', '150X150', 1, 7);
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 4, 115 FROM ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 213, r."EndConnectionFacingStyleID" FROM "EndConnectionFacingStyle_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 
@@ -3804,7 +3833,7 @@ INSERT INTO "MaterialANSI" ("valveModelid", "BodyMaterialID", "MaterialsOfConstr
   SELECT o."ValveModelID", -1, c."MaterialsOfConstructionID", o."OrificeAreaID", 'ANSI600', 600, -20, 800 FROM "OrificeArea_Ref" o, "MaterialsOfConstruction_Ref" c;
 
 INSERT INTO "EndConnection_L" ("EndConnectionID", "ValveModelID", "OrificeAreaID", "InletxOutletSizesID", "EndConnectionFacingStyleID", "MaxSetPress", "Fluid_Type_ID")
-  SELECT 101, o."ValveModelID", o."OrificeAreaID", s."InletxOutletSizesID", -1, o."Maxsetpress", -1 FROM "OrificeArea_Ref" o, "InletxOutletSizes_Ref" s;
+  SELECT 115, o."ValveModelID", o."OrificeAreaID", s."InletxOutletSizesID", -1, o."Maxsetpress", -1 FROM "OrificeArea_Ref" o, "InletxOutletSizes_Ref" s;
 
 INSERT INTO "HydrosealKD_C" ("ValveModelId", "FluidTypeId", "KDValue") SELECT m.ValveModelID, f.column1, f.column2 FROM (VALUES (1, 0.65), (2, 0.975), (3, 0.975), (4, 0.65), (5, 0.65)) AS f, ValveModel_Ref m WHERE m.ProductTypeId = 107;
 

@@ -716,13 +716,13 @@ namespace SmartSelect
                 }
 
                 // Pricing opens only after both the selection and the actuator have loaded at
-                // least once.
+                // least once; non-configured items (106) and relief valves (107) have no actuator.
                 if (bIsSelectionLoaded == false) //if loaded atleast once go for pricing
                 {
                     return;
                 }
 
-                if (bIsActuatorLoaded == false)
+                if (bIsActuatorLoaded == false && clsGlobalVariables.objclsGlobalVariables.G_iProductType != 106 && clsGlobalVariables.objclsGlobalVariables.G_iProductType != 107)
                 {
                     //loaded atleast once go for pricing
                     return;

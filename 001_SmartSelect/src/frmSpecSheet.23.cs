@@ -6,7 +6,7 @@ namespace SmartSelect
     using Microsoft.Win32;
     using System;
     using System.Data;
-    using System.Data.OleDb;
+    using JetOleDb;
     using System.Diagnostics;
     using System.Globalization;
     using System.IO;
@@ -354,7 +354,7 @@ namespace SmartSelect
 					}
 
 					int errorMessageCount = 0;
-					bIsAllHydrosealLineItem = false;
+					bIsAllHydrosealLineItem = true;
 					// Rows with a blank status or an Invalid status are deselected. The message is
 					// shown once per run, and the run then stops.
 					foreach (DataRow dr in dtLineItems.Select("Selection = True"))
@@ -395,11 +395,11 @@ namespace SmartSelect
 							chkSelectAllParent.Checked = false;
 							flagParent = true;
 						}
-						// Despite its name, this flag turns true when any selected item is not
-						// product 107. The quote data write and upload below run only then.
+						// The quote data write and upload below run only when every selected
+						// item is a relief valve (product 107).
 						if (Convert.ToString(dr["ProductId"]) != "107")
 						{
-							bIsAllHydrosealLineItem = true;
+							bIsAllHydrosealLineItem = false;
 						}
 					}
 					if (errorMessageCount > 0)

@@ -123,7 +123,8 @@ namespace MelvoLin
                     ", status = '" + GetAttributeInfo("HSRVPRICINGHDR", "string", "status") +
                     "'  WHERE LineIndexId = " + iLineIndexID.ToString();
 
-                int iResult = Convert.ToInt32(objCommon.ExecuteQuery(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
+                cmd.CommandText = sql;
+                int iResult = cmd.ExecuteNonQuery();
                 if (iResult == 1)
                     bSave = true;
                 else

@@ -18,8 +18,14 @@ namespace SmartSelect.Tests
     /// </summary>
     public sealed class RegisteredPricingSession : IDisposable
     {
+        /// <summary>The price book the main window's load finds beside the exe (here the test host's), when this session put it there.</summary>
+        private readonly string sPriceBook = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "CIRCORPRBK.lib");
+        private readonly bool bOwnPriceBook;
+
         public RegisteredPricingSession()
         {
+            if (bOwnPriceBook = !File.Exists(sPriceBook))
+                File.Copy(Path.Combine(ProgramSetUp.Bin, "Database", "CIRCORPRBK.lib"), sPriceBook);
             clsGlobalVariables.G_sLocalPrivilegesStatus = clsGlobalVariables.G_sWebPrivilegesStatus = "V1M1R1H1G1Q1M1";
             clsGlobalVariables.G_sMarginAnalysisPrivileges = "V1M1R1H1G1Q1M1";
             clsGlobalVariables.G_IsEditableOPPrivileges = true;
@@ -28,6 +34,8 @@ namespace SmartSelect.Tests
 
         public void Dispose()
         {
+            if (bOwnPriceBook)
+                File.Delete(sPriceBook);
             clsGlobalVariables.G_sLocalPrivilegesStatus = clsGlobalVariables.G_sWebPrivilegesStatus = clsGlobalVariables.G_sMarginAnalysisPrivileges = "";
             clsGlobalVariables.G_IsEditableOPPrivileges = clsGlobalVariables.G_bIsPricingLoaded = false;
             clsGlobalVariables.GetclsGlobalVariablesInstance().G_sRegisteredBrand = "";
@@ -49,6 +57,159 @@ namespace SmartSelect.Tests
         private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
         private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
 
+        private static C1Combo Combo(object f, string s) => MainWindowFixture.Field<C1Combo>(f, s);
+        private static T Ctl<T>(object f, string s) => MainWindowFixture.Field<T>(f, s);
+        private static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)MainWindowFixture.Obj("objfrmHSRV");
+        private static string Rows(string sSql, string sConn = null) =>
+            string.Join(" / ", ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable(sSql, sConn ?? G.sProjectConnString).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+
+        /// <summary>A new project from the ribbon (the new line item left unsaved): each job starts on its own.</summary>
+        private List<string> NewProject(string sName) => fx.Run(() => Command("cmdNewProject").PerformClick(), Path.Combine(fx.Dir, sName + ".csp"), DialogResult.No);
+
+        /// <summary>
+        /// The project information page's mandatory quote data chosen and typed as a user does, and saved
+        /// (the first entry of each list; the dates keep the page's defaults).
+        /// </summary>
+        private static void FillProjectInformation()
+        {
+            Command("mnuProjectInfo").PerformClick();
+            var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+            foreach (string sCombo in new[] { "cboCategory", "cboProblWin", "cbovalidityDays", "cboFOB", "cboPaymentTerms", "cboMarketSeg", "cmbIndustry", "cmbRepName" })
+                Combo(frm, sCombo).SelectedIndex = 0;
+            Combo(frm, "cboQuoteStatus").SelectedValue = "Firm";
+            foreach (var kv in new[] { ("txtCustName", "Acme Power"), ("txtRepAgentID", "R-17"), ("txtRepName", "Rep Co"), ("txtPreparedBy", "Anna Berg"), ("txtQuoteRev", "1") })
+                ConfigurationFixture.Type(frm, kv.Item1, kv.Item2);
+            MainWindowFixture.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The spec sheet opened from the main window with the given items ticked (none when empty), the given
+        /// reports and the output chosen, the watermark (0 Draft, 1 Final), Generate; the file typed into
+        /// the save dialog; message boxes answered No.
+        /// </summary>
+        private List<string> Generate(string sFile, bool bExcel, int iWatermark, string[] arrItems, params string[] arrReports)
+        {
+            fx.ModalAnswer = f =>
+            {
+                if (!(f is frmSpecSheet) || f.Tag != null)
+                    return f is frmSpecSheet;
+                f.Tag = "answered";
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    foreach (DataRow r in ((DataTable)Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem").DataSource).Rows)
+                        r["Selection"] = arrItems.Contains(Convert.ToString(r["LineIndexId"])) ? "true" : "false";
+                    foreach (string sCheck in arrReports)
+                        Ctl<CheckBox>(f, sCheck).Checked = true;
+                    Ctl<RadioButton>(f, bExcel ? "rdbExcel" : "rdbPDF").Checked = true;
+                    Combo(f, "cboWatermark").SelectedIndex = iWatermark;
+                    Assert.True(Ctl<Control>(f, "btnGenSpecSheet").Enabled);
+                    MainWindowFixture.Call(f, "btnGenSpecSheet_Click", null, EventArgs.Empty);
+                    f.Close();
+                }));
+                return true;
+            };
+            try { return fx.Run(() => MainWindowFixture.Call(Main, "Specsheet"), sFile, DialogResult.No, 120000); }
+            finally { fx.ModalAnswer = null; }
+        }
+
+        /// <summary>
+        /// M54 with M52, M27 and M47: a Hydroseal relief valve sized on its page (air 10000 lb/h, set 100 psig,
+        /// 100 F) and chosen as an HS 1000, priced from the price book (its base charge 2150, multiplier 1); a
+        /// Final quotation number from the proposal command; the project information filled; the spec sheet's
+        /// Final proposal (cover letter) of the item writes the quote into the quote database and locks the
+        /// project; Upload Quotes then starts the upload program, which sends the quote and marks it uploaded.
+        /// The application server's compatibility list (App.ctrl) names this build, as for an up-to-date session.
+        /// </summary>
+        [Fact]
+        public void ReliefValveFinalProposal_WritesItsQuote_WhichUploadQuotesSends()
+        {
+            string sLDB = "Provider=Microsoft.Jet.OLEDB.4.0 ; Data Source = " + Path.Combine(ProgramSetUp.Bin, "L_DB.mdb") + " ;";
+            frmSizeSelectHSRV.sConStringSidh = sLDB;
+            var common = (clsCommon)MainWindowFixture.Obj("objCommon");
+            // A new project; the user's details saved in the preferences (the cover letter needs the user name).
+            var lstDialogs = NewProject("Relief");
+            lstDialogs.AddRange(fx.Run(() => MainWindowFixture.Call(MainWindowTests.OpenPreferences(), "btnSave_Click", null, EventArgs.Empty), null, DialogResult.No));
+            string[] arrGrid = null;
+            string sTotal = null, sItem = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Command("mnuAddNewHS").PerformClick();
+                void Pick(string sCombo, string sText) => Combo(Srv, sCombo).SelectedIndex = Combo(Srv, sCombo).FindStringExact(sText);
+                void Type(string sBox, string sText) { Ctl<TextBox>(Srv, sBox).Text = sText; MainWindowFixture.Call(Srv, sBox + "_Leave", Ctl<TextBox>(Srv, sBox), EventArgs.Empty); }
+                Pick("cboFluidType", "Gas");
+                Pick("cboFluidName", "Air");
+                Pick("cboReqPFlowUOM", "lb/h");
+                Type("txtPreliminaryFlow", "10000");
+                Pick("cboSetPUOM", "psig");
+                Type("txtSetPress", "100");
+                Pick("cboRelievUOM", "deg F");
+                Type("txtRelievTemp", "100");
+                Ctl<C1.Win.C1Input.C1Button>(Srv, "btnCalculate").PerformClick();
+                Pick("c1Combo1", "HS 1000");
+                Command("mnuSaveItems").PerformClick();
+                sItem = Convert.ToString(Tree.SelectedNode.Tag);
+                Assert.True(Command("mnuPricing").Visible && Command("mnuPricing").Enabled, "pricing offered");
+                Command("mnuPricing").PerformClick();
+                var frmPricing = (Form)MainWindowFixture.Obj("objfrmPricing");
+                Assert.True(frmPricing.Visible, "pricing page shown");
+                arrGrid = ((DataTable)Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(frmPricing, "grdHSPRVPricing").DataSource).Rows.Cast<DataRow>().Select(r => r[3] + " " + r[4]).ToArray();
+                sTotal = Ctl<Control>(frmPricing, "txtHSPRVTotalNetPrice").Text;
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.No));
+            fx.ModalAnswer = f =>
+            {
+                if (!(f is frmProposal) || f.Tag != null)
+                    return f is frmProposal;
+                f.Tag = "answered";
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    Combo(f, "cboProposalType").SelectedIndex = Combo(f, "cboProposalType").FindStringExact("Final");
+                    MainWindowFixture.Call(f, "btnGenProposal_Click", null, EventArgs.Empty);
+                    f.Close();
+                }));
+                return true;
+            };
+            try { lstDialogs.AddRange(fx.Run(() => Command("mnuGenProposal").PerformClick(), null, DialogResult.No)); }
+            finally { fx.ModalAnswer = null; }
+            lstDialogs.AddRange(fx.Run(FillProjectInformation, null, DialogResult.No));
+            string sQuoteRef = Rows("SELECT QuoteRefNo FROM PROJECTINFO");
+            common.ExecuteQuery("INSERT INTO Compatibility (CheckId, AppVersion) VALUES (1, '" + common.GetBuildVersion() + "')", G.sAppCtrlConnString);
+            string sPdf = Path.Combine(fx.Dir, "Proposal.pdf");
+            if (Directory.Exists(PricingTests.QmtrFolder)) Directory.Delete(PricingTests.QmtrFolder, true);
+            PricingTests.BesideExe("QMTR", () =>
+            {
+                try { lstDialogs.AddRange(Generate(sPdf, false, 1, new[] { sItem }, "chkPriceSummarySheet")); }
+                finally { common.ExecuteQuery("DELETE FROM Compatibility", G.sAppCtrlConnString); }
+                string sQmtr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + PricingTests.QmtrFolder + "QMTR_DB.mdb;";
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile") || d.Contains("Upload Quotes?")), string.Join("\n", lstDialogs));
+                Assert.Equal(sQuoteRef + "|Acme Power|2150|False", Rows("SELECT QuoteRefNo, CustomerName, TotalNetPrice, Uploaded FROM Quote", sQmtr));
+                Assert.Equal(sItem + "|Hydroseal-Line Item1|1|2150|2150", Rows("SELECT LineIndexId, Description, ItemQty, UnitPrice, TotalNetPrice FROM QuoteLine", sQmtr));
+                Assert.True(Command("mnuUploadCR").Visible, "Upload Quotes offered");
+                lstDialogs.AddRange(fx.Run(() => Command("mnuUploadCR").PerformClick(), null, DialogResult.No));
+                Assert.Equal("True", Rows("SELECT Uploaded FROM Quote", sQmtr));
+                Assert.Contains("Line\t" + sItem + "\tHydroseal-Line Item1\t1\t2150\t2150", File.ReadAllText(Directory.GetFiles(PricingTests.QmtrFolder + "Uploaded").Single()));
+            });
+            Assert.EndsWith("Relief.csp", G.sProjectFilePath);
+            Assert.Equal(new[] { "Relief valve assembly 2150.00" }, arrGrid);
+            Assert.Equal("2150.00", sTotal);
+            Assert.Equal("2150|2150|1", Rows("SELECT ChargeTotal, TotalNetPrice, ItemQty FROM HSRVPRICINGHDR"));
+            Assert.Matches("^AB/[0-9]{6}/[0-9]{6}", sQuoteRef);
+            Assert.Equal("True", Rows("SELECT IsProjectLocked FROM PROJECTINFO"));
+            Assert.True(File.Exists(sPdf), "proposal written");
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile") || d.Contains("Upload Quotes?")), string.Join("\n", lstDialogs));
+            Assert.Contains(lstDialogs, d => d.Contains("Do you want to Upload Quotes?"));
+        }
+    }
+
+    /// <summary>The project node (issue 21, item 2), on a main window of its own: its preferences are saved without pricing.</summary>
+    [Collection("Start and main window: issue 21")]
+    public class Issue21ProjectNodeTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public Issue21ProjectNodeTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static TreeView Tree => MainWindowFixture.Field<TreeView>(MainWindowFixture.Main, "trvProject");
+
         /// <summary>
         /// A new user's preferences, saved at the first start before registering (no pricing
         /// privileges then), keep no CN multipliers; registered, with the pricing privileges, a new
@@ -64,13 +225,13 @@ namespace SmartSelect.Tests
                 try { MainWindowFixture.Call(MainWindowTests.OpenPreferences(), "btnSave_Click", null, EventArgs.Empty); }
                 finally { clsGlobalVariables.G_sLocalPrivilegesStatus = sPrivileges; }
             }, null, DialogResult.No);
-            lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), Path.Combine(fx.Dir, "Node.csp"), DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(MainWindowFixture.Main, "cmdNewProject").PerformClick(), Path.Combine(fx.Dir, "Node.csp"), DialogResult.No));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Tree.SelectedNode = Tree.Nodes[0];
                 Application.DoEvents();
             }, null, DialogResult.No));
-            Assert.EndsWith("Node.csp", G.sProjectFilePath);
+            Assert.EndsWith("Node.csp", MainWindowFixture.G.sProjectFilePath);
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
         }
     }

@@ -238,13 +238,13 @@ namespace SmartSelect.Tests
             Assert.DoesNotContain(dialogs, d => d.Contains("mnuImportProj_Click") || d.Contains("Margin") || d.Contains("Steam Conditioning"));
         }
         /// <summary>The quote-upload database's folder (C:\QMTR\ on Windows).</summary>
-        private static readonly string QmtrFolder = "/QMTR/";
+        internal static readonly string QmtrFolder = "/QMTR/";
 
         /// <summary>
         /// The program looks beside its exe (in the test the test host's) for the upload program
         /// and the quote database template: a copy of the build's file or folder there for the action.
         /// </summary>
-        private static void BesideExe(string sEntry, Action action)
+        internal static void BesideExe(string sEntry, Action action)
         {
             string sTarget = Path.Combine(Application.StartupPath, sEntry);
             bool bFolder = Directory.Exists(Path.Combine(Bin, sEntry));
