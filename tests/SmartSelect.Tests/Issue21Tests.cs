@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using MelvoLin;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace SmartSelect.Tests
 {
@@ -45,32 +44,31 @@ namespace SmartSelect.Tests
     [CollectionDefinition("Start and main window: issue 21")]
     public class Issue21Collection : ICollectionFixture<RegisteredPricingSession> { }
 
-    [Collection("Start and main window: issue 21")]
-    public class Issue21Tests : IClassFixture<MainWindowFixture>
+    /// <summary>The pages the jobs of issue 21 go through, from the main window of the registered pricing session.</summary>
+    public abstract class Issue21Pages
     {
-        private readonly MainWindowFixture fx;
-        private readonly ITestOutputHelper o;
-        public Issue21Tests(MainWindowFixture fx, ITestOutputHelper o) { this.fx = fx; this.o = o; }
+        protected readonly MainWindowFixture fx;
+        protected Issue21Pages(MainWindowFixture fx) { this.fx = fx; }
 
-        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
-        private static frmSmartSelectMain Main => MainWindowFixture.Main;
-        private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
-        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
+        protected static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        protected static frmSmartSelectMain Main => MainWindowFixture.Main;
+        protected static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
+        protected static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
 
-        private static C1Combo Combo(object f, string s) => MainWindowFixture.Field<C1Combo>(f, s);
-        private static T Ctl<T>(object f, string s) => MainWindowFixture.Field<T>(f, s);
-        private static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)MainWindowFixture.Obj("objfrmHSRV");
-        private static string Rows(string sSql, string sConn = null) =>
+        protected static C1Combo Combo(object f, string s) => MainWindowFixture.Field<C1Combo>(f, s);
+        protected static T Ctl<T>(object f, string s) => MainWindowFixture.Field<T>(f, s);
+        protected static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)MainWindowFixture.Obj("objfrmHSRV");
+        protected static string Rows(string sSql, string sConn = null) =>
             string.Join(" / ", ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable(sSql, sConn ?? G.sProjectConnString).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
 
         /// <summary>A new project from the ribbon (the new line item left unsaved): each job starts on its own.</summary>
-        private List<string> NewProject(string sName) => fx.Run(() => Command("cmdNewProject").PerformClick(), Path.Combine(fx.Dir, sName + ".csp"), DialogResult.No);
+        protected List<string> NewProject(string sName) => fx.Run(() => Command("cmdNewProject").PerformClick(), Path.Combine(fx.Dir, sName + ".csp"), DialogResult.No);
 
         /// <summary>
         /// The project information page's mandatory quote data chosen and typed as a user does, and saved
         /// (the first entry of each list; the dates keep the page's defaults).
         /// </summary>
-        private static void FillProjectInformation()
+        protected static void FillProjectInformation()
         {
             Command("mnuProjectInfo").PerformClick();
             var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
@@ -87,7 +85,7 @@ namespace SmartSelect.Tests
         /// reports and the output chosen, the watermark (0 Draft, 1 Final), Generate; the file typed into
         /// the save dialog; message boxes answered No.
         /// </summary>
-        private List<string> Generate(string sFile, bool bExcel, int iWatermark, string[] arrItems, params string[] arrReports)
+        protected List<string> Generate(string sFile, bool bExcel, int iWatermark, string[] arrItems, params string[] arrReports)
         {
             fx.ModalAnswer = f =>
             {
@@ -111,6 +109,135 @@ namespace SmartSelect.Tests
             try { return fx.Run(() => MainWindowFixture.Call(Main, "Specsheet"), sFile, DialogResult.No, 120000); }
             finally { fx.ModalAnswer = null; }
         }
+
+        protected static Form Sizing => (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+
+        /// <summary>
+        /// A new control valve from the ribbon, sized on its page (water at 70 F, 100 to 50 psig, sch 40 pipe of the
+        /// valve's size, the Aeroflow of brand 1 chosen from the page's lists with its default attributes), its actuator
+        /// chosen on the actuator page (spring diaphragm, class IV, the smallest size offered, 40-50 psig air) and a
+        /// positioner on the accessories page, each saved; returns its line index.
+        /// </summary>
+        protected static string ConfigureValve(int iSize, string sFlow, int iPositioner)
+        {
+            Command("mnuAddNewCV").PerformClick();
+            Form f = Sizing;
+            foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
+                { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", iSize }, { "cboPipeOutSize", iSize }, { "cboPipeInSch", 1 }, { "cboPipeOutSch", 1 }, { "ComboBox3", iSize } })
+                Combo(f, kv.Key).SelectedValue = kv.Value;
+            foreach (var kv in new[] { ("txtAllowableSPL", "85"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70"), ("txtFlowrate1", sFlow) })
+                ConfigurationFixture.Type(f, kv.Item1, kv.Item2);
+            MainWindowFixture.Call(f, "btnCalculate_Click", null, EventArgs.Empty);
+            Command("mnuSaveItems").PerformClick();
+            Command("mnuActuator").PerformClick();
+            object a = MainWindowFixture.Obj("objfrmActuator");
+            Combo(a, "cboActuatorType").SelectedValue = 1;
+            Combo(a, "cboShutOffClass").SelectedValue = 102;
+            Combo(a, "cboActSize").SelectedIndex = 0;
+            ConfigurationFixture.Type(a, "txtMinAir", "40");
+            ConfigurationFixture.Type(a, "txtMaxAir", "50");
+            Command("mnuSaveItems").PerformClick();
+            Command("mnuAccessories").PerformClick();
+            object acc = MainWindowFixture.Obj("objfrmAccessories");
+            Combo(acc, "cboPositioner_MfrModel").SelectedValue = iPositioner;
+            Combo(acc, "cboPositioner_InputSignal").SelectedValue = 102;
+            Command("mnuSaveItems").PerformClick();
+            return Convert.ToString(Tree.SelectedNode.Tag);
+        }
+
+        protected static Form Pricing => (Form)MainWindowFixture.Obj("objfrmPricing");
+        private static C1.Win.C1TrueDBGrid.C1TrueDBGrid PriceGrid(string sGrid) => Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, sGrid);
+
+        /// <summary>The pricing page's charges (id, list, CN and net price) and its totals (charges, adders, net).</summary>
+        protected static string PriceShown() =>
+            string.Join(" / ", ((DataTable)PriceGrid("grdPricing").DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]))
+            + " = " + string.Join(" ", new[] { "txtChargeTotal", "txtOtherAdderTotal", "txtTotalNetPrice", "txtCNMultiplier" }.Select(s => Ctl<Control>(Pricing, s).Text));
+
+        /// <summary>A price typed into a cell of a pricing grid, as the user types it (the cell's text, then the key's release).</summary>
+        protected static void TypePrice(string sGrid, int iRow, int iCol, string sPrice)
+        {
+            var grd = PriceGrid(sGrid);
+            grd.Col = iCol;
+            grd.Row = iRow;
+            grd.Columns[iCol].Text = sPrice;
+            MainWindowFixture.Call(Pricing, sGrid + "_KeyUp", grd, new KeyEventArgs(Keys.D0));
+        }
+
+    }
+
+    [Collection("Start and main window: issue 21")]
+    public class Issue21PricingTests : Issue21Pages, IClassFixture<MainWindowFixture>
+    {
+        public Issue21PricingTests(MainWindowFixture fx) : base(fx) { }
+
+        /// <summary>
+        /// M27/D12: a control valve configured through its pages (3 in, smart positioner) is priced on the pricing page
+        /// from the shipped price book: valve by size (5600), actuator by size (16 in: 3100), positioner by model (1450),
+        /// times the project's CN multiplier (1, from the preferences); the charge priced on request (special
+        /// requirements) gets the price the user types (500). Saved in the project file.
+        /// </summary>
+        [Fact]
+        public void ConfiguredValve_IsPricedFromThePriceBookAndSaved()
+        {
+            var lstDialogs = NewProject("Priced");
+            string sItem = null, sShown = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                sItem = ConfigureValve(104, "100", 102);
+                Assert.True(Command("mnuPricing").Visible && Command("mnuPricing").Enabled, "pricing offered");
+                Command("mnuPricing").PerformClick();
+                Assert.True(Pricing.Visible, "pricing page shown");
+                TypePrice("grdPricing", 3, 5, "500");
+                sShown = PriceShown();
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.No));
+
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
+            Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 0.00 10650.00 1", sShown);
+            Assert.Equal(sItem + "|10650|10650|1|1", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR"));
+            Assert.Equal("101|5600 / 112|3100 / 120|1450 / 148|500", Rows("SELECT ChargeId, NetPrice FROM PRICING WHERE ChargeId > 0 ORDER BY ChargeId"));
+        }
+
+    }
+
+    [Collection("Start and main window: issue 21")]
+    public class Issue21SpecSheetCheckTests : Issue21Pages, IClassFixture<MainWindowFixture>
+    {
+        public Issue21SpecSheetCheckTests(MainWindowFixture fx) : base(fx) { }
+
+        /// <summary>
+        /// The spec sheet's checks before anything is written: Generate with no item ticked; a Final proposal (cover
+        /// letter, Final watermark) of a priced relief valve while the project information lacks its mandatory
+        /// data, which writes no file and no quote.
+        /// </summary>
+        [Fact]
+        public void SpecSheet_NoItemTicked_And_FinalProposalWithIncompleteProject_WriteNothing()
+        {
+            var common = (clsCommon)MainWindowFixture.Obj("objCommon");
+            var lstDialogs = NewProject("Checks");
+            string sItem = null;
+            lstDialogs.AddRange(fx.Run(() => { sItem = ConfigureValve(104, "100", 102); MainWindowFixture.Call(MainWindowTests.OpenPreferences(), "btnSave_Click", null, EventArgs.Empty); }, null, DialogResult.No));
+            string sPdf = Path.Combine(fx.Dir, "Checks.pdf");
+            List<string> lstNone = Generate(sPdf, false, 0, new string[0], "chkSpecSheet");
+            common.ExecuteQuery("INSERT INTO Compatibility (CheckId, AppVersion) VALUES (1, '" + common.GetBuildVersion() + "')", G.sAppCtrlConnString);
+            if (Directory.Exists(PricingTests.QmtrFolder)) Directory.Delete(PricingTests.QmtrFolder, true);
+            List<string> lstFinal;
+            try { lstFinal = Generate(sPdf, false, 1, new[] { sItem }, "chkPriceSummarySheet"); }
+            finally { common.ExecuteQuery("DELETE FROM Compatibility", G.sAppCtrlConnString); }
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
+            Assert.Equal(new[] { "Please select at least one line item." }, lstNone.Select(d => d.Substring(d.IndexOf('|') + 1).Trim()));
+            Assert.Contains(lstFinal, d => d.Contains("Mandatory data for Project is incomplete"));
+            Assert.False(File.Exists(sPdf));
+            Assert.False(File.Exists(PricingTests.QmtrFolder + "QMTR_DB.mdb"));
+            Assert.Equal("|False", Rows("SELECT QuoteSubmitDate, IsProjectLocked FROM PROJECTINFO"));
+        }
+
+    }
+
+    [Collection("Start and main window: issue 21")]
+    public class Issue21QuoteTests : Issue21Pages, IClassFixture<MainWindowFixture>
+    {
+        public Issue21QuoteTests(MainWindowFixture fx) : base(fx) { }
 
         /// <summary>
         /// M54 with M52, M27 and M47: a Hydroseal relief valve sized on its page (air 10000 lb/h, set 100 psig,
@@ -208,7 +335,7 @@ namespace SmartSelect.Tests
         private readonly MainWindowFixture fx;
         public Issue21ProjectNodeTests(MainWindowFixture fx) { this.fx = fx; }
 
-        private static TreeView Tree => MainWindowFixture.Field<TreeView>(MainWindowFixture.Main, "trvProject");
+        protected static TreeView Tree => MainWindowFixture.Field<TreeView>(MainWindowFixture.Main, "trvProject");
 
         /// <summary>
         /// A new user's preferences, saved at the first start before registering (no pricing
