@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using C1.Win.C1List;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>Issue 20 item 1 on a project of its own (new, as the main-window fixture makes it): a second valve, and a trim changed after the actuator.</summary>
+    [Collection("Start and main window: issue 20 second item")]
+    public class Issue20SecondItemTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public Issue20SecondItemTests(MainWindowFixture fx) { this.fx = fx; }
+
+        /// <summary>
+        /// Two like valves added and sized through the sizing page's lists in one project: the second takes its own
+        /// shut-off pressure (100 psig, the largest inlet pressure) as the first did, so its actuator needs the same
+        /// 1683 lbf with class IV shut-off (the previous item's value kept in the box was not written to it: 392 lbf).
+        /// </summary>
+        [Fact]
+        public void SecondValveOfAProjectTakesItsOwnShutOffPressure()
+        {
+            var lstDialogs = new List<string>();
+            Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, null, out string sFirst);
+            lstDialogs.AddRange(Issue20ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+            Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, null, out string sSecond);
+            lstDialogs.AddRange(Issue20ActuatorTests.ChooseActuator(fx, 33, out string sSizes, out _));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            Assert.NotEqual(sFirst, sSecond);
+            Assert.Equal("16 in, 20 in", sSizes);
+            Assert.Equal(new[] { "104 1 33 39 102 40 50 1683 100", "104 1 33 39 102 40 50 1683 100" },
+                new[] { sFirst, sSecond }.Select(s => Issue20ActuatorTests.Saved(fx, s) + " " + fx.Rows("SELECT ShutOffPressure FROM SELECTION WHERE LineIndexId = " + s).Rows[0][0]));
+        }
+
+        /// <summary>
+        /// The trim type changed on the sizing page (105) after the actuator was chosen, calculated again and the
+        /// item saved: the ribbon's Actuator opens with no error box and sizes the actuator for the new trim (1247 lbf).
+        /// </summary>
+        [Fact]
+        public void TrimChangedAfterTheActuatorOpensTheActuatorPage()
+        {
+            var lstDialogs = new List<string>();
+            Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, null, out string sLineId);
+            lstDialogs.AddRange(Issue20ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+            string sShown = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Issue20ActuatorTests.Command("mnuSizingSelect").PerformClick();
+                Form f = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+                Enumerable.Range(2, 22).Select(n => Issue20ActuatorTests.Combo(f, "ComboBox" + n)).First(c => c.ValueMember == "TrimTypeID").SelectedValue = 105;
+                MainWindowFixture.Call(f, "btnCalculate_Click", null, System.EventArgs.Empty);
+                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
+                Issue20ActuatorTests.Command("mnuActuator").PerformClick();
+                sShown = MainWindowFixture.Field<Control>(Issue20ActuatorTests.Page, "txtStemThrust").Text;
+            }, null, DialogResult.Yes));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join(" / ", lstDialogs));
+            Assert.Equal("1247", sShown);
+        }
+    }
+}
