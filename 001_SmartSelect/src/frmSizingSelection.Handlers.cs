@@ -179,10 +179,10 @@ namespace SmartSelect
                     cboCalculationType.RemoveItem(0);
                     cboCalculationType.InsertItem("Cv", 0);
                     cboCalculationType.Text = "Cv";
-                    // Nor its pipe diameters and walls, nor its shut-off pressure and temperature: the same
-                    // size and schedule chosen again, and the calculation's default shut-off, must write them
+                    // Nor its pipe diameters and walls, nor its shut-off and design pressure and temperature:
+                    // the same size and schedule chosen again, and the calculation's defaults, must write them
                     // (a box given its own text raises no TextChanged).
-                    foreach (TextBox t in new[] { txtPipeInOD, txtPipeInWall, txtPipeOutOD, txtPipeOutWall, txtShuttOffPress, txtShuttOffTemp })
+                    foreach (TextBox t in new[] { txtPipeInOD, txtPipeInWall, txtPipeOutOD, txtPipeOutWall, txtShuttOffPress, txtShuttOffTemp, txtMaxDesignPressure, txtMaxTemperature })
                         t.Text = string.Empty;
                     SaveSelectionAttributes(ref cboBrand, "ProductBrand");
                     SaveSelectionAttributes(ref cboFluidType, "FLUID_TYPE");

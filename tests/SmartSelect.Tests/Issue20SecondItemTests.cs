@@ -16,8 +16,9 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// Two like valves added and sized through the sizing page's lists in one project: the second takes its own
-        /// shut-off pressure (100 psig, the largest inlet pressure) as the first did, so its actuator needs the same
-        /// 1683 lbf with class IV shut-off (the previous item's value kept in the box was not written to it: 392 lbf).
+        /// shut-off and design pressure (100 psig, the largest inlet pressure) and temperatures as the first did, so its
+        /// actuator needs the same 1683 lbf with class IV shut-off (the previous item's values kept in the boxes were not
+        /// written to it: 392 lbf).
         /// </summary>
         [Fact]
         public void SecondValveOfAProjectTakesItsOwnShutOffPressure()
@@ -30,8 +31,9 @@ namespace SmartSelect.Tests
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.NotEqual(sFirst, sSecond);
             Assert.Equal("16 in, 20 in", sSizes);
-            Assert.Equal(new[] { "104 1 33 39 102 40 50 1683 100", "104 1 33 39 102 40 50 1683 100" },
-                new[] { sFirst, sSecond }.Select(s => Issue20ActuatorTests.Saved(fx, s) + " " + fx.Rows("SELECT ShutOffPressure FROM SELECTION WHERE LineIndexId = " + s).Rows[0][0]));
+            // Shut-off pressure, design pressure, shut-off and design temperature as the first's (they were left empty).
+            Assert.Equal(new[] { "104 1 33 39 102 40 50 1683 100 100 70 70", "104 1 33 39 102 40 50 1683 100 100 70 70" }, new[] { sFirst, sSecond }.Select(s => Issue20ActuatorTests.Saved(fx, s) + " "
+                + string.Join(" ", fx.Rows("SELECT ShutOffPressure, DesignPressure, ShutOffTemp, MaxDesignTemp FROM SELECTION WHERE LineIndexId = " + s).Rows[0].ItemArray)));
         }
 
         /// <summary>
