@@ -424,7 +424,6 @@ namespace SmartSelect
                                 {
                                     cboActuatorType.SelectedIndex = objActuator.FindInCombo1(cboActuatorType, sActDftype, true);
                                     clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = cboActuatorType.SelectedIndex;
-                                    clsObjectClass.objfrmSizingSelection.CmbActType.SelectedIndex = cboActuatorType.SelectedIndex;
                                 }
                             }
                         }

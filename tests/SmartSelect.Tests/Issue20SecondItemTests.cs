@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using C1.Win.C1List;
-using MelvoLin;
 using Xunit;
 
 namespace SmartSelect.Tests
@@ -38,7 +36,9 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// The trim type changed on the sizing page (105) after the actuator was chosen, calculated again and the
-        /// item saved: the ribbon's Actuator opens with no error box and sizes the actuator for the new trim (1247 lbf).
+        /// item saved: the ribbon's Actuator opens with no error box (it copied the valve model's default actuator type
+        /// to the SPL panel's type list, which is filled for brand 3 only) and shows the chosen actuator sized for the
+        /// new trim (1247 lbf).
         /// </summary>
         [Fact]
         public void TrimChangedAfterTheActuatorOpensTheActuatorPage()
@@ -52,13 +52,16 @@ namespace SmartSelect.Tests
                 Issue20ActuatorTests.Command("mnuSizingSelect").PerformClick();
                 Form f = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
                 Enumerable.Range(2, 22).Select(n => Issue20ActuatorTests.Combo(f, "ComboBox" + n)).First(c => c.ValueMember == "TrimTypeID").SelectedValue = 105;
-                MainWindowFixture.Call(f, "btnCalculate_Click", null, System.EventArgs.Empty);
+                Button btnCalculate = MainWindowFixture.Field<Button>(f, "btnCalculate");
+                Assert.True(btnCalculate.Enabled);
+                btnCalculate.PerformClick();
                 Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
                 Issue20ActuatorTests.Command("mnuActuator").PerformClick();
-                sShown = MainWindowFixture.Field<Control>(Issue20ActuatorTests.Page, "txtStemThrust").Text;
+                sShown = Issue20ActuatorTests.Shown();
             }, null, DialogResult.Yes));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join(" / ", lstDialogs));
-            Assert.Equal("1247", sShown);
+            Assert.Equal("Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50", sShown);
+            Assert.Equal("105 1 33 39 102 40 50 1247", Issue20ActuatorTests.Saved(fx, sLineId));
         }
     }
 }
