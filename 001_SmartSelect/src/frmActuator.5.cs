@@ -412,7 +412,8 @@ namespace SmartSelect
                             // For brand 1, the saved type is restored when bActOnLoadChange is
                             // off, or when the current type is empty or one of the listed values.
                             // Otherwise, for the listed valve models, the model's default type is
-                            // applied and copied by index to both sizing form type combos.
+                            // applied and copied by index to the sizing form's type combo (not CmbActType, which
+                            // only brand 3 fills).
                             if (!(clsGlobalVariables.objclsGlobalVariables.bActOnLoadChange) || ((cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) == 0 || (cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) == 6 || (cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) == 22 || (cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) == 23 || (cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) == 13 || (cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) == 5 || (cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) == 7 || cboActuatorType.Text == ""))
                             {
                                 cboActuatorType.SelectedIndex = objActuator.FindInCombo1(cboActuatorType, sDefaultValue, true);
