@@ -436,40 +436,39 @@ namespace SmartSelect
                         {
                             if (clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1)
                             {
-                                // The (int) cast unboxes SelectedValue and needs a boxed Int32. A
-                                // different boxed type throws InvalidCastException.
-                                if ((int)cboService.SelectedValue == 1)
+                                // No service chosen reads as 0: no limit.
+                                if (Convert.ToInt32(cboService.SelectedValue) == 1)
                                 {
                                     _sizingParameters.Velocity_Limit = 20;
                                 }
-                                else if ((int)cboService.SelectedValue == 2)
+                                else if (Convert.ToInt32(cboService.SelectedValue) == 2)
                                 {
                                     _sizingParameters.Velocity_Limit = 30;
                                 }
-                                else if ((int)cboService.SelectedValue == 3)
+                                else if (Convert.ToInt32(cboService.SelectedValue) == 3)
                                 {
                                     _sizingParameters.Velocity_Limit = 30;
                                 }
-                                else if ((int)cboService.SelectedValue == 4)
+                                else if (Convert.ToInt32(cboService.SelectedValue) == 4)
                                 {
                                     _sizingParameters.Velocity_Limit = 30;
                                 }
                             }
                             else if (clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 2)
                             {
-                                if ((int)cboService.SelectedValue == 1)
+                                if (Convert.ToInt32(cboService.SelectedValue) == 1)
                                 {
                                     _sizingParameters.Velocity_Limit = 30;
                                 }
-                                else if ((int)cboService.SelectedValue == 2)
+                                else if (Convert.ToInt32(cboService.SelectedValue) == 2)
                                 {
                                     _sizingParameters.Velocity_Limit = 40;
                                 }
-                                else if ((int)cboService.SelectedValue == 3)
+                                else if (Convert.ToInt32(cboService.SelectedValue) == 3)
                                 {
                                     _sizingParameters.Velocity_Limit = 40;
                                 }
-                                else if ((int)cboService.SelectedValue == 4)
+                                else if (Convert.ToInt32(cboService.SelectedValue) == 4)
                                 {
                                     _sizingParameters.Velocity_Limit = 40;
                                 }

@@ -665,6 +665,8 @@ namespace SmartSelect
                 // Line ids are zeroed before InitializeForm so the form starts as a new, unsaved
                 // item.
                 clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId = 0;
+                // As for a new item: the page starts empty and fills the pipe O.D. and wall.
+                clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = false;
                 clsObjectClass.objfrmSizingSelection.InitializeForm();
                 clsObjectClass.objfrmSizingSelection.Width = 670;
                 clsObjectClass.objfrmSizingSelection.Height = 665;

@@ -698,11 +698,11 @@ namespace QuaroDor
                 _orificeParameters.deltaPbyP1 = (_orificeParameters.Pi - _orificeParameters.sysP2) / _orificeParameters.Pi;
                 if (_orificeParameters.deltaPbyP1 < 0.65)
                     ds2 = 2.0;
-                if (_orificeParameters.deltaPbyP1 > 0.65 && _orificeParameters.deltaPbyP1 < 0.75)
+                if (_orificeParameters.deltaPbyP1 >= 0.65 && _orificeParameters.deltaPbyP1 < 0.75)
                     ds2 = 2.5;
-                if (_orificeParameters.deltaPbyP1 > 0.75 && _orificeParameters.deltaPbyP1 < 0.85)
+                if (_orificeParameters.deltaPbyP1 >= 0.75 && _orificeParameters.deltaPbyP1 < 0.85)
                     ds2 = 3.25;
-                if (_orificeParameters.deltaPbyP1 > 0.85)
+                if (_orificeParameters.deltaPbyP1 >= 0.85)
                     ds2 = 4.0;
 
                 d = _sizingParameters.OutletPipeID_IN;
@@ -714,11 +714,11 @@ namespace QuaroDor
                 t2 = boltingCirlceInnrDia - boltSizeInnrDia;
                 if (_orificeParameters.deltaPbyP1 < 0.65)
                     ds2 = 2.0;
-                if (_orificeParameters.deltaPbyP1 > 0.65 && _orificeParameters.deltaPbyP1 < 0.75)
+                if (_orificeParameters.deltaPbyP1 >= 0.65 && _orificeParameters.deltaPbyP1 < 0.75)
                     ds2 = 2.5;
-                if (_orificeParameters.deltaPbyP1 > 0.75 && _orificeParameters.deltaPbyP1 < 0.85)
+                if (_orificeParameters.deltaPbyP1 >= 0.75 && _orificeParameters.deltaPbyP1 < 0.85)
                     ds2 = 3.25;
-                if (_orificeParameters.deltaPbyP1 > 0.85)
+                if (_orificeParameters.deltaPbyP1 >= 0.85)
                     ds2 = 4.0;
 
                 // The hole pitch is a multiple of the 0.125 hole diameter that grows with the
