@@ -855,7 +855,11 @@ namespace SmartSelect
                         // change the detached node.
                         if (ClickedNode.Tag != null && bIsSaveNoSelected == false && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_SCVSprayWaterClick == false)
                         {
+                            // Selected again, the same item keeps its engineering details (a
+                            // selection greys them until the item is sized).
+                            bool bEngDetails = mnuEngDetails.Enabled;
                             SetSelectedTreeNode(int.Parse(ClickedNode.Tag.ToString()), nNodeType);
+                            mnuEngDetails.Enabled = bEngDetails;
                         }
                         else if (trvProject.SelectedNode == trvProject.Nodes[0])
                         {
