@@ -180,6 +180,8 @@ namespace SmartSelect.Tests
             if (bEnabled)
                 lstDialogs.AddRange(fx.Run(() => Command("mnuEngDetails").PerformClick(), null, DialogResult.Yes));
             bool bShown = ((Form)MainWindowFixture.Obj("objfrmNoiseDialog"))?.Visible == true;
+            // Back to the sizing page, as the user goes on.
+            lstDialogs.AddRange(fx.Run(() => Command("mnuSizingSelect").PerformClick(), null, DialogResult.No));
             NewItemForTheOtherTests();
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.True(bEnabled && bShown, "engineering details enabled " + bEnabled + ", shown " + bShown);
