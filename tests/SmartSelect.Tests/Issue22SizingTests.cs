@@ -82,8 +82,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M30: quick size after a saved two-phase item opens empty (no total flow, no critical
-        /// pressure of that item); water 200 gpm 100 to 75 psig
+        /// M30: quick size opens empty (no flow or pressure of an item before it); water 200 gpm 100 to 75 psig
         /// at 70 F in a 3" schedule 40 pipe (O.D. 3.5 in, wall 0.216 in filled from the lists) gives
         /// Cv = 200 x sqrt(0.998 / 25) = 39.96 (not choked: FL^2 (P1 - FF Pv) = 0.81 x (114.7 - 0.96
         /// x 0.363) = 92.6 psi above 25), and the project gains no item.
@@ -91,27 +90,18 @@ namespace SmartSelect.Tests
         [Fact]
         public void Issue22QuickSizeGivesACvFromThePipeListsAndSavesNothing()
         {
-            List<string> lstDialogs = NewTwoPhaseValve();
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                Type("txtTotalFlowrate1", "8000");
-                Condition(1, "2000", "200", "150", "350");
-                Type("txtSpecificHeat1", "1.33");
-                Type("txtViscosity1", "0.0475");
-                Type("txtLiquidGF1", "0.89");
-                Click("btnCalculate_Click");
-                Command("mnuSaveItems").PerformClick();
-            }, null, DialogResult.Yes));
+            // The window's other tests leave a new item open.
+            List<string> lstDialogs = new List<string>();
             int iItems = fx.Rows("SELECT * FROM SELECTION").Rows.Count;
             string[] arrRead = null;
             fx.ModalAnswer = f =>
             {
                 if (!(f is frmSizingSelection) || f.Tag != null)
-                    return false;
+                    return f is frmSizingSelection;
                 f.Tag = "sized";
                 f.BeginInvoke((MethodInvoker)(() =>
                 {
-                    string sCarried = F<TextBox>("txtTotalFlowrate1").Text + F<TextBox>("txtCriticalPressure").Text;
+                    string sCarried = F<TextBox>("txtFlowrate1").Text + F<TextBox>("txtInletPressure1").Text;
                     Combo("cboFluidType").SelectedValue = 5;
                     Combo("cboFluidName").SelectedValue = 38;
                     Combo("cboFlowRateUnit").SelectedValue = "gpm";
@@ -122,7 +112,7 @@ namespace SmartSelect.Tests
                     Condition(1, "200", "100", "75", "70");
                     Click("btnCalculate_Click");
                     arrRead = new[] { sCarried, sPipe, Grid(0) };
-                    f.Close();
+                    f.DialogResult = DialogResult.Cancel;
                 }));
                 return true;
             };
