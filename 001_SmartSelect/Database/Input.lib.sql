@@ -3677,7 +3677,7 @@ INSERT INTO "CageMaterial_L" ("CageMaterialID", "ValveModelID", "Fluid_Type_ID")
 
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
   SELECT m.ValveModelID, c.column1, c.column2, c.column2, c.column3, -1, m.CompanyID
-  FROM ValveModel_Ref m, (VALUES (3, 1, 0), (6, 2, 0), (46, 3, 0), (2, 4, 0), (4, 5, 0), (5, 6, 0), (7, 7, 0), (8, 8, 0), (9, 9, 0), (10, 10, 0), (11, 11, 0), (12, 12, 0), (14, 13, 0), (16, 14, 0), (15, 15, 0), (13, 16, 0), (45, 17, -1), (19, 18, -1), (20, 19, -1), (21, 20, -1), (22, 21, -1), (17, 22, 0)) AS c WHERE m.ProductTypeId = 101;
+  FROM ValveModel_Ref m, (VALUES (3, 1, 0), (6, 2, 0), (46, 3, 0), (2, 4, 0), (4, 5, 0), (5, 6, 0), (7, 7, 0), (8, 8, 0), (9, 9, 0), (10, 10, 0), (11, 11, 0), (12, 12, 0), (14, 13, 0), (16, 14, 0), (15, 15, 0), (13, 16, 0), (45, 17, -1), (19, 18, -1), (20, 19, -1), (21, 20, -1), (22, 21, -1), (17, 22, 0)) AS c WHERE m.ProductTypeId = 101 AND m.ValveModelID <> 1;
 
 -- model 9 (D Series) is offered by brand 2 as well
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
@@ -3723,6 +3723,19 @@ INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SE
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 22, r."CageMaterialID" FROM "CageMaterial_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 101, r."MatlConstnID" FROM "MatlConstn_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
+
+-- model 1 (Aeroflow) has inlet and outlet connection sizes and types in place of the end connection (its sizing
+-- check, drawing and spec sheet read those); the sizing page has 23 lists (the 23rd takes no choice), so the
+-- materials, chosen on the materials page, go last
+INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
+  SELECT 1, c.column1, c.column2, c.column2, c.column3, -1, 1
+  FROM (VALUES (3, 1, 0), (6, 2, 0), (46, 3, 0), (2, 4, 0), (24, 5, 0), (26, 6, 0), (25, 7, 0), (27, 8, 0), (5, 9, 0), (7, 10, 0), (8, 11, 0), (9, 12, 0), (10, 13, 0), (11, 14, 0), (12, 15, 0), (14, 16, 0), (16, 17, 0), (15, 18, 0), (13, 19, 0), (17, 20, 0), (45, 21, -1), (19, 22, -1), (20, 23, -1), (21, 24, -1), (22, 25, -1)) AS c;
+UPDATE "Dependency" SET "attributeid" = 26 WHERE "valvemodelid" = 1 AND "attributeid" = 4;
+INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT 1, column1, -1 FROM (VALUES (24), (25), (27));
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 24, "InletConnectionSizeID" FROM "InletConnectionSize_Ref";
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 25, "OutletConnectionSizeID" FROM "OutletConnectionSize_Ref";
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 26, "InletConnectionTypeID" FROM "InletConnectionType_Ref";
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 27, "OutletConnectionTypeID" FROM "OutletConnectionType_Ref";
 
 -- every independent value is allowed at every temperature (deg F)
 INSERT INTO "Temperature" ("ValveModelid", "AttributeID", "AttributeValueid", "MinTemp", "MaxTemp")

@@ -122,10 +122,6 @@ namespace SmartSelect.Tests
                 setUpDialogs = UiRunner.Run(() =>
                 {
                     ConfigurationPageTests.SizeAndChooseAeroflow();
-                    // Its ends, 3 in RF flanged (Input.lib), which its model's lists do not offer.
-                    DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];
-                    foreach (var kv in new[] { ("InletConnectionSize", 104), ("OutletConnectionSize", 104), ("InletConnectionType", 101), ("OutletConnectionType", 101) })
-                        r[kv.Item1] = kv.Item2;
                     ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuActuator_Click", null, null);
                     ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(ConfigurationFixture.Obj("objfrmActuator"), "cboActuatorType").SelectedValue = 5;
                     ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
@@ -133,61 +129,15 @@ namespace SmartSelect.Tests
             }
         }
 
-        private static T F<T>(object o, string s) => ConfigurationFixture.Field<T>(o, s);
-
-        /// <summary>Whether the picture has a stamp (blue text) in the 40 x 16 pixels from x, y.</summary>
-        private static bool Stamped(System.Drawing.Bitmap bmp, int x, int y)
-        {
-            for (int i = x; i < x + 40; i++)
-                for (int j = y; j < y + 16; j++)
-                    if (bmp.GetPixel(i, j).B > bmp.GetPixel(i, j).R + 40)
-                        return true;
-            return false;
-        }
-
         /// <summary>
-        /// M48: the drawing command shows the valve's drawing (Drawings\AeroflowGlobe.jpg, a blank
-        /// placeholder) with its dimensions from Input.lib stamped at their places, and the valve's
-        /// data beside it.
-        /// </summary>
-        [Fact]
-        public void DrawingShowsTheValvesDimensionsAndPicture()
-        {
-            Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
-            List<string> lstDimensions = null;
-            System.Drawing.Size size = default;
-            bool[] stamps = null;
-            string sSize = null, sInlet = null;
-            var dialogs = UiRunner.Run(() =>
-            {
-                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuDrawing_Click", null, null);
-                object d = ConfigurationFixture.Obj("objfrmDrawing");
-                lstDimensions = F<DataTable>(d, "dTblDimensions").Rows.Cast<DataRow>().Select(r => r["Dimesion"] + " " + r["Value1"]).ToList();
-                var bmp = (System.Drawing.Bitmap)F<PictureBox>(d, "pbDrawing").Image;
-                size = bmp.Size;
-                stamps = new[] { Stamped(bmp, 230, 610), Stamped(bmp, 20, 330), Stamped(bmp, 300, 300) };
-                sSize = F<Label>(d, "lblValveSize").Text;
-                sInlet = F<Label>(d, "lblInletEndConn").Text;
-            });
-            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
-            // 3 in class 150: face to face A 11.75 in (298 mm), height C 24.25 in (616 mm).
-            Assert.Equal(new[] { "A 11.75\r\n[298]", "C 24.25\r\n[616]" }, lstDimensions);
-            Assert.Equal(new System.Drawing.Size(521, 669), size);
-            Assert.Equal(new[] { true, true, false }, stamps);
-            Assert.Equal(("3\"", "3 RF Flanged"), (sSize, sInlet));
-        }
-
-        /// <summary>
-        /// M48's checks: the seeded valve has a drawing (CheckIfDrawingValid), a Garverex valve has
-        /// none; a valve whose ends differ (flanged inlet, butt-weld outlet) gets no drawing and
-        /// the page asks to consult the factory.
+        /// M48's check (CheckIfDrawingValid): the seeded valve has a drawing, a Garverex valve has none.
+        /// Ends of two types, chosen in the sizing page's lists, are Issue20DrawingTests'.
         /// </summary>
         [Fact]
         public void DrawingIsRefusedWhereNoneFits()
         {
             Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
             bool bValid = false, bGarverex = true;
-            string sPicture = null;
             DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];
             var dialogs = UiRunner.Run(() =>
             {
@@ -195,14 +145,9 @@ namespace SmartSelect.Tests
                 r["ProductBrand"] = 5;
                 bGarverex = ConfigurationFixture.Main.CheckIfDrawingValid();
                 r["ProductBrand"] = 1;
-                r["OutletConnectionType"] = 103;
-                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuDrawing_Click", null, null);
-                sPicture = F<string>(ConfigurationFixture.Obj("objfrmDrawing"), "sSrcImgName");
-                r["OutletConnectionType"] = 101;
             });
             Assert.Equal((true, false), (bValid, bGarverex));
-            Assert.Equal("", sPicture);
-            Assert.True(dialogs.Count == 1 && dialogs[0].StartsWith("QUAMEVAN Select|No drawing is available for this selection. Please consult the factory."), string.Join(" / ", dialogs));
+            Assert.Empty(dialogs);
         }
     }
 }

@@ -104,7 +104,7 @@ namespace SmartSelect.Tests
                 Click("btnCalculate_Click");
             }));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-            Assert.Equal(17, arrLabels.Length);
+            Assert.Equal(20, arrLabels.Length);
             Assert.DoesNotContain(arrLabels, s => s.StartsWith("res"));
             Assert.Empty(arrEmpty);
             // Water at 70 F: SG 0.998, Pv 0.363 psi a = -14.33 psig, labelled in the unit it is in.

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>M48 on a project of its own (new, as the main-window fixture makes it).</summary>
+    [Collection("Start and main window: issue 20 drawing")]
+    public class Issue20DrawingTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public Issue20DrawingTests(MainWindowFixture fx) { this.fx = fx; }
+
+        /// <summary>
+        /// An Aeroflow sized through the sizing page's lists (3", trim 104, Issue20ActuatorTests), then, back on the
+        /// sizing page from the ribbon, its inlet and outlet connection sizes and types chosen in their lists (Input.lib:
+        /// 104 is 3", 101 RF flanged, 103 butt weld) and saved, its actuator chosen through the actuator page's lists.
+        /// Returns the lists' labels and entries, the dialogs met and, from the ribbon's Drawing (checked enabled), the
+        /// drawing's file name, its dimensions and the ends it shows.
+        /// </summary>
+        private List<string> ChooseEndsAndShowDrawing(int iInletType, int iOutletType, out List<string> lstLists, out string sShown)
+        {
+            var lstDialogs = new List<string>();
+            List<string> lstOffered = null;
+            string s = null;
+            Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, null, out _);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Issue20ActuatorTests.Command("mnuSizingSelect").PerformClick();
+                object f = MainWindowFixture.Obj("objfrmSizingSelection");
+                var combos = Enumerable.Range(6, 4).Select(n => Issue20ActuatorTests.Combo(f, "ComboBox" + n)).ToArray();
+                lstOffered = combos.Select(c => MainWindowFixture.Field<Control>(f, "label" + c.Name.Substring(8)).Text + ": " + string.Join(", ", Issue20ActuatorTests.Texts(c))).ToList();
+                foreach (var (c, v) in combos.Zip(new[] { 104, iInletType, 104, iOutletType }, (c, v) => (c, v)))
+                    c.SelectedValue = v;
+                MainWindowFixture.Call(f, "btnCalculate_Click", null, System.EventArgs.Empty);
+                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            lstDialogs.AddRange(Issue20ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Assert.True(Issue20ActuatorTests.Command("mnuDrawing").Enabled);
+                Issue20ActuatorTests.Command("mnuDrawing").PerformClick();
+                object d = MainWindowFixture.Obj("objfrmDrawing");
+                s = string.Join(" | ", new[] { MainWindowFixture.Field<string>(d, "sSrcImgName") }
+                    .Concat(MainWindowFixture.Field<DataTable>(d, "dTblDimensions")?.Rows.Cast<DataRow>().Select(r => r["Dimesion"] + " " + r["Value1"]) ?? new string[0])
+                    .Concat(new[] { "lblInletEndConn", "lblOutEndConn" }.Select(l => MainWindowFixture.Field<Label>(d, l).Text)));
+            }, null, DialogResult.OK));
+            (lstLists, sShown) = (lstOffered, s);
+            return lstDialogs;
+        }
+
+        /// <summary>
+        /// M48 on the user's path: the Aeroflow's drawing (AeroflowGlobe, DwgFileSelection: globe body, spring-diaphragm
+        /// actuator, butt-weld outlet) with its 3" class 150 dimensions (A 11.75 in face to face, C 24.25 in high) and
+        /// the ends chosen, and no box on the way. Then its check (getDrawingFileNameAeroFlow), on a second item: ends
+        /// of two types get no drawing, and the page says so.
+        /// </summary>
+        [Fact]
+        public void DrawingOfAValveChosenThroughTheListsIsShown()
+        {
+            List<string> lstDialogs = ChooseEndsAndShowDrawing(103, 103, out List<string> lstLists, out string sShown);
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            Assert.Equal(new[] { "Inlet Connection Size: 1, 1.5, 2, 3, 4, 6", "Inlet Connection Type: RF Flanged, Butt Weld",
+                "Outlet Connection Size: 1, 1.5, 2, 3, 4, 6", "Outlet Connection Type: RF Flanged, Butt Weld" }, lstLists);
+            Assert.Equal("AeroflowGlobe | A 11.75\r\n[298] | C 24.25\r\n[616] | 3 Butt Weld | 3 Butt Weld", sShown);
+
+            lstDialogs = ChooseEndsAndShowDrawing(101, 103, out _, out sShown);
+            Assert.Equal("QUAMEVAN Select|No drawing is available for this selection. Please consult the factory.", lstDialogs.Last().Trim());
+            Assert.StartsWith(" | 3 RF Flanged | 3 Butt Weld", sShown);
+        }
+    }
+}
