@@ -151,15 +151,16 @@ CREATE TABLE "ActAction_Ref" (
   "ActAction" TEXT,
   "ActActionID" INTEGER,
   "ActTypeId" INTEGER,
-  "Ranking" TEXT
+  "Ranking" TEXT,
+  "ActActionPrintDesc" TEXT
 );
-INSERT INTO "ActAction_Ref" ("ActActionID", "ActAction", "ActTypeId", "Ranking") VALUES
-  (1, 'Reverse Acting', 1, 1),
-  (2, 'Direct Acting', 1, 2),
-  (3, 'Not Applicable', 0, 3),
-  (4, 'Air to Open', 1, 4),
-  (5, 'Air to Close', 1, 5),
-  (8, 'Not Applicable', 5, 6);
+INSERT INTO "ActAction_Ref" ("ActActionID", "ActAction", "ActTypeId", "Ranking", "ActActionPrintDesc") VALUES
+  (1, 'Reverse Acting', 1, 1, 'Reverse Acting'),
+  (2, 'Direct Acting', 1, 2, 'Direct Acting'),
+  (3, 'Not Applicable', 0, 3, 'Not Applicable'),
+  (4, 'Air to Open', 1, 4, 'Air to Open'),
+  (5, 'Air to Close', 1, 5, 'Air to Close'),
+  (8, 'Not Applicable', 5, 6, 'Not Applicable');
 
 CREATE TABLE "ActAntiCondHeater_Ref" (
   "ActAntiCondHeater" TEXT,
@@ -493,11 +494,12 @@ INSERT INTO "ActSeatLoadFactor" ("ShutOff", "Loadpsi", "DeltaPFactor") VALUES
 
 CREATE TABLE "ActService_Ref" (
   "ActService" TEXT,
-  "ActServiceID" INTEGER
+  "ActServiceID" INTEGER,
+  "ActServicePrintDesc" TEXT
 );
-INSERT INTO "ActService_Ref" ("ActServiceID", "ActService") VALUES
-  (1, 'Modulating'),
-  (2, 'On/Off');
+INSERT INTO "ActService_Ref" ("ActServiceID", "ActService", "ActServicePrintDesc") VALUES
+  (1, 'Modulating', 'Modulating'),
+  (2, 'On/Off', 'On/Off');
 
 CREATE TABLE "ActSize_Ref" (
   "ActSize" TEXT,
@@ -697,7 +699,7 @@ INSERT INTO "ApplicationData" ("AppID", "Application") VALUES
   (17, 'Steam');
 
 CREATE TABLE "Attributes" (
-  "AttributeColName" TEXT,
+  "AttributeColName" TEXT COLLATE NOCASE,
   "AttributeDesc" TEXT,
   "AttributeID" INTEGER,
   "AttributeIDColName" TEXT,
@@ -779,6 +781,11 @@ INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName
   (63, 'ActType', 'ActTypeID', 'ActType_Ref', 'Actuator Type', 'resActType'),
   (64, 'ActSize', 'ActSizeId', 'ActSize_Ref', 'Actuator Size', 'resActSize'),
   (65, 'ActModel', 'ActModelId', 'ActModel_Ref', 'Actuator Model', 'resActModel'),
+  (66, 'ActService', 'ActServiceID', 'ActService_Ref', 'Actuator Service', 'resActService'),
+  (67, 'ActAction', 'ActActionID', 'ActAction_Ref', 'Actuator Action', 'resActAction'),
+  (68, 'ActFailPosition', 'ActFailPositionId', 'ActFailPosition_Ref', 'Fail Position', 'resActFailPosition'),
+  (69, 'ActSpringNo', 'ActSpringNoId', 'ActSpringNo_Ref', 'Spring', 'resActSpringNo'),
+  (70, 'ActHODReq', 'ActHODReqID', 'ActHODReq_Ref', 'Handwheel', 'resActHODReq'),
   (157, 'BrandId', 'BrandId', 'Brands_Ref', 'Brand', 'resBrand'),
   (188, 'OrificeArea', 'OrificeAreaID', 'OrificeArea_Ref', 'OrificeArea', 'resOrificeArea'),
   (189, 'InletxOutletSizes', 'InletxOutletSizesID', 'InletxOutletSizes_Ref', 'InletxOutletSizes', 'resInletxOutletSizes'),

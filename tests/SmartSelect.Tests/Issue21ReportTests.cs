@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    [Collection("Start and main window: issue 21")]
+    public class Issue21ReportTests : Issue21Pages, IClassFixture<MainWindowFixture>
+    {
+        public Issue21ReportTests(MainWindowFixture fx) : base(fx) { }
+
+        /// <summary>
+        /// M47/D17: a valve configured through its sizing, actuator (16 in spring diaphragm) and accessories (smart
+        /// positioner) pages and priced (10650), and one only sized on the sizing page (no actuator or accessories
+        /// chosen); the ribbon's spec sheet with both ticked: the spec, analysis, price and factory-notes sheets in
+        /// PDF, each item's pages holding its data, and in Excel (where the page offers only the spec and analysis
+        /// sheets) one sheet each; no error box.
+        /// </summary>
+        [Fact]
+        public void SpecAnalysisPriceAndFactoryNotes_OfPageConfiguredItems_InPdfAndExcel()
+        {
+            var lstDialogs = NewProject("Reports");
+            string sConfigured = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                sConfigured = ConfigureValve(104, "100", 102);
+                Command("mnuPricing").PerformClick();
+                TypePrice("grdPricing", 3, 5, "500");
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.No));
+            Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, null, out string sSized);
+            string sPdf = Path.Combine(fx.Dir, "Reports.pdf"), sXls = Path.Combine(fx.Dir, "Reports.xls");
+            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sConfigured, sSized }, "chkSpecSheet", "chkAnalysisSheet", "chkPriceSheet", "chkFactoryNotes"));
+            lstDialogs.AddRange(Generate(sXls, true, 0, new[] { sConfigured, sSized }, "chkSpecSheet", "chkAnalysisSheet"));
+
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join("\n", lstDialogs));
+            string[] arrItems = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252)).Split(new[] { "(MainReport) Tj" }, StringSplitOptions.None);
+            Assert.Equal(3, arrItems.Length);
+            string[] arrBoth = { "(SpecSheet_Language_dtSpecSheet)", "(AnalysisSheet_Language_dtAnalysisSheet)", "(Pricing_dtPriceSheet)", "(FactoryNotes_dtFacoryNotes)",
+                "(MaxFlowRate: 100)", "(MaxInletPress: 100)", "(MaxOutletPress: 50)", "(FluidName: Water)", "(ValveSize: 3 in \\(DN 80\\))", "(Value: Pressure test)" };
+            foreach (string s in arrBoth.Concat(new[] { "(ActType: Spring Diaphragm)", "(ActSize: 16 in)", "(PosMfrModel: Smart Digital Positioner)", "(UnitPrice: 10,650.00)",
+                "(ItemDesc: Line Item1  Vellatra Controls Aeroflow Valve 3 in \\(DN 80\\)\" With MSD 100 Spring Diaphragm Actuator)", "(Value: Mounting Kit for Smart Digital Positioner)" }))
+                Assert.Contains(s, arrItems[1]);
+            foreach (string s in arrBoth.Concat(new[] { "(ItemDesc: Line Item2  Vellatra Controls Aeroflow Valve 3 in \\(DN 80\\)\")" }))
+                Assert.Contains(s, arrItems[2]);
+            Assert.DoesNotContain("Smart Digital Positioner", arrItems[2]);
+
+            var sheets = ExcelInterop.XlsxFile.Read(sXls).ToDictionary(s => s.Name, s => s.Values.Where(kv => kv.Key.Col == 1)
+                .ToDictionary(kv => Convert.ToString(kv.Value), kv => Convert.ToString(s.Values.TryGetValue((kv.Key.Row, 2), out object o) ? o : null)));
+            Assert.Equal(new[] { "Line Item1_Analysis", "Line Item1_Spec", "Line Item2_Analysis", "Line Item2_Spec" }, sheets.Keys.OrderBy(s => s));
+            foreach (var sheet in sheets.Values)
+                Assert.Equal(("100", "Water"), (sheet["MaxFlowRate"], sheet["FluidName"]));
+            Assert.Equal(("Spring Diaphragm", "Smart Digital Positioner"), (sheets["Line Item1_Spec"]["ActType"], sheets["Line Item1_Spec"]["PosMfrModel"]));
+            Assert.Equal("3 in (DN 80)", sheets["Line Item2_Spec"]["ValveSize"]);
+        }
+    }
+}
