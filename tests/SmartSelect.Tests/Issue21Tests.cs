@@ -198,7 +198,13 @@ namespace SmartSelect.Tests
                     Command("mnuSaveItems").PerformClick();
                 }, null, DialogResult.No));
             Issue20ActuatorTests.Reopen(fx, true, lstDialogs);
-            string[] arrRead = arrItems.Select(s => Issue20ActuatorTests.Choose(fx, s, "mnuPricing", PriceShown, lstDialogs)).ToArray();
+            string[] arrRead = arrItems.Select(s =>
+            {
+                string sRead = null;
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == s), null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => { Command("mnuPricing").PerformClick(); sRead = PriceShown(); }, null, DialogResult.No));
+                return sRead;
+            }).ToArray();
 
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join("\n", lstDialogs));
             Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1\n"
