@@ -50,7 +50,7 @@ namespace SmartSelect
 		/// dsLineItem. It relies on ParentLineId being set and on the parent row existing; any
 		/// failure shows a message and leaves the form partly filled.
 		/// </summary>
-		private void InitializeChild()
+		public void InitializeChild()
 		{
 			try
 			{
@@ -209,6 +209,8 @@ namespace SmartSelect
 				txtShutOff.Text = dtCategoryData.Rows[0]["ServiceConditionLabel5"].ToString();
 
 				txtAllowableSPL.Text = dtCategoryData.Rows[0]["AllowableSPL"].ToString();
+				// The box may already show the parent's value, which raises no TextChanged to store it.
+				SaveSelectionAttributes(ref txtAllowableSPL, "AllowableSPL");
 
 				txtMinCtrlCV.Text = dtCategoryData.Rows[0]["MinControlCv"].ToString();
 				// The Cv, temperatures and pressure computed above feed PopValveModel, so these

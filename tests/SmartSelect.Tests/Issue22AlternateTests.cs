@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>Issue 22 item 3 (M36), part of the line-item tests' window.</summary>
+    public partial class LineItemTests
+    {
+        /// <summary>
+        /// An alternate added from the ribbon to a valve sized on its page (water 100 gpm 100 to 50 psig at 70 F,
+        /// 3" pipe, schedule 40) takes the item's pipes; saved unsized and the project reopened, chosen in the tree,
+        /// Calculate gives its Cv (100 x sqrt(0.998 / 50) = 14.13) without its pipes being picked again.
+        /// </summary>
+        [Fact]
+        public void Issue22AlternateSavedUnsizedCalculatesAfterReopen()
+        {
+            List<string> lstDialogs = SizedValve();
+            int iParent = G.G_iLineIndexId;
+            lstDialogs.AddRange(fx.Run(() => Command("mnuAddAlternateSolution").PerformClick()));
+            lstDialogs.AddRange(Save());
+            int iAlt = Convert.ToInt32(Children(iParent).Single());
+            string sPipes = string.Join(" ", fx.Rows("SELECT PipeInSize, PipeInSch, PipeInOD, PipeInWall, AllowableSPL FROM SELECTION WHERE LineIndexId = " + iAlt).Rows[0].ItemArray);
+            Issue20ActuatorTests.Reopen(fx, true, lstDialogs);
+            string sCv = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Tree.SelectedNode = Node(iAlt);
+                Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+                foreach (var kv in new[] { ("txtFlowrate1", "100"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
+                    MainWindowFixture.Field<TextBox>(frm, kv.Item1).Text = kv.Item2;
+                // Leaving the temperature box fills the water's properties.
+                Call(frm, "txtTemperature1_Leave", MainWindowFixture.Field<TextBox>(frm, "txtTemperature1"), EventArgs.Empty);
+                Button btn = MainWindowFixture.Field<Button>(frm, "btnCalculate");
+                Assert.True(btn.Enabled);
+                btn.PerformClick();
+                sCv = MainWindowFixture.Field<Control>(frm, "cboCalculationType").Text + " " + Convert.ToString(MainWindowFixture.Field<DataGridView>(frm, "grdSizing").Rows[0].Cells[0].Value);
+            }, null, DialogResult.No));
+            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal("104 1 3.5 0.216 85", sPipes);
+            Assert.Equal("Kv 12.22", sCv);
+        }
+    }
+}
