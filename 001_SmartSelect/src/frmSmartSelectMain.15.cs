@@ -108,9 +108,9 @@ namespace SmartSelect
                     clsObjectClass.objfrmSizingSelection.docTabSizing.Enabled = false;
                     clsObjectClass.objfrmSizingSelection.pnlService.Enabled = false;
                     InitializeActiveForms();
-                    clsObjectClass.objfrmSizingSelection.IsDataLoading = false;
                     // The alternate starts from its parent's values (pipes, fluid, units, limits).
                     clsObjectClass.objfrmSizingSelection.InitializeChild();
+                    clsObjectClass.objfrmSizingSelection.IsDataLoading = false;
                     clsObjectClass.objfrmSizingSelection.txtDescription.Text = sDescription;
                     clsGlobalVariables.objclsGlobalVariables.G_bItemInfoChanged = false;
                     clsGlobalVariables.objclsGlobalVariables.bActOnLoadChange = false;
