@@ -108,6 +108,8 @@ namespace SmartSelect
                     clsObjectClass.objfrmSizingSelection.docTabSizing.Enabled = false;
                     clsObjectClass.objfrmSizingSelection.pnlService.Enabled = false;
                     InitializeActiveForms();
+                    // The alternate starts from its parent's values (pipes, fluid, units, limits).
+                    clsObjectClass.objfrmSizingSelection.InitializeChild();
                     clsObjectClass.objfrmSizingSelection.IsDataLoading = false;
                     clsObjectClass.objfrmSizingSelection.txtDescription.Text = sDescription;
                     clsGlobalVariables.objclsGlobalVariables.G_bItemInfoChanged = false;
