@@ -171,31 +171,48 @@ namespace SmartSelect.Tests
         public Issue21PricingTests(MainWindowFixture fx) : base(fx) { }
 
         /// <summary>
-        /// M27/D12: a control valve configured through its pages (3 in, smart positioner) is priced on the pricing page
-        /// from the shipped price book: valve by size (5600), actuator by size (16 in: 3100), positioner by model (1450),
-        /// times the project's CN multiplier (1, from the preferences); the charge priced on request (special
-        /// requirements) gets the price the user types (500). Saved in the project file.
+        /// M27/D12: two control valves configured through their pages (3 in, smart positioner; 2 in, the other
+        /// positioner), each priced on the pricing page from the shipped price book: valve by size (5600, 4200), actuator
+        /// by the smallest size offered for the valve's thrust (16 in: 3100, 13 in: 2400), positioner by model (1450, 950), times the project's CN multiplier
+        /// (1, from the preferences); the charge priced on request (special requirements) gets the price the user
+        /// types (500), and the price book's custom adder (oxygen cleaning) the adder the user types (250). Saved in
+        /// the project file and shown again on the page after the project is opened again.
         /// </summary>
         [Fact]
-        public void ConfiguredValve_IsPricedFromThePriceBookAndSaved()
+        public void ConfiguredValves_ArePricedFromThePriceBookSavedAndReadBack()
         {
             var lstDialogs = NewProject("Priced");
-            string sItem = null, sShown = null;
-            lstDialogs.AddRange(fx.Run(() =>
+            fx.Project = G.sProjectFilePath;
+            var arrItems = new string[2];
+            var arrShown = new string[2];
+            for (int i = 0; i < 2; i++)
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    arrItems[i] = ConfigureValve(104 - i, "100", 102 - i);
+                    Assert.True(Command("mnuPricing").Visible && Command("mnuPricing").Enabled, "pricing offered");
+                    Command("mnuPricing").PerformClick();
+                    Assert.True(Pricing.Visible, "pricing page shown");
+                    TypePrice("grdPricing", 3, 5, "500");
+                    TypePrice("grdCustomPricing", 0, 4, "250");
+                    arrShown[i] = PriceShown();
+                    Command("mnuSaveItems").PerformClick();
+                }, null, DialogResult.No));
+            Issue20ActuatorTests.Reopen(fx, true, lstDialogs);
+            string[] arrRead = arrItems.Select(s =>
             {
-                sItem = ConfigureValve(104, "100", 102);
-                Assert.True(Command("mnuPricing").Visible && Command("mnuPricing").Enabled, "pricing offered");
-                Command("mnuPricing").PerformClick();
-                Assert.True(Pricing.Visible, "pricing page shown");
-                TypePrice("grdPricing", 3, 5, "500");
-                sShown = PriceShown();
-                Command("mnuSaveItems").PerformClick();
-            }, null, DialogResult.No));
+                string sRead = null;
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == s), null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => { Command("mnuPricing").PerformClick(); sRead = PriceShown(); }, null, DialogResult.No));
+                return sRead;
+            }).ToArray();
 
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
-            Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 0.00 10650.00 1", sShown);
-            Assert.Equal(sItem + "|10650|10650|1|1", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR"));
-            Assert.Equal("101|5600 / 112|3100 / 120|1450 / 148|500", Rows("SELECT ChargeId, NetPrice FROM PRICING WHERE ChargeId > 0 ORDER BY ChargeId"));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join("\n", lstDialogs));
+            Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1\n"
+                + "101 4200.00 4200.00 4200.00 / 112 2400.00 2400.00 2400.00 / 120 950.00 950.00 950.00 / 148 CF* 500 500.00 = 8050.00 250.00 8300.00 1", string.Join("\n", arrShown));
+            Assert.Equal(string.Join("\n", arrShown).Replace("CF* 500 ", "CF* 500.00 "), string.Join("\n", arrRead));
+            Assert.Equal(arrItems[0] + "|10650|10900|1|1 / " + arrItems[1] + "|8050|8300|1|1", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR ORDER BY LineIndexId"));
+            Assert.Equal("0|250|Oxygen cleaning / 101|5600| / 112|3100| / 120|1450| / 148|500| / 0|250|Oxygen cleaning / 101|4200| / 112|2400| / 120|950| / 148|500|",
+                Rows("SELECT ChargeId, NetPrice, CustomAdders FROM PRICING WHERE ChargeId > 0 OR Rank > 0 ORDER BY LineIndexId, ChargeId"));
         }
 
     }
