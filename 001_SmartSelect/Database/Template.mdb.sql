@@ -1641,7 +1641,8 @@ CREATE TABLE "PRICINGHDR" (
   "ConvertedTotalNetPrice" REAL,
   "ConversionFactor" REAL,
   "Markup" REAL,
-  "Status" INTEGER
+  "Status" INTEGER,
+  "ModifiedBy" TEXT
 );
 
 CREATE TABLE "PROJECTCURRENCY" (

@@ -171,12 +171,48 @@ namespace SmartSelect.Tests
         public Issue21PricingTests(MainWindowFixture fx) : base(fx) { }
 
         /// <summary>
+        /// The CN multiplier of brand 1 typed into the project information page's pricing grid; the question whether
+        /// the items' prices are to change answered Yes, the recalculation finished; the page saved.
+        /// </summary>
+        private List<string> SetMultiplier(string sMultiplier)
+        {
+            fx.ModalAnswer = f =>
+            {
+                if (f is frmPricingReCalculate && Ctl<Control>(f, "btnOk").Visible && f.Tag == null)
+                {
+                    f.Tag = "finished";
+                    f.BeginInvoke((MethodInvoker)(() => Ctl<C1.Win.C1Input.C1Button>(f, "btnOk").PerformClick()));
+                }
+                return f is frmPricingReCalculate;
+            };
+            try
+            {
+                return fx.Run(() =>
+                {
+                    Command("mnuProjectInfo").PerformClick();
+                    var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+                    var grd = Ctl<C1.Win.C1FlexGrid.C1FlexGrid>(frm, "flxPricingGrid");
+                    grd.Row = Enumerable.Range(1, grd.Rows.Count - 1).First(r => Convert.ToString(grd[r, 1]) == "1");
+                    grd.Col = 3;
+                    grd.BeginEdit(true);
+                    grd.Editor.Text = sMultiplier;
+                    grd.EndEdit();
+                    Assert.True(Command("mnuProjectInfoSave").Enabled, "project information's Save enabled");
+                    Command("mnuProjectInfoSave").PerformClick();
+                }, null, DialogResult.Yes);
+            }
+            finally { fx.ModalAnswer = null; }
+        }
+
+        /// <summary>
         /// M27/D12: two control valves configured through their pages (3 in, smart positioner; 2 in, the other
         /// positioner), each priced on the pricing page from the shipped price book: valve by size (5600, 4200), actuator
-        /// by the smallest size offered for the valve's thrust (16 in: 3100, 13 in: 2400), positioner by model (1450, 950), times the project's CN multiplier
-        /// (1, from the preferences); the charge priced on request (special requirements) gets the price the user
-        /// types (500), and the price book's custom adder (oxygen cleaning) the adder the user types (250). Saved in
-        /// the project file and shown again on the page after the project is opened again.
+        /// by the smallest size offered for the valve's thrust (16 in: 3100, 13 in: 2400), positioner by model (1450,
+        /// 950), times the project's CN multiplier; the charge priced on request (special requirements) gets the price
+        /// the user types (500), and the price book's custom adder (oxygen cleaning) the adder the user types (250). The
+        /// first is priced at the multiplier from the preferences (1); then the project information's multiplier of
+        /// brand 1 is set to 0.8, which prices the first again (its list prices times 0.8), and the second is priced at
+        /// 0.8. Saved in the project file and shown again on the page after the project is opened again.
         /// </summary>
         [Fact]
         public void ConfiguredValves_ArePricedFromThePriceBookSavedAndReadBack()
@@ -186,6 +222,9 @@ namespace SmartSelect.Tests
             var arrItems = new string[2];
             var arrShown = new string[2];
             for (int i = 0; i < 2; i++)
+            {
+                if (i == 1)
+                    lstDialogs.AddRange(SetMultiplier("0.8"));
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     arrItems[i] = ConfigureValve(104 - i, "100", 102 - i);
@@ -197,6 +236,7 @@ namespace SmartSelect.Tests
                     arrShown[i] = PriceShown();
                     Command("mnuSaveItems").PerformClick();
                 }, null, DialogResult.No));
+            }
             Issue20ActuatorTests.Reopen(fx, true, lstDialogs);
             string[] arrRead = arrItems.Select(s =>
             {
@@ -206,12 +246,13 @@ namespace SmartSelect.Tests
                 return sRead;
             }).ToArray();
 
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join("\n", lstDialogs));
-            Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1\n"
-                + "101 4200.00 4200.00 4200.00 / 112 2400.00 2400.00 2400.00 / 120 950.00 950.00 950.00 / 148 CF* 500 500.00 = 8050.00 250.00 8300.00 1", string.Join("\n", arrShown));
-            Assert.Equal(string.Join("\n", arrShown).Replace("CF* 500 ", "CF* 500.00 "), string.Join("\n", arrRead));
-            Assert.Equal(arrItems[0] + "|10650|10900|1|1 / " + arrItems[1] + "|8050|8300|1|1", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR ORDER BY LineIndexId"));
-            Assert.Equal("0|250|Oxygen cleaning / 101|5600| / 112|3100| / 120|1450| / 148|500| / 0|250|Oxygen cleaning / 101|4200| / 112|2400| / 120|950| / 148|500|",
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")), string.Join("\n", lstDialogs));
+            string sSecond = "101 4200.00 3360.00 3360.00 / 112 2400.00 1920.00 1920.00 / 120 950.00 760.00 760.00 / 148 CF* 500 500.00 = 6540.00 250.00 6790.00 0.8";
+            Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1\n" + sSecond, string.Join("\n", arrShown));
+            Assert.Equal(("101 5600.00 4480.00 4480.00 / 112 3100.00 2480.00 2480.00 / 120 1450.00 1160.00 1160.00 / 148 CF* 500 500.00 = 8620.00 250.00 8870.00 0.8\n" + sSecond)
+                .Replace("CF* 500 ", "CF* 500.00 "), string.Join("\n", arrRead));
+            Assert.Equal(arrItems[0] + "|8620|8870|1|0.8 / " + arrItems[1] + "|6540|6790|1|0.8", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR ORDER BY LineIndexId"));
+            Assert.Equal("0|250|Oxygen cleaning / 101|4480| / 112|2480| / 120|1160| / 148|500| / 0|250|Oxygen cleaning / 101|3360| / 112|1920| / 120|760| / 148|500|",
                 Rows("SELECT ChargeId, NetPrice, CustomAdders FROM PRICING WHERE ChargeId > 0 OR Rank > 0 ORDER BY LineIndexId, ChargeId"));
         }
 
