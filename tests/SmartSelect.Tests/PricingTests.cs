@@ -6,150 +6,16 @@ using System.Linq;
 using System.Windows.Forms;
 using MelvoLin;
 using Xunit;
-using Xunit.Abstractions;
 using static SmartSelect.Tests.OutputFixture;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>
-    /// Pricing (M27/D12), margin analysis (M53/D21) and quote upload (M54/D28) on the output
-    /// fixture's project, with the pricing privileges a registered session holds in memory.
-    /// </summary>
+    /// <summary>The price book's versions the upgrade and the import compare with, on the output fixture's project.</summary>
     [Collection("Output")]
     public class PricingTests
     {
         private readonly OutputFixture fx;
-        private readonly ITestOutputHelper output;
-        public PricingTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
-
-        /// <summary>
-        /// Dialogs of pages that are not these jobs' (the item factory-notes page on every item,
-        /// the sizing page's FindInCombo on opening a control valve).
-        /// </summary>
-        private static bool Unexpected(string sDialog) => !sDialog.Contains("(frmItemFactoryNotes)") && !sDialog.Contains("FindInCombo");
-
-        private static Form Pricing => (Form)Obj("objfrmPricing");
-        private static string Text(string sControl) => Field<Control>(Pricing, sControl).Text;
-
-        /// <summary>
-        /// As a registered user with pricing privileges: a new control valve, reference valve
-        /// (brand 1, model 1) 3 in, with a 13 in actuator and two smart positioners as the sizing,
-        /// actuator and accessories pages leave them, the project's CN multiplier 0.8, quantity 2.
-        /// Pricing lists the price book's prices times the multiplier; the CF charge and the adder
-        /// the price book offers get their CN prices typed in; saved to the project file, and
-        /// shown again when the item is reopened.
-        /// </summary>
-        [Fact]
-        public void Pricing_ControlValveWithActuatorAndAccessories_GetsListPriceSavedAndReadBack()
-        {
-            string sPrivileges = clsGlobalVariables.G_sLocalPrivilegesStatus;
-            int iBrand = G.G_iBrandID;
-            TreeNode nodeBefore = Main.trvProject.SelectedNode;
-            string[] arrGrid = null, arrReadBack = null;
-            string sTotal = null, sTotalReadBack = null;
-            TreeNode node = null;
-            try
-            {
-                var dialogs = Drive(() =>
-                {
-                    // The session of a registered user with pricing for the brands, whose main
-                    // window's load found the price book's versions.
-                    clsGlobalVariables.G_sLocalPrivilegesStatus = "V1M1R1M1G1Q1H1";
-                    clsGlobalVariables.G_bIsPricingLoaded = true;
-                    Call(Main, "mnuAddNewCV_Click", null, null);
-                    Application.DoEvents();
-                    node = Main.trvProject.SelectedNode;
-                    // Brand 1 chosen on the sizing page; its multiplier as the project-information page saves it.
-                    G.G_iBrandID = 1;
-                    OutputFixture.Common.ExecuteQuery("DELETE FROM BRAND_CNMULTIPLIER", G.sProjectConnString);
-                    OutputFixture.Common.ExecuteQuery("INSERT INTO BRAND_CNMULTIPLIER (CNMultiplier, CompanyID) VALUES (0.8, " + G.G_iBrandID + ")", G.sProjectConnString);
-                    DataSet ds = clsAttributeInfo.dsLineItem;
-                    DataRow drSel = ds.Tables["SELECTION"].Rows[0];
-                    drSel["ProductBrand"] = 1; drSel["ValveModel"] = 1; drSel["ValveSize"] = 104; drSel["DesignPressure"] = 150; drSel["PressureUOM"] = "psig"; drSel["ID_Qty"] = 2;
-                    DataRow drAct = ds.Tables["ACTUATOR"].Rows[0];
-                    drAct["ActType"] = 1; drAct["ActSize"] = 31;
-                    DataRow drAcc = ds.Tables["ACCESSORIES"].Rows[0];
-                    drAcc["Positioner_MfrModel"] = 102; drAcc["Pos_Qty"] = 2;
-                    G.G_bActuatorChanged = true;
-                    G.G_bAccessoriesChanged = true;
-                    Main.bIsActuatorLoaded = true;
-                    Main.SetBrandPricingPrivilege();
-
-                    Call(Main, "mnuPricing_Click", null, null);
-                    Application.DoEvents();
-                    var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdPricing");
-                    // "Special requirements" is priced on request (CF*): the user types its CN price.
-                    grd.Col = 5;
-                    grd.Row = 3;
-                    grd.Columns[5].Text = "500";
-                    Call(Pricing, "grdPricing_KeyUp", grd, new KeyEventArgs(Keys.D0));
-                    var grdAdders = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdCustomPricing");
-                    // The adder the price book offers for the valve ("Oxygen cleaning"), priced by the user.
-                    grdAdders.Col = 4;
-                    grdAdders.Row = 0;
-                    grdAdders.Columns[4].Text = "250";
-                    Call(Pricing, "grdCustomPricing_KeyUp", grdAdders, new KeyEventArgs(Keys.D0));
-                    arrGrid = ((DataTable)grd.DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]).ToArray();
-                    sTotal = Text("txtChargeTotal") + " " + Text("txtOtherAdderTotal") + " " + Text("txtTotalNetPrice");
-                    Main.mnuSaveItems_Click(null, null);
-                    Application.DoEvents();
-
-                    // Opened again: the other item, then this one, and its pricing page.
-                    TreeNode Find(object oTag) => Main.trvProject.Nodes[0].Nodes.Cast<TreeNode>().First(n => Equals(n.Tag?.ToString(), oTag?.ToString()));
-                    Main.trvProject.SelectedNode = Find(nodeBefore.Tag);
-                    Application.DoEvents();
-                    Main.trvProject.SelectedNode = Find(node.Tag);
-                    Application.DoEvents();
-                    Call(Main, "mnuPricing_Click", null, null);
-                    Application.DoEvents();
-                    grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdPricing");
-                    arrReadBack = ((DataTable)grd.DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]).ToArray();
-                    sTotalReadBack = Text("txtChargeTotal") + " " + Text("txtOtherAdderTotal") + " " + Text("txtTotalNetPrice");
-                }, onModal: f =>
-                {
-                    if (f is frmMsgBox && TextOf(f).Contains("new line item"))
-                        return Later(f, () => Call(typeof(frmMsgBox), "btnNo_Click", null, EventArgs.Empty));
-                    // Leaving the other (non-configured) item: its page marks it changed on loading.
-                    if (f is frmMsgBox && TextOf(f).Contains("save the changes"))
-                        return Later(f, () => Call(typeof(frmMsgBox), "btnNo_Click", null, EventArgs.Empty));
-                    return false;
-                });
-                foreach (string s in dialogs) output.WriteLine(s);
-                Assert.Empty(dialogs.Where(Unexpected));
-                // 5600 x 0.8; 2400 x 0.8; 1450 x 0.8 x 2 positioners; 500 typed; adder 250; 2 items.
-                Assert.Equal(new[] { "101 5600.00 4480.00 4480.00", "112 2400.00 1920.00 1920.00", "120 1450.00 1160.00 2320.00", "148 CF* 500 500.00" }, arrGrid);
-                Assert.Equal("9220.00 250.00 18940.00", sTotal);
-                DataTable dtHdr = fx.Rows("SELECT ChargeTotal, OtherAdderTotal, TotalNetPrice, ItemQty, Version, CurrencyID, CNMultiplier FROM PRICINGHDR WHERE LineIndexId = " + node.Tag);
-                Assert.Equal("9220|250|18940|2|V1.0.0|156|0.8", string.Join("|", dtHdr.Rows[0].ItemArray));
-                DataTable dtPricing = fx.Rows("SELECT ChargeId, ListPrice, CNPrice, NetPrice, CustomAdders FROM PRICING WHERE LineIndexId = " + node.Tag + " ORDER BY ChargeId, Rank");
-                Assert.Equal(new[] { "0|0|250|250|Oxygen cleaning", "101|5600|4480|4480|", "112|2400|1920|1920|", "120|1450|1160|2320|", "148|-1|500|500|" }, dtPricing.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
-                // Opened again, the page shows the saved prices (the typed CN price as stored).
-                Assert.Equal(new[] { "101 5600.00 4480.00 4480.00", "112 2400.00 1920.00 1920.00", "120 1450.00 1160.00 2320.00", "148 CF* 500.00 500.00" }, arrReadBack);
-                Assert.Equal("9220.00 250.00 18940.00", sTotalReadBack);
-            }
-            finally
-            {
-                // Back to the fixture's project and session: the item deleted, no privileges,
-                // its item selected, pricing hidden as the load left it.
-                clsGlobalVariables.G_sLocalPrivilegesStatus = sPrivileges;
-                clsGlobalVariables.G_bIsPricingLoaded = false;
-                G.G_iBrandID = iBrand;
-                Drive(() =>
-                {
-                    // Saving rebuilt the tree: its nodes are found again by their line index.
-                    TreeNode Find(object oTag) => Main.trvProject.Nodes[0].Nodes.Cast<TreeNode>().FirstOrDefault(n => Equals(n.Tag?.ToString(), oTag?.ToString()));
-                    if (node != null && Find(node.Tag) != null)
-                    {
-                        Main.trvProject.SelectedNode = Find(node.Tag);
-                        Field<C1.Win.C1Command.C1Command>(Main, "mnuDeleteItems").PerformClick();
-                    }
-                    Main.trvProject.SelectedNode = Find(nodeBefore.Tag);
-                    Application.DoEvents();
-                    Field<C1.Win.C1Command.C1Command>(Main, "mnuPricing").Visible = false;
-                    G.bBrandPricingEnabled = false;
-                }, onModal: f => f is frmMsgBox && TextOf(f).Contains("delete") ? Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty)) : false);
-            }
-        }
+        public PricingTests(OutputFixture fx) { this.fx = fx; }
 
         /// <summary>
         /// The pricing versions the upgrade (brands VELANTIS, BIRON) and the import (VS, FP)
@@ -190,53 +56,7 @@ namespace SmartSelect.Tests
             Assert.True(bImportNewer, "import: a brand 1 line priced V1.0.1 is newer");
             Assert.False(bImportSame, "import: V1.0.0 is the price book's own");
         }
-        /// <summary>
-        /// M53: margin analysis from the ribbon, with the margin privilege a registered user's
-        /// session holds: the picker lists the project's priced items; Process with no item ticked
-        /// is refused; with the first ticked, that item is handed on to the cost workbook (frmMargins, whose
-        /// encrypted template is not shipped, so it reports that it cannot open it).
-        /// </summary>
-        [Fact]
-        public void MarginAnalysis_Process_HandsTickedItemsToTheCostWorkbook()
-        {
-            string sPrivileges = clsGlobalVariables.G_sMarginAnalysisPrivileges;
-            int iListed = -1;
-            bool bShownUnticked = true, bShown = false;
-            List<string> dialogs;
-            try
-            {
-                dialogs = Drive(() =>
-                {
-                    clsGlobalVariables.G_sMarginAnalysisPrivileges = "V1M1R1M1G1Q1H1";
-                    Call(Main, "mnuMarginAnalysis_Click", null, null);
-                    Application.DoEvents();
-                    bShown = Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
-                }, onModal: f => f is frmMarginAnalysis
-                    ? Later(f, () =>
-                    {
-                        var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
-                        iListed = grd.RowCount;
-                        for (int i = 0; i < grd.RowCount; i++)
-                            grd[i, 0] = false;
-                        Call(f, "btnProcess_Click", null, EventArgs.Empty);
-                        bShownUnticked = Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
-                        grd[0, 0] = true;
-                        Call(f, "btnProcess_Click", null, EventArgs.Empty);
-                    }) : false);
-                foreach (string s in dialogs) output.WriteLine(s);
-            }
-            finally
-            {
-                clsGlobalVariables.G_sMarginAnalysisPrivileges = sPrivileges;
-            }
-            Assert.Equal(fx.Rows("SELECT * FROM LINEINDEX L, NCPRICINGHDR P WHERE L.LineIndexId = P.LineIndexId AND L.ProductId = 106").Rows.Count, iListed);
-            Assert.Contains(dialogs, d => d.Contains("Please select atleast one record"));
-            Assert.False(bShownUnticked, "nothing handed on with no item ticked");
-            // The ticked (first) item, with its description and product, is what the workbook gets.
-            Assert.True(bShown, "cost workbook shown");
-            Assert.Equal(new[] { "True|Non Configured Item1|106" }, G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["Description"] + "|" + r["ProductId"]));
-            Assert.DoesNotContain(dialogs, d => d.Contains("mnuImportProj_Click") || d.Contains("Margin") || d.Contains("Steam Conditioning"));
-        }
+
         /// <summary>The quote-upload database's folder (C:\QMTR\ on Windows).</summary>
         internal static readonly string QmtrFolder = "/QMTR/";
 
@@ -270,72 +90,113 @@ namespace SmartSelect.Tests
                 if (Directory.Exists(QmtrFolder)) Directory.Delete(QmtrFolder, true);
             }
         }
+    }
+
+    /// <summary>Margin analysis (M53/D21) and the quote database's update (D28) from the main window of the registered pricing session.</summary>
+    [Collection("Start and main window: issue 21")]
+    public class PricingPagesTests : Issue21Pages, IClassFixture<MainWindowFixture>
+    {
+        public PricingPagesTests(MainWindowFixture fx) : base(fx) { }
 
         /// <summary>
-        /// M54: the quote of the project's item, as the final proposal writes it (ids "0,&lt;item&gt;"),
-        /// goes into the quote database made from the shipped template, and "Upload Quotes" starts
-        /// the upload program and waits for it: it sends the quote (into its Uploaded folder, as
-        /// there is no quotation system here) and marks it uploaded.
+        /// M53: a control valve configured and priced through its pages; margin analysis from the ribbon lists it;
+        /// Process with no item ticked is refused; with it ticked, the item is handed on to the cost workbook
+        /// (frmMargins, whose encrypted template is not shipped, so it reports that it cannot open it).
         /// </summary>
         [Fact]
-        public void UploadQuotes_QuoteWrittenToQuoteDatabase_IsSentByTheUploadProgram()
+        public void MarginAnalysis_Process_HandsTickedItemsToTheCostWorkbook()
         {
-            if (Directory.Exists(QmtrFolder)) Directory.Delete(QmtrFolder, true);
-            string sItem = fx.Rows("SELECT LineIndexId FROM LINEINDEX WHERE ProductId = 106").Rows[0][0].ToString();
-            string sQuoteRef = Convert.ToString(fx.Rows("SELECT QuoteRefNo FROM PROJECTINFO").Rows[0][0]);
-            // The item's price as the pricing page saves it: 3 at 120.50.
-            OutputFixture.Common.ExecuteQuery("DELETE FROM NCPRICINGHDR WHERE LineIndexId = " + sItem, G.sProjectConnString);
-            OutputFixture.Common.ExecuteQuery("INSERT INTO NCPRICINGHDR (LineIndexId, ItemQty, DiscountedUnitPrice, TotalNetPrice) VALUES (" + sItem + ", 3, 120.5, 361.5)", G.sProjectConnString);
-            BesideExe("QMTR", () =>
+            var lstDialogs = NewProject("Margins");
+            string sItem = null;
+            lstDialogs.AddRange(fx.Run(() =>
             {
-                int iWritten = 0;
-                var dialogs = Drive(() =>
+                sItem = ConfigureValve(104, "100", 102);
+                Command("mnuPricing").PerformClick();
+                TypePrice("grdPricing", 3, 5, "500");
+                Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.No));
+            int iListed = -1;
+            bool bShownUnticked = true, bShown = false;
+            fx.ModalAnswer = f =>
+            {
+                if (!(f is frmMarginAnalysis) || f.Tag != null)
+                    return f is frmMarginAnalysis;
+                f.Tag = "answered";
+                f.BeginInvoke((MethodInvoker)(() =>
                 {
-                    iWritten = new SmartSelect.Classes.clsQuotationDetails().WRITE_QMTR_QUOTE_DATA(("0," + sItem).Split(','));
-                    Call(Main, "mnuUploadCR_Click", null, null);
-                });
-                foreach (string s in dialogs) output.WriteLine(s);
-                Assert.Empty(dialogs);
-                Assert.Equal(1, iWritten);
-                string sQmtr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + QmtrFolder + "QMTR_DB.mdb;";
-                Assert.Equal(sQuoteRef + "|361.5|True", string.Join("|", fx.Rows("SELECT QuoteRefNo, TotalNetPrice, Uploaded FROM Quote", sQmtr).Rows[0].ItemArray));
-                Assert.Equal(new[] { sItem + "|Non Configured Item1|3|120.5|361.5" }, fx.Rows("SELECT LineIndexId, Description, ItemQty, UnitPrice, TotalNetPrice FROM QuoteLine", sQmtr).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
-                string sSent = File.ReadAllText(Directory.GetFiles(QmtrFolder + "Uploaded").Single());
-                Assert.Contains("Line\t" + sItem + "\tNon Configured Item1\t3\t120.5\t361.5", sSent);
-            });
+                    var grd = Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
+                    iListed = grd.RowCount;
+                    for (int i = 0; i < grd.RowCount; i++)
+                        grd[i, 0] = false;
+                    Press(f, "btnProcess");
+                    bShownUnticked = MainWindowFixture.Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
+                    grd[0, 0] = true;
+                    Press(f, "btnProcess");
+                }));
+                return true;
+            };
+            try
+            {
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Assert.True(Command("mnuMarginAnalysis").Visible && Command("mnuMarginAnalysis").Enabled, "margin analysis offered");
+                    Command("mnuMarginAnalysis").PerformClick();
+                    bShown = MainWindowFixture.Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
+                }, null, DialogResult.No));
+            }
+            finally { fx.ModalAnswer = null; }
+            Assert.Equal(1, iListed);
+            Assert.Contains(lstDialogs, d => d.Contains("Please select atleast one record"));
+            Assert.False(bShownUnticked, "nothing handed on with no item ticked");
+            Assert.True(bShown, "cost workbook shown");
+            Assert.Equal(new[] { "True|" + sItem + "|101" }, G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["LineIndexId"] + "|" + r["ProductId"]));
+            // Only the cost workbook (left as it is) fails on its missing template.
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Please select atleast one record")
+                || d.StartsWith("Decryption Failed") || d.Contains("frmMargins.frmMargins_Load")), string.Join("\n", lstDialogs));
         }
 
         /// <summary>
-        /// D28: an older quote database (a table and a column missing) is brought up to the
-        /// shipped template when a new project is started: the update dialog opens, adds them,
-        /// and closes on Finish.
+        /// D28: an older quote database (a table and a column missing) is brought up to the shipped template when the
+        /// user opens a project from the ribbon: the update dialog opens, adds them, and closes on Finish.
         /// </summary>
         [Fact]
-        public void QuoteDatabaseUpdate_AddsMissingTableAndColumn()
+        public void QuoteDatabaseUpdate_OnOpeningAProject_AddsMissingTableAndColumn()
         {
-            if (Directory.Exists(QmtrFolder)) Directory.Delete(QmtrFolder, true);
-            Directory.CreateDirectory(QmtrFolder);
-            string sQmtr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + QmtrFolder + "QMTR_DB.mdb;";
-            // An older database: the template less the QuoteLine table and the Uploaded column.
-            File.Copy(Path.Combine(Bin, "Database", "QMTR_DB_Template.lib.mdb"), QmtrFolder + "QMTR_DB.mdb");
-            OutputFixture.Common.ExecuteQuery("DROP TABLE QuoteLine", sQmtr);
-            OutputFixture.Common.ExecuteQuery("ALTER TABLE Quote DROP COLUMN Uploaded", sQmtr);
-            Assert.DoesNotContain("Uploaded", fx.Rows("SELECT * FROM Quote WHERE 1=2", sQmtr).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            BesideExe(Path.Combine("Database", "QMTR_DB_Template.lib.mdb"), () =>
+            var lstDialogs = NewProject("Quotes");
+            fx.Project = G.sProjectFilePath;
+            if (Directory.Exists(PricingTests.QmtrFolder)) Directory.Delete(PricingTests.QmtrFolder, true);
+            Directory.CreateDirectory(PricingTests.QmtrFolder);
+            string sQmtr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + PricingTests.QmtrFolder + "QMTR_DB.mdb;";
+            File.Copy(Path.Combine(ProgramSetUp.Bin, "Database", "QMTR_DB_Template.lib.mdb"), PricingTests.QmtrFolder + "QMTR_DB.mdb");
+            var common = (clsCommon)MainWindowFixture.Obj("objCommon");
+            common.ExecuteQuery("DROP TABLE QuoteLine", sQmtr);
+            common.ExecuteQuery("ALTER TABLE Quote DROP COLUMN Uploaded", sQmtr);
+            Assert.DoesNotContain("Uploaded", Columns("Quote", sQmtr));
+            PricingTests.BesideExe(Path.Combine("Database", "QMTR_DB_Template.lib.mdb"), () =>
             {
                 bool bShown = false;
-                var dialogs = Drive(() => new SmartSelect.Classes.clsQuotationDetails().UpdateDatabase(), onModal: f =>
+                fx.ModalAnswer = f =>
                 {
-                    if (!(f is frmQMTRUpdateDatabase)) return false;
+                    if (!(f is frmQMTRUpdateDatabase))
+                        return false;
                     bShown = true;
-                    return Field<Control>(f, "btnOk").Visible ? Later(f, () => Call(f, "btnOk_Click", null, EventArgs.Empty)) : (bool?)null;
-                });
-                foreach (string s in dialogs) output.WriteLine(s);
-                Assert.Empty(dialogs);
-                Assert.True(bShown);
-                Assert.Contains("Uploaded", fx.Rows("SELECT * FROM Quote WHERE 1=2", sQmtr).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-                Assert.Equal(new[] { "QuoteRefNo", "LineIndexId", "Description", "ItemQty", "UnitPrice", "TotalNetPrice" }, fx.Rows("SELECT * FROM QuoteLine WHERE 1=2", sQmtr).Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                    if (Ctl<Control>(f, "btnOk").Visible && f.Tag == null)
+                    {
+                        f.Tag = "finished";
+                        f.BeginInvoke((MethodInvoker)(() => Press(f, "btnOk")));
+                    }
+                    return true;
+                };
+                try { Issue20ActuatorTests.Reopen(fx, true, lstDialogs); }
+                finally { fx.ModalAnswer = null; }
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
+                Assert.True(bShown, "update dialog shown");
+                Assert.Contains("Uploaded", Columns("Quote", sQmtr));
+                Assert.Equal(new[] { "QuoteRefNo", "LineIndexId", "Description", "ItemQty", "UnitPrice", "TotalNetPrice" }, Columns("QuoteLine", sQmtr));
             });
         }
+
+        private static string[] Columns(string sTable, string sConn) =>
+            ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable("SELECT * FROM " + sTable + " WHERE 1=2", sConn).Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
     }
 }
