@@ -167,7 +167,7 @@ namespace SmartSelect.Tests
             grd.Col = iCol;
             grd.Row = iRow;
             grd.Columns[iCol].Text = sPrice;
-            MainWindowFixture.Call(Pricing, sGrid + "_KeyUp", grd, new KeyEventArgs(Keys.D0));
+            ConfigurationFixture.Call(grd, "OnKeyUp", new KeyEventArgs(Keys.D0));
         }
 
     }
@@ -340,15 +340,14 @@ namespace SmartSelect.Tests
             {
                 Command("mnuAddNewHS").PerformClick();
                 void Pick(string sCombo, string sText) => Combo(Srv, sCombo).SelectedIndex = Combo(Srv, sCombo).FindStringExact(sText);
-                void Type(string sBox, string sText) { Ctl<TextBox>(Srv, sBox).Text = sText; MainWindowFixture.Call(Srv, sBox + "_Leave", Ctl<TextBox>(Srv, sBox), EventArgs.Empty); }
                 Pick("cboFluidType", "Gas");
                 Pick("cboFluidName", "Air");
                 Pick("cboReqPFlowUOM", "lb/h");
-                Type("txtPreliminaryFlow", "10000");
+                ConfigurationFixture.Type(Srv, "txtPreliminaryFlow", "10000");
                 Pick("cboSetPUOM", "psig");
-                Type("txtSetPress", "100");
+                ConfigurationFixture.Type(Srv, "txtSetPress", "100");
                 Pick("cboRelievUOM", "deg F");
-                Type("txtRelievTemp", "100");
+                ConfigurationFixture.Type(Srv, "txtRelievTemp", "100");
                 Ctl<C1.Win.C1Input.C1Button>(Srv, "btnCalculate").PerformClick();
                 Pick("c1Combo1", "HS 1000");
                 Command("mnuSaveItems").PerformClick();
