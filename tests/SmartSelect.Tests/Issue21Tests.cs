@@ -89,7 +89,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// The spec sheet opened from the main window with the given items ticked (none when empty), the given
+        /// The spec sheet opened from the ribbon with the given items ticked (none when empty), the given
         /// reports and the output chosen, the watermark (0 Draft, 1 Final), Generate; the file typed into
         /// the save dialog; message boxes answered No.
         /// </summary>
@@ -113,7 +113,7 @@ namespace SmartSelect.Tests
                 }));
                 return true;
             };
-            try { return fx.Run(() => MainWindowFixture.Call(Main, "Specsheet"), sFile, DialogResult.No, 120000); }
+            try { return fx.Run(() => { Assert.True(Command("mnuSpecSheet").Enabled, "spec sheet offered"); Command("mnuSpecSheet").PerformClick(); }, sFile, DialogResult.No, 120000); }
             finally { fx.ModalAnswer = null; }
         }
 
