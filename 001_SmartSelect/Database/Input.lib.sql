@@ -3915,4 +3915,12 @@ INSERT INTO "ActCageDia_L" ("RatingStd", "Rating", "ValveSize", "CageDia")
   SELECT DISTINCT r."RatingStdID", r."RatingID", c."ValveSizeID", c."SeatDia_in" + 0.5 FROM "RatedCv_L" c, "Rating_L" r
   WHERE c."ValveModelID" = 1 AND r."ValveModelID" = 1 AND c."TrimSizeID" = 101 AND c."TrimCharID" = 102 AND c."TrimTypeID" = 104;
 
+-- the drawings of the other control valves the sizing page offers (a blank placeholder Drawings/<model>.jpg each),
+-- with no actuator or each actuator type and the MSD 100 model, for each end connection and valve size the page offers
+INSERT INTO "DwgFileName_Ref" ("FileID", "FileName") SELECT 100 + "ValveModelID", "ValveModel" FROM "ValveModel_Ref" WHERE "ValveModelID" IN (2, 3, 4, 5, 6, 9, 13, 14, 15, 16, 25);
+INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "EndConnectionId", "valvesizeId", "IsActuator", "ActTypeID", "ActModelId", "ActHODReqID", "ActActionID", "SamplingValveID")
+  SELECT f."FileID", e."valvemodelid", e."AttrValueid", s."AttrValueid", a.column1, a.column2, m.column1, -1, 3, -1
+  FROM "DwgFileName_Ref" f, "NondependentAttr" e, "NondependentAttr" s, (VALUES (0, -1), (-1, 1), (-1, 4), (-1, 5), (-1, 6)) AS a, (VALUES (-1), (39)) AS m
+  WHERE e."valvemodelid" = f."FileID" - 100 AND e."AttributeID" = 4 AND s."valvemodelid" = e."valvemodelid" AND s."AttributeID" = 6;
+
 COMMIT;

@@ -236,7 +236,7 @@ namespace SmartSelect
                     strVal = clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "string", sAttributeName);
                     strVal = clsObjectClass.objCommon.GetAttributeValue(sAttributeName, "", "Custom" + sAttributeName, sActuator);
                 }
-                int stype = Convert.ToInt32(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "int", "ActType"));
+                int.TryParse(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "int", "ActType"), out int stype);
                 // For brand 3 with actuator type 15, the actuator size is fetched again from the
                 // line item first, then from the common lookup.
                 if ((sAttributeName.ToUpper() == "ACTSIZE") && (clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3) && (stype == 15))

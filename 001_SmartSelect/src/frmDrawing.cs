@@ -496,9 +496,8 @@ namespace SmartSelect
                     sSQl = sSQl + " AND    ValveModelID=" + piModelID;
                 }
 
-                // Convert.ToInt32 throws if ActType is the text "null", which sends the method to
-                // its catch with an empty file name.
-                int iActuatorID = Convert.ToInt32(MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "int", "ActType"));
+                // A valve with no actuator yet has ActType "null", read above as -1.
+                int iActuatorID = Convert.ToInt32(sActType);
                 string sEmegencyValue = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sActuator, "int", "EmergencyClosingUnit");
                 int iUnitValue = 0;
                 // The emergency closing unit is read from the global actuator, but its value is

@@ -34,7 +34,8 @@ namespace SmartSelect.Tests
                 lstOffered = combos.Select(c => MainWindowFixture.Field<Control>(f, "label" + c.Name.Substring(8)).Text + ": " + string.Join(", ", Issue20ActuatorTests.Texts(c))).ToList();
                 foreach (var (c, v) in combos.Zip(new[] { 104, iInletType, 104, iOutletType }, (c, v) => (c, v)))
                     c.SelectedValue = v;
-                MainWindowFixture.Call(f, "btnCalculate_Click", null, System.EventArgs.Empty);
+                Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
+                ConfigurationFixture.Click(f, "btnCalculate");
                 Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
             }, null, DialogResult.Yes));
             lstDialogs.AddRange(Issue20ActuatorTests.ChooseActuator(fx, 33, out _, out _));
@@ -69,6 +70,43 @@ namespace SmartSelect.Tests
             lstDialogs = ChooseEndsAndShowDrawing(101, 103, out _, out sShown);
             Assert.Equal("QUAMEVAN Select|No drawing is available for this selection. Please consult the factory.", lstDialogs.Last().Trim());
             Assert.StartsWith(" | 3 RF Flanged | 3 Butt Weld", sShown);
+        }
+
+        /// <summary>
+        /// M48 for another model, on the user's path: a KAMX (Vellatra Controls) chosen in the sizing page's lists, water
+        /// 100 gpm 100 to 50 psig at 70 F, 3", calculated with the enabled Calculate button and saved, no actuator chosen
+        /// yet; the ribbon's Drawing shows its drawing (KAMX, DwgFileSelection: no actuator, RF flanged, 3") with the
+        /// valve's size, end connection and no actuator, and no box on the way (the missing actuator type gave 'Input
+        /// string was not in a correct format' in getDrawingFileName and FillDrawingAttributes).
+        /// </summary>
+        [Fact]
+        public void DrawingOfAnotherModelChosenThroughTheListsIsShown()
+        {
+            string sShown = null;
+            var lstDialogs = fx.Run(() => Issue20ActuatorTests.Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                object f = MainWindowFixture.Obj("objfrmSizingSelection");
+                foreach (var (sList, sText) in new[] { ("cboBrand", "Vellatra Controls"), ("ComboBox1", "KAMX"), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
+                    ("cboFlowRateUnit", "gpm"), ("cboPipeInSize", "3"), ("cboPipeOutSize", "3"), ("ComboBox3", "3") })
+                {
+                    var c = Issue20ActuatorTests.Combo(f, sList);
+                    c.SelectedIndex = Issue20ActuatorTests.Texts(c).IndexOf(sText);
+                }
+                foreach (var (sBox, sText) in new[] { ("txtAllowableSPL", "85"), ("txtFlowrate1", "100"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
+                    Issue20ActuatorTests.Type(f, sBox, sText);
+                Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
+                ConfigurationFixture.Click(f, "btnCalculate");
+                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
+                Assert.True(Issue20ActuatorTests.Command("mnuDrawing").Enabled);
+                Issue20ActuatorTests.Command("mnuDrawing").PerformClick();
+                object d = MainWindowFixture.Obj("objfrmDrawing");
+                sShown = string.Join(" | ", new[] { MainWindowFixture.Field<string>(d, "sSrcImgName") }.Concat(
+                    new[] { "lblValveSeries", "lblValveSize", "lblInletEndConn", "lblActuator" }.Select(l => MainWindowFixture.Field<Label>(d, l).Text)));
+                Assert.NotNull(MainWindowFixture.Field<PictureBox>(d, "pbDrawing").Image);
+            }, null, DialogResult.Yes));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            Assert.Equal("KAMX | KAMX | 3\" | 3\" RF Flanged | None", sShown);
         }
     }
 }
