@@ -3769,6 +3769,15 @@ INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SE
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 26, "InletConnectionTypeID" FROM "InletConnectionType_Ref";
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 27, "OutletConnectionTypeID" FROM "OutletConnectionType_Ref";
 
+-- the M5400 and M5450 (models 7 and 8) are drawn by body style (getDrawingFileName5400And5450): a list of their own
+INSERT INTO "Attributes" ("AttributeID", "AttributeColName", "AttributeIDColName", "AttributeTableName", "AttributeDesc", "ResourceName") VALUES
+  (32, 'BodyStyle', 'BodyStyleID', 'BodyStyle_Ref', 'Body Style', 'resBodyStyle');
+CREATE TABLE "BodyStyle_Ref" ("BodyStyleID" INTEGER, "BodyStyle" TEXT, "BodyStylePrintDesc" TEXT, "languageid" INTEGER, "Rank" INTEGER);
+INSERT INTO "BodyStyle_Ref" VALUES (101, 'Standard', 'Standard', 1, 1);
+INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID") SELECT column1, 32, 23, 23, 0, -1, 2 FROM (VALUES (7), (8));
+INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT column1, 32, -1 FROM (VALUES (7), (8));
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT column1, 32, 101 FROM (VALUES (7), (8));
+
 -- every independent value is allowed at every temperature (deg F)
 INSERT INTO "Temperature" ("ValveModelid", "AttributeID", "AttributeValueid", "MinTemp", "MaxTemp")
   SELECT "valvemodelid", "AttributeID", "AttrValueid", -459, 1500 FROM "NondependentAttr" WHERE "AttributeID" <> 101;
@@ -3917,10 +3926,13 @@ INSERT INTO "ActCageDia_L" ("RatingStd", "Rating", "ValveSize", "CageDia")
 
 -- the drawings of the other control valves the sizing page offers (a blank placeholder Drawings/<model>.jpg each),
 -- with no actuator or each actuator type and the MSD 100 model, for each end connection and valve size the page offers
-INSERT INTO "DwgFileName_Ref" ("FileID", "FileName") SELECT 100 + "ValveModelID", "ValveModel" FROM "ValveModel_Ref" WHERE "ValveModelID" IN (2, 3, 4, 5, 6, 9, 13, 14, 15, 16, 25);
-INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "EndConnectionId", "valvesizeId", "IsActuator", "ActTypeID", "ActModelId", "ActHODReqID", "ActActionID", "SamplingValveID")
-  SELECT f."FileID", e."valvemodelid", e."AttrValueid", s."AttrValueid", a.column1, a.column2, m.column1, -1, 3, -1
-  FROM "DwgFileName_Ref" f, "NondependentAttr" e, "NondependentAttr" s, (VALUES (0, -1), (-1, 1), (-1, 4), (-1, 5), (-1, 6)) AS a, (VALUES (-1), (39)) AS m
-  WHERE e."valvemodelid" = f."FileID" - 100 AND e."AttributeID" = 4 AND s."valvemodelid" = e."valvemodelid" AND s."AttributeID" = 6;
+-- and, for the M5520, M5400 and M5450, each actuator action (ActAction_Ref; none is 3 for the M5520, -1 for the others)
+INSERT INTO "DwgFileName_Ref" ("FileID", "FileName") SELECT 100 + "ValveModelID", "ValveModel" FROM "ValveModel_Ref" WHERE "ValveModelID" IN (2, 3, 4, 5, 6, 7, 8, 9, 13, 14, 15, 16, 25);
+INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "EndConnectionId", "valvesizeId", "IsActuator", "ActTypeID", "ActModelId", "ActHODReqID", "ActActionID", "SamplingValveID", "BodyStyleID")
+  SELECT f."FileID", e."valvemodelid", e."AttrValueid", s."AttrValueid", a.column1, a.column2, m.column1, -1, c.column1, -1, 101
+  FROM "DwgFileName_Ref" f, "NondependentAttr" e, "NondependentAttr" s, (VALUES (0, -1), (-1, 1), (-1, 4), (-1, 5), (-1, 6)) AS a, (VALUES (-1), (39)) AS m,
+    (VALUES (-1), (1), (2), (3), (4), (5)) AS c
+  WHERE e."valvemodelid" = f."FileID" - 100 AND e."AttributeID" = 4 AND s."valvemodelid" = e."valvemodelid" AND s."AttributeID" = 6
+    AND (c.column1 = -1 OR e."valvemodelid" IN (6, 7, 8));
 
 COMMIT;
