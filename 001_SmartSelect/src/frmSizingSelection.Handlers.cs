@@ -853,6 +853,9 @@ namespace SmartSelect
                 return;
             SaveSelectionAttributes(ref cboBrand, "ProductBrand");
             clsGlobalVariables.objclsGlobalVariables.G_iBrandID = Convert.ToInt32(cboBrand.SelectedValue);
+            // The quote's conversion factor was the old brand's: the pricing page sets the new brand's.
+            if (clsAttributeInfo.dsLineItem.Tables.Contains("PRICINGHDR") && clsAttributeInfo.dsLineItem.Tables["PRICINGHDR"].Rows.Count > 0)
+                clsAttributeInfo.dsLineItem.Tables["PRICINGHDR"].Rows[0]["ConversionFactor"] = DBNull.Value;
             PopValveModelList();
             ClearCombo();
             txtOrderCode.Text = "";

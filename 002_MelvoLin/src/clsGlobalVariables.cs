@@ -850,8 +850,8 @@ namespace MelvoLin
                 DSH = 102,
                 NC = 106,
                 HSPRV = 107,
-                SNP = 9001,
-                WR = 9002
+                SNP = 101,
+                WR = 108
             }
         }
 

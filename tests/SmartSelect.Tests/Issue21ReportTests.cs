@@ -41,7 +41,7 @@ namespace SmartSelect.Tests
             Assert.Equal(3, arrItems.Length);
             string[] arrBoth = { "(SpecSheet_Language_dtSpecSheet)", "(AnalysisSheet_Language_dtAnalysisSheet)", "(Pricing_dtPriceSheet)", "(FactoryNotes_dtFacoryNotes)",
                 "(MaxFlowRate: 100)", "(MaxInletPress: 100)", "(MaxOutletPress: 50)", "(FluidName: Water)", "(ValveSize: 3 in \\(DN 80\\))", "(Value: Pressure test)" };
-            foreach (string s in arrBoth.Concat(new[] { "(ActType: Spring Diaphragm)", "(ActSize: 16 in)", "(PosMfrModel: Smart Digital Positioner)", "(UnitPrice: 10,650.00)",
+            foreach (string s in arrBoth.Concat(new[] { "(ActType: Spring Diaphragm)", "(ActSize: 16 in)", "(PosMfrModel: Smart Digital Positioner)", "(UnitPrice: 10,650.00)", "(NetPrice: 10,650.00)",
                 "(ItemDesc: Line Item1  Vellatra Controls Aeroflow Valve 3 in \\(DN 80\\)\" With MSD 100 Spring Diaphragm Actuator)", "(Value: Mounting Kit for Smart Digital Positioner)" }))
                 Assert.Contains(s, arrItems[1]);
             foreach (string s in arrBoth.Concat(new[] { "(ItemDesc: Line Item2  Vellatra Controls Aeroflow Valve 3 in \\(DN 80\\)\")" }))
