@@ -971,11 +971,12 @@ CREATE TABLE "Currency_Ref" (
   "Rank" INTEGER,
   "CurrencyDesc" TEXT
 );
+-- In id order, as the keyed table lists them: the preferences give a brand 1 registration the second of EUR and USD.
 INSERT INTO "CURRENCY_REF" ("CurrencyId", "CURRENCYCODE", "Rank", "CurrencyDesc") VALUES
-  (156, 'USD', 1, 'US Dollar'),
-  (47, 'EUR', 2, 'Euro'),
   (3, 'GBP', 3, 'Pound Sterling'),
-  (60, 'INR', 4, 'Indian Rupee');
+  (47, 'EUR', 2, 'Euro'),
+  (60, 'INR', 4, 'Indian Rupee'),
+  (156, 'USD', 1, 'US Dollar');
 
 CREATE TABLE "dbaReduction_c" (
   "dbaReduction" REAL,

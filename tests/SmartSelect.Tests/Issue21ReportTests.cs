@@ -13,16 +13,18 @@ namespace SmartSelect.Tests
         public Issue21ReportTests(MainWindowFixture fx) : base(fx) { }
 
         /// <summary>
-        /// M47/D17: a valve configured through its sizing, actuator (16 in spring diaphragm) and accessories (smart
-        /// positioner) pages and priced (10650), and one only sized on the sizing page (no actuator or accessories
-        /// chosen); the ribbon's spec sheet with both ticked: the spec, analysis, price and factory-notes sheets in
+        /// M47/D17: the preferences saved from their page (the quote currency of a brand 1 registration, USD); a valve
+        /// configured through its sizing, actuator (16 in spring diaphragm) and accessories (smart positioner) pages
+        /// and priced (10650, its net price in USD on the price sheet), and one only sized on the sizing page (no
+        /// actuator or accessories chosen); the ribbon's spec sheet with both ticked: the spec, analysis, price and factory-notes sheets in
         /// PDF, each item's pages holding its data, and in Excel (where the page offers only the spec and analysis
         /// sheets) one sheet each; no error box.
         /// </summary>
         [Fact]
         public void SpecAnalysisPriceAndFactoryNotes_OfPageConfiguredItems_InPdfAndExcel()
         {
-            var lstDialogs = NewProject("Reports");
+            var lstDialogs = fx.Run(() => MainWindowFixture.Call(MainWindowTests.OpenPreferences(), "btnSave_Click", null, EventArgs.Empty), null, DialogResult.No);
+            lstDialogs.AddRange(NewProject("Reports"));
             string sConfigured = null;
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -36,12 +38,12 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sConfigured, sSized }, "chkSpecSheet", "chkAnalysisSheet", "chkPriceSheet", "chkFactoryNotes"));
             lstDialogs.AddRange(Generate(sXls, true, 0, new[] { sConfigured, sSized }, "chkSpecSheet", "chkAnalysisSheet"));
 
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join("\n", lstDialogs));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save") || d.Contains("Profile")), string.Join("\n", lstDialogs));
             string[] arrItems = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252)).Split(new[] { "(MainReport) Tj" }, StringSplitOptions.None);
             Assert.Equal(3, arrItems.Length);
             string[] arrBoth = { "(SpecSheet_Language_dtSpecSheet)", "(AnalysisSheet_Language_dtAnalysisSheet)", "(Pricing_dtPriceSheet)", "(FactoryNotes_dtFacoryNotes)",
                 "(MaxFlowRate: 100)", "(MaxInletPress: 100)", "(MaxOutletPress: 50)", "(FluidName: Water)", "(ValveSize: 3 in \\(DN 80\\))", "(Value: Pressure test)" };
-            foreach (string s in arrBoth.Concat(new[] { "(ActType: Spring Diaphragm)", "(ActSize: 16 in)", "(PosMfrModel: Smart Digital Positioner)", "(UnitPrice: 10,650.00)", "(NetPrice: 10,650.00)",
+            foreach (string s in arrBoth.Concat(new[] { "(ActType: Spring Diaphragm)", "(ActSize: 16 in)", "(PosMfrModel: Smart Digital Positioner)", "(UnitPrice: 10,650.00)", "(NetPrice: 10,650.00)", "(CurForQuote: USD)",
                 "(ItemDesc: Line Item1  Vellatra Controls Aeroflow Valve 3 in \\(DN 80\\)\" With MSD 100 Spring Diaphragm Actuator)", "(Value: Mounting Kit for Smart Digital Positioner)" }))
                 Assert.Contains(s, arrItems[1]);
             foreach (string s in arrBoth.Concat(new[] { "(ItemDesc: Line Item2  Vellatra Controls Aeroflow Valve 3 in \\(DN 80\\)\")" }))
