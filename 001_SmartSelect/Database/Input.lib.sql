@@ -1851,13 +1851,14 @@ CREATE TABLE "PipeIn_Valve_Size" (
   "MinValveSize" REAL,
   "PipeInSizeID" INTEGER
 );
+-- the valve sizes (in) a pipe size takes, as the sizing page and the advisories compare them
 INSERT INTO "PipeIn_Valve_Size" ("PipeInSizeID", "MinValveSize", "MaxValveSize") VALUES
-  (101, 101, 101),
-  (102, 101, 102),
-  (103, 101, 103),
-  (104, 102, 104),
-  (105, 103, 105),
-  (106, 104, 106);
+  (101, 1, 1),
+  (102, 1, 1.5),
+  (103, 1, 2),
+  (104, 1.5, 3),
+  (105, 2, 4),
+  (106, 3, 6);
 
 CREATE TABLE "PipeMaterial_Ref" (
   "PipeMaterial" TEXT,
@@ -3711,9 +3712,18 @@ INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCode
   SELECT m.ValveModelID, c.column1, c.column2, c.column2, c.column3, -1, m.CompanyID
   FROM ValveModel_Ref m, (VALUES (3, 1, 0), (6, 2, 0), (46, 3, 0), (2, 4, 0), (4, 5, 0), (5, 6, 0), (7, 7, 0), (8, 8, 0), (9, 9, 0), (10, 10, 0), (11, 11, 0), (12, 12, 0), (14, 13, 0), (16, 14, 0), (15, 15, 0), (13, 16, 0), (45, 17, -1), (19, 18, -1), (20, 19, -1), (21, 20, -1), (22, 21, -1), (17, 22, 0)) AS c WHERE m.ProductTypeId = 101 AND m.ValveModelID <> 1;
 
+-- brand 3 (its own lists' branch of PopulateCombo) chooses the body material, which limits its pressure classes, on the sizing page
+UPDATE "ModelConfig" SET "IsMaterial" = 0 WHERE "AttributeID" = 45 AND "BrandID" = 3;
+
 -- model 9 (D Series) is offered by brand 2 as well
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
   SELECT "ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", 2 FROM "ModelConfig" WHERE "ValveModelID" = 9 AND "BrandID" = 3;
+
+-- the QUAMEVAN 3100 (model 25) has a material of construction list (101), whose choice limits its pressure classes
+-- (PopulateCombo); its cage material goes past the sizing page's lists, to the materials page
+UPDATE "ModelConfig" SET "sequence" = 23, "OrderCodePosition" = 23 WHERE "ValveModelID" = 25 AND "AttributeID" = 22;
+INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID") VALUES (25, 101, 21, 21, -1, -1, 6);
+INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") VALUES (25, 101, -1);
 
 INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID")
   SELECT m.ValveModelID, d.column1, d.column2 FROM ValveModel_Ref m, (VALUES (3, -1), (6, -1), (46, -1), (2, 46), (4, -1), (5, -1), (7, -1), (8, -1), (9, -1), (10, 6), (11, 6), (11, 8), (11, 7), (12, -1), (14, 7), (16, -1), (15, -1), (13, -1), (45, -1), (19, -1), (20, -1), (21, -1), (22, -1), (17, 6)) AS d WHERE m.ProductTypeId = 101;

@@ -210,7 +210,7 @@ namespace SmartSelect
                                         // The rf/rl joins are closed by plain ANDs. The IN
                                         // (subquery) forms leave a parenthesis open, which is
                                         // closed after ValveModelID.
-                                        if (ComboBox1.SelectedValue != null && (Convert.ToInt16(ComboBox1.SelectedValue) == 1 || Convert.ToInt16(ComboBox1.SelectedValue) == 9 || Convert.ToInt16(ComboBox1.SelectedValue) == 25) && sAttributeColName.ToUpper().Equals("TRAVEL"))
+                                        if (ComboBox1.SelectedValue != null && Convert.ToInt16(ComboBox1.SelectedValue) == 1 && sAttributeColName.ToUpper().Equals("TRAVEL"))
                                         {
                                             sSQL = sSQL + " WHERE rf." + sAttributeIDColName + "=rl." + sAttributeIDColName + " AND ";
                                         }

@@ -878,18 +878,18 @@ namespace SmartSelect
                 string strValveSize = cmbBoxValveSize.Text;
 
                 QuaroDor.clsUnitsConversion objUnitConv = new QuaroDor.clsUnitsConversion();
-                // Sizes written with an inch mark are parsed as inches. Bare numbers are taken as
-                // millimetres and converted to inches, so both compare against the same limits;
-                // for example 50 becomes about 1.97 in.
+                // Sizes written with an inch mark are parsed as inches. Bare numbers of the metric
+                // sizes are millimetres and converted to inches, so both compare against the same
+                // limits; for example 50 becomes about 1.97 in.
                 if (strValveSize.Contains("\""))
                 {
                     strValveSize = ChangeSizeFormate(strValveSize);
                 }
-                else if (strValveSize != "")
+                else if (strValveSize != "" && string.Equals(cboSizeUOM.Text, "Metric", StringComparison.OrdinalIgnoreCase))
                 {
                     strValveSize = objUnitConv.convertLengthFromMM(Convert.ToDouble(strValveSize), "in").ToString();
                 }
-                else
+                else if (strValveSize == "")
                 {
                     strValveSize = "0";
                 }

@@ -136,6 +136,7 @@ namespace SmartSelect
                             string offpress = "0";
                             offpress = objfrmActuator.GetShutOfPressVal();
                             double calcTorque = 0;
+                            objclsActuator.SetTableName();
 
                             // The thrust routine depends on the valve model id. An id not listed
                             // here leaves calcTorque at 0.

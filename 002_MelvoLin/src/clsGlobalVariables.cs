@@ -889,7 +889,7 @@ namespace MelvoLin
             With_Welded_End = 9024
         }
 
-        /// <summary>Brands_Ref ids: 1 Vellatra Controls, 4 Hydroseal, 6 QUAMEVAN, 100 Other. VS and FP are the price-book brands 1 and 2
+        /// <summary>Brands_Ref ids: 1 Vellatra Controls, 3 RTK (Syletix), 4 Hydroseal, 6 QUAMEVAN, 100 Other. VS and FP are the price-book brands 1 and 2
         /// (frmImport compares them with product brands "1" and "2"); VELANTIS and BIRON, whose projects' logos the upgrade moves to
         /// another brand, are price-book brands 8 and 9. Members valued 9001 and up have no known id; they match no stored row.</summary>
         public enum e_Brand
@@ -920,7 +920,7 @@ namespace MelvoLin
             Seldatra = 9020,
             Sussle = 9021,
             Switchcomm = 9022,
-            Syletix = 9023,
+            Syletix = 3,
             VELANTIS = 8,
             VS = 1,
             Weir = 9026

@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>D2 for the brands whose lists the sizing page fills its own way, on a project of its own (new, as the main-window fixture makes it).</summary>
+    [Collection("Start and main window: sizing brands")]
+    public class SizingBrandsTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public SizingBrandsTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static readonly string[] Lists = { "RatingID", "BodyMaterialID", "TrimSizeID", "RatedCVID", "ShutOffID", "TravelID" };
+
+        /// <summary>
+        /// A control valve added from the ribbon, its brand and model chosen by their texts in the sizing page's lists,
+        /// water 100 gpm 100 to 50 psig at 70 F in 3" pipes, a 3" valve, calculated with the enabled Calculate button and
+        /// saved from the ribbon. Returns the dialogs met; sShown gets the Cv and, per list, the choice and the entries.
+        /// </summary>
+        private List<string> Size(string sBrand, string sModel, out string sLineId, out string sShown)
+        {
+            string s = null;
+            var lstDialogs = fx.Run(() => Issue20ActuatorTests.Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                object f = MainWindowFixture.Obj("objfrmSizingSelection");
+                foreach (var (sList, sText) in new[] { ("cboBrand", sBrand), ("ComboBox1", sModel), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
+                    ("cboFlowRateUnit", "gpm"), ("cboPipeInSize", "3"), ("cboPipeOutSize", "3"), ("ComboBox3", "3") })
+                {
+                    var c = Issue20ActuatorTests.Combo(f, sList);
+                    c.SelectedIndex = Issue20ActuatorTests.Texts(c).IndexOf(sText);
+                }
+                foreach (var (sBox, sText) in new[] { ("txtAllowableSPL", "85"), ("txtFlowrate1", "100"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
+                    Issue20ActuatorTests.Type(f, sBox, sText);
+                Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
+                ConfigurationFixture.Click(f, "btnCalculate");
+                var combos = Enumerable.Range(2, 22).Select(n => Issue20ActuatorTests.Combo(f, "ComboBox" + n)).ToList();
+                s = Convert.ToString(MainWindowFixture.Field<DataGridView>(f, "grdSizing").Rows[0].Cells[0].Value) + " | " + string.Join(" | ",
+                    Lists.Select(v => combos.First(c => c.ValueMember == v)).Select(c => c.Text + ": " + string.Join(", ", Issue20ActuatorTests.Texts(c))));
+                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
+            }, null, DialogResult.Yes));
+            sLineId = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
+            sShown = s;
+            return lstDialogs;
+        }
+
+        /// <summary>What the project file holds for the item: brand, model, pressure class, body material, trim size, travel and the required Cv.</summary>
+        private string Saved(string sLineId) => string.Join(" ", fx.Rows("SELECT s.ProductBrand, s.ValveModel, s.Rating, s.BodyMaterial, s.TrimSize, s.Travel, c.MaxRequiredCV FROM SELECTION s, SERVICECONDITION c WHERE s.LineIndexId = c.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray);
+
+        /// <summary>
+        /// D2 on the user's path for an RTK D Series (brand 3: PopulateCombo's own branch, its body material chosen on the
+        /// sizing page, which limits its pressure classes) and a QUAMEVAN 3100 (brand 6: its material of construction list,
+        /// attribute 101, limits them): the pressure class, body material, trim size, rated Cv, leakage and travel lists are
+        /// filled, Calculate gives Cv = 100 x sqrt(0.998 / 50) = 14.13, and no box but the save question appears (before:
+        /// "Index was outside the bounds of the array. PopulateCombo", "SQLite Error 1: near ')'" from the travel list's
+        /// query, "CalculateThrustForCGSV", "The valve size is outside the range offered for this valve model" and empty
+        /// lists). The project file holds the choices by id (Input.lib: class 150 101, carbon steel 101, 60 % trim 102,
+        /// travel 1.5 in 102) and the Cv.
+        /// </summary>
+        [Fact]
+        public void ValvesOfBrandsThreeAndSixAreSizedThroughTheListsAndSaved()
+        {
+            var lstDialogs = Size("RTK", "D Series", out string sDSeries, out string sDSeriesShown);
+            lstDialogs.AddRange(Size("QUAMEVAN", "QUAMEVAN 3100", out string sQuamevan, out string sQuamevanShown));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            Assert.Equal("14.13 | 150: 150, 300, 600, 900, 1500, 2500 | Carbon Steel A216 WCB: Carbon Steel A216 WCB, Stainless Steel A351 CF8M | 60%: 60%, 100%"
+                + " | 66 [57.1]: 66 [57.1], 110 [95.2] | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sDSeriesShown);
+            Assert.Equal("14.13 | 150: 150, 300, 600, 900, 1500, 2500 | :  | 60%: 60%, 100% | 110: 110, 66 | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sQuamevanShown);
+            Assert.Equal("3 9 101 101 102 102 14.1276", Saved(sDSeries));
+            Assert.Equal("6 25 101  102 102 14.1276", Saved(sQuamevan));
+        }
+    }
+}
