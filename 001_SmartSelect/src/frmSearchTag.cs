@@ -472,7 +472,7 @@ namespace SmartSelect
             {
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iSetLineId = Convert.ToInt32(grdLineItem.Columns[(int)e_LineItem.LineIndexId].Value);
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iParentNodeType = (int)clsTreeNode.NodeType.NT_ITEM_TAG;
-                this.Dispose();
+                this.Close();
             }
         }
 

@@ -67,16 +67,8 @@ namespace SmartSelect
             }
         }
 
-        /// <summary>
-        /// A quick-size dialog is only hidden, so its values stay for the next quick size.
-        /// </summary>
         private void frmSizingSelection_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing && Modal)
-            {
-                e.Cancel = true;
-                Hide();
-            }
             supValvetooltip.Hide();
         }
 

@@ -35,7 +35,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Tree.SelectedNode = Node(iAlt);
-                Call(MainWindowFixture.Obj("objfrmSizingSelection"), "btnCalculate_Click", null, EventArgs.Empty);
+                ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmSizingSelection"), "btnCalculate");
                 Command("mnuSaveItems").PerformClick();
             }, null, DialogResult.Yes));
             // M36: an alternate added to the item and sized on its page.

@@ -45,10 +45,18 @@ namespace SmartSelect.Tests
             catch (System.Reflection.TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 
-        /// <summary>Raises a control's Click event, as a click on it does (PerformClick skips a button on a hidden page).</summary>
+        /// <summary>
+        /// Clicks a control as a user does: refused unless it is enabled and shown on its page (a page of a
+        /// tab control counts as shown: the user picks its tab); then raises its Click event (PerformClick
+        /// skips a button on a hidden page).
+        /// </summary>
         public static void Click(object oForm, string sControl)
         {
-            Call(Field<Control>(oForm, sControl), "OnClick", EventArgs.Empty);
+            Control c = Field<Control>(oForm, sControl);
+            Assert.True(c.Enabled, sControl + " of " + oForm.GetType().Name + " is disabled");
+            for (Control p = c; p != null && !(p is TabPage); p = p.Parent)
+                Assert.True(Field<bool>(p, "is_visible"), sControl + " of " + oForm.GetType().Name + " is hidden (" + p.Name + ")");
+            Call(c, "OnClick", EventArgs.Empty);
         }
 
         /// <summary>Types a value into a box as a user does: enter it, set the text, leave it.</summary>

@@ -65,13 +65,13 @@ namespace SmartSelect.Tests
                     SizedItemWithChosenValve(f);
                 Main.mnuSaveItems_Click(null, null);
             }).Where(s => !s.Contains("frmItemFactoryNotes")).ToList();
-            dialogs.AddRange(OutputFixture.Drive(() => Call(f, "btnLeakage_Click", null, EventArgs.Empty), onModal: m => m is frmLeakageCalculator && !bDriven
+            dialogs.AddRange(OutputFixture.Drive(() => ConfigurationFixture.Click(f, "btnLeakage"), onModal: m => m is frmLeakageCalculator && !bDriven
                 ? OutputFixture.Later(m, () =>
                 {
                     bDriven = true;
                     Field<C1Combo>(m, "cboCompLeakageClass").SelectedValue = 104;
-                    Call(m, "btnCalculate_Click", null, EventArgs.Empty);
-                    Call(m, "btnReject_Click", m, EventArgs.Empty);
+                    ConfigurationFixture.Click(m, "btnCalculate");
+                    ConfigurationFixture.Click(m, "btnReject");
                 }) : false));
             Assert.True(!dialogs.Any(), string.Join(" / ", dialogs));
 
@@ -113,7 +113,7 @@ namespace SmartSelect.Tests
                 Call(Main, "mnuOrifice_Click", null, null);
                 frmOrifice = Obj("objfrmOrifice");
                 if (frmOrifice != null)
-                    Call(frmOrifice, "btnSizeOrifice_Click", null, EventArgs.Empty);
+                    ConfigurationFixture.Click(frmOrifice, "btnSizeOrifice");
             }).Where(s => !s.Contains("frmItemFactoryNotes")).ToList();
             Assert.True(!dialogs.Any(), string.Join(" / ", dialogs));
             // The valve's noise at Pi = P1 - 0.95 (P1 - P2) = 52.5 psi g is below the 85 dBA limit, so

@@ -230,7 +230,7 @@ namespace SmartSelect.Tests
                     if (frm.GetType().GetMethod(kv.Key + "_Leave", BindingFlags.Instance | BindingFlags.NonPublic) != null)
                         Call(frm, kv.Key + "_Leave", MainWindowFixture.Field<TextBox>(frm, kv.Key), EventArgs.Empty);
                 }
-                Call(frm, "btnCalculate_Click", null, EventArgs.Empty);
+                ConfigurationFixture.Click(frm, "btnCalculate");
                 Command("mnuSaveItems").PerformClick();
             }, null, DialogResult.Yes);
         }
@@ -252,7 +252,7 @@ namespace SmartSelect.Tests
                 f.Tag = "chosen";
                 TreeView trv = MainWindowFixture.Field<TreeView>(f, "trvProject");
                 trv.SelectedNode = trv.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iParent.ToString());
-                f.BeginInvoke((MethodInvoker)(() => Call(f, "btnOk_Click", null, EventArgs.Empty)));
+                f.BeginInvoke((MethodInvoker)(() => ConfigurationFixture.Click(f, "btnOk")));
                 return true;
             };
             try

@@ -68,7 +68,7 @@ namespace SmartSelect.Tests
                     if (frm.GetType().GetMethod(kv.Key + "_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null)
                         MainWindowFixture.Call(frm, kv.Key + "_Leave", MainWindowFixture.Field<TextBox>(frm, kv.Key), EventArgs.Empty);
                 }
-                MainWindowFixture.Call(frm, "btnCalculate_Click", null, EventArgs.Empty);
+                ConfigurationFixture.Click(frm, "btnCalculate");
                 var grd = MainWindowFixture.Field<DataGridView>(frm, "grdSizing");
                 arrGrid = new[] { 0, 1, 2 }.Select(i => Convert.ToString(grd.Rows[i].Cells[0].Value)).ToArray();
             }));

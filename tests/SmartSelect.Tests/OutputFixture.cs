@@ -214,7 +214,7 @@ namespace SmartSelect.Tests
                     {
                         foreach (var kv in new[] { ("txtUserName", "Test User"), ("txtUserPhone", "123"), ("txtUserLocation", "Works"), ("txtUserEmail", "user@example.com") })
                             Field<Control>(f, kv.Item1).Text = kv.Item2;
-                        Call(f, "btnSave_Click", null, EventArgs.Empty);
+                        ConfigurationFixture.Click(f, "btnSave");
                         f.Close();
                     });
                 // "Save the new line item?" about the unsized first item: No.

@@ -19,35 +19,16 @@ namespace SmartSelect.Tests
         public OutputSettingsTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
 
         [Fact]
-        public void UserPreferences_Save_WritesPreferenceToDefaultsLib()
-        {
-            string sVelocity = (40 + DateTime.Now.Second % 10).ToString();
-            var dialogs = UiRunner.Run(() =>
-            {
-                Call(Main, "UserPreference");
-                var frm = Field<frmUserPreferences>(Main, "objfrmUserPreferences");
-                // The user's details are mandatory on the form.
-                foreach (var kv in new[] { ("txtUserName", "Test User"), ("txtUserPhone", "123"), ("txtUserLocation", "Works"), ("txtUserEmail", "user@example.com") })
-                    Field<Control>(frm, kv.Item1).Text = kv.Item2;
-                Field<TextBox>(frm, "txtMaxVelocityLiquid").Text = sVelocity;
-                Call(frm, "btnSave_Click", null, EventArgs.Empty);
-            });
-            foreach (string s in dialogs) output.WriteLine(s);
-            DataTable dt = fx.Rows("SELECT AttributeValue FROM UserPreferences WHERE ID = 10 AND ProfileId = " + G.G_SelectedProfileId, G.sLibraryConnString);
-            Assert.Equal(sVelocity, Convert.ToString(dt.Rows[0][0]));
-        }
-
-        [Fact]
         public void FactoryNotes_AddAndSave_StoresNoteInLibrary()
         {
             string sTitle = "Test note " + Guid.NewGuid().ToString("N").Substring(0, 8);
             var dialogs = Drive(() => Call(Main, "mnuFactoryNotes_Click", null, null), onModal: f => f is frmFactoryNotes
                 ? Later(f, () =>
                 {
-                    Call(f, "cmdAdd_Click", null, EventArgs.Empty);
+                    ConfigurationFixture.Click(f, "cmdAdd");
                     Field<TextBox>(f, "txtTitle").Text = sTitle;
                     Field<TextBox>(f, "txtNoteText").Text = "Hydro test at 1.5 x design pressure";
-                    Call(f, "cmdSave_Click", null, EventArgs.Empty);
+                    ConfigurationFixture.Click(f, "cmdSave");
                     f.Close();
                 }) : false);
             foreach (string s in dialogs) output.WriteLine(s);
@@ -70,7 +51,7 @@ namespace SmartSelect.Tests
             string sXml = Path.ChangeExtension(G.sProjectFilePath.Replace('\\', '/'), ".xml");
             File.Delete(sXml);
             foreach (string s in Drive(() => Call(Main, "Export"), onModal: f => f is frmExport
-                ? Later(f, () => { Call(f, "export_Click", null, EventArgs.Empty); f.Close(); }) : false))
+                ? Later(f, () => { ConfigurationFixture.Click(f, "btnExport"); f.Close(); }) : false))
                 output.WriteLine(s);
             return sXml;
         }
@@ -97,11 +78,11 @@ namespace SmartSelect.Tests
             var dialogs = Drive(() => Call(Main, "ShowImport"), sXml, f => f is frmImport
                 ? Later(f, () =>
                 {
-                    Call(f, "btnImportFile_Click", null, EventArgs.Empty);
+                    ConfigurationFixture.Click(f, "btnImportFile");
                     var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdItem");
                     // The item's description is taken in this project: the new one the grid asks for.
                     grd[0, 4] = "Imported item";
-                    Call(f, "btnImport_Click", null, EventArgs.Empty);
+                    ConfigurationFixture.Click(f, "btnImport");
                     f.Close();
                 }) : false);
             foreach (string s in dialogs) output.WriteLine(s);
@@ -134,8 +115,8 @@ namespace SmartSelect.Tests
                 if (f is frmImportPrjInfo)
                     return Later(f, () =>
                     {
-                        Call(f, "btnImportPrjInfoFile_Click", null, EventArgs.Empty);
-                        Call(f, "btnImport_Click", null, EventArgs.Empty);
+                        ConfigurationFixture.Click(f, "btnImportPrjInfoFile");
+                        ConfigurationFixture.Click(f, "btnImport");
                         if (!f.IsDisposed) f.Close();
                     });
                 return false;
@@ -156,7 +137,7 @@ namespace SmartSelect.Tests
                 ? Later(f, () =>
                 {
                     Field<C1.Win.C1List.C1Combo>(f, "cboProposalType").SelectedIndex = 1;   // Final
-                    Call(f, "btnGenProposal_Click", null, EventArgs.Empty);
+                    ConfigurationFixture.Click(f, "btnGenProposal");
                     f.Close();
                 }) : false);
             foreach (string s in dialogs) output.WriteLine(s);
@@ -185,7 +166,7 @@ namespace SmartSelect.Tests
                 {
                     Field<TextBox>(f, "txtTag").Text = ItemTag;
                     Field<C1.Win.C1List.C1Combo>(f, "cboCondition").SelectedValue = 0;   // Equals
-                    Call(f, "btnSearch_Click", null, EventArgs.Empty);
+                    ConfigurationFixture.Click(f, "btnSearch");
                     var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
                     if (grd.RowCount > 0)
                     {
@@ -244,7 +225,7 @@ namespace SmartSelect.Tests
                 if (f is frmMsgBox && TextOf(f).Contains("Do you want to upgrade the project file"))
                     return Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty));
                 if (f is frmUpdateVersion)
-                    return Field<Control>(f, "btnOk").Visible ? Later(f, () => Call(f, "btnOk_Click_1", null, EventArgs.Empty)) : (bool?)null;
+                    return Field<Control>(f, "btnOk").Visible ? Later(f, () => ConfigurationFixture.Click(f, "btnOk")) : (bool?)null;
                 return false;
             });
             foreach (string s in dialogs) output.WriteLine(s);
@@ -268,7 +249,7 @@ namespace SmartSelect.Tests
                 ? Later(f, () =>
                 {
                     bPriceHidden = !Field<CheckBox>(f, "chkPriceSheet").Visible && !Field<CheckBox>(f, "chkPriceSummarySheet").Visible;
-                    Call(f, "btnGenSpecSheet_Click", null, EventArgs.Empty);
+                    ConfigurationFixture.Click(f, "btnGenSpecSheet");
                     f.Close();
                 }) : false);
             foreach (string s in dialogs) output.WriteLine(s);

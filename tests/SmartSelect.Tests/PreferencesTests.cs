@@ -117,7 +117,10 @@ namespace SmartSelect.Tests
             {
                 lstDialogs.AddRange(fx.Run(() =>
                 {
-                    MainWindowFixture.Call(OpenPreferences(), "btnSave_Click", null, EventArgs.Empty);
+                    // Save comes on with a change on the page.
+                    var frm = OpenPreferences();
+                    MainWindowFixture.Field<TextBox>(frm, "txtUserPhone").Text = "5550199";
+                    ConfigurationFixture.Click(frm, "btnSave");
                 }, null, DialogResult.No));
                 Assert.True("" == Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId), string.Join("\n", lstDialogs));
                 lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sNew, DialogResult.No));
@@ -148,7 +151,7 @@ namespace SmartSelect.Tests
                     lstHandled.Add(e.Handled);
                 }
                 // Saved, so no change is left pending on the page.
-                MainWindowFixture.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                Command("mnuProjectInfoSave").PerformClick();
             }, null, DialogResult.No);
             Assert.Equal(new[] { false, true, true, false }, lstHandled);
         }
@@ -185,7 +188,7 @@ namespace SmartSelect.Tests
                     if (frm.GetType().GetMethod(kv.Key + "_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null)
                         MainWindowFixture.Call(frm, kv.Key + "_Leave", MainWindowFixture.Field<TextBox>(frm, kv.Key), EventArgs.Empty);
                 }
-                MainWindowFixture.Call(frm, "btnCalculate_Click", null, EventArgs.Empty);
+                ConfigurationFixture.Click(frm, "btnCalculate");
                 Command("mnuSaveItems").PerformClick();
                 Command("mnuAddAlternateSolution").PerformClick();
                 Command("mnuSaveItems").PerformClick();
@@ -240,7 +243,7 @@ namespace SmartSelect.Tests
             const string sAlternates = "SELECT * FROM SELECTION WHERE ParentLineId <> 0 OR LineIndexId IN (SELECT ParentLineId FROM SELECTION)";
             int iAlternates = fx.Rows(sAlternates).Rows.Count;
             // The export and import dialogs, answered once each: file typed and Export; file chosen and Import.
-            Func<Form, bool> Once<T>(string sFile, params string[] arrHandlers) => f =>
+            Func<Form, bool> Once<T>(string sFile, params string[] arrButtons) => f =>
             {
                 if (!(f is T) || f.Tag != null)
                     return f is T;
@@ -249,19 +252,19 @@ namespace SmartSelect.Tests
                     MainWindowFixture.Field<Control>(f, "txtFileName").Text = sFile;
                 f.BeginInvoke((MethodInvoker)(() =>
                 {
-                    foreach (string sHandler in arrHandlers)
-                        MainWindowFixture.Call(f, sHandler, null, EventArgs.Empty);
+                    foreach (string sButton in arrButtons)
+                        ConfigurationFixture.Click(f, sButton);
                     f.Close();
                 }));
                 return true;
             };
             try
             {
-                fx.ModalAnswer = Once<frmExport>(sXml, "export_Click");
+                fx.ModalAnswer = Once<frmExport>(sXml, "btnExport");
                 lstDialogs.AddRange(fx.Run(() => Command("mnuExportProject").PerformClick(), null, DialogResult.Yes));
                 lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sOther, DialogResult.No));
                 Assert.Equal("", Items());
-                fx.ModalAnswer = Once<frmImport>(null, "btnImportFile_Click", "btnImport_Click");
+                fx.ModalAnswer = Once<frmImport>(null, "btnImportFile", "btnImport");
                 lstDialogs.AddRange(fx.Run(() => Command("mnuImportProj").PerformClick(), sXml, DialogResult.No));
             }
             finally

@@ -25,7 +25,7 @@ namespace SmartSelect.Tests
                 frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
                 frm.Refresh();
                 MainWindowFixture.Field<TextBox>(frm, "txtProjectName").Text = "Boiler feed";
-                MainWindowFixture.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                Command("mnuProjectInfoSave").PerformClick();
             }, null, DialogResult.No);
             Assert.Equal("Boiler feed", fx.Rows("SELECT Name FROM PROJECTINFO").Rows[0][0]);
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
@@ -49,7 +49,7 @@ namespace SmartSelect.Tests
 
     public partial class MainWindowTests
     {
-        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back), and refuses to delete the Default profile.</summary>
+        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back).</summary>
         [Fact]
         public void PreferencesSaveTheUnitSystem()
         {
@@ -57,30 +57,23 @@ namespace SmartSelect.Tests
             var lstSaved = new List<string>();
             List<string> lstDialogs = fx.Run(() =>
             {
-                MainWindowFixture.Call(Main, "UserPreference");
-                var frm = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences");
-                foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
-                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
+                var frm = OpenPreferences();
                 foreach (string sUnits in new[] { "Metric", "English" })
                 {
                     MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = sUnits;
-                    MainWindowFixture.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    ConfigurationFixture.Click(frm, "btnSave");
                     lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));
                 }
-                // The Default profile is refused deletion.
-                MainWindowFixture.Call(frm, "btnDelete_Click", null, EventArgs.Empty);
             }, null, DialogResult.No);
             Assert.Equal(new[] { "Metric", "English" }, lstSaved);
-            Assert.Contains(lstDialogs, d => d.Contains("default profile cannot be deleted"));
-            Assert.Equal("1", Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue("SELECT COUNT(*) FROM UserProfiles WHERE ProfileId=1", G.sLibraryConnString)));
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile") || d.Contains("default profile")), string.Join("\n", lstDialogs));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
         }
     }
 
     public partial class MainWindowTests
     {
-        /// <summary>Answers the modal form of type T once, clicking its buttons' handlers outside the answering tick.</summary>
-        private Func<Form, bool> Once<T>(params string[] arrHandlers) where T : Form
+        /// <summary>Answers the modal form of type T once, clicking its buttons outside the answering tick.</summary>
+        private Func<Form, bool> Once<T>(params string[] arrButtons) where T : Form
         {
             return f =>
             {
@@ -89,8 +82,8 @@ namespace SmartSelect.Tests
                 f.Tag = "answered";
                 f.BeginInvoke((MethodInvoker)(() =>
                 {
-                    foreach (string sHandler in arrHandlers)
-                        MainWindowFixture.Call(f, sHandler, null, EventArgs.Empty);
+                    foreach (string sButton in arrButtons)
+                        ConfigurationFixture.Click(f, sButton);
                     f.Close();
                 }));
                 return true;
@@ -120,13 +113,13 @@ namespace SmartSelect.Tests
                 {
                     if (f is frmExport && f.Tag == null)
                         MainWindowFixture.Field<Control>(f, "txtFileName").Text = sXml;
-                    return Once<frmExport>("export_Click")(f);
+                    return Once<frmExport>("btnExport")(f);
                 };
                 lstDialogs.AddRange(fx.Run(() => Command("mnuExportProject").PerformClick(), null, DialogResult.Yes));
                 lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sOther, DialogResult.No));
                 Assert.Equal(sOther, G.sProjectFilePath);
                 Assert.Equal("", Items());
-                fx.ModalAnswer = Once<frmImport>("btnImportFile_Click", "btnImport_Click");
+                fx.ModalAnswer = Once<frmImport>("btnImportFile", "btnImport");
                 lstDialogs.AddRange(fx.Run(() => Command("mnuImportProj").PerformClick(), sXml, DialogResult.No));
                 Assert.Equal(sExported, Items());
                 Assert.True(sExported.Split(';').Length >= 2, sExported);
@@ -149,7 +142,7 @@ namespace SmartSelect.Tests
             string sXml = Path.Combine(fx.Dir, "NoProject.xml");
             File.WriteAllText(sXml, "<?xml version=\"1.0\"?><NewDataSet><Inquiry><ProjectName>Boiler feed</ProjectName></Inquiry></NewDataSet>");
             int iBefore = fx.Rows("SELECT * FROM LINEINDEX").Rows.Count;
-            fx.ModalAnswer = Once<frmImport>("btnImport_Click", "btnImportFile_Click");
+            fx.ModalAnswer = Once<frmImport>("btnImport", "btnImportFile");
             List<string> lstDialogs;
             try { lstDialogs = fx.Run(() => MainWindowFixture.Call(Main, "ShowImport"), sXml, DialogResult.OK); }
             finally { fx.ModalAnswer = null; }
@@ -261,7 +254,7 @@ namespace SmartSelect.Tests
                         MainWindowFixture.Field<TextBox>(f, kv.Key).Text = kv.Value;
                     bSaveEnabled = MainWindowFixture.Field<Button>(f, "btnSave").Enabled;
                     // Clicked outside the driver's tick, which goes on to answer the start page.
-                    f.BeginInvoke((MethodInvoker)(() => MainWindowFixture.Call(f, "btnSave_Click", null, EventArgs.Empty)));
+                    f.BeginInvoke((MethodInvoker)(() => ConfigurationFixture.Click(f, "btnSave")));
                     return true;
                 }
                 return f is frmUserPreferences || CloseStartPage(f);

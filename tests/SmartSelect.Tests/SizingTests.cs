@@ -20,7 +20,14 @@ namespace SmartSelect.Tests
         private static T F<T>(string s) => MainWindowFixture.Field<T>(Sizing, s);
         private static C1Combo Combo(string s) => F<C1Combo>(s);
         private static object Call(string sMethod, params object[] args) => MainWindowFixture.Call(Sizing, sMethod, args);
-        private static void Click(string sHandler) => Call(sHandler, null, EventArgs.Empty);
+        /// <summary>Clicks the page's button of a "btnX_Click" handler as a user does (enabled, shown); calls another handler of the page.</summary>
+        private static void Click(string sHandler)
+        {
+            if (sHandler.StartsWith("btn"))
+                ConfigurationFixture.Click(Sizing, sHandler.Replace("_Click", ""));
+            else
+                Call(sHandler, null, EventArgs.Empty);
+        }
 
         /// <summary>Types a value into a box of the page and leaves it.</summary>
         private static void Type(string sBox, string sText)
@@ -243,7 +250,7 @@ namespace SmartSelect.Tests
                 Click("btnCalculate_Click");
             }));
             string[] arrRead = { Grid(6), Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["Warnings"]) };
-            List<string> lstStatus = fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Main, "cmdLineStatus_Click", null, EventArgs.Empty));
+            List<string> lstStatus = fx.Run(() => ConfigurationFixture.Click(MainWindowFixture.Main, "cmdLineStatus"));
             NewItemForTheOtherTests();
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "Choked", "1" }, arrRead);
@@ -267,7 +274,7 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// M30: quick size from the ribbon opens the sizing page as a dialog (closed here) and
-        /// adds no line item to the project.
+        /// adds no line item to the project; the main window is enabled again.
         /// </summary>
         [Fact]
         public void SizingQuickSizeOpensAsADialogAndSavesNothing()
@@ -277,6 +284,8 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = Unexpected(fx.Run(() => Command("mnuQuickSize").PerformClick(), null, DialogResult.No)).Where(d => !d.Contains("cboLogo_TextChanged")).ToList();
             Assert.True(lstDialogs.Count == 1 && lstDialogs[0].StartsWith(Sizing.Text + "|"), string.Join(" / ", lstDialogs));
             Assert.Equal(iItems, fx.Rows("SELECT * FROM SELECTION").Rows.Count);
+            // Closed, it leaves the main window enabled (Mono enables the forms a dialog disabled only when it closes, not when it hides).
+            Assert.True(MainWindowFixture.Main.Enabled, "main window enabled after quick size");
             NewItemForTheOtherTests();
         }
     }
