@@ -163,7 +163,7 @@ namespace SmartSelect
                 // The caller reads the chosen parent's LineIndexId from this global after the
                 // dialog goes away.
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexIdForSelectedParent = Convert.ToInt32(trvProject.SelectedNode.Tag);
-                this.Dispose();
+                this.Close();
             }
             catch (Exception ex)
             {

@@ -35,6 +35,18 @@ namespace SmartSelect.Tests
         internal static void SizeAndChooseAeroflow()
         {
             object f = ConfigurationFixture.Obj("objfrmSizingSelection");
+            // The valve chosen in the page's lists: brand 1, Aeroflow, then the model's attribute lists in their
+            // order (ids of Input.lib: 3 in globe ANSI 150, flow under seat, cage high recovery, equal percentage,
+            // 100 % trim of rated Cv 50, 1.5 in stroke, class IV, PTFE packing; connections as the lists offer).
+            ConfigurationFixture.Call(f, "cboSizeUOM_Close", null, EventArgs.Empty);
+            F<C1.Win.C1List.C1Combo>(f, "cboBrand").SelectedValue = 1;
+            F<C1.Win.C1List.C1Combo>(f, "ComboBox1").SelectedValue = 1;
+            int Seq(string s) => Convert.ToInt32(MelvoLin.clsAttributeInfo.dsRef.Tables[0].Rows.Cast<DataRow>().First(r => string.Equals(Convert.ToString(r["AttributeColName"]), s, StringComparison.OrdinalIgnoreCase))["Sequence"]);
+            var arrChosen = new[] { ("ValveType", 101), ("ValveSize", 104), ("RatingStd", 101), ("Rating", 101),
+                ("FlowDirect", 101), ("TrimType", 104), ("TrimChar", 102), ("CageType", 101), ("TrimSize", 101), ("RatedCV", 1040),
+                ("Stroke", 102), ("ShutOff", 102), ("Packing", 101), ("BonnetType", 101), ("TrimForm", 101) };
+            foreach (var kv in arrChosen.OrderBy(kv => Seq(kv.Item1)))
+                F<C1.Win.C1List.C1Combo>(f, "ComboBox" + (Seq(kv.Item1) + 1)).SelectedValue = kv.Item2;
             foreach (string sCombo in new[] { "cboPipeInSize", "cboPipeOutSize" })
                 F<C1.Win.C1List.C1Combo>(f, sCombo).SelectedValue = 104;
             foreach (string sCombo in new[] { "cboPipeInSch", "cboPipeOutSch" })
@@ -45,17 +57,9 @@ namespace SmartSelect.Tests
             ConfigurationFixture.Type(f, "txtTemperature1", "70");
             ConfigurationFixture.Type(f, "txtFlowrate1", "100");
             ConfigurationFixture.Click(f, "btnCalculate");
-            // The valve the sizing page chooses: brand and model, then the model's attributes
-            // (ids of Input.lib: 3 in Globe ANSI 150 RF, flow under seat, unbalanced cage guided,
-            // equal percentage, 100 % trim of rated Cv 50, 1.5 in stroke, class IV, PTFE packing).
-            ConfigurationFixture.G.G_iBrandID = 1;
-            DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];
-            foreach (var kv in new[] { ("ProductBrand", 1), ("ValveModel", 1), ("ValveType", 101), ("ValveSize", 104), ("RatingStd", 101), ("Rating", 101),
-                ("EndConnection", 101), ("FlowDirect", 101), ("TrimType", 116), ("TrimChar", 102), ("CageType", 101), ("TrimSize", 101), ("RatedCV", 1040),
-                ("Stroke", 102), ("ShutOff", 102), ("Packing", 101), ("BonnetType", 101), ("TrimForm", 101) })
-                r[kv.Item1] = kv.Item2;
-            ConfigurationFixture.Call(f, "LoadModelAttributes", 1);
             ConfigurationFixture.Main.mnuSaveItems_Click(null, null);
+            DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];
+            Assert.Equal(new[] { "1", "1" }.Concat(arrChosen.Select(kv => kv.Item2.ToString())), new[] { "ProductBrand", "ValveModel" }.Concat(arrChosen.Select(kv => kv.Item1)).Select(s => Convert.ToString(r[s])));
         }
 
         private static List<string> Titles(DataGridView g, string sColumn) =>

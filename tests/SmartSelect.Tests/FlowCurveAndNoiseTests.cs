@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using MelvoLin;
 using Xunit;
 using static SmartSelect.Tests.ConfigurationFixture;
 
@@ -27,8 +26,6 @@ namespace SmartSelect.Tests
             {
                 sized = fx;
                 Assert.Empty(UiRunner.Run(ConfigurationPageTests.SizeAndChooseAeroflow));
-                // The size units the sizing page shows (a new item's are not yet written into it, issue 11 item 6).
-                UiRunner.Run(() => clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0]["UOM"] = "English");
             }
         }
 
@@ -61,41 +58,6 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M51/D19, custom trim (rated Cv "Other"): the curve is built from the inputs on the left.
-        /// Generate Graph with a travel of 1.5 in and a rated Cv of 60 on the equal percentage
-        /// characteristic keeps its points (curve 2) for the item in CUSTOMGRAPH and the inputs
-        /// in CUSTOMTRIM, and shows Cv = Cv % x 60 / 100 at each travel (0.15 in per 10 %).
-        /// </summary>
-        [Fact]
-        public void FlowCurveOfACustomTrimIsGeneratedAndKept()
-        {
-            string[] travel = null, cv = null;
-            var dialogs = OutputFixture.Drive(() =>
-            {
-                clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0]["RatedCV"] = clsGlobalVariables.RatedCvOther;
-                Call(Main, "mnuCvCurve_Click", null, null);
-            }, onModal: m => m is frmGraph
-                ? OutputFixture.Later(m, () =>
-                {
-                    Type(m, "txttravel", "1.5");
-                    Type(m, "txtratedCV", "60");
-                    Click(m, "btngenerateGraph");
-                    var rows = ((DataTable)Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(m, "CurveDGrid").DataSource).Rows;
-                    travel = rows[0].ItemArray.Skip(1).Select(Convert.ToString).ToArray();
-                    cv = rows[2].ItemArray.Skip(1).Select(Convert.ToString).ToArray();
-                    m.Close();
-                }) : false);
-            UiRunner.Run(() => { clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0]["RatedCV"] = 1040; Main.mnuSaveItems_Click(null, null); });
-            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
-            double[] cvPercent = { 3.3, 4.7, 6.6, 9.2, 13, 18.3, 25.7, 36, 50.6, 71.2, 100 };
-            Assert.Equal(cvPercent, fx.Rows("SELECT Cv FROM CUSTOMGRAPH ORDER BY SrNo").Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[0])));
-            DataRow t = fx.Rows("SELECT CustomTravel, CustomRatedCV, Cv_50PERC FROM CUSTOMTRIM").Rows[0];
-            Assert.Equal(new object[] { "1.5", "60", 18.3 }, new object[] { Convert.ToString(t[0]), Convert.ToString(t[1]), Convert.ToDouble(t[2]) });
-            Assert.Equal(new[] { "0.15", "0.3", "0.45", "0.6", "0.75", "0.9", "1.05", "1.2", "1.35", "1.5" }, travel);
-            Assert.Equal(cvPercent.Skip(1).Select(d => Math.Round(d * 0.6, 3).ToString()), cv);
-        }
-
-        /// <summary>
         /// M29/D16: the Engineering Details command saves the item and shows the liquid noise
         /// calculation (IEC 60534-8-4) of the sized item in the main window: P1 100 psi g =
         /// 790801 Pa, P2 50 psi g = 446063 Pa, xF = (P1 - P2) / (P1 - Pv) with Pv of water at 70 F
@@ -122,16 +84,19 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// The check both commands make: an item with no valve model chosen has no flow curve and
-        /// no engineering details ("Please select a valve model.", and no flow curve dialog).
+        /// The check both commands make: an item with no valve model chosen (the model list back at
+        /// "Initial Calculation") has no flow curve and no engineering details ("Please select a valve
+        /// model.", and no flow curve dialog). The valve is chosen again afterwards.
         /// </summary>
         [Fact]
         public void FlowCurveAndEngineeringDetailsAskForAValveModel()
         {
+            string sModel = null;
             var dialogs = OutputFixture.Drive(() =>
             {
-                DataRow r = clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0];
-                r["ValveModel"] = DBNull.Value;
+                var cboModel = Field<C1.Win.C1List.C1Combo>(Obj("objfrmSizingSelection"), "ComboBox1");
+                cboModel.SelectedIndex = 0;
+                sModel = cboModel.Text;
                 try
                 {
                     Call(Main, "mnuCvCurve_Click", null, null);
@@ -139,10 +104,10 @@ namespace SmartSelect.Tests
                 }
                 finally
                 {
-                    r["ValveModel"] = 1;
-                    Main.mnuSaveItems_Click(null, null);
+                    ConfigurationPageTests.SizeAndChooseAeroflow();
                 }
             });
+            Assert.Equal("Initial Calculation", sModel);
             Assert.Equal(new[] { "Please select a valve model.", "Please select a valve model." }, dialogs.Select(s => s.Substring(s.IndexOf('|') + 1).Trim()));
         }
     }

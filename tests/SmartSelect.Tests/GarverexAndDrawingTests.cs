@@ -130,24 +130,31 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M48's check (CheckIfDrawingValid): the seeded valve has a drawing, a Garverex valve has none.
-        /// Ends of two types, chosen in the sizing page's lists, are Issue20DrawingTests'.
+        /// M48's check (CheckIfDrawingValid): the Drawing command shows the seeded valve's drawing; with Garverex's
+        /// brand and model chosen on the sizing page it refuses. Ends of two types, chosen in the sizing page's
+        /// lists, are Issue20DrawingTests'.
         /// </summary>
         [Fact]
         public void DrawingIsRefusedWhereNoneFits()
         {
             Assert.True(setUpDialogs.Count == 0, string.Join(" / ", setUpDialogs));
-            bool bValid = false, bGarverex = true;
-            DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];
+            bool bShown = false;
             var dialogs = UiRunner.Run(() =>
             {
-                bValid = ConfigurationFixture.Main.CheckIfDrawingValid();
-                r["ProductBrand"] = 5;
-                bGarverex = ConfigurationFixture.Main.CheckIfDrawingValid();
-                r["ProductBrand"] = 1;
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuDrawing_Click", null, null);
+                bShown = ConfigurationFixture.Obj("objfrmDrawing") is Form frm && frm.Visible;
             });
-            Assert.Equal((true, false), (bValid, bGarverex));
+            var refused = UiRunner.Run(() =>
+            {
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuSizingSelect_Click", null, null);
+                object f = ConfigurationFixture.Obj("objfrmSizingSelection");
+                ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "cboBrand").SelectedValue = 5;
+                ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "ComboBox1").SelectedValue = 22;
+                ConfigurationFixture.Call(ConfigurationFixture.Main, "mnuDrawing_Click", null, null);
+            });
+            Assert.True(bShown, "drawing shown");
             Assert.Empty(dialogs);
+            Assert.Equal(new[] { "No drawing is available for this selection. Please consult the factory." }, refused.Select(s => s.Substring(s.IndexOf('|') + 1).Trim()));
         }
     }
 }

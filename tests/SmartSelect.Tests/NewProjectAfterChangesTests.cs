@@ -19,21 +19,34 @@ namespace SmartSelect.Tests
         private static C1.Win.C1Command.C1Command Command(string sName) => OpenedAlternateTests.Command(sName);
 
         /// <summary>
-        /// M1 with the project information marked changed while another page (the preferences) is shown, as a key typed in
-        /// the preferences' exchange-rate grid marks it: New Project makes the new project (it did nothing).
+        /// M1 with the project information marked changed while another page is shown, as a key typed in the rate column
+        /// of the preferences' exchange-rate grid (shown to a pricing session) marks it: New Project makes the new project
+        /// (it did nothing).
         /// </summary>
         [Fact]
         public void NewProjectGoesOnWhenProjectInformationChangedElsewhere()
         {
             string sNew = Path.Combine(fx.Dir, "AfterInfo.csp");
+            bool bChanged = false;
             var lstDialogs = fx.Run(() =>
             {
-                // The fixture's unsaved first item is let go (No) on the way.
-                Command("mnuProjectInfo").PerformClick();
-                MainWindowFixture.Call(MainWindowFixture.Main, "UserPreference");
-                G.G_bProjectInfoChanged = true;
+                clsGlobalVariables.G_sLocalPrivilegesStatus = "V1M1R1H1G1Q1M1";
+                try
+                {
+                    // The fixture's unsaved first item is let go (No) on the way.
+                    Command("mnuProjectInfo").PerformClick();
+                    Command("mnuUserDefaults").PerformClick();
+                    var grd = MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(MainWindowFixture.Field<frmUserPreferences>(MainWindowFixture.Main, "objfrmUserPreferences"), "flxExchangeRate");
+                    grd.Row = 1;
+                    grd.Col = 3;
+                    grd.BeginEdit(true);
+                    MainWindowFixture.Call(grd.Editor, "OnKeyPress", new KeyPressEventArgs('5'));
+                    bChanged = grd.Visible && G.G_bProjectInfoChanged;
+                }
+                finally { clsGlobalVariables.G_sLocalPrivilegesStatus = ""; }
             }, null, DialogResult.No);
             lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sNew, DialogResult.No));
+            Assert.True(bChanged, "project information changed while the preferences are shown");
             Assert.True(sNew == G.sProjectFilePath, string.Join(" / ", lstDialogs));
             // (Leaving the preferences unsaved asks about the profile; the new project's quote currency is asked for.)
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("changes to the profile") || d.Contains("Currency for Quote")), string.Join(" / ", lstDialogs));

@@ -10,7 +10,7 @@ using static SmartSelect.Tests.OutputFixture;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>Settings jobs: user preferences (D23) and the factory-note library (D7).</summary>
+    /// <summary>Settings jobs: the factory-note library (D7); user preferences (D23) are saved in MainWindowTests.PreferencesSaveTheUnitSystem.</summary>
     [Collection("Output")]
     public class OutputSettingsTests
     {
