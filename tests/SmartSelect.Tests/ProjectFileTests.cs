@@ -222,7 +222,7 @@ namespace SmartSelect.Tests
             if (!(f is frmMain))
                 return false;
             // Clicked once the page has set itself up and enabled it.
-            MainWindowFixture.Field<C1.Win.C1Input.C1Button>(f, "btnC1Cancel").PerformClick();
+            ConfigurationFixture.Click(f, "btnC1Cancel");
             return true;
         }
 

@@ -104,8 +104,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], UiRunner.Run(() =>
             {
                 Pick("cboFluidType", "Steam");
-                Ctl<CheckBox>("chkSaturatedSteam").Checked = true;
-                OutputFixture.Call(Srv, "chkSaturatedSteam_Click", Ctl<CheckBox>("chkSaturatedSteam"), EventArgs.Empty);
+                ConfigurationFixture.Click(Srv, "chkSaturatedSteam");
             }));
             Assert.Equal(new string[0], Size("Steam", "Steam", "lb/h", "20000", "psig", "150", "deg F", null));
             Assert.Equal(("2.461", "373.075"), (Ctl<TextBox>("txtPreliminaryArea").Text, Ctl<TextBox>("txtRelievTemp").Text));

@@ -70,8 +70,8 @@ namespace SmartSelect.Tests
                             Field<Control>(objReg, kv.Key).Text = kv.Value;
                         Field<ComboBox>(objReg, "cboBrand").SelectedIndex = 0;
                         Field<ComboBox>(objReg, "cboUserType").SelectedIndex = 0;
-                        Field<Button>(objReg, "btnRegister").PerformClick();
-                        Field<Button>(objReg, "btnCancel").PerformClick();
+                        ConfigurationFixture.Click(objReg, "btnRegister");
+                        ConfigurationFixture.Click(objReg, "btnCancel");
                     };
                     tmrDriver.Start();
                     typeof(frmSplashScreen).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
