@@ -222,7 +222,8 @@ namespace SmartSelect.Tests
             if (!(f is frmMain))
                 return false;
             // Clicked once the page has set itself up and enabled it.
-            ConfigurationFixture.Click(f, "btnC1Cancel");
+            if (MainWindowFixture.Field<Control>(f, "btnC1Cancel").Enabled)
+                ConfigurationFixture.Click(f, "btnC1Cancel");
             return true;
         }
 
