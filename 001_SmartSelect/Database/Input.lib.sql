@@ -2096,7 +2096,7 @@ CREATE TABLE "RepLocation_Ref" (
 );
 INSERT INTO "RepLocation_Ref" ("RepLocationID", "RepLocation", "RepLocationPrintDesc", "OnMouseOver", "Ranking") VALUES
   (1, 'Not Applicable', 'Not Applicable', 'Not Applicable', 1),
-  (2, 'Other', 'Other', 'Other', 2),
+  (2, 'Not Specified', 'Not Specified', 'Not Specified', 2),
   (3, 'United States', 'United States', 'United States of America', 3),
   (4, 'Germany', 'Germany', 'Germany', 4),
   (5, 'India', 'India', 'India', 5);

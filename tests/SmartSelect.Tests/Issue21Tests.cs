@@ -263,10 +263,7 @@ namespace SmartSelect.Tests
                 return sRead;
             }).ToArray();
 
-            // "Country value": a project information page loaded before in the same run (the spec sheet's refused Final
-            // proposal) asks for the countries when it is loaded again (not this job's fault, reported).
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")
-                || d.Contains("Country value")), string.Join("\n", lstDialogs));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")), string.Join("\n", lstDialogs));
             string sSecond = "101 4200.00 3360.00 3360.00 / 112 2400.00 1920.00 1920.00 / 120 950.00 760.00 1520.00 / 148 CF* 500 500.00 = 7300.00 250.00 22650.00 0.8";
             Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1\n" + sSecond, string.Join("\n", arrShown));
             Assert.Equal(("101 5600.00 4480.00 4480.00 / 112 3100.00 2480.00 2480.00 / 120 1450.00 1160.00 1160.00 / 148 CF* 500 500.00 = 8620.00 250.00 8870.00 0.8\n" + sSecond)
@@ -286,7 +283,8 @@ namespace SmartSelect.Tests
         /// <summary>
         /// The spec sheet's checks before anything is written: Generate with no item ticked; a Final proposal (cover
         /// letter, Final watermark) of a priced relief valve while the project information lacks its mandatory
-        /// data, which writes no file and no quote.
+        /// data, which writes no file and no quote and opens the project information page, with no other box; nor
+        /// when the project node and Project Info open that page again.
         /// </summary>
         [Fact]
         public void SpecSheet_NoItemTicked_And_FinalProposalWithIncompleteProject_WriteNothing()
@@ -302,9 +300,11 @@ namespace SmartSelect.Tests
             List<string> lstFinal;
             try { lstFinal = Generate(sPdf, false, 1, new[] { sItem }, "chkPriceSummarySheet"); }
             finally { common.ExecuteQuery("DELETE FROM Compatibility", G.sAppCtrlConnString); }
+            lstDialogs.AddRange(fx.Run(() => { Tree.SelectedNode = Tree.Nodes[0]; Command("mnuProjectInfo").PerformClick(); }, null, DialogResult.No));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
             Assert.Equal(new[] { "Please select at least one line item." }, lstNone.Select(d => d.Substring(d.IndexOf('|') + 1).Trim()));
             Assert.Contains(lstFinal, d => d.Contains("Mandatory data for Project is incomplete"));
+            Assert.True(lstFinal.All(d => d.Contains("Mandatory data for Project is incomplete") || d.Contains("Unique Cust Code")), string.Join("\n", lstFinal));
             Assert.False(File.Exists(sPdf));
             Assert.False(File.Exists(PricingTests.QmtrFolder + "QMTR_DB.mdb"));
             Assert.Equal("|False", Rows("SELECT QuoteSubmitDate, IsProjectLocked FROM PROJECTINFO"));
