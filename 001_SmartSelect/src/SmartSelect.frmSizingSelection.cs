@@ -220,6 +220,7 @@ public partial class frmSizingSelection : Form
         this.ComboBox24.Visible = false;
         this.ComboBox24.VisualStyle = VisualStyle.Office2007Blue;
         this.ComboBox24.Close += new CloseEventHandler(ComboBox24_Close);
+        this.ComboBox24.TextChanged += new EventHandler(ComboBox24_TextChanged);
         this.ComboBox24.Enter += ComboBox24_Enter;
         this.ComboBox24.MouseMove += new MouseEventHandler(ComboBox24_MouseMove);
         this.ComboBox24.PropBag = resources.GetString("ComboBox24.PropBag");

@@ -839,10 +839,9 @@ namespace SmartSelect
                     lnkMoreProjects.Enabled = false;
                     lnkNewProject.Enabled = false;
 
-                    clsObjectClass.objfrmSmartSelectMain.RefreshTree();
-
-                    // To initialise the Line item dataset 
+                    // To initialise the Line item dataset, before the tree: rebuilding it loads the item selected before
                     clsObjectClass.objCommon.InitializeLineItemDataset(0);
+                    clsObjectClass.objfrmSmartSelectMain.RefreshTree();
                     clsObjectClass.objfrmSmartSelectMain.AddNewLineItem();
                 }
                 else

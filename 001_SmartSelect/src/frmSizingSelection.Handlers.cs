@@ -1591,6 +1591,11 @@ namespace SmartSelect
             ShowControlTip(sender);
         }
 
+        private void ComboBox24_TextChanged(object sender, EventArgs e)
+        {
+            ComboBoxTextChanged(24);
+        }
+
         private void ComboBox2_Close(object sender, EventArgs e)
         {
             ComboBoxClose(2);
