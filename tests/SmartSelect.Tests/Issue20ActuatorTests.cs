@@ -59,7 +59,7 @@ namespace SmartSelect.Tests
                     cboTrimType.SelectedValue = iTrimType.Value;
                 foreach (var kv in new Dictionary<string, string> { { "txtAllowableSPL", "85" }, { "txtFlowrate1", "100" }, { "txtInletPressure1", "100" }, { "txtOutletPressure1", "50" }, { "txtTemperature1", "70" } })
                     Type(f, kv.Key, kv.Value);
-                MainWindowFixture.Call(f, "btnCalculate_Click", null, EventArgs.Empty);
+                ConfigurationFixture.Click(f, "btnCalculate");
                 Command("mnuSaveItems").PerformClick();
             }, null, DialogResult.Yes));
             sLineId = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();

@@ -23,7 +23,7 @@ namespace SmartSelect.Tests
         [Fact]
         public void SpecAnalysisPriceAndFactoryNotes_OfPageConfiguredItems_InPdfAndExcel()
         {
-            var lstDialogs = fx.Run(() => MainWindowFixture.Call(MainWindowTests.OpenPreferences(), "btnSave_Click", null, EventArgs.Empty), null, DialogResult.No);
+            var lstDialogs = fx.Run(() => ConfigurationFixture.Click(MainWindowTests.OpenPreferences(), "btnSave"), null, DialogResult.No);
             lstDialogs.AddRange(NewProject("Reports"));
             string sConfigured = null;
             lstDialogs.AddRange(fx.Run(() =>

@@ -61,13 +61,6 @@ namespace SmartSelect.Tests
         protected static string Rows(string sSql, string sConn = null) =>
             string.Join(" / ", ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable(sSql, sConn ?? G.sProjectConnString).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
 
-        /// <summary>A button of a page clicked as the user clicks it, once it is seen enabled.</summary>
-        internal static void Press(object f, string sButton)
-        {
-            Assert.True(Ctl<Control>(f, sButton).Enabled, sButton + " enabled");
-            ConfigurationFixture.Click(f, sButton);
-        }
-
         /// <summary>A new project from the ribbon (the new line item left unsaved): each job starts on its own.</summary>
         protected List<string> NewProject(string sName) => fx.Run(() => Command("cmdNewProject").PerformClick(), Path.Combine(fx.Dir, sName + ".csp"), DialogResult.No);
 
@@ -108,7 +101,7 @@ namespace SmartSelect.Tests
                         Ctl<CheckBox>(f, sCheck).Checked = true;
                     Ctl<RadioButton>(f, bExcel ? "rdbExcel" : "rdbPDF").Checked = true;
                     Combo(f, "cboWatermark").SelectedIndex = iWatermark;
-                    Press(f, "btnGenSpecSheet");
+                    ConfigurationFixture.Click(f, "btnGenSpecSheet");
                     f.Close();
                 }));
                 return true;
@@ -134,7 +127,7 @@ namespace SmartSelect.Tests
                 Combo(f, kv.Key).SelectedValue = kv.Value;
             foreach (var kv in new[] { ("txtAllowableSPL", "85"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70"), ("txtFlowrate1", sFlow) })
                 ConfigurationFixture.Type(f, kv.Item1, kv.Item2);
-            Press(f, "btnCalculate");
+            ConfigurationFixture.Click(f, "btnCalculate");
             Command("mnuSaveItems").PerformClick();
             Command("mnuActuator").PerformClick();
             object a = MainWindowFixture.Obj("objfrmActuator");
@@ -292,7 +285,7 @@ namespace SmartSelect.Tests
             var common = (clsCommon)MainWindowFixture.Obj("objCommon");
             var lstDialogs = NewProject("Checks");
             string sItem = null;
-            lstDialogs.AddRange(fx.Run(() => { sItem = ConfigureValve(104, "100", 102); Press(MainWindowTests.OpenPreferences(), "btnSave"); }, null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => { sItem = ConfigureValve(104, "100", 102); ConfigurationFixture.Click(MainWindowTests.OpenPreferences(), "btnSave"); }, null, DialogResult.No));
             string sPdf = Path.Combine(fx.Dir, "Checks.pdf");
             List<string> lstNone = Generate(sPdf, false, 0, new string[0], "chkSpecSheet");
             common.ExecuteQuery("INSERT INTO Compatibility (CheckId, AppVersion) VALUES (1, '" + common.GetBuildVersion() + "')", G.sAppCtrlConnString);
@@ -333,7 +326,7 @@ namespace SmartSelect.Tests
             var common = (clsCommon)MainWindowFixture.Obj("objCommon");
             // A new project; the user's details saved in the preferences (the cover letter needs the user name).
             var lstDialogs = NewProject("Relief");
-            lstDialogs.AddRange(fx.Run(() => Press(MainWindowTests.OpenPreferences(), "btnSave"), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => ConfigurationFixture.Click(MainWindowTests.OpenPreferences(), "btnSave"), null, DialogResult.No));
             string[] arrGrid = null;
             string sTotal = null, sItem = null;
             lstDialogs.AddRange(fx.Run(() =>
@@ -368,7 +361,7 @@ namespace SmartSelect.Tests
                 f.BeginInvoke((MethodInvoker)(() =>
                 {
                     Combo(f, "cboProposalType").SelectedIndex = Combo(f, "cboProposalType").FindStringExact("Final");
-                    Press(f, "btnGenProposal");
+                    ConfigurationFixture.Click(f, "btnGenProposal");
                     f.Close();
                 }));
                 return true;
@@ -426,7 +419,7 @@ namespace SmartSelect.Tests
             var lstDialogs = fx.Run(() =>
             {
                 clsGlobalVariables.G_sLocalPrivilegesStatus = "";
-                try { Issue21Pages.Press(MainWindowTests.OpenPreferences(), "btnSave"); }
+                try { ConfigurationFixture.Click(MainWindowTests.OpenPreferences(), "btnSave"); }
                 finally { clsGlobalVariables.G_sLocalPrivilegesStatus = sPrivileges; }
             }, null, DialogResult.No);
             lstDialogs.AddRange(fx.Run(() => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(MainWindowFixture.Main, "cmdNewProject").PerformClick(), Path.Combine(fx.Dir, "Node.csp"), DialogResult.No));

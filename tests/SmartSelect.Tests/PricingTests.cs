@@ -128,10 +128,10 @@ namespace SmartSelect.Tests
                     iListed = grd.RowCount;
                     for (int i = 0; i < grd.RowCount; i++)
                         grd[i, 0] = false;
-                    Press(f, "btnProcess");
+                    ConfigurationFixture.Click(f, "btnProcess");
                     bShownUnticked = MainWindowFixture.Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
                     grd[0, 0] = true;
-                    Press(f, "btnProcess");
+                    ConfigurationFixture.Click(f, "btnProcess");
                 }));
                 return true;
             };
@@ -183,7 +183,7 @@ namespace SmartSelect.Tests
                     if (Ctl<Control>(f, "btnOk").Visible && f.Tag == null)
                     {
                         f.Tag = "finished";
-                        f.BeginInvoke((MethodInvoker)(() => Press(f, "btnOk")));
+                        f.BeginInvoke((MethodInvoker)(() => ConfigurationFixture.Click(f, "btnOk")));
                     }
                     return true;
                 };
