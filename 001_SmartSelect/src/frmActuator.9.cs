@@ -52,6 +52,9 @@ namespace SmartSelect
             string valvePacking = string.Empty;
             int iOldValveModelID = 0;
             int iOldValveIDFromLineItem = 0;
+            // A fill asked for during a load (the sizing page's actuator panel, from the leakage
+            // class) leaves the load's flags as it found them.
+            bool bOuterLoad = bIsActDataLoading, bOuterDataLoad = objActuator.bIsDataLoad;
             // sMinAir starts as "0" on each load, so a value from the previous line item does not
             // carry over.
             sMinAir = "0";
@@ -2616,7 +2619,7 @@ namespace SmartSelect
             finally
             {
                 bStopMsgForClassChange = false;
-                objActuator.bIsDataLoad = false;
+                objActuator.bIsDataLoad = bOuterDataLoad;
                 // The finally block runs on every exit, including the many early returns above. So
                 // the actuator details are always saved and dtCopyDtActuator is always
                 // re-snapshotted from the live actuator table, whichever branch returned. A branch
@@ -2776,7 +2779,7 @@ namespace SmartSelect
                 // type and fail-position change is acted on only once.
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsUOMChangedForActuator = false;
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsPressUOMChangedForAct = false;
-                bIsActDataLoading = false;
+                bIsActDataLoading = bOuterLoad;
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_ActOnLoadChangeFirstTime = false;
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_ActTypeFailPostionValueChanged = false;
                 // This resets the guard for the English force conversion above, so that the next
