@@ -71,7 +71,7 @@ namespace SmartSelect
 
                     this.Cursor = Cursors.WaitCursor;
 
-                    clsGlobalVariables.objclsGlobalVariables.G_iCurrentActiveForm = (int)clsGlobalVariables.ActiveForm.LineItem;
+                    clsGlobalVariables.objclsGlobalVariables.G_iCurrentActiveForm = (int)clsGlobalVariables.ActiveForm.SizingSelection;
                     clsGlobalVariables.objclsGlobalVariables.G_iLineItemStatus = 0;
 
                     //Set the Line Item Form Status String value.
