@@ -31,11 +31,9 @@ namespace SmartSelect.Tests
         private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
 
         /// <summary>
-        /// Dialogs that are faults of other pages met on the way (factory notes' Yes/No columns, the
-        /// sizing page's service conditions and lists, the Garverex actuator page, the project-information page).
+        /// Dialogs that are faults of other pages met on the way; none is tolerated now.
         /// </summary>
-        private static readonly string[] arrOthers = { "valid Boolean", "PopServiceConditions", "FindInCombo", "ValidateActuator",
-            "Country value", "LoadChildItemGrid", "cboLogo_TextChanged" };
+        private static readonly string[] arrOthers = { };
 
         private static List<string> Unexpected(List<string> lstDialogs) => lstDialogs.Where(d => !arrOthers.Any(d.Contains)).ToList();
 

@@ -521,7 +521,7 @@ namespace SmartSelect.Classes
         {
             try
             {
-                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 101)//Control Valve
+                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 101 || MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 108)//Control Valve, ball valve
                 {
                     sSelectionTableName = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection;
                     sActuatorTableName = MelvoLin.clsGlobalVariables.objclsGlobalVariables.sActuator;
