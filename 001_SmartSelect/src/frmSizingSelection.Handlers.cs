@@ -68,15 +68,11 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// A quick-size dialog is only hidden, so its values stay for the next quick size.
+        /// The page's tooltip goes with it; a quick-size dialog closes (Mono enables the main
+        /// window again only when the dialog is closed, not hidden).
         /// </summary>
         private void frmSizingSelection_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.UserClosing && Modal)
-            {
-                e.Cancel = true;
-                Hide();
-            }
             supValvetooltip.Hide();
         }
 
