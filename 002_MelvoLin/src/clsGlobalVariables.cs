@@ -498,7 +498,7 @@ namespace MelvoLin
             public string MaxOutletVelocity = "MaxOutletVelocity";
             public string MaxRatedCv = "MaxRatedCv";
             public string MaxRequiredCV = "MaxRequiredCV";
-            public string MaxRequiredKV = "MaxRequiredKV";
+            public string MaxRequiredKV = "MaxKv";
             public string MaxSoundLVL = "MaxSoundLVL";
             public string MaxSpecificHeat = "MaxSpecificHeat";
             public string MaxTravel = "MaxTravel";
@@ -525,7 +525,7 @@ namespace MelvoLin
             public string MinOutletVelocity = "MinOutletVelocity";
             public string MinRatedCv = "MinRatedCv";
             public string MinRequiredCV = "MinRequiredCV";
-            public string MinRequiredKV = "MinRequiredKV";
+            public string MinRequiredKV = "MinKv";
             public string MinSoundLVL = "MinSoundLVL";
             public string MinSpecificHeat = "MinSpecificHeat";
             public string MinTemp = "MinTemp";
@@ -553,7 +553,7 @@ namespace MelvoLin
             public string NormOutletVelocity = "NormOutletVelocity";
             public string NormRatedCv = "NormRatedCv";
             public string NormRequiredCV = "NormRequiredCV";
-            public string NormRequiredKV = "NormRequiredKV";
+            public string NormRequiredKV = "NormKv";
             public string NormSoundLVL = "NormSoundLVL";
             public string NormSpecificHeat = "NormSpecificHeat";
             public string NormTravel = "NormTravel";
@@ -583,7 +583,7 @@ namespace MelvoLin
             public string OtherOutletVelocity = "OtherOutletVelocity";
             public string OtherRatedCv = "OtherRatedCv";
             public string OtherRequiredCV = "OtherRequiredCV";
-            public string OtherRequiredKV = "OtherRequiredKV";
+            public string OtherRequiredKV = "OtherKv";
             public string OtherSoundLVL = "OtherSoundLVL";
             public string OtherSpecificHeat = "OtherSpecificHeat";
             public string OtherTravel = "OtherTravel";
@@ -677,7 +677,7 @@ namespace MelvoLin
             public string ShutOffOutletVelocity = "ShutOffOutletVelocity";
             public string ShutOffRatedCv = "ShutOffRatedCv";
             public string ShutOffRequiredCV = "ShutOffRequiredCV";
-            public string ShutOffRequiredKV = "ShutOffRequiredKV";
+            public string ShutOffRequiredKV = "ShutOffKv";
             public string ShutOffSoundLVL = "ShutOffSoundLVL";
             public string ShutOffSpecificHeat = "ShutOffSpecificHeat";
             public string ShutOffTravel = "ShutOffTravel";
