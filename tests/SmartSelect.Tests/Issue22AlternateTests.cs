@@ -46,7 +46,7 @@ namespace SmartSelect.Tests
                 Button btn = MainWindowFixture.Field<Button>(frm, "btnCalculate");
                 Assert.True(btn.Enabled);
                 btn.PerformClick();
-                sCv = MainWindowFixture.Field<Control>(frm, "cboCalculationType").Text + " " + Convert.ToString(MainWindowFixture.Field<DataGridView>(frm, "grdSizing").Rows[0].Cells[0].Value);
+                sCv = MainWindowFixture.Field<Control>(frm, "cboCalculationType").Text + " " + Grid(0);
                 Command("mnuSaveItems").PerformClick();
             }, null, DialogResult.No));
             lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iParent), null, DialogResult.No));
