@@ -68,11 +68,15 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// The page's tooltip goes with it; a quick-size dialog closes (Mono enables the main
-        /// window again only when the dialog is closed, not hidden).
+        /// A quick-size dialog is only hidden, so its values stay for the next quick size.
         /// </summary>
         private void frmSizingSelection_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason == CloseReason.UserClosing && Modal)
+            {
+                e.Cancel = true;
+                Hide();
+            }
             supValvetooltip.Hide();
         }
 

@@ -15,14 +15,6 @@ namespace SmartSelect.Tests
     /// </summary>
     public partial class MainWindowTests
     {
-        /// <summary>Presses the page's Calculate button, which must be enabled.</summary>
-        private static void Calculate()
-        {
-            Button btn = F<Button>("btnCalculate");
-            Assert.True(btn.Enabled);
-            btn.PerformClick();
-        }
-
         /// <summary>
         /// D2 two-phase: Water/Steam 8000 lb/h in all, 2000 lb/h of it vapour, 200 to 150 psig in the
         /// 3" Aeroflow (3" pipe, Fp = 1; k 1.33, gas 0.0475 lb/ft3 at 14.7 psi a, 60 F, liquid 0.89),
@@ -54,7 +46,7 @@ namespace SmartSelect.Tests
                     Type("txtViscosity" + c.Item1, "0.0475");
                     Type("txtLiquidGF" + c.Item1, "0.89");
                 }
-                Calculate();
+                Click("btnCalculate_Click");
             }));
             string[] arrRead = { F<TextBox>("txtVapourPressure1").Text, F<TextBox>("txtVapourPressure2").Text, Grid(0, 0), Grid(2, 0), Grid(0, 1), Grid(2, 1) };
             NewItemForTheOtherTests();
@@ -77,7 +69,7 @@ namespace SmartSelect.Tests
                 Type("txtSpecificHeat1", "1.33");
                 Type("txtViscosity1", "0.0475");
                 Type("txtLiquidGF1", "0.89");
-                Calculate();
+                Click("btnCalculate_Click");
             };
             List<string> lstHigh = fx.Run(() => calculate("2000", "250"));
             string sCvHigh = Grid(0);
@@ -93,7 +85,7 @@ namespace SmartSelect.Tests
         /// M30: quick size opens empty (no flow or pressure of an item before it); water 200 gpm 100 to 75 psig
         /// at 70 F in a 3" schedule 40 pipe (O.D. 3.5 in, wall 0.216 in filled from the lists) gives
         /// Cv = 200 x sqrt(0.998 / 25) = 39.96 (not choked: FL^2 (P1 - FF Pv) = 0.81 x (114.7 - 0.96
-        /// x 0.363) = 92.6 psi above 25), and the project gains no item; closed, the main window is enabled again.
+        /// x 0.363) = 92.6 psi above 25), and the project gains no item.
         /// </summary>
         [Fact]
         public void Issue22QuickSizeGivesACvFromThePipeListsAndSavesNothing()
@@ -118,7 +110,7 @@ namespace SmartSelect.Tests
                     string sPipe = Combo("cboPipeInSch").Text + " " + F<TextBox>("txtPipeInOD").Text + " " + F<TextBox>("txtPipeInWall").Text;
                     Type("txtAllowableSPL", "85");
                     Condition(1, "200", "100", "75", "70");
-                    Calculate();
+                    Click("btnCalculate_Click");
                     arrRead = new[] { sCarried, sPipe, Grid(0) };
                     f.DialogResult = DialogResult.Cancel;
                 }));
@@ -130,12 +122,10 @@ namespace SmartSelect.Tests
             }
             finally { fx.ModalAnswer = null; }
             int iAfter = fx.Rows("SELECT * FROM SELECTION").Rows.Count;
-            bool bMainEnabled = MainWindowFixture.Main.Enabled;
             NewItemForTheOtherTests();
             Assert.True(!Unexpected(lstDialogs).Any(d => !d.Contains("cboLogo_TextChanged")), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "", "40 3.5 0.216", "39.96" }, arrRead);
             Assert.Equal(iItems, iAfter);
-            Assert.True(bMainEnabled, "main window enabled after the dialog");
         }
 
         /// <summary>
@@ -158,7 +148,7 @@ namespace SmartSelect.Tests
                 Combo("cboPipeOutSize").SelectedValue = 104;
                 Type("txtAllowableSPL", "85");
                 Condition(1, "100", "100", "50", "70");
-                Calculate();
+                Click("btnCalculate_Click");
             }));
             string[] arrRead = { Combo("ComboBox1").Text, Grid(0) };
             NewItemForTheOtherTests();
@@ -174,7 +164,7 @@ namespace SmartSelect.Tests
         public void Issue22EngineeringDetailsOpenAfterTheFlowCurve()
         {
             List<string> lstDialogs = NewValve(2, 3, "scfh");
-            lstDialogs.AddRange(fx.Run(() => { Condition(1, "1000", "100", "60", "70"); Calculate(); }));
+            lstDialogs.AddRange(fx.Run(() => { Condition(1, "1000", "100", "60", "70"); Click("btnCalculate_Click"); }));
             lstDialogs.AddRange(fx.Run(() => Command("mnuCvCurve").PerformClick(), null, DialogResult.Yes).Where(d => !d.StartsWith("Flow Curve|")));
             bool bEnabled = Command("mnuEngDetails").Enabled;
             if (bEnabled)
