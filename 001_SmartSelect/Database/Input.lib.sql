@@ -2030,7 +2030,7 @@ CREATE TABLE "RatedCv_L" (
 
 CREATE TABLE "RatedCv_Ref" (
   "KVS" REAL,
-  "RatedCV" REAL,
+  "RatedCV" TEXT,
   "RatedCVID" INTEGER,
   "RCV" REAL,
   "RatedCVPrintDesc" TEXT,
@@ -2049,7 +2049,8 @@ INSERT INTO "RatedCv_Ref" ("RatedCVID", "RatedCV", "KVS", "RCV", "RatedCVPrintDe
   (1050, 195, 168.7, 195, '195', 1, 50),
   (1051, 117, 101.2, 117, '117', 1, 51),
   (1060, 400, 346, 400, '400', 1, 60),
-  (1061, 240, 207.6, 240, '240', 1, 61);
+  (1061, 240, 207.6, 240, '240', 1, 61),
+  (999, 'Other', NULL, NULL, 'Other', 1, 999);
 
 CREATE TABLE "RatingStd_Ref" (
   "languageid" INTEGER,
@@ -3826,6 +3827,9 @@ INSERT INTO "RatedCv_L" ("ID", "RatedCVID", "ValveModelID", "ValveSizeID", "Trim
   (11, 1060, 106, 101, 104, '3', '100', 'A1', 4.8, 1, 8),
   (12, 1061, 106, 102, 104, '3', '60', 'A2', 3.718, 1, 4.8)) AS r
   WHERE m.ProductTypeId = 101;
+-- a custom trim (rated Cv "Other", its Cv typed on the sizing page) for the QUAMEVAN 3100 (frmGraph's custom curve)
+INSERT INTO "RatedCv_L" ("ID", "RatedCVID", "ValveModelID", "ValveSizeID", "TrimSizeID", "StrokeID", "CV_Perc", "CVType", "ValveTypeID", "RatingID", "RatingStdID", "TrimTypeID", "TrimCharID", "CageTypeID", "FlowDirectID", "TrimFormID", "TravelID", "SortBy")
+  VALUES (999, 999, 25, -1, -1, -1, 'Other', 'L', -1, -1, -1, -1, -1, -1, -1, -1, -1, 0);
 
 INSERT INTO "Travel_L" ("TravelID", "ValveModelID", "ValveSizeID", "TravelIn", "TravelMM")
   SELECT t.column1, m.ValveModelID, t.column2, t.column3, t.column4 FROM ValveModel_Ref m,

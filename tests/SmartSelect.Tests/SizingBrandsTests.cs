@@ -21,7 +21,7 @@ namespace SmartSelect.Tests
         /// water 100 gpm 100 to 50 psig at 70 F in 3" pipes, a 3" valve, calculated with the enabled Calculate button and
         /// saved from the ribbon. Returns the dialogs met; sShown gets the Cv and, per list, the choice and the entries.
         /// </summary>
-        private List<string> Size(string sBrand, string sModel, out string sLineId, out string sShown)
+        internal List<string> Size(string sBrand, string sModel, out string sLineId, out string sShown, Action<object> choose = null)
         {
             string s = null;
             var lstDialogs = fx.Run(() => Issue20ActuatorTests.Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
@@ -40,7 +40,8 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Click(f, "btnCalculate");
                 var combos = Enumerable.Range(2, 22).Select(n => Issue20ActuatorTests.Combo(f, "ComboBox" + n)).ToList();
                 s = Convert.ToString(MainWindowFixture.Field<DataGridView>(f, "grdSizing").Rows[0].Cells[0].Value) + " | " + string.Join(" | ",
-                    Lists.Select(v => combos.First(c => c.ValueMember == v)).Select(c => c.Text + ": " + string.Join(", ", Issue20ActuatorTests.Texts(c))));
+                    Lists.Select(v => combos.FirstOrDefault(c => c.ValueMember == v)).Where(c => c != null).Select(c => c.Text + ": " + string.Join(", ", Issue20ActuatorTests.Texts(c))));
+                choose?.Invoke(f);
                 Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
             }, null, DialogResult.Yes));
             sLineId = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
@@ -69,7 +70,7 @@ namespace SmartSelect.Tests
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal("14.13 | 150: 150, 300, 600, 900, 1500, 2500 | Carbon Steel A216 WCB: Carbon Steel A216 WCB, Stainless Steel A351 CF8M | 60%: 60%, 100%"
                 + " | 66 [57.1]: 66 [57.1], 110 [95.2] | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sDSeriesShown);
-            Assert.Equal("14.13 | 150: 150, 300, 600, 900, 1500, 2500 | :  | 60%: 60%, 100% | 110: 110, 66 | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sQuamevanShown);
+            Assert.Equal("14.13 | 150: 150, 300, 600, 900, 1500, 2500 | :  | 60%: 60%, 100% | 110: 110, 66, Other | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sQuamevanShown);
             Assert.Equal("3 9 101 101 102 102 14.1276", Saved(sDSeries));
             Assert.Equal("6 25 101  102 102 14.1276", Saved(sQuamevan));
         }
