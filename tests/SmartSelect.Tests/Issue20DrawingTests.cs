@@ -83,21 +83,9 @@ namespace SmartSelect.Tests
         public void DrawingOfAnotherModelChosenThroughTheListsIsShown()
         {
             string sShown = null;
-            var lstDialogs = fx.Run(() => Issue20ActuatorTests.Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            var lstDialogs = new SizingBrandsTests(fx).Size("Vellatra Controls", "KAMX", out _, out _);
             lstDialogs.AddRange(fx.Run(() =>
             {
-                object f = MainWindowFixture.Obj("objfrmSizingSelection");
-                foreach (var (sList, sText) in new[] { ("cboBrand", "Vellatra Controls"), ("ComboBox1", "KAMX"), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
-                    ("cboFlowRateUnit", "gpm"), ("cboPipeInSize", "3"), ("cboPipeOutSize", "3"), ("ComboBox3", "3") })
-                {
-                    var c = Issue20ActuatorTests.Combo(f, sList);
-                    c.SelectedIndex = Issue20ActuatorTests.Texts(c).IndexOf(sText);
-                }
-                foreach (var (sBox, sText) in new[] { ("txtAllowableSPL", "85"), ("txtFlowrate1", "100"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
-                    Issue20ActuatorTests.Type(f, sBox, sText);
-                Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
-                ConfigurationFixture.Click(f, "btnCalculate");
-                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
                 Assert.True(Issue20ActuatorTests.Command("mnuDrawing").Enabled);
                 Issue20ActuatorTests.Command("mnuDrawing").PerformClick();
                 object d = MainWindowFixture.Obj("objfrmDrawing");
