@@ -46,7 +46,7 @@ namespace SmartSelect.Tests
                     Type("txtViscosity" + c.Item1, "0.0475");
                     Type("txtLiquidGF" + c.Item1, "0.89");
                 }
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             }));
             string[] arrRead = { F<TextBox>("txtVapourPressure1").Text, F<TextBox>("txtVapourPressure2").Text, Grid(0, 0), Grid(2, 0), Grid(0, 1), Grid(2, 1) };
             NewItemForTheOtherTests();
@@ -69,7 +69,7 @@ namespace SmartSelect.Tests
                 Type("txtSpecificHeat1", "1.33");
                 Type("txtViscosity1", "0.0475");
                 Type("txtLiquidGF1", "0.89");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             };
             List<string> lstHigh = fx.Run(() => calculate("2000", "250"));
             string sCvHigh = Grid(0);
@@ -110,7 +110,7 @@ namespace SmartSelect.Tests
                     string sPipe = Combo("cboPipeInSch").Text + " " + F<TextBox>("txtPipeInOD").Text + " " + F<TextBox>("txtPipeInWall").Text;
                     Type("txtAllowableSPL", "85");
                     Condition(1, "200", "100", "75", "70");
-                    Click("btnCalculate_Click");
+                    Click("btnCalculate");
                     arrRead = new[] { sCarried, sPipe, Grid(0) };
                     f.DialogResult = DialogResult.Cancel;
                 }));
@@ -139,7 +139,7 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
             lstDialogs.AddRange(fx.Run(() =>
             {
-                Click("cboSizeUOM_Close");
+                Call("cboSizeUOM_Close", null, EventArgs.Empty);
                 Combo("cboBrand").SelectedValue = 1;
                 Combo("cboFluidType").SelectedValue = 5;
                 Combo("cboFluidName").SelectedValue = 38;
@@ -148,7 +148,7 @@ namespace SmartSelect.Tests
                 Combo("cboPipeOutSize").SelectedValue = 104;
                 Type("txtAllowableSPL", "85");
                 Condition(1, "100", "100", "50", "70");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             }));
             string[] arrRead = { Combo("ComboBox1").Text, Grid(0) };
             NewItemForTheOtherTests();
@@ -164,7 +164,7 @@ namespace SmartSelect.Tests
         public void Issue22EngineeringDetailsOpenAfterTheFlowCurve()
         {
             List<string> lstDialogs = NewValve(2, 3, "scfh");
-            lstDialogs.AddRange(fx.Run(() => { Condition(1, "1000", "100", "60", "70"); Click("btnCalculate_Click"); }));
+            lstDialogs.AddRange(fx.Run(() => { Condition(1, "1000", "100", "60", "70"); Click("btnCalculate"); }));
             lstDialogs.AddRange(fx.Run(() => Command("mnuCvCurve").PerformClick(), null, DialogResult.Yes).Where(d => !d.StartsWith("Flow Curve|")));
             bool bEnabled = Command("mnuEngDetails").Enabled;
             if (bEnabled)

@@ -20,14 +20,8 @@ namespace SmartSelect.Tests
         private static T F<T>(string s) => MainWindowFixture.Field<T>(Sizing, s);
         private static C1Combo Combo(string s) => F<C1Combo>(s);
         private static object Call(string sMethod, params object[] args) => MainWindowFixture.Call(Sizing, sMethod, args);
-        /// <summary>Clicks the page's button of a "btnX_Click" handler as a user does (enabled, shown); calls another handler of the page.</summary>
-        private static void Click(string sHandler)
-        {
-            if (sHandler.StartsWith("btn"))
-                ConfigurationFixture.Click(Sizing, sHandler.Replace("_Click", ""));
-            else
-                Call(sHandler, null, EventArgs.Empty);
-        }
+        /// <summary>Clicks a button of the page as a user does (enabled, shown).</summary>
+        private static void Click(string sButton) => ConfigurationFixture.Click(Sizing, sButton);
 
         /// <summary>Types a value into a box of the page and leaves it.</summary>
         private static void Type(string sBox, string sText)
@@ -50,7 +44,7 @@ namespace SmartSelect.Tests
             List<string> lst = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
             lst.AddRange(fx.Run(() =>
             {
-                Click("cboSizeUOM_Close");
+                Call("cboSizeUOM_Close", null, EventArgs.Empty);
                 Combo("cboBrand").SelectedValue = 1;
                 Combo("ComboBox1").SelectedValue = 1;
                 Combo("cboFluidType").SelectedValue = iFluidType;
@@ -108,7 +102,7 @@ namespace SmartSelect.Tests
                 arrLabels = lstShown.Select(n => F<Control>("label" + n).Text).ToArray();
                 arrEmpty = lstShown.Where(n => Combo("ComboBox" + n).SelectedIndex < 0).Select(n => "ComboBox" + n).ToArray();
                 Condition(1, "100", "100", "50", "70");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             }));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(20, arrLabels.Length);
@@ -135,7 +129,7 @@ namespace SmartSelect.Tests
             {
                 F<TextBox>("txtTag").Text = "FV-611";
                 Condition(1, "100", "100", "50", "70");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
                 Command("mnuSaveItems").PerformClick();
             }, null, DialogResult.Yes));
             var dt = fx.Rows("SELECT FLUID_TYPE, FluidName, ProductBrand, ValveModel, ValveSize FROM SELECTION WHERE Tag = 'FV-611'");
@@ -167,7 +161,7 @@ namespace SmartSelect.Tests
             {
                 Condition(1, "1000", "100", "60", "70");
                 arrBoxes = new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtSpecificHeat1").Text };
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             }));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
@@ -186,13 +180,13 @@ namespace SmartSelect.Tests
             List<string> lstHigh = fx.Run(() =>
             {
                 Condition(1, "100", "50", "60", "70");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             });
             string sCvHigh = Grid(0);
             List<string> lstNoFlow = fx.Run(() =>
             {
                 Condition(1, "", "100", "50", "70");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             });
             Assert.Contains(lstHigh, d => d.Contains("The outlet pressure must be less than the inlet pressure"));
             Assert.Contains(lstNoFlow, d => d.Contains("Please enter the service conditions"));
@@ -212,7 +206,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Condition(1, "100", "150", "10", "200");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             }));
             string sCondition = Grid(6);
             List<string> lstWarnings = fx.Run(() =>
@@ -247,7 +241,7 @@ namespace SmartSelect.Tests
                 foreach (var kv in new[] { ("FlowDirect", 102), ("TrimType", 104), ("TrimSize", 101) })
                     Combo("ComboBox" + (Convert.ToInt32(MelvoLin.clsAttributeInfo.dsRef.Tables[0].Rows.Cast<System.Data.DataRow>().First(r => string.Equals(r["AttributeColName"].ToString(), kv.Item1, StringComparison.OrdinalIgnoreCase))["Sequence"]) + 1)).SelectedValue = kv.Item2;
                 Condition(1, "100", "150", "10", "200");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             }));
             string[] arrRead = { Grid(6), Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["Warnings"]) };
             List<string> lstStatus = fx.Run(() => ConfigurationFixture.Click(MainWindowFixture.Main, "cmdLineStatus"));
@@ -265,7 +259,7 @@ namespace SmartSelect.Tests
         public void SizingFlowCurveOfTheChosenValve()
         {
             NewValve(5, 38, "gpm");
-            fx.Run(() => { Condition(1, "100", "100", "50", "70"); Click("btnCalculate_Click"); });
+            fx.Run(() => { Condition(1, "100", "100", "50", "70"); Click("btnCalculate"); });
             List<string> lstCurve = Unexpected(fx.Run(() => Command("mnuCvCurve").PerformClick(), null, DialogResult.Yes)).ToList();
             NewItemForTheOtherTests();
             Assert.True(lstCurve.Count == 1 && lstCurve[0].StartsWith("Flow Curve|"), string.Join(" / ", lstCurve));

@@ -49,7 +49,7 @@ namespace SmartSelect.Tests
                 Type("txtSpecificHeat1", "1.33");
                 Type("txtViscosity1", "0.0475");
                 Type("txtLiquidGF1", "0.917");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             }));
             string[] arrGrid = { Grid(0), Grid(1), Grid(2), Grid(4) };
             NewItemForTheOtherTests();
@@ -70,7 +70,7 @@ namespace SmartSelect.Tests
             {
                 Type("txtTotalFlowrate1", "10000");
                 Condition(1, "5000", "150", "100", "300");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             });
             string sCvMissing = Grid(0);
             List<string> lstAbove = fx.Run(() =>
@@ -79,7 +79,7 @@ namespace SmartSelect.Tests
                 Type("txtViscosity1", "0.0475");
                 Type("txtLiquidGF1", "0.917");
                 Type("txtFlowrate1", "12000");
-                Click("btnCalculate_Click");
+                Click("btnCalculate");
             });
             string sCvAbove = Grid(0);
             NewItemForTheOtherTests();
