@@ -63,7 +63,7 @@ namespace SmartSelect.Tests
                 f = Obj("objfrmSizingSelection");
                 if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0]["ValveModel"]) != "1")
                     SizedItemWithChosenValve(f);
-                Main.mnuSaveItems_Click(null, null);
+                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
             }).Where(s => !s.Contains("frmItemFactoryNotes")).ToList();
             dialogs.AddRange(OutputFixture.Drive(() => ConfigurationFixture.Click(f, "btnLeakage"), onModal: m => m is frmLeakageCalculator && !bDriven
                 ? OutputFixture.Later(m, () =>
@@ -96,21 +96,19 @@ namespace SmartSelect.Tests
         /// <summary>
         /// M28: the main window's Orifice command on the saved, sized item opens the orifice page;
         /// its Size Orifice Plate runs QuaroDor's orifice sizing (Excel, a host program, is found
-        /// through its App Paths entry, pointing here at its stand-in) and keeps the plate.
+        /// through the App Paths entry the build registers for its stand-in) and keeps the plate.
         /// </summary>
         [Fact]
         public void OrificePlateIsSizedAndSaved()
         {
-            using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\App Paths\excel.exe"))
-                key.SetValue("", typeof(Microsoft.Office.Interop.Excel.Application).Assembly.Location);
             object frmOrifice = null;
             var dialogs = UiRunner.Run(() =>
             {
                 object f = Obj("objfrmSizingSelection");
                 if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0]["ValveModel"]) != "1")
                     SizedItemWithChosenValve(f);
-                Main.mnuSaveItems_Click(null, null);
-                Call(Main, "mnuOrifice_Click", null, null);
+                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
+                Issue20ActuatorTests.Command("mnuOrifice").PerformClick();
                 frmOrifice = Obj("objfrmOrifice");
                 if (frmOrifice != null)
                     ConfigurationFixture.Click(frmOrifice, "btnSizeOrifice");

@@ -13,14 +13,14 @@ namespace SmartSelect.Tests
         public static string Bin => AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
 
         /// <summary>
-        /// App.ctrl and the price book beside the exe, the default library in its folder (a fresh
-        /// copy when asked, as on a first start), as frmSplashScreen copies them.
+        /// App.ctrl and the price book beside the exe, the default library in its folder (fresh
+        /// copies when asked, as on a first start), as frmSplashScreen copies them.
         /// </summary>
         public static void CopyLocalFiles(bool bFreshDefaults)
         {
             foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
-                if (!File.Exists(Path.Combine(Bin, sFile)))
-                    File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile));
+                if (bFreshDefaults || !File.Exists(Path.Combine(Bin, sFile)))
+                    File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile), true);
             // The project-information page shows its logo, the drawing pages their pictures and fire sizing its tanks
             // from beside the exe (here the test host's, which outlives this build: copied anew each time).
             foreach (string sFolder in new[] { "SpecSheet_Images", "Drawings", "Images" })
