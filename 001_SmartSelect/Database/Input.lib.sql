@@ -3769,15 +3769,17 @@ INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SE
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 101, r."MatlConstnID" FROM "MatlConstn_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
 -- model 1 (Aeroflow) has inlet and outlet connection sizes and types in place of the end connection (its sizing
--- check, drawing and spec sheet read those); the sizing page has 23 lists (the 23rd takes no choice), so the
--- materials, chosen on the materials page, go last
+-- check, drawing and spec sheet read those), the sizes those of its valve size (attribute 6); the sizing page has 23
+-- lists (the 23rd takes no choice), so the materials, chosen on the materials page, go last
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID")
   SELECT 1, c.column1, c.column2, c.column2, c.column3, -1, 1
   FROM (VALUES (3, 1, 0), (6, 2, 0), (46, 3, 0), (2, 4, 0), (24, 5, 0), (26, 6, 0), (25, 7, 0), (27, 8, 0), (5, 9, 0), (7, 10, 0), (8, 11, 0), (9, 12, 0), (10, 13, 0), (11, 14, 0), (12, 15, 0), (14, 16, 0), (16, 17, 0), (15, 18, 0), (13, 19, 0), (17, 20, 0), (45, 21, -1), (19, 22, -1), (20, 23, -1), (21, 24, -1), (22, 25, -1)) AS c;
 UPDATE "Dependency" SET "attributeid" = 26 WHERE "valvemodelid" = 1 AND "attributeid" = 4;
-INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT 1, column1, -1 FROM (VALUES (24), (25), (27));
-INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 24, "InletConnectionSizeID" FROM "InletConnectionSize_Ref";
-INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 25, "OutletConnectionSizeID" FROM "OutletConnectionSize_Ref";
+INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT 1, column1, column2 FROM (VALUES (24, 6), (25, 6), (27, -1));
+CREATE TABLE "InletConnectionSize_L" ("InletConnectionSizeID" INTEGER, "ValveSizeID" INTEGER, "ValveModelID" INTEGER);
+INSERT INTO "InletConnectionSize_L" SELECT "ValveSizeID", "ValveSizeID", 1 FROM "ValveSize_Ref";
+CREATE TABLE "OutletConnectionSize_L" ("OutletConnectionSizeID" INTEGER, "ValveSizeID" INTEGER, "ValveModelID" INTEGER);
+INSERT INTO "OutletConnectionSize_L" SELECT "ValveSizeID", "ValveSizeID", 1 FROM "ValveSize_Ref";
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 26, "InletConnectionTypeID" FROM "InletConnectionType_Ref";
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT 1, 27, "OutletConnectionTypeID" FROM "OutletConnectionType_Ref";
 

@@ -15,8 +15,9 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// An Aeroflow sized through the sizing page's lists (3", trim 104, Issue20ActuatorTests), then, back on the
-        /// sizing page from the ribbon, its inlet and outlet connection sizes and types chosen in their lists (Input.lib:
-        /// 104 is 3", 101 RF flanged, 103 butt weld) and saved, its actuator chosen through the actuator page's lists.
+        /// sizing page from the ribbon, its inlet and outlet connection types chosen in their lists (Input.lib: 101 RF
+        /// flanged, 103 butt weld; the connection sizes are left as the valve size gave them) and saved, its actuator
+        /// chosen through the actuator page's lists.
         /// Returns the lists' labels and entries, the dialogs met and, from the ribbon's Drawing (checked enabled), the
         /// drawing's file name, its dimensions and the ends it shows.
         /// </summary>
@@ -32,8 +33,7 @@ namespace SmartSelect.Tests
                 object f = MainWindowFixture.Obj("objfrmSizingSelection");
                 var combos = Enumerable.Range(6, 4).Select(n => Issue20ActuatorTests.Combo(f, "ComboBox" + n)).ToArray();
                 lstOffered = combos.Select(c => MainWindowFixture.Field<Control>(f, "label" + c.Name.Substring(8)).Text + ": " + string.Join(", ", Issue20ActuatorTests.Texts(c))).ToList();
-                foreach (var (c, v) in combos.Zip(new[] { 104, iInletType, 104, iOutletType }, (c, v) => (c, v)))
-                    c.SelectedValue = v;
+                (combos[1].SelectedValue, combos[3].SelectedValue) = (iInletType, iOutletType);
                 Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
                 ConfigurationFixture.Click(f, "btnCalculate");
                 Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
@@ -55,7 +55,8 @@ namespace SmartSelect.Tests
         /// <summary>
         /// M48 on the user's path: the Aeroflow's drawing (AeroflowGlobe, DwgFileSelection: globe body, spring-diaphragm
         /// actuator, butt-weld outlet) with its 3" class 150 dimensions (A 11.75 in face to face, C 24.25 in high) and
-        /// the ends chosen, and no box on the way. Then its check (getDrawingFileNameAeroFlow), on a second item: ends
+        /// the ends chosen, 3" as the valve (the connection-size lists offer the valve's size, Dependency on attribute 6;
+        /// they had offered every size and kept the first, so a 3" valve was drawn with 1" ends), and no box on the way. Then its check (getDrawingFileNameAeroFlow), on a second item: ends
         /// of two types get no drawing, and the page says so.
         /// </summary>
         [Fact]
@@ -63,8 +64,8 @@ namespace SmartSelect.Tests
         {
             List<string> lstDialogs = ChooseEndsAndShowDrawing(103, 103, out List<string> lstLists, out string sShown);
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-            Assert.Equal(new[] { "Inlet Connection Size: 1, 1.5, 2, 3, 4, 6", "Inlet Connection Type: RF Flanged, Butt Weld",
-                "Outlet Connection Size: 1, 1.5, 2, 3, 4, 6", "Outlet Connection Type: RF Flanged, Butt Weld" }, lstLists);
+            Assert.Equal(new[] { "Inlet Connection Size: 3", "Inlet Connection Type: RF Flanged, Butt Weld",
+                "Outlet Connection Size: 3", "Outlet Connection Type: RF Flanged, Butt Weld" }, lstLists);
             Assert.Equal("AeroflowGlobe | A 11.75\r\n[298] | C 24.25\r\n[616] | 3 Butt Weld | 3 Butt Weld", sShown);
 
             lstDialogs = ChooseEndsAndShowDrawing(101, 103, out _, out sShown);
