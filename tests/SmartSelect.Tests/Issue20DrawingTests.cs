@@ -13,20 +13,29 @@ namespace SmartSelect.Tests
         private readonly MainWindowFixture fx;
         public Issue20DrawingTests(MainWindowFixture fx) { this.fx = fx; }
 
+        /// <summary>What the drawing shows: its file name, its dimensions, the ends, body material and actuator.</summary>
+        private static string Shown()
+        {
+            object d = MainWindowFixture.Obj("objfrmDrawing");
+            return string.Join(" | ", new[] { MainWindowFixture.Field<string>(d, "sSrcImgName") }
+                .Concat(MainWindowFixture.Field<DataTable>(d, "dTblDimensions")?.Rows.Cast<DataRow>().Select(r => r["Dimesion"] + " " + r["Value1"]) ?? new string[0])
+                .Concat(new[] { "lblInletEndConn", "lblOutEndConn", "lblBodyMatl", "lblActuator" }.Select(l => MainWindowFixture.Field<Label>(d, l).Text)));
+        }
+
         /// <summary>
-        /// An Aeroflow sized through the sizing page's lists (3", trim 104, Issue20ActuatorTests), then, back on the
-        /// sizing page from the ribbon, its inlet and outlet connection types chosen in their lists (Input.lib: 101 RF
-        /// flanged, 103 butt weld; the connection sizes are left as the valve size gave them) and saved, its actuator
-        /// chosen through the actuator page's lists.
-        /// Returns the lists' labels and entries, the dialogs met and, from the ribbon's Drawing (checked enabled), the
-        /// drawing's file name, its dimensions and the ends it shows.
+        /// An Aeroflow sized through the sizing page's lists (3", trim 105, not the page's default, Issue20ActuatorTests),
+        /// then, back on the sizing page from the ribbon, its inlet and outlet connection types chosen in their lists
+        /// (Input.lib: 101 RF flanged, 103 butt weld; the connection sizes are left as the valve size gave them) and saved,
+        /// its actuator chosen through the actuator page's lists (20 in), its plug material on the materials page (17-4
+        /// PH, 102; the page also takes the body material, the one it offers). Returns the lists' labels and entries,
+        /// the dialogs met and, from the ribbon's Drawing (checked enabled), what the drawing shows.
         /// </summary>
-        private List<string> ChooseEndsAndShowDrawing(int iInletType, int iOutletType, out List<string> lstLists, out string sShown)
+        private List<string> ChooseEndsAndShowDrawing(int iInletType, int iOutletType, out List<string> lstLists, out string sShown, out string sLineId)
         {
             var lstDialogs = new List<string>();
             List<string> lstOffered = null;
             string s = null;
-            Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, null, out _);
+            Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, 105, out sLineId);
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Issue20ActuatorTests.Command("mnuSizingSelect").PerformClick();
@@ -41,12 +50,12 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(Issue20ActuatorTests.ChooseActuator(fx, 33, out _, out _));
             lstDialogs.AddRange(fx.Run(() =>
             {
+                Issue20ActuatorTests.Command("mnuMaterial").PerformClick();
+                Issue20ActuatorTests.Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial").SelectedValue = 102;
+                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
                 Assert.True(Issue20ActuatorTests.Command("mnuDrawing").Enabled);
                 Issue20ActuatorTests.Command("mnuDrawing").PerformClick();
-                object d = MainWindowFixture.Obj("objfrmDrawing");
-                s = string.Join(" | ", new[] { MainWindowFixture.Field<string>(d, "sSrcImgName") }
-                    .Concat(MainWindowFixture.Field<DataTable>(d, "dTblDimensions")?.Rows.Cast<DataRow>().Select(r => r["Dimesion"] + " " + r["Value1"]) ?? new string[0])
-                    .Concat(new[] { "lblInletEndConn", "lblOutEndConn" }.Select(l => MainWindowFixture.Field<Label>(d, l).Text)));
+                s = Shown();
             }, null, DialogResult.OK));
             (lstLists, sShown) = (lstOffered, s);
             return lstDialogs;
@@ -54,21 +63,27 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// M48 on the user's path: the Aeroflow's drawing (AeroflowGlobe, DwgFileSelection: globe body, spring-diaphragm
-        /// actuator, butt-weld outlet) with its 3" class 150 dimensions (A 11.75 in face to face, C 24.25 in high) and
-        /// the ends chosen, 3" as the valve (the connection-size lists offer the valve's size, Dependency on attribute 6;
-        /// they had offered every size and kept the first, so a 3" valve was drawn with 1" ends), and no box on the way. Then its check (getDrawingFileNameAeroFlow), on a second item: ends
-        /// of two types get no drawing, and the page says so.
+        /// actuator, butt-weld outlet) with its 3" class 150 dimensions (A 11.75 in face to face, C 24.25 in high), the
+        /// ends chosen, 3" as the valve (the connection-size lists offer the valve's size, Dependency on attribute 6;
+        /// they had offered every size and kept the first, so a 3" valve was drawn with 1" ends), its body material and
+        /// actuator (model and type), and no box on the way; the project opened again from the start page, the item
+        /// chosen in the tree, the drawing shows the same. Then its check (getDrawingFileNameAeroFlow), on a second item:
+        /// ends of two types get no drawing, and the page says so.
         /// </summary>
         [Fact]
         public void DrawingOfAValveChosenThroughTheListsIsShown()
         {
-            List<string> lstDialogs = ChooseEndsAndShowDrawing(103, 103, out List<string> lstLists, out string sShown);
+            List<string> lstDialogs = ChooseEndsAndShowDrawing(103, 103, out List<string> lstLists, out string sShown, out string sLineId);
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal(new[] { "Inlet Connection Size: 3", "Inlet Connection Type: RF Flanged, Butt Weld",
                 "Outlet Connection Size: 3", "Outlet Connection Type: RF Flanged, Butt Weld" }, lstLists);
-            Assert.Equal("AeroflowGlobe | A 11.75\r\n[298] | C 24.25\r\n[616] | 3 Butt Weld | 3 Butt Weld", sShown);
+            Assert.Equal("AeroflowGlobe | A 11.75\r\n[298] | C 24.25\r\n[616] | 3 Butt Weld | 3 Butt Weld | Carbon Steel\nA216 WCB | MSD 100 Spring\nDiaphragm", sShown);
+            lstDialogs.Clear();
+            Issue20ActuatorTests.Reopen(fx, false, lstDialogs);
+            Assert.Equal(sShown, Issue20ActuatorTests.Choose(fx, sLineId, "mnuDrawing", Shown, lstDialogs));
+            Assert.True(lstDialogs.All(d => d.Contains("QMTR")), string.Join(" / ", lstDialogs));
 
-            lstDialogs = ChooseEndsAndShowDrawing(101, 103, out _, out sShown);
+            lstDialogs = ChooseEndsAndShowDrawing(101, 103, out _, out sShown, out _);
             Assert.Equal("QUAMEVAN Select|No drawing is available for this selection. Please consult the factory.", lstDialogs.Last().Trim());
             Assert.StartsWith(" | 3 RF Flanged | 3 Butt Weld", sShown);
         }
