@@ -1707,11 +1707,12 @@ INSERT INTO "OrderCodeSpring_Ref" ("ValveModelID", "OrificeAreaID", "OutletSizeI
   (20, -1, -1, -1, 0, 6000, 'S1'),
   (21, -1, -1, -1, 0, 6000, 'S1');
 
--- Read by position: column 3 is the code.
+-- Read by position: the last column is the code of the value chosen in the lists whose id columns come between
+-- (the sizing page's OrderCode, at the attribute's OrderCodePosition in ModelConfig).
 CREATE TABLE "OrderCode_Ref" (
   "ValveModelID" INTEGER,
-  "AttributeID" INTEGER,
-  "AttributeValueID" INTEGER,
+  "ValveTypeID" INTEGER,
+  "RatingStdID" INTEGER,
   "Code" TEXT
 );
 
@@ -3949,5 +3950,19 @@ INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "EndConnectionId", "va
     (VALUES (-1), (1), (2), (3), (4), (5)) AS c
   WHERE e."valvemodelid" = f."FileID" - 100 AND e."AttributeID" = 4 AND s."valvemodelid" = e."valvemodelid" AND s."AttributeID" = 6
     AND (c.column1 = -1 OR e."valvemodelid" IN (6, 7, 8));
+
+-- the ten-character order code of the three-way and MV5200 valves (models 18, 26, 27): the valve type's first seven
+-- (MV, then 5 and 2 as the actuator page writes them for no actuator and the lowest thrust, then the valve type and 1),
+-- the rating standard's last three ('-AR' ANSI, blanks DIN, from the 8th); their drawings (a blank placeholder
+-- Drawings/<model>.jpg each) go by the first seven, each end connection, size and pressure class, with no actuator or the MSD 100
+INSERT INTO "OrderCode_Ref" ("ValveModelID", "ValveTypeID", "RatingStdID", "Code")
+  SELECT m.column1, c.column1, c.column2, c.column3 FROM (VALUES (18), (26), (27)) AS m, (VALUES (101, NULL, 'MV 5211'), (106, NULL, 'MV 5221'), (NULL, 101, '-AR'), (NULL, 102, '   ')) AS c;
+UPDATE "ModelConfig" SET "OrderCodePosition" = 8 WHERE "ValveModelID" IN (18, 26, 27) AND "AttributeID" = 46;
+INSERT INTO "DwgFileName_Ref" ("FileID", "FileName") SELECT 100 + "ValveModelID", "ValveModel" FROM "ValveModel_Ref" WHERE "ValveModelID" IN (18, 26, 27);
+INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "OrderCode", "EndConnectionId", "valvesizeId", "RatingId", "ActModelId", "ActHODReqID")
+  SELECT 100 + o."ValveModelID", o."ValveModelID", o."Code", e."AttrValueid", s."AttrValueid", r."RatingID", m.column1, -1
+  FROM "OrderCode_Ref" o, "NondependentAttr" e, "NondependentAttr" s, "Rating_L" r, (VALUES (-1), (39)) AS m
+  WHERE o."ValveTypeID" IS NOT NULL AND e."valvemodelid" = o."ValveModelID" AND e."AttributeID" = 4 AND s."valvemodelid" = o."ValveModelID"
+    AND s."AttributeID" = 6 AND r."ValveModelID" = o."ValveModelID";
 
 COMMIT;

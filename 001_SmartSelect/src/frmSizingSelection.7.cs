@@ -48,9 +48,9 @@ namespace SmartSelect
                     y = MelvoLin.clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["OrderCode"].ToString();
                     for (int i = 0; i < y.Length; i++) str_orderCode[i] = y.Substring(i, 1);
                 }
-                // For product values outside the branches above, the buffer must have been built
-                // elsewhere. If it is still null or empty there is nowhere to write, so the method
-                // returns.
+                // For product values outside the branches above, the buffer is the one built where
+                // the model is loaded (LoadModelAttributes). If it is null or empty there is
+                // nowhere to write, so the method returns.
                 if (str_orderCode == null) return;
                 if (str_orderCode.Length == 0) return;
                 if (comboBox.SelectedValue == null) return;

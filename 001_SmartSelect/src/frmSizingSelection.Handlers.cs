@@ -366,6 +366,8 @@ namespace SmartSelect
             iCurrentValveModelId = iModel;
             clsAttributeInfo.objAttributeInfo.AttributeMain(iModel, clsGlobalVariables.objclsGlobalVariables.G_iLineID);
             clsObjectClass.objclquaroDorSelection.getOrderCode(iModel);
+            // OrderCode builds the 10-character code of these models in this buffer; the others build none here
+            str_orderCode = new[] { 17, 18, 26, 27 }.Contains(iModel) ? new string[10] : null;
             popTemperature(iModel);
             DataTable dtRef = clsAttributeInfo.dsRef.Tables[0];
             DataTable dtSel = clsAttributeInfo.dsLineItem.Tables[SelectionTable];

@@ -338,7 +338,12 @@ namespace SmartSelect
             {
                 C1Combo cmb = GetSelCombo(i);
                 if (cmb != null && cmb.SelectedValue != null)
+                {
                     OrderCode(ref cmb, i - 2);
+                    // The code built so far is shown and saved: the next list's OrderCode starts from it.
+                    if (str_orderCode != null)
+                        txtOrderCode.Text = string.Concat(str_orderCode);
+                }
             }
         }
 
