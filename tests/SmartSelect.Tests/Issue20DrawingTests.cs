@@ -73,17 +73,26 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M48 for another model, on the user's path: a KAMX (Vellatra Controls) chosen in the sizing page's lists, water
-        /// 100 gpm 100 to 50 psig at 70 F, 3", calculated with the enabled Calculate button and saved, no actuator chosen
-        /// yet; the ribbon's Drawing shows its drawing (KAMX, DwgFileSelection: no actuator, RF flanged, 3") with the
-        /// valve's size, end connection and no actuator, and no box on the way (the missing actuator type gave 'Input
-        /// string was not in a correct format' in getDrawingFileName and FillDrawingAttributes).
+        /// M48 for other models, on the user's path: a KAMX (Vellatra Controls) or an MV5200 (RTK, model 26) chosen in the
+        /// sizing page's lists, water 100 gpm 100 to 50 psig at 70 F, 3", its valve type chosen, calculated with the enabled
+        /// Calculate button and saved, no actuator chosen yet; the ribbon's Drawing shows its drawing (DwgFileSelection: no
+        /// actuator, RF flanged, 3"; the MV5200's by the first seven characters of its order code) with the valve's size,
+        /// end connection and no actuator, and no box on the way (the missing actuator type gave 'Input string was not in
+        /// a correct format' in getDrawingFileName and FillDrawingAttributes). The MV5200's order code, built from its lists
+        /// (OrderCode_Ref: the angle valve's 'MV 5221', ANSI's '-AR'; the sizing page built none, so its drawing was refused),
+        /// is shown on the sizing page, and after the project is opened again the page shows it and the project file holds it.
         /// </summary>
-        [Fact]
-        public void DrawingOfAnotherModelChosenThroughTheListsIsShown()
+        [Theory]
+        [InlineData("Vellatra Controls", "KAMX", 101, "KAMX | KAMX | 3\" | 3\" RF Flanged | None", "")]
+        [InlineData("RTK", "MV5200 Two Way General Purpose", 106, "MV5200 Two Way General Purpose | MV5200 Two Way\nGeneral Purpose | 3\" | 3\" RF Flanged | None", "MV 5221-AR")]
+        public void DrawingOfAnotherModelChosenThroughTheListsIsShown(string sBrand, string sModel, int iValveType, string sExpected, string sCode)
         {
-            string sShown = null;
-            var lstDialogs = new SizingBrandsTests(fx).Size("Vellatra Controls", "KAMX", out _, out _);
+            string sShown = null, sBuilt = null;
+            var lstDialogs = new SizingBrandsTests(fx).Size(sBrand, sModel, out string sLineId, out _, f =>
+            {
+                Issue20ActuatorTests.Combo(f, "ComboBox2").SelectedValue = iValveType;
+                sBuilt = MainWindowFixture.Field<Control>(f, "txtOrderCode").Text;
+            });
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Assert.True(Issue20ActuatorTests.Command("mnuDrawing").Enabled);
@@ -94,7 +103,14 @@ namespace SmartSelect.Tests
                 Assert.NotNull(MainWindowFixture.Field<PictureBox>(d, "pbDrawing").Image);
             }, null, DialogResult.Yes));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-            Assert.Equal("KAMX | KAMX | 3\" | 3\" RF Flanged | None", sShown);
+            Assert.Equal(sExpected, sShown);
+            Assert.Equal(sCode, sBuilt);
+
+            lstDialogs.Clear();
+            Issue20ActuatorTests.Reopen(fx, false, lstDialogs);
+            Assert.Equal(sCode, Issue20ActuatorTests.Choose(fx, sLineId, "mnuSizingSelect", () => MainWindowFixture.Field<Control>(MainWindowFixture.Obj("objfrmSizingSelection"), "txtOrderCode").Text, lstDialogs));
+            Assert.Equal(sCode, fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + sLineId).Rows[0][0].ToString());
+            Issue20ActuatorTests.NoErrorBox(lstDialogs.FindAll(d => !d.Contains("QMTR")));
         }
     }
 }
