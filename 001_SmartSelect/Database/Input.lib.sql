@@ -3954,14 +3954,16 @@ INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "EndConnectionId", "va
 -- the ten-character order code of the three-way and MV5200 valves (models 18, 26, 27): the valve type's first seven
 -- (MV, then 5 and 2 as the actuator page writes them for no actuator and the lowest thrust, then the valve type and 1),
 -- the rating standard's last three ('-AR' ANSI, blanks DIN, from the 8th); their drawings (a blank placeholder
--- Drawings/<model>.jpg each) go by the first seven, each end connection, size and pressure class, with no actuator or the MSD 100
+-- Drawings/<model>.jpg each) go by the first seven (M and 5, P and 6 or H and 6 by the actuator type and the thrust
+-- digit 2, 3, 4 or 9, as the actuator page writes them), each end connection, size and pressure class, with no actuator or the MSD 100
 INSERT INTO "OrderCode_Ref" ("ValveModelID", "ValveTypeID", "RatingStdID", "Code")
   SELECT m.column1, c.column1, c.column2, c.column3 FROM (VALUES (18), (26), (27)) AS m, (VALUES (101, NULL, 'MV 5211'), (106, NULL, 'MV 5221'), (NULL, 101, '-AR'), (NULL, 102, '   ')) AS c;
 UPDATE "ModelConfig" SET "OrderCodePosition" = 8 WHERE "ValveModelID" IN (18, 26, 27) AND "AttributeID" = 46;
 INSERT INTO "DwgFileName_Ref" ("FileID", "FileName") SELECT 100 + "ValveModelID", "ValveModel" FROM "ValveModel_Ref" WHERE "ValveModelID" IN (18, 26, 27);
 INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "OrderCode", "EndConnectionId", "valvesizeId", "RatingId", "ActModelId", "ActHODReqID")
-  SELECT 100 + o."ValveModelID", o."ValveModelID", o."Code", e."AttrValueid", s."AttrValueid", r."RatingID", m.column1, -1
-  FROM "OrderCode_Ref" o, "NondependentAttr" e, "NondependentAttr" s, "Rating_L" r, (VALUES (-1), (39)) AS m
+  SELECT 100 + o."ValveModelID", o."ValveModelID", a.column1 || substr(o."Code", 2, 2) || a.column2 || t.column1 || substr(o."Code", 6), e."AttrValueid", s."AttrValueid", r."RatingID", m.column1, -1
+  FROM "OrderCode_Ref" o, "NondependentAttr" e, "NondependentAttr" s, "Rating_L" r, (VALUES (-1), (39)) AS m,
+    (VALUES ('M', '5'), ('P', '6'), ('H', '6')) AS a, (VALUES ('2'), ('3'), ('4'), ('9')) AS t
   WHERE o."ValveTypeID" IS NOT NULL AND e."valvemodelid" = o."ValveModelID" AND e."AttributeID" = 4 AND s."valvemodelid" = o."ValveModelID"
     AND s."AttributeID" = 6 AND r."ValveModelID" = o."ValveModelID";
 
