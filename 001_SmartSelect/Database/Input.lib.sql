@@ -3724,7 +3724,7 @@ INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCode
 -- the QUAMEVAN 3100 (model 25) has a material of construction list (101), whose choice limits its pressure classes
 -- (PopulateCombo); its cage material goes past the sizing page's lists, to the materials page
 UPDATE "ModelConfig" SET "sequence" = 23, "OrderCodePosition" = 23 WHERE "ValveModelID" = 25 AND "AttributeID" = 22;
-INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID") VALUES (25, 101, 21, 21, -1, -1, 6);
+INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID") VALUES (25, 101, 21, 21, 0, -1, 6);
 INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") VALUES (25, 101, -1);
 
 INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID")
