@@ -79,8 +79,8 @@ CREATE TABLE "Act3100_Make" (
   "Actuator_Make" TEXT
 );
 INSERT INTO "Act3100_Make" ("Act3100_MakeID", "Actuator_Make") VALUES
-  (1, 'Quamevan'),
-  (2, 'ENtech');
+  (1, 'QUAMEVAN'),
+  (2, 'ENTECH');
 
 CREATE TABLE "Act3100_Max_Stem_Load_Fmax_sl" (
   "Max_Stem_Load_N" REAL,
@@ -3949,5 +3949,21 @@ INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "EndConnectionId", "va
     (VALUES (-1), (1), (2), (3), (4), (5)) AS c
   WHERE e."valvemodelid" = f."FileID" - 100 AND e."AttributeID" = 4 AND s."valvemodelid" = e."valvemodelid" AND s."AttributeID" = 6
     AND (c.column1 = -1 OR e."valvemodelid" IN (6, 7, 8));
+
+-- the QUAMEVAN 3100's own actuator (make 1, QUAMEVAN): a multi-spring diaphragm (type 24, spring return), its 16 and 20 in
+-- sizes (piston/diaphragm area mm2, spring 0.04-0.1 MPa g, 25 mm stroke), sized by QUAMEVANActuatorSizing from the valve's
+-- 3 in trims (seat, seal and stem diameter mm), the largest stem load (N) of its stem materials and the actuator's efficiency
+INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMallard", "ActTypeMallardPrintDesc", "ActTypePrintDesc", "Rank", "PRIVEVIORank", "QUAMEVANRank", "GarverexRank")
+  VALUES (24, 'Multi Spring Diaphragm', 24, 'Multi Spring Diaphragm', 'Multi Spring Diaphragm', 'Multi Spring Diaphragm', 7, 7, 7, 7);
+INSERT INTO "ActType_L" ("ValveModelid", "ActTypeid", "ActMakeID", "PackingId") VALUES (25, 24, 1, NULL);
+INSERT INTO "ActFailPosition_L" ("ActFailPositionId", "ActTypeId", "ValveModelId", "FlowDirection") VALUES (1, 24, 25, -1), (2, 24, 25, -1);
+INSERT INTO "Act3100_SpringRng_Diapragm_Piston_Area" ("ActuatorMakeId", "ActTypeId", "ActFailPositionId", "ActSizeID", "ActSpringNoId", "ActModelId", "ActStroke", "ActStrokePrint",
+  "kspr_ini_mPa_g", "kspr_fnl_mPa_g", "kspr_ini_psig", "kspr_fnl_psig", "Piston/Diapragm Area_Aab", "Piston/Diapragm Area (Aat)", "MaxThrust_N at 4 bar", "Span_psig", "Span_psigPrint")
+  VALUES (1, 24, -1, 32, 1, -1, 25, '25', 0.04, 0.1, 5.8, 14.5, 64500, 64500, 25800, 8.7, '8.7'), (1, 24, -1, 33, 1, -1, 25, '25', 0.04, 0.1, 5.8, 14.5, 100000, 100000, 40000, 8.7, '8.7');
+INSERT INTO "Act3100_Seat_Seal_Stem_Dia" ("ValveSize", "TrimType", "CageType", "Characteristic", "RatedCv", "RatingClass", "Seat_Dia_mm", "Seal_Dia_mm", "Stem_Dia_mm")
+  SELECT 104, t.column1, 101, 101, -1, -1, 60, 70, 12.7 FROM (VALUES (115), (116), (117)) AS t;
+INSERT INTO "Act3100_Max_Stem_Load_Fmax_sl" ("ValveSize", "TrimType", "StemMaterial", "StemDia", "Temperature", "Max_Stem_Load_N")
+  SELECT 104, t.column1, m.column1, 12.7, 400, 20000 FROM (VALUES (115), (116), (117)) AS t, (VALUES (101), (102)) AS m;
+INSERT INTO "Act3100_Act_Efficiency_Factor" ("ActuatortypeID", "ε") VALUES (24, 0.9);
 
 COMMIT;

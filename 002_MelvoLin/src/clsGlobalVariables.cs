@@ -855,7 +855,7 @@ namespace MelvoLin
             }
         }
 
-        /// <summary>ValveModel_Ref ids: 1 the control valve (Aeroflow), 25 QUAMEVAN 3100. Members valued 9001 and up have no known id; they match no stored row.</summary>
+        /// <summary>ValveModel_Ref ids: 1 the control valve (Aeroflow), 25 QUAMEVAN 3100 (Axioline: the model whose actuator page has a make list and the 3100 sizing forces). Members valued 9001 and up have no known id; they match no stored row.</summary>
         public enum e_ValveModels
         {
             InitialCalculation = 0,
@@ -866,7 +866,7 @@ namespace MelvoLin
             Aeroflow_200 = 9001,
             Aeroflow_1000 = 9002,
             Axial_Flow = 9003,
-            Axioline = 9004,
+            Axioline = 25,
             C_SSeries = 9005,
             Flow_Controller = 9006,
             FusionSeries = 9007,

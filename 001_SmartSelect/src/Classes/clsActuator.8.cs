@@ -76,7 +76,7 @@ namespace SmartSelect.Classes
                                 double dStrokeMM = Convert.ToDouble(clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString));
                                 // The spring must cover at least the required stroke, so actuators
                                 // with a longer stroke still qualify.
-                                sQuery = "SELECT Distinct (R.ActSpringNo),R.ActSpringNoID,R.Rank FROM ActSpringNo_Ref R, Act3100_SpringRng_Diapragm_Piston_Area L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " AND ActStroke >= " + dStrokeMM.ToString() + " ORDER BY [R.Rank] ASC ";
+                                sQuery = "SELECT Distinct (R.ActSpringNo),R.ActSpringNoID,R.Rank FROM ActSpringNo_Ref R, Act3100_SpringRng_Diapragm_Piston_Area L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " AND ActStroke >= " + dStrokeMM.ToString() + " ORDER BY R.Rank ASC ";
                             }
 
 

@@ -6,7 +6,8 @@ namespace SmartSelect.Classes
     public static class mdlSmartSelect
     {
         /// <summary>
-        /// Valve model ids. No caller gives the number for the members valued 9001 and up; they are
+        /// Valve model ids: 25 the QUAMEVAN 3100 (A3100, whose spring and span lists are read from the
+        /// Act3100 tables). No caller gives the number for the members valued 9001 and up; they are
         /// kept out of the id ranges the code uses, so they match no stored row.
         /// </summary>
         public enum enumValveModel
@@ -18,7 +19,7 @@ namespace SmartSelect.Classes
             Tick8_Angle = 9005,
             Tick12_3WayDivertor = 9006,
             Tick16_3WayMixing = 9007,
-            A3100_Chemical_Polymerization_B_HHI_Linear = 9008,
+            A3100_Chemical_Polymerization_B_HHI_Linear = 25,
             RTrim_40 = 9009,
             RTrim_50 = 9010,
             B2000_Metal_Seated = 9011,
