@@ -1239,7 +1239,9 @@ CREATE TABLE "FlowDirect_Ref" (
 );
 INSERT INTO "FlowDirect_Ref" ("FlowDirectID", "FlowDirect", "FlowDirectPrintDesc", "languageid", "Rank") VALUES
   (101, 'Flow Under Seat', 'Flow Under Seat', 1, 1),
-  (102, 'Flow Over Seat', 'Flow Over Seat', 1, 2);
+  (102, 'Flow Over Seat', 'Flow Over Seat', 1, 2),
+  (110, 'Flow Under Plug', 'Flow Under Plug', 1, 3),
+  (111, 'Flow Over Plug', 'Flow Over Plug', 1, 4);
 
 CREATE TABLE "flowstatecondition_ref" (
   "flowcondition" REAL,
@@ -3683,7 +3685,8 @@ INSERT INTO "RatingStd_L" ("RatingStdID", "ValveModelID", "Fluid_Type_ID") SELEC
 
 INSERT INTO "EndConnection_L" ("EndConnectionID", "ValveModelID", "Fluid_Type_ID") SELECT r.EndConnectionID, m.ValveModelID, -1 FROM "EndConnection_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
-INSERT INTO "FlowDirect_L" ("FlowDirectID", "ValveModelID", "Fluid_Type_ID") SELECT r.FlowDirectID, m.ValveModelID, -1 FROM "FlowDirect_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
+-- the flow directions the QUAMEVAN 3100's actuator sizing reads (110, 111; QUAMEVANActuatorSizing), 101 and 102 for the others
+INSERT INTO "FlowDirect_L" ("FlowDirectID", "ValveModelID", "Fluid_Type_ID") SELECT r.FlowDirectID, m.ValveModelID, -1 FROM "FlowDirect_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101 AND (r.FlowDirectID >= 110) = (m.ValveModelID = 25);
 
 -- the trim types whose stem thrust each model's actuator sizing computes: 115-117 for the QUAMEVAN 3100 (25), 104 and 105 for the others
 INSERT INTO "TrimType_L" ("TrimTypeID", "ValveModelID", "Fluid_Type_ID") SELECT r.TrimTypeID, m.ValveModelID, -1 FROM "TrimType_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101 AND (r.TrimTypeID >= 115) = (m.ValveModelID = 25);
@@ -3738,7 +3741,7 @@ INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SE
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 4, r."EndConnectionID" FROM "EndConnection_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
 
-INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.ValveModelID, 5, r."FlowDirectID" FROM "FlowDirect_Ref" r, ValveModel_Ref m WHERE m.ProductTypeId = 101;
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT "ValveModelID", 5, "FlowDirectID" FROM "FlowDirect_L";
 
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT "ValveModelID", 7, "TrimTypeID" FROM "TrimType_L";
 
@@ -3951,19 +3954,23 @@ INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "EndConnectionId", "va
     AND (c.column1 = -1 OR e."valvemodelid" IN (6, 7, 8));
 
 -- the QUAMEVAN 3100's own actuator (make 1, QUAMEVAN): a multi-spring diaphragm (type 24, spring return), its 16 and 20 in
--- sizes (piston/diaphragm area mm2, spring 0.04-0.1 MPa g, 25 mm stroke), sized by QUAMEVANActuatorSizing from the valve's
--- 3 in trims (seat, seal and stem diameter mm), the largest stem load (N) of its stem materials and the actuator's efficiency
+-- sizes (piston/diaphragm area mm2, spring 0.06-0.1 MPa g, 25 mm stroke), sized by QUAMEVANActuatorSizing from the valve's
+-- 3 in trims (seat, seal and stem diameter mm), the seat load per mm of seat (N/mm) of each shut-off class, the packing's
+-- height (mm) and friction factor, the largest stem load (N) of its stem materials and the actuator's efficiency
 INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMallard", "ActTypeMallardPrintDesc", "ActTypePrintDesc", "Rank", "PRIVEVIORank", "QUAMEVANRank", "GarverexRank")
   VALUES (24, 'Multi Spring Diaphragm', 24, 'Multi Spring Diaphragm', 'Multi Spring Diaphragm', 'Multi Spring Diaphragm', 7, 7, 7, 7);
 INSERT INTO "ActType_L" ("ValveModelid", "ActTypeid", "ActMakeID", "PackingId") VALUES (25, 24, 1, NULL);
 INSERT INTO "ActFailPosition_L" ("ActFailPositionId", "ActTypeId", "ValveModelId", "FlowDirection") VALUES (1, 24, 25, -1), (2, 24, 25, -1);
 INSERT INTO "Act3100_SpringRng_Diapragm_Piston_Area" ("ActuatorMakeId", "ActTypeId", "ActFailPositionId", "ActSizeID", "ActSpringNoId", "ActModelId", "ActStroke", "ActStrokePrint",
   "kspr_ini_mPa_g", "kspr_fnl_mPa_g", "kspr_ini_psig", "kspr_fnl_psig", "Piston/Diapragm Area_Aab", "Piston/Diapragm Area (Aat)", "MaxThrust_N at 4 bar", "Span_psig", "Span_psigPrint")
-  VALUES (1, 24, -1, 32, 1, -1, 25, '25', 0.04, 0.1, 5.8, 14.5, 64500, 64500, 25800, 8.7, '8.7'), (1, 24, -1, 33, 1, -1, 25, '25', 0.04, 0.1, 5.8, 14.5, 100000, 100000, 40000, 8.7, '8.7');
+  VALUES (1, 24, -1, 32, 1, -1, 25, '25', 0.06, 0.1, 8.7, 14.5, 64500, 64500, 25800, 5.8, '5.8'), (1, 24, -1, 33, 1, -1, 25, '25', 0.06, 0.1, 8.7, 14.5, 100000, 100000, 40000, 5.8, '5.8');
 INSERT INTO "Act3100_Seat_Seal_Stem_Dia" ("ValveSize", "TrimType", "CageType", "Characteristic", "RatedCv", "RatingClass", "Seat_Dia_mm", "Seal_Dia_mm", "Stem_Dia_mm")
   SELECT 104, t.column1, 101, 101, -1, -1, 60, 70, 12.7 FROM (VALUES (115), (116), (117)) AS t;
 INSERT INTO "Act3100_Max_Stem_Load_Fmax_sl" ("ValveSize", "TrimType", "StemMaterial", "StemDia", "Temperature", "Max_Stem_Load_N")
   SELECT 104, t.column1, m.column1, 12.7, 400, 20000 FROM (VALUES (115), (116), (117)) AS t, (VALUES (101), (102)) AS m;
+INSERT INTO "Act3100_Lineal_Seat_Length_fss" ("Condition_Of_Seat_Dia", "ShutOff", "TrimType", "Lineal_Seat_Length_fss")
+  SELECT '<=100', c."ShutOffID", t.column1, 7 FROM "ShutOff_Ref" c, (VALUES (115), (116), (117)) AS t;
+INSERT INTO "Act3100_PkgHt_Hpkg_PkgFct_fpkg" ("StemDia", "Packing", "Packingheight_mm", "PackingFactor_fpkg") VALUES (12.7, 101, '30', 0.1), (12.7, 104, '30', 0.1);
 INSERT INTO "Act3100_Act_Efficiency_Factor" ("ActuatortypeID", "ε") VALUES (24, 0.9);
 
 COMMIT;
