@@ -265,9 +265,16 @@ namespace SmartSelect
                                                  + 101 + " ORDER BY Brands_Ref.BrandId;";
                             dtBrand = clsObjectClass.objCommon.FillDataTable(sBrandQuery, clsGlobalVariables.objclsGlobalVariables.sInputConnString);
 
+                            // The page showing the item (a saved item is shown again without being loaded) keeps its brand,
+                            // model and lists across the new list.
+                            bool bLoading = clsObjectClass.objfrmSizingSelection.IsDataLoading, bSame = Convert.ToString(clsObjectClass.objfrmSizingSelection.cboBrand.SelectedValue) == sSelectionProductBrand;
+                            clsObjectClass.objfrmSizingSelection.IsDataLoading = bLoading || bSame;
                             clsObjectClass.objfrmSizingSelection.cboBrand.DataSource = dtBrand;
                             clsObjectClass.objfrmSizingSelection.cboBrand.DisplayMember = "BrandName";
                             clsObjectClass.objfrmSizingSelection.cboBrand.ValueMember = "BrandId";
+                            if (bSame)
+                                clsObjectClass.objfrmSizingSelection.cboBrand.SelectedValue = sSelectionProductBrand;
+                            clsObjectClass.objfrmSizingSelection.IsDataLoading = bLoading;
                             clsObjectClass.objfrmSizingSelection.cboBrand.Splits[0].DisplayColumns[0].Visible = false;
                             clsObjectClass.objfrmSizingSelection.cboBrand.Splits[0].DisplayColumns[1].Width = clsObjectClass.objfrmSizingSelection.cboBrand.Width;
                             clsObjectClass.objfrmSizingSelection.cboBrand.Splits[0].DisplayColumns[2].Visible = false;
