@@ -313,8 +313,8 @@ namespace SmartSelect
                 }
 
 
-                // Actuator
-                if (clsObjectClass.objfrmActuator != null)
+                // Actuator (a Garverex valve's is on its own page)
+                if (clsObjectClass.objfrmActuator != null && clsGlobalVariables.objclsGlobalVariables.G_iBrandID != 5)
                 {
 
                     // The return value of ValidateActuator is ignored. Only ValidateActTypeVal

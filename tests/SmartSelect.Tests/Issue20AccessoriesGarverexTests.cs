@@ -32,7 +32,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>A list's row chosen by its text.</summary>
-        private static void Choose(object f, string sCombo, string sText)
+        internal static void Choose(object f, string sCombo, string sText)
         {
             C1Combo c = Combo(f, sCombo);
             c.SelectedIndex = Enumerable.Range(0, c.ListCount).First(i => c.GetItemText(c.Items[i]) == sText);
