@@ -3905,10 +3905,10 @@ INSERT INTO "Actuator_L" ("ValveModelID", "ActTypeID", "ActSizeID", "ActSpringNo
   FROM ValveModel_Ref m, "valvesize_Ref" s, (VALUES (30, 46.0), (31, 69.0), (32, 105.0), (33, 165.0)) AS a, (VALUES (1), (2)) AS f
   WHERE m.ProductTypeId = 101;
 -- KAMX, DLO and the Mallard valves (models 2, 3 and 5 to 8) choose their actuator by the trim size and the trim
--- characteristic or flow direction too (frmActuator.2.cs SetInitialCondition): their rows for each of these
+-- control (Control_Ref) or flow direction too (frmActuator.2.cs SetInitialCondition): their rows for each of these
 INSERT INTO "Actuator_L" ("ActCode", "ActFailPositionID", "ActModelId", "ActServiceID", "ActSizeID", "ActSpringNoID", "ActTypeID", "Bench", "EffectiveArea", "FinalBench", "FlowDirect", "InitialBench", "InitialLoadMin", "MaxAir", "MaxPressure", "MinAir", "ShutOffID", "Span", "SpringRangID", "StandardSpring", "TrimControlID", "TrimSizeID", "Trust", "ValveModelID", "ValveSizeID", "InitialLoadMax", "FinalLoadMax", "ValveTvl")
-  SELECT a."ActCode", a."ActFailPositionID", a."ActModelId", a."ActServiceID", a."ActSizeID", a."ActSpringNoID", a."ActTypeID", a."Bench", a."EffectiveArea", a."FinalBench", d."FlowDirectID", a."InitialBench", a."InitialLoadMin", a."MaxAir", a."MaxPressure", a."MinAir", a."ShutOffID", a."Span", a."SpringRangID", a."StandardSpring", c."TrimCharID", t."TrimSizeID", a."Trust", a."ValveModelID", a."ValveSizeID", a."InitialLoadMax", a."FinalLoadMax", a."ValveTvl"
-  FROM "Actuator_L" a, "TrimSize_Ref" t, "TrimChar_Ref" c, "FlowDirect_Ref" d WHERE a."ValveModelID" IN (2, 3, 5, 6, 7, 8);
+  SELECT a."ActCode", a."ActFailPositionID", a."ActModelId", a."ActServiceID", a."ActSizeID", a."ActSpringNoID", a."ActTypeID", a."Bench", a."EffectiveArea", a."FinalBench", d."FlowDirectID", a."InitialBench", a."InitialLoadMin", a."MaxAir", a."MaxPressure", a."MinAir", a."ShutOffID", a."Span", a."SpringRangID", a."StandardSpring", c."ControlID", t."TrimSizeID", a."Trust", a."ValveModelID", a."ValveSizeID", a."InitialLoadMax", a."FinalLoadMax", a."ValveTvl"
+  FROM "Actuator_L" a, "TrimSize_Ref" t, "Control_Ref" c, "FlowDirect_Ref" d WHERE a."ValveModelID" IN (2, 3, 5, 6, 7, 8);
 DELETE FROM "Actuator_L" WHERE "ValveModelID" IN (2, 3, 5, 6, 7, 8) AND "TrimSizeID" = -1;
 -- the DLO's and DBOY's actuators need 15 psig of air at no shut-off pressure and 30 psig at their largest (MaxPressure),
 -- the initial bench set the air over the span (CalcMinReqAirPres, CalcInitialBenchset); the KAMX's torque by valve size
