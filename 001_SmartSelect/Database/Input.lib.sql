@@ -3791,6 +3791,11 @@ INSERT INTO "BodyStyle_Ref" VALUES (101, 'Standard', 'Standard', 1, 1);
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID") SELECT column1, 32, 23, 23, 0, -1, 2 FROM (VALUES (7), (8));
 INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT column1, 32, -1 FROM (VALUES (7), (8));
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT column1, 32, 101 FROM (VALUES (7), (8));
+-- the M5500 and M5520 (models 5 and 6) have a trim control list (Control, attribute 23), which their actuator page
+-- filters by (frmActuator.2.cs SetInitialCondition)
+INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID") SELECT column1, 23, 23, 23, 0, -1, 2 FROM (VALUES (5), (6));
+INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT column1, 23, -1 FROM (VALUES (5), (6));
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.column1, 23, c."ControlID" FROM (VALUES (5), (6)) m, "Control_Ref" c;
 
 -- every independent value is allowed at every temperature (deg F)
 INSERT INTO "Temperature" ("ValveModelid", "AttributeID", "AttributeValueid", "MinTemp", "MaxTemp")
