@@ -59,11 +59,11 @@ namespace SmartSelect
                         "WHERE R.ActSpringNoId = L.ActSpringNoId  " + strINicon + " ORDER BY StandardSpring DESC ";
                 else if (iValveModelID != 15 && iValveModelID != 9 && iValveModelID != 16 && iValveModelID != 17 && iValveModelID != 18)
                     sQuery = "SELECT  Distinct (R.ActSpringNo),R.ActSpringNoId,StandardSpring,R.Rank FROM ActSpringNo_Ref R, Actuator_L L  " +
-                        "WHERE R.ActSpringNoId = L.ActSpringNoId  " + strINicon + " ORDER BY R.Rank ASC ";
+                        "WHERE R.ActSpringNoId = L.ActSpringNoId  " + strINicon + " ORDER BY [R.Rank] ASC ";
 
                 else if (iValveModelID == 9 && Convert.ToInt32(cboActuatorType.SelectedValue) == 8)
                     sQuery = "SELECT DISTINCT (R.ActSpringNo),R.ActSpringNoId,R.Rank  FROM ActSpringNo_Ref R , ActCGSVActSize_L L  " +
-                        "WHERE R.ActSpringNoId = L.ActSpringNoId  " + strINicon + " ORDER BY R.Rank ASC ";
+                        "WHERE R.ActSpringNoId = L.ActSpringNoId  " + strINicon + " ORDER BY [R.Rank] ASC ";
 
                 else if ((iValveModelID == 15 || iValveModelID == 16 || iValveModelID == 17 || iValveModelID == 18))
                 {

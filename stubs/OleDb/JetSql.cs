@@ -104,7 +104,9 @@ namespace JetOleDb
                 {
                     j = s.IndexOf(']', i);
                     j = j < 0 ? s.Length : j + 1;
-                    lst.Add(new Tok('b', s.Substring(i, j - i)));
+                    // Jet reads a bracketed "table.column" ([R.Rank]) as the table's column.
+                    string sName = s.Substring(i, j - i);
+                    lst.Add(new Tok('b', Regex.IsMatch(sName, @"^\[\w+\.\w+\]$") ? sName.Replace(".", "].[") : sName));
                 }
                 else if (c == '#' && s.IndexOf('#', j) is int k && k > i && TryDate(s.Substring(j, k - j), out string sDate))
                 {

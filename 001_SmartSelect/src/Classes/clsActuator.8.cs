@@ -48,11 +48,11 @@ namespace SmartSelect.Classes
                                 iValveModelId != (int)mdlSmartSelect.enumValveModel.Tick12_3WayDivertor && iValveModelId != (int)mdlSmartSelect.enumValveModel.Tick16_3WayMixing && iValveModelId != (int)mdlSmartSelect.enumValveModel.A3100_Chemical_Polymerization_B_HHI_Linear &&
                                 iValveModelId != (int)mdlSmartSelect.enumValveModel.RTrim_40 && iValveModelId != (int)mdlSmartSelect.enumValveModel.RTrim_50)
                         {
-                            sQuery = "SELECT Distinct (R.ActSpringNo),R.ActSpringNoId,StandardSpring,R.Rank FROM ActSpringNo_Ref R, Actuator_L L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " ORDER BY R.Rank ASC ";
+                            sQuery = "SELECT Distinct (R.ActSpringNo),R.ActSpringNoId,StandardSpring,R.Rank FROM ActSpringNo_Ref R, Actuator_L L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " ORDER BY [R.Rank] ASC ";
                         }
                         else if (iValveModelId == (int)mdlSmartSelect.enumValveModel.G2Trim25 && (Convert.ToInt16(cmbActType.SelectedValue) == (int)mdlSmartSelect.enmActTypes.D2030751AR || Convert.ToInt16(cmbActType.SelectedValue) == (int)mdlSmartSelect.enmActTypes.D2030751GA || Convert.ToInt16(cmbActType.SelectedValue) == (int)mdlSmartSelect.enmActTypes.D2030751TA))
                         {
-                            sQuery = "SELECT Distinct (R.ActSpringNo),R.ActSpringNoId,StandardSpring,R.Rank FROM ActSpringNo_Ref R, Actuator_L L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " ORDER BY R.Rank ASC ";
+                            sQuery = "SELECT Distinct (R.ActSpringNo),R.ActSpringNoId,StandardSpring,R.Rank FROM ActSpringNo_Ref R, Actuator_L L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " ORDER BY [R.Rank] ASC ";
                         }
                         else if (iValveModelId == (int)mdlSmartSelect.enumValveModel.A3100_Chemical_Polymerization_B_HHI_Linear)
                         {
@@ -76,7 +76,7 @@ namespace SmartSelect.Classes
                                 double dStrokeMM = Convert.ToDouble(clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString));
                                 // The spring must cover at least the required stroke, so actuators
                                 // with a longer stroke still qualify.
-                                sQuery = "SELECT Distinct (R.ActSpringNo),R.ActSpringNoID,R.Rank FROM ActSpringNo_Ref R, Act3100_SpringRng_Diapragm_Piston_Area L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " AND ActStroke >= " + dStrokeMM.ToString() + " ORDER BY R.Rank ASC ";
+                                sQuery = "SELECT Distinct (R.ActSpringNo),R.ActSpringNoID,R.Rank FROM ActSpringNo_Ref R, Act3100_SpringRng_Diapragm_Piston_Area L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " AND ActStroke >= " + dStrokeMM.ToString() + " ORDER BY [R.Rank] ASC ";
                             }
 
 
@@ -84,7 +84,7 @@ namespace SmartSelect.Classes
                         else if (iValveModelId == (int)mdlSmartSelect.enumValveModel.G2Trim25 && Convert.ToInt16(cmbActType.SelectedValue) == (int)mdlSmartSelect.enmActTypes.Handwheel)
                         {
                             sQuery = "";
-                            sQuery = "SELECT DISTINCT (R.ActSpringNo),R.ActSpringNoId,R.Rank  FROM ActSpringNo_Ref R , ActCGSVActSize_L L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " ORDER BY R.Rank ASC ";
+                            sQuery = "SELECT DISTINCT (R.ActSpringNo),R.ActSpringNoId,R.Rank  FROM ActSpringNo_Ref R , ActCGSVActSize_L L  WHERE R.ActSpringNoId = L.ActSpringNoId  " + sFilterStmt + " ORDER BY [R.Rank] ASC ";
                         }
                         else if (((iValveModelId == (int)mdlSmartSelect.enumValveModel.Tick4_Globe || iValveModelId == (int)mdlSmartSelect.enumValveModel.Tick8_Angle || iValveModelId == (int)mdlSmartSelect.enumValveModel.Tick12_3WayDivertor || iValveModelId == (int)mdlSmartSelect.enumValveModel.Tick16_3WayMixing || iValveModelId == (int)mdlSmartSelect.enumValveModel.RTrim_40 || iValveModelId == (int)mdlSmartSelect.enumValveModel.RTrim_50)) && MelvoLin.clsAttributeInfo.dsLineItem.Tables.Contains(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection))
                         {
