@@ -455,7 +455,7 @@ namespace SmartSelect
                 if (!string.IsNullOrEmpty(sDefaultValue) && sDefaultValue != "")
                 {
                     cboActuatorAction.SelectedIndex = objActuator.FindInCombo(cboActuatorAction, sDefaultValue, true);
-                    clsObjectClass.objfrmSizingSelection.cboActuatorAction_Sizing.SelectedIndex = cboActuatorAction.SelectedIndex;
+                    clsObjectClass.objfrmSizingSelection.cboActuatorAction_Sizing.SelectedValue = cboActuatorAction.SelectedValue;
                 }
 
                 sDefaultValue = dTableActuator.Rows[0]["ActFailPosition"].ToString();

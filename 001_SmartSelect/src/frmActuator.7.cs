@@ -192,7 +192,7 @@ namespace SmartSelect
                         if (!String.IsNullOrEmpty(sTemp) && sTemp != "")
                         {
                             cboActuatorAction.SelectedIndex = objActuator.FindInCombo(cboActuatorAction, sTemp, true);
-                            clsObjectClass.objfrmSizingSelection.cboActuatorAction_Sizing.SelectedIndex = cboActuatorAction.SelectedIndex;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorAction_Sizing.SelectedValue = cboActuatorAction.SelectedValue;
                         }
                     }
                 }

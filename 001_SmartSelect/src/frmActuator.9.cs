@@ -906,6 +906,7 @@ namespace SmartSelect
                                             if (this.iValveModelID == 25)
                                             {
                                                 IsActConfigurationSaved = true;
+                                                defaultCaculation1(dtActLoad);
                                             }
                                             SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.flag_Actuator = true;
                                         }

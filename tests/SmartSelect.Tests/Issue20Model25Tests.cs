@@ -55,7 +55,8 @@ namespace SmartSelect.Tests
         public void QuamevanThreeThousandOneHundredIsChosenThroughItsPagesAndShownAgain()
         {
             var lstDialogs = new SizingBrandsTests(fx).Size("QUAMEVAN", "QUAMEVAN 3100", out string sLineId, out _);
-            string sOffered = null, sSmall = null, sChosen = null, sSizing = null, sShown = null;
+            string sOffered = null, sSmall = null, sChosen = null, sSizing = null, sShown = null, sAgain = null;
+            string[] sActuator = { "cboActMake", "cboActuatorType", "cboActSize", "cboFailPosition", "cboSpringNo", "cboActStroke", "txtFact_Down", "txtFClose" };
             var lstRefused = fx.Run(() =>
             {
                 Click("mnuActuator");
@@ -71,7 +72,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Issue20ActuatorTests.Combo(Page, "cboActSize").SelectedValue = 33;
-                sChosen = Read(Page, "cboActMake", "cboActuatorType", "cboActSize", "cboFailPosition", "cboSpringNo", "cboActStroke", "txtFact_Down", "txtFClose");
+                sChosen = Read(Page, sActuator);
                 Click("mnuSaveItems");
                 Click("mnuMaterial");
                 foreach (C1.Win.C1List.C1Combo c in Issue20ActuatorTests.Materials.Skip(1).Select(c => Issue20ActuatorTests.Combo(MainWindowFixture.Obj("objMaterial"), c)))
@@ -79,11 +80,14 @@ namespace SmartSelect.Tests
                 Click("mnuSaveItems");
                 sSizing = Sizing();
                 sShown = MaterialsAndDrawing();
+                Click("mnuActuator");
+                sAgain = Read(Page, sActuator);
             }, null, DialogResult.Yes));
             Assert.Equal("QUAMEVAN Select|Please validate the actuator first.", string.Join(" / ", lstRefused).Trim());
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal(("QUAMEVAN/ENTECH, 16 in/20 in", "783.01 | 963.02"), (sOffered, sSmall));
             Assert.Equal("QUAMEVAN | Multi Spring Diaphragm | 20 in | Fail Closed | 1 | 25 | 1213.97 | 963.02", sChosen);
+            Assert.Equal(sChosen, sAgain);
             Assert.Equal("Globe | 3 | ANSI | 150 | RF Flanged | Flow Under Plug | Unbalanced Top Guided | Linear | Standard Cage | 60% | 110 | 0.75 | Class II"
                 + " | PTFE V-Rings | Standard | Full Port | Carbon Steel | 1.5", sSizing);
             Assert.Equal("Carbon Steel A216 WCB | 17-4 PH SS | 316 SS / Stellite 6 | 17-4 PH SS | QUAMEVAN 3100", sShown);
@@ -94,8 +98,13 @@ namespace SmartSelect.Tests
             lstDialogs.Clear();
             Issue20ActuatorTests.Reopen(fx, false, lstDialogs);
             string sReopened = null;
-            lstDialogs.AddRange(fx.Run(() => sReopened = Sizing() + " | " + MaterialsAndDrawing(), null, DialogResult.No));
-            Assert.Equal(sSizing + " | " + sShown, sReopened);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                sReopened = Sizing() + " | " + MaterialsAndDrawing();
+                Click("mnuActuator");
+                sAgain = Read(Page, sActuator);
+            }, null, DialogResult.No));
+            Assert.Equal((sSizing + " | " + sShown, sChosen), (sReopened, sAgain));
             Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, null, out _);
             Assert.Equal(sSizing, Issue20ActuatorTests.Choose(fx, sLineId, "mnuSizingSelect", () => Sizing(), lstDialogs));
             Assert.True(lstDialogs.All(d => d.Contains("QMTR") || d.Contains("save")), string.Join(" / ", lstDialogs));
