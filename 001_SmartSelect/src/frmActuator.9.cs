@@ -896,8 +896,10 @@ namespace SmartSelect
                                             DataTable dt3 = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Copy();
                                             LoadSelectionCombo(ref dt3);
                                             // For valve model 25, IsActConfigurationSaved is false
-                                            // while the type list is refilled and is set back to
-                                            // true afterwards.
+                                            // while the type list is refilled (popActType then keeps
+                                            // the saved type) and is set back to true afterwards; the
+                                            // refill's sizes fall back to the first, so the rest of
+                                            // the saved choice is restored from the row read above.
                                             if (this.iValveModelID == 25)
                                             {
                                                 IsActConfigurationSaved = false;
@@ -906,7 +908,7 @@ namespace SmartSelect
                                             if (this.iValveModelID == 25)
                                             {
                                                 IsActConfigurationSaved = true;
-                                                defaultCaculation1(dtActLoad);
+                                                defaultCaculation1(MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator);
                                             }
                                             SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.flag_Actuator = true;
                                         }

@@ -50,6 +50,8 @@ namespace SmartSelect.Tests
         /// Plug, seat ring and stem chosen on the materials page (102; before: 'Index was outside the bounds of the array'
         /// PopulateMaterial, the material of construction list counted as a material). The project opened again from the
         /// start page shows the sizing lists, materials and drawing, and so does the item chosen again after another item.
+        /// The actuator page opened again after the save and after the reopen shows the 20 in (before: 16 in with the 20 in's
+        /// forces, the type list refilled; after the reopen 'SelectedIndex' out of range LoadData, the new sizing page's action list empty).
         /// </summary>
         [Fact]
         public void QuamevanThreeThousandOneHundredIsChosenThroughItsPagesAndShownAgain()
