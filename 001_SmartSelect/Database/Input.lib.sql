@@ -3919,6 +3919,12 @@ INSERT INTO "Actuator_L" ("ActCode", "ActFailPositionID", "ActModelId", "ActServ
   SELECT a."ActCode", a."ActFailPositionID", a."ActModelId", a."ActServiceID", a."ActSizeID", a."ActSpringNoID", a."ActTypeID", a."Bench", a."EffectiveArea", a."FinalBench", d."FlowDirectID", a."InitialBench", a."InitialLoadMin", a."MaxAir", a."MaxPressure", a."MinAir", a."ShutOffID", a."Span", a."SpringRangID", a."StandardSpring", c."ControlID", t."TrimSizeID", a."Trust", a."ValveModelID", a."ValveSizeID", a."InitialLoadMax", a."FinalLoadMax", a."ValveTvl"
   FROM "Actuator_L" a, "TrimSize_Ref" t, "Control_Ref" c, "FlowDirect_Ref" d WHERE a."ValveModelID" IN (2, 3, 5, 6, 7, 8);
 DELETE FROM "Actuator_L" WHERE "ValveModelID" IN (2, 3, 5, 6, 7, 8) AND "TrimSizeID" = -1;
+-- the D Series (model 9) lists sizes from Actuator_L for its piston actuator (type 4) only (clsActuator.popActSize)
+UPDATE "Actuator_L" SET "ActTypeID" = 4 WHERE "ValveModelID" = 9;
+-- and takes its stem thrust from its seat (3/4 of the valve size, in) and stem (0.5 in) and a 50 lbf seat load (clsActuator.GetActForceForCGSV)
+INSERT INTO "ActCgsvThrust_L" ("ValveModelId", "ValveSize", "RatingStd", "Rating", "Material", "Shutoff", "FlowDirect", "ValveSeatDia", "ValveStemDia", "ValveSeatShutOffLoad", "BalencedCageIDDia", "J", "PlugWeight", "UpperplugODDia")
+  SELECT 9, s."ValveSizeID", d."RatingStdID", r."RatingID", p."PackingID", o."ShutOffID", f."FlowDirectID", CAST(s."VALVESIZEIN" AS REAL) * 0.75, 0.5, 50, 0, 0, 0, 0
+  FROM "valvesize_Ref" s, "RatingStd_Ref" d, "Rating_Ref" r, "Packing_Ref" p, "ShutOff_Ref" o, "FlowDirect_Ref" f WHERE f."FlowDirectID" < 110;
 -- the DLO's and DBOY's actuators need 15 psig of air at no shut-off pressure and 30 psig at their largest (MaxPressure),
 -- the initial bench set the air over the span (CalcMinReqAirPres, CalcInitialBenchset); the KAMX's torque by valve size
 UPDATE "Actuator_L" SET "MinAir" = 15, "MaxAir" = 30 WHERE "ValveModelID" IN (3, 4);
