@@ -187,6 +187,7 @@ CREATE TABLE "ActCGSVActSize_L" (
   "InitialBenchset" TEXT,
   "Span" TEXT,
   "SpringRangeID" INTEGER,
+  "Stroke" REAL,
   "Thrust" REAL,
   "ValveModelID" INTEGER
 );
@@ -3925,6 +3926,14 @@ UPDATE "Actuator_L" SET "ActTypeID" = 4 WHERE "ValveModelID" = 9;
 INSERT INTO "ActCgsvThrust_L" ("ValveModelId", "ValveSize", "RatingStd", "Rating", "Material", "Shutoff", "FlowDirect", "ValveSeatDia", "ValveStemDia", "ValveSeatShutOffLoad", "BalencedCageIDDia", "J", "PlugWeight", "UpperplugODDia")
   SELECT 9, s."ValveSizeID", d."RatingStdID", r."RatingID", p."PackingID", o."ShutOffID", f."FlowDirectID", CAST(s."VALVESIZEIN" AS REAL) * 0.75, 0.5, 50, 0, 0, 0, 0
   FROM "valvesize_Ref" s, "RatingStd_Ref" d, "Rating_Ref" r, "Packing_Ref" p, "ShutOff_Ref" o, "FlowDirect_Ref" f WHERE f."FlowDirectID" < 110;
+-- the S300 (model 13) lists its actuator sizes from ActCGSVActSize_L (clsActuator.PopActSizeForCGSV: 10 to 20 in, 3-15 psig,
+-- both fail positions, 87.18 psig supply, thrust 12 psi on the area, stroke 4 in) and takes its stem thrust from its rated
+-- orifice and a 0.5 in stem (CalculateThrustFor300)
+INSERT INTO "ActCGSVActSize_L" ("ValveModelID", "ActTypeId", "ActSizeId", "ActSpringNoId", "ActFailPositionID", "ActModelId", "AirSupply", "EffectiveArea", "InitialBenchset", "FinalBenchSet", "Span", "SpringRangeID", "Thrust", "Stroke")
+  SELECT 13, 1, a.column1, 1, f.column1, 39, 87.18, a.column2, '3', '15', '12', 1, a.column2 * 12, 4 FROM (VALUES (30, 46.0), (31, 69.0), (32, 105.0), (33, 165.0)) AS a, (VALUES (1), (2)) AS f;
+INSERT INTO "ActCgsvThrust_L" ("ValveModelId", "ValveSize", "TrimTypeID", "TrimCharID", "OrificeDiameter", "Shutoff", "FlowDirect", "ValveStemDia", "ValveSeatShutOffLoad")
+  SELECT DISTINCT 13, r."ValveSizeID", r."TrimTypeID", r."TrimCharID", r."OrificeDiameter", o."ShutOffID", f."FlowDirectID", 0.5, 50
+  FROM "RatedCV_L" r, "ShutOff_Ref" o, "FlowDirect_Ref" f WHERE r."ValveModelID" = 13 AND f."FlowDirectID" < 110;
 -- the DLO's and DBOY's actuators need 15 psig of air at no shut-off pressure and 30 psig at their largest (MaxPressure),
 -- the initial bench set the air over the span (CalcMinReqAirPres, CalcInitialBenchset); the KAMX's torque by valve size
 UPDATE "Actuator_L" SET "MinAir" = 15, "MaxAir" = 30 WHERE "ValveModelID" IN (3, 4);
