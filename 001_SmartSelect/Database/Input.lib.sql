@@ -285,7 +285,7 @@ CREATE TABLE "ActFliterRTK_L" (
   "ECUElectric" TEXT,
   "ECUMech" TEXT,
   "FfinMax" REAL,
-  "FfinMin" TEXT,
+  "FfinMin" REAL,
   "FinalBench" REAL,
   "FiniMax" REAL,
   "FiniMin" REAL,
@@ -3934,6 +3934,11 @@ INSERT INTO "ActCGSVActSize_L" ("ValveModelID", "ActTypeId", "ActSizeId", "ActSp
 INSERT INTO "ActCgsvThrust_L" ("ValveModelId", "ValveSize", "TrimTypeID", "TrimCharID", "OrificeDiameter", "Shutoff", "FlowDirect", "ValveStemDia", "ValveSeatShutOffLoad")
   SELECT DISTINCT 13, r."ValveSizeID", r."TrimTypeID", r."TrimCharID", r."OrificeDiameter", o."ShutOffID", f."FlowDirectID", 0.5, 50
   FROM "RatedCV_L" r, "ShutOff_Ref" o, "FlowDirect_Ref" f WHERE r."ValveModelID" = 13 AND f."FlowDirectID" < 110;
+-- the MV5200s (models 26 and 27) list their multi-spring diaphragm (type 15) sizes from ActFliterRTK_L by the valve's stroke
+-- (mm), a valve of 150 mm or less (ValveSizeCondID 5) and the force at the start (FiniMax) and end of the stroke (clsActuator.popActSize)
+INSERT INTO "ActFliterRTK_L" ("ValveModelID", "ActTypeId", "ActSizeID", "ActSpringNoId", "ActFailPositionId", "ActModelId", "ValveStroke", "ValveSizeCondID", "FiniMax", "FiniMin", "FfinMin", "FfinMax", "MaxThrust", "MinThrust", "Span", "Supply", "InitialBench", "FinalBench", "OrderCode", "TrimTypeID")
+  SELECT m.column1, 15, a.column1, 1, f.column1, 39, s."StrokeMM", 5, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, 0, 12, 87.18, 3, 15, 3, -1
+  FROM (VALUES (26), (27)) AS m, (VALUES (30, 46.0), (31, 69.0), (32, 105.0), (33, 165.0)) AS a, (VALUES (1), (2)) AS f, "Stroke_Ref" s;
 -- the DLO's and DBOY's actuators need 15 psig of air at no shut-off pressure and 30 psig at their largest (MaxPressure),
 -- the initial bench set the air over the span (CalcMinReqAirPres, CalcInitialBenchset); the KAMX's torque by valve size
 UPDATE "Actuator_L" SET "MinAir" = 15, "MaxAir" = 30 WHERE "ValveModelID" IN (3, 4);

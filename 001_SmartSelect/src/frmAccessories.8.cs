@@ -510,7 +510,7 @@ namespace SmartSelect
                         // order code string from the OrderCode field of the selection row,
                         // changing only the character at position. The third patches the
                         // per-character array and joins it.
-                        if (frmSizingSelection.str_orderCode.Length < position)
+                        if ((frmSizingSelection.str_orderCode?.Length ?? 0) < position)
                         {
                             string strCode = "";
 

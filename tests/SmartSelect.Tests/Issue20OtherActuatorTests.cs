@@ -50,5 +50,43 @@ namespace SmartSelect.Tests
             Assert.Equal(sChosen, Issue20ActuatorTests.Choose(fx, sLineId, "mnuActuator", Read, lstDialogs));
             Issue20ActuatorTests.NoErrorBox(lstDialogs);
         }
+
+        /// <summary>
+        /// M23 on the user's path for the D Series (RTK, model 9) and the S300 (model 13), sized through the sizing page's
+        /// lists (3"): their actuator sizes come from other tables than the KAMX's (the D Series' piston from Actuator_L
+        /// by its stem thrust, ActCgsvThrust_L; the S300's from ActCGSVActSize_L by its thrust, which leaves out the 10 in),
+        /// which had no rows for them, so the size list stayed empty and the drawing said "Please validate the actuator
+        /// first". The type and size chosen in the lists are saved, the drawing opens with no box, and the item chosen
+        /// again in the tree of the project opened from the start page shows them and the stem thrust.
+        /// </summary>
+        [Theory]
+        [InlineData("RTK", "D Series", "Piston Cylinder Double Acting", "10 in, 13 in, 16 in, 20 in", 4, "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0")]
+        [InlineData("Vellatra Controls", "S300", "Spring Diaphragm", "13 in, 16 in, 20 in", 1, "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 | ")]
+        public void ActuatorOfTheCgsvModelsChosenThroughTheListsIsShownAfterTheProjectIsOpenedAgain(string sBrand, string sModel, string sType, string sExpectedSizes, int iType, string sExpected)
+        {
+            var lstDialogs = new SizingBrandsTests(fx).Size(sBrand, sModel, out string sLineId, out _);
+            string sSizes = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Issue20ActuatorTests.Command("mnuActuator").PerformClick();
+                object p = Issue20ActuatorTests.Page;
+                var cboType = Issue20ActuatorTests.Combo(p, "cboActuatorType");
+                cboType.SelectedIndex = Issue20ActuatorTests.Texts(cboType).IndexOf(sType);
+                var cboSize = Issue20ActuatorTests.Combo(p, "cboActSize");
+                sSizes = string.Join(", ", Issue20ActuatorTests.Texts(cboSize));
+                cboSize.SelectedIndex = Issue20ActuatorTests.Texts(cboSize).IndexOf("20 in");
+                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
+                Assert.True(Issue20ActuatorTests.Command("mnuDrawing").Enabled);
+                Issue20ActuatorTests.Command("mnuDrawing").PerformClick();
+            }, null, DialogResult.Yes));
+            // the D Series item shown again before (the other case) asks to save its order code, which its actuator page rewrites
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("save the changes")), string.Join(" / ", lstDialogs));
+            Assert.Equal(sExpectedSizes, sSizes);
+            Assert.Equal(new object[] { iType, 33 }, fx.Rows("SELECT ActType, ActSize FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
+            lstDialogs.Clear();
+            Issue20ActuatorTests.Reopen(fx, false, lstDialogs);
+            Assert.Equal(sExpected, Issue20ActuatorTests.Choose(fx, sLineId, "mnuActuator", Issue20ActuatorTests.Shown, lstDialogs));
+            Issue20ActuatorTests.NoErrorBox(lstDialogs);
+        }
     }
 }
