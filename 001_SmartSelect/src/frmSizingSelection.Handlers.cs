@@ -366,8 +366,10 @@ namespace SmartSelect
             iCurrentValveModelId = iModel;
             clsAttributeInfo.objAttributeInfo.AttributeMain(iModel, clsGlobalVariables.objclsGlobalVariables.G_iLineID);
             clsObjectClass.objclquaroDorSelection.getOrderCode(iModel);
-            // OrderCode builds the 10-character code of these models in this buffer; the others build none here
-            str_orderCode = new[] { 17, 18, 26, 27 }.Contains(iModel) ? new string[10] : null;
+            // OrderCode builds the 10-character code of these models in this buffer, which starts from the item's saved code
+            // (the actuator page reads it); the others build none here
+            string sSaved = Convert.ToString(clsAttributeInfo.dsLineItem.Tables[SelectionTable].Rows[0]["OrderCode"]);
+            str_orderCode = new[] { 17, 18, 26, 27 }.Contains(iModel) ? Enumerable.Range(0, 10).Select(i => i < sSaved.Length ? sSaved[i].ToString() : null).ToArray() : null;
             popTemperature(iModel);
             DataTable dtRef = clsAttributeInfo.dsRef.Tables[0];
             DataTable dtSel = clsAttributeInfo.dsLineItem.Tables[SelectionTable];

@@ -56,8 +56,8 @@ namespace SmartSelect.Tests
         /// lists (3"): their actuator sizes come from other tables than the KAMX's (the D Series' piston from Actuator_L
         /// by its stem thrust, ActCgsvThrust_L; the S300's from ActCGSVActSize_L by its thrust, which leaves out the 10 in),
         /// which had no rows for them, so the size list stayed empty and the drawing said "Please validate the actuator
-        /// first". The type and size chosen in the lists are saved, the drawing opens with no box, and the item chosen
-        /// again in the tree of the project opened from the start page shows them and the stem thrust.
+        /// first". The type and largest size chosen in the lists are saved, the drawing opens with no box, and the item
+        /// chosen again in the tree of the project opened from the start page shows them and the stem thrust.
         /// </summary>
         [Theory]
         [InlineData("RTK", "D Series", "Piston Cylinder Double Acting", "10 in, 13 in, 16 in, 20 in", 4, "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0")]
@@ -74,7 +74,7 @@ namespace SmartSelect.Tests
                 cboType.SelectedIndex = Issue20ActuatorTests.Texts(cboType).IndexOf(sType);
                 var cboSize = Issue20ActuatorTests.Combo(p, "cboActSize");
                 sSizes = string.Join(", ", Issue20ActuatorTests.Texts(cboSize));
-                cboSize.SelectedIndex = Issue20ActuatorTests.Texts(cboSize).IndexOf("20 in");
+                cboSize.SelectedIndex = cboSize.ListCount - 1;
                 Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
                 Assert.True(Issue20ActuatorTests.Command("mnuDrawing").Enabled);
                 Issue20ActuatorTests.Command("mnuDrawing").PerformClick();
