@@ -537,8 +537,8 @@ CREATE TABLE "ActSpringRange_Ref" (
   "SpringRangePrintDesc" TEXT
 );
 INSERT INTO "ActSpringRange_Ref" ("SpringRangeID", "SpringRange", "SpringRangePrintDesc", "SpringNo", "Ranking") VALUES
-  (1, '3-15 psig', '3-15 psig', '1', 1),
-  (2, '6-30 psig', '6-30 psig', '2', 2);
+  (1, '3 - 15 psig', '3 - 15 psig', '1', 1),
+  (2, '6 - 30 psig', '6 - 30 psig', '2', 2);
 
 CREATE TABLE "ActStrokeTime_L" (
   "ActModelId" INTEGER,

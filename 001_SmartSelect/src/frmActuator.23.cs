@@ -280,6 +280,8 @@ namespace SmartSelect
                     else
                     {
                         objActuator.popActSpringRange(ref cboSpringRange, sCondition, "", "", iValveModelID, ref cboActuatorType);
+                        // The refill keeps the first range chosen without a change event, so brand 2 fills its thrust from it here.
+                        if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 2) FillTextBoxesForMalard(cboSpringRange.Text.Trim());
                     }
                     // Models 7 and 8 refill the hand-operator list and then apply the extra
                     // filtering in popHODFor5400.

@@ -295,7 +295,7 @@ namespace SmartSelect
 
                 clsGlobalVariables.objclsGlobalVariables.G_bActuatorChanged = true;
 
-                if (iValveModelID == (int)sizingProduct.CYDNA_630 || iValveModelID == (int)sizingProduct.CYDNA_660 || iValveModelID == (int)sizingProduct.CYBER_127 || iValveModelID == (int)sizingProduct.BUTTERFLY)
+                if (clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 2 || iValveModelID == (int)sizingProduct.CYDNA_630 || iValveModelID == (int)sizingProduct.CYDNA_660 || iValveModelID == (int)sizingProduct.CYBER_127 || iValveModelID == (int)sizingProduct.BUTTERFLY)
                 {
                     // For these models the pressure text boxes are filled from the spring-range
                     // text.
