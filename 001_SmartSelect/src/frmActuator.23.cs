@@ -139,6 +139,8 @@ namespace SmartSelect
                     if ((iValveModelID == 3 || iValveModelID == 2 || iValveModelID == 4))
                     {
                         objActuator.popActSpringNo(ref cboSpringNo, ref cboFailPosition, ref cboActSize, ref cboActuatorType, sCondition, iValveModelID, (cboOnIncrSignal.SelectedValue == null ? 0 : Convert.ToInt32(cboOnIncrSignal.SelectedValue)));
+                        // The refill keeps the first spring chosen without a change event, so the boxes are filled for the new size here.
+                        FillTextBoxes();
                     }
                     else if (iValveModelID == 25 && Convert.ToInt32(cboActuatorType.SelectedValue) != 27 && Convert.ToInt32(cboActMake.SelectedValue) == 1)
                     {
@@ -280,6 +282,8 @@ namespace SmartSelect
                     else
                     {
                         objActuator.popActSpringRange(ref cboSpringRange, sCondition, "", "", iValveModelID, ref cboActuatorType);
+                        // The refill keeps the first range chosen without a change event, so brand 2 fills its thrust from it here.
+                        if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 2) FillTextBoxesForMalard(cboSpringRange.Text.Trim());
                     }
                     // Models 7 and 8 refill the hand-operator list and then apply the extra
                     // filtering in popHODFor5400.
