@@ -430,9 +430,9 @@ namespace SmartSelect
         private static void btnOK_Click(object sender, EventArgs e)
         {
             msgBoxResult = DialogResult.OK;
-            // Hiding a modal form ends ShowDialog just as Close does. Either way the single
-            // instance stays undisposed and can be shown again.
-            objMessageBox.Hide();
+            // Closed as the other buttons close it: only a closed dialog gives the forms behind it
+            // back their Enabled (a hidden one leaves them disabled under Mono).
+            objMessageBox.Close();
             Application.DoEvents();
         }
 

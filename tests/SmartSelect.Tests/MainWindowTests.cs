@@ -19,7 +19,7 @@ namespace SmartSelect.Tests
     /// country the first-run preferences save), then the main window shown as after S7, whose
     /// start page gets "Create New Project file" with the save dialog answered.
     /// All of it runs on one UI thread that lives as long as the fixture: it answers file
-    /// dialogs with <see cref="FileAnswer"/>, the program's message box with
+    /// dialogs with <see cref="FileAnswer"/>, a message box by pressing its button for
     /// <see cref="MsgAnswer"/>, and cancels any other modal form, recording its text.
     /// </summary>
     public sealed class MainWindowFixture : IDisposable
@@ -193,8 +193,8 @@ namespace SmartSelect.Tests
                 string sText = f.Text + "|" + TextOf(f) + (f.GetType().Assembly == typeof(Form).Assembly ? string.Join(" ", f.GetType().GetFields(All).Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f))) : "");
                 lock (lstDialogs)
                     lstDialogs.Add(sText);
-                if (f is frmMsgBox)
-                    frmMsgBox.msgBoxResult = MsgAnswer;
+                if (UiRunner.PressBoxButton(f, MsgAnswer))
+                    continue;
                 f.DialogResult = DialogResult.Cancel;
                 f.Close();
             }

@@ -77,7 +77,7 @@ namespace SmartSelect.Tests
         /// <summary>
         /// Like UiRunner.Run, for jobs that need their modal dialogs answered: a file dialog gets
         /// sFile typed in and accepted; a dialog onModal takes (true) is left to it, one it
-        /// waits on (null) is left for now; every other one is closed with Cancel and its text returned.
+        /// waits on (null) is left for now; every other one is answered (a box by its Cancel or No button, else its only one; a form closed with Cancel) and its text returned.
         /// </summary>
         public static List<string> Drive(Action action, string sFile = null, Func<Form, bool?> onModal = null, int timeoutMs = 60000)
         {
@@ -106,6 +106,7 @@ namespace SmartSelect.Tests
                             else if (bTaken == false)
                             {
                                 dialogs.Add(f.Text + "|" + TextOf(f));
+                                if (UiRunner.PressBoxButton(f, DialogResult.Cancel)) continue;
                                 f.DialogResult = DialogResult.Cancel;
                                 f.Close();
                             }
@@ -219,7 +220,7 @@ namespace SmartSelect.Tests
                     });
                 // "Save the new line item?" about the unsized first item: No.
                 if (f is frmMsgBox && TextOf(f).Contains("new line item"))
-                    return Later(f, () => Call(typeof(frmMsgBox), "btnNo_Click", null, EventArgs.Empty));
+                    return Later(f, () => UiRunner.PressBoxButton(f, DialogResult.No));
                 return false;
             });
         }

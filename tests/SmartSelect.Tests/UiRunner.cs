@@ -14,7 +14,7 @@ namespace SmartSelect.Tests
 {
     /// <summary>
     /// Runs WinForms code on one shared STA thread, one action at a time. Every modal dialog that opens
-    /// meanwhile (message boxes, frmMsgBox, prompts) is closed with Cancel and its text recorded, so
+    /// meanwhile is answered (a message box by its Cancel or No button, else its only one; other forms closed with Cancel) and its text recorded, so
     /// a test never waits on a user. Fails when the code does not finish in time.
     /// </summary>
     public class CollectionsByName : Xunit.ITestCollectionOrderer
@@ -61,6 +61,7 @@ namespace SmartSelect.Tests
                             if (fi.FieldType == typeof(string) && f.GetType().Assembly == typeof(Form).Assembly)
                                 sText += fi.GetValue(f) + " ";
                         dialogs.Add(f.Text + "|" + sText);
+                        if (PressBoxButton(f, DialogResult.Cancel)) continue;
                         f.DialogResult = DialogResult.Cancel;
                         f.Close();
                     }
@@ -83,6 +84,32 @@ namespace SmartSelect.Tests
             if (error != null)
                 throw new Exception("UI code failed", error);
             return dialogs;
+        }
+
+        /// <summary>
+        /// Answers a message box (the program's frmMsgBox or Mono's) as a user does: presses its visible, enabled button
+        /// for the answer, else the nearest it has (OK for Yes, No for Cancel and back), else its first. False for a form that is no box.
+        /// </summary>
+        public static bool PressBoxButton(Form f, DialogResult answer)
+        {
+            if (!(f is SmartSelect.frmMsgBox) && f.GetType().Name != "MessageBoxForm")
+                return false;
+            var buttons = new List<Button>();
+            var controls = new Stack<Control>(new[] { f });
+            while (controls.Count > 0)
+                foreach (Control c in controls.Pop().Controls)
+                {
+                    if (c is Button b && b.Visible && b.Enabled) buttons.Add(b);
+                    controls.Push(c);
+                }
+            bool bYes = answer == DialogResult.OK || answer == DialogResult.Yes;
+            foreach (string sText in new[] { answer.ToString(), bYes ? "OK" : "No", bYes ? "Yes" : "Cancel" })
+                foreach (Button b in buttons)
+                    if (b.Text == sText) { b.PerformClick(); return true; }
+            if (buttons.Count == 0)
+                return false;
+            buttons[0].PerformClick();
+            return true;
         }
 
         [DllImport("libc")] private static extern int getpid();
