@@ -303,16 +303,22 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Flow units of the chosen fluid type.
+        /// Flow units of the chosen fluid type; the item's unit chosen.
         /// </summary>
         private void FillFlowRateUnits()
         {
+            clsGlobalVariables g = clsGlobalVariables.objclsGlobalVariables;
             string[] sFor = { "LiquidFlow", "LiquidFlow", "GasFlow", "SteamFlow", "TwoPhaseFlow", "WaterFlow" };
+            string[] sPreferred = { g.G_sLiquidFlowRateUOM, g.G_sLiquidFlowRateUOM, g.G_sGasFlowRateUOM, g.G_sSteamFlowRateUOM, g.G_sTwoPhaseUOM, g.G_sWaterFlowRateUOM };
             int iFluid = Convert.ToInt32(cboFluidType.SelectedValue);
-            FillUnitCombo(cboFlowRateUnit, sFor[iFluid >= 0 && iFluid < sFor.Length ? iFluid : 0]);
+            iFluid = iFluid >= 0 && iFluid < sFor.Length ? iFluid : 0;
+            FillUnitCombo(cboFlowRateUnit, sFor[iFluid]);
             string sUnit = clsAttributeInfo.dsLineItem.Tables.Contains(sServiceTableName ?? "") && clsAttributeInfo.dsLineItem.Tables[sServiceTableName].Rows.Count > 0 ? clsAttributeInfo.dsLineItem.Tables[sServiceTableName].Rows[0]["FlowRateUOM"].ToString() : "";
             if (sUnit != "")
                 cboFlowRateUnit.SelectedValue = sUnit;
+            // A new item's flow unit, and one that another fluid's list lacks, is the user's preferred one for the fluid.
+            if (!g.G_bIsItemSaved || cboFlowRateUnit.SelectedIndex < 0)
+                cboFlowRateUnit.SelectedValue = sPreferred[iFluid];
             if (cboFlowRateUnit.SelectedIndex < 0 && cboFlowRateUnit.ListCount > 0)
                 cboFlowRateUnit.SelectedIndex = 0;
         }

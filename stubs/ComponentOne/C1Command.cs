@@ -442,6 +442,26 @@ namespace C1.Win.C1Command
             }
         }
 
+        /// <summary>Only the chosen tab's page shows: a page the code showed while another tab was chosen is hidden.</summary>
+        private void HideOtherPages()
+        {
+            foreach (C1DockingTabPage page in m_AllPages)
+                if (page != SelectedTab) page.Hide();
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            HideOtherPages();
+            base.OnSelectedIndexChanged(e);
+        }
+
+        /// <summary>A click on the tab already chosen shows its page too.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            HideOtherPages();
+        }
+
         public bool CanAutoHide
         {
             get { return m_bCanAutoHide; }
