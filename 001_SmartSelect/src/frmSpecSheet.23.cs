@@ -345,7 +345,11 @@ namespace SmartSelect
 						clsObjectClass.objfrmProjectInfo.Visible = false;
 						if (clsObjectClass.objfrmProjectInfo.MdiParent != null)
 						{
-							clsObjectClass.objfrmProjectInfo.MdiParent = null;
+							// A page of the main window made a top-level form keeps its MDI handlers under Mono
+							// (placing it fails, 'Object reference not set'): the dialog is a new page.
+							clsObjectClass.objfrmProjectInfo.Dispose();
+							clsObjectClass.objfrmProjectInfo = null;
+							clsObjectClass.frmProjectInfo_Instance();
 						}
 						clsObjectClass.objfrmSmartSelectMain.Activate();
 						clsObjectClass.objfrmProjectInfo.InitializeForm();
