@@ -678,16 +678,17 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// An alternate (child) item takes the parent's service conditions: they are locked.
+        /// An alternate (child) item takes the parent's service conditions: they are locked
+        /// (bEnable false); any other item keeps them open after a calculation (bEnable true).
         /// </summary>
-        private void DisableServiceCondForChild(bool bDisable, int iChildLineItem)
+        private void DisableServiceCondForChild(bool bEnable, int iChildLineItem)
         {
-            pnlServiceCondition.Enabled = !bDisable;
-            cboFluidType.Enabled = !bDisable;
-            cboFluidName.Enabled = !bDisable;
-            cboFlowRateUnit.Enabled = !bDisable;
-            cboInletPressureUnit.Enabled = !bDisable;
-            cboTempUnit.Enabled = !bDisable;
+            pnlServiceCondition.Enabled = bEnable;
+            cboFluidType.Enabled = bEnable;
+            cboFluidName.Enabled = bEnable;
+            cboFlowRateUnit.Enabled = bEnable;
+            cboInletPressureUnit.Enabled = bEnable;
+            cboTempUnit.Enabled = bEnable;
         }
 
         /// <summary>
