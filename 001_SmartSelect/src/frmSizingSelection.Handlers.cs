@@ -906,6 +906,19 @@ namespace SmartSelect
                         CalcLiquidProperties(ref t, ref p, ref v, ref c, ref g, ref vi);
                 }
             }
+            else if (Convert.ToInt32(cboFluidType.SelectedValue) == 4)
+            {
+                // Two-phase: Water/Steam's vapour pressure comes from the steam tables in a locked box; another
+                // fluid's is the user's, in the box opened again (as a liquid with no saturation value has it).
+                for (int i = 1; i <= 5; i++)
+                {
+                    Control v = pnlServiceCondition.Controls["txtVapourPressure" + i];
+                    v.Text = string.Empty;
+                    v.Enabled = true;
+                    v.BackColor = Color.White;
+                    CommonThermodynamicPropCalc(i);
+                }
+            }
             SetFormStatus(0);
         }
 
