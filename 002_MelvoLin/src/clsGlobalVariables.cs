@@ -889,7 +889,7 @@ namespace MelvoLin
             With_Welded_End = 9024
         }
 
-        /// <summary>Brands_Ref ids: 1 Vellatra Controls, 3 RTK (Syletix), 4 Hydroseal, 6 QUAMEVAN, 100 Other. VS and FP are the price-book brands 1 and 2
+        /// <summary>Brands_Ref ids: 1 Vellatra Controls, 3 RTK (Syletix, Pentair: its rated Cv list shows "Cv [KVs]"), 4 Hydroseal, 6 QUAMEVAN, 100 Other. VS and FP are the price-book brands 1 and 2
         /// (frmImport compares them with product brands "1" and "2"); VELANTIS and BIRON, whose projects' logos the upgrade moves to
         /// another brand, are price-book brands 8 and 9. Members valued 9001 and up have no known id; they match no stored row.</summary>
         public enum e_Brand
@@ -914,7 +914,7 @@ namespace MelvoLin
             LCI = 9014,
             LorreriaSmartSelectQuickQuote = 9015,
             MASONEILAN = 9016,
-            Pentair = 9017,
+            Pentair = 3,
             SOLRERIA = 9018,
             Schiena = 9019,
             Seldatra = 9020,
