@@ -129,6 +129,48 @@ namespace QuaroDor
         }
 
         /// <summary>
+        /// Puts one service condition's Cv calculation in dtCv_Excel, the table of the engineering details' "Cv
+        /// Calculation details" tab: columns Name and UOM, then a column per condition (its name); each row of
+        /// arrRows is { name, value, unit }, in the same order for every condition. Numbers are shown to their
+        /// significant digits.
+        /// </summary>
+        public void SetValuesForCvDialog(string ServiceConditionName, object[,] arrRows)
+        {
+            try
+            {
+                DataTable dtCv = clsGlobalVariables.objclsGlobalVariables.dtCv_Excel;
+                if (dtCv.Columns.Count == 0)
+                {
+                    dtCv.Columns.Add("Name");
+                    dtCv.Columns.Add("UOM");
+                }
+                // A condition calculated again (the engineering details run the gas sizing again) keeps its column.
+                if (!dtCv.Columns.Contains(Convert.ToString(ServiceConditionName)))
+                {
+                    dtCv.Columns.Add(Convert.ToString(ServiceConditionName));
+                    clsGlobalVariables.objclsGlobalVariables.iConditionCount_ForCv = dtCv.Columns.Count - 1;
+                }
+                else
+                {
+                    clsGlobalVariables.objclsGlobalVariables.iConditionCount_ForCv = dtCv.Columns.IndexOf(ServiceConditionName);
+                }
+                for (int iRow = 0; iRow < arrRows.GetLength(0); iRow++)
+                {
+                    if (iRow == dtCv.Rows.Count)
+                    {
+                        dtCv.Rows.Add(arrRows[iRow, 0], arrRows[iRow, 2]);
+                    }
+                    dtCv.Rows[iRow][clsGlobalVariables.objclsGlobalVariables.iConditionCount_ForCv] = arrRows[iRow, 1] is double ? Convert.ToString(SignificantDigit((double)arrRows[iRow, 1])) : Convert.ToString(arrRows[iRow, 1]);
+                }
+            }
+            catch (Exception ex)
+            {
+                clsGlobalVariables.objclsGlobalVariables.ExceptionMessage = clsGlobalVariables.objclsGlobalVariables.ExceptionMessage + ex.Message + "  " + "SetValuesForCvDialog()";
+                clsException.catchErr(ex);
+            }
+        }
+
+        /// <summary>
         /// Rounding precision depends on magnitude. Values from 0.01 to 0.1 use 4 decimals and
         /// values over 10000 use none. Values of 0.01 or less, including negatives and 0.01 itself,
         /// get 6 decimals.

@@ -504,6 +504,27 @@ namespace QuaroDor
                 // by the Cv and noise steps, so this must come after them.
                 _sizingDataFromDatabase.flowState = objGetGasDataFromDatabase.GetFlowState_FromDatabase(_sizingParameters.FlowStateCondition, _defaultData.languageID);
 
+                // The Cv calculation of the condition, for the engineering details (its rows 28 and 33, the Cv
+                // without and with the piping correction, are the ones the details' grid marks).
+                objSizingCommon.SetValuesForCvDialog(_sizingDataFromUserInput.ServiceCondName, new object[,] {
+                    { "Flow Rate(W)", _sizingParameters.FlowRate_InStandardUnit, "kg/h" }, { "Inlet Press.(P1)", _sizingParameters.P1_InStandardUnit, "bar a" },
+                    { "Outlet Press.(P2)", _sizingParameters.P2_InStandardUnit, "bar a" }, { "Pressure Drop(dP)", _sizingParameters.DeltaP_InStandardUnit, "bar" },
+                    { "Inlet Temperature(T1)", _sizingParameters.Temperature_InStandardUnit, "K" }, { "Molecular Weight(M)", _sizingParameters.Mw, "kg/kmol" },
+                    { "Specific Gravity(Gg)", _sizingParameters.Gg, "---" }, { "Ratio of Specific Heats(k)", _sizingParameters.k, "---" },
+                    { "Compressibility Factor(Z)", _sizingParameters.Z, "---" }, { "Inlet Density(rho1)", _sizingParameters.rho1, "kg/m3" },
+                    { "Outlet Density(rho2)", _sizingParameters.rho2, "kg/m3" }, { "Valve inlet Dia(d)", _sizingParameters.ValveInletDia_InStandardUnit, "mm" },
+                    { "Inlet Pipe Dia(D1)", _sizingParameters.InletPipeDia_InStandardUnit, "mm" }, { "Outlet Pipe Dia(D2)", _sizingParameters.OutletPipeDia_InStandardUnit, "mm" },
+                    { "Sum of Velocity Head Coeff.(SumK)", _sizingParameters.KSummation, "---" }, { "Inlet Velocity Head Coeff.(Ki)", _sizingParameters.Ki, "---" },
+                    { "Liquid Pressure recovery Factor(FL)", _sizingParameters.FL, "---" }, { "Valve style Modifier(Fd)", _sizingParameters.Fd, "---" },
+                    { "Piping Geometry Factor(Fp)", _sizingParameters.Fp, "---" }, { "Combined Factor(FLp)", _sizingParameters.FLp, "---" },
+                    { "Specific Heat Ratio Factor(Fk)", _sizingParameters.Fk, "---" }, { "Pressure Differential Ratio(x)", _sizingParameters.X, "---" },
+                    { "Pressure Differential Ratio Factor(xT)", _sizingParameters.Xt, "---" }, { "Combined Factor(xTP)", _sizingParameters.Xtp, "---" },
+                    { "Choked Pressure Differential Ratio(Fk.xTP)", _sizingParameters.Fk * _sizingParameters.Xtp, "---" }, { "Expansion Factor(Y)", _sizingParameters.Y, "---" },
+                    { "Reynolds Number(Rev)", _sizingParameters.RaynoldsNumber, "---" }, { "Flow State", _sizingDataFromDatabase.flowState, "---" },
+                    { "Cv without Piping Correction", _sizingParameters.UnCorrectedCv, "---" }, { "Inlet Mach No.", _sizingParameters.InletMach, "---" },
+                    { "Outlet Mach No.", _sizingParameters.OutletMach, "---" }, { "Sound Level", _sizingParameters.SL, "dBA" },
+                    { "Travel", _sizingParameters.PctTravel, "%" }, { "Required Cv", _sizingParameters.Cv, "---" } });
+
                 // For non-steam fluids V1, V2 and T2 are recomputed from steam-table functions at
                 // P in MPa a and the inlet temperature. This happens after the noise and error
                 // checks, so those used the T2 value from before this call.

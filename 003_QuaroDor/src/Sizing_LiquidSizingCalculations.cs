@@ -217,6 +217,24 @@ namespace QuaroDor
                     _sizingDataFromDatabase.flowState = "";
                 }
 
+                // The Cv calculation of the condition, for the engineering details (its rows 23 and 26, the Cv
+                // without and with the piping correction, are the ones the details' grid marks).
+                objSizingCommon.SetValuesForCvDialog(_sizingDataFromUserInput.ServiceCondName, new object[,] {
+                    { "Flow Rate(Q)", _sizingParameters.Q_InStandardUnit, "m3/h" }, { "Mass Flow Rate(W)", _sizingParameters.W_InKgh, "kg/h" },
+                    { "Inlet Press.(P1)", _sizingParameters.P1_InStandardUnit, "bar a" }, { "Outlet Press.(P2)", _sizingParameters.P2_InStandardUnit, "bar a" },
+                    { "Pressure Drop(dP)", _sizingParameters.DeltaP_InStandardUnit, "bar" }, { "Inlet Temperature(T1)", _sizingParameters.Temperature_InStandardUnit, "K" },
+                    { "Specific Gravity(Gf)", _sizingParameters.Gf, "---" }, { "Vapour Press.(Pv)", _sizingParameters.Pv_InStandardUnit, "bar a" },
+                    { "Critical Press.(Pc)", _sizingParameters.Pc_InStandardUnit, "bar a" }, { "Viscosity", _sizingParameters.Viscosity, "cP" },
+                    { "Valve inlet Dia(d)", _sizingParameters.ValveInletDia_InStandardUnit, "mm" }, { "Inlet Pipe Dia(D1)", _sizingParameters.InletPipeDia_InStandardUnit, "mm" },
+                    { "Outlet Pipe Dia(D2)", _sizingParameters.OutletPipeDia_InStandardUnit, "mm" }, { "Sum of Velocity Head Coeff.(SumK)", _sizingParameters.KSummation, "---" },
+                    { "Inlet Velocity Head Coeff.(Ki)", _sizingParameters.Ki, "---" }, { "Liq. Critical Press. Ratio Factor(FF)", _sizingParameters.Ff, "---" },
+                    { "Liquid Pressure recovery Factor(FL)", _sizingParameters.FL, "---" }, { "Valve style Modifier(Fd)", _sizingParameters.Fd, "---" },
+                    { "Piping Geometry Factor(Fp)", _sizingParameters.Fp, "---" }, { "Combined Factor(FLp)", _sizingParameters.FLp, "---" },
+                    { "Max. Pressure Drop(dPmax)", _sizingParameters.DeltaPMax, "bar" }, { "Reynolds Number(Rev)", _sizingParameters.RaynoldsNumber, "---" },
+                    { "Cavitation Index(Kc)", _sizingParameters.Kc, "---" }, { "Cv without Piping Correction", _sizingParameters.UnCorrectedCv, "---" },
+                    { "Flow State", _sizingDataFromDatabase.flowState, "---" }, { "Travel", _sizingParameters.PctTravel, "%" },
+                    { "Required Cv", _sizingParameters.Cv, "---" } });
+
                 // The steam-table routines take MPa a. HBPT and TBPH give an outlet temperature
                 // for an enthalpy held constant across the valve.
                 double P1_InBarA = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
