@@ -504,8 +504,8 @@ namespace QuaroDor
                 // by the Cv and noise steps, so this must come after them.
                 _sizingDataFromDatabase.flowState = objGetGasDataFromDatabase.GetFlowState_FromDatabase(_sizingParameters.FlowStateCondition, _defaultData.languageID);
 
-                // The Cv calculation of the condition, for the engineering details (its rows 28 and 33, the Cv
-                // without and with the piping correction, are the ones the details' grid marks).
+                // The Cv calculation of the condition, for the engineering details (its rows 28 and 33, the uncorrected
+                // and the required Cv, are the ones the details' grid marks).
                 objSizingCommon.SetValuesForCvDialog(_sizingDataFromUserInput.ServiceCondName, new object[,] {
                     { "Flow Rate(W)", _sizingParameters.FlowRate_InStandardUnit, "kg/h" }, { "Inlet Press.(P1)", _sizingParameters.P1_InStandardUnit, "bar a" },
                     { "Outlet Press.(P2)", _sizingParameters.P2_InStandardUnit, "bar a" }, { "Pressure Drop(dP)", _sizingParameters.DeltaP_InStandardUnit, "bar" },
@@ -520,8 +520,8 @@ namespace QuaroDor
                     { "Specific Heat Ratio Factor(Fk)", _sizingParameters.Fk, "---" }, { "Pressure Differential Ratio(x)", _sizingParameters.X, "---" },
                     { "Pressure Differential Ratio Factor(xT)", _sizingParameters.Xt, "---" }, { "Combined Factor(xTP)", _sizingParameters.Xtp, "---" },
                     { "Choked Pressure Differential Ratio(Fk.xTP)", _sizingParameters.Fk * _sizingParameters.Xtp, "---" }, { "Expansion Factor(Y)", _sizingParameters.Y, "---" },
-                    { "Reynolds Number(Rev)", _sizingParameters.RaynoldsNumber, "---" }, { "Flow State", _sizingDataFromDatabase.flowState, "---" },
-                    { "Cv without Piping Correction", _sizingParameters.UnCorrectedCv, "---" }, { "Inlet Mach No.", _sizingParameters.InletMach, "---" },
+                    { "Required Kv", _sizingParameters.Kv, "---" }, { "Highest Velocity", _sizingParameters.HighestVelocity, _sizingDataFromUserInput.velocityUnit },
+                    { "Uncorrected Cv", _sizingParameters.UnCorrectedCv, "---" }, { "Inlet Mach No.", _sizingParameters.InletMach, "---" },
                     { "Outlet Mach No.", _sizingParameters.OutletMach, "---" }, { "Sound Level", _sizingParameters.SL, "dBA" },
                     { "Travel", _sizingParameters.PctTravel, "%" }, { "Required Cv", _sizingParameters.Cv, "---" } });
 

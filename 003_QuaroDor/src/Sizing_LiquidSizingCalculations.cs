@@ -217,8 +217,8 @@ namespace QuaroDor
                     _sizingDataFromDatabase.flowState = "";
                 }
 
-                // The Cv calculation of the condition, for the engineering details (its rows 23 and 26, the Cv
-                // without and with the piping correction, are the ones the details' grid marks).
+                // The Cv calculation of the condition, for the engineering details (its rows 23 and 26, the uncorrected
+                // and the required Cv, are the ones the details' grid marks).
                 objSizingCommon.SetValuesForCvDialog(_sizingDataFromUserInput.ServiceCondName, new object[,] {
                     { "Flow Rate(Q)", _sizingParameters.Q_InStandardUnit, "m3/h" }, { "Mass Flow Rate(W)", _sizingParameters.W_InKgh, "kg/h" },
                     { "Inlet Press.(P1)", _sizingParameters.P1_InStandardUnit, "bar a" }, { "Outlet Press.(P2)", _sizingParameters.P2_InStandardUnit, "bar a" },
@@ -231,8 +231,8 @@ namespace QuaroDor
                     { "Liquid Pressure recovery Factor(FL)", _sizingParameters.FL, "---" }, { "Valve style Modifier(Fd)", _sizingParameters.Fd, "---" },
                     { "Piping Geometry Factor(Fp)", _sizingParameters.Fp, "---" }, { "Combined Factor(FLp)", _sizingParameters.FLp, "---" },
                     { "Max. Pressure Drop(dPmax)", _sizingParameters.DeltaPMax, "bar" }, { "Reynolds Number(Rev)", _sizingParameters.RaynoldsNumber, "---" },
-                    { "Cavitation Index(Kc)", _sizingParameters.Kc, "---" }, { "Cv without Piping Correction", _sizingParameters.UnCorrectedCv, "---" },
-                    { "Flow State", _sizingDataFromDatabase.flowState, "---" }, { "Travel", _sizingParameters.PctTravel, "%" },
+                    { "Cavitation Index(Kc)", _sizingParameters.Kc, "---" }, { "Uncorrected Cv", _sizingParameters.UnCorrectedCv, "---" },
+                    { "Required Kv", _sizingParameters.Kv, "---" }, { "Travel", _sizingParameters.PctTravel, "%" },
                     { "Required Cv", _sizingParameters.Cv, "---" } });
 
                 // The steam-table routines take MPa a. HBPT and TBPH give an outlet temperature

@@ -45,7 +45,7 @@ namespace SmartSelect.Tests
         /// in 3" pipe, rated Cv 110): the ribbon's Engineering Details show the Noise tab and the Cv Calculation details tab
         /// with no box (before: "Index was out of range", nothing filled dtCv_Excel). The Cv rows, by hand: P1 114.696 psia
         /// = 7.908 bar a, dP 50 psi = 3.447 bar, Kc = 3.447 / (7.908 - 0.025) = 0.437, Q 100 gpm = 22.712 m3/h,
-        /// Cv = 22.712 / 0.865 x sqrt(0.998 / 3.447) = 14.128 (Fp 1, the same without and with the piping correction),
+        /// Cv = 22.712 / 0.865 x sqrt(0.998 / 3.447) = 14.128 (Fp 1, the uncorrected and the required Cv alike),
         /// travel 14.128 / 110 = 12.84 %.
         /// </summary>
         [Fact]
@@ -66,7 +66,7 @@ namespace SmartSelect.Tests
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal("Noise, Cv Calculation details", sTabs);
             Assert.Equal(new[] { "7.908", "3.447", "22.712", "0.437", "14.128", "12.843", "14.128", "23 26" },
-                new[] { "Inlet Press.(P1)", "Pressure Drop(dP)", "Flow Rate(Q)", "Cavitation Index(Kc)", "Cv without Piping Correction", "Travel", "Required Cv", "marked" }.Select(s => cv[s]));
+                new[] { "Inlet Press.(P1)", "Pressure Drop(dP)", "Flow Rate(Q)", "Cavitation Index(Kc)", "Uncorrected Cv", "Travel", "Required Cv", "marked" }.Select(s => cv[s]));
         }
     }
 }
