@@ -404,6 +404,8 @@ namespace SmartSelect
                 {
                     bool bIsChanged = clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged;
                     clsObjectClass.objfrmHSRV.InitializeSelectionToDatabaseValue(ClickedNode);
+                    // The item's stored description, decoded as the sizing page's is.
+                    clsObjectClass.objfrmHSRV.txtDescription.Text = HttpUtility.HtmlDecode(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(clsObjectClass.objclsSmartSelectMain.sSelectionTableName, "String", "Description")).Replace("''", "'");
                     clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = bIsChanged;
                 }
 
