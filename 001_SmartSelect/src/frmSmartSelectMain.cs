@@ -467,13 +467,13 @@ namespace SmartSelect
                 docTabMainMenu.SelectedIndex = 0;	//to open tabConfiguration by default.
                 System.Windows.Forms.Application.DoEvents();
                 #region "Open/Create Project"
+                // The start page keeps the recent list that New and Open write, also for a project passed on the command line.
+                if ((clsObjectClass.objfrmMain == null))
+                    clsObjectClass.frmMain_Instance();
                 // 1. Login
                 if (!clsGlobalVariables.objclsGlobalVariables.bIsOpenExtProject)
                 {
                     #region "Open/Create Project"
-                    if ((clsObjectClass.objfrmMain == null))
-                        clsObjectClass.frmMain_Instance();
-
                     clsObjectClass.objfrmMain.Owner = this;
                     System.Windows.Forms.Application.DoEvents();
                     // The privilege string is read by position, and only its second character
