@@ -1,8 +1,8 @@
 -- CIRCORPRBK.lib: Price book (sPricingConnString; copied to <app>\CIRCORPRBK.lib).
 -- Version and currency rows, the discount lists, the charges of the seeded valves and the list
--- prices of the reference valve (model 1, Aeroflow, brand 1: valve by size, actuator by size,
--- positioner by model) and an adder offered for it (priced by the user); other charges come out
--- "not found".
+-- prices of the priced valves (models 1 and 2, Aeroflow and KAMX, brand 1: valve by size, actuator
+-- by size, positioner by model; the relief valves HS 1000/1500/2500 by model) and an adder offered
+-- for the Aeroflow (priced by the user); other charges come out "not found".
 -- ChargesApplicable.ProductBrandId is the price-book brand (4 = the relief-valve price book).
 -- List prices (LP, LP_M0) are stored encrypted, as text.
 -- SQLite text, built into the database file by Database.targets. Column types: INTEGER, REAL, TEXT,
@@ -96,7 +96,10 @@ CREATE TABLE "ChargeDependency" (
 INSERT INTO "ChargeDependency" ("ValveModelId", "ChargeId", "AttributeColName", "AttributeIDColName") VALUES
   (1, 101, 'ValveSize', 'ValveSizeID'),
   (1, 112, 'ActSize', 'ActSizeId'),
-  (1, 120, 'Positioner_MfrModel', 'Positioner_MfrModelID');
+  (1, 120, 'Positioner_MfrModel', 'Positioner_MfrModelID'),
+  (2, 101, 'ValveSize', 'ValveSizeID'),
+  (2, 112, 'ActSize', 'ActSizeId'),
+  (2, 120, 'Positioner_MfrModel', 'Positioner_MfrModelID');
 
 -- Relief-valve charges: price table and column, and the lookup columns; -1 in
 -- MaterialsOfConstruction or CapType matches any.
@@ -111,7 +114,9 @@ CREATE TABLE "HSPRVChargeDependency" (
   "AttributeIDColName" TEXT
 );
 INSERT INTO "HSPRVChargeDependency" ("ValveModelId", "ChargeId", "MaterialsOfConstruction", "CapType", "TableName", "ColumnName", "AttributeColName", "AttributeIDColName") VALUES
-  (19, 176, -1, -1, 'Hydroseal_BaseCharge', 'LP_M0', 'ValveModel', 'ValveModelID');
+  (19, 176, -1, -1, 'Hydroseal_BaseCharge', 'LP_M0', 'ValveModel', 'ValveModelID'),
+  (20, 176, -1, -1, 'Hydroseal_BaseCharge', 'LP_M0', 'ValveModel', 'ValveModelID'),
+  (21, 176, -1, -1, 'Hydroseal_BaseCharge', 'LP_M0', 'ValveModel', 'ValveModelID');
 
 CREATE TABLE "CustomAdders" (
   "ValveModelId" INTEGER,
@@ -123,8 +128,8 @@ INSERT INTO "CustomAdders" ("ValveModelId", "ChargeId", "Adders", "Rank") VALUES
   (1, 0, 'Oxygen cleaning', 1);
 
 -- List prices per brand (frmPricing GetListPrice: Pricing_<brand>_L); -1 in a lookup column
--- matches any. Leslie: valve 2/3/4 in 4200/5600/7300, actuator 10/13/16 in 1800/2400/3100,
--- positioner 950/1450.
+-- matches any. Leslie: valve 1/1.5/2/3/4/6 in 2600/3400/4200/5600/7300/10500, actuator
+-- 10/13/16/20 in 1800/2400/3100/4000, positioner none/electro-pneumatic/smart 0/950/1450.
 CREATE TABLE "Pricing_Leslie_L" (
   "ChargeId" INTEGER,
   "LP" TEXT,
@@ -136,12 +141,17 @@ CREATE TABLE "Pricing_Leslie_L" (
   "Positioner_MfrModelID" INTEGER
 );
 INSERT INTO "Pricing_Leslie_L" ("ChargeId", "LP", "ActSizeId", "ActTypeID", "MinDesignPressure", "MaxDesignPressure", "ValveSizeID", "Positioner_MfrModelID") VALUES
+  (101, 'XKlh+GSRtEM=', -1, -1, 0, 10000, 101, -1),
+  (101, 'm438LOg9f68=', -1, -1, 0, 10000, 102, -1),
   (101, 'StCbls7cZ+4=', -1, -1, 0, 10000, 103, -1),
   (101, 'xPXxg+BO4Z8=', -1, -1, 0, 10000, 104, -1),
   (101, 'uwWwNvJgCGQ=', -1, -1, 0, 10000, 105, -1),
+  (101, 'rHwhAMZxok4=', -1, -1, 0, 10000, 106, -1),
   (112, 'TSKkYrGmUCE=', 30, -1, 0, 10000, -1, -1),
   (112, 'boO60bnaC5I=', 31, -1, 0, 10000, -1, -1),
   (112, 'ZOr9Yr/8WsY=', 32, -1, 0, 10000, -1, -1),
+  (112, 'RitoHt7e5iM=', 33, -1, 0, 10000, -1, -1),
+  (120, '0v96NI9++k4=', -1, -1, 0, 10000, -1, 1),
   (120, 'hxri1jx3asc=', -1, -1, 0, 10000, -1, 101),
   (120, 'JNPSpD1Xbik=', -1, -1, 0, 10000, -1, 102);
 
@@ -194,8 +204,10 @@ CREATE TABLE "Hydroseal_BaseCharge" (
   "ValveModelID" INTEGER,
   "LP_M0" TEXT
 );
--- HS 1000 (model 19): 2150.
+-- HS 1000/1500/2500 (models 19/20/21): 2150/2850/3900.
 INSERT INTO "Hydroseal_BaseCharge" ("ValveModelID", "LP_M0") VALUES
-  (19, 'm0tS5rwxjI4=');
+  (19, 'm0tS5rwxjI4='),
+  (20, 'EcHcUlKMhLg='),
+  (21, 'rHOcmqDMsf0=');
 
 COMMIT;
