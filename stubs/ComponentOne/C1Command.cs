@@ -366,7 +366,7 @@ namespace C1.Win.C1Command
 
     /// <summary>
     /// Tab control. A page with TabVisible false leaves the shown tabs but keeps its place:
-    /// TabPages and SelectedIndex count every page, shown or not.
+    /// TabPages and SelectedIndex count every page, shown or not, and Controls.Find still finds it.
     /// </summary>
     public class C1DockingTab : TabControl, ISupportInitialize
     {
@@ -419,6 +419,8 @@ namespace C1.Win.C1Command
             if (!visible)
             {
                 if (shown.Contains(page)) shown.Remove(page);
+                // The real control keeps a hidden page among its controls: it stays in the tree, hidden in a shown page.
+                if (shown.Count > 0) { shown[0].Controls.Add(page); page.Hide(); }
                 return;
             }
             if (shown.Contains(page)) return;

@@ -68,5 +68,26 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "7.908", "3.447", "22.712", "0.437", "14.128", "12.843", "14.128", "23 26" },
                 new[] { "Inlet Press.(P1)", "Pressure Drop(dP)", "Flow Rate(Q)", "Cavitation Index(Kc)", "Uncorrected Cv", "Travel", "Required Cv", "marked" }.Select(s => cv[s]));
         }
+
+        /// <summary>
+        /// An Aeroflow sized through the sizing page's lists (water 100 gpm 100 to 50 psig at 70 F, 3"): the ribbon's
+        /// Engineering Details, back to the sizing page, Calculate, and Engineering Details again show the noise page with
+        /// no box (before: "Index was outside the bounds of the array", the liquid's chart tab hidden at the first press
+        /// had left the docking tab's controls, so Controls.Find no longer found it).
+        /// </summary>
+        [Fact]
+        public void EngineeringDetailsPressedAgainAfterRecalculatingShowWithNoBox()
+        {
+            var lstDialogs = new SizingBrandsTests(fx).Size("Vellatra Controls", "Aeroflow", out _, out _);
+            lstDialogs.AddRange(fx.Run(() => Issue20ActuatorTests.Command("mnuEngDetails").PerformClick(), null, DialogResult.Yes));
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Issue20ActuatorTests.Command("mnuSizingSelect").PerformClick();
+                ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmSizingSelection"), "btnCalculate");
+                Issue20ActuatorTests.Command("mnuEngDetails").PerformClick();
+            }, null, DialogResult.Yes));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            Assert.True(((Form)MainWindowFixture.Obj("objfrmNoiseDialog")).Visible);
+        }
     }
 }
