@@ -3942,6 +3942,17 @@ INSERT INTO "ActFliterRTK_L" ("ValveModelID", "ActTypeId", "ActSizeID", "ActSpri
 -- the DLO's and DBOY's actuators need 15 psig of air at no shut-off pressure and 30 psig at their largest (MaxPressure),
 -- the initial bench set the air over the span (CalcMinReqAirPres, CalcInitialBenchset); the KAMX's torque by valve size
 UPDATE "Actuator_L" SET "MinAir" = 15, "MaxAir" = 30 WHERE "ValveModelID" IN (3, 4);
+-- the DLO's leakage classes are the ones its actuator page sizes for (frmActuator.2.cs CalculateValues; 109, V (Metal Seat),
+-- rebuilds its size and spring lists: frmActuator.5.cs), by name; its actuators are listed for them (Actuator_L.ShutOffID)
+INSERT INTO "ShutOff_Ref" ("ShutOffID", "ShutOff", "ShutOffPrintDesc", "languageid", "Rank") VALUES
+  (105, 'IV (Metal Seat)', 'IV (Metal Seat)', 1, 6),
+  (109, 'V (Metal Seat)', 'V (Metal Seat)', 1, 7),
+  (106, 'VI (Soft Seat)', 'VI (Soft Seat)', 1, 8);
+DELETE FROM "ShutOff_L" WHERE "ValveModelID" = 3;
+INSERT INTO "ShutOff_L" ("ShutOffID", "ValveModelID", "Fluid_Type_ID") VALUES (105, 3, -1), (109, 3, -1), (106, 3, -1);
+DELETE FROM "NondependentAttr" WHERE "valvemodelid" = 3 AND "AttributeID" = 14;
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") VALUES (3, 14, 105), (3, 14, 109), (3, 14, 106);
+UPDATE "Actuator_L" SET "ShutOffID" = '105,106,109' WHERE "ValveModelID" = 3;
 INSERT INTO "ActTorque_L" ("ShutOffPressure", "Torque", "valveSizeId") SELECT 1500, CAST("ValveSizeID" - 100 AS INTEGER) * 100, "ValveSizeID" FROM "valvesize_Ref";
 
 -- Garverex (brand 5) valves 22-24 and the actuator page frmGarverexActuator fills for them: its
