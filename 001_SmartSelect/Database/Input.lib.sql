@@ -2580,7 +2580,7 @@ INSERT INTO "ValveModel_Ref" ("ValveModelID", "ValveModel", "CompanyID", "Produc
   (6, 'M5520', 2, 101, -20, 800, 1200, 6, 1, 'M5520', 1),
   (7, 'M5400 Open Yoke', 2, 101, -20, 650, 600, 7, 1, 'M5400 Open Yoke', 1),
   (8, 'M5450 Close Coupled', 2, 101, -20, 650, 600, 8, 1, 'M5450 Close Coupled', 1),
-  (9, 'D Series', 3, 101, -50, 1000, 1500, 9, 15, 'D Series', 1),
+  (9, 'D Series', 3, 101, -50, 1000, 1500, 9, 4, 'D Series', 1),
   (10, 'Multi Nozzle DSH', 1, 102, 32, 1100, 0, 10, 1, 'Multi Nozzle DSH', 1),
   (11, 'Venturi DSH', 1, 102, 32, 1100, 0, 11, 1, 'Venturi DSH', 1),
   (12, 'Double Venturi DSH', 1, 102, 32, 1100, 0, 12, 1, 'Double Venturi DSH', 1),
