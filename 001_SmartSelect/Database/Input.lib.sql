@@ -3922,6 +3922,8 @@ INSERT INTO "Actuator_L" ("ActCode", "ActFailPositionID", "ActModelId", "ActServ
 DELETE FROM "Actuator_L" WHERE "ValveModelID" IN (2, 3, 5, 6, 7, 8) AND "TrimSizeID" = -1;
 -- the D Series (model 9) lists sizes from Actuator_L for its piston actuator (type 4) only (clsActuator.popActSize)
 UPDATE "Actuator_L" SET "ActTypeID" = 4 WHERE "ValveModelID" = 9;
+-- and the MV5200s (models 26 and 27) list their springs from Actuator_L for their multi-spring diaphragm (type 15) only
+UPDATE "Actuator_L" SET "ActTypeID" = 15 WHERE "ValveModelID" IN (26, 27);
 -- and takes its stem thrust from its seat (3/4 of the valve size, in) and stem (0.5 in) and a 50 lbf seat load (clsActuator.GetActForceForCGSV)
 INSERT INTO "ActCgsvThrust_L" ("ValveModelId", "ValveSize", "RatingStd", "Rating", "Material", "Shutoff", "FlowDirect", "ValveSeatDia", "ValveStemDia", "ValveSeatShutOffLoad", "BalencedCageIDDia", "J", "PlugWeight", "UpperplugODDia")
   SELECT 9, s."ValveSizeID", d."RatingStdID", r."RatingID", p."PackingID", o."ShutOffID", f."FlowDirectID", CAST(s."VALVESIZEIN" AS REAL) * 0.75, 0.5, 50, 0, 0, 0, 0
@@ -3935,9 +3937,10 @@ INSERT INTO "ActCgsvThrust_L" ("ValveModelId", "ValveSize", "TrimTypeID", "TrimC
   SELECT DISTINCT 13, r."ValveSizeID", r."TrimTypeID", r."TrimCharID", r."OrificeDiameter", o."ShutOffID", f."FlowDirectID", 0.5, 50
   FROM "RatedCV_L" r, "ShutOff_Ref" o, "FlowDirect_Ref" f WHERE r."ValveModelID" = 13 AND f."FlowDirectID" < 110;
 -- the MV5200s (models 26 and 27) list their multi-spring diaphragm (type 15) sizes from ActFliterRTK_L by the valve's stroke
--- (mm), a valve of 150 mm or less (ValveSizeCondID 5) and the force at the start (FiniMax) and end of the stroke (clsActuator.popActSize)
-INSERT INTO "ActFliterRTK_L" ("ValveModelID", "ActTypeId", "ActSizeID", "ActSpringNoId", "ActFailPositionId", "ActModelId", "ValveStroke", "ValveSizeCondID", "FiniMax", "FiniMin", "FfinMin", "FfinMax", "MaxThrust", "MinThrust", "Span", "Supply", "InitialBench", "FinalBench", "OrderCode", "TrimTypeID")
-  SELECT m.column1, 15, a.column1, 1, f.column1, 39, s."StrokeMM", 5, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, 0, 12, 87.18, 3, 15, 3, -1
+-- (mm), a valve of 150 mm or less (ValveSizeCondID 5) and the force at the start (FiniMax) and end of the stroke (clsActuator.popActSize);
+-- the page's boxes read their least and nominal areas (frmActuator.FillTextBoxForRTK)
+INSERT INTO "ActFliterRTK_L" ("ValveModelID", "ActTypeId", "ActSizeID", "ActSpringNoId", "ActFailPositionId", "ActModelId", "ValveStroke", "ValveSizeCondID", "FiniMax", "FiniMin", "FfinMin", "FfinMax", "MaxThrust", "MinThrust", "Span", "Supply", "InitialBench", "FinalBench", "OrderCode", "TrimTypeID", "MinActuArea", "NomActArea")
+  SELECT m.column1, 15, a.column1, 1, f.column1, 39, s."StrokeMM", 5, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, 0, 12, 87.18, 3, 15, 3, -1, a.column2, a.column2
   FROM (VALUES (26), (27)) AS m, (VALUES (30, 46.0), (31, 69.0), (32, 105.0), (33, 165.0)) AS a, (VALUES (1), (2)) AS f, "Stroke_Ref" s;
 -- the DLO's and DBOY's actuators need 15 psig of air at no shut-off pressure and 30 psig at their largest (MaxPressure),
 -- the initial bench set the air over the span (CalcMinReqAirPres, CalcInitialBenchset); the KAMX's torque by valve size
