@@ -295,12 +295,14 @@ namespace SmartSelect
                             }
                             else
                             {
-                                // Index 1 is used on all three type combos, and only when the list
-                                // holds more than one entry. Index 0 is taken to be the
-                                // placeholder row.
+                                // Index 1 is used on this page's type combo and the sizing form's one of
+                                // the brand (CmbActType only brand 3 fills), and only when the list
+                                // holds more than one entry. Index 0 is taken to be the placeholder row.
                                 cboActuatorType.SelectedIndex = 1;
-                                SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = 1;
-                                SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.CmbActType.SelectedIndex = 1;
+                                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID != 3)
+                                    SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = 1;
+                                else
+                                    SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.CmbActType.SelectedIndex = 1;
 
                             }
                         }
