@@ -7,7 +7,7 @@ using Xunit;
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// M23 for the models whose actuator page sizes its own way (the DLO, the CGSV models D Series and S300, the MV5200),
+    /// M23 for the models whose actuator page sizes its own way (the DLO and the CGSV models D Series and S300),
     /// each valve sized through the sizing page's lists (water 100 gpm, 100 to 50 psig, 70 F, 3 in) on a new project.
     /// </summary>
     [Collection("Start and main window: actuator models")]
@@ -27,9 +27,9 @@ namespace SmartSelect.Tests
         /// the tree, checks that the page shows the choices again, with no box but the save question. Returns the first
         /// visit's and the chosen values, with the saved ActType, ActSize, ActModel, ShutOff, ActSpringNo, StemThrust, MinReqAirPress.
         /// </summary>
-        private (string, string) ChooseSaveAndReopen(string sBrand, string sModel, string[] arrChoices, Func<string> first, bool bMinAir)
+        private (string, string) ChooseSaveAndReopen(string sBrand, string sModel, string[] arrChoices, Func<string> first, bool bMinAir, out string sLineId)
         {
-            var lstDialogs = new SizingBrandsTests(fx).Size(sBrand, sModel, out string sLineId, out _);
+            var lstDialogs = new SizingBrandsTests(fx).Size(sBrand, sModel, out sLineId, out _);
             string sFirst = null, sChosen = null;
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -44,7 +44,8 @@ namespace SmartSelect.Tests
             lstDialogs.Clear();
             string sRow = string.Join(" ", fx.Rows("SELECT ActType, ActSize, ActModel, ShutOff, ActSpringNo, StemThrust, MinReqAirPress FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
             Issue20ActuatorTests.Reopen(fx, false, lstDialogs);
-            Assert.Equal(sChosen, Issue20ActuatorTests.Choose(fx, sLineId, "mnuActuator", () => Read(bMinAir), lstDialogs));
+            string sId = sLineId;
+            Assert.Equal(sChosen, Issue20ActuatorTests.Choose(fx, sId, "mnuActuator", () => Read(bMinAir), lstDialogs));
             Issue20ActuatorTests.NoErrorBox(lstDialogs);
             return (sFirst, sChosen + " | " + sRow);
         }
@@ -65,15 +66,25 @@ namespace SmartSelect.Tests
         [Fact]
         public void ActuatorOfEachModelChosenThroughItsListsIsShownBeforeSavingAndAfterTheProjectIsOpenedAgain()
         {
+            void Check((string, string) expected, (string, string) actual) { Assert.Equal(expected.Item1, actual.Item1); Assert.Equal(expected.Item2, actual.Item2); }
             Func<string> cgsvFirst = () => string.Join(" | ", Issue20ActuatorTests.Combo(Page, "cboActuatorType").Text, List("cboActSize"), List("cboActuatorModel"), MainWindowFixture.Field<Control>(Page, "txtStemThrust").Text);
-            Assert.Equal(("Piston Cylinder Double Acting | 10 in, 13 in, 16 in, 20 in | 10 in Piston Cylinder Double Acting | 644",
+            Check(("Piston Cylinder Double Acting | 10 in, 13 in, 16 in, 20 in | 10 in Piston Cylinder Double Acting | 644",
                 "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0 | 4 33 0 101 0 644 19"),
-                ChooseSaveAndReopen("RTK", "D Series", new[] { "cboActSize", "20 in" }, cgsvFirst, false));
-            Assert.Equal(("Spring Diaphragm | 13 in, 16 in, 20 in | MSD 100 13 in Spring Diaphragm | 759",
+                ChooseSaveAndReopen("RTK", "D Series", new[] { "cboActSize", "20 in" }, cgsvFirst, false, out _));
+            Check(("Spring Diaphragm | 13 in, 16 in, 20 in | MSD 100 13 in Spring Diaphragm | 759",
                 "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 |  | 1 33 39 101 0 759 0"),
-                ChooseSaveAndReopen("Vellatra Controls", "S300", new[] { "cboActSize", "20 in" }, cgsvFirst, false));
-            Assert.Equal(("IV (Metal Seat), V (Metal Seat), VI (Soft Seat)", "DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16 | 1 33 39 105 1 660 16"),
-                ChooseSaveAndReopen("Vellatra Controls", "DLO", new[] { "cboActSize", "20 in", "cboSpringNo", "1" }, () => List("cboShutOffClass"), true));
+                ChooseSaveAndReopen("Vellatra Controls", "S300", new[] { "cboActSize", "20 in" }, cgsvFirst, false, out _));
+            Check(("IV (Metal Seat), V (Metal Seat), VI (Soft Seat)", "DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16 | 1 33 39 105 1 660 16"),
+                ChooseSaveAndReopen("Vellatra Controls", "DLO", new[] { "cboActSize", "20 in", "cboSpringNo", "1" }, () => List("cboShutOffClass"), true, out string sDlo));
+            // V (Metal Seat) chosen for it (which lists its sizes again) and 20 in add 25 % to the bench set: (16 - 12) x 1.25
+            // = 5 psig, needing 5 + 12 = 17 psig and giving 5 x 165 x 1.25 = 1031 lbf
+            string sClassV = null;
+            var lstDialogs = fx.Run(() => { Choose("cboShutOffClass", "V (Metal Seat)"); Choose("cboActSize", "20 in"); sClassV = Read(true); Issue20ActuatorTests.Command("mnuSaveItems").PerformClick(); }, null, DialogResult.Yes);
+            Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | V (Metal Seat) | 1 | 1031 | 0 | 0 | 17", sClassV);
+            Assert.Equal("1 33 39 109 1 1031 17", string.Join(" ", fx.Rows("SELECT ActType, ActSize, ActModel, ShutOff, ActSpringNo, StemThrust, MinReqAirPress FROM ACTUATOR WHERE LineIndexId = " + sDlo).Rows[0].ItemArray));
+            Issue20ActuatorTests.Reopen(fx, false, lstDialogs);
+            Assert.Equal(sClassV, Issue20ActuatorTests.Choose(fx, sDlo, "mnuActuator", () => Read(true), lstDialogs));
+            Issue20ActuatorTests.NoErrorBox(lstDialogs);
         }
     }
 }
