@@ -2580,7 +2580,7 @@ INSERT INTO "ValveModel_Ref" ("ValveModelID", "ValveModel", "CompanyID", "Produc
   (6, 'M5520', 2, 101, -20, 800, 1200, 6, 1, 'M5520', 1),
   (7, 'M5400 Open Yoke', 2, 101, -20, 650, 600, 7, 1, 'M5400 Open Yoke', 1),
   (8, 'M5450 Close Coupled', 2, 101, -20, 650, 600, 8, 1, 'M5450 Close Coupled', 1),
-  (9, 'D Series', 3, 101, -50, 1000, 1500, 9, 15, 'D Series', 1),
+  (9, 'D Series', 3, 101, -50, 1000, 1500, 9, 4, 'D Series', 1),
   (10, 'Multi Nozzle DSH', 1, 102, 32, 1100, 0, 10, 1, 'Multi Nozzle DSH', 1),
   (11, 'Venturi DSH', 1, 102, 32, 1100, 0, 11, 1, 'Venturi DSH', 1),
   (12, 'Double Venturi DSH', 1, 102, 32, 1100, 0, 12, 1, 'Double Venturi DSH', 1),
@@ -3922,6 +3922,8 @@ INSERT INTO "Actuator_L" ("ActCode", "ActFailPositionID", "ActModelId", "ActServ
 DELETE FROM "Actuator_L" WHERE "ValveModelID" IN (2, 3, 5, 6, 7, 8) AND "TrimSizeID" = -1;
 -- the D Series (model 9) lists sizes from Actuator_L for its piston actuator (type 4) only (clsActuator.popActSize)
 UPDATE "Actuator_L" SET "ActTypeID" = 4 WHERE "ValveModelID" = 9;
+-- and the MV5200s (models 26 and 27) list their springs from Actuator_L for their multi-spring diaphragm (type 15) only
+UPDATE "Actuator_L" SET "ActTypeID" = 15 WHERE "ValveModelID" IN (26, 27);
 -- and takes its stem thrust from its seat (3/4 of the valve size, in) and stem (0.5 in) and a 50 lbf seat load (clsActuator.GetActForceForCGSV)
 INSERT INTO "ActCgsvThrust_L" ("ValveModelId", "ValveSize", "RatingStd", "Rating", "Material", "Shutoff", "FlowDirect", "ValveSeatDia", "ValveStemDia", "ValveSeatShutOffLoad", "BalencedCageIDDia", "J", "PlugWeight", "UpperplugODDia")
   SELECT 9, s."ValveSizeID", d."RatingStdID", r."RatingID", p."PackingID", o."ShutOffID", f."FlowDirectID", CAST(s."VALVESIZEIN" AS REAL) * 0.75, 0.5, 50, 0, 0, 0, 0
@@ -3935,13 +3937,25 @@ INSERT INTO "ActCgsvThrust_L" ("ValveModelId", "ValveSize", "TrimTypeID", "TrimC
   SELECT DISTINCT 13, r."ValveSizeID", r."TrimTypeID", r."TrimCharID", r."OrificeDiameter", o."ShutOffID", f."FlowDirectID", 0.5, 50
   FROM "RatedCV_L" r, "ShutOff_Ref" o, "FlowDirect_Ref" f WHERE r."ValveModelID" = 13 AND f."FlowDirectID" < 110;
 -- the MV5200s (models 26 and 27) list their multi-spring diaphragm (type 15) sizes from ActFliterRTK_L by the valve's stroke
--- (mm), a valve of 150 mm or less (ValveSizeCondID 5) and the force at the start (FiniMax) and end of the stroke (clsActuator.popActSize)
-INSERT INTO "ActFliterRTK_L" ("ValveModelID", "ActTypeId", "ActSizeID", "ActSpringNoId", "ActFailPositionId", "ActModelId", "ValveStroke", "ValveSizeCondID", "FiniMax", "FiniMin", "FfinMin", "FfinMax", "MaxThrust", "MinThrust", "Span", "Supply", "InitialBench", "FinalBench", "OrderCode", "TrimTypeID")
-  SELECT m.column1, 15, a.column1, 1, f.column1, 39, s."StrokeMM", 5, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, 0, 12, 87.18, 3, 15, 3, -1
+-- (mm), a valve of 150 mm or less (ValveSizeCondID 5) and the force at the start (FiniMax) and end of the stroke (clsActuator.popActSize);
+-- the page's boxes read their least and nominal areas (frmActuator.FillTextBoxForRTK)
+INSERT INTO "ActFliterRTK_L" ("ValveModelID", "ActTypeId", "ActSizeID", "ActSpringNoId", "ActFailPositionId", "ActModelId", "ValveStroke", "ValveSizeCondID", "FiniMax", "FiniMin", "FfinMin", "FfinMax", "MaxThrust", "MinThrust", "Span", "Supply", "InitialBench", "FinalBench", "OrderCode", "TrimTypeID", "MinActuArea", "NomActArea")
+  SELECT m.column1, 15, a.column1, 1, f.column1, 39, s."StrokeMM", 5, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, a.column2 * 100, 0, 12, 87.18, 3, 15, 3, -1, a.column2, a.column2
   FROM (VALUES (26), (27)) AS m, (VALUES (30, 46.0), (31, 69.0), (32, 105.0), (33, 165.0)) AS a, (VALUES (1), (2)) AS f, "Stroke_Ref" s;
 -- the DLO's and DBOY's actuators need 15 psig of air at no shut-off pressure and 30 psig at their largest (MaxPressure),
 -- the initial bench set the air over the span (CalcMinReqAirPres, CalcInitialBenchset); the KAMX's torque by valve size
 UPDATE "Actuator_L" SET "MinAir" = 15, "MaxAir" = 30 WHERE "ValveModelID" IN (3, 4);
+-- the DLO's leakage classes are the ones its actuator page sizes for (frmActuator.2.cs CalculateValues; 109, V (Metal Seat),
+-- rebuilds its size and spring lists: frmActuator.5.cs), by name; its actuators are listed for them (Actuator_L.ShutOffID)
+INSERT INTO "ShutOff_Ref" ("ShutOffID", "ShutOff", "ShutOffPrintDesc", "languageid", "Rank") VALUES
+  (105, 'IV (Metal Seat)', 'IV (Metal Seat)', 1, 6),
+  (109, 'V (Metal Seat)', 'V (Metal Seat)', 1, 7),
+  (106, 'VI (Soft Seat)', 'VI (Soft Seat)', 1, 8);
+DELETE FROM "ShutOff_L" WHERE "ValveModelID" = 3;
+INSERT INTO "ShutOff_L" ("ShutOffID", "ValveModelID", "Fluid_Type_ID") VALUES (105, 3, -1), (109, 3, -1), (106, 3, -1);
+DELETE FROM "NondependentAttr" WHERE "valvemodelid" = 3 AND "AttributeID" = 14;
+INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") VALUES (3, 14, 105), (3, 14, 109), (3, 14, 106);
+UPDATE "Actuator_L" SET "ShutOffID" = '105,106,109' WHERE "ValveModelID" = 3;
 INSERT INTO "ActTorque_L" ("ShutOffPressure", "Torque", "valveSizeId") SELECT 1500, CAST("ValveSizeID" - 100 AS INTEGER) * 100, "ValveSizeID" FROM "valvesize_Ref";
 
 -- Garverex (brand 5) valves 22-24 and the actuator page frmGarverexActuator fills for them: its
