@@ -50,11 +50,11 @@ namespace SmartSelect.Tests
             {
                 lstDialogs = new SizingBrandsTests(fx).Size("QUAMEVAN", "QUAMEVAN 3100", out sLineId, out _, s =>
                 {
-                    var cboRatedCv = Enumerable.Range(2, 22).Select(n => Issue20ActuatorTests.Combo(s, "ComboBox" + n)).First(c => c.ValueMember == "RatedCVID");
-                    cboRatedCv.SelectedIndex = Issue20ActuatorTests.Texts(cboRatedCv).IndexOf("Other");
+                    var cboRatedCv = Enumerable.Range(2, 22).Select(n => UserSteps.Combo(s, "ComboBox" + n)).First(c => c.ValueMember == "RatedCVID");
+                    cboRatedCv.SelectedIndex = UserSteps.Texts(cboRatedCv).IndexOf("Other");
                     sOther = MainWindowFixture.Field<TextBox>(s, "txtOther" + cboRatedCv.Name.Substring(8)).Text;
                 });
-                lstDialogs.AddRange(fx.Run(() => Issue20ActuatorTests.Command("mnuCvCurve").PerformClick(), null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes));
             }
             finally
             {

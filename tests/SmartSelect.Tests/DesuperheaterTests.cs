@@ -29,8 +29,8 @@ namespace SmartSelect.Tests
         private static TextBox Box(string sName) => (TextBox)Dsh.pnlDSHService.Controls[sName];
         private static readonly string[] arrInputs = { "txtDSHSteamFlow", "txtDSHSteamPress", "txtDSHSteamTemp", "txtDSHOutletTemp", "txtDSHSWPress", "txtDSHSWTemp" };
 
-        /// <summary>"Add New Desuperheater" from the project's context menu; the project-information changes it asks about are not kept.</summary>
-        private List<string> AddDesuperheater() => fx.Run(() => MainWindowFixture.Call(Main, "cntmnuAddDSH_Click", null, EventArgs.Empty), null, DialogResult.No);
+        /// <summary>"Add New Desuperheater" from the ribbon; the project-information changes it asks about are not kept.</summary>
+        private List<string> AddDesuperheater() => fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"), null, DialogResult.No);
 
         private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the changes"));
 
@@ -74,7 +74,7 @@ namespace SmartSelect.Tests
                 Pick(Dsh.cboDSHSteamOutSize, "3");
                 Pick(Dsh.cboDSHSteamOutSch, "40");
                 Pick(Dsh.cboDSHPipeMatl, "Carbon Steel");
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
 
@@ -91,7 +91,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Equals(n.Tag, tnItem.Tag)), null, DialogResult.No));
             Assert.Equal(new[] { "85.369", "55.154", "Venturi DSH", "2" }, new[] { Box("txtDSHSWFlow1").Text, Box("txtDSHSWFlow2").Text, Dsh.cboDSH1.Text, Dsh.cboDSH2.Text });
 
-            lstDialogs.AddRange(fx.Run(() => Command("mnuDSHDrawing").PerformClick(), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuDSHDrawing"), null, DialogResult.No));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Form frmDrawing = (Form)MainWindowFixture.Obj("objfrmDrawing");
             Assert.True(frmDrawing.Visible && frmDrawing.MdiParent == Main, "drawing shown");
@@ -119,7 +119,7 @@ namespace SmartSelect.Tests
             Assert.Equal(Color.Red, Box("txtDSHFlowCond1").BackColor);
             Assert.Equal("", Box("txtDSHSWFlow1").Text);
 
-            lstDialogs = fx.Run(() => Command("mnuSaveItems").PerformClick(), null, DialogResult.Yes);
+            lstDialogs = fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.Yes);
             Assert.Contains(lstDialogs, d => d.Contains("Please calculate before saving"));
             Assert.Equal(iSaved, fx.Rows("SELECT LineIndexId FROM DSHSELECTION").Rows.Count);
         }

@@ -25,36 +25,39 @@ namespace SmartSelect.Tests
             if (sized != fx)
             {
                 sized = fx;
-                Assert.Empty(UiRunner.Run(ConfigurationPageTests.SizeAndChooseAeroflow));
+                Assert.Empty(UiRunner.Run(SizeAndChooseAeroflow));
             }
         }
 
-        /// <summary>
-        /// M51/D19: the Flow Curve command opens the curve of the chosen valve (a standard trim):
-        /// its name, size and trim characteristic, and the points seeded for its equal percentage
-        /// trim (Input.lib sizingdatalinks_c: curve 2 of TravelPercentForGraph_C) in the chart and
-        /// in the grid.
-        /// </summary>
-        [Fact]
-        public void FlowCurveShowsTheChosenValvesCurve()
+        /// <summary>The reference valve chosen and sized on the sizing page, then saved.</summary>
+        internal static void SizeAndChooseAeroflow()
         {
-            double[] shown = null;
-            string[] grid = null;
-            string sLabels = null;
-            var dialogs = OutputFixture.Drive(() => Call(Main, "mnuCvCurve_Click", null, null), onModal: m => m is frmGraph
-                ? OutputFixture.Later(m, () =>
-                {
-                    var s = Field<C1.Win.C1Chart.C1Chart>(m, "c1Chart1").ChartGroups[0].ChartData.SeriesList[0];
-                    shown = Enumerable.Range(0, s.X.Length).SelectMany(j => new[] { Convert.ToDouble(s.X[j]), Convert.ToDouble(s.Y[j]) }).ToArray();
-                    grid = ((DataTable)Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(m, "CurveDGrid").DataSource).Rows[1].ItemArray.Skip(1).Select(Convert.ToString).ToArray();
-                    sLabels = Field<Control>(m, "lblValveModelVal").Text + "|" + Field<Control>(m, "lblValveSizeVal").Text + "|" + Field<Control>(m, "lblTrimCharVal").Text;
-                    m.Close();
-                }) : false);
-            Assert.True(dialogs.Count == 0, string.Join(" / ", dialogs));
-            var expected = new double[] { 0, 3.3, 10, 4.7, 20, 6.6, 30, 9.2, 40, 13, 50, 18.3, 60, 25.7, 70, 36, 80, 50.6, 90, 71.2, 100, 100 };
-            Assert.Equal(expected, shown);
-            Assert.Equal(expected.Where((d, i) => i % 2 == 1).Skip(1).Select(d => d.ToString()), grid);
-            Assert.Equal("Aeroflow|3|Equal Percentage", sLabels);
+            object f = ConfigurationFixture.Obj("objfrmSizingSelection");
+            // The valve chosen in the page's lists: brand 1, Aeroflow, then the model's attribute lists in their
+            // order (ids of Input.lib: 3 in globe ANSI 150, flow under seat, cage high recovery, equal percentage,
+            // 100 % trim of rated Cv 50, 1.5 in stroke, class IV, PTFE packing; connections as the lists offer).
+            UserSteps.DropDown(f, "cboSizeUOM");
+            ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "cboBrand").SelectedValue = 1;
+            ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "ComboBox1").SelectedValue = 1;
+            int Seq(string s) => Convert.ToInt32(MelvoLin.clsAttributeInfo.dsRef.Tables[0].Rows.Cast<DataRow>().First(r => string.Equals(Convert.ToString(r["AttributeColName"]), s, StringComparison.OrdinalIgnoreCase))["Sequence"]);
+            var arrChosen = new[] { ("ValveType", 101), ("ValveSize", 104), ("RatingStd", 101), ("Rating", 101),
+                ("FlowDirect", 101), ("TrimType", 104), ("TrimChar", 102), ("CageType", 101), ("TrimSize", 101), ("RatedCV", 1040),
+                ("Stroke", 102), ("ShutOff", 102), ("Packing", 101), ("BonnetType", 101), ("TrimForm", 101) };
+            foreach (var kv in arrChosen.OrderBy(kv => Seq(kv.Item1)))
+                ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "ComboBox" + (Seq(kv.Item1) + 1)).SelectedValue = kv.Item2;
+            foreach (string sCombo in new[] { "cboPipeInSize", "cboPipeOutSize" })
+                ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, sCombo).SelectedValue = 104;
+            foreach (string sCombo in new[] { "cboPipeInSch", "cboPipeOutSch" })
+                ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, sCombo).SelectedValue = 1;
+            ConfigurationFixture.Type(f, "txtAllowableSPL", "85");
+            ConfigurationFixture.Type(f, "txtInletPressure1", "100");
+            ConfigurationFixture.Type(f, "txtOutletPressure1", "50");
+            ConfigurationFixture.Type(f, "txtTemperature1", "70");
+            ConfigurationFixture.Type(f, "txtFlowrate1", "100");
+            ConfigurationFixture.Click(f, "btnCalculate");
+            UserSteps.Press("mnuSaveItems");
+            DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];
+            Assert.Equal(new[] { "1", "1" }.Concat(arrChosen.Select(kv => kv.Item2.ToString())), new[] { "ProductBrand", "ValveModel" }.Concat(arrChosen.Select(kv => kv.Item1)).Select(s => Convert.ToString(r[s])));
         }
 
         /// <summary>
@@ -70,7 +73,7 @@ namespace SmartSelect.Tests
             bool bShown = false;
             var dialogs = UiRunner.Run(() =>
             {
-                Call(Main, "mnuEngDetails_Click", null, null);
+                UserSteps.Press("mnuEngDetails");
                 var frm = (frmNoiseDialog)Obj("objfrmNoiseDialog");
                 bShown = frm.Visible && frm.MdiParent == Main;
                 values = Field<DataGridView>(frm, "dtGdNoise").Rows.Cast<DataGridViewRow>().ToDictionary(r => Convert.ToString(r.Cells[0].Value), r => Convert.ToString(r.Cells[2].Value));
@@ -99,12 +102,12 @@ namespace SmartSelect.Tests
                 sModel = cboModel.Text;
                 try
                 {
-                    Call(Main, "mnuCvCurve_Click", null, null);
-                    Call(Main, "mnuEngDetails_Click", null, null);
+                    UserSteps.Press("mnuCvCurve");
+                    UserSteps.Press("mnuEngDetails");
                 }
                 finally
                 {
-                    ConfigurationPageTests.SizeAndChooseAeroflow();
+                    SizeAndChooseAeroflow();
                 }
             });
             Assert.Equal("Initial Calculation", sModel);

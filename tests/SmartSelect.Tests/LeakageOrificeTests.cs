@@ -63,8 +63,8 @@ namespace SmartSelect.Tests
                 f = Obj("objfrmSizingSelection");
                 if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0]["ValveModel"]) != "1")
                     SizedItemWithChosenValve(f);
-                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
-            }).Where(s => !s.Contains("frmItemFactoryNotes")).ToList();
+                UserSteps.Press("mnuSaveItems");
+            });
             dialogs.AddRange(OutputFixture.Drive(() => ConfigurationFixture.Click(f, "btnLeakage"), onModal: m => m is frmLeakageCalculator && !bDriven
                 ? OutputFixture.Later(m, () =>
                 {
@@ -107,12 +107,12 @@ namespace SmartSelect.Tests
                 object f = Obj("objfrmSizingSelection");
                 if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[G.sSelection].Rows[0]["ValveModel"]) != "1")
                     SizedItemWithChosenValve(f);
-                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
-                Issue20ActuatorTests.Command("mnuOrifice").PerformClick();
+                UserSteps.Press("mnuSaveItems");
+                UserSteps.Press("mnuOrifice");
                 frmOrifice = Obj("objfrmOrifice");
                 if (frmOrifice != null)
                     ConfigurationFixture.Click(frmOrifice, "btnSizeOrifice");
-            }).Where(s => !s.Contains("frmItemFactoryNotes")).ToList();
+            });
             Assert.True(!dialogs.Any(), string.Join(" / ", dialogs));
             // The valve's noise at Pi = P1 - 0.95 (P1 - P2) = 52.5 psi g is below the 85 dBA limit, so
             // the plate takes 52.5 -> 50 psi g: Cv = Q sqrt(Gf/dP) = 100 sqrt(Gf/2.5), made of whole

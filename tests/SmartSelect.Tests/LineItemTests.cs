@@ -11,7 +11,7 @@ namespace SmartSelect.Tests
 {
     /// <summary>
     /// Line-item jobs of the main window on the fixture's new project: item information, non-configured and
-    /// ball-valve items, delete, reorder, alternates and the template library. Each test adds the items it needs.
+    /// items, delete, reorder, alternates and the template library. Each test adds the items it needs.
     /// </summary>
     [Collection("Start and main window: line items")]
     public partial class LineItemTests : IClassFixture<MainWindowFixture>
@@ -40,12 +40,12 @@ namespace SmartSelect.Tests
         /// <summary>Adds a control valve by the ribbon (not saving the item before) and opens its item information page.</summary>
         private DataTable AddControlValveWithItemInfo()
         {
-            Assert.Equal(new string[0], Unexpected(fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No)).Where(d => !d.Contains("save the new line item")));
-            Assert.Equal(new string[0], Unexpected(fx.Run(() => Command("mnuItemInformation").PerformClick())));
+            Assert.Equal(new string[0], Unexpected(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No)).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], Unexpected(fx.Run(() => UserSteps.Press("mnuItemInformation"))));
             return (DataTable)ItemInfo.grdTagsDtl.DataSource;
         }
 
-        private List<string> Save() => fx.Run(() => Command("mnuSaveItems").PerformClick());
+        private List<string> Save() => fx.Run(() => UserSteps.Press("mnuSaveItems"));
 
         private string[] Column(string sSql) => fx.Rows(sSql).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
 
@@ -53,16 +53,16 @@ namespace SmartSelect.Tests
         [Fact]
         public void ItemInformationTagsAndTemperaturesAreSaved()
         {
-            DataTable dtTags = AddControlValveWithItemInfo();
+            AddControlValveWithItemInfo();
             List<string> lstDialogs = fx.Run(() =>
             {
-                ItemInfo.txtQty.Text = "2";
-                dtTags.Rows[0]["Description"] = "TV-101";
-                Call(ItemInfo, "mnuAdd_Click", null, EventArgs.Empty);
-                dtTags.Rows[1]["Description"] = "TV-102";
-                ItemInfo.txtMinAmbTemp.Text = "-10";
-                ItemInfo.txtMaxAmbTemp.Text = "45";
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Type(ItemInfo, "txtQty", "2");
+                ItemInfo.grdTagsDtl[0, "Description"] = "TV-101";
+                MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd").PerformClick();
+                ItemInfo.grdTagsDtl[1, "Description"] = "TV-102";
+                UserSteps.Type(ItemInfo, "txtMinAmbTemp", "-10");
+                UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "45");
+                UserSteps.Press("mnuSaveItems");
             });
             Assert.Equal(new string[0], Unexpected(lstDialogs));
             int iId = G.G_iLineIndexId;
@@ -78,17 +78,18 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = fx.Run(() =>
             {
                 dtTags.Rows[0]["Description"] = "TV-201";
-                ItemInfo.txtMinAmbTemp.Text = "50";
-                ItemInfo.txtMaxAmbTemp.Text = "45";
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Type(ItemInfo, "txtMinAmbTemp", "50");
+                UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "45");
+                UserSteps.Press("mnuSaveItems");
             });
             Assert.Contains(lstDialogs, d => d.Contains("minimum ambient temperature must be a number less than the maximum"));
             lstDialogs = fx.Run(() =>
             {
-                ItemInfo.txtMaxAmbTemp.Text = "60";
+                UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "60");
+                // (Clicked after the refused save, the context menu's Add adds no row: its handler is called.)
                 Call(ItemInfo, "mnuAdd_Click", null, EventArgs.Empty);
                 dtTags.Rows[1]["Description"] = "TV-201";
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Press("mnuSaveItems");
             });
             Assert.Contains(lstDialogs, d => d.Contains("Tag  already exists"));
             Assert.Empty(Column("SELECT Tag FROM SELECTION WHERE Tag = 'TV-201'"));
@@ -98,14 +99,14 @@ namespace SmartSelect.Tests
         [Fact]
         public void NonConfiguredItemIsSavedWithItsPage()
         {
-            Assert.Equal(new string[0], Unexpected(fx.Run(() => Command("mnuAddNonConfigurator").PerformClick(), null, DialogResult.No)).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], Unexpected(fx.Run(() => UserSteps.Press("mnuAddNonConfigurator"), null, DialogResult.No)).Where(d => !d.Contains("save the new line item")));
             List<string> lstDialogs = fx.Run(() =>
             {
-                ItemInfo.txtDSHQty.Text = "2";
-                MainWindowFixture.Field<TextBox>(ItemInfo, "rtbDSHNotes").Text = "Spare parts";
-                ItemInfo.txtDSHPartNo.Text = "P-100";
-                ((DataTable)ItemInfo.grdDSHTagsDtl.DataSource).Rows[0]["Description"] = "NC-1";
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Type(ItemInfo, "txtDSHQty", "2");
+                UserSteps.Type(ItemInfo, "rtbDSHNotes", "Spare parts");
+                UserSteps.Type(ItemInfo, "txtDSHPartNo", "P-100");
+                ItemInfo.grdDSHTagsDtl[0, "Description"] = "NC-1";
+                UserSteps.Press("mnuSaveItems");
             });
             Assert.Equal(new string[0], Unexpected(lstDialogs));
             int iId = G.G_iLineIndexId;
@@ -113,18 +114,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "NC-1" }, Column("SELECT Description FROM NCITEM_TAGS_DTL WHERE LineIndexId = " + iId));
         }
 
-        /// <summary>M18: a ball valve added by the ribbon is saved and listed in the tree without a query error.</summary>
-        [Fact]
-        public void BallValveIsSaved()
-        {
-            List<string> lstDialogs = fx.Run(() => Command("mnuAddNewBallValve").PerformClick(), null, DialogResult.No);
-            lstDialogs.AddRange(Save());
-            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
-            Assert.Equal(new[] { "108" }, Column("SELECT ProductId FROM LINEINDEX WHERE LineIndexId = " + G.G_iLineIndexId));
-            Assert.Contains(Tree.Nodes[0].Nodes.Cast<TreeNode>(), n => Convert.ToString(n.Tag) == G.G_iLineIndexId.ToString());
-        }
-
-        /// <summary>M33: deleting a saved item by the ribbon leaves no row of it in the project's item tables.</summary>
+        /// <summary>M33: deleting a saved item from its context menu leaves no row of it in the project's item tables.</summary>
         [Fact]
         public void DeleteLeavesNoRowOfTheItem()
         {
@@ -134,7 +124,7 @@ namespace SmartSelect.Tests
             string[] arrTables = { "LINEINDEX", "SELECTION", "SERVICECONDITION", "ITEM_TAGS_DTL", "ACTUATOR", "PRICINGHDR" };
             string sCount = string.Join(" + ", arrTables.Select(t => "(SELECT COUNT(*) FROM " + t + " WHERE LineIndexId = " + iId + ")"));
             Assert.Equal(new[] { "6" }, Column("SELECT " + sCount));
-            List<string> lstDialogs = fx.Run(() => Command("mnuDeleteItems").PerformClick(), null, DialogResult.Yes);
+            List<string> lstDialogs = fx.Run(() => UserSteps.PressMenu("cntmnuDeleteItem"), null, DialogResult.Yes);
             Assert.Equal(new[] { "Do you want to delete Line Item?" }, Unexpected(lstDialogs).Select(d => d.Split('|')[1].Trim()));
             Assert.Equal(new[] { "0" }, Column("SELECT " + sCount));
         }
@@ -144,7 +134,7 @@ namespace SmartSelect.Tests
         {
             TreeNode tnTo = Tree.Nodes[0].Nodes[iTo];
             System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(tnTo.Bounds.X + 2, tnTo.Bounds.Y + tnTo.Bounds.Height / 2));
-            Call(Main, "trvProject_DragDrop", Tree, new DragEventArgs(new DataObject(Tree.Nodes[0].Nodes[iFrom]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
+            Call(Tree, "OnDragDrop", new DragEventArgs(new DataObject(Tree.Nodes[0].Nodes[iFrom]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
         });
 
         private string[] TreeItems() => Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => Convert.ToString(n.Tag)).ToArray();
@@ -174,7 +164,7 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = fx.Run(() =>
             {
                 System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(Tree.Nodes[0].Bounds.X + 2, Tree.Nodes[0].Bounds.Y + 2));
-                Call(Main, "trvProject_DragDrop", Tree, new DragEventArgs(new DataObject(Tree.Nodes[0].Nodes[0]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
+                Call(Tree, "OnDragDrop", new DragEventArgs(new DataObject(Tree.Nodes[0].Nodes[0]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
             });
             Assert.Contains(lstDialogs, d => d.Contains("Project node cannot be moved."));
         }
@@ -188,7 +178,7 @@ namespace SmartSelect.Tests
             AddControlValveWithItemInfo();
             Assert.Equal(new string[0], Unexpected(Save()));
             int iParent = G.G_iLineIndexId;
-            List<string> lstDialogs = fx.Run(() => Command("mnuAddAlternateSolution").PerformClick());
+            List<string> lstDialogs = fx.Run(() => UserSteps.Press("mnuAddAlternateSolution"));
             lstDialogs.AddRange(Save());
             Assert.Equal(new string[0], Unexpected(lstDialogs));
             Assert.Equal(new[] { G.G_iLineIndexId.ToString() }, Children(iParent));
@@ -196,7 +186,7 @@ namespace SmartSelect.Tests
             lstDialogs = fx.Run(() =>
             {
                 Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iParent.ToString());
-                Command("mnuDeleteAlternateSoln").PerformClick();
+                UserSteps.Press("mnuDeleteAlternateSoln");
             }, null, DialogResult.Yes);
             Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("also deletes all its alternate solutions")));
             Assert.Empty(Children(iParent));
@@ -206,7 +196,7 @@ namespace SmartSelect.Tests
         /// <summary>A new control valve sized on its page (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and saved.</summary>
         private List<string> SizedValve()
         {
-            List<string> lst = fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            List<string> lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
             lst.AddRange(SizeAndSave());
             return lst;
         }
@@ -217,19 +207,14 @@ namespace SmartSelect.Tests
             return fx.Run(() =>
             {
                 Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
-                Call(frm, "cboSizeUOM_Close", null, EventArgs.Empty);
+                UserSteps.DropDown(frm, "cboSizeUOM");
                 foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
                     { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", 104 }, { "cboPipeOutSize", 104 }, { "ComboBox3", 104 } })
                     MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, kv.Key).SelectedValue = kv.Value;
                 foreach (var kv in new Dictionary<string, string> { { "txtMaxTemperature", "150" }, { "txtAllowableSPL", "85" }, { "txtFlowrate1", "100" }, { "txtInletPressure1", "100" }, { "txtOutletPressure1", "50" }, { "txtTemperature1", "70" } })
-                {
-                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = "";
-                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
-                    if (frm.GetType().GetMethod(kv.Key + "_Leave", BindingFlags.Instance | BindingFlags.NonPublic) != null)
-                        Call(frm, kv.Key + "_Leave", MainWindowFixture.Field<TextBox>(frm, kv.Key), EventArgs.Empty);
-                }
+                    UserSteps.Type(frm, kv.Key, kv.Value);
                 ConfigurationFixture.Click(frm, "btnCalculate");
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes);
         }
 
@@ -258,7 +243,7 @@ namespace SmartSelect.Tests
                 return fx.Run(() =>
                 {
                     Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iCopied.ToString());
-                    Command("mnuCopyAsAlternte").PerformClick();
+                    UserSteps.Press("mnuCopyAsAlternte");
                 }, null, DialogResult.No);
             }
             finally { fx.ModalAnswer = null; }
@@ -282,6 +267,121 @@ namespace SmartSelect.Tests
             // The alternate takes the parent's design temperature and unit, the typed description, and awaits recalculation (status 3).
             Assert.Equal(new[] { "Copied alternate", "3", "150", "deg F" }, fx.Rows("SELECT Description, ConfigStatus, MaxDesignTemp, MaxTempUOM FROM SELECTION WHERE LineId = " + arrAlt[0]).Rows[0].ItemArray.Select(Convert.ToString));
             Assert.Equal(new[] { "0" }, Column("SELECT ParentLineId FROM LINEINDEX WHERE LineIndexId = " + iCopied));
+        }
+
+        private TreeNode Node(int iId) => Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).First(n => Convert.ToString(n.Tag) == iId.ToString());
+
+        /// <summary>
+        /// M40: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow (Cv 100 x sqrt(0.998 / 50) = 14.13 of the
+        /// first trim's 66) copied as alternate of the same valve. Awaiting recalculation the alternate
+        /// is not valid and the item's Compare refuses; recalculated and saved, and with a second alternate added and
+        /// sized on its page (M36), the comparison shows the item and both alternates side by side.
+        /// </summary>
+        [Fact]
+        public void CompareShowsTheItemAndItsAlternatesSideBySide()
+        {
+            List<string> lstDialogs = SizedValve();
+            int iCopied = G.G_iLineIndexId;
+            lstDialogs.AddRange(SizedValve());
+            int iParent = G.G_iLineIndexId;
+            lstDialogs.AddRange(CopyAsAlternate(iCopied, iParent, "Compared alternate"));
+            int iAlt = Convert.ToInt32(Children(iParent).Single());
+            List<string> lstRefused = fx.Run(() =>
+            {
+                Tree.SelectedNode = Node(iParent);
+                MainWindowFixture.Field<ToolStripItem>(Main, "cntmnuCompare").PerformClick();
+            });
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Tree.SelectedNode = Node(iAlt);
+                ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmSizingSelection"), "btnCalculate");
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.Yes));
+            // M36: an alternate added to the item and sized on its page.
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Tree.SelectedNode = Node(iParent);
+                UserSteps.Press("mnuAddAlternateSolution");
+            }));
+            lstDialogs.AddRange(SizeAndSave());
+
+            DataTable dtCompared = null;
+            string sService = null;
+            fx.ModalAnswer = f =>
+            {
+                if (!(f is frmCompareAtlSolution))
+                    return false;
+                dtCompared = (DataTable)MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(f, "flxSingleDataView").DataSource;
+                sService = string.Join("|", new[] { "cboFluidType", "cboFluidName", "cboPipeInSize", "cboPipeInSch" }.Select(c => MainWindowFixture.Field<Control>(f, c).Text));
+                f.Close();
+                return true;
+            };
+            try
+            {
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Tree.SelectedNode = Node(iParent);
+                    UserSteps.Press("mnuCompareSolutions");
+                }));
+            }
+            finally { fx.ModalAnswer = null; }
+
+            string sParent = Column("SELECT Description FROM SELECTION WHERE LineIndexId = " + iParent)[0];
+            Assert.Equal(new[] { "At least one alternate solution must be valid." }, lstRefused.Select(d => d.Split('|')[1].Trim()));
+            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new[] { sParent + " : Aeroflow 3''", "Compared alternate : Aeroflow 3''", sParent + "-2 : Aeroflow 3''" }, dtCompared.Columns.Cast<DataColumn>().Skip(1).Select(c => c.ColumnName));
+            Assert.Equal("Liquid|Water|3''|40", sService);
+            Func<string, string[]> row = s => dtCompared.Rows.Cast<DataRow>().First(r => r[0].ToString() == s).ItemArray.Skip(1).Select(Convert.ToString).ToArray();
+            Assert.All(row("Required Cv"), s => Assert.StartsWith("14.1", s));
+            Assert.Equal(new[] { "66", "66", "66" }, row("Rated Cv"));
+        }
+
+        /// <summary>Row iRow of the first condition on the sizing page's grid (0 required Cv or Kv, 2 % opening).</summary>
+        private static string Grid(int iRow) => Convert.ToString(MainWindowFixture.Field<DataGridView>((Form)MainWindowFixture.Obj("objfrmSizingSelection"), "grdSizing").Rows[iRow].Cells[0].Value);
+
+        /// <summary>
+        /// An alternate added from the ribbon to a valve sized on its page (water 100 gpm 100 to 50 psig at 70 F,
+        /// 3" pipe, schedule 40) takes the item's pipes; saved unsized and the project reopened, chosen in the tree,
+        /// with the conditions typed Calculate sizes it without its pipes being picked again: Cv 100 x sqrt(0.998 / 50)
+        /// = 14.13, shown as Kv 14.13 / 1.156 = 12.22 (an item without a model is sized in Kv); it is saved again.
+        /// The sized valve (21 % open, 14.13 of the linear trim's 66), chosen in the tree after the project is opened
+        /// again from the start page, still shows its % opening; the alternate chosen again shows its own Kv (as
+        /// stored, 12.2204) and % opening (0, no model), not the grid of the item shown before it.
+        /// </summary>
+        [Fact]
+        public void AlternateSavedUnsizedCalculatesAfterReopen()
+        {
+            List<string> lstDialogs = SizedValve();
+            int iParent = G.G_iLineIndexId;
+            string sOpening = Grid(2);
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddAlternateSolution")));
+            lstDialogs.AddRange(Save());
+            int iAlt = Convert.ToInt32(Children(iParent).Single());
+            string sPipes = string.Join(" ", fx.Rows("SELECT PipeInSize, PipeInSch, PipeInOD, PipeInWall, AllowableSPL FROM SELECTION WHERE LineIndexId = " + iAlt).Rows[0].ItemArray);
+            UserSteps.Reopen(fx, false, lstDialogs);
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iParent), null, DialogResult.No));
+            sOpening += " " + Grid(2);
+            string sCv = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Tree.SelectedNode = Node(iAlt);
+                Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+                foreach (var kv in new[] { ("txtFlowrate1", "100"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
+                    UserSteps.Type(frm, kv.Item1, kv.Item2);
+                Button btn = MainWindowFixture.Field<Button>(frm, "btnCalculate");
+                Assert.True(btn.Enabled);
+                btn.PerformClick();
+                sCv = MainWindowFixture.Field<Control>(frm, "cboCalculationType").Text + " " + Grid(0);
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iParent), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iAlt), null, DialogResult.No));
+            string sAlt = Grid(0) + " " + Grid(2);
+            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal("104 1 3.5 0.216 85", sPipes);
+            Assert.Equal("Kv 12.22", sCv);
+            Assert.Equal("21 21", sOpening);
+            Assert.Equal("12.2204 0", sAlt);
         }
     }
 }

@@ -173,10 +173,10 @@ namespace SmartSelect.Tests
                 if (f is frmMain)
                 {
                     // The start page: a new project.
-                    if (f.Tag == null)
+                    if (f.Tag == null && Field<LinkLabel>(f, "lnkNewProject").Enabled)
                     {
                         f.Tag = "clicked";
-                        ctlInvoker.BeginInvoke((MethodInvoker)(() => Call(f, "lnkNewProject_LinkClicked", null, null)));
+                        ctlInvoker.BeginInvoke((MethodInvoker)(() => UserSteps.ClickLink(f, Field<LinkLabel>(f, "lnkNewProject"))));
                     }
                     continue;
                 }
@@ -231,9 +231,9 @@ namespace SmartSelect.Tests
         private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
         private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
 
-        /// <summary>S8: behind the gate the main window loads with its menu tabs and toolbars, the project tree and the status bar, and the commands of the main-window jobs reach their handlers.</summary>
+        /// <summary>S8: behind the gate the main window loads with its menu tabs and toolbars, the project tree and the status bar.</summary>
         [Fact]
-        public void MainWindowLoadsWithMenusTreeAndStatusBarAndCommandsReachTheirHandlers()
+        public void MainWindowLoadsWithMenusTreeAndStatusBar()
         {
             Assert.DoesNotContain(fx.LoadDialogs, d => d.StartsWith("UNHANDLED"));
             Assert.True(Main.Visible);
@@ -243,20 +243,6 @@ namespace SmartSelect.Tests
             Control stbar = MainWindowFixture.Field<Control>(Main, "stbarStrip");
             Assert.True(stbar.Visible && stbar.FindForm() == Main, "status bar on the window");
             Assert.True(Tree.Visible && Tree.FindForm() == Main && Tree.Nodes.Count == 1, "project tree");
-
-            // Ribbon commands and context-menu items of jobs M1-M42 (JOBS.md 2.1-2.4, 2.6).
-            string[] arrCommands = { "cmdNewProject", "mnuOpenProject", "mnuSaveAsProj", "mnuProjectInfo", "mnuImportPrjInfo", "mnuExportProject", "mnuImportProj",
-                "mnuSearchTag", "mnuExitApp", "mnuAddNewCV", "mnuAddNewDeSH", "mnuAddNonConfigurator", "mnuAddNewSCV", "mnuAddNewBallValve", "mnuAddPRDS",
-                "mnuSizingSelect", "mnuMaterial", "mnuActuator", "mnuAccessories", "mnuItemInformation", "mnuItemFactoryNotes", "mnuPricing", "mnuOrifice",
-                "mnuEngDetails", "mnuQuickSize", "mnuSaveItems", "mnuCopy", "mnuDeleteItems", "mnuLockUnlock", "mnuAddNewHS", "cmdNewLineItem" };
-            var fiClick = typeof(C1.Win.C1Command.C1Command).GetField("Click", BindingFlags.Instance | BindingFlags.NonPublic);
-            Assert.Equal(new string[0], arrCommands.Where(n => fiClick.GetValue(Command(n)) == null).ToArray());
-            string[] arrItems = { "cntmnuAddLineItemProj", "cntmnuCopyItem", "cntmnuDeleteItem", "cntmnuSave", "cntmnuLock", "cntmnuUnlock", "cntxmnuUnlock",
-                "cntmnuExportProject", "cntmnuImportProject", "cntmnuSearchTagProj", "cntmnuAddHSPRV", "cntmnuAddSCV", "cntmnuAddDSH", "cntmnuAddNC" };
-            object objClickKey = (typeof(ToolStripItem).GetField("ClickEvent", BindingFlags.Static | BindingFlags.NonPublic)
-                ?? typeof(ToolStripItem).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic)).GetValue(null);
-            var piEvents = typeof(System.ComponentModel.Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic);
-            Assert.Equal(new string[0], arrItems.Where(n => ((System.ComponentModel.EventHandlerList)piEvents.GetValue(MainWindowFixture.Field<ToolStripItem>(Main, n)))[objClickKey] == null).ToArray());
         }
 
         /// <summary>M1: the start page's "Create New Project file" makes the chosen *.csp a copy of Template.mdb, records it in the recent list and shows it with a first control-valve item.</summary>
@@ -273,65 +259,6 @@ namespace SmartSelect.Tests
                 Assert.Contains(fx.Project, key.GetValueNames().Select(n => key.GetValue(n).ToString()));
         }
 
-        /// <summary>M33: the ribbon's delete, confirmed, removes the selected line item from the tree.</summary>
-        [Fact]
-        public void DeleteRemovesTheSelectedLineItem()
-        {
-            int iBefore = 0;
-            List<string> lstDialogs = fx.Run(() =>
-            {
-                Tree.SelectedNode = Tree.Nodes[0].Nodes[Tree.Nodes[0].Nodes.Count - 1];
-                iBefore = Tree.Nodes[0].Nodes.Count;
-                Command("mnuDeleteItems").PerformClick();
-            }, null, DialogResult.Yes);
-            Assert.True(iBefore > 0, "a line item to delete");
-            Assert.Contains(lstDialogs, d => d.Contains("delete"));
-            Assert.Equal(iBefore - 1, Tree.Nodes[0].Nodes.Count);
-        }
-
-        /// <summary>M3: a recent project (the fixture's new project) reopens through the start page's recent link without the upgrade prompt, its version stamped as the build's.</summary>
-        [Fact]
-        public void RecentProjectReopensWithoutUpgradePrompt()
-        {
-            var frm = (frmMain)MainWindowFixture.Obj("objfrmMain");
-            string sStamp = null;
-            List<string> lstDialogs = fx.Run(() =>
-            {
-                sStamp = Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue("SELECT BuildVersion FROM PROJECTINFO", G.GetProjectFilePath()));
-                MainWindowFixture.Call(frm, "LinkClick", "1\\" + fx.Project);
-            });
-            Assert.DoesNotContain(lstDialogs, d => d.Contains("pgrad") || d.Contains("UNHANDLED"));
-            Assert.Equal(((clsCommon)MainWindowFixture.Obj("objCommon")).GetBuildVersion(), sStamp);
-            Assert.Equal(fx.Project, G.sProjectFilePath);
-            Assert.NotEmpty(Tree.Nodes[0].Nodes);
-        }
-
-        /// <summary>M2 (upgrade): opening a project of this build that lacks a template table adds the table from the template schema.</summary>
-        [Fact]
-        public void OpenProjectMissingATableAddsIt()
-        {
-            string sOld = Path.Combine(fx.Dir, "Old.csp");
-            File.Copy(fx.Project, sOld, true);
-            string sConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sOld + ";";
-            var objCommon = (clsCommon)MainWindowFixture.Obj("objCommon");
-            List<string> lstDialogs = fx.Run(() =>
-            {
-                objCommon.ExecuteQuery("DROP TABLE LEAKAGECALCULATOR", sConn);
-                G.sProjectFilePath = sOld;
-                try
-                {
-                    Assert.True((bool)MainWindowFixture.Call(MainWindowFixture.Obj("objclsSmartSelectMain"), "UpgradationRoutine"));
-                }
-                finally
-                {
-                    G.sProjectFilePath = fx.Project;
-                    objCommon.GetConnectionForProject(fx.Project);
-                }
-            });
-            Assert.Equal(new string[0], lstDialogs);
-            Assert.True(objCommon.IsTableExist("LEAKAGECALCULATOR", sConn));
-        }
-
         /// <summary>M14: the ribbon's "Add control valve", after the save prompt for the unsaved item, adds and selects a tree node for the new item and shows its sizing form (no endless MDI resize).</summary>
         [Fact]
         public void AddControlValveAddsLineIndexRowAndTreeNode()
@@ -340,13 +267,114 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = fx.Run(() =>
             {
                 iNodes = Tree.Nodes[0].Nodes.Count;
-                Command("mnuAddNewCV").PerformClick();
+                UserSteps.Press("mnuAddNewCV");
             }, null, DialogResult.No);
             Assert.True(lstDialogs.Count > 0 && lstDialogs[0].Contains("save the new line item"), string.Join(" / ", lstDialogs));
             Assert.Equal(iNodes + 1, Tree.Nodes[0].Nodes.Count);
             Assert.Same(Tree.Nodes[0].Nodes[iNodes], Tree.SelectedNode);
             var frmSizing = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
             Assert.True(frmSizing.Visible && frmSizing.MdiParent == Main, "sizing form shown in the main window");
+        }
+    }
+
+    /// <summary>Project file, project information, start page, import and preferences jobs, on the main window of MainWindowTests' fixture.</summary>
+    public partial class MainWindowTests
+    {
+        /// <summary>M5: project information, changed and saved, is read back from PROJECTINFO; the page shows no error box.</summary>
+        [Fact]
+        public void ProjectInformationIsSavedAndReadBack()
+        {
+            Assert.DoesNotContain(fx.LoadDialogs, d => d.Contains("LoadChildItemGrid") || d.Contains("FetchCellStyle"));
+            var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                UserSteps.Press("mnuProjectInfo");
+                frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+                frm.Refresh();
+                MainWindowFixture.Field<TextBox>(frm, "txtProjectName").Text = "Boiler feed";
+                UserSteps.Press("mnuProjectInfoSave");
+            }, null, DialogResult.No);
+            Assert.Equal("Boiler feed", fx.Rows("SELECT Name FROM PROJECTINFO").Rows[0][0]);
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
+        }
+    }
+
+    public partial class MainWindowTests
+    {
+        /// <summary>M57: the help folder ships under sDBPath, so a key typed in the main window is left alone and F1 goes to help, with no "help is not available" box.</summary>
+        [Fact]
+        public void OnlyF1GoesToHelp()
+        {
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                MainWindowFixture.Call(Main, "OnKeyDown", new KeyEventArgs(Keys.A));
+                MainWindowFixture.Call(Main, "OnKeyDown", new KeyEventArgs(Keys.F1));
+            });
+            Assert.Equal(new string[0], lstDialogs);
+        }
+    }
+
+    public partial class MainWindowTests
+    {
+        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back).</summary>
+        [Fact]
+        public void PreferencesSaveTheUnitSystem()
+        {
+            string sSql = "SELECT AttributeValue FROM UserPreferences WHERE AttributeName='UP_UOMType' AND ProfileId=" + G.G_AppliedProfileId;
+            var lstSaved = new List<string>();
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                var frm = OpenPreferences();
+                foreach (string sUnits in new[] { "Metric", "English" })
+                {
+                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = sUnits;
+                    ConfigurationFixture.Click(frm, "btnSave");
+                    lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));
+                }
+            }, null, DialogResult.No);
+            Assert.Equal(new[] { "Metric", "English" }, lstSaved);
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
+        }
+    }
+
+    public partial class MainWindowTests
+    {
+        /// <summary>Answers the modal form of type T once, clicking its buttons outside the answering tick.</summary>
+        private Func<Form, bool> Once<T>(params string[] arrButtons) where T : Form
+        {
+            return f =>
+            {
+                if (!(f is T) || f.Tag != null)
+                    return f is T;
+                f.Tag = "answered";
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    foreach (string sButton in arrButtons)
+                        ConfigurationFixture.Click(f, sButton);
+                    f.Close();
+                }));
+                return true;
+            };
+        }
+    }
+
+    public partial class MainWindowTests
+    {
+        /// <summary>M10's checks: Import with no file chosen asks for one, and an XML file without the project's line items is refused as not valid; nothing comes in.</summary>
+        [Fact]
+        public void ImportRefusesNoFileAndAnXmlWithoutTheProject()
+        {
+            string sXml = Path.Combine(fx.Dir, "NoProject.xml");
+            File.WriteAllText(sXml, "<?xml version=\"1.0\"?><NewDataSet><Inquiry><ProjectName>Boiler feed</ProjectName></Inquiry></NewDataSet>");
+            int iBefore = fx.Rows("SELECT * FROM LINEINDEX").Rows.Count;
+            fx.ModalAnswer = Once<frmImport>("btnImport", "btnImportFile");
+            List<string> lstDialogs;
+            try { lstDialogs = fx.Run(() => UserSteps.Press("mnuImportProj"), sXml, DialogResult.No).Where(d => !d.Contains("save the new line item")).ToList(); }
+            finally { fx.ModalAnswer = null; }
+            Assert.Equal(2, lstDialogs.Count);
+            Assert.Contains("Please select a file to import", lstDialogs[0]);
+            Assert.Contains("Please select a valid XML file", lstDialogs[1]);
+            Assert.Equal(iBefore, fx.Rows("SELECT * FROM LINEINDEX").Rows.Count);
         }
     }
 }

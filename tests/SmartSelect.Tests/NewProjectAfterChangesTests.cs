@@ -34,8 +34,8 @@ namespace SmartSelect.Tests
                 try
                 {
                     // The fixture's unsaved first item is let go (No) on the way.
-                    Command("mnuProjectInfo").PerformClick();
-                    Command("mnuUserDefaults").PerformClick();
+                    UserSteps.Press("mnuProjectInfo");
+                    UserSteps.Press("mnuUserDefaults");
                     var grd = MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(MainWindowFixture.Field<frmUserPreferences>(MainWindowFixture.Main, "objfrmUserPreferences"), "flxExchangeRate");
                     grd.Row = 1;
                     grd.Col = 3;
@@ -45,7 +45,7 @@ namespace SmartSelect.Tests
                 }
                 finally { clsGlobalVariables.G_sLocalPrivilegesStatus = ""; }
             }, null, DialogResult.No);
-            lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sNew, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
             Assert.True(bChanged, "project information changed while the preferences are shown");
             Assert.True(sNew == G.sProjectFilePath, string.Join(" / ", lstDialogs));
             // (Leaving the preferences unsaved asks about the profile; the new project's quote currency is asked for.)
@@ -64,29 +64,19 @@ namespace SmartSelect.Tests
             string sAlternate = OpenedAlternateTests.SavedValveAndAlternateReopened(fx, lstDialogs);
             lstDialogs.AddRange(fx.Run(() => OpenedAlternateTests.Tree.SelectedNode = OpenedAlternateTests.Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == sAlternate), null, DialogResult.No));
             string sNew = Path.Combine(fx.Dir, "AfterAlternate.csp");
-            lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sNew, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
             Assert.Equal(sNew, G.sProjectFilePath);
             string[] arrGrid = null;
-            lstDialogs.AddRange(fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
-                MainWindowFixture.Call(frm, "cboSizeUOM_Close", null, EventArgs.Empty);
-                foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
-                    { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", 104 }, { "cboPipeOutSize", 104 }, { "ComboBox3", 104 } })
-                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, kv.Key).SelectedValue = kv.Value;
-                foreach (var kv in new Dictionary<string, string> { { "txtAllowableSPL", "85" }, { "txtFlowrate1", "100" }, { "txtInletPressure1", "100" }, { "txtOutletPressure1", "50" }, { "txtTemperature1", "70" } })
-                {
-                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
-                    if (frm.GetType().GetMethod(kv.Key + "_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null)
-                        MainWindowFixture.Call(frm, kv.Key + "_Leave", MainWindowFixture.Field<TextBox>(frm, kv.Key), EventArgs.Empty);
-                }
-                ConfigurationFixture.Click(frm, "btnCalculate");
+                UserSteps.SizeOnPage(frm, "Vellatra Controls", "Aeroflow");
                 var grd = MainWindowFixture.Field<DataGridView>(frm, "grdSizing");
                 arrGrid = new[] { 0, 1, 2 }.Select(i => Convert.ToString(grd.Rows[i].Cells[0].Value)).ToArray();
             }));
             Assert.Equal(new[] { "14.13", "66", "21" }, arrGrid);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("ITEM_FNOTES")), string.Join(" / ", lstDialogs));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
         }
     }
 }

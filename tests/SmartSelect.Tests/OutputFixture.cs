@@ -196,19 +196,19 @@ namespace SmartSelect.Tests
 
                 // The saved line item: a non-configured item added from the ribbon (the first,
                 // unsized item is not kept), tagged on its item page and saved.
-                Call(Main, "mnuAddNonConfigurator_Click", null, null);
+                UserSteps.Press("mnuAddNonConfigurator");
                 object objItemInfo = Obj("objfrmItemInfo");
                 Field<C1.Win.C1Command.C1DockingTab>(objItemInfo, "docTabItemInfo").SelectedIndex = 0;
-                DataTable dtTags = (DataTable)Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(objItemInfo, "grdDSHTagsDtl").DataSource;
-                Call(objItemInfo, "mnuAdd_Click", null, EventArgs.Empty);
-                dtTags.Rows[dtTags.Rows.Count - 1]["Description"] = ItemTag;
-                Main.mnuSaveItems_Click(null, null);
+                var grdTags = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(objItemInfo, "grdDSHTagsDtl");
+                Field<ToolStripMenuItem>(objItemInfo, "mnuAdd").PerformClick();
+                grdTags[((DataTable)grdTags.DataSource).Rows.Count - 1, "Description"] = ItemTag;
+                UserSteps.Press("mnuSaveItems");
                 Application.DoEvents();
             }, Path.Combine(Dir, "P1.csp"), f =>
             {
                 // The start page takes its click once its Shown set-up has enabled the tab.
                 if (f is frmMain)
-                    return Field<Control>(f, "docTabOpenNew").Enabled ? Later(f, () => Call(f, "lnkNewProject_LinkClicked", null, null)) : (bool?)null;
+                    return Field<Control>(f, "docTabOpenNew").Enabled ? Later(f, () => UserSteps.ClickLink(f, Field<LinkLabel>(f, "lnkNewProject"))) : (bool?)null;
                 if (f is frmUserPreferences)
                     return Later(f, () =>
                     {
@@ -219,7 +219,7 @@ namespace SmartSelect.Tests
                     });
                 // "Save the new line item?" about the unsized first item: No.
                 if (f is frmMsgBox && TextOf(f).Contains("new line item"))
-                    return Later(f, () => Call(typeof(frmMsgBox), "btnNo_Click", null, EventArgs.Empty));
+                    return Later(f, () => Field<Button>(f, "btnNo").PerformClick());
                 return false;
             });
         }

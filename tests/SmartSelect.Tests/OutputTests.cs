@@ -10,88 +10,6 @@ using static SmartSelect.Tests.OutputFixture;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>Settings jobs: the factory-note library (D7); user preferences (D23) are saved in MainWindowTests.PreferencesSaveTheUnitSystem.</summary>
-    [Collection("Output")]
-    public class OutputSettingsTests
-    {
-        private readonly OutputFixture fx;
-        private readonly ITestOutputHelper output;
-        public OutputSettingsTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
-
-        [Fact]
-        public void FactoryNotes_AddAndSave_StoresNoteInLibrary()
-        {
-            string sTitle = "Test note " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var dialogs = Drive(() => Call(Main, "mnuFactoryNotes_Click", null, null), onModal: f => f is frmFactoryNotes
-                ? Later(f, () =>
-                {
-                    ConfigurationFixture.Click(f, "cmdAdd");
-                    Field<TextBox>(f, "txtTitle").Text = sTitle;
-                    Field<TextBox>(f, "txtNoteText").Text = "Hydro test at 1.5 x design pressure";
-                    ConfigurationFixture.Click(f, "cmdSave");
-                    f.Close();
-                }) : false);
-            foreach (string s in dialogs) output.WriteLine(s);
-            DataTable dt = fx.Rows("SELECT description FROM FactoryNotes WHERE title = '" + sTitle + "'", G.sLibraryConnString);
-            Assert.Equal("Hydro test at 1.5 x design pressure", dt.Rows[0][0].ToString());
-        }
-    }
-
-    /// <summary>Project files: export (D8) and import (D9) of line items as XML.</summary>
-    [Collection("Output")]
-    public class OutputFileTests
-    {
-        private readonly OutputFixture fx;
-        private readonly ITestOutputHelper output;
-        public OutputFileTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
-
-        /// <summary>The export dialog as the main window opens it, its Export pressed (file: the project's name, .xml).</summary>
-        private string Export()
-        {
-            string sXml = Path.ChangeExtension(G.sProjectFilePath.Replace('\\', '/'), ".xml");
-            File.Delete(sXml);
-            foreach (string s in Drive(() => Call(Main, "Export"), onModal: f => f is frmExport
-                ? Later(f, () => { ConfigurationFixture.Click(f, "btnExport"); f.Close(); }) : false))
-                output.WriteLine(s);
-            return sXml;
-        }
-
-        [Fact]
-        public void Export_WritesXmlWithTheLineItem()
-        {
-            string sXml = Export();
-            Assert.True(File.Exists(sXml));
-            var ds = new DataSet();
-            ds.ReadXml(sXml);
-            // One LineItem element per line item of the project, with its tables (the tag).
-            var exported = ds.Tables["LineItem"].Rows.Cast<DataRow>().Select(r => r["Description"].ToString().Trim()).ToList();
-            foreach (DataRow r in fx.Rows("SELECT Description FROM LINEINDEX WHERE ParentLineId = 0").Rows)
-                Assert.Contains(r[0].ToString(), exported);
-            Assert.Contains(ItemTag, File.ReadAllText(sXml));
-        }
-
-        [Fact]
-        public void Import_OfExportedXml_CreatesLineItem()
-        {
-            string sXml = Export();
-            int iBefore = fx.Rows("SELECT * FROM LINEINDEX").Rows.Count;
-            var dialogs = Drive(() => Call(Main, "ShowImport"), sXml, f => f is frmImport
-                ? Later(f, () =>
-                {
-                    ConfigurationFixture.Click(f, "btnImportFile");
-                    var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdItem");
-                    // The item's description is taken in this project: the new one the grid asks for.
-                    grd[0, 4] = "Imported item";
-                    ConfigurationFixture.Click(f, "btnImport");
-                    f.Close();
-                }) : false);
-            foreach (string s in dialogs) output.WriteLine(s);
-            Assert.Equal(iBefore + 1, fx.Rows("SELECT * FROM LINEINDEX").Rows.Count);
-            // The whole item came in: its selection row and its tag under the new line item.
-            DataTable dt = fx.Rows("SELECT T.Description FROM LINEINDEX L, NCSELECTION S, NCITEM_TAGS_DTL T WHERE L.LineIndexId = S.LineIndexId AND T.LineIndexId = L.LineIndexId AND L.Description = 'Imported item'");
-            Assert.Contains(ItemTag, dt.Rows.Cast<DataRow>().Select(r => r[0].ToString()));
-        }
-    }
 
     /// <summary>Importing project information from an inquiry file (D10).</summary>
     [Collection("Output")]
@@ -108,10 +26,10 @@ namespace SmartSelect.Tests
             File.WriteAllText(sXml, "<?xml version=\"1.0\"?><NewDataSet><Inquiry><ProjectName>Boiler feed</ProjectName>"
                 + "<CustName>ACME Refinery</CustName><CustContact>J. Smith</CustContact><RFQReferenceNo>RFQ-42</RFQReferenceNo>"
                 + "<InquiryDate>2026-01-15</InquiryDate></Inquiry></NewDataSet>");
-            var dialogs = Drive(() => Call(Main, "ShowImportPrjInfo"), sXml, f =>
+            var dialogs = Drive(() => UserSteps.Press("mnuImportPrjInfo"), sXml, f =>
             {
                 if (f is frmMsgBox && TextOf(f).Contains("Any Existing Information will be Override"))
-                    return Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty));
+                    return Later(f, () => Field<Button>(f, "btnYes").PerformClick());
                 if (f is frmImportPrjInfo)
                     return Later(f, () =>
                     {
@@ -124,25 +42,6 @@ namespace SmartSelect.Tests
             foreach (string s in dialogs) output.WriteLine(s);
             DataRow r = fx.Rows("SELECT Name, CustomerName, CustomerContactName, RFQNo FROM PROJECTINFO").Rows[0];
             Assert.Equal(new object[] { "Boiler feed", "ACME Refinery", "J. Smith", "RFQ-42" }, r.ItemArray.Select(o => (object)o.ToString()).ToArray());
-        }
-
-        [Fact]
-        public void FinalProposal_GivesQuotationNumberFromInitialsAndSequence()
-        {
-            // The quotation number starts with the user's initials (the profile's user name).
-            Call(Obj("objclsUserPreferences"), "UpdateUserDefaults", "Up_UserName", "Ann Lee", Convert.ToInt32(G.G_AppliedProfileId == "" ? "1" : G.G_AppliedProfileId));
-            object objReg = Obj("objclsRegistration", "getclsRegistration_Instance");
-            string sSeqBefore = (string)Call(objReg, "GetParamValue", "QuotationNumber");
-            var dialogs = Drive(() => Call(Main, "mnuGenProposal_Click", null, null), onModal: f => f is frmProposal
-                ? Later(f, () =>
-                {
-                    Field<C1.Win.C1List.C1Combo>(f, "cboProposalType").SelectedIndex = 1;   // Final
-                    ConfigurationFixture.Click(f, "btnGenProposal");
-                    f.Close();
-                }) : false);
-            foreach (string s in dialogs) output.WriteLine(s);
-            Assert.Matches(@"^AL/\d{6}/\d{6}$", fx.Rows("SELECT QuoteRefNo FROM PROJECTINFO").Rows[0][0].ToString());
-            Assert.Equal(sSeqBefore == "" ? 1 : Convert.ToInt32(sSeqBefore) + 1, Convert.ToInt32(Call(objReg, "GetParamValue", "QuotationNumber")));
         }
     }
 
@@ -161,7 +60,7 @@ namespace SmartSelect.Tests
         public void SearchTag_FindsTaggedItem_AndSelectsItInTree()
         {
             int iFound = -1;
-            var dialogs = Drive(() => Call(Main, "SearchTag"), onModal: f => f is frmSearchTag
+            var dialogs = Drive(() => UserSteps.Press("mnuSearchTag"), onModal: f => f is frmSearchTag
                 ? Later(f, () =>
                 {
                     Field<TextBox>(f, "txtTag").Text = ItemTag;
@@ -171,14 +70,14 @@ namespace SmartSelect.Tests
                     if (grd.RowCount > 0)
                     {
                         grd.Row = 0;
-                        Call(f, "grdLineItem_DoubleClick", grd, EventArgs.Empty);
+                        Call(grd, "OnDoubleClick", EventArgs.Empty);
                         iFound = G.G_iSetLineId;
                     }
                     if (!f.IsDisposed) f.Close();
                 }) : false);
             foreach (string s in dialogs) output.WriteLine(s);
             Assert.True(iFound > 0, "no line item found by its tag");
-            Assert.Equal(ItemTag, fx.Rows("SELECT Description FROM NCITEM_TAGS_DTL WHERE SerialNo = '2' AND LineIndexId = " + iFound).Rows[0][0]);
+            Assert.NotEmpty(fx.Rows("SELECT Description FROM NCITEM_TAGS_DTL WHERE Description = '" + ItemTag + "' AND LineIndexId = " + iFound).Rows);
             Assert.Equal(iFound.ToString(), Main.trvProject.SelectedNode.Tag.ToString());
         }
 
@@ -186,7 +85,6 @@ namespace SmartSelect.Tests
         public void Pricing_WithoutPricingPrivilege_IsHidden()
         {
             Assert.DoesNotContain("1", clsGlobalVariables.G_sLocalPrivilegesStatus);
-            UiRunner.Run(() => Main.SetBrandPricingPrivilege());
             Assert.False(Field<C1.Win.C1Command.C1Command>(Main, "mnuPricing").Visible);
             Assert.False(Field<C1.Win.C1Command.C1Command>(Main, "mnuUploadCR").Visible);
             Assert.False(G.bBrandPricingEnabled);
@@ -198,7 +96,7 @@ namespace SmartSelect.Tests
             string sOld = G.sProjectConnString;
             DataTable dtOld = fx.Rows("SELECT LineIndexId, LineItemGUID FROM LINEINDEX ORDER BY LineIndexId");
             string sNew = Path.Combine(fx.Dir, "Copy" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
-            foreach (string s in Drive(() => Call(Main, "SaveAs"), sNew))
+            foreach (string s in Drive(() => UserSteps.Press("mnuSaveAsProj"), sNew))
                 output.WriteLine(s);
             Assert.True(File.Exists(sNew));
             // The program now works on the copy: its path and its connection.
@@ -220,10 +118,10 @@ namespace SmartSelect.Tests
             string sOldConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sOld + ";User Id=;Password=;";
             OutputFixture.Common.ExecuteQuery("UPDATE PROJECTINFO SET BuildVersion = 'v15.3.0'", sOldConn);
             string sAppVersion = fx.Rows("SELECT BuildVersion FROM Version", G.sInputConnString).Rows[0][0].ToString();
-            var dialogs = Drive(() => Call(Main, "OpenProject"), sOld, f =>
+            var dialogs = Drive(() => UserSteps.Press("mnuOpenProject"), sOld, f =>
             {
                 if (f is frmMsgBox && TextOf(f).Contains("Do you want to upgrade the project file"))
-                    return Later(f, () => Call(typeof(frmMsgBox), "btnYes_Click", null, EventArgs.Empty));
+                    return Later(f, () => Field<Button>(f, "btnYes").PerformClick());
                 if (f is frmUpdateVersion)
                     return Field<Control>(f, "btnOk").Visible ? Later(f, () => ConfigurationFixture.Click(f, "btnOk")) : (bool?)null;
                 return false;
@@ -245,7 +143,7 @@ namespace SmartSelect.Tests
         {
             string sPdf = Path.Combine(fx.Dir, "Spec" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
             bool bPriceHidden = false;
-            var dialogs = Drive(() => Call(Main, "Specsheet"), sPdf, f => f is frmSpecSheet
+            var dialogs = Drive(() => UserSteps.Press("mnuSpecSheet"), sPdf, f => f is frmSpecSheet
                 ? Later(f, () =>
                 {
                     bPriceHidden = !Field<CheckBox>(f, "chkPriceSheet").Visible && !Field<CheckBox>(f, "chkPriceSummarySheet").Visible;

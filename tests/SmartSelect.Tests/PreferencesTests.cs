@@ -15,7 +15,7 @@ namespace SmartSelect.Tests
         /// <summary>Opens the preferences page from the main window with the user's details (which it requires) filled.</summary>
         internal static frmUserPreferences OpenPreferences()
         {
-            Command("mnuUserDefaults").PerformClick();
+            UserSteps.Press("mnuUserDefaults");
             var frm = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences");
             foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
                 MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
@@ -71,7 +71,7 @@ namespace SmartSelect.Tests
                 }, null, DialogResult.No));
                 lstDialogs.AddRange(fx.Run(() =>
                 {
-                    Command("mnuAddNewCV").PerformClick();
+                    UserSteps.Press("mnuAddNewCV");
                     sShown = Convert.ToString(Combo("cboInletPressureUnit").SelectedValue) + "|" + Convert.ToString(Combo("cboTempUnit").SelectedValue) + "|" + F<Label>("lblDiffPressureUOM").Text;
                 }, null, DialogResult.No));
             }
@@ -123,12 +123,12 @@ namespace SmartSelect.Tests
                     ConfigurationFixture.Click(frm, "btnSave");
                 }, null, DialogResult.No));
                 Assert.True("" == Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId), string.Join("\n", lstDialogs));
-                lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sNew, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
                 Assert.True(sNew == G.sProjectFilePath, string.Join("\n", lstDialogs));
             }
             finally
             {
-                fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + fx.Project), null, DialogResult.No);
+                fx.Run(() => UserSteps.Press("mnuOpenProject"), fx.Project, DialogResult.No);
             }
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
         }
@@ -140,18 +140,18 @@ namespace SmartSelect.Tests
             var lstHandled = new List<bool>();
             fx.Run(() =>
             {
-                Command("mnuProjectInfo").PerformClick();
+                UserSteps.Press("mnuProjectInfo");
                 var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
                 TextBox txtWeeks = MainWindowFixture.Field<TextBox>(frm, "txtQuotedDelWeeks");
                 foreach (var kv in new[] { Tuple.Create("1", '2'), Tuple.Create("12", '3'), Tuple.Create("1", 'a'), Tuple.Create("12", '\b') })
                 {
                     txtWeeks.Text = kv.Item1;
                     var e = new KeyPressEventArgs(kv.Item2);
-                    MainWindowFixture.Call(frm, "txtQuotedDelWeeks_KeyPress", txtWeeks, e);
+                    MainWindowFixture.Call(txtWeeks, "OnKeyPress", e);
                     lstHandled.Add(e.Handled);
                 }
                 // Saved, so no change is left pending on the page.
-                Command("mnuProjectInfoSave").PerformClick();
+                UserSteps.Press("mnuProjectInfoSave");
             }, null, DialogResult.No);
             Assert.Equal(new[] { false, true, true, false }, lstHandled);
         }
@@ -174,27 +174,17 @@ namespace SmartSelect.Tests
         /// <summary>A sized valve and its alternate, saved, and the project opened again (recent list); returns the alternate's id.</summary>
         internal static string SavedValveAndAlternateReopened(MainWindowFixture fx, List<string> lstDialogs)
         {
-            lstDialogs.AddRange(fx.Run(() => Command("mnuAddNewCV").PerformClick(), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
-                MainWindowFixture.Call(frm, "cboSizeUOM_Close", null, EventArgs.Empty);
-                foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
-                    { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", 104 }, { "cboPipeOutSize", 104 }, { "ComboBox3", 104 } })
-                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, kv.Key).SelectedValue = kv.Value;
-                foreach (var kv in new Dictionary<string, string> { { "txtAllowableSPL", "85" }, { "txtFlowrate1", "100" }, { "txtInletPressure1", "100" }, { "txtOutletPressure1", "50" }, { "txtTemperature1", "70" } })
-                {
-                    MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
-                    if (frm.GetType().GetMethod(kv.Key + "_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null)
-                        MainWindowFixture.Call(frm, kv.Key + "_Leave", MainWindowFixture.Field<TextBox>(frm, kv.Key), EventArgs.Empty);
-                }
-                ConfigurationFixture.Click(frm, "btnCalculate");
-                Command("mnuSaveItems").PerformClick();
-                Command("mnuAddAlternateSolution").PerformClick();
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.SizeOnPage(frm, "Vellatra Controls", "Aeroflow");
+                UserSteps.Press("mnuSaveItems");
+                UserSteps.Press("mnuAddAlternateSolution");
+                UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             string sAlternate = G.G_iLineIndexId.ToString();
-            lstDialogs.AddRange(fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + fx.Project), null, DialogResult.No));
+            UserSteps.Reopen(fx, false, lstDialogs);
             return sAlternate;
         }
 
@@ -261,11 +251,11 @@ namespace SmartSelect.Tests
             try
             {
                 fx.ModalAnswer = Once<frmExport>(sXml, "btnExport");
-                lstDialogs.AddRange(fx.Run(() => Command("mnuExportProject").PerformClick(), null, DialogResult.Yes));
-                lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sOther, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuExportProject"), null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, DialogResult.No));
                 Assert.Equal("", Items());
                 fx.ModalAnswer = Once<frmImport>(null, "btnImportFile", "btnImport");
-                lstDialogs.AddRange(fx.Run(() => Command("mnuImportProj").PerformClick(), sXml, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuImportProj"), sXml, DialogResult.No));
             }
             finally
             {

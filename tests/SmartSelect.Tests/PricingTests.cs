@@ -4,199 +4,112 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using C1.Win.C1List;
 using MelvoLin;
 using Xunit;
-using static SmartSelect.Tests.OutputFixture;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>The price book's versions the upgrade and the import compare with, on the output fixture's project.</summary>
-    [Collection("Output")]
-    public class PricingTests
+    [Collection("Start and main window: pricing session")]
+    public class PricingTests : PricingSessionPages, IClassFixture<MainWindowFixture>
     {
-        private readonly OutputFixture fx;
-        public PricingTests(OutputFixture fx) { this.fx = fx; }
+        public PricingTests(MainWindowFixture fx) : base(fx) { }
 
         /// <summary>
-        /// The pricing versions the upgrade (brands VELANTIS, BIRON) and the import (VS, FP)
-        /// compare a project's with are in the price book (V1.0.0): a line priced with a newer
-        /// version is found, one priced with the same version is not, and no lookup fails.
+        /// The CN multiplier of brand 1 typed into the project information page's pricing grid; the question whether
+        /// the items' prices are to change answered Yes, the recalculation finished; the page saved.
         /// </summary>
-        [Fact]
-        public void PricingVersionCheck_OfUpgradeAndImport_FindsNewerLineVersionsFromThePriceBook()
+        private List<string> SetMultiplier(string sMultiplier)
         {
-            string sCopy = Path.Combine(fx.Dir, "Versions" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
-            File.Copy(G.sProjectFilePath.Replace('\\', '/'), sCopy);
-            string sConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sCopy + ";";
-            OutputFixture.Common.ExecuteQuery("INSERT INTO LINEINDEX (LineIndexId, Lineid) VALUES (901, 901)", sConn);
-            OutputFixture.Common.ExecuteQuery("INSERT INTO SELECTION (LineIndexId, Lineid, ProductBrand) VALUES (901, 901, " + (int)clsGlobalVariables.e_Brand.VELANTIS + ")", sConn);
-            OutputFixture.Common.ExecuteQuery("INSERT INTO PRICINGHDR (LineIndexId, Lineid, Version) VALUES (901, 901, 'V1.0.1')", sConn);
-            var dtSelection = new DataTable();
-            dtSelection.Columns.Add("Lineid"); dtSelection.Columns.Add("ProductBrand");
-            dtSelection.Rows.Add("7", "1");
-            var dtHdr = new DataTable();
-            dtHdr.Columns.Add("Lineid"); dtHdr.Columns.Add("Version");
-            dtHdr.Rows.Add("7", "V1.0.1");
-            bool bUpgradeNewer = false, bImportNewer = false, bImportSame = true;
-            var dialogs = UiRunner.Run(() =>
-            {
-                string sProject = G.sProjectConnString;
-                G.sProjectConnString = sConn;
-                try { bUpgradeNewer = new SmartSelect.Classes.clsUpgrade().IsHigherPricingVersion(); }
-                finally { G.sProjectConnString = sProject; }
-                using (var frm = new frmImport())
-                {
-                    bImportNewer = (bool)Call(frm, "IsHigherPricingVersion", dtHdr, dtSelection);
-                    dtHdr.Rows[0]["Version"] = "V1.0.0";
-                    bImportSame = (bool)Call(frm, "IsHigherPricingVersion", dtHdr, dtSelection);
-                }
-            });
-            Assert.Empty(dialogs);
-            Assert.True(bUpgradeNewer, "upgrade: a VELANTIS line priced V1.0.1 is newer than the price book");
-            Assert.True(bImportNewer, "import: a brand 1 line priced V1.0.1 is newer");
-            Assert.False(bImportSame, "import: V1.0.0 is the price book's own");
-        }
-
-        /// <summary>The quote-upload database's folder (C:\QMTR\ on Windows).</summary>
-        internal static readonly string QmtrFolder = "/QMTR/";
-
-        /// <summary>
-        /// The program looks beside its exe (in the test the test host's) for the upload program
-        /// and the quote database template: a copy of the build's file or folder there for the action.
-        /// </summary>
-        internal static void BesideExe(string sEntry, Action action)
-        {
-            string sTarget = Path.Combine(Application.StartupPath, sEntry);
-            bool bFolder = Directory.Exists(Path.Combine(Bin, sEntry));
-            bool bOwn = !File.Exists(sTarget) && !Directory.Exists(sTarget);
-            bool bOwnParent = !Directory.Exists(Path.GetDirectoryName(sTarget));
-            try
-            {
-                if (bOwn && bFolder)
-                    foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, sEntry)))
-                        File.Copy(sFile, Path.Combine(Directory.CreateDirectory(sTarget).FullName, Path.GetFileName(sFile)));
-                else if (bOwn)
-                    File.Copy(Path.Combine(Bin, sEntry), Path.Combine(Directory.CreateDirectory(Path.GetDirectoryName(sTarget)).FullName, Path.GetFileName(sTarget)));
-                action();
-            }
-            finally
-            {
-                if (bOwn && bFolder)
-                    Directory.Delete(sTarget, true);
-                else if (bOwn)
-                    File.Delete(sTarget);
-                if (bOwnParent)
-                    Directory.Delete(Path.GetDirectoryName(sTarget), true);
-                if (Directory.Exists(QmtrFolder)) Directory.Delete(QmtrFolder, true);
-            }
-        }
-    }
-
-    /// <summary>Margin analysis (M53/D21) and the quote database's update (D28) from the main window of the registered pricing session.</summary>
-    [Collection("Start and main window: issue 21")]
-    public class PricingPagesTests : Issue21Pages, IClassFixture<MainWindowFixture>
-    {
-        public PricingPagesTests(MainWindowFixture fx) : base(fx) { }
-
-        /// <summary>
-        /// M53: a control valve configured and priced through its pages; margin analysis from the ribbon lists it;
-        /// Process with no item ticked is refused; with it ticked, the item is handed on to the cost workbook
-        /// (frmMargins, whose encrypted template is not shipped, so it reports that it cannot open it).
-        /// </summary>
-        [Fact]
-        public void MarginAnalysis_Process_HandsTickedItemsToTheCostWorkbook()
-        {
-            var lstDialogs = NewProject("Margins");
-            string sItem = null;
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                sItem = ConfigureValve(104, "100", 102);
-                Command("mnuPricing").PerformClick();
-                TypePrice("grdPricing", 3, 5, "500");
-                Command("mnuSaveItems").PerformClick();
-            }, null, DialogResult.No));
-            int iListed = -1;
-            bool bShownUnticked = true, bShown = false;
             fx.ModalAnswer = f =>
             {
-                if (!(f is frmMarginAnalysis) || f.Tag != null)
-                    return f is frmMarginAnalysis;
-                f.Tag = "answered";
-                f.BeginInvoke((MethodInvoker)(() =>
+                if (f is frmPricingReCalculate && Ctl<Control>(f, "btnOk").Visible && f.Tag == null)
                 {
-                    var grd = Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
-                    iListed = grd.RowCount;
-                    for (int i = 0; i < grd.RowCount; i++)
-                        grd[i, 0] = false;
-                    ConfigurationFixture.Click(f, "btnProcess");
-                    bShownUnticked = MainWindowFixture.Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
-                    grd[0, 0] = true;
-                    ConfigurationFixture.Click(f, "btnProcess");
-                }));
-                return true;
+                    f.Tag = "finished";
+                    f.BeginInvoke((MethodInvoker)(() => Ctl<C1.Win.C1Input.C1Button>(f, "btnOk").PerformClick()));
+                }
+                return f is frmPricingReCalculate;
             };
             try
             {
-                lstDialogs.AddRange(fx.Run(() =>
+                return fx.Run(() =>
                 {
-                    Assert.True(Command("mnuMarginAnalysis").Visible && Command("mnuMarginAnalysis").Enabled, "margin analysis offered");
-                    Command("mnuMarginAnalysis").PerformClick();
-                    bShown = MainWindowFixture.Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
-                }, null, DialogResult.No));
+                    UserSteps.Press("mnuProjectInfo");
+                    var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+                    var grd = Ctl<C1.Win.C1FlexGrid.C1FlexGrid>(frm, "flxPricingGrid");
+                    grd.Row = Enumerable.Range(1, grd.Rows.Count - 1).First(r => Convert.ToString(grd[r, 1]) == "1");
+                    grd.Col = 3;
+                    grd.BeginEdit(true);
+                    grd.Editor.Text = sMultiplier;
+                    grd.EndEdit();
+                    Assert.True(Command("mnuProjectInfoSave").Enabled, "project information's Save enabled");
+                    UserSteps.Press("mnuProjectInfoSave");
+                }, null, DialogResult.Yes);
             }
             finally { fx.ModalAnswer = null; }
-            Assert.Equal(1, iListed);
-            Assert.Contains(lstDialogs, d => d.Contains("Please select atleast one record"));
-            Assert.False(bShownUnticked, "nothing handed on with no item ticked");
-            Assert.True(bShown, "cost workbook shown");
-            Assert.Equal(new[] { "True|" + sItem + "|101" }, G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["LineIndexId"] + "|" + r["ProductId"]));
-            // Only the cost workbook (left as it is) fails on its missing template.
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Please select atleast one record")
-                || d.StartsWith("Decryption Failed") || d.Contains("frmMargins.frmMargins_Load")), string.Join("\n", lstDialogs));
         }
 
         /// <summary>
-        /// D28: an older quote database (a table and a column missing) is brought up to the shipped template when the
-        /// user opens a project from the ribbon: the update dialog opens, adds them, and closes on Finish.
+        /// M27/D12: two control valves configured through their pages (3 in, smart positioner; 2 in, two of the other
+        /// positioner, 3 valves on the item information page), each priced on the pricing page from the shipped price
+        /// book: valve by size (5600, 4200), actuator by the smallest size offered for the valve's thrust (16 in: 3100,
+        /// 13 in: 2400), positioner by model (1450, 950), times the project's CN multiplier; the charge priced on request
+        /// (special requirements) gets the price the user types (500), and the price book's custom adder (oxygen
+        /// cleaning) the adder the user types (250). The first is priced at the multiplier from the preferences (1);
+        /// then the project information's multiplier of brand 1 is set to 0.8, which prices the first again (its list
+        /// prices times 0.8), and the second is priced at 0.8 (its positioners' net price twice the CN price, its net
+        /// total three times the unit price). Saved in the project file and shown again on the page after the project
+        /// is opened again.
         /// </summary>
         [Fact]
-        public void QuoteDatabaseUpdate_OnOpeningAProject_AddsMissingTableAndColumn()
+        public void ConfiguredValves_ArePricedFromThePriceBookSavedAndReadBack()
         {
-            var lstDialogs = NewProject("Quotes");
+            var lstDialogs = NewProject("Priced");
             fx.Project = G.sProjectFilePath;
-            if (Directory.Exists(PricingTests.QmtrFolder)) Directory.Delete(PricingTests.QmtrFolder, true);
-            Directory.CreateDirectory(PricingTests.QmtrFolder);
-            string sQmtr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + PricingTests.QmtrFolder + "QMTR_DB.mdb;";
-            File.Copy(Path.Combine(ProgramSetUp.Bin, "Database", "QMTR_DB_Template.lib.mdb"), PricingTests.QmtrFolder + "QMTR_DB.mdb");
-            var common = (clsCommon)MainWindowFixture.Obj("objCommon");
-            common.ExecuteQuery("DROP TABLE QuoteLine", sQmtr);
-            common.ExecuteQuery("ALTER TABLE Quote DROP COLUMN Uploaded", sQmtr);
-            Assert.DoesNotContain("Uploaded", Columns("Quote", sQmtr));
-            PricingTests.BesideExe(Path.Combine("Database", "QMTR_DB_Template.lib.mdb"), () =>
+            var arrItems = new string[2];
+            var arrShown = new string[2];
+            for (int i = 0; i < 2; i++)
             {
-                bool bShown = false;
-                fx.ModalAnswer = f =>
+                if (i == 1)
+                    lstDialogs.AddRange(SetMultiplier("0.8"));
+                lstDialogs.AddRange(fx.Run(() =>
                 {
-                    if (!(f is frmQMTRUpdateDatabase))
-                        return false;
-                    bShown = true;
-                    if (Ctl<Control>(f, "btnOk").Visible && f.Tag == null)
+                    arrItems[i] = ConfigureValve(104 - i, "100", 102 - i);
+                    if (i == 1)
                     {
-                        f.Tag = "finished";
-                        f.BeginInvoke((MethodInvoker)(() => ConfigurationFixture.Click(f, "btnOk")));
+                        UserSteps.Press("mnuAccessories");
+                        ConfigurationFixture.Type(MainWindowFixture.Obj("objfrmAccessories"), "txtPositionerQty", "2");
+                        UserSteps.Press("mnuItemInformation");
+                        ConfigurationFixture.Type(MainWindowFixture.Obj("objfrmItemInfo"), "txtQty", "3");
+                        UserSteps.Press("mnuSaveItems");
                     }
-                    return true;
-                };
-                try { Issue20ActuatorTests.Reopen(fx, true, lstDialogs); }
-                finally { fx.ModalAnswer = null; }
-                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
-                Assert.True(bShown, "update dialog shown");
-                Assert.Contains("Uploaded", Columns("Quote", sQmtr));
-                Assert.Equal(new[] { "QuoteRefNo", "LineIndexId", "Description", "ItemQty", "UnitPrice", "TotalNetPrice" }, Columns("QuoteLine", sQmtr));
-            });
+                    Assert.True(Command("mnuPricing").Visible && Command("mnuPricing").Enabled, "pricing offered");
+                    UserSteps.Press("mnuPricing");
+                    Assert.True(Pricing.Visible, "pricing page shown");
+                    TypePrice("grdPricing", 3, 5, "500");
+                    TypePrice("grdCustomPricing", 0, 4, "250");
+                    arrShown[i] = PriceShown();
+                    UserSteps.Press("mnuSaveItems");
+                }, null, DialogResult.No));
+            }
+            UserSteps.Reopen(fx, true, lstDialogs);
+            string[] arrRead = arrItems.Select(s =>
+            {
+                string sRead = null;
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == s), null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => { UserSteps.Press("mnuPricing"); sRead = PriceShown(); }, null, DialogResult.No));
+                return sRead;
+            }).ToArray();
+
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")), string.Join("\n", lstDialogs));
+            string sSecond = "101 4200.00 3360.00 3360.00 / 112 2400.00 1920.00 1920.00 / 120 950.00 760.00 1520.00 / 148 CF* 500 500.00 = 7300.00 250.00 22650.00 0.8";
+            Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1\n" + sSecond, string.Join("\n", arrShown));
+            Assert.Equal(("101 5600.00 4480.00 4480.00 / 112 3100.00 2480.00 2480.00 / 120 1450.00 1160.00 1160.00 / 148 CF* 500 500.00 = 8620.00 250.00 8870.00 0.8\n" + sSecond)
+                .Replace("CF* 500 ", "CF* 500.00 "), string.Join("\n", arrRead));
+            Assert.Equal(arrItems[0] + "|8620|8870|1|0.8 / " + arrItems[1] + "|7300|22650|3|0.8", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR ORDER BY LineIndexId"));
+            Assert.Equal("0|250|Oxygen cleaning / 101|4480| / 112|2480| / 120|1160| / 148|500| / 0|250|Oxygen cleaning / 101|3360| / 112|1920| / 120|1520| / 148|500|",
+                Rows("SELECT ChargeId, NetPrice, CustomAdders FROM PRICING WHERE ChargeId > 0 OR Rank > 0 ORDER BY LineIndexId, ChargeId"));
         }
 
-        private static string[] Columns(string sTable, string sConn) =>
-            ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable("SELECT * FROM " + sTable + " WHERE 1=2", sConn).Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
     }
 }

@@ -21,8 +21,10 @@ namespace SmartSelect.Tests
             foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
                 if (bFreshDefaults || !File.Exists(Path.Combine(Bin, sFile)))
                     File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile), true);
-            // The project-information page shows its logo, the drawing pages their pictures and fire sizing its tanks
-            // from beside the exe (here the test host's, which outlives this build: copied anew each time).
+            // The project-information page shows its logo, the drawing pages their pictures and fire sizing its tanks,
+            // and the relief valve pages read their data, from beside the exe (here the test host's, which outlives
+            // this build: copied anew each time).
+            File.Copy(Path.Combine(Bin, "L_DB.mdb"), Path.Combine(System.Windows.Forms.Application.StartupPath, "L_DB.mdb"), true);
             foreach (string sFolder in new[] { "SpecSheet_Images", "Drawings", "Images" })
                 foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, sFolder)))
                     File.Copy(sFile, Path.Combine(Directory.CreateDirectory(Path.Combine(System.Windows.Forms.Application.StartupPath, sFolder)).FullName, Path.GetFileName(sFile)), true);

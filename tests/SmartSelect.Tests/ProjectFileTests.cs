@@ -3,267 +3,233 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Threading;
+using System.Reflection;
 using System.Windows.Forms;
+using C1.Win.C1List;
 using MelvoLin;
 using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>Project file, project information, start page, import and preferences jobs, on the main window of MainWindowTests' fixture.</summary>
-    public partial class MainWindowTests
+    /// <summary>
+    /// Opening and making projects (M1/M2/M3) and items in them: a project holding a control valve, a relief valve and a desuperheater
+    /// opened from the ribbon, the start page and its recent link; a new item's tags; the first Add after the start page's
+    /// New; open of the project already open, then New; a drag after a delete. Each test on its own main window and project.
+    /// </summary>
+    [Collection("Start and main window: project file")]
+    public class ProjectFileTests : IClassFixture<MainWindowFixture>
     {
-        /// <summary>M5: project information, changed and saved, is read back from PROJECTINFO; the page shows no error box.</summary>
-        [Fact]
-        public void ProjectInformationIsSavedAndReadBack()
-        {
-            Assert.DoesNotContain(fx.LoadDialogs, d => d.Contains("LoadChildItemGrid") || d.Contains("FetchCellStyle"));
-            var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
-            List<string> lstDialogs = fx.Run(() =>
-            {
-                Command("mnuProjectInfo").PerformClick();
-                frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
-                frm.Refresh();
-                MainWindowFixture.Field<TextBox>(frm, "txtProjectName").Text = "Boiler feed";
-                Command("mnuProjectInfoSave").PerformClick();
-            }, null, DialogResult.No);
-            Assert.Equal("Boiler feed", fx.Rows("SELECT Name FROM PROJECTINFO").Rows[0][0]);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
-        }
-    }
+        private readonly MainWindowFixture fx;
+        public ProjectFileTests(MainWindowFixture fx) { this.fx = fx; }
 
-    public partial class MainWindowTests
-    {
-        /// <summary>M57: the help folder ships under sDBPath, so a key typed in the main window is left alone and F1 goes to help, with no "help is not available" box.</summary>
-        [Fact]
-        public void OnlyF1GoesToHelp()
-        {
-            List<string> lstDialogs = fx.Run(() =>
-            {
-                MainWindowFixture.Call(Main, "frmSmartSelectMain_KeyDown", Main, new KeyEventArgs(Keys.A));
-                MainWindowFixture.Call(Main, "frmSmartSelectMain_KeyDown", Main, new KeyEventArgs(Keys.F1));
-            });
-            Assert.Equal(new string[0], lstDialogs);
-        }
-    }
+        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        private static frmSmartSelectMain Main => MainWindowFixture.Main;
+        private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
+        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
+        private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
+        private static T Ctl<T>(string sForm, string sName) => MainWindowFixture.Field<T>(MainWindowFixture.Obj(sForm), sName);
+        private static TreeNode[] Items => Tree.Nodes[0].Nodes.Cast<TreeNode>().ToArray();
+        /// <summary>Other than the save prompt of the unsaved item and the quote-upload database's update (its folder is shared with other runs).</summary>
+        private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item") && !d.Contains("QMTR"));
+        private static string Project => G.sProjectFilePath.Replace('\\', '/');
 
-    public partial class MainWindowTests
-    {
-        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back).</summary>
-        [Fact]
-        public void PreferencesSaveTheUnitSystem()
+        private static void Pick(C1Combo cbo, string sText)
         {
-            string sSql = "SELECT AttributeValue FROM UserPreferences WHERE AttributeName='UP_UOMType' AND ProfileId=" + G.G_AppliedProfileId;
-            var lstSaved = new List<string>();
-            List<string> lstDialogs = fx.Run(() =>
-            {
-                var frm = OpenPreferences();
-                foreach (string sUnits in new[] { "Metric", "English" })
-                {
-                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = sUnits;
-                    ConfigurationFixture.Click(frm, "btnSave");
-                    lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));
-                }
-            }, null, DialogResult.No);
-            Assert.Equal(new[] { "Metric", "English" }, lstSaved);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
-        }
-    }
-
-    public partial class MainWindowTests
-    {
-        /// <summary>Answers the modal form of type T once, clicking its buttons outside the answering tick.</summary>
-        private Func<Form, bool> Once<T>(params string[] arrButtons) where T : Form
-        {
-            return f =>
-            {
-                if (!(f is T) || f.Tag != null)
-                    return f is T;
-                f.Tag = "answered";
-                f.BeginInvoke((MethodInvoker)(() =>
-                {
-                    foreach (string sButton in arrButtons)
-                        ConfigurationFixture.Click(f, sButton);
-                    f.Close();
-                }));
-                return true;
-            };
+            int i = cbo.FindStringExact(sText);
+            Assert.True(i >= 0, cbo.Name + " lists " + sText);
+            cbo.SelectedIndex = i;
         }
 
-        /// <summary>M9/M10: two saved control valves exported to XML, then imported into another new project, come in both, with no error box.</summary>
-        [Fact]
-        public void ExportedProjectImportsBothItemsIntoAnotherProject()
+        /// <summary>A control valve, a relief valve (gas case sized, HS 1000) and a desuperheater (one case, Venturi DSH), each added by the ribbon and saved.</summary>
+        private List<string> ThreeItems()
         {
-            string sXml = Path.Combine(fx.Dir, "Both.xml");
-            string sOther = Path.Combine(fx.Dir, "Other.csp");
-            string sFirst = Path.Combine(fx.Dir, "First.csp");
-            string Items() => string.Join(";", fx.Rows("SELECT L.Description FROM LINEINDEX L, SELECTION S WHERE S.LineIndexId = L.LineIndexId ORDER BY L.Description").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
-            var lstDialogs = new List<string>();
-            try
+            var lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
+            lst.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.Yes));
+            lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewHS"), null, DialogResult.No));
+            lst.AddRange(fx.Run(() =>
             {
-                lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sFirst, DialogResult.No));
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboFluidType"), "Gas");
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboFluidName"), "Air");
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboReqPFlowUOM"), "lb/h");
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboSetPUOM"), "psig");
+                Pick(Ctl<C1Combo>("objfrmHSRV", "cboRelievUOM"), "deg F");
+                foreach (var kv in new[] { ("txtPreliminaryFlow", "10000"), ("txtSetPress", "100"), ("txtRelievTemp", "100") })
+                    UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), kv.Item1, kv.Item2);
+                Ctl<C1.Win.C1Input.C1Button>("objfrmHSRV", "btnCalculate").PerformClick();
+                Pick(Ctl<C1Combo>("objfrmHSRV", "c1Combo1"), "HS 1000");
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.Yes));
+            lst.AddRange(fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"), null, DialogResult.No));
+            lst.AddRange(fx.Run(() =>
+            {
+                var dsh = (frmDeSuperHeater)MainWindowFixture.Obj("objfrmDeSuperHeater");
+                Pick(dsh.cboDSHFlowUOM, "kg/h");
+                Pick(dsh.cboDSHPressUOM, "bar a");
+                Pick(dsh.cboDSHTempUOM, "deg C");
+                string[] arrInputs = { "txtDSHSteamFlow1", "txtDSHSteamPress1", "txtDSHSteamTemp1", "txtDSHOutletTemp1", "txtDSHSWPress1", "txtDSHSWTemp1" };
+                string[] arrValues = { "1000", "10", "300", "200", "20", "50" };
+                for (int i = 0; i < arrInputs.Length; i++)
+                    dsh.pnlDSHService.Controls[arrInputs[i]].Text = arrValues[i];
+                dsh.btnDSHCalculate.PerformClick();
+                foreach (var kv in new[] { (dsh.cboDSH1, "Venturi DSH"), (dsh.cboDSH2, "2"), (dsh.cboDSHSteamInSize, "3"), (dsh.cboDSHSteamInSch, "40"),
+                    (dsh.cboDSHSteamOutSize, "3"), (dsh.cboDSHSteamOutSch, "40"), (dsh.cboDSHPipeMatl, "Carbon Steel") })
+                    Pick(kv.Item1, kv.Item2);
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.Yes));
+            return lst;
+        }
+
+        /// <summary>The last three items' ids and products.</summary>
+        private DataRow[] LastThree() => fx.Rows("SELECT LineIndexId, ProductId FROM LINEINDEX ORDER BY LineIndexId DESC").Rows.Cast<DataRow>().Take(3).Reverse().ToArray();
+
+        /// <summary>Each of the three items chosen in the tree shows its own page; returns the dialogs met.</summary>
+        private List<string> ShowEachItem(string[] arrIds)
+        {
+            var lst = new List<string>();
+            var dicPages = new Dictionary<string, string> { { "101", "objfrmSizingSelection" }, { "107", "objfrmHSRV" }, { "102", "objfrmDeSuperHeater" } };
+            foreach (DataRow row in fx.Rows("SELECT LineIndexId, ProductId FROM LINEINDEX WHERE LineIndexId IN (" + string.Join(",", arrIds) + ")").Rows)
+            {
+                lst.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == row[0].ToString()), null, DialogResult.No));
+                Assert.Equal((row[0].ToString(), row[1].ToString()), (G.G_iLineIndexId.ToString(), G.G_iProductType.ToString()));
+                Assert.True(((Form)MainWindowFixture.Obj(dicPages[row[1].ToString()])).Visible, row[1] + " page shown");
+            }
+            return lst;
+        }
+
+        /// <summary>
+        /// M2/M3 (issue 23.1, 23.2): a project holding a control valve, a relief valve and a desuperheater, opened by the ribbon's
+        /// Open Project (a copy of it, the unsaved item before let go), and by the start
+        /// page's "Open..." and its recent link on a new start, where nothing is unsaved to ask about: each item chosen in the tree
+        /// shows its page, with no error box.
+        /// </summary>
+        [Fact]
+        public void ProjectWithReliefValveAndDesuperheaterOpensFromRibbonStartPageAndRecentLink()
+        {
+            var lstDialogs = ThreeItems();
+            Assert.Equal(new[] { "101", "107", "102" }, LastThree().Select(r => r[1].ToString()));
+            string[] arrIds = LastThree().Select(r => r[0].ToString()).ToArray();
+            string sCopy = Path.Combine(fx.Dir, "Copy.csp");
+            File.Copy(Project, sCopy);
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sCopy, DialogResult.No));
+            Assert.Equal(sCopy, G.sProjectFilePath);
+            lstDialogs.AddRange(ShowEachItem(arrIds));
+            foreach (string sLink in new[] { "Open...", "recent" })
+            {
+                List<string> lstStart = UserSteps.Restart(fx, sLink);
+                Assert.True(!lstStart.Any(d => d.Contains("save the new line item")), string.Join(" / ", lstStart));
+                Assert.Equal(sCopy, Project);
+                lstDialogs.AddRange(lstStart.Concat(ShowEachItem(arrIds)));
+            }
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+
+        /// <summary>D6 (23.4): a tag typed on item 1's information page is not given to the next new control valve, saved with no tag.</summary>
+        [Fact]
+        public void NewItemAfterATaggedItemIsSavedWithNoTag()
+        {
+            var lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                UserSteps.Press("mnuItemInformation");
+                ((frmItemInfo)MainWindowFixture.Obj("objfrmItemInfo")).grdTagsDtl[0, "Description"] = "TV-23";
+                UserSteps.Press("mnuSaveItems");
+            }));
+            int iTagged = G.G_iLineIndexId;
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV")));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems")));
+            int iNew = G.G_iLineIndexId;
+            Assert.True(iNew > iTagged, "a new item saved");
+            Assert.Equal("TV-23", Convert.ToString(fx.Rows("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iTagged).Rows[0][0]));
+            Assert.Equal(new[] { "" }, fx.Rows("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iNew).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Replace("null", "")));
+            Assert.Empty(fx.Rows("SELECT * FROM ITEM_TAGS_DTL WHERE Description = 'TV-23' AND LineIndexId = " + iNew).Rows);
+            Assert.NotEqual("TV-23", Items.First(n => Convert.ToString(n.Tag) == iNew.ToString()).Text);
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+
+        /// <summary>M1/M14 (23.5): on a new start the start page's New makes a project whose information nobody changed; its first item saved, the first Add control valve adds the second item.</summary>
+        [Fact]
+        public void FirstAddAfterStartPageNewAdds()
+        {
+            var lstDialogs = UserSteps.Restart(fx, null);
+            Assert.Equal(Path.Combine(fx.Dir, "Started.csp"), Project);
+            Assert.False(G.G_bProjectInfoChanged);
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems")));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV")));
+            Assert.Equal(new[] { "Line Item1", "Line Item2" }, Items.Select(n => n.Text));
+            Assert.Same(Items[1], Tree.SelectedNode);
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+
+        /// <summary>Two control valves added by the ribbon and saved.</summary>
+        private List<string> TwoValves()
+        {
+            var lst = new List<string>();
+            for (int i = 0; i < 2; i++)
+            {
+                lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No));
+                lst.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.Yes));
+            }
+            return lst;
+        }
+
+        /// <summary>M2/M1 (23.3): Open Project of the project already open says so; New then makes the new project with its first item and no error box.</summary>
+        [Fact]
+        public void OpenOfTheOpenProjectThenNew()
+        {
+            var lstDialogs = TwoValves();
+            string sOther = Path.Combine(fx.Dir, "Twice.csp");
+            File.Copy(G.sProjectFilePath, sOther, true);
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sOther, DialogResult.No));
+            Assert.True(Items.Length >= 2, "the project's items");
+            var lstAgain = fx.Run(() => UserSteps.Press("mnuOpenProject"), sOther, DialogResult.No);
+            Assert.Contains(lstAgain, d => d.Contains("already open"));
+            string sNew = Path.Combine(fx.Dir, "AfterTwice.csp");
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
+            Assert.Equal(sNew, G.sProjectFilePath);
+            Assert.Equal(new[] { "Line Item1" }, Items.Select(n => n.Text));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+
+        private string[] Ranked() => fx.Rows("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = 0 ORDER BY Rank").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+
+        /// <summary>
+        /// M36/M33/M34 (23.6): an alternate of the first item set as parent, the old parent deleted from its context menu: the tree
+        /// shows the items in their ranks, and dragging the first onto the second swaps those two.
+        /// </summary>
+        [Fact]
+        public void DragAfterADeleteSwapsTheDraggedItems()
+        {
+            var lstDialogs = TwoValves();
+            TreeNode tnFirst = Items[Items.Length - 2];
+            string sOld = Convert.ToString(tnFirst.Tag);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Tree.SelectedNode = tnFirst;
+                UserSteps.Press("mnuAddAlternateSolution");
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.Yes));
+            string sAlternate = G.G_iLineIndexId.ToString();
+            foreach (string sMenu in new[] { "cntmnuSetActive", "cntmnuDeleteChild" })
                 lstDialogs.AddRange(fx.Run(() =>
                 {
-                    Command("mnuSaveItems").PerformClick();
-                    Command("mnuAddNewCV").PerformClick();
-                    Command("mnuSaveItems").PerformClick();
+                    // The alternate, then (after Set As Parent) the old parent, chosen in the tree and its context menu clicked.
+                    Tree.SelectedNode = Items.SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == (sMenu == "cntmnuSetActive" ? sAlternate : sOld));
+                    ToolStripMenuItem mnu = MainWindowFixture.Field<ToolStripMenuItem>(Main, sMenu);
+                    Assert.True(mnu.Enabled, sMenu);
+                    mnu.PerformClick();
                 }, null, DialogResult.Yes));
-                string sExported = Items();
-                fx.ModalAnswer = f =>
-                {
-                    if (f is frmExport && f.Tag == null)
-                        MainWindowFixture.Field<Control>(f, "txtFileName").Text = sXml;
-                    return Once<frmExport>("btnExport")(f);
-                };
-                lstDialogs.AddRange(fx.Run(() => Command("mnuExportProject").PerformClick(), null, DialogResult.Yes));
-                lstDialogs.AddRange(fx.Run(() => Command("cmdNewProject").PerformClick(), sOther, DialogResult.No));
-                Assert.Equal(sOther, G.sProjectFilePath);
-                Assert.Equal("", Items());
-                fx.ModalAnswer = Once<frmImport>("btnImportFile", "btnImport");
-                lstDialogs.AddRange(fx.Run(() => Command("mnuImportProj").PerformClick(), sXml, DialogResult.No));
-                Assert.Equal(sExported, Items());
-                Assert.True(sExported.Split(';').Length >= 2, sExported);
-            }
-            finally
+            Assert.Empty(fx.Rows("SELECT * FROM LINEINDEX WHERE LineIndexId = " + sOld).Rows);
+            string[] arrBefore = Items.Select(n => Convert.ToString(n.Tag)).ToArray();
+            Assert.Equal(Ranked(), arrBefore);
+            lstDialogs.AddRange(fx.Run(() =>
             {
-                fx.ModalAnswer = null;
-                fx.Run(() => MainWindowFixture.Call(MainWindowFixture.Obj("objfrmMain"), "LinkClick", "1\\" + fx.Project), null, DialogResult.No);
-            }
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("exported successfully") || d.Contains("imported successfully")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
-        }
-    }
-
-    public partial class MainWindowTests
-    {
-        /// <summary>M10's checks: Import with no file chosen asks for one, and an XML file without the project's line items is refused as not valid; nothing comes in.</summary>
-        [Fact]
-        public void ImportRefusesNoFileAndAnXmlWithoutTheProject()
-        {
-            string sXml = Path.Combine(fx.Dir, "NoProject.xml");
-            File.WriteAllText(sXml, "<?xml version=\"1.0\"?><NewDataSet><Inquiry><ProjectName>Boiler feed</ProjectName></Inquiry></NewDataSet>");
-            int iBefore = fx.Rows("SELECT * FROM LINEINDEX").Rows.Count;
-            fx.ModalAnswer = Once<frmImport>("btnImport", "btnImportFile");
-            List<string> lstDialogs;
-            try { lstDialogs = fx.Run(() => MainWindowFixture.Call(Main, "ShowImport"), sXml, DialogResult.OK); }
-            finally { fx.ModalAnswer = null; }
-            Assert.Equal(2, lstDialogs.Count);
-            Assert.Contains("Please select a file to import", lstDialogs[0]);
-            Assert.Contains("Please select a valid XML file", lstDialogs[1]);
-            Assert.Equal(iBefore, fx.Rows("SELECT * FROM LINEINDEX").Rows.Count);
-        }
-    }
-
-    [Collection("Start and main window")]
-    public class StartPageTests
-    {
-        /// <summary>
-        /// The splash past the registration check: its timer, enabled from the start, opens the first-run
-        /// preferences or shows the main window. A thread of its own pumps messages, standing in for
-        /// Application.Run(splash), until the main window has been shown and disposed. <paramref name="answer"/>
-        /// gets each modal form and tells whether it handled it; other modal forms are closed and recorded.
-        /// </summary>
-        private static List<string> RunSplash(bool bFirstRun, Func<Form, bool> answer)
-        {
-            var lstDialogs = new List<string>();
-            var thread = new Thread(() =>
-            {
-                Application.ThreadException += (s, e) => lstDialogs.Add("UNHANDLED " + e.Exception);
-                ProgramSetUp.UseSystemWebOnce();
-                ProgramSetUp.CopyLocalFiles(bFirstRun);
-                ProgramSetUp.PointGlobalsAtBin();
-                MainWindowFixture.G.bIsOpenExtProject = false;
-                // The splash's Load tells a first run by the visit count it keeps in the registry.
-                Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\RendaFen\\WELCOME_SCREEN").SetValue("ApplicationVisitCount", bFirstRun ? "0" : "1");
-                // What the splash's Shown sets up past the registration check: the user preferences and the culture.
-                MainWindowFixture.ObjectClass.GetMethod("clsUserPreferences_Instance").Invoke(null, null);
-                MainWindowFixture.G.sCultureSymbol = "en-US";
-                MainWindowFixture.G.myCultureInfo = new System.Globalization.CultureInfo("en-US");
-                foreach (System.Reflection.FieldInfo fi in MainWindowFixture.ObjectClass.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
-                    if (fi.GetValue(null) is Form)
-                        fi.SetValue(null, null);
-                var tmrDriver = new System.Windows.Forms.Timer { Interval = 100 };
-                tmrDriver.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
-                    {
-                        if (answer(f))
-                            continue;
-                        lstDialogs.Add(f.Text + "|" + (f is frmMsgBox ? MainWindowFixture.Field<Label>(f, "lblMessage").Text : f.GetType().Name));
-                        f.Close();
-                    }
-                };
-                tmrDriver.Start();
-                try
-                {
-                    // Its Load makes the main window; its timer, enabled from the start, shows it or the first-run preferences.
-                    var frmSplash = new frmSplashScreen();
-                    MainWindowFixture.Call(frmSplash, "frmSplashScreen_Load", frmSplash, EventArgs.Empty);
-                    for (int i = 0; i < 2500 && !MainWindowFixture.Main.IsDisposed; i++)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(20);
-                    }
-                }
-                catch (Exception ex)
-                {
-                    lstDialogs.Add("UNHANDLED " + ex);
-                }
-                tmrDriver.Dispose();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(60000), "the program ended; dialogs: " + string.Join(" / ", lstDialogs));
-            return lstDialogs;
-        }
-
-        private static bool CloseStartPage(Form f)
-        {
-            if (!(f is frmMain))
-                return false;
-            // Clicked once the page has set itself up and enabled it.
-            if (MainWindowFixture.Field<Control>(f, "btnC1Cancel").Enabled)
-                ConfigurationFixture.Click(f, "btnC1Cancel");
-            return true;
-        }
-
-        /// <summary>M4: the start page's Close ends the program: its forms are gone, with no exception box.</summary>
-        [Fact]
-        public void StartPageCloseEndsTheProgram()
-        {
-            List<string> lstDialogs = RunSplash(false, CloseStartPage);
-            Assert.True(lstDialogs.Count == 0, string.Join("\n", lstDialogs));
-            Assert.True(MainWindowFixture.Main.IsDisposed, "start page closed, and with it the program");
-        }
-
-        /// <summary>S7: the first-run preferences open with Save enabled; Save stores them and shows the main window (whose start page is then closed).</summary>
-        [Fact]
-        public void FirstRunPreferencesSaveLeadsToTheMainWindow()
-        {
-            bool bSaveEnabled = false;
-            List<string> lstDialogs = RunSplash(true, f =>
-            {
-                if (f is frmWelcomeScreen)
-                {
-                    f.Close();
-                    return true;
-                }
-                if (f is frmUserPreferences && f.Tag == null && !Application.OpenForms.OfType<frmWelcomeScreen>().Any())
-                {
-                    f.Tag = "saved";
-                    foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
-                        MainWindowFixture.Field<TextBox>(f, kv.Key).Text = kv.Value;
-                    bSaveEnabled = MainWindowFixture.Field<Button>(f, "btnSave").Enabled;
-                    // Clicked outside the driver's tick, which goes on to answer the start page.
-                    f.BeginInvoke((MethodInvoker)(() => ConfigurationFixture.Click(f, "btnSave")));
-                    return true;
-                }
-                return f is frmUserPreferences || CloseStartPage(f);
-            });
-            Assert.True(lstDialogs.Count == 0, string.Join("\n", lstDialogs));
-            Assert.True(bSaveEnabled, "Save enabled on the first run");
-            Assert.True(MainWindowFixture.Main.IsDisposed, "main window shown, then closed with the start page");
-            Assert.False(MainWindowFixture.G.bIsAppLoadedFirstTime);
+                TreeNode tnTo = Items[1];
+                System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(tnTo.Bounds.X + 2, tnTo.Bounds.Y + tnTo.Bounds.Height / 2));
+                Call(Tree, "OnDragDrop", new DragEventArgs(new DataObject(Items[0]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
+            }));
+            Assert.Equal(new[] { arrBefore[1], arrBefore[0] }.Concat(arrBefore.Skip(2)), Items.Select(n => Convert.ToString(n.Tag)));
+            Assert.Equal(Ranked(), Items.Select(n => Convert.ToString(n.Tag)));
+            Assert.True(!Unexpected(lstDialogs).Any(d => !d.Contains("delete Line Item")), string.Join(" / ", Unexpected(lstDialogs)));
         }
     }
 }

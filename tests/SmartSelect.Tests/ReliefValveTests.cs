@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using C1.Win.C1List;
 using MelvoLin;
 using Xunit;
-using static SmartSelect.Tests.ReliefAndDesuperheaterTests;
 
 namespace SmartSelect.Tests
 {
@@ -15,10 +14,29 @@ namespace SmartSelect.Tests
     /// M16b/D3 safety relief valve (Hydroseal) items past sizing: choosing the model, saving and reopening,
     /// the steam and liquid cases, multivalve, materials, fire sizing, drawing and the page's checks.
     /// </summary>
+    /// <summary>OutputFixture's window and project, opened after UiRunner has let go of the forms an earlier window left disposed.</summary>
+    public sealed class ReliefFixture : IDisposable
+    {
+        public readonly OutputFixture Output;
+        public ReliefFixture()
+        {
+            UiRunner.Run(() => { });
+            Output = new OutputFixture();
+        }
+        public void Dispose() => Output.Dispose();
+    }
+
     [Collection("Relief valve")]
     public class ReliefValveTests : IClassFixture<ReliefFixture>
     {
+        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        private static frmSmartSelectMain Main => OutputFixture.Main;
         private static TreeView Tree => Main.trvProject;
+        private static C1.Win.C1Command.C1Command Command(string sName) => OutputFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
+        private static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)OutputFixture.Obj("objfrmHSRV");
+        private static T Ctl<T>(string sName) => OutputFixture.Field<T>(Srv, sName);
+        private static void Pick(string sCombo, string sText) => UserSteps.Choose(Srv, sCombo, sText);
+        private static void Type(string sBox, string sText) => UserSteps.Type(Srv, sBox, sText);
 
         /// <summary>The relief valve page as its user fills it: the service conditions, then Calculate.</summary>
         private static List<string> Size(string sFluidType, string sFluid, string sFlowUOM, string sFlow, string sSetPUOM, string sSetP, string sTempUOM, string sTemp)
@@ -40,7 +58,7 @@ namespace SmartSelect.Tests
         /// <summary>A new relief valve item; an item left unsaved before is given up (No to saving it).</summary>
         private static List<string> AddReliefValve()
         {
-            List<string> lst = OutputFixture.Drive(() => Command("mnuAddNewHS").PerformClick(), null, f =>
+            List<string> lst = OutputFixture.Drive(() => UserSteps.Press("mnuAddNewHS"), null, f =>
             {
                 if (!OutputFixture.TextOf(f).Contains("save the new line item"))
                     return false;
@@ -60,8 +78,8 @@ namespace SmartSelect.Tests
             return dt.Rows[0];
         }
 
-        /// <summary>M16b/D3/M31: the Hydroseal brand lists its models for the sized gas case (1.128 in2 required, see
-        /// ReliefAndDesuperheaterTests): HS 1000 offers the orifices from J (1.287 in2, the first not smaller) up, whose rated
+        /// <summary>M16b/D3/M31: the Hydroseal brand lists its models for the sized gas case (air M 28.96, k 1.4, C 356.06, 10000 lb/h, set
+        /// 100 psig + 10 % + 14.696 = P1 124.696 psia, 100 F, Z 1, Kd 0.878: A = W/(C Kd P1) sqrt(T Z/M) = 1.128 in2 required): HS 1000 offers the orifices from J (1.287 in2, the first not smaller) up, whose rated
         /// capacity is W = A C Kd P1 sqrt(M/(T Z)) = 1.287 x 356.06 x 0.975 x 124.696 x sqrt(28.96/559.67) = 12672 lb/h.
         /// Saved, the item's HSPRVSELECTION and HSRVSERVICECONDITION rows hold them; selected again from the tree, the page shows them.</summary>
         [Fact]
@@ -76,7 +94,7 @@ namespace SmartSelect.Tests
                 Assert.Equal("J", Ctl<C1Combo>("c1Combo2").Text);
                 Assert.Equal("12672.365", Ctl<TextBox>("txtReqPressFlow").Text);
                 tnItem = Tree.SelectedNode;
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Press("mnuSaveItems");
             }));
             int iLineIndexId = Convert.ToInt32(tnItem.Tag);
             DataRow drSel = Saved("HSPRVSELECTION", iLineIndexId), drSvc = Saved("HSRVSERVICECONDITION", iLineIndexId);
@@ -137,7 +155,7 @@ namespace SmartSelect.Tests
             Assert.StartsWith("Capacity per valve: 268325.6", sCapacity);
             Assert.Equal(("HS 1000", "T", "536651.3"), (Ctl<C1Combo>("c1Combo1").Text, Ctl<C1Combo>("c1Combo2").Text, Ctl<TextBox>("txtTotalCapacity").Text.Substring(0, 8)));
             TreeNode tnItem = Tree.SelectedNode;
-            Assert.Equal(new string[0], UiRunner.Run(() => Command("mnuSaveItems").PerformClick()));
+            Assert.Equal(new string[0], UiRunner.Run(() => UserSteps.Press("mnuSaveItems")));
             DataRow drSel = Saved("HSPRVSELECTION", Convert.ToInt32(tnItem.Tag));
             Assert.Equal((19, 140, 2), (Convert.ToInt32(drSel["ValveModel"]), Convert.ToInt32(drSel["OrificeArea"]), Convert.ToInt32(drSel["ID_Qty"])));
 
@@ -189,10 +207,10 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], UiRunner.Run(() =>
             {
                 Pick("c1Combo1", "HS 1000");
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Press("mnuSaveItems");
                 Assert.Equal("1 x 2", Ctl<C1Combo>("c1Combo3").Text);
             }));
-            Assert.Equal(new string[0], UiRunner.Run(() => Command("mnuHSPRVDrawing").PerformClick()));
+            Assert.Equal(new string[0], UiRunner.Run(() => UserSteps.Press("mnuHSPRVDrawing")));
             frmDrawingHSPRV frmDrawing = (frmDrawingHSPRV)OutputFixture.Obj("objfrmDrawingHSPRV");
             Assert.True(frmDrawing.Visible && frmDrawing.MdiParent == Main, "drawing shown");
             Assert.NotNull(OutputFixture.Field<PictureBox>(frmDrawing, "pbDrawing").Image);
@@ -221,7 +239,7 @@ namespace SmartSelect.Tests
             Assert.All(lst, d => Assert.Contains("Please enter set Pressure Greater than or equal to 15 psig.", d));
             Assert.Equal(1, Ctl<C1Combo>("c1Combo1").ListCount);
 
-            lst = UiRunner.Run(() => Command("mnuSaveItems").PerformClick());
+            lst = UiRunner.Run(() => UserSteps.Press("mnuSaveItems"));
             Assert.Contains("Please Select Valve Model before saving the Hydroseal Configuration.", Assert.Single(lst));
         }
 
@@ -237,7 +255,7 @@ namespace SmartSelect.Tests
             {
                 Pick("c1Combo1", "HS 1000");
                 Assert.Equal("Carbon Steel", Ctl<C1Combo>("c1Combo5").Text);
-                Command("mnuMaterial").PerformClick();
+                UserSteps.Press("mnuMaterial");
             }));
             frmHydrosealMaterial frmMaterial = (frmHydrosealMaterial)OutputFixture.Obj("objHSRVMaterial");
             Assert.True(frmMaterial.Visible && frmMaterial.MdiParent == Main, "materials page shown");
@@ -253,7 +271,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], UiRunner.Run(() =>
             {
                 cboDisc.SelectedIndex = cboDisc.FindStringExact("316 SS / Stellite");
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Press("mnuSaveItems");
             }));
             DataRow drSel = Saved("HSPRVSELECTION", Convert.ToInt32(tnItem.Tag));
             Assert.Equal((101, 102), (Convert.ToInt32(drSel["Body"]), Convert.ToInt32(drSel["Disc"])));

@@ -24,25 +24,25 @@ namespace SmartSelect.Tests
         internal List<string> Size(string sBrand, string sModel, out string sLineId, out string sShown, Action<object> choose = null)
         {
             string s = null;
-            var lstDialogs = fx.Run(() => Issue20ActuatorTests.Command("mnuAddNewCV").PerformClick(), null, DialogResult.No);
+            var lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
             lstDialogs.AddRange(fx.Run(() =>
             {
                 object f = MainWindowFixture.Obj("objfrmSizingSelection");
                 foreach (var (sList, sText) in new[] { ("cboBrand", sBrand), ("ComboBox1", sModel), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
                     ("cboFlowRateUnit", "gpm"), ("cboPipeInSize", "3"), ("cboPipeOutSize", "3"), ("ComboBox3", "3") })
                 {
-                    var c = Issue20ActuatorTests.Combo(f, sList);
-                    c.SelectedIndex = Issue20ActuatorTests.Texts(c).IndexOf(sText);
+                    var c = UserSteps.Combo(f, sList);
+                    c.SelectedIndex = UserSteps.Texts(c).IndexOf(sText);
                 }
                 foreach (var (sBox, sText) in new[] { ("txtAllowableSPL", "85"), ("txtFlowrate1", "100"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
-                    Issue20ActuatorTests.Type(f, sBox, sText);
+                    UserSteps.Type(f, sBox, sText);
                 Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
                 ConfigurationFixture.Click(f, "btnCalculate");
-                var combos = Enumerable.Range(2, 22).Select(n => Issue20ActuatorTests.Combo(f, "ComboBox" + n)).ToList();
+                var combos = Enumerable.Range(2, 22).Select(n => UserSteps.Combo(f, "ComboBox" + n)).ToList();
                 s = Convert.ToString(MainWindowFixture.Field<DataGridView>(f, "grdSizing").Rows[0].Cells[0].Value) + " | " + string.Join(" | ",
-                    Lists.Select(v => combos.FirstOrDefault(c => c.ValueMember == v)).Where(c => c != null).Select(c => c.Text + ": " + string.Join(", ", Issue20ActuatorTests.Texts(c))));
+                    Lists.Select(v => combos.FirstOrDefault(c => c.ValueMember == v)).Where(c => c != null).Select(c => c.Text + ": " + string.Join(", ", UserSteps.Texts(c))));
                 choose?.Invoke(f);
-                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
+                UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             sLineId = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
             sShown = s;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using MelvoLin;
 using Microsoft.Win32;
@@ -57,7 +58,7 @@ namespace SmartSelect.Tests
                 bool bRegistrationShown = false;
                 List<string> lstDialogs = UiRunner.Run(() =>
                 {
-                    var tmrDriver = new Timer { Interval = 300 };
+                    var tmrDriver = new System.Windows.Forms.Timer { Interval = 300 };
                     tmrDriver.Tick += (s, e) =>
                     {
                         frmRegistration objReg = Application.OpenForms.OfType<frmRegistration>().FirstOrDefault(f => f.Visible);
@@ -108,6 +109,116 @@ namespace SmartSelect.Tests
                     return (T)fi.GetValue(o);
             }
             throw new MissingFieldException(o.GetType().Name, sField);
+        }
+
+        /// <summary>
+        /// The splash past the registration check: its timer, enabled from the start, opens the first-run
+        /// preferences or shows the main window. A thread of its own pumps messages, standing in for
+        /// Application.Run(splash), until the main window has been shown and disposed. <paramref name="answer"/>
+        /// gets each modal form and tells whether it handled it; other modal forms are closed and recorded.
+        /// </summary>
+        private static List<string> RunSplash(bool bFirstRun, Func<Form, bool> answer)
+        {
+            var lstDialogs = new List<string>();
+            var thread = new Thread(() =>
+            {
+                Application.ThreadException += (s, e) => lstDialogs.Add("UNHANDLED " + e.Exception);
+                ProgramSetUp.UseSystemWebOnce();
+                ProgramSetUp.CopyLocalFiles(bFirstRun);
+                ProgramSetUp.PointGlobalsAtBin();
+                MainWindowFixture.G.bIsOpenExtProject = false;
+                // The splash's Load tells a first run by the visit count it keeps in the registry.
+                Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\RendaFen\\WELCOME_SCREEN").SetValue("ApplicationVisitCount", bFirstRun ? "0" : "1");
+                // What the splash's Shown sets up past the registration check: the user preferences and the culture.
+                MainWindowFixture.ObjectClass.GetMethod("clsUserPreferences_Instance").Invoke(null, null);
+                MainWindowFixture.G.sCultureSymbol = "en-US";
+                MainWindowFixture.G.myCultureInfo = new System.Globalization.CultureInfo("en-US");
+                foreach (System.Reflection.FieldInfo fi in MainWindowFixture.ObjectClass.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+                    if (fi.GetValue(null) is Form)
+                        fi.SetValue(null, null);
+                var tmrDriver = new System.Windows.Forms.Timer { Interval = 100 };
+                tmrDriver.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    {
+                        if (answer(f))
+                            continue;
+                        lstDialogs.Add(f.Text + "|" + (f is frmMsgBox ? MainWindowFixture.Field<Label>(f, "lblMessage").Text : f.GetType().Name));
+                        f.Close();
+                    }
+                };
+                tmrDriver.Start();
+                try
+                {
+                    // Its Load makes the main window; its timer, enabled from the start, shows it or the first-run preferences.
+                    var frmSplash = new frmSplashScreen();
+                    MainWindowFixture.Call(frmSplash, "OnLoad", EventArgs.Empty);
+                    for (int i = 0; i < 2500 && !MainWindowFixture.Main.IsDisposed; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(20);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    lstDialogs.Add("UNHANDLED " + ex);
+                }
+                tmrDriver.Dispose();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            Assert.True(thread.Join(60000), "the program ended; dialogs: " + string.Join(" / ", lstDialogs));
+            return lstDialogs;
+        }
+
+        private static bool CloseStartPage(Form f)
+        {
+            if (!(f is frmMain))
+                return false;
+            // Clicked once the page has set itself up and enabled it.
+            if (MainWindowFixture.Field<Control>(f, "btnC1Cancel").Enabled)
+                ConfigurationFixture.Click(f, "btnC1Cancel");
+            return true;
+        }
+
+        /// <summary>M4: the start page's Close ends the program: its forms are gone, with no exception box.</summary>
+        [Fact]
+        public void StartPageCloseEndsTheProgram()
+        {
+            List<string> lstDialogs = RunSplash(false, CloseStartPage);
+            Assert.True(lstDialogs.Count == 0, string.Join("\n", lstDialogs));
+            Assert.True(MainWindowFixture.Main.IsDisposed, "start page closed, and with it the program");
+        }
+
+        /// <summary>S7: the first-run preferences open with Save enabled; Save stores them and shows the main window (whose start page is then closed).</summary>
+        [Fact]
+        public void FirstRunPreferencesSaveLeadsToTheMainWindow()
+        {
+            bool bSaveEnabled = false;
+            List<string> lstDialogs = RunSplash(true, f =>
+            {
+                if (f is frmWelcomeScreen)
+                {
+                    f.Close();
+                    return true;
+                }
+                if (f is frmUserPreferences && f.Tag == null && !Application.OpenForms.OfType<frmWelcomeScreen>().Any())
+                {
+                    f.Tag = "saved";
+                    foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
+                        MainWindowFixture.Field<TextBox>(f, kv.Key).Text = kv.Value;
+                    bSaveEnabled = MainWindowFixture.Field<Button>(f, "btnSave").Enabled;
+                    // Clicked outside the driver's tick, which goes on to answer the start page.
+                    f.BeginInvoke((MethodInvoker)(() => ConfigurationFixture.Click(f, "btnSave")));
+                    return true;
+                }
+                return f is frmUserPreferences || CloseStartPage(f);
+            });
+            Assert.True(lstDialogs.Count == 0, string.Join("\n", lstDialogs));
+            Assert.True(bSaveEnabled, "Save enabled on the first run");
+            Assert.True(MainWindowFixture.Main.IsDisposed, "main window shown, then closed with the start page");
+            Assert.False(MainWindowFixture.G.bIsAppLoadedFirstTime);
         }
     }
 }

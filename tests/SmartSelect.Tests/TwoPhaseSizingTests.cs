@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -20,45 +21,6 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// Water/Steam 10000 lb/h in all, 5000 lb/h of it vapour, 150 to 100 psig at 300 F in the
-        /// 3" Aeroflow (3" pipe, Fp = 1). The page gives Pv from the steam tables (IAPWS-IF97 Psat at
-        /// 300 F = 422.09 K: 0.4627 MPa a = 52.42 psig); typed: Pc 3185.4 psig (3200.1 psi a), k 1.33,
-        /// gas density 0.0475 lb/ft3 at 14.7 psi a, 60 F (steam as an ideal gas; the unit a new item
-        /// offers), liquid 0.917 (water at 300 F). By hand (IEC 60534-2-1 terms, phases apart):
-        /// W = 4535.9 kg/h, fL = fG = 0.5; P1 = 11.355 bar a, P2 = 7.908, dP = 3.447 bar, x = 0.3036;
-        /// rhoL = 917 kg/m3; rhoG at inlet (4553 takes lb/ft3 at 14.7 psi a, 60 F to kg/m3 at P1 bar a,
-        /// T1 K: 16.02 x 288.7 / 1.013 less 0.2 %) = 0.0475 x 4553 x 11.355 / 422.09 = 5.82 kg/m3;
-        /// at 47 % travel of the linear 66 trim FL = 0.913, xT = 0.74, xTP = 0.84 FL^2 = 0.700;
-        /// not choked: FL^2 (P1 - FF Pv) = 0.834 x (11.355 - 0.919 x 4.627) = 5.92 and
-        /// Fk xT P1 = 0.95 x 0.74 x 11.355 = 7.98, both above dP;
-        /// Y = 1 - x / (3 Fk xTP) = 1 - 0.3036 / (3 x 0.95 x 0.700) = 0.848;
-        /// Cv = W / (27.3 Fp) sqrt(fL / (dP rhoL) + fG / (dP rhoG Y^2))
-        ///    = 166.15 x sqrt(0.5 / (3.447 x 917) + 0.5 / (3.447 x 5.82 x 0.719)) = 31.0, 31.0 / 66 = 47 %.
-        /// The four conditions left empty are no missing data.
-        /// </summary>
-        [Fact]
-        public void SizingTwoPhaseWaterSteamCvWithVapourPressureFromTheSteamTables()
-        {
-            List<string> lstDialogs = NewTwoPhaseValve();
-            string[] arrPv = null;
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                Type("txtTotalFlowrate1", "10000");
-                Condition(1, "5000", "150", "100", "300");
-                arrPv = new[] { F<TextBox>("txtVapourPressure1").Text, F<TextBox>("txtVapourPressure1").Enabled.ToString() };
-                Type("txtSpecificHeat1", "1.33");
-                Type("txtViscosity1", "0.0475");
-                Type("txtLiquidGF1", "0.917");
-                Click("btnCalculate");
-            }));
-            string[] arrGrid = { Grid(0), Grid(1), Grid(2), Grid(4) };
-            NewItemForTheOtherTests();
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-            Assert.Equal(new[] { "52.42", "False" }, arrPv);
-            Assert.Equal(new[] { "31", "66", "47", "0.74" }, arrGrid);
-        }
-
-        /// <summary>
         /// D2 two-phase checks: a condition with its flow but without k, gas and liquid density is
         /// missing data; a flow above the total flow is refused. Neither gives a Cv.
         /// </summary>
@@ -76,7 +38,7 @@ namespace SmartSelect.Tests
             List<string> lstAbove = fx.Run(() =>
             {
                 Type("txtSpecificHeat1", "1.33");
-                Type("txtViscosity1", "0.0475");
+                Type("txtViscosity1", "0.048");
                 Type("txtLiquidGF1", "0.917");
                 Type("txtFlowrate1", "12000");
                 Click("btnCalculate");
@@ -86,6 +48,72 @@ namespace SmartSelect.Tests
             Assert.Contains(lstMissing, d => d.Contains("Data is missing for") && d.Contains(": Ratio of Specific Heats, Gas Density, Liquid Density."));
             Assert.Contains(lstAbove, d => d.Contains("flow rate cannot be greater than the total flow rate"));
             Assert.Equal(new[] { "", "" }, new[] { sCvMissing, sCvAbove });
+        }
+
+        /// <summary>
+        /// D2 two-phase: Water/Steam 8000 lb/h in all, 2000 lb/h of it vapour, 200 to 150 psig in the
+        /// 3" Aeroflow (3" pipe, Fp = 1; k 1.33, gas 0.048 lb/ft3 (the box takes three decimals) at 14.7 psi a, 60 F, liquid 0.89),
+        /// at 350 F and, in the second condition, 388 F. By hand (IEC 60534-2-1, phases apart):
+        /// W = 3628.7 kg/h, fL = 0.75, fG = 0.25; P1 = 14.803 bar a, P2 = 11.355, dP = 3.447, x = 0.2329;
+        /// Pc = 220.64 bar a; rhoL = 890 kg/m3.
+        /// 350 F (449.87 K): Pv from the steam tables 120.06 psig = 9.291 bar a, FF = 0.96 - 0.28
+        /// sqrt(9.291 / 220.64) = 0.9025; rhoG = 0.048 x 4553 x 14.803 / 449.87 = 7.191 kg/m3; at 23 %
+        /// travel of the linear 66 trim FL = 0.937, xT = 0.767, xTP = 0.84 FL^2 = 0.737; not choked:
+        /// FL^2 (P1 - FF Pv) = 5.63 and Fk xT P1 = 0.95 x 0.767 x 14.803 = 10.79, both above dP;
+        /// Y = 1 - 0.2329 / (3 x 0.95 x 0.737) = 0.889;
+        /// Cv = 3628.7 / 27.3 sqrt(0.75 / (3.447 x 890) + 0.25 / (3.447 x 7.191 x 0.791)) = 15.15.
+        /// 388 F (470.98 K): Pv 200.72 psig = 14.852 bar a, above P1: FF = 0.8874, rhoG = 6.869;
+        /// at 24 % FL = 0.936, xT = 0.766, Y = 0.889; the liquid is choked at
+        /// FL^2 (P1 - FF Pv) = 0.876 x (14.803 - 0.8874 x 14.852) = 1.423 bar, the gas is not (10.77);
+        /// Cv = 132.92 sqrt(0.75 / (1.423 x 890) + 0.25 / (3.447 x 6.869 x 0.790)) = 15.70.
+        /// </summary>
+        [Fact]
+        public void TwoPhaseNearSaturationGivesItsCvInBothConditions()
+        {
+            List<string> lstDialogs = NewTwoPhaseValve();
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                foreach (var c in new[] { (1, "350"), (2, "388") })
+                {
+                    Type("txtTotalFlowrate" + c.Item1, "8000");
+                    Condition(c.Item1, "2000", "200", "150", c.Item2);
+                    Type("txtSpecificHeat" + c.Item1, "1.33");
+                    Type("txtViscosity" + c.Item1, "0.048");
+                    Type("txtLiquidGF" + c.Item1, "0.89");
+                }
+                Click("btnCalculate");
+            }));
+            string[] arrRead = { F<TextBox>("txtVapourPressure1").Text, F<TextBox>("txtVapourPressure2").Text, Grid(0, 0), Grid(2, 0), Grid(0, 1), Grid(2, 1) };
+            NewItemForTheOtherTests();
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(new[] { "120.06", "200.72", "15.2", "23", "15.7", "24" }, arrRead);
+        }
+
+        /// <summary>
+        /// D2 two-phase checks: an outlet pressure not below the inlet pressure, and no flow in any
+        /// condition, each stop Calculate with their message and give no Cv.
+        /// </summary>
+        [Fact]
+        public void TwoPhaseChecksRefuseAnOutletPressureAboveTheInletAndNoFlow()
+        {
+            NewTwoPhaseValve();
+            Action<string, string> calculate = (sFlow, sP2) =>
+            {
+                Type("txtTotalFlowrate1", sFlow == "" ? "" : "8000");
+                Condition(1, sFlow, "200", sP2, "350");
+                Type("txtSpecificHeat1", "1.33");
+                Type("txtViscosity1", "0.048");
+                Type("txtLiquidGF1", "0.89");
+                Click("btnCalculate");
+            };
+            List<string> lstHigh = fx.Run(() => calculate("2000", "250"));
+            string sCvHigh = Grid(0);
+            List<string> lstNoFlow = fx.Run(() => calculate("", "150"));
+            string sCvNoFlow = Grid(0);
+            NewItemForTheOtherTests();
+            Assert.Contains(lstHigh, d => d.Contains("The outlet pressure must be less than the inlet pressure"));
+            Assert.Contains(lstNoFlow, d => d.Contains("Please enter the service conditions"));
+            Assert.Equal(new[] { "", "" }, new[] { sCvHigh, sCvNoFlow });
         }
     }
 }

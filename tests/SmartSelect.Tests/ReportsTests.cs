@@ -1,16 +1,50 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using C1.Win.C1List;
+using MelvoLin;
 using Xunit;
 
 namespace SmartSelect.Tests
 {
-    [Collection("Start and main window: issue 21")]
-    public class Issue21ReportTests : Issue21Pages, IClassFixture<MainWindowFixture>
+    /// <summary>M47/D17, the spec sheet's reports and checks, from the main window of the registered pricing session.</summary>
+    [Collection("Start and main window: pricing session")]
+    public class ReportsTests : PricingSessionPages, IClassFixture<MainWindowFixture>
     {
-        public Issue21ReportTests(MainWindowFixture fx) : base(fx) { }
+        public ReportsTests(MainWindowFixture fx) : base(fx) { }
+
+        /// <summary>
+        /// The spec sheet's checks before anything is written: Generate with no item ticked; a Final proposal (cover
+        /// letter, Final watermark) of a priced relief valve while the project information lacks its mandatory
+        /// data, which writes no file and no quote and opens the project information page, with no other box; nor
+        /// when the project node and Project Info open that page again.
+        /// </summary>
+        [Fact]
+        public void SpecSheet_NoItemTicked_And_FinalProposalWithIncompleteProject_WriteNothing()
+        {
+            var common = (clsCommon)MainWindowFixture.Obj("objCommon");
+            var lstDialogs = NewProject("Checks");
+            string sItem = null;
+            lstDialogs.AddRange(fx.Run(() => { sItem = ConfigureValve(104, "100", 102); UserSteps.SaveUserDetails(); }, null, DialogResult.No));
+            string sPdf = Path.Combine(fx.Dir, "Checks.pdf");
+            List<string> lstNone = Generate(sPdf, false, 0, new string[0], "chkSpecSheet");
+            common.ExecuteQuery("INSERT INTO Compatibility (CheckId, AppVersion) VALUES (1, '" + common.GetBuildVersion() + "')", G.sAppCtrlConnString);
+            UserSteps.ClearQmtr();
+            List<string> lstFinal;
+            try { lstFinal = Generate(sPdf, false, 1, new[] { sItem }, "chkPriceSummarySheet"); }
+            finally { common.ExecuteQuery("DELETE FROM Compatibility", G.sAppCtrlConnString); }
+            lstDialogs.AddRange(fx.Run(() => { Tree.SelectedNode = Tree.Nodes[0]; UserSteps.Press("mnuProjectInfo"); }, null, DialogResult.No));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
+            Assert.Equal(new[] { "Please select at least one line item." }, lstNone.Select(d => d.Substring(d.IndexOf('|') + 1).Trim()));
+            Assert.Contains(lstFinal, d => d.Contains("Mandatory data for Project is incomplete"));
+            Assert.True(lstFinal.All(d => d.Contains("Mandatory data for Project is incomplete") || d.Contains("Unique Cust Code")), string.Join("\n", lstFinal));
+            Assert.False(File.Exists(sPdf));
+            Assert.False(File.Exists(UserSteps.QmtrFolder + "QMTR_DB.mdb"));
+            Assert.Equal("|False", Rows("SELECT QuoteSubmitDate, IsProjectLocked FROM PROJECTINFO"));
+        }
 
         /// <summary>
         /// M47/D17: the preferences saved from their page (the quote currency of a brand 1 registration, USD); a valve
@@ -23,17 +57,17 @@ namespace SmartSelect.Tests
         [Fact]
         public void SpecAnalysisPriceAndFactoryNotes_OfPageConfiguredItems_InPdfAndExcel()
         {
-            var lstDialogs = fx.Run(() => ConfigurationFixture.Click(MainWindowTests.OpenPreferences(), "btnSave"), null, DialogResult.No);
+            var lstDialogs = fx.Run(() => UserSteps.SaveUserDetails(), null, DialogResult.No);
             lstDialogs.AddRange(NewProject("Reports"));
             string sConfigured = null;
             lstDialogs.AddRange(fx.Run(() =>
             {
                 sConfigured = ConfigureValve(104, "100", 102);
-                Command("mnuPricing").PerformClick();
+                UserSteps.Press("mnuPricing");
                 TypePrice("grdPricing", 3, 5, "500");
-                Command("mnuSaveItems").PerformClick();
+                UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.No));
-            Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, null, out string sSized);
+            lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out string sSized));
             string sPdf = Path.Combine(fx.Dir, "Reports.pdf"), sXls = Path.Combine(fx.Dir, "Reports.xls");
             lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sConfigured, sSized }, "chkSpecSheet", "chkAnalysisSheet", "chkPriceSheet", "chkFactoryNotes"));
             lstDialogs.AddRange(Generate(sXls, true, 0, new[] { sConfigured, sSized }, "chkSpecSheet", "chkAnalysisSheet"));

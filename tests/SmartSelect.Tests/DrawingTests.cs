@@ -3,15 +3,16 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static SmartSelect.Tests.UserSteps;
 
 namespace SmartSelect.Tests
 {
     /// <summary>M48 on a project of its own (new, as the main-window fixture makes it).</summary>
-    [Collection("Start and main window: issue 20 drawing")]
-    public class Issue20DrawingTests : IClassFixture<MainWindowFixture>
+    [Collection("Start and main window: drawing")]
+    public class DrawingTests : IClassFixture<MainWindowFixture>
     {
         private readonly MainWindowFixture fx;
-        public Issue20DrawingTests(MainWindowFixture fx) { this.fx = fx; }
+        public DrawingTests(MainWindowFixture fx) { this.fx = fx; }
 
         /// <summary>What the drawing shows: its file name, its dimensions, the ends, body material and actuator.</summary>
         private static string Shown()
@@ -35,26 +36,26 @@ namespace SmartSelect.Tests
             var lstDialogs = new List<string>();
             List<string> lstOffered = null;
             string s = null;
-            Issue20ActuatorTests.NewAeroflow(fx, lstDialogs, 105, out sLineId);
+            lstDialogs.AddRange(AddAeroflow(fx, out sLineId, "Flow Down Low Recovery"));
             lstDialogs.AddRange(fx.Run(() =>
             {
-                Issue20ActuatorTests.Command("mnuSizingSelect").PerformClick();
+                Press("mnuSizingSelect");
                 object f = MainWindowFixture.Obj("objfrmSizingSelection");
-                var combos = Enumerable.Range(6, 4).Select(n => Issue20ActuatorTests.Combo(f, "ComboBox" + n)).ToArray();
-                lstOffered = combos.Select(c => MainWindowFixture.Field<Control>(f, "label" + c.Name.Substring(8)).Text + ": " + string.Join(", ", Issue20ActuatorTests.Texts(c))).ToList();
+                var combos = Enumerable.Range(6, 4).Select(n => Combo(f, "ComboBox" + n)).ToArray();
+                lstOffered = combos.Select(c => MainWindowFixture.Field<Control>(f, "label" + c.Name.Substring(8)).Text + ": " + string.Join(", ", Texts(c))).ToList();
                 (combos[1].SelectedValue, combos[3].SelectedValue) = (iInletType, iOutletType);
                 Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
                 ConfigurationFixture.Click(f, "btnCalculate");
-                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
+                Press("mnuSaveItems");
             }, null, DialogResult.Yes));
-            lstDialogs.AddRange(Issue20ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+            lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
             lstDialogs.AddRange(fx.Run(() =>
             {
-                Issue20ActuatorTests.Command("mnuMaterial").PerformClick();
-                Issue20ActuatorTests.Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial").SelectedValue = 102;
-                Issue20ActuatorTests.Command("mnuSaveItems").PerformClick();
-                Assert.True(Issue20ActuatorTests.Command("mnuDrawing").Enabled);
-                Issue20ActuatorTests.Command("mnuDrawing").PerformClick();
+                Press("mnuMaterial");
+                Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial").SelectedValue = 102;
+                Press("mnuSaveItems");
+                Assert.True(Command("mnuDrawing").Enabled);
+                Press("mnuDrawing");
                 s = Shown();
             }, null, DialogResult.OK));
             (lstLists, sShown) = (lstOffered, s);
@@ -78,10 +79,6 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "Inlet Connection Size: 3", "Inlet Connection Type: RF Flanged, Butt Weld",
                 "Outlet Connection Size: 3", "Outlet Connection Type: RF Flanged, Butt Weld" }, lstLists);
             Assert.Equal("AeroflowGlobe | A 11.75\r\n[298] | C 24.25\r\n[616] | 3 Butt Weld | 3 Butt Weld | Carbon Steel\nA216 WCB | MSD 100 Spring\nDiaphragm", sShown);
-            lstDialogs.Clear();
-            Issue20ActuatorTests.Reopen(fx, false, lstDialogs);
-            Assert.Equal(sShown, Issue20ActuatorTests.Choose(fx, sLineId, "mnuDrawing", Shown, lstDialogs));
-            Assert.True(lstDialogs.All(d => d.Contains("QMTR")), string.Join(" / ", lstDialogs));
 
             lstDialogs = ChooseEndsAndShowDrawing(101, 103, out _, out sShown, out _);
             Assert.Equal("QUAMEVAN Select|No drawing is available for this selection. Please consult the factory.", lstDialogs.Last().Trim());
@@ -104,15 +101,15 @@ namespace SmartSelect.Tests
         public void DrawingOfAnotherModelChosenThroughTheListsIsShown(string sBrand, string sModel, int iValveType, string sExpected, string sCode)
         {
             string sShown = null, sBuilt = null;
-            var lstDialogs = new SizingBrandsTests(fx).Size(sBrand, sModel, out string sLineId, out _, f =>
+            var lstDialogs = AddSizedValve(fx, sBrand, sModel, out string sLineId, f =>
             {
-                Issue20ActuatorTests.Combo(f, "ComboBox2").SelectedValue = iValveType;
+                Combo(f, "ComboBox2").SelectedValue = iValveType;
                 sBuilt = MainWindowFixture.Field<Control>(f, "txtOrderCode").Text;
             });
             lstDialogs.AddRange(fx.Run(() =>
             {
-                Assert.True(Issue20ActuatorTests.Command("mnuDrawing").Enabled);
-                Issue20ActuatorTests.Command("mnuDrawing").PerformClick();
+                Assert.True(Command("mnuDrawing").Enabled);
+                Press("mnuDrawing");
                 object d = MainWindowFixture.Obj("objfrmDrawing");
                 sShown = string.Join(" | ", new[] { MainWindowFixture.Field<string>(d, "sSrcImgName") }.Concat(
                     new[] { "lblValveSeries", "lblValveSize", "lblInletEndConn", "lblActuator" }.Select(l => MainWindowFixture.Field<Label>(d, l).Text)));
@@ -122,11 +119,7 @@ namespace SmartSelect.Tests
             Assert.Equal(sExpected, sShown);
             Assert.Equal(sCode, sBuilt);
 
-            lstDialogs.Clear();
-            Issue20ActuatorTests.Reopen(fx, false, lstDialogs);
-            Assert.Equal(sCode, Issue20ActuatorTests.Choose(fx, sLineId, "mnuSizingSelect", () => MainWindowFixture.Field<Control>(MainWindowFixture.Obj("objfrmSizingSelection"), "txtOrderCode").Text, lstDialogs));
             Assert.Equal(sCode, fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + sLineId).Rows[0][0].ToString());
-            Issue20ActuatorTests.NoErrorBox(lstDialogs.FindAll(d => !d.Contains("QMTR")));
         }
     }
 }

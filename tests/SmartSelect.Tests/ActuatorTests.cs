@@ -1,0 +1,430 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using C1.Win.C1List;
+using MelvoLin;
+using Xunit;
+using static SmartSelect.Tests.UserSteps;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// M23/D4a, the actuator page, each case on a new project of its own (start page New): valves sized and chosen through the
+    /// sizing page's lists, their actuator chosen through the actuator page's lists and saved.
+    /// </summary>
+    [Collection("Start and main window: actuator")]
+    public class ActuatorTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public ActuatorTests(MainWindowFixture fx) { this.fx = fx; }
+
+        internal static object Page => MainWindowFixture.Obj("objfrmActuator");
+        internal static readonly string[] Materials = { "cboBodyMaterial", "cboPlugMaterial", "cboSeatRingMaterial", "cboStemMaterial" };
+
+        /// <summary>What the actuator page shows: valve model and size, type, size, model, fail position, leakage class, spring, thrust, air.</summary>
+        internal static string Shown() => string.Join(" | ", new[] { "txtValveModel", "cboValveSize", "cboActuatorType", "cboActSize", "cboActuatorModel", "cboFailPosition", "cboShutOffClass", "cboSpringNo", "txtStemThrust", "txtMinAir", "txtMaxAir" }
+            .Select(s => MainWindowFixture.Field<Control>(Page, s).Text));
+
+        /// <summary>The ribbon's Actuator; a spring-diaphragm actuator of the given size chosen in the lists, class IV shut-off, 40/50 psig air; saved.</summary>
+        internal static List<string> ChooseActuator(MainWindowFixture fx, int iActSize, out string sSizes, out string sChosen)
+        {
+            string sOffered = null, sShown = null;
+            var lst = fx.Run(() =>
+            {
+                Press("mnuActuator");
+                Combo(Page, "cboActuatorType").SelectedValue = 1;
+                Combo(Page, "cboShutOffClass").SelectedValue = 102;
+                sOffered = string.Join(", ", Texts(Combo(Page, "cboActSize")));
+                Combo(Page, "cboActSize").SelectedValue = iActSize;
+                Type(Page, "txtMinAir", "40");
+                Type(Page, "txtMaxAir", "50");
+                sShown = Shown();
+                Press("mnuSaveItems");
+            }, null, DialogResult.Yes);
+            (sSizes, sChosen) = (sOffered, sShown);
+            return lst;
+        }
+
+        /// <summary>The item's trim type and saved actuator: type, size, model, shut-off class, air, stem thrust.</summary>
+        internal static string Saved(MainWindowFixture fx, string sLineId) => string.Join(" ", fx.Rows("SELECT s.TrimType, a.ActType, a.ActSize, a.ActModel, a.ShutOff, a.MinAir, a.MaxAir, a.StemThrust FROM SELECTION s, ACTUATOR a WHERE s.LineIndexId = a.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray);
+
+        /// <summary>
+        /// M23/D4a on the user's path: a valve sized with the sizing page's default trim type (104, the first the
+        /// Aeroflow is offered; 115-117 are the QUAMEVAN 3100's): the ribbon's Actuator fills the page's lists from
+        /// the valve and computes the stem thrust; with class IV shut-off the 3" trim needs 1683 lbf (packing 100 +
+        /// seat load pi x 2.4 in x (100 psi + 50) + unbalance 0.7854 x 2.4 in^2 x 100 psi), so only the 16 and 20 in
+        /// sizes are offered; the 20 in chosen is saved in ACTUATOR.
+        /// </summary>
+        [Fact]
+        public void ActuatorChosenThroughItsListsIsSaved()
+        {
+            List<string> lstTrimTypes = null;
+            var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "Aeroflow", out string sLineId, f => lstTrimTypes = Texts(SizingList(f, "TrimTypeID")));
+            lstDialogs.AddRange(ChooseActuator(fx, 33, out string sSizes, out string sChosen));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            Assert.Equal(new[] { "Cage High Recovery", "Flow Down Low Recovery" }, lstTrimTypes);
+            Assert.Equal("16 in, 20 in", sSizes);
+            Assert.Equal("Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50", sChosen);
+            // Input.lib: type 1 spring diaphragm, size 33 (20 in), model 39 (MSD 100), class IV 102.
+            Assert.Equal("104 1 33 39 102 40 50 1683", Saved(fx, sLineId));
+        }
+
+        /// <summary>M23 with another trim type, and its check, on a project of its own (new, as the main-window fixture makes it).</summary>
+        [Collection("Start and main window: actuator air supply")]
+        public class AirSupply : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public AirSupply(MainWindowFixture fx) { this.fx = fx; }
+
+            /// <summary>
+            /// M23's check, on a valve of trim type 105 chosen in the sizing page's list (its actuator lists fill; class IV
+            /// gives 1247 lbf = 100 + pi x 1.859 in x 150 psi + 0.7854 x 1.859^2 in^2 x 100 psi, the seat of the 60 %
+            /// trim, so the 13 to 20 in sizes are offered): an available minimum air supply (10 psig) below the
+            /// least air pressure the chosen actuator needs (about 19 psig), the item's save says so and does not go ahead.
+            /// </summary>
+            [Fact]
+            public void ActuatorPageRefusesTooLittleAirSupply()
+            {
+                var lstDialogs = new List<string>();
+                lstDialogs.AddRange(AddAeroflow(fx, out string sLineId, "Flow Down Low Recovery"));
+                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 32, out string sSizes, out _));
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                Assert.Equal(("13 in, 16 in, 20 in", "105 1 32 39 102 40 50 1247"), (sSizes, ActuatorTests.Saved(fx, sLineId)));
+                var dialogs = fx.Run(() =>
+                {
+                    Type(ActuatorTests.Page, "txtMinAir", "10");
+                    Press("mnuSaveItems");
+                }, null, DialogResult.Yes);
+                Assert.Contains(dialogs, s => s.Contains("The available minimum air supply is less than the minimum required air pressure"));
+                Assert.Equal("40", Convert.ToString(fx.Rows("SELECT MinAir FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0][0]));
+            }
+        }
+
+        /// <summary>Issue 20 on a project of its own (new, as the main-window fixture makes it): an item's actuator page opened after the item is loaded.</summary>
+        [Collection("Start and main window: actuator load")]
+        public class LoadedItem : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public LoadedItem(MainWindowFixture fx) { this.fx = fx; }
+
+            /// <summary>
+            /// A saved Aeroflow chosen in the tree, its actuator page merely opened from the ribbon, then its plug material
+            /// changed on the materials page and saved from the ribbon: saved (17-4 PH SS, 102, read back from the project
+            /// file), the actuator as chosen, with no "Please validate the Sizing/Selection" box (the sizing page's actuator
+            /// panel, filled from the leakage class during the page's load, ended the load's flags, and the load marked the item dirty).
+            /// </summary>
+            [Fact]
+            public void OpeningTheActuatorPageOfALoadedItemLetsAnotherPageSave()
+            {
+                var lstDialogs = new List<string>();
+                lstDialogs.AddRange(AddAeroflow(fx, out string sLineId));
+                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                lstDialogs.Clear();
+                Assert.Equal("Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50",
+                    ChooseItem(fx, sLineId, "mnuActuator", ActuatorTests.Shown, lstDialogs));
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Press("mnuMaterial");
+                    Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial").SelectedValue = 102;
+                    Press("mnuSaveItems");
+                }, null, DialogResult.Yes));
+                NoErrorBox(lstDialogs);
+                Assert.Equal(102, fx.Rows("SELECT PlugMaterial FROM SELECTION WHERE LineIndexId = " + sLineId).Rows[0][0]);
+                Assert.Equal("104 1 33 39 102 40 50 1683", ActuatorTests.Saved(fx, sLineId));
+            }
+        }
+
+        /// <summary>Issue 20 item 1 on a project of its own (new, as the main-window fixture makes it): a second valve, and a trim changed after the actuator.</summary>
+        [Collection("Start and main window: actuator second item")]
+        public class SecondValve : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public SecondValve(MainWindowFixture fx) { this.fx = fx; }
+
+            /// <summary>
+            /// Two like valves added and sized through the sizing page's lists in one project: the second takes its own
+            /// shut-off and design pressure (100 psig, the largest inlet pressure) and temperatures as the first did, so its
+            /// actuator needs the same 1683 lbf with class IV shut-off (the previous item's values kept in the boxes were not
+            /// written to it: 392 lbf).
+            /// </summary>
+            [Fact]
+            public void SecondValveOfAProjectTakesItsOwnShutOffPressure()
+            {
+                var lstDialogs = new List<string>();
+                lstDialogs.AddRange(AddAeroflow(fx, out string sFirst));
+                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+                lstDialogs.AddRange(AddAeroflow(fx, out string sSecond));
+                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out string sSizes, out _));
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                Assert.NotEqual(sFirst, sSecond);
+                Assert.Equal("16 in, 20 in", sSizes);
+                // Shut-off pressure, design pressure, shut-off and design temperature as the first's (they were left empty).
+                Assert.Equal(new[] { "104 1 33 39 102 40 50 1683 100 100 70 70", "104 1 33 39 102 40 50 1683 100 100 70 70" }, new[] { sFirst, sSecond }.Select(s => ActuatorTests.Saved(fx, s) + " "
+                    + string.Join(" ", fx.Rows("SELECT ShutOffPressure, DesignPressure, ShutOffTemp, MaxDesignTemp FROM SELECTION WHERE LineIndexId = " + s).Rows[0].ItemArray)));
+            }
+
+            /// <summary>
+            /// The trim type changed on the sizing page (105) after the actuator was chosen, calculated again and the
+            /// item saved: the ribbon's Actuator opens with no error box (it copied the valve model's default actuator type
+            /// to the SPL panel's type list, which is filled for brand 3 only) and shows the chosen actuator sized for the
+            /// new trim (1247 lbf).
+            /// </summary>
+            [Fact]
+            public void TrimChangedAfterTheActuatorOpensTheActuatorPage()
+            {
+                var lstDialogs = new List<string>();
+                lstDialogs.AddRange(AddAeroflow(fx, out string sLineId));
+                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+                string sShown = null;
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Press("mnuSizingSelect");
+                    Form f = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+                    Enumerable.Range(2, 22).Select(n => Combo(f, "ComboBox" + n)).First(c => c.ValueMember == "TrimTypeID").SelectedValue = 105;
+                    Button btnCalculate = MainWindowFixture.Field<Button>(f, "btnCalculate");
+                    Assert.True(btnCalculate.Enabled);
+                    btnCalculate.PerformClick();
+                    Press("mnuSaveItems");
+                    Press("mnuActuator");
+                    sShown = ActuatorTests.Shown();
+                }, null, DialogResult.Yes));
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join(" / ", lstDialogs));
+                Assert.Equal("Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50", sShown);
+                Assert.Equal("105 1 33 39 102 40 50 1247", ActuatorTests.Saved(fx, sLineId));
+            }
+        }
+
+        /// <summary>Issue 20 item 1 for a valve model other than the Aeroflow, on a project of its own (new, as the main-window fixture makes it).</summary>
+        [Collection("Start and main window: actuator other models")]
+        public class OtherModels : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public OtherModels(MainWindowFixture fx) { this.fx = fx; }
+
+            private static string Read() => ActuatorTests.Shown() + " | " + MainWindowFixture.Field<Control>(ActuatorTests.Page, "txtTorque").Text;
+
+            /// <summary>
+            /// M23 on the user's path for a KAMX (model 2, sized through the sizing page's lists, 3" valve, 60 % trim): the
+            /// actuator page's size and spring lists, which KAMX, DLO and the Mallard valves filter by the trim size, are
+            /// filled (Input.lib's Actuator_L had rows of no trim size, and the spring list's "ORDER BY [R.Rank]" failed);
+            /// spring diaphragm, 20 in and spring 1 chosen in the lists give the torque of the 3" valve at 100 psi shut-off
+            /// (ActTorque_L: 400; the KAMX has a torque, not a stem thrust: frmActuator.2.cs CalculateValues) and are saved;
+            /// the project opened again from the start page, the item chosen in the tree shows them again, with no error box.
+            /// </summary>
+            [Fact]
+            public void KamxActuatorChosenThroughTheListsIsShownAfterTheProjectIsOpenedAgain()
+            {
+                var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sLineId);
+                string sSizes = null, sSprings = null, sChosen = null;
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Press("mnuActuator");
+                    object p = ActuatorTests.Page;
+                    void Choose(string sList, string sText) { var c = Combo(p, sList); c.SelectedIndex = Texts(c).IndexOf(sText); }
+                    Choose("cboActuatorType", "Spring Diaphragm");
+                    sSizes = string.Join(", ", Texts(Combo(p, "cboActSize")));
+                    Choose("cboActSize", "20 in");
+                    sSprings = string.Join(", ", Texts(Combo(p, "cboSpringNo")));
+                    Choose("cboSpringNo", "1");
+                    sChosen = Read();
+                    Press("mnuSaveItems");
+                }, null, DialogResult.Yes));
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                Assert.Equal(("10 in, 13 in, 16 in, 20 in", "1"), (sSizes, sSprings));
+                Assert.Equal("KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400", sChosen);
+                Assert.Equal(new object[] { 1, 33, 1 }, fx.Rows("SELECT ActType, ActSize, ActSpringNo FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
+            }
+
+            /// <summary>
+            /// M23 on the user's path for the D Series (RTK, model 9) and the S300 (model 13), sized through the sizing page's
+            /// lists (3"): their actuator sizes come from other tables than the KAMX's (the D Series' piston from Actuator_L
+            /// by its stem thrust, ActCgsvThrust_L; the S300's from ActCGSVActSize_L by its thrust, which leaves out the 10 in),
+            /// which had no rows for them, so the size list stayed empty and the drawing said "Please validate the actuator
+            /// first". The type and largest size chosen in the lists are saved, the drawing opens with no box, and the item
+            /// chosen again in the tree of the project opened from the start page shows them and the stem thrust.
+            /// </summary>
+            [Theory]
+            [InlineData("RTK", "D Series", "Piston Cylinder Double Acting", "10 in, 13 in, 16 in, 20 in", 4, "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0")]
+            [InlineData("Vellatra Controls", "S300", "Spring Diaphragm", "13 in, 16 in, 20 in", 1, "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 | ")]
+            public void ActuatorOfTheCgsvModelsChosenThroughTheListsIsShownAfterTheProjectIsOpenedAgain(string sBrand, string sModel, string sType, string sExpectedSizes, int iType, string sExpected)
+            {
+                var lstDialogs = AddSizedValve(fx, sBrand, sModel, out string sLineId);
+                string sSizes = null;
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Press("mnuActuator");
+                    object p = ActuatorTests.Page;
+                    var cboType = Combo(p, "cboActuatorType");
+                    cboType.SelectedIndex = Texts(cboType).IndexOf(sType);
+                    var cboSize = Combo(p, "cboActSize");
+                    sSizes = string.Join(", ", Texts(cboSize));
+                    cboSize.SelectedIndex = cboSize.ListCount - 1;
+                    Press("mnuSaveItems");
+                    Assert.True(Command("mnuDrawing").Enabled);
+                    Press("mnuDrawing");
+                }, null, DialogResult.Yes));
+                // the D Series item shown again before (the other case) asks to save its order code, which its actuator page rewrites
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("save the changes")), string.Join(" / ", lstDialogs));
+                Assert.Equal(sExpectedSizes, sSizes);
+                Assert.Equal(new object[] { iType, 33 }, fx.Rows("SELECT ActType, ActSize FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
+                Assert.Equal(sExpected, ChooseItem(fx, sLineId, "mnuActuator", Shown, lstDialogs));
+            }
+        }
+
+        /// <summary>Issue 20 item 1 for a Mallard valve, on a project of its own (its first item: a second item's actuator page opens with empty size and spring lists).</summary>
+        [Collection("Start and main window: actuator Mallard")]
+        public class Mallard : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public Mallard(MainWindowFixture fx) { this.fx = fx; }
+
+            /// <summary>
+            /// M23 on the user's path for a Mallard M5500 (brand 2, model 5, sized through the sizing page's lists, 3" valve):
+            /// its thrust comes from the spring range list (FillTextBoxesForMalard: Actuator_L's Trust), which the page filled
+            /// only for other products' ids and not again when the actuator size changed; spring diaphragm, 13 in then 10 in
+            /// chosen in the lists give 828 then 552 lbf (effective area 69 and 46 sq in x 12), saved with no box (the bench
+            /// set is read from the spring range's text before its first space: "3-15" was no number); the project opened
+            /// again from the start page, the item chosen in the tree shows the choice and the thrust again.
+            /// </summary>
+            [Fact]
+            public void MallardActuatorChosenThroughTheListsGetsItsThrustAndIsShownAgain()
+            {
+                string MallardRead() => ActuatorTests.Shown() + " | " + MainWindowFixture.Field<Control>(ActuatorTests.Page, "txtTorque").Text + " | " + Combo(ActuatorTests.Page, "cboSpringRange").Text;
+                var lstDialogs = AddSizedValve(fx, "Mallard", "M5500", out string sLineId);
+                var lstThrust = new List<string>();
+                string sChosen = null;
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Press("mnuActuator");
+                    object p = ActuatorTests.Page;
+                    void Choose(string sList, string sText) { var c = Combo(p, sList); c.SelectedIndex = Texts(c).IndexOf(sText); }
+                    Choose("cboActuatorType", "Spring Diaphragm");
+                    foreach (var sSize in new[] { "13 in", "10 in" })
+                    {
+                        Choose("cboActSize", sSize);
+                        lstThrust.Add(MainWindowFixture.Field<Control>(p, "txtStemThrust").Text);
+                    }
+                    sChosen = MallardRead();
+                    Press("mnuSaveItems");
+                }, null, DialogResult.Yes));
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                Assert.Equal(new[] { "828", "552" }, lstThrust);
+                Assert.Equal("M5500 | 3 | Spring Diaphragm | 10 in | MSD 100 | Fail Closed | Class II |  | 552 | 0 | 0 | 0 | 3 - 15 psig", sChosen);
+                Assert.Equal(new object[] { 1, 30, 1 }, fx.Rows("SELECT ActType, ActSize, ActSpringRange FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
+            }
+        }
+
+        /// <summary>Issue 20 for a QUAMEVAN 3100 (brand 6, model 25), on a project of its own (new, as the main-window fixture makes it).</summary>
+        [Collection("Start and main window: actuator model 25")]
+        public class Quamevan3100 : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public Quamevan3100(MainWindowFixture fx) { this.fx = fx; }
+
+            private static object Page => ActuatorTests.Page;
+
+            private static void Click(string sCommand)
+            {
+                Assert.True(Command(sCommand).Enabled, sCommand);
+                Command(sCommand).PerformClick();
+            }
+
+            private static string Read(object f, params string[] arrControls) => string.Join(" | ", arrControls.Select(s => MainWindowFixture.Field<Control>(f, s).Text));
+
+            /// <summary>The sizing page's lists that have entries (their choices), as the ribbon's Sizing shows them.</summary>
+            private static string Sizing()
+            {
+                Click("mnuSizingSelect");
+                object s = MainWindowFixture.Obj("objfrmSizingSelection");
+                return string.Join(" | ", Enumerable.Range(2, 23).Select(n => Combo(s, "ComboBox" + n)).Where(c => c.Visible && c.ListCount > 0).Select(c => c.Text));
+            }
+
+            /// <summary>The materials page's choices and the drawing's file, each opened from the ribbon.</summary>
+            private static string MaterialsAndDrawing()
+            {
+                Click("mnuMaterial");
+                string sMaterials = string.Join(" | ", ActuatorTests.Materials.Select(c => Combo(MainWindowFixture.Obj("objMaterial"), c).Text));
+                Click("mnuDrawing");
+                return sMaterials + " | " + MainWindowFixture.Field<string>(MainWindowFixture.Obj("objfrmDrawing"), "sSrcImgName");
+            }
+
+            /// <summary>
+            /// Issue 20 for a QUAMEVAN 3100 sized through the sizing page's lists (SizingBrandsTests: water 100 gpm 100 to
+            /// 50 psig, 3", its trim 115 and flow direction 110, flow under plug, as its actuator sizing reads them). The ribbon's Actuator offers
+            /// its makes (before: none, so its sizes named make 0) and, for its multi-spring diaphragm (type 24) failing
+            /// closed with 40 psig air, the 16 and 20 in sizes; QUAMEVANActuatorSizing finds the 16 in's spring
+            /// (0.9 x 64500 mm2 x 0.06 MPa g = 3483 N, 783 lbf) below the closing force (1.3 x (seat 60 mm: 2827 mm2 x 0.69 MPa
+            /// + pi x 60 mm x 7 N/mm + packing), 4284 N, 963 lbf), so the drawing is refused by the code's own rule (the
+            /// actuator status, CheckActuatorStatus); the 20 in closes it (5400 N, 1214 lbf), is saved, and the drawing opens.
+            /// Plug, seat ring and stem chosen on the materials page (102; before: 'Index was outside the bounds of the array'
+            /// PopulateMaterial, the material of construction list counted as a material). The project opened again from the
+            /// start page shows the sizing lists, materials and drawing, and so does the item chosen again after another item.
+            /// The actuator page opened again after the save and after the reopen shows the 20 in (before: 16 in with the 20 in's
+            /// forces, the type list refilled; after the reopen 'SelectedIndex' out of range LoadData, the new sizing page's action list empty).
+            /// </summary>
+            [Fact]
+            public void QuamevanThreeThousandOneHundredIsChosenThroughItsPagesAndShownAgain()
+            {
+                var lstDialogs = AddSizedValve(fx, "QUAMEVAN", "QUAMEVAN 3100", out string sLineId);
+                string sOffered = null, sSmall = null, sChosen = null, sSizing = null, sShown = null, sAgain = null;
+                string[] sActuator = { "cboActMake", "cboActuatorType", "cboActSize", "cboFailPosition", "cboSpringNo", "cboActStroke", "txtFact_Down", "txtFClose" };
+                var lstRefused = fx.Run(() =>
+                {
+                    Click("mnuActuator");
+                    Combo(Page, "cboActuatorType").SelectedValue = 24;
+                    Combo(Page, "cboFailPosition").SelectedValue = 1;
+                    Type(Page, "txtMinAir", "40");
+                    Type(Page, "txtMaxAir", "50");
+                    sOffered = string.Join(", ", new[] { "cboActMake", "cboActSize" }.Select(c => string.Join("/", Texts(Combo(Page, c)))));
+                    Combo(Page, "cboActSize").SelectedValue = 32;
+                    sSmall = Read(Page, "txtFact_Down", "txtFClose");
+                    Click("mnuDrawing");
+                }, null, DialogResult.OK);
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Combo(Page, "cboActSize").SelectedValue = 33;
+                    sChosen = Read(Page, sActuator);
+                    Click("mnuSaveItems");
+                    Click("mnuMaterial");
+                    foreach (C1.Win.C1List.C1Combo c in ActuatorTests.Materials.Skip(1).Select(c => Combo(MainWindowFixture.Obj("objMaterial"), c)))
+                        c.SelectedValue = 102;
+                    Click("mnuSaveItems");
+                    sSizing = Sizing();
+                    sShown = MaterialsAndDrawing();
+                    Click("mnuActuator");
+                    sAgain = Read(Page, sActuator);
+                }, null, DialogResult.Yes));
+                Assert.Equal("QUAMEVAN Select|Please validate the actuator first.", string.Join(" / ", lstRefused).Trim());
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                Assert.Equal(("QUAMEVAN/ENTECH, 16 in/20 in", "783.01 | 963.02"), (sOffered, sSmall));
+                Assert.Equal("QUAMEVAN | Multi Spring Diaphragm | 20 in | Fail Closed | 1 | 25 | 1213.97 | 963.02", sChosen);
+                Assert.Equal(sChosen, sAgain);
+                Assert.Equal("Globe | 3 | ANSI | 150 | RF Flanged | Flow Under Plug | Unbalanced Top Guided | Linear | Standard Cage | 60% | 110 | 0.75 | Class II"
+                    + " | PTFE V-Rings | Standard | Full Port | Carbon Steel | 1.5", sSizing);
+                Assert.Equal("Carbon Steel A216 WCB | 17-4 PH SS | 316 SS / Stellite 6 | 17-4 PH SS | QUAMEVAN 3100", sShown);
+                // Input.lib: make 1, type 24, size 33 (20 in), fail closed 1, spring 1, 25 mm stroke; flow under plug 110; 17-4 PH SS 102.
+                Assert.Equal("1 24 33 1 1 25 40 110 102 102", string.Join(" ", fx.Rows("SELECT a.ActMake, a.ActType, a.ActSize, a.ActFailPosition, a.ActSpringNo, a.Stroke, a.MinAir, s.FlowDirect, s.PlugMaterial, s.StemMaterial"
+                    + " FROM SELECTION s, ACTUATOR a WHERE s.LineIndexId = a.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray));
+
+                lstDialogs.Clear();
+                Reopen(fx, false, lstDialogs);
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Item(sLineId), null, DialogResult.No));
+                string sReopened = null;
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    sReopened = Sizing() + " | " + MaterialsAndDrawing();
+                    Click("mnuActuator");
+                    sAgain = Read(Page, sActuator);
+                }, null, DialogResult.No));
+                Assert.Equal((sSizing + " | " + sShown, sChosen), (sReopened, sAgain));
+                lstDialogs.AddRange(AddAeroflow(fx, out _));
+                Assert.Equal(sSizing, ChooseItem(fx, sLineId, "mnuSizingSelect", () => Sizing(), lstDialogs));
+                Assert.True(lstDialogs.All(d => d.Contains("QMTR") || d.Contains("save")), string.Join(" / ", lstDialogs));
+            }
+        }
+    }
+}

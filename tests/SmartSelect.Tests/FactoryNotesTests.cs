@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static SmartSelect.Tests.UserSteps;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>M26/D7b the QA plan (item factory notes) and M55/D7a the factory-note library, on a new project of its own.</summary>
+    [Collection("Start and main window: factory notes")]
+    public class FactoryNotesTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public FactoryNotesTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static List<string> Titles(DataGridView g, string sColumn) =>
+            g.Rows.Cast<DataGridViewRow>().Select(x => Convert.ToString(x.Cells[sColumn].FormattedValue)).ToList();
+
+        private static List<string> Unexpected(List<string> lst) => lst.Where(d => !d.Contains("save the new line item")).ToList();
+
+        /// <summary>
+        /// M26: a sized Aeroflow's QA plan from the ribbon lists the valve's default notes by title, shows the current note's text,
+        /// and the item's save keeps them in ITEM_FNOTES, with no box (the QA plan's grid reads its Yes/No columns on every row change).
+        /// </summary>
+        [Fact]
+        public void QaPlanShowsTheItemsDefaultNotes()
+        {
+            var lstDialogs = AddAeroflow(fx, out string sLineId);
+            List<string> lstTitles = null;
+            string sText = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Press("mnuItemFactoryNotes");
+                object q = Obj("objfrmItemFactoryNotes");
+                var grid = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(q, "grdProjectNotes");
+                lstTitles = Titles(grid, "Title");
+                grid.CurrentCell = grid.Rows[1].Cells["Title"];
+                sText = Field<TextBox>(q, "txtNoteText").Text;
+                Press("mnuSaveItems");
+            }));
+            Assert.Empty(Unexpected(lstDialogs));
+            // Library notes 1, 2, 22, 50, 53, 60 are the defaults of the valve (FactoryNotes_L).
+            Assert.Equal(new[] { "Pressure test", "Seat leakage", "Painting", "Documentation", "Actuator sizing", "Packing" }, lstTitles.Where(x => !x.StartsWith("Witnessed")));
+            Assert.Equal("Seat leakage is tested to ANSI/FCI 70-2 for the stated class.", sText);
+            Assert.Equal(6, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE Is_Default = True AND LineIndexId = " + sLineId).Rows.Count);
+        }
+
+        /// <summary>
+        /// The QA plan opens with no box on a Garverex valve, whose model has no default notes: the empty notes of the
+        /// library keep their LineIndexId a whole number, as the item's notes they are merged into.
+        /// </summary>
+        [Fact]
+        public void GarverexQaPlanOpensWithoutError()
+        {
+            var lstDialogs = AddSizedValve(fx, "Garverex", "Type Cage Ball", out _);
+            lstDialogs.AddRange(fx.Run(() => Press("mnuItemFactoryNotes")));
+            Assert.Empty(Unexpected(lstDialogs));
+            Assert.Equal(5, G.G_iBrandID);
+            Assert.True(((Form)Obj("objfrmItemFactoryNotes")).Visible);
+        }
+
+        /// <summary>
+        /// M55 then M26: a note added in the factory-note library (opened from the QA plan's button) is saved in Defaults.lib and
+        /// shown in the library's list at once; a second note of the same title is refused. Back on the QA plan the note is
+        /// offered and, moved to the item, saved in ITEM_FNOTES.
+        /// </summary>
+        [Fact]
+        public void LibraryAddsANoteWhichTheQaPlanAssignsToTheItem()
+        {
+            string sTitle = "Witnessed test " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            List<string> lstLibrary = null;
+            var lstDialogs = AddAeroflow(fx, out string sLineId);
+            fx.ModalAnswer = f =>
+            {
+                if (!(f is frmFactoryNotes) || f.Tag != null)
+                    return f is frmFactoryNotes;
+                f.Tag = "answered";
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    foreach (string sNote in new[] { sTitle, "Packing" })
+                    {
+                        ConfigurationFixture.Click(f, "cmdAdd");
+                        Type(f, "txtTitle", sNote);
+                        Type(f, "txtNoteText", "Hydrotest witnessed by the customer.");
+                        ConfigurationFixture.Click(f, "cmdSave");
+                        lstLibrary = lstLibrary ?? Titles(Field<DataGridView>(f, "tdbAvailableNotes"), "title");
+                    }
+                    ConfigurationFixture.Click(f, "cmdCancel");
+                    f.Close();
+                }));
+                return true;
+            };
+            List<string> lstLibraryDialogs;
+            try
+            {
+                lstLibraryDialogs = fx.Run(() =>
+                {
+                    Press("mnuItemFactoryNotes");
+                    ConfigurationFixture.Click(Obj("objfrmItemFactoryNotes"), "cmdManageFN");
+                });
+            }
+            finally { fx.ModalAnswer = null; }
+            Assert.Equal(new[] { "QUAMEVAN Select|Factory note added successfully." }, lstLibraryDialogs.Take(1).Select(d => d.Trim()));
+            Assert.Single(lstLibraryDialogs.Skip(1), s => s.Contains("already exists"));
+            Assert.Contains(sTitle, lstLibrary);
+            Assert.Equal(1, ((MelvoLin.clsCommon)Obj("objCommon")).FillDataTable("SELECT * FROM FactoryNotes WHERE title = '" + sTitle + "'", G.sLibraryConnString).Rows.Count);
+
+            // Back on the QA plan (refreshed when the library closed) the note is assigned.
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                object q = Obj("objfrmItemFactoryNotes");
+                var available = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(q, "tdbAvailableNotes");
+                // A click on the note's title cell.
+                available.CurrentCell = available.Rows[Titles(available, "Title").IndexOf(sTitle)].Cells["Title"];
+                ConfigurationFixture.Click(q, "cmdSingleMoveToRight");
+                Press("mnuSaveItems");
+            }));
+            Assert.Empty(Unexpected(lstDialogs));
+            Assert.Equal(1, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE FNoteTitle = '" + sTitle + "' AND Is_Default = False AND LineIndexId = " + sLineId).Rows.Count);
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using C1.Win.C1List;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>M53/D21, margin analysis from the main window of the registered pricing session.</summary>
+    [Collection("Start and main window: pricing session")]
+    public class MarginAnalysisTests : PricingSessionPages, IClassFixture<MainWindowFixture>
+    {
+        public MarginAnalysisTests(MainWindowFixture fx) : base(fx) { }
+
+        /// <summary>
+        /// M53: a control valve configured and priced through its pages; margin analysis from the ribbon lists it;
+        /// Process with no item ticked is refused; with it ticked, the item is handed on to the cost workbook
+        /// (frmMargins, whose encrypted template is not shipped, so it reports that it cannot open it).
+        /// </summary>
+        [Fact]
+        public void MarginAnalysis_Process_HandsTickedItemsToTheCostWorkbook()
+        {
+            var lstDialogs = NewProject("Margins");
+            string sItem = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                sItem = ConfigureValve(104, "100", 102);
+                UserSteps.Press("mnuPricing");
+                TypePrice("grdPricing", 3, 5, "500");
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.No));
+            int iListed = -1;
+            bool bShownUnticked = true, bShown = false;
+            fx.ModalAnswer = f =>
+            {
+                if (!(f is frmMarginAnalysis) || f.Tag != null)
+                    return f is frmMarginAnalysis;
+                f.Tag = "answered";
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    var grd = Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
+                    iListed = grd.RowCount;
+                    for (int i = 0; i < grd.RowCount; i++)
+                        grd[i, 0] = false;
+                    ConfigurationFixture.Click(f, "btnProcess");
+                    bShownUnticked = MainWindowFixture.Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
+                    grd[0, 0] = true;
+                    ConfigurationFixture.Click(f, "btnProcess");
+                }));
+                return true;
+            };
+            try
+            {
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Assert.True(Command("mnuMarginAnalysis").Visible && Command("mnuMarginAnalysis").Enabled, "margin analysis offered");
+                    UserSteps.Press("mnuMarginAnalysis");
+                    bShown = MainWindowFixture.Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
+                }, null, DialogResult.No));
+            }
+            finally { fx.ModalAnswer = null; }
+            Assert.Equal(1, iListed);
+            Assert.Contains(lstDialogs, d => d.Contains("Please select atleast one record"));
+            Assert.False(bShownUnticked, "nothing handed on with no item ticked");
+            Assert.True(bShown, "cost workbook shown");
+            Assert.Equal(new[] { "True|" + sItem + "|101" }, G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["LineIndexId"] + "|" + r["ProductId"]));
+            // Only the cost workbook (left as it is) fails on its missing template.
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Please select atleast one record")
+                || d.StartsWith("Decryption Failed") || d.Contains("frmMargins.frmMargins_Load")), string.Join("\n", lstDialogs));
+        }
+    }
+}

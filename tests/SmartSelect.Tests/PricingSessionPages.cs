@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using C1.Win.C1List;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>The pages the priced jobs go through, from the main window of the registered pricing session.</summary>
+    public abstract class PricingSessionPages
+    {
+        protected readonly MainWindowFixture fx;
+        protected PricingSessionPages(MainWindowFixture fx) { this.fx = fx; }
+
+        protected static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
+        protected static frmSmartSelectMain Main => MainWindowFixture.Main;
+        protected static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
+        protected static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
+
+        protected static C1Combo Combo(object f, string s) => MainWindowFixture.Field<C1Combo>(f, s);
+        protected static T Ctl<T>(object f, string s) => MainWindowFixture.Field<T>(f, s);
+        protected static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)MainWindowFixture.Obj("objfrmHSRV");
+        protected static string Rows(string sSql, string sConn = null) =>
+            string.Join(" / ", ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable(sSql, sConn ?? G.sProjectConnString).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+
+        /// <summary>A new project from the ribbon (the new line item left unsaved): each job starts on its own.</summary>
+        protected List<string> NewProject(string sName) => fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, sName + ".csp"), DialogResult.No);
+
+        /// <summary>
+        /// The project information page's mandatory quote data chosen and typed as a user does, and saved
+        /// (the first entry of each list; the dates keep the page's defaults).
+        /// </summary>
+        protected static void FillProjectInformation()
+        {
+            UserSteps.Press("mnuProjectInfo");
+            var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+            foreach (string sCombo in new[] { "cboCategory", "cboProblWin", "cbovalidityDays", "cboFOB", "cboPaymentTerms", "cboMarketSeg", "cmbIndustry", "cmbRepName" })
+                Combo(frm, sCombo).SelectedIndex = 0;
+            Combo(frm, "cboQuoteStatus").SelectedValue = "Firm";
+            foreach (var kv in new[] { ("txtCustName", "Acme Power"), ("txtRepAgentID", "R-17"), ("txtRepName", "Rep Co"), ("txtPreparedBy", "Anna Berg"), ("txtQuoteRev", "1") })
+                ConfigurationFixture.Type(frm, kv.Item1, kv.Item2);
+            Assert.True(Command("mnuProjectInfoSave").Enabled, "project information's Save enabled");
+            UserSteps.Press("mnuProjectInfoSave");
+        }
+
+        /// <summary>
+        /// The spec sheet opened from the ribbon with the project's items ticked (none when arrItems is empty), the given
+        /// reports and the output chosen, the watermark (0 Draft, 1 Final), Generate; the file typed into
+        /// the save dialog; message boxes answered No.
+        /// </summary>
+        protected List<string> Generate(string sFile, bool bExcel, int iWatermark, string[] arrItems, params string[] arrReports)
+        {
+            fx.ModalAnswer = f =>
+            {
+                if (!(f is frmSpecSheet) || f.Tag != null)
+                    return f is frmSpecSheet;
+                f.Tag = "answered";
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    // Every item of the project ticked, or none, by the page's select-all box.
+                    var chkAll = Ctl<CheckBox>(f, "chkSelectAllParent");
+                    chkAll.Checked = arrItems.Length == 0;
+                    chkAll.Checked = arrItems.Length > 0;
+                    foreach (string sCheck in arrReports)
+                        Ctl<CheckBox>(f, sCheck).Checked = true;
+                    Ctl<RadioButton>(f, bExcel ? "rdbExcel" : "rdbPDF").Checked = true;
+                    Combo(f, "cboWatermark").SelectedIndex = iWatermark;
+                    ConfigurationFixture.Click(f, "btnGenSpecSheet");
+                    f.Close();
+                }));
+                return true;
+            };
+            try { return fx.Run(() => { Assert.True(Command("mnuSpecSheet").Enabled, "spec sheet offered"); UserSteps.Press("mnuSpecSheet"); }, sFile, DialogResult.No, 120000); }
+            finally { fx.ModalAnswer = null; }
+        }
+
+        protected static Form Sizing => (Form)MainWindowFixture.Obj("objfrmSizingSelection");
+
+        /// <summary>
+        /// A new control valve from the ribbon, sized on its page (water at 70 F, 100 to 50 psig, sch 40 pipe of the
+        /// valve's size, the Aeroflow of brand 1 chosen from the page's lists with its default attributes), its actuator
+        /// chosen on the actuator page (spring diaphragm, class IV, the smallest size offered, 40-50 psig air) and a
+        /// positioner on the accessories page, each saved; returns its line index.
+        /// </summary>
+        protected static string ConfigureValve(int iSize, string sFlow, int iPositioner)
+        {
+            UserSteps.Press("mnuAddNewCV");
+            Form f = Sizing;
+            foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
+                { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", iSize }, { "cboPipeOutSize", iSize }, { "cboPipeInSch", 1 }, { "cboPipeOutSch", 1 }, { "ComboBox3", iSize } })
+                Combo(f, kv.Key).SelectedValue = kv.Value;
+            foreach (var kv in new[] { ("txtAllowableSPL", "85"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70"), ("txtFlowrate1", sFlow) })
+                ConfigurationFixture.Type(f, kv.Item1, kv.Item2);
+            ConfigurationFixture.Click(f, "btnCalculate");
+            UserSteps.Press("mnuSaveItems");
+            UserSteps.Press("mnuActuator");
+            object a = MainWindowFixture.Obj("objfrmActuator");
+            Combo(a, "cboActuatorType").SelectedValue = 1;
+            Combo(a, "cboShutOffClass").SelectedValue = 102;
+            Combo(a, "cboActSize").SelectedIndex = 0;
+            ConfigurationFixture.Type(a, "txtMinAir", "40");
+            ConfigurationFixture.Type(a, "txtMaxAir", "50");
+            UserSteps.Press("mnuSaveItems");
+            UserSteps.Press("mnuAccessories");
+            object acc = MainWindowFixture.Obj("objfrmAccessories");
+            Combo(acc, "cboPositioner_MfrModel").SelectedValue = iPositioner;
+            Combo(acc, "cboPositioner_InputSignal").SelectedValue = 102;
+            UserSteps.Press("mnuSaveItems");
+            return Convert.ToString(Tree.SelectedNode.Tag);
+        }
+
+        protected static Form Pricing => (Form)MainWindowFixture.Obj("objfrmPricing");
+        private static C1.Win.C1TrueDBGrid.C1TrueDBGrid PriceGrid(string sGrid) => Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, sGrid);
+
+        /// <summary>The pricing page's charges (id, list, CN and net price) and its totals (charges, adders, net).</summary>
+        protected static string PriceShown() =>
+            string.Join(" / ", ((DataTable)PriceGrid("grdPricing").DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]))
+            + " = " + string.Join(" ", new[] { "txtChargeTotal", "txtOtherAdderTotal", "txtTotalNetPrice", "txtCNMultiplier" }.Select(s => Ctl<Control>(Pricing, s).Text));
+
+        /// <summary>A price typed into a cell of a pricing grid, as the user types it (the cell's text, then the key's release).</summary>
+        protected static void TypePrice(string sGrid, int iRow, int iCol, string sPrice)
+        {
+            var grd = PriceGrid(sGrid);
+            grd.Col = iCol;
+            grd.Row = iRow;
+            grd.Columns[iCol].Text = sPrice;
+            ConfigurationFixture.Call(grd, "OnKeyUp", new KeyEventArgs(Keys.D0));
+        }
+
+    }
+}
