@@ -48,7 +48,7 @@ namespace SmartSelect.Tests
             };
             try
             {
-                lstDialogs = new SizingBrandsTests(fx).Size("QUAMEVAN", "QUAMEVAN 3100", out sLineId, out _, s =>
+                lstDialogs = UserSteps.AddSizedValve(fx, "QUAMEVAN", "QUAMEVAN 3100", out sLineId, s =>
                 {
                     var cboRatedCv = Enumerable.Range(2, 22).Select(n => UserSteps.Combo(s, "ComboBox" + n)).First(c => c.ValueMember == "RatedCVID");
                     cboRatedCv.SelectedIndex = UserSteps.Texts(cboRatedCv).IndexOf("Other");

@@ -221,7 +221,7 @@ namespace SmartSelect.Tests
     }
 
     [Collection("Start and main window")]
-    public partial class MainWindowTests : IClassFixture<MainWindowFixture>
+    public class MainWindowTests : IClassFixture<MainWindowFixture>
     {
         private readonly MainWindowFixture fx;
         public MainWindowTests(MainWindowFixture fx) { this.fx = fx; }
@@ -259,7 +259,7 @@ namespace SmartSelect.Tests
                 Assert.Contains(fx.Project, key.GetValueNames().Select(n => key.GetValue(n).ToString()));
         }
 
-        /// <summary>M14: the ribbon's "Add control valve", after the save prompt for the unsaved item, adds and selects a tree node for the new item and shows its sizing form (no endless MDI resize).</summary>
+        /// <summary>M14: the ribbon's "Add control valve" (the unsaved item before let go) adds and selects a tree node for the new item and shows its sizing form (no endless MDI resize).</summary>
         [Fact]
         public void AddControlValveAddsLineIndexRowAndTreeNode()
         {
@@ -269,17 +269,13 @@ namespace SmartSelect.Tests
                 iNodes = Tree.Nodes[0].Nodes.Count;
                 UserSteps.Press("mnuAddNewCV");
             }, null, DialogResult.No);
-            Assert.True(lstDialogs.Count > 0 && lstDialogs[0].Contains("save the new line item"), string.Join(" / ", lstDialogs));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal(iNodes + 1, Tree.Nodes[0].Nodes.Count);
             Assert.Same(Tree.Nodes[0].Nodes[iNodes], Tree.SelectedNode);
             var frmSizing = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
             Assert.True(frmSizing.Visible && frmSizing.MdiParent == Main, "sizing form shown in the main window");
         }
-    }
 
-    /// <summary>Project file, project information, start page, import and preferences jobs, on the main window of MainWindowTests' fixture.</summary>
-    public partial class MainWindowTests
-    {
         /// <summary>M5: project information, changed and saved, is read back from PROJECTINFO; the page shows no error box.</summary>
         [Fact]
         public void ProjectInformationIsSavedAndReadBack()
@@ -291,16 +287,13 @@ namespace SmartSelect.Tests
                 UserSteps.Press("mnuProjectInfo");
                 frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
                 frm.Refresh();
-                MainWindowFixture.Field<TextBox>(frm, "txtProjectName").Text = "Boiler feed";
+                UserSteps.Type(frm, "txtProjectName", "Boiler feed");
                 UserSteps.Press("mnuProjectInfoSave");
             }, null, DialogResult.No);
             Assert.Equal("Boiler feed", fx.Rows("SELECT Name FROM PROJECTINFO").Rows[0][0]);
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
         }
-    }
 
-    public partial class MainWindowTests
-    {
         /// <summary>M57: the help folder ships under sDBPath, so a key typed in the main window is left alone and F1 goes to help, with no "help is not available" box.</summary>
         [Fact]
         public void OnlyF1GoesToHelp()
@@ -312,33 +305,7 @@ namespace SmartSelect.Tests
             });
             Assert.Equal(new string[0], lstDialogs);
         }
-    }
 
-    public partial class MainWindowTests
-    {
-        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back).</summary>
-        [Fact]
-        public void PreferencesSaveTheUnitSystem()
-        {
-            string sSql = "SELECT AttributeValue FROM UserPreferences WHERE AttributeName='UP_UOMType' AND ProfileId=" + G.G_AppliedProfileId;
-            var lstSaved = new List<string>();
-            List<string> lstDialogs = fx.Run(() =>
-            {
-                var frm = OpenPreferences();
-                foreach (string sUnits in new[] { "Metric", "English" })
-                {
-                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = sUnits;
-                    ConfigurationFixture.Click(frm, "btnSave");
-                    lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));
-                }
-            }, null, DialogResult.No);
-            Assert.Equal(new[] { "Metric", "English" }, lstSaved);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
-        }
-    }
-
-    public partial class MainWindowTests
-    {
         /// <summary>Answers the modal form of type T once, clicking its buttons outside the answering tick.</summary>
         private Func<Form, bool> Once<T>(params string[] arrButtons) where T : Form
         {
@@ -356,10 +323,7 @@ namespace SmartSelect.Tests
                 return true;
             };
         }
-    }
 
-    public partial class MainWindowTests
-    {
         /// <summary>M10's checks: Import with no file chosen asks for one, and an XML file without the project's line items is refused as not valid; nothing comes in.</summary>
         [Fact]
         public void ImportRefusesNoFileAndAnXmlWithoutTheProject()
@@ -375,6 +339,29 @@ namespace SmartSelect.Tests
             Assert.Contains("Please select a file to import", lstDialogs[0]);
             Assert.Contains("Please select a valid XML file", lstDialogs[1]);
             Assert.Equal(iBefore, fx.Rows("SELECT * FROM LINEINDEX").Rows.Count);
+        }
+
+        /// <summary>The project-information page keeps the quoted delivery to two digits of weeks: a third digit and a letter are dropped, a second digit and backspace are kept.</summary>
+        [Fact]
+        public void QuotedDeliveryWeeksTakeTwoDigits()
+        {
+            var lstHandled = new List<bool>();
+            fx.Run(() =>
+            {
+                UserSteps.Press("mnuProjectInfo");
+                var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+                TextBox txtWeeks = MainWindowFixture.Field<TextBox>(frm, "txtQuotedDelWeeks");
+                foreach (var kv in new[] { Tuple.Create("1", '2'), Tuple.Create("12", '3'), Tuple.Create("1", 'a'), Tuple.Create("12", '\b') })
+                {
+                    txtWeeks.Text = kv.Item1;
+                    var e = new KeyPressEventArgs(kv.Item2);
+                    MainWindowFixture.Call(txtWeeks, "OnKeyPress", e);
+                    lstHandled.Add(e.Handled);
+                }
+                // Saved, so no change is left pending on the page.
+                UserSteps.Press("mnuProjectInfoSave");
+            }, null, DialogResult.No);
+            Assert.Equal(new[] { false, true, true, false }, lstHandled);
         }
     }
 }

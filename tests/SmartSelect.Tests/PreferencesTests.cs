@@ -8,8 +8,16 @@ using Xunit;
 namespace SmartSelect.Tests
 {
     /// <summary>Preferences and profiles (M56/D23) and the project-information page's checks, on the main window of MainWindowTests' fixture.</summary>
-    public partial class MainWindowTests
+    [Collection("Start and main window: preferences")]
+    public class PreferencesTests : IClassFixture<MainWindowFixture>
     {
+        private readonly MainWindowFixture fx;
+        public PreferencesTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static MelvoLin.clsGlobalVariables G => UserSteps.G;
+        private static frmSmartSelectMain Main => UserSteps.Main;
+        private static C1.Win.C1List.C1Combo Combo(string s) => SizingTests.Combo(s);
+        private static T F<T>(string s) => SizingTests.F<T>(s);
         private static string Library(string sSql) => Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString));
 
         /// <summary>Opens the preferences page from the main window with the user's details (which it requires) filled.</summary>
@@ -133,138 +141,24 @@ namespace SmartSelect.Tests
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
         }
 
-        /// <summary>The project-information page keeps the quoted delivery to two digits of weeks: a third digit and a letter are dropped, a second digit and backspace are kept.</summary>
+        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back).</summary>
         [Fact]
-        public void QuotedDeliveryWeeksTakeTwoDigits()
+        public void PreferencesSaveTheUnitSystem()
         {
-            var lstHandled = new List<bool>();
-            fx.Run(() =>
+            string sSql = "SELECT AttributeValue FROM UserPreferences WHERE AttributeName='UP_UOMType' AND ProfileId=" + G.G_AppliedProfileId;
+            var lstSaved = new List<string>();
+            List<string> lstDialogs = fx.Run(() =>
             {
-                UserSteps.Press("mnuProjectInfo");
-                var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
-                TextBox txtWeeks = MainWindowFixture.Field<TextBox>(frm, "txtQuotedDelWeeks");
-                foreach (var kv in new[] { Tuple.Create("1", '2'), Tuple.Create("12", '3'), Tuple.Create("1", 'a'), Tuple.Create("12", '\b') })
+                var frm = OpenPreferences();
+                foreach (string sUnits in new[] { "Metric", "English" })
                 {
-                    txtWeeks.Text = kv.Item1;
-                    var e = new KeyPressEventArgs(kv.Item2);
-                    MainWindowFixture.Call(txtWeeks, "OnKeyPress", e);
-                    lstHandled.Add(e.Handled);
+                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = sUnits;
+                    ConfigurationFixture.Click(frm, "btnSave");
+                    lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));
                 }
-                // Saved, so no change is left pending on the page.
-                UserSteps.Press("mnuProjectInfoSave");
             }, null, DialogResult.No);
-            Assert.Equal(new[] { false, true, true, false }, lstHandled);
-        }
-    }
-
-    /// <summary>
-    /// Opening an alternate's sizing page on a project opened again (its own main window and project, run last: the sizing
-    /// page's state after an alternate changes what the window's other tests see).
-    /// </summary>
-    [Collection("Start and main window: opened alternate")]
-    public class OpenedAlternateTests : IClassFixture<MainWindowFixture>
-    {
-        private readonly MainWindowFixture fx;
-        public OpenedAlternateTests(MainWindowFixture fx) { this.fx = fx; }
-
-        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
-        internal static TreeView Tree => MainWindowFixture.Field<TreeView>(MainWindowFixture.Main, "trvProject");
-        internal static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(MainWindowFixture.Main, sName);
-
-        /// <summary>A sized valve and its alternate, saved, and the project opened again (recent list); returns the alternate's id.</summary>
-        internal static string SavedValveAndAlternateReopened(MainWindowFixture fx, List<string> lstDialogs)
-        {
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No));
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
-                UserSteps.SizeOnPage(frm, "Vellatra Controls", "Aeroflow");
-                UserSteps.Press("mnuSaveItems");
-                UserSteps.Press("mnuAddAlternateSolution");
-                UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
-            string sAlternate = G.G_iLineIndexId.ToString();
-            UserSteps.Reopen(fx, false, lstDialogs);
-            return sAlternate;
-        }
-
-        /// <summary>
-        /// M3 with an alternate: a sized valve (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and its alternate,
-        /// saved; the project opened again (recent list) and the alternate chosen in the tree shows its sizing page with the
-        /// profile's brand (RTK, id 3) it was saved with, with no error box (the brand is read as a number on opening).
-        /// </summary>
-        [Fact]
-        public void AlternateOpensItsSizingPageAfterTheProjectIsOpened()
-        {
-            var lstDialogs = new List<string>();
-            string sAlternate = SavedValveAndAlternateReopened(fx, lstDialogs);
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == sAlternate), null, DialogResult.No));
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-            Assert.Equal("3|3|" + sAlternate, fx.Rows("SELECT ProductBrand FROM SELECTION WHERE LineIndexId = " + sAlternate).Rows[0][0] + "|"
-                + Convert.ToInt32(MainWindowFixture.Field<C1.Win.C1List.C1Combo>(MainWindowFixture.Obj("objfrmSizingSelection"), "cboBrand").SelectedValue) + "|" + G.G_iLineIndexId);
-        }
-    }
-
-    /// <summary>
-    /// Export and import of a project holding a valve and its alternate (its own main window and project, run before the
-    /// opened alternate's).
-    /// </summary>
-    [Collection("Start and main window: exported alternate")]
-    public class ExportedAlternateTests : IClassFixture<MainWindowFixture>
-    {
-        private readonly MainWindowFixture fx;
-        public ExportedAlternateTests(MainWindowFixture fx) { this.fx = fx; }
-
-        private static C1.Win.C1Command.C1Command Command(string sName) => OpenedAlternateTests.Command(sName);
-
-        /// <summary>
-        /// M9/M10 on a reopened project (whose upgrade keeps the template's columns, CustomBall among them): the valve and its
-        /// alternate, exported to XML, come into another new project, both, with no error box.
-        /// </summary>
-        [Fact]
-        public void ReopenedProjectWithAnAlternateIsExportedAndImportedIntoAnotherProject()
-        {
-            string sXml = System.IO.Path.Combine(fx.Dir, "Alternate.xml");
-            string sOther = System.IO.Path.Combine(fx.Dir, "WithAlternate.csp");
-            string Items() => string.Join(";", fx.Rows("SELECT L.Description FROM LINEINDEX L, SELECTION S WHERE S.LineIndexId = L.LineIndexId ORDER BY L.Description").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
-            var lstDialogs = new List<string>();
-            OpenedAlternateTests.SavedValveAndAlternateReopened(fx, lstDialogs);
-            string sExported = Items();
-            const string sAlternates = "SELECT * FROM SELECTION WHERE ParentLineId <> 0 OR LineIndexId IN (SELECT ParentLineId FROM SELECTION)";
-            int iAlternates = fx.Rows(sAlternates).Rows.Count;
-            // The export and import dialogs, answered once each: file typed and Export; file chosen and Import.
-            Func<Form, bool> Once<T>(string sFile, params string[] arrButtons) => f =>
-            {
-                if (!(f is T) || f.Tag != null)
-                    return f is T;
-                f.Tag = "answered";
-                if (sFile != null)
-                    MainWindowFixture.Field<Control>(f, "txtFileName").Text = sFile;
-                f.BeginInvoke((MethodInvoker)(() =>
-                {
-                    foreach (string sButton in arrButtons)
-                        ConfigurationFixture.Click(f, sButton);
-                    f.Close();
-                }));
-                return true;
-            };
-            try
-            {
-                fx.ModalAnswer = Once<frmExport>(sXml, "btnExport");
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuExportProject"), null, DialogResult.Yes));
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, DialogResult.No));
-                Assert.Equal("", Items());
-                fx.ModalAnswer = Once<frmImport>(null, "btnImportFile", "btnImport");
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuImportProj"), sXml, DialogResult.No));
-            }
-            finally
-            {
-                fx.ModalAnswer = null;
-            }
-            Assert.Equal(sExported, Items());
-            // Valves and alternates still in pairs.
-            Assert.True(iAlternates >= 2 && fx.Rows(sAlternates).Rows.Count == iAlternates, iAlternates + " " + fx.Rows(sAlternates).Rows.Count);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("exported successfully") || d.Contains("imported successfully")), string.Join(" / ", lstDialogs));
+            Assert.Equal(new[] { "Metric", "English" }, lstSaved);
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
         }
     }
 }

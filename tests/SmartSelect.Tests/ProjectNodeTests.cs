@@ -31,7 +31,7 @@ namespace SmartSelect.Tests
             var lstDialogs = fx.Run(() =>
             {
                 clsGlobalVariables.G_sLocalPrivilegesStatus = "";
-                try { ConfigurationFixture.Click(MainWindowTests.OpenPreferences(), "btnSave"); }
+                try { ConfigurationFixture.Click(PreferencesTests.OpenPreferences(), "btnSave"); }
                 finally { clsGlobalVariables.G_sLocalPrivilegesStatus = sPrivileges; }
             }, null, DialogResult.No);
             lstDialogs.AddRange(fx.Run(() => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(MainWindowFixture.Main, "cmdNewProject").PerformClick(), Path.Combine(fx.Dir, "Node.csp"), DialogResult.No));

@@ -16,35 +16,16 @@ namespace SmartSelect.Tests
 
         private static readonly string[] Lists = { "RatingID", "BodyMaterialID", "TrimSizeID", "RatedCVID", "ShutOffID", "TravelID" };
 
-        /// <summary>
-        /// A control valve added from the ribbon, its brand and model chosen by their texts in the sizing page's lists,
-        /// water 100 gpm 100 to 50 psig at 70 F in 3" pipes, a 3" valve, calculated with the enabled Calculate button and
-        /// saved from the ribbon. Returns the dialogs met; sShown gets the Cv and, per list, the choice and the entries.
-        /// </summary>
-        internal List<string> Size(string sBrand, string sModel, out string sLineId, out string sShown, Action<object> choose = null)
+        /// <summary>A valve of the brand and model sized as UserSteps.AddSizedValve sizes it; sShown gets the Cv and, per list, the choice and the entries.</summary>
+        private List<string> Size(string sBrand, string sModel, out string sLineId, out string sShown)
         {
             string s = null;
-            var lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
-            lstDialogs.AddRange(fx.Run(() =>
+            var lstDialogs = UserSteps.AddSizedValve(fx, sBrand, sModel, out sLineId, f =>
             {
-                object f = MainWindowFixture.Obj("objfrmSizingSelection");
-                foreach (var (sList, sText) in new[] { ("cboBrand", sBrand), ("ComboBox1", sModel), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
-                    ("cboFlowRateUnit", "gpm"), ("cboPipeInSize", "3"), ("cboPipeOutSize", "3"), ("ComboBox3", "3") })
-                {
-                    var c = UserSteps.Combo(f, sList);
-                    c.SelectedIndex = UserSteps.Texts(c).IndexOf(sText);
-                }
-                foreach (var (sBox, sText) in new[] { ("txtAllowableSPL", "85"), ("txtFlowrate1", "100"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
-                    UserSteps.Type(f, sBox, sText);
-                Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
-                ConfigurationFixture.Click(f, "btnCalculate");
                 var combos = Enumerable.Range(2, 22).Select(n => UserSteps.Combo(f, "ComboBox" + n)).ToList();
                 s = Convert.ToString(MainWindowFixture.Field<DataGridView>(f, "grdSizing").Rows[0].Cells[0].Value) + " | " + string.Join(" | ",
                     Lists.Select(v => combos.FirstOrDefault(c => c.ValueMember == v)).Where(c => c != null).Select(c => c.Text + ": " + string.Join(", ", UserSteps.Texts(c))));
-                choose?.Invoke(f);
-                UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
-            sLineId = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
+            });
             sShown = s;
             return lstDialogs;
         }

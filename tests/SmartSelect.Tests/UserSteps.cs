@@ -47,7 +47,7 @@ namespace SmartSelect.Tests
         /// <summary>The preferences opened from the ribbon with the user's details filled, saved when that changed them (Save is on then).</summary>
         public static void SaveUserDetails()
         {
-            frmUserPreferences frm = MainWindowTests.OpenPreferences();
+            frmUserPreferences frm = PreferencesTests.OpenPreferences();
             if (Field<Control>(frm, "btnSave").Enabled)
                 ConfigurationFixture.Click(frm, "btnSave");
         }

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using MelvoLin;
+using Xunit;
+
+namespace SmartSelect.Tests
+{
+    /// <summary>
+    /// Export and import of a project holding a valve and its alternate (M9/M10, its own main window and project).
+    /// </summary>
+    [Collection("Start and main window: export and import")]
+    public class ExportImportTests : IClassFixture<MainWindowFixture>
+    {
+        private readonly MainWindowFixture fx;
+        public ExportImportTests(MainWindowFixture fx) { this.fx = fx; }
+
+        private static C1.Win.C1Command.C1Command Command(string sName) => OpenedAlternateTests.Command(sName);
+
+        /// <summary>
+        /// M9/M10 on a reopened project (whose upgrade keeps the template's columns, CustomBall among them): the valve and its
+        /// alternate, exported to XML, come into another new project, both, with no error box.
+        /// </summary>
+        [Fact]
+        public void ReopenedProjectWithAnAlternateIsExportedAndImportedIntoAnotherProject()
+        {
+            string sXml = System.IO.Path.Combine(fx.Dir, "Alternate.xml");
+            string sOther = System.IO.Path.Combine(fx.Dir, "WithAlternate.csp");
+            string Items() => string.Join(";", fx.Rows("SELECT L.Description FROM LINEINDEX L, SELECTION S WHERE S.LineIndexId = L.LineIndexId ORDER BY L.Description").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
+            var lstDialogs = new List<string>();
+            OpenedAlternateTests.SavedValveAndAlternateReopened(fx, lstDialogs);
+            string sExported = Items();
+            const string sAlternates = "SELECT * FROM SELECTION WHERE ParentLineId <> 0 OR LineIndexId IN (SELECT ParentLineId FROM SELECTION)";
+            int iAlternates = fx.Rows(sAlternates).Rows.Count;
+            // The export and import dialogs, answered once each: file typed and Export; file chosen and Import.
+            Func<Form, bool> Once<T>(string sFile, params string[] arrButtons) => f =>
+            {
+                if (!(f is T) || f.Tag != null)
+                    return f is T;
+                f.Tag = "answered";
+                if (sFile != null)
+                    MainWindowFixture.Field<Control>(f, "txtFileName").Text = sFile;
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    foreach (string sButton in arrButtons)
+                        ConfigurationFixture.Click(f, sButton);
+                    f.Close();
+                }));
+                return true;
+            };
+            try
+            {
+                fx.ModalAnswer = Once<frmExport>(sXml, "btnExport");
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuExportProject"), null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, DialogResult.No));
+                Assert.Equal("", Items());
+                fx.ModalAnswer = Once<frmImport>(null, "btnImportFile", "btnImport");
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuImportProj"), sXml, DialogResult.No));
+            }
+            finally
+            {
+                fx.ModalAnswer = null;
+            }
+            Assert.Equal(sExported, Items());
+            // Valves and alternates still in pairs.
+            Assert.True(iAlternates >= 2 && fx.Rows(sAlternates).Rows.Count == iAlternates, iAlternates + " " + fx.Rows(sAlternates).Rows.Count);
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("exported successfully") || d.Contains("imported successfully")), string.Join(" / ", lstDialogs));
+        }
+    }
+}
