@@ -10,14 +10,16 @@ using static SmartSelect.Tests.OutputFixture;
 
 namespace SmartSelect.Tests
 {
-
-    /// <summary>Importing project information from an inquiry file (D10).</summary>
+    /// <summary>
+    /// Jobs on the output fixture's project (no pricing privilege): import of project information (D10), find by tag (D11),
+    /// the pricing privilege gate (D12), save as (D22), upgrade of an older file on opening (D27), report output (D17), updates (D26).
+    /// </summary>
     [Collection("Output")]
-    public class OutputProjectInfoTests
+    public class OutputTests
     {
         private readonly OutputFixture fx;
         private readonly ITestOutputHelper output;
-        public OutputProjectInfoTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
+        public OutputTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
 
         [Fact]
         public void ImportProjectInfo_WritesInquiryIntoProjectInfo()
@@ -43,18 +45,6 @@ namespace SmartSelect.Tests
             DataRow r = fx.Rows("SELECT Name, CustomerName, CustomerContactName, RFQNo FROM PROJECTINFO").Rows[0];
             Assert.Equal(new object[] { "Boiler feed", "ACME Refinery", "J. Smith", "RFQ-42" }, r.ItemArray.Select(o => (object)o.ToString()).ToArray());
         }
-    }
-
-    /// <summary>
-    /// Jobs on the open project: find by tag (D11), the pricing privilege gate (D12), save as
-    /// (D22), upgrade of an older file on opening (D27), report output (D17).
-    /// </summary>
-    [Collection("Output")]
-    public class OutputProjectTests
-    {
-        private readonly OutputFixture fx;
-        private readonly ITestOutputHelper output;
-        public OutputProjectTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
 
         [Fact]
         public void SearchTag_FindsTaggedItem_AndSelectsItInTree()
@@ -155,15 +145,6 @@ namespace SmartSelect.Tests
             Assert.Contains(dialogs, s => s.Contains("Non configurator contains only Cover Letter Sheet and Item Price Sheet"));
             Assert.False(File.Exists(sPdf));
         }
-    }
-
-    /// <summary>Updates offline: the licence server (stand-in) refuses, so nothing is downloaded (D26).</summary>
-    [Collection("Output")]
-    public class OutputUpdateTests
-    {
-        private readonly OutputFixture fx;
-        private readonly ITestOutputHelper output;
-        public OutputUpdateTests(OutputFixture fx, ITestOutputHelper output) { this.fx = fx; this.output = output; }
 
         [Fact]
         public void UpdatePricing_ServerRefuses_KeepsPriceBook()

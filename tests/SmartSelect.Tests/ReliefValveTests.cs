@@ -62,9 +62,7 @@ namespace SmartSelect.Tests
             {
                 if (!OutputFixture.TextOf(f).Contains("save the new line item"))
                     return false;
-                frmMsgBox.msgBoxResult = DialogResult.No;
-                f.Close();
-                return true;
+                return OutputFixture.Later(f, () => OutputFixture.Field<Button>(f, "btnNo").PerformClick());
             });
             Assert.Equal(107, G.G_iProductType);
             Assert.Equal(("", "Hydroseal"), (Ctl<TextBox>("txtPreliminaryArea").Text, Ctl<C1Combo>("cboBrand").Text));
