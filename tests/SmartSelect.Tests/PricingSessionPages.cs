@@ -89,21 +89,15 @@ namespace SmartSelect.Tests
         protected static string ConfigureValve(int iSize, string sFlow, int iPositioner)
         {
             UserSteps.Press("mnuAddNewCV");
-            Form f = Sizing;
-            foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
-                { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", iSize }, { "cboPipeOutSize", iSize }, { "cboPipeInSch", 1 }, { "cboPipeOutSch", 1 }, { "ComboBox3", iSize } })
-                Combo(f, kv.Key).SelectedValue = kv.Value;
-            foreach (var kv in new[] { ("txtAllowableSPL", "85"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70"), ("txtFlowrate1", sFlow) })
-                ConfigurationFixture.Type(f, kv.Item1, kv.Item2);
-            ConfigurationFixture.Click(f, "btnCalculate");
+            UserSteps.SizeOnPage(Sizing, "Vellatra Controls", "Aeroflow", iSize == 104 ? "3" : "2", sFlow);
             UserSteps.Press("mnuSaveItems");
             UserSteps.Press("mnuActuator");
             object a = MainWindowFixture.Obj("objfrmActuator");
             Combo(a, "cboActuatorType").SelectedValue = 1;
             Combo(a, "cboShutOffClass").SelectedValue = 102;
             Combo(a, "cboActSize").SelectedIndex = 0;
-            ConfigurationFixture.Type(a, "txtMinAir", "40");
-            ConfigurationFixture.Type(a, "txtMaxAir", "50");
+            UserSteps.Type(a, "txtMinAir", "40");
+            UserSteps.Type(a, "txtMaxAir", "50");
             UserSteps.Press("mnuSaveItems");
             UserSteps.Press("mnuAccessories");
             object acc = MainWindowFixture.Obj("objfrmAccessories");

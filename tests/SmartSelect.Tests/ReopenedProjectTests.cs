@@ -81,7 +81,7 @@ namespace SmartSelect.Tests
         /// Then a second Aeroflow, trim type 105, chosen the same way; the project opened again from the start page and
         /// from the ribbon shows the first item on every page, and the second chosen in the tree its own choices.
         /// </summary>
-        [Fact(Skip = "program fault: opened again on a new start from the start page's recent link, the project shows 'Object reference not set ... frmProjectInfo : grdLineItem_FetchCellStyle' and 'The form is already displayed as a modal dialog' (issue 33 report)")]
+        [Fact(Skip = "program fault: after a new start from the start page's recent link, the ribbon's New then Open Project shows 'Object reference not set ... frmProjectInfo : grdLineItem_FetchCellStyle' (frmProjectInfo.10.cs:608 reads column 11 of the project page's line-item grid) as the grid paints, then 'The form is already displayed as a modal dialog'")]
         public void ProjectOpenedAgainShowsTheChoicesOnEveryPage()
         {
             var lstDialogs = new List<string>();
