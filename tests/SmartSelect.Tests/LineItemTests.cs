@@ -74,10 +74,10 @@ namespace SmartSelect.Tests
         [Fact]
         public void ItemInformationRefusesMinAboveMaxAndADuplicateTag()
         {
-            DataTable dtTags = AddControlValveWithItemInfo();
+            AddControlValveWithItemInfo();
             List<string> lstDialogs = fx.Run(() =>
             {
-                dtTags.Rows[0]["Description"] = "TV-201";
+                ItemInfo.grdTagsDtl[0, "Description"] = "TV-201";
                 UserSteps.Type(ItemInfo, "txtMinAmbTemp", "50");
                 UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "45");
                 UserSteps.Press("mnuSaveItems");
@@ -86,9 +86,10 @@ namespace SmartSelect.Tests
             lstDialogs = fx.Run(() =>
             {
                 UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "60");
-                // (Clicked after the refused save, the context menu's Add adds no row: its handler is called.)
-                Call(ItemInfo, "mnuAdd_Click", null, EventArgs.Empty);
-                dtTags.Rows[1]["Description"] = "TV-201";
+                // A second tag takes a second valve.
+                UserSteps.Type(ItemInfo, "txtQty", "2");
+                MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd").PerformClick();
+                ItemInfo.grdTagsDtl[1, "Description"] = "TV-201";
                 UserSteps.Press("mnuSaveItems");
             });
             Assert.Contains(lstDialogs, d => d.Contains("Tag  already exists"));
