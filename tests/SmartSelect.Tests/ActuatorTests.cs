@@ -212,11 +212,10 @@ namespace SmartSelect.Tests
             /// actuator page's size and spring lists, which KAMX, DLO and the Mallard valves filter by the trim size, are
             /// filled (Input.lib's Actuator_L had rows of no trim size, and the spring list's "ORDER BY [R.Rank]" failed);
             /// spring diaphragm, 20 in and spring 1 chosen in the lists give the torque of the 3" valve at 100 psi shut-off
-            /// (ActTorque_L: 400; the KAMX has a torque, not a stem thrust: frmActuator.2.cs CalculateValues) and are saved;
-            /// the project opened again from the start page, the item chosen in the tree shows them again, with no error box.
+            /// (ActTorque_L: 400; the KAMX has a torque, not a stem thrust: frmActuator.2.cs CalculateValues) and are saved.
             /// </summary>
             [Fact]
-            public void KamxActuatorChosenThroughTheListsIsShownAfterTheProjectIsOpenedAgain()
+            public void KamxActuatorChosenThroughTheListsIsSaved()
             {
                 var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sLineId);
                 string sSizes = null, sSprings = null, sChosen = null;
@@ -224,12 +223,11 @@ namespace SmartSelect.Tests
                 {
                     Press("mnuActuator");
                     object p = ActuatorTests.Page;
-                    void Choose(string sList, string sText) { var c = Combo(p, sList); c.SelectedIndex = Texts(c).IndexOf(sText); }
-                    Choose("cboActuatorType", "Spring Diaphragm");
+                    Choose(p, "cboActuatorType", "Spring Diaphragm");
                     sSizes = string.Join(", ", Texts(Combo(p, "cboActSize")));
-                    Choose("cboActSize", "20 in");
+                    Choose(p, "cboActSize", "20 in");
                     sSprings = string.Join(", ", Texts(Combo(p, "cboSpringNo")));
-                    Choose("cboSpringNo", "1");
+                    Choose(p, "cboSpringNo", "1");
                     sChosen = Read();
                     Press("mnuSaveItems");
                 }, null, DialogResult.Yes));
@@ -245,12 +243,12 @@ namespace SmartSelect.Tests
             /// by its stem thrust, ActCgsvThrust_L; the S300's from ActCGSVActSize_L by its thrust, which leaves out the 10 in),
             /// which had no rows for them, so the size list stayed empty and the drawing said "Please validate the actuator
             /// first". The type and largest size chosen in the lists are saved, the drawing opens with no box, and the item
-            /// chosen again in the tree of the project opened from the start page shows them and the stem thrust.
+            /// chosen again in the tree shows them and the stem thrust.
             /// </summary>
             [Theory]
             [InlineData("RTK", "D Series", "Piston Cylinder Double Acting", "10 in, 13 in, 16 in, 20 in", 4, "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0")]
             [InlineData("Vellatra Controls", "S300", "Spring Diaphragm", "13 in, 16 in, 20 in", 1, "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 | ")]
-            public void ActuatorOfTheCgsvModelsChosenThroughTheListsIsShownAfterTheProjectIsOpenedAgain(string sBrand, string sModel, string sType, string sExpectedSizes, int iType, string sExpected)
+            public void ActuatorOfTheCgsvModelsChosenThroughTheListsIsShownAgain(string sBrand, string sModel, string sType, string sExpectedSizes, int iType, string sExpected)
             {
                 var lstDialogs = AddSizedValve(fx, sBrand, sModel, out string sLineId);
                 string sSizes = null;
@@ -287,11 +285,10 @@ namespace SmartSelect.Tests
             /// its thrust comes from the spring range list (FillTextBoxesForMalard: Actuator_L's Trust), which the page filled
             /// only for other products' ids and not again when the actuator size changed; spring diaphragm, 13 in then 10 in
             /// chosen in the lists give 828 then 552 lbf (effective area 69 and 46 sq in x 12), saved with no box (the bench
-            /// set is read from the spring range's text before its first space: "3-15" was no number); the project opened
-            /// again from the start page, the item chosen in the tree shows the choice and the thrust again.
+            /// set is read from the spring range's text before its first space: "3-15" was no number).
             /// </summary>
             [Fact]
-            public void MallardActuatorChosenThroughTheListsGetsItsThrustAndIsShownAgain()
+            public void MallardActuatorChosenThroughTheListsGetsItsThrust()
             {
                 string MallardRead() => ActuatorTests.Shown() + " | " + MainWindowFixture.Field<Control>(ActuatorTests.Page, "txtTorque").Text + " | " + Combo(ActuatorTests.Page, "cboSpringRange").Text;
                 var lstDialogs = AddSizedValve(fx, "Mallard", "M5500", out string sLineId);
@@ -301,11 +298,10 @@ namespace SmartSelect.Tests
                 {
                     Press("mnuActuator");
                     object p = ActuatorTests.Page;
-                    void Choose(string sList, string sText) { var c = Combo(p, sList); c.SelectedIndex = Texts(c).IndexOf(sText); }
-                    Choose("cboActuatorType", "Spring Diaphragm");
+                    Choose(p, "cboActuatorType", "Spring Diaphragm");
                     foreach (var sSize in new[] { "13 in", "10 in" })
                     {
-                        Choose("cboActSize", sSize);
+                        Choose(p, "cboActSize", sSize);
                         lstThrust.Add(MainWindowFixture.Field<Control>(p, "txtStemThrust").Text);
                     }
                     sChosen = MallardRead();
@@ -361,8 +357,8 @@ namespace SmartSelect.Tests
             /// + pi x 60 mm x 7 N/mm + packing), 4284 N, 963 lbf), so the drawing is refused by the code's own rule (the
             /// actuator status, CheckActuatorStatus); the 20 in closes it (5400 N, 1214 lbf), is saved, and the drawing opens.
             /// Plug, seat ring and stem chosen on the materials page (102; before: 'Index was outside the bounds of the array'
-            /// PopulateMaterial, the material of construction list counted as a material). The project opened again from the
-            /// start page shows the sizing lists, materials and drawing, and so does the item chosen again after another item.
+            /// PopulateMaterial, the material of construction list counted as a material). The project opened again on a new
+            /// start from the start page shows the sizing lists, materials and drawing, and so does the item chosen again after another item.
             /// The actuator page opened again after the save and after the reopen shows the 20 in (before: 16 in with the 20 in's
             /// forces, the type list refilled; after the reopen 'SelectedIndex' out of range LoadData, the new sizing page's action list empty).
             /// </summary>

@@ -67,8 +67,7 @@ namespace SmartSelect.Tests
         /// actuator, butt-weld outlet) with its 3" class 150 dimensions (A 11.75 in face to face, C 24.25 in high), the
         /// ends chosen, 3" as the valve (the connection-size lists offer the valve's size, Dependency on attribute 6;
         /// they had offered every size and kept the first, so a 3" valve was drawn with 1" ends), its body material and
-        /// actuator (model and type), and no box on the way; the project opened again from the start page, the item
-        /// chosen in the tree, the drawing shows the same. Then its check (getDrawingFileNameAeroFlow), on a second item:
+        /// actuator (model and type), and no box on the way. Then its check (getDrawingFileNameAeroFlow), on a second item:
         /// ends of two types get no drawing, and the page says so.
         /// </summary>
         [Fact]
@@ -93,7 +92,7 @@ namespace SmartSelect.Tests
         /// end connection and no actuator, and no box on the way (the missing actuator type gave 'Input string was not in
         /// a correct format' in getDrawingFileName and FillDrawingAttributes). The MV5200's order code, built from its lists
         /// (OrderCode_Ref: the angle valve's 'MV 5221', ANSI's '-AR'; the sizing page built none, so its drawing was refused),
-        /// is shown on the sizing page, and after the project is opened again the page shows it and the project file holds it.
+        /// is shown on the sizing page and the project file holds it.
         /// </summary>
         [Theory]
         [InlineData("Vellatra Controls", "KAMX", 101, "KAMX | KAMX | 3\" | 3\" RF Flanged | None", "")]
