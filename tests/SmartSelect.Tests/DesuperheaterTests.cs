@@ -34,21 +34,14 @@ namespace SmartSelect.Tests
 
         private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the changes"));
 
-        private static void Pick(C1Combo cbo, string sText)
-        {
-            int i = cbo.FindStringExact(sText);
-            Assert.True(i >= 0, cbo.Name + " lists " + sText);
-            cbo.SelectedIndex = i;
-        }
-
         /// <summary>Units kg/h, bar a, deg C; condition i: steam flow, pressure, temperature, outlet temperature, water pressure and temperature.</summary>
         private static void Condition(int i, params string[] arrValues)
         {
-            Pick(Dsh.cboDSHFlowUOM, "kg/h");
-            Pick(Dsh.cboDSHPressUOM, "bar a");
-            Pick(Dsh.cboDSHTempUOM, "deg C");
+            UserSteps.Choose(Dsh, "cboDSHFlowUOM", "kg/h");
+            UserSteps.Choose(Dsh, "cboDSHPressUOM", "bar a");
+            UserSteps.Choose(Dsh, "cboDSHTempUOM", "deg C");
             for (int r = 0; r < arrInputs.Length; r++)
-                Box(arrInputs[r] + i).Text = arrValues[r];
+                UserSteps.Type(Box(arrInputs[r] + i), arrValues[r]);
         }
 
         /// <summary>
@@ -67,13 +60,13 @@ namespace SmartSelect.Tests
                 Condition(1, "1000", "10", "300", "200", "20", "50");
                 Condition(2, "800", "10", "280", "200", "20", "50");
                 Dsh.btnDSHCalculate.PerformClick();
-                Pick(Dsh.cboDSH1, "Venturi DSH");
-                Pick(Dsh.cboDSH2, "2");
-                Pick(Dsh.cboDSHSteamInSize, "3");
-                Pick(Dsh.cboDSHSteamInSch, "40");
-                Pick(Dsh.cboDSHSteamOutSize, "3");
-                Pick(Dsh.cboDSHSteamOutSch, "40");
-                Pick(Dsh.cboDSHPipeMatl, "Carbon Steel");
+                UserSteps.Choose(Dsh, "cboDSH1", "Venturi DSH");
+                UserSteps.Choose(Dsh, "cboDSH2", "2");
+                UserSteps.Choose(Dsh, "cboDSHSteamInSize", "3");
+                UserSteps.Choose(Dsh, "cboDSHSteamInSch", "40");
+                UserSteps.Choose(Dsh, "cboDSHSteamOutSize", "3");
+                UserSteps.Choose(Dsh, "cboDSHSteamOutSch", "40");
+                UserSteps.Choose(Dsh, "cboDSHPipeMatl", "Carbon Steel");
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));

@@ -33,13 +33,6 @@ namespace SmartSelect.Tests
         private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item") && !d.Contains("QMTR"));
         private static string Project => G.sProjectFilePath.Replace('\\', '/');
 
-        private static void Pick(C1Combo cbo, string sText)
-        {
-            int i = cbo.FindStringExact(sText);
-            Assert.True(i >= 0, cbo.Name + " lists " + sText);
-            cbo.SelectedIndex = i;
-        }
-
         /// <summary>A control valve, a relief valve (gas case sized, HS 1000) and a desuperheater (one case, Venturi DSH), each added by the ribbon and saved.</summary>
         private List<string> ThreeItems()
         {
@@ -48,32 +41,32 @@ namespace SmartSelect.Tests
             lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewHS"), null, DialogResult.No));
             lst.AddRange(fx.Run(() =>
             {
-                Pick(Ctl<C1Combo>("objfrmHSRV", "cboFluidType"), "Gas");
-                Pick(Ctl<C1Combo>("objfrmHSRV", "cboFluidName"), "Air");
-                Pick(Ctl<C1Combo>("objfrmHSRV", "cboReqPFlowUOM"), "lb/h");
-                Pick(Ctl<C1Combo>("objfrmHSRV", "cboSetPUOM"), "psig");
-                Pick(Ctl<C1Combo>("objfrmHSRV", "cboRelievUOM"), "deg F");
+                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboFluidType", "Gas");
+                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboFluidName", "Air");
+                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboReqPFlowUOM", "lb/h");
+                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboSetPUOM", "psig");
+                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboRelievUOM", "deg F");
                 foreach (var kv in new[] { ("txtPreliminaryFlow", "10000"), ("txtSetPress", "100"), ("txtRelievTemp", "100") })
                     UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), kv.Item1, kv.Item2);
                 Ctl<C1.Win.C1Input.C1Button>("objfrmHSRV", "btnCalculate").PerformClick();
-                Pick(Ctl<C1Combo>("objfrmHSRV", "c1Combo1"), "HS 1000");
+                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "c1Combo1", "HS 1000");
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             lst.AddRange(fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"), null, DialogResult.No));
             lst.AddRange(fx.Run(() =>
             {
                 var dsh = (frmDeSuperHeater)MainWindowFixture.Obj("objfrmDeSuperHeater");
-                Pick(dsh.cboDSHFlowUOM, "kg/h");
-                Pick(dsh.cboDSHPressUOM, "bar a");
-                Pick(dsh.cboDSHTempUOM, "deg C");
+                UserSteps.Choose(dsh, "cboDSHFlowUOM", "kg/h");
+                UserSteps.Choose(dsh, "cboDSHPressUOM", "bar a");
+                UserSteps.Choose(dsh, "cboDSHTempUOM", "deg C");
                 string[] arrInputs = { "txtDSHSteamFlow1", "txtDSHSteamPress1", "txtDSHSteamTemp1", "txtDSHOutletTemp1", "txtDSHSWPress1", "txtDSHSWTemp1" };
                 string[] arrValues = { "1000", "10", "300", "200", "20", "50" };
                 for (int i = 0; i < arrInputs.Length; i++)
-                    dsh.pnlDSHService.Controls[arrInputs[i]].Text = arrValues[i];
+                    UserSteps.Type(dsh.pnlDSHService.Controls[arrInputs[i]], arrValues[i]);
                 dsh.btnDSHCalculate.PerformClick();
-                foreach (var kv in new[] { (dsh.cboDSH1, "Venturi DSH"), (dsh.cboDSH2, "2"), (dsh.cboDSHSteamInSize, "3"), (dsh.cboDSHSteamInSch, "40"),
-                    (dsh.cboDSHSteamOutSize, "3"), (dsh.cboDSHSteamOutSch, "40"), (dsh.cboDSHPipeMatl, "Carbon Steel") })
-                    Pick(kv.Item1, kv.Item2);
+                foreach (var kv in new[] { ("cboDSH1", "Venturi DSH"), ("cboDSH2", "2"), ("cboDSHSteamInSize", "3"), ("cboDSHSteamInSch", "40"),
+                    ("cboDSHSteamOutSize", "3"), ("cboDSHSteamOutSch", "40"), ("cboDSHPipeMatl", "Carbon Steel") })
+                    UserSteps.Choose(dsh, kv.Item1, kv.Item2);
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             return lst;

@@ -70,9 +70,11 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>Typed into a box, which the user then leaves: enter, the text, then the focus's leave and validation events.</summary>
-        public static void Type(object f, string sBox, string sText)
+        public static void Type(object f, string sBox, string sText) => Type(Field<Control>(f, sBox), sText);
+
+        /// <summary>Typed into a box the page made itself, which the user then leaves.</summary>
+        public static void Type(Control c, string sText)
         {
-            Control c = Field<Control>(f, sBox);
             ConfigurationFixture.Call(c, "OnEnter", EventArgs.Empty);
             // Typed over the same text, the box's text changes on the way.
             if (c.Text == sText)
