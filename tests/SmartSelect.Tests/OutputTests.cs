@@ -53,7 +53,7 @@ namespace SmartSelect.Tests
             var dialogs = Drive(() => UserSteps.Press("mnuSearchTag"), onModal: f => f is frmSearchTag
                 ? Later(f, () =>
                 {
-                    Field<TextBox>(f, "txtTag").Text = ItemTag;
+                    UserSteps.Type(f, "txtTag", ItemTag);
                     Field<C1.Win.C1List.C1Combo>(f, "cboCondition").SelectedValue = 0;   // Equals
                     ConfigurationFixture.Click(f, "btnSearch");
                     var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");

@@ -26,7 +26,7 @@ namespace SmartSelect.Tests
             UserSteps.Press("mnuUserDefaults");
             var frm = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences");
             foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
-                MainWindowFixture.Field<TextBox>(frm, kv.Key).Text = kv.Value;
+                UserSteps.Type(frm, kv.Key, kv.Value);
             return frm;
         }
 
@@ -127,7 +127,7 @@ namespace SmartSelect.Tests
                 {
                     // Save comes on with a change on the page.
                     var frm = OpenPreferences();
-                    MainWindowFixture.Field<TextBox>(frm, "txtUserPhone").Text = "5550199";
+                    UserSteps.Type(frm, "txtUserPhone", "5550199");
                     ConfigurationFixture.Click(frm, "btnSave");
                 }, null, DialogResult.No));
                 Assert.True("" == Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId), string.Join("\n", lstDialogs));

@@ -183,9 +183,8 @@ namespace SmartSelect.Tests
                     T Fire<T>(string sName) => OutputFixture.Field<T>(frm, sName);
                     Fire<C1Combo>("cboWettedAreaUOM").SelectedIndex = Fire<C1Combo>("cboWettedAreaUOM").FindStringExact("ft2");
                     Fire<C1Combo>("cboReqPressureFlowUOM").SelectedIndex = Fire<C1Combo>("cboReqPressureFlowUOM").FindStringExact("lb/h");
-                    Fire<TextBox>("txtLatentHeat").Text = "144";
-                    Fire<TextBox>("txtWEnvironmentFactor").Text = "1";
-                    Fire<TextBox>("txtWettedArea").Text = "100";
+                    foreach (var (sBox, sText) in new[] { ("txtLatentHeat", "144"), ("txtWEnvironmentFactor", "1"), ("txtWettedArea", "100") })
+                        UserSteps.Type(frm, sBox, sText);
                     Fire<C1.Win.C1Input.C1Button>("btnCalculate").PerformClick();
                     sFlow = Fire<TextBox>("txtFlowRate").Text;
                     Fire<C1.Win.C1Input.C1Button>("btnAccept").PerformClick();

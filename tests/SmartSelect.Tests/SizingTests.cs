@@ -130,7 +130,7 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = NewValve(1, 38, "gpm");
             lstDialogs.AddRange(fx.Run(() =>
             {
-                F<TextBox>("txtTag").Text = "FV-611";
+                Type("txtTag", "FV-611");
                 Condition(1, "100", "100", "50", "70");
                 Click("btnCalculate");
                 UserSteps.Press("mnuSaveItems");
