@@ -362,6 +362,9 @@ namespace SmartSelect
         /// </summary>
         private void LoadModelAttributes(int iModel)
         {
+            // The lists of another model go first: each list is compared with the one it holds by that one's id column.
+            if (iCurrentValveModelId != iModel)
+                ClearCombo();
             cmb1Value = iModel;
             iCurrentValveModelId = iModel;
             clsAttributeInfo.objAttributeInfo.AttributeMain(iModel, clsGlobalVariables.objclsGlobalVariables.G_iLineID);
