@@ -139,8 +139,6 @@ namespace SmartSelect
                     if ((iValveModelID == 3 || iValveModelID == 2 || iValveModelID == 4))
                     {
                         objActuator.popActSpringNo(ref cboSpringNo, ref cboFailPosition, ref cboActSize, ref cboActuatorType, sCondition, iValveModelID, (cboOnIncrSignal.SelectedValue == null ? 0 : Convert.ToInt32(cboOnIncrSignal.SelectedValue)));
-                        // The refill keeps the first spring chosen without a change event, so the boxes are filled for the new size here.
-                        FillTextBoxes();
                     }
                     else if (iValveModelID == 25 && Convert.ToInt32(cboActuatorType.SelectedValue) != 27 && Convert.ToInt32(cboActMake.SelectedValue) == 1)
                     {

@@ -430,9 +430,7 @@ namespace C1.Win.C1List
                 if (dtNew != null && m_sValueMember != "" && !dtNew.Columns.Contains(m_sValueMember)) m_sValueMember = "";
                 m_bUnbinding = value == null;
                 try { Rebind(false); } finally { m_bUnbinding = false; }
-                // Before ValueMember is named no row's value is known: the caller picks the row
-                // (its TextChanged handlers read the value).
-                if (ListCount > 0 && m_sValueMember != "") SelectedIndex = 0;
+                // A list bound selects no row: the caller picks the row (its TextChanged handlers read the value).
             }
         }
 
