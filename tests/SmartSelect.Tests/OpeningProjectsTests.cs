@@ -14,7 +14,7 @@ namespace SmartSelect.Tests
     /// passed on the command line (S8's alternative), on the main window of a project of its own.
     /// </summary>
     [Collection("Start and main window: opening projects")]
-    public class OpeningProjectsTests : Issue21Pages, IClassFixture<MainWindowFixture>
+    public class OpeningProjectsTests : PricingSessionPages, IClassFixture<MainWindowFixture>
     {
         public OpeningProjectsTests(MainWindowFixture fx) : base(fx) { }
 

@@ -13,7 +13,7 @@ namespace SmartSelect.Tests
 
     /// <summary>M27/D12: the price book's rows for what the configuration pages offer, from the main window of the registered pricing session.</summary>
     [Collection("Start and main window: price book")]
-    public class PriceBookTests : Issue21Pages, IClassFixture<MainWindowFixture>
+    public class PriceBookTests : PricingSessionPages, IClassFixture<MainWindowFixture>
     {
         public PriceBookTests(MainWindowFixture fx) : base(fx) { }
 
