@@ -53,12 +53,12 @@ CREATE TABLE "Accessories_Ref" (
 );
 INSERT INTO "Accessories_Ref" ("AccessoriesID", "Accessories") VALUES
   (1, 'Positioner'),
-  (2, 'Limit Switch'),
-  (3, 'Air Set'),
+  (2, 'LimitSwitch'),
+  (3, 'Airset'),
   (4, 'Solenoid'),
-  (5, 'Lockup Valve'),
+  (5, 'LockupValve'),
   (6, 'Volume Booster'),
-  (7, 'Volume Tank'),
+  (7, 'VolumeTank'),
   (8, 'Tubing'),
   (9, 'Pressure Controller');
 
@@ -4040,4 +4040,55 @@ INSERT INTO "Act3100_Lineal_Seat_Length_fss" ("Condition_Of_Seat_Dia", "ShutOff"
 INSERT INTO "Act3100_PkgHt_Hpkg_PkgFct_fpkg" ("StemDia", "Packing", "Packingheight_mm", "PackingFactor_fpkg") VALUES (12.7, 101, '30', 0.1), (12.7, 104, '30', 0.1);
 INSERT INTO "Act3100_Act_Efficiency_Factor" ("ActuatortypeID", "ε") VALUES (24, 0.9);
 
+-- the accessories' order-code characters of the KAMX, DLO and DBOY (models 2, 3 and 4), read by the accessories page
+-- (GenAccessoryOrderCode) by the valve model and the chosen manufacturer/model, the position feedback and the tubing's fittings
+-- with their positioner and tubing: 0 for none, then 1, 2 by the lists' order, at the five places before the lock-up, booster
+-- and tank character (22nd for the KAMX, 21st for the others): positioner, limit switch, airset, solenoid, tubing (the sizing
+-- page builds no order code for these models, OrderCode_Ref has none, so none is placed yet)
+CREATE TABLE "PositionerControl_OrderCode_Ref" (
+  "ValveModelID" INTEGER,
+  "Positioner_MfrModelID" INTEGER,
+  "Pos_PositionFeedbackID" INTEGER,
+  "OrderCode" TEXT,
+  "OrderCodePosition" INTEGER
+);
+INSERT INTO "PositionerControl_OrderCode_Ref" ("ValveModelID", "Positioner_MfrModelID", "Pos_PositionFeedbackID", "OrderCode", "OrderCodePosition")
+  SELECT m.column1, c.column1, c.column2, c.column3, m.column2 FROM (VALUES (2, 17), (3, 16), (4, 16)) AS m,
+    (VALUES (1, NULL, '0'), (101, 101, '1'), (101, 102, '1'), (102, 101, '2'), (102, 102, '2')) AS c;
+CREATE TABLE "LimitSwitchMfr_OrderCode_Ref" (
+  "ValveModelID" INTEGER,
+  "LimitSwitch_MfrModelID" INTEGER,
+  "OrderCode" TEXT,
+  "OrderCodePosition" INTEGER
+);
+INSERT INTO "LimitSwitchMfr_OrderCode_Ref" ("ValveModelID", "LimitSwitch_MfrModelID", "OrderCode", "OrderCodePosition")
+  SELECT m.column1, c.column1, c.column2, m.column2 FROM (VALUES (2, 18), (3, 17), (4, 17)) AS m, (VALUES (1, '0'), (101, '1')) AS c;
+CREATE TABLE "AirSetMfr_OrderCode_Ref" (
+  "ValveModelID" INTEGER,
+  "Airset_MfrModelID" INTEGER,
+  "OrderCode" TEXT,
+  "OrderCodePosition" INTEGER
+);
+INSERT INTO "AirSetMfr_OrderCode_Ref" ("ValveModelID", "Airset_MfrModelID", "OrderCode", "OrderCodePosition")
+  SELECT m.column1, c.column1, c.column2, m.column2 FROM (VALUES (2, 19), (3, 18), (4, 18)) AS m, (VALUES (1, '0'), (101, '1')) AS c;
+CREATE TABLE "SolenoidMfr_OrderCode_Ref" (
+  "ValveModelID" INTEGER,
+  "Solenoid_MfrModelID" INTEGER,
+  "OrderCode" TEXT,
+  "OrderCodePosition" INTEGER
+);
+INSERT INTO "SolenoidMfr_OrderCode_Ref" ("ValveModelID", "Solenoid_MfrModelID", "OrderCode", "OrderCodePosition")
+  SELECT m.column1, c.column1, c.column2, m.column2 FROM (VALUES (2, 20), (3, 19), (4, 19)) AS m, (VALUES (1, '0'), (101, '1')) AS c;
+CREATE TABLE "TubingMfrModel_OrderCode_Ref" (
+  "ValveModelID" INTEGER,
+  "Tubing_MfrModelID" INTEGER,
+  "Tubing_Fittings_MatlID" INTEGER,
+  "OrderCode" TEXT,
+  "OrderCodePosition" INTEGER
+);
+INSERT INTO "TubingMfrModel_OrderCode_Ref" ("ValveModelID", "Tubing_MfrModelID", "Tubing_Fittings_MatlID", "OrderCode", "OrderCodePosition")
+  SELECT m.column1, c.column1, c.column2, c.column3, m.column2 FROM (VALUES (2, 21), (3, 20), (4, 20)) AS m,
+    (VALUES (1, NULL, '0'), (5, 101, '1'), (5, 103, '1'), (108, 101, '2'), (108, 103, '2')) AS c;
+
 COMMIT;
+

@@ -7,7 +7,7 @@ using static SmartSelect.Tests.UserSteps;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M24/D4d, the accessories page of Aeroflows sized on a new project of its own (start page New).</summary>
+    /// <summary>M24/D4d, the accessories page of Aeroflows and a KAMX sized on a new project of its own (start page New).</summary>
     [Collection("Start and main window: accessories")]
     public class AccessoriesTests : IClassFixture<MainWindowFixture>
     {
@@ -75,6 +75,39 @@ namespace SmartSelect.Tests
             });
             Assert.Contains(lstDialogs, d => d.Contains("Please select all accessories"));
             Assert.Empty(fx.Rows("SELECT * FROM ACCESSORIES WHERE Positioner_MfrModel = 101 AND LineIndexId = " + sItem).Rows);
+        }
+
+        /// <summary>
+        /// M24/D4d for a KAMX (model 2; the DLO and DBOY, 3 and 4, take the same path), sized through the sizing page's lists
+        /// and its actuator through the actuator page's: each accessory chosen in its list, the limit switch's contacts rating
+        /// among the lists its choice fills, is saved with no box and shown again after the project is reopened (the page read
+        /// five order-code tables Input.lib lacked, 'Cannot find column [Positioner_MfrModelID]', and its limit switch and
+        /// airset found no dependent lists under Accessories_Ref's 'Limit Switch' and 'Air Set', so the save asked for every accessory).
+        /// </summary>
+        [Fact]
+        public void KamxAccessoriesChosenInTheListsAreShownAgain()
+        {
+            string[] arrLists = { "cboPositioner_MfrModel", "cboPos_PositionFeedback", "cboLimitSwitch_MfrModel", "cboLimitSwitch_ContactsRating", "cboAirset_MfrModel", "cboSolenoid_MfrModel", "cboTubing_MfrModel", "cboTubing_Fittings_Matl" };
+            string Shown() => string.Join(" | ", arrLists.Select(s => Combo(Obj("objfrmAccessories"), s).Text));
+            var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sItem);
+            lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+            string sChosen = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Press("mnuAccessories");
+                object a = Obj("objfrmAccessories");
+                foreach (var (sList, sText) in new[] { ("cboPositioner_MfrModel", "Smart Digital Positioner"), ("cboPos_PositionFeedback", "4-20 mA Feedback"), ("cboLimitSwitch_MfrModel", "Mechanical Limit Switch Box"),
+                    ("cboLimitSwitch_ContactsRating", "5 A 250 VAC"), ("cboAirset_MfrModel", "Filter Regulator"), ("cboSolenoid_MfrModel", "3-Way Solenoid Valve"), ("cboTubing_MfrModel", "3/8 SST Std"), ("cboTubing_Fittings_Matl", "316 SS") })
+                    Choose(a, sList, sText);
+                sChosen = Shown();
+                Press("mnuSaveItems");
+            }, null, DialogResult.Yes));
+            Assert.Equal("Smart Digital Positioner | 4-20 mA Feedback | Mechanical Limit Switch Box | 5 A 250 VAC | Filter Regulator | 3-Way Solenoid Valve | 3/8 SST Std | 316 SS", sChosen);
+            // Input.lib: positioner 102, feedback 102, limit switch 101, contacts 101, airset 101, solenoid 101, tubing 5, fittings 101.
+            Assert.Equal("102 102 101 101 101 101 5 101", string.Join(" ", fx.Rows("SELECT " + string.Join(", ", arrLists.Select(s => s.Substring(3))) + " FROM ACCESSORIES WHERE LineIndexId = " + sItem).Rows[0].ItemArray));
+            Reopen(fx, true, lstDialogs);
+            Assert.Equal(sChosen, ChooseItem(fx, sItem, "mnuAccessories", Shown, lstDialogs));
+            NoErrorBox(lstDialogs);
         }
     }
 }
