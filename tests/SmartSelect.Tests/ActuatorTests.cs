@@ -48,8 +48,9 @@ namespace SmartSelect.Tests
             return lst;
         }
 
-        /// <summary>The item's trim type and saved actuator: type, size, model, shut-off class, air, stem thrust.</summary>
-        internal static string Saved(MainWindowFixture fx, string sLineId) => string.Join(" ", fx.Rows("SELECT s.TrimType, a.ActType, a.ActSize, a.ActModel, a.ShutOff, a.MinAir, a.MaxAir, a.StemThrust FROM SELECTION s, ACTUATOR a WHERE s.LineIndexId = a.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray);
+        /// <summary>The item's trim type and saved actuator (type, size, model, shut-off class, air, stem thrust), or the columns given of SELECTION s and ACTUATOR a.</summary>
+        internal static string Saved(MainWindowFixture fx, string sLineId, string sColumns = "s.TrimType, a.ActType, a.ActSize, a.ActModel, a.ShutOff, a.MinAir, a.MaxAir, a.StemThrust") =>
+            string.Join(" ", fx.Rows("SELECT " + sColumns + " FROM SELECTION s, ACTUATOR a WHERE s.LineIndexId = a.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray);
 
         /// <summary>
         /// M23/D4a on the user's path: a valve sized with the sizing page's default trim type (104, the first the
@@ -70,37 +71,6 @@ namespace SmartSelect.Tests
             Assert.Equal("Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50", sChosen);
             // Input.lib: type 1 spring diaphragm, size 33 (20 in), model 39 (MSD 100), class IV 102.
             Assert.Equal("104 1 33 39 102 40 50 1683", Saved(fx, sLineId));
-        }
-
-        /// <summary>M23 with another trim type, and its check, on a project of its own (new, as the main-window fixture makes it).</summary>
-        [Collection("Start and main window: actuator air supply")]
-        public class AirSupply : IClassFixture<MainWindowFixture>
-        {
-            private readonly MainWindowFixture fx;
-            public AirSupply(MainWindowFixture fx) { this.fx = fx; }
-
-            /// <summary>
-            /// M23's check, on a valve of trim type 105 chosen in the sizing page's list (its actuator lists fill; class IV
-            /// gives 1247 lbf = 100 + pi x 1.859 in x 150 psi + 0.7854 x 1.859^2 in^2 x 100 psi, the seat of the 60 %
-            /// trim, so the 13 to 20 in sizes are offered): an available minimum air supply (10 psig) below the
-            /// least air pressure the chosen actuator needs (about 19 psig), the item's save says so and does not go ahead.
-            /// </summary>
-            [Fact]
-            public void ActuatorPageRefusesTooLittleAirSupply()
-            {
-                var lstDialogs = new List<string>();
-                lstDialogs.AddRange(AddAeroflow(fx, out string sLineId, "Flow Down Low Recovery"));
-                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 32, out string sSizes, out _));
-                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-                Assert.Equal(("13 in, 16 in, 20 in", "105 1 32 39 102 40 50 1247"), (sSizes, ActuatorTests.Saved(fx, sLineId)));
-                var dialogs = fx.Run(() =>
-                {
-                    Type(ActuatorTests.Page, "txtMinAir", "10");
-                    Press("mnuSaveItems");
-                }, null, DialogResult.Yes);
-                Assert.Contains(dialogs, s => s.Contains("The available minimum air supply is less than the minimum required air pressure"));
-                Assert.Equal("40", Convert.ToString(fx.Rows("SELECT MinAir FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0][0]));
-            }
         }
 
         /// <summary>Issue 20 on a project of its own (new, as the main-window fixture makes it): an item's actuator page opened after the item is loaded.</summary>
@@ -138,33 +108,116 @@ namespace SmartSelect.Tests
             }
         }
 
-        /// <summary>Issue 20 item 1 on a project of its own (new, as the main-window fixture makes it): a second valve, and a trim changed after the actuator.</summary>
+        /// <summary>Issue 20 item 1 on a project of its own (new, as the main-window fixture makes it): the pages of an item that is not the first the program loads into them.</summary>
         [Collection("Start and main window: actuator second item")]
         public class SecondValve : IClassFixture<MainWindowFixture>
         {
             private readonly MainWindowFixture fx;
             public SecondValve(MainWindowFixture fx) { this.fx = fx; }
 
+            /// <summary>The actuator page as <see cref="Shown"/> reads it, then the air boxes: max allowed, min required, initial and final bench.</summary>
+            private static string ShownWithAir() => Shown() + " | " + Read(Page, "txtMaxAllowAirPress", "txtMinReqAirPress", "txtInitialBenchSet", "txtFinalBenchSet");
+
             /// <summary>
-            /// Two like valves added and sized through the sizing page's lists in one project: the second takes its own
-            /// shut-off and design pressure (100 psig, the largest inlet pressure) and temperatures as the first did, so its
-            /// actuator needs the same 1683 lbf with class IV shut-off (the previous item's values kept in the boxes were not
-            /// written to it: 392 lbf).
+            /// M23 and its check for two Aeroflows of one project (trim 105, 3 in), each actuator chosen through the lists (spring
+            /// diaphragm, class IV, 16 in, 40/50 psig air): each shows on its first visit, before saving, its sizes, spring,
+            /// thrust (1247 lbf = 100 + pi x 1.859 in x 150 psi + 0.7854 x 1.859^2 in^2 x 100 psi, the seat of the 60 % trim) and
+            /// air boxes (max 60, min required 19 = final bench 15 + packing 100 lbf / 105 sq in + 3, to one place; bench 3-15).
+            /// The second's spring list was refilled with the value field it kept from the first, and the C1Combo stand-in chose
+            /// the first spring while binding, inside the page's guard: no change event, so its air boxes stayed N/A and 0 was
+            /// saved. The second takes its own shut-off and design pressure (100 psig, the largest inlet pressure) and
+            /// temperatures (the previous item's values kept in the boxes were not written to it: 392 lbf). An available minimum
+            /// air supply (10 psig) below the least the actuator needs is refused by the save, which does not go ahead. Both are
+            /// saved and shown again after the project is opened again.
             /// </summary>
             [Fact]
-            public void SecondValveOfAProjectTakesItsOwnShutOffPressure()
+            public void EachAeroflowShowsItsAirBoxesOnItsFirstVisitAndAfterTheProjectIsOpenedAgain()
             {
                 var lstDialogs = new List<string>();
-                lstDialogs.AddRange(AddAeroflow(fx, out string sFirst));
-                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
-                lstDialogs.AddRange(AddAeroflow(fx, out string sSecond));
-                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out string sSizes, out _));
+                var lstLines = new List<string>();
+                var lstShown = new List<string>();
+                string sLists = null;
+                for (int i = 0; i < 2; i++)
+                {
+                    lstDialogs.AddRange(AddAeroflow(fx, out string sLineId, "Flow Down Low Recovery"));
+                    lstLines.Add(sLineId);
+                    lstDialogs.AddRange(fx.Run(() =>
+                    {
+                        Press("mnuActuator");
+                        Combo(Page, "cboActuatorType").SelectedValue = 1;
+                        Combo(Page, "cboShutOffClass").SelectedValue = 102;
+                        Combo(Page, "cboActSize").SelectedValue = 32;
+                        Type(Page, "txtMinAir", "40");
+                        Type(Page, "txtMaxAir", "50");
+                        sLists = string.Join(", ", Texts(Combo(Page, "cboActSize"))) + " / " + string.Join(", ", Texts(Combo(Page, "cboSpringNo")));
+                        lstShown.Add(ShownWithAir());
+                        Press("mnuSaveItems");
+                    }, null, DialogResult.Yes));
+                }
+                var lstRefused = fx.Run(() =>
+                {
+                    Type(Page, "txtMinAir", "10");
+                    Press("mnuSaveItems");
+                }, null, DialogResult.Yes);
                 Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-                Assert.NotEqual(sFirst, sSecond);
-                Assert.Equal("16 in, 20 in", sSizes);
-                // Shut-off pressure, design pressure, shut-off and design temperature as the first's (they were left empty).
-                Assert.Equal(new[] { "104 1 33 39 102 40 50 1683 100 100 70 70", "104 1 33 39 102 40 50 1683 100 100 70 70" }, new[] { sFirst, sSecond }.Select(s => ActuatorTests.Saved(fx, s) + " "
-                    + string.Join(" ", fx.Rows("SELECT ShutOffPressure, DesignPressure, ShutOffTemp, MaxDesignTemp FROM SELECTION WHERE LineIndexId = " + s).Rows[0].ItemArray)));
+                Assert.NotEqual(lstLines[0], lstLines[1]);
+                Assert.Equal("13 in, 16 in, 20 in / 12 psig (1)", sLists);
+                string sExpected = "Aeroflow | 3 | Spring Diaphragm | 16 in | MSD 100 16 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50 | 60 | 19 | 3 | 15";
+                Assert.Equal(new[] { sExpected, sExpected }, lstShown);
+                Assert.Contains(lstRefused, s => s.Contains("The available minimum air supply is less than the minimum required air pressure"));
+                // Input.lib: trim 105, type 1 spring diaphragm, size 32 (16 in), model 39, class IV 102, 40/50 psig (the refused 10 not saved), 1247 lbf; spring 1 and the air boxes; then pressures and temperatures.
+                Assert.Equal(new[] { "105 1 32 39 102 40 50 1247 1 60 19 3 15 100 100 70 70", "105 1 32 39 102 40 50 1247 1 60 19 3 15 100 100 70 70" }, lstLines.Select(s => Saved(fx, s) + " "
+                    + Saved(fx, s, "a.ActSpringNo, a.MaxAllowAirPress, a.MinReqAirPress, a.InitialBenchSet, a.FinalBenchSet, s.ShutOffPressure, s.DesignPressure, s.ShutOffTemp, s.MaxDesignTemp")));
+                lstDialogs.Clear();
+                Reopen(fx, false, lstDialogs);
+                Assert.Equal(new[] { sExpected, sExpected }, lstLines.Select(s => ChooseItem(fx, s, "mnuActuator", ShownWithAir, lstDialogs)));
+                NoErrorBox(lstDialogs);
+            }
+
+            /// <summary>
+            /// M23 for a Mallard M5500 added (ribbon Add control valve) to a project opened again from the start page: the
+            /// page's lists still named the value fields of the project's Aeroflow, so the C1Combo stand-in chose the fail
+            /// position list's first row while binding, inside the page's guard, and the sizes, springs and models, which
+            /// that change fills, stayed empty (thrust 0, saved as 1 0 0 0 0). Now its 10-20 in sizes, spring range and
+            /// model are offered, 20 in gives 1980 lbf (effective area 165 sq in x 12 psi), saved; the Aeroflow chosen
+            /// again in the tree shows its actuator and air boxes as before.
+            /// </summary>
+            [Fact]
+            public void MallardAddedToAProjectOpenedAgainGetsItsActuatorLists()
+            {
+                var lstDialogs = AddAeroflow(fx, out string sAeroflow, "Flow Down Low Recovery");
+                lstDialogs.AddRange(ChooseActuator(fx, 32, out _, out _));
+                string sAeroflowShown = null, sLists = null, sChosen = null;
+                lstDialogs.AddRange(fx.Run(() => sAeroflowShown = ShownWithAir(), null, DialogResult.No));
+                Reopen(fx, false, lstDialogs);
+                lstDialogs.AddRange(AddSizedValve(fx, "Mallard", "M5500", out string sLineId));
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Press("mnuActuator");
+                    sLists = string.Join(" / ", new[] { "cboActSize", "cboSpringRange", "cboActuatorModel" }.Select(c => string.Join(", ", Texts(Combo(Page, c)))));
+                    Choose(Page, "cboActSize", "20 in");
+                    sChosen = Shown();
+                    Press("mnuSaveItems");
+                }, null, DialogResult.Yes));
+                Assert.Equal("10 in, 13 in, 16 in, 20 in / 3 - 15 psig / MSD 100", sLists);
+                Assert.Equal("M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0", sChosen);
+                Assert.Equal("1 33 39 1 1980", Saved(fx, sLineId, "a.ActType, a.ActSize, a.ActModel, a.ActSpringRange, a.StemThrust"));
+                Assert.Equal(sAeroflowShown, ChooseItem(fx, sAeroflow, "mnuActuator", ShownWithAir, lstDialogs));
+                NoErrorBox(lstDialogs);
+            }
+
+            /// <summary>
+            /// An Aeroflow chosen in the tree after a DLO item: the sizing page lays the Aeroflow's lists out on the combos
+            /// that held the DLO's, and compared each new list with the one the combo held by that one's id column ("Column
+            /// 'PackingID' does not belong to table", the same for 'TrimFormID'); now it shows the Aeroflow's trim type with no box.
+            /// </summary>
+            [Fact]
+            public void AeroflowChosenInTheTreeAfterADloShowsItsListsWithNoBox()
+            {
+                var lstDialogs = AddAeroflow(fx, out string sAeroflow, "Flow Down Low Recovery");
+                lstDialogs.AddRange(AddSizedValve(fx, "Vellatra Controls", "DLO", out _));
+                Assert.Equal("Flow Down Low Recovery", ChooseItem(fx, sAeroflow, "mnuSizingSelect", () => SizingList(Obj("objfrmSizingSelection"), "TrimTypeID").Text, lstDialogs));
+                NoErrorBox(lstDialogs);
             }
 
             /// <summary>
@@ -236,43 +289,90 @@ namespace SmartSelect.Tests
                 Assert.Equal("KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400", sChosen);
                 Assert.Equal(new object[] { 1, 33, 1 }, fx.Rows("SELECT ActType, ActSize, ActSpringNo FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
             }
+        }
+
+        /// <summary>
+        /// M23 for the models whose actuator page sizes its own way (the DLO and the CGSV models D Series and S300), each
+        /// valve sized through the sizing page's lists on one project of its own (new, as the main-window fixture makes it).
+        /// </summary>
+        [Collection("Start and main window: actuator models")]
+        public class Models : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public Models(MainWindowFixture fx) { this.fx = fx; }
+
+            private static string Read(bool bMinAir) => Shown() + (bMinAir ? " | " + UserSteps.Read(Page, "txtMinReqAirPress") : "");
+            private static string List(string sList) => string.Join(", ", Texts(Combo(Page, sList)));
+            private string Row(string sLineId) => Saved(fx, sLineId, "a.ActType, a.ActSize, a.ActModel, a.ShutOff, a.ActSpringNo, a.StemThrust, a.MinReqAirPress");
 
             /// <summary>
-            /// M23 on the user's path for the D Series (RTK, model 9) and the S300 (model 13), sized through the sizing page's
-            /// lists (3"): their actuator sizes come from other tables than the KAMX's (the D Series' piston from Actuator_L
-            /// by its stem thrust, ActCgsvThrust_L; the S300's from ActCGSVActSize_L by its thrust, which leaves out the 10 in),
-            /// which had no rows for them, so the size list stayed empty and the drawing said "Please validate the actuator
-            /// first". The type and largest size chosen in the lists are saved, the drawing opens with no box, and the item
-            /// chosen again in the tree shows them and the stem thrust.
+            /// The valve sized, the ribbon's Actuator, the choices made in the lists; what the page shows on the first visit and
+            /// after the choices; saved, and the drawing opened; the project opened again from the start page and the item chosen
+            /// in the tree shows the choices again, with no box but the save question. Returns the first visit's and the chosen
+            /// values, with the saved ActType, ActSize, ActModel, ShutOff, ActSpringNo, StemThrust, MinReqAirPress.
             /// </summary>
-            [Theory]
-            [InlineData("RTK", "D Series", "Piston Cylinder Double Acting", "10 in, 13 in, 16 in, 20 in", 4, "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0")]
-            [InlineData("Vellatra Controls", "S300", "Spring Diaphragm", "13 in, 16 in, 20 in", 1, "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 | ")]
-            public void ActuatorOfTheCgsvModelsChosenThroughTheListsIsShownAgain(string sBrand, string sModel, string sType, string sExpectedSizes, int iType, string sExpected)
+            private (string, string) ChooseSaveAndReopen(string sBrand, string sModel, string[] arrChoices, Func<string> first, bool bMinAir, out string sLineId)
             {
-                var lstDialogs = AddSizedValve(fx, sBrand, sModel, out string sLineId);
-                string sSizes = null;
+                var lstDialogs = AddSizedValve(fx, sBrand, sModel, out sLineId);
+                string sFirst = null, sChosen = null;
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     Press("mnuActuator");
-                    object p = ActuatorTests.Page;
-                    var cboType = Combo(p, "cboActuatorType");
-                    cboType.SelectedIndex = Texts(cboType).IndexOf(sType);
-                    var cboSize = Combo(p, "cboActSize");
-                    sSizes = string.Join(", ", Texts(cboSize));
-                    cboSize.SelectedIndex = cboSize.ListCount - 1;
+                    sFirst = first();
+                    for (int i = 0; i < arrChoices.Length; i += 2)
+                        Choose(Page, arrChoices[i], arrChoices[i + 1]);
+                    sChosen = Read(bMinAir);
                     Press("mnuSaveItems");
-                    Assert.True(Command("mnuDrawing").Enabled);
                     Press("mnuDrawing");
                 }, null, DialogResult.Yes));
-                // the D Series item shown again before (the other case) asks to save its order code, which its actuator page rewrites
-                Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("save the changes")), string.Join(" / ", lstDialogs));
-                Assert.Equal(sExpectedSizes, sSizes);
-                Assert.Equal(new object[] { iType, 33 }, fx.Rows("SELECT ActType, ActSize FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
-                Assert.Equal(sExpected, ChooseItem(fx, sLineId, "mnuActuator", Shown, lstDialogs));
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                lstDialogs.Clear();
+                string sRow = Row(sLineId);
+                Reopen(fx, false, lstDialogs);
+                Assert.Equal(sChosen, ChooseItem(fx, sLineId, "mnuActuator", () => Read(bMinAir), lstDialogs));
+                NoErrorBox(lstDialogs);
+                return (sFirst, sChosen + " | " + sRow);
+            }
+
+            /// <summary>
+            /// On one project, in this order (the page keeps state from the items before: a D Series after another model shows
+            /// thrust 0 until saved), each model's actuator chosen through its lists shows before saving its sizes, model, spring
+            /// and thrust, is saved, opens the drawing with no box (before: "Please validate the actuator first", the CGSV size
+            /// lists empty) and is shown again after the project is opened again.
+            /// D Series and S300 (CGSV family: the D Series' piston from Actuator_L by its stem thrust, ActCgsvThrust_L; the S300's
+            /// from ActCGSVActSize_L by its thrust, which leaves out the 10 in) show on the first visit their default type, sizes,
+            /// model and the stem thrust the save computes (before: 0 until the project was opened again; the D Series' default
+            /// type, RTK ST 6100, offered no size). S300: 100 psi x 2.4 in orifice^2 x 0.785 + 50 lbf seat load + packing 0.15 x
+            /// 3.1429 x 0.5 in x (0.5 + 0.5905) in x 1000 psi = 452 + 50 + 257 = 759 lbf.
+            /// DLO (Actuator_L family): sized only for the leakage classes its page names (IV and V metal seat, VI soft seat; the
+            /// seed's "Class IV" etc. left its thrust 0 and its save said "Input string was not in a correct
+            /// format.CalculateValues"): 20 in, spring 1, IV (Metal Seat) give a minimum air of (30 - 15 psig) / 1500 psi x 100
+            /// psi shut-off + 15 psig = 16 psig, a bench set of 16 - 12 psig span = 4 psig and a thrust of 4 psig x 165 sq in = 660 lbf.
+            /// </summary>
+            [Fact]
+            public void ActuatorOfEachModelChosenThroughItsListsIsShownBeforeSavingAndAfterTheProjectIsOpenedAgain()
+            {
+                void Check((string, string) expected, (string, string) actual) { Assert.Equal(expected.Item1, actual.Item1); Assert.Equal(expected.Item2, actual.Item2); }
+                Func<string> cgsvFirst = () => string.Join(" | ", Combo(Page, "cboActuatorType").Text, List("cboActSize"), List("cboActuatorModel"), UserSteps.Read(Page, "txtStemThrust"));
+                Check(("Piston Cylinder Double Acting | 10 in, 13 in, 16 in, 20 in | 10 in Piston Cylinder Double Acting | 644",
+                    "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0 | 4 33 0 101 0 644 19"),
+                    ChooseSaveAndReopen("RTK", "D Series", new[] { "cboActSize", "20 in" }, cgsvFirst, false, out _));
+                Check(("Spring Diaphragm | 13 in, 16 in, 20 in | MSD 100 13 in Spring Diaphragm | 759",
+                    "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 |  | 1 33 39 101 0 759 0"),
+                    ChooseSaveAndReopen("Vellatra Controls", "S300", new[] { "cboActSize", "20 in" }, cgsvFirst, false, out _));
+                Check(("IV (Metal Seat), V (Metal Seat), VI (Soft Seat)", "DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16 | 1 33 39 105 1 660 16"),
+                    ChooseSaveAndReopen("Vellatra Controls", "DLO", new[] { "cboActSize", "20 in", "cboSpringNo", "1" }, () => List("cboShutOffClass"), true, out string sDlo));
+                // V (Metal Seat) chosen for it (which lists its sizes again) and 20 in add 25 % to the bench set: (16 - 12) x 1.25
+                // = 5 psig, needing 5 + 12 = 17 psig and giving 5 x 165 x 1.25 = 1031 lbf
+                string sClassV = null;
+                var lstDialogs = fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); sClassV = Read(true); Press("mnuSaveItems"); }, null, DialogResult.Yes);
+                Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | V (Metal Seat) | 1 | 1031 | 0 | 0 | 17", sClassV);
+                Assert.Equal("1 33 39 109 1 1031 17", Row(sDlo));
+                Reopen(fx, false, lstDialogs);
+                Assert.Equal(sClassV, ChooseItem(fx, sDlo, "mnuActuator", () => Read(true), lstDialogs));
+                NoErrorBox(lstDialogs);
             }
         }
-
         /// <summary>Issue 20 item 1 for a Mallard valve, on a project of its own (its first item: a second item's actuator page opens with empty size and spring lists).</summary>
         [Collection("Start and main window: actuator Mallard")]
         public class Mallard : IClassFixture<MainWindowFixture>
@@ -323,18 +423,10 @@ namespace SmartSelect.Tests
 
             private static object Page => ActuatorTests.Page;
 
-            private static void Click(string sCommand)
-            {
-                Assert.True(Command(sCommand).Enabled, sCommand);
-                Command(sCommand).PerformClick();
-            }
-
-            private static string Read(object f, params string[] arrControls) => string.Join(" | ", arrControls.Select(s => MainWindowFixture.Field<Control>(f, s).Text));
-
             /// <summary>The sizing page's lists that have entries (their choices), as the ribbon's Sizing shows them.</summary>
             private static string Sizing()
             {
-                Click("mnuSizingSelect");
+                Press("mnuSizingSelect");
                 object s = MainWindowFixture.Obj("objfrmSizingSelection");
                 return string.Join(" | ", Enumerable.Range(2, 23).Select(n => Combo(s, "ComboBox" + n)).Where(c => c.Visible && c.ListCount > 0).Select(c => c.Text));
             }
@@ -342,9 +434,9 @@ namespace SmartSelect.Tests
             /// <summary>The materials page's choices and the drawing's file, each opened from the ribbon.</summary>
             private static string MaterialsAndDrawing()
             {
-                Click("mnuMaterial");
+                Press("mnuMaterial");
                 string sMaterials = string.Join(" | ", ActuatorTests.Materials.Select(c => Combo(MainWindowFixture.Obj("objMaterial"), c).Text));
-                Click("mnuDrawing");
+                Press("mnuDrawing");
                 return sMaterials + " | " + MainWindowFixture.Field<string>(MainWindowFixture.Obj("objfrmDrawing"), "sSrcImgName");
             }
 
@@ -370,7 +462,7 @@ namespace SmartSelect.Tests
                 string[] sActuator = { "cboActMake", "cboActuatorType", "cboActSize", "cboFailPosition", "cboSpringNo", "cboActStroke", "txtFact_Down", "txtFClose" };
                 var lstRefused = fx.Run(() =>
                 {
-                    Click("mnuActuator");
+                    Press("mnuActuator");
                     Combo(Page, "cboActuatorType").SelectedValue = 24;
                     Combo(Page, "cboFailPosition").SelectedValue = 1;
                     Type(Page, "txtMinAir", "40");
@@ -378,20 +470,20 @@ namespace SmartSelect.Tests
                     sOffered = string.Join(", ", new[] { "cboActMake", "cboActSize" }.Select(c => string.Join("/", Texts(Combo(Page, c)))));
                     Combo(Page, "cboActSize").SelectedValue = 32;
                     sSmall = Read(Page, "txtFact_Down", "txtFClose");
-                    Click("mnuDrawing");
+                    Press("mnuDrawing");
                 }, null, DialogResult.OK);
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     Combo(Page, "cboActSize").SelectedValue = 33;
                     sChosen = Read(Page, sActuator);
-                    Click("mnuSaveItems");
-                    Click("mnuMaterial");
+                    Press("mnuSaveItems");
+                    Press("mnuMaterial");
                     foreach (C1.Win.C1List.C1Combo c in ActuatorTests.Materials.Skip(1).Select(c => Combo(MainWindowFixture.Obj("objMaterial"), c)))
                         c.SelectedValue = 102;
-                    Click("mnuSaveItems");
+                    Press("mnuSaveItems");
                     sSizing = Sizing();
                     sShown = MaterialsAndDrawing();
-                    Click("mnuActuator");
+                    Press("mnuActuator");
                     sAgain = Read(Page, sActuator);
                 }, null, DialogResult.Yes));
                 Assert.Equal("QUAMEVAN Select|Please validate the actuator first.", string.Join(" / ", lstRefused).Trim());
@@ -413,7 +505,7 @@ namespace SmartSelect.Tests
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     sReopened = Sizing() + " | " + MaterialsAndDrawing();
-                    Click("mnuActuator");
+                    Press("mnuActuator");
                     sAgain = Read(Page, sActuator);
                 }, null, DialogResult.No));
                 Assert.Equal((sSizing + " | " + sShown, sChosen), (sReopened, sAgain));

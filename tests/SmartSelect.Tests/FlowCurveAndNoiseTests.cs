@@ -113,5 +113,63 @@ namespace SmartSelect.Tests
             Assert.Equal("Initial Calculation", sModel);
             Assert.Equal(new[] { "Please select a valve model.", "Please select a valve model." }, dialogs.Select(s => s.Substring(s.IndexOf('|') + 1).Trim()));
         }
+
+        /// <summary>M29/D16 on a project of its own (new, as the main-window fixture makes it), valves sized through the sizing page's lists.</summary>
+        [Collection("Start and main window: engineering details")]
+        public class EngineeringDetails : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public EngineeringDetails(MainWindowFixture fx) { this.fx = fx; }
+
+            /// <summary>
+            /// A QUAMEVAN 3100 (model 25) sized through the sizing page's lists (water 100 gpm 100 to 50 psig at 70 F, 3" valve
+            /// in 3" pipe, rated Cv 110): the ribbon's Engineering Details show the Noise tab and the Cv Calculation details tab
+            /// with no box (before: "Index was out of range", nothing filled dtCv_Excel). The Cv rows, by hand: P1 114.696 psia
+            /// = 7.908 bar a, dP 50 psi = 3.447 bar, Kc = 3.447 / (7.908 - 0.025) = 0.437, Q 100 gpm = 22.712 m3/h,
+            /// Cv = 22.712 / 0.865 x sqrt(0.998 / 3.447) = 14.128 (Fp 1, the uncorrected and the required Cv alike),
+            /// travel 14.128 / 110 = 12.84 %.
+            /// </summary>
+            [Fact]
+            public void EngineeringDetailsOfAQuamevanThreeThousandOneHundredShowItsCvCalculation()
+            {
+                var lstDialogs = UserSteps.AddSizedValve(fx, "QUAMEVAN", "QUAMEVAN 3100", out _);
+                string sTabs = null;
+                Dictionary<string, string> cv = null;
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    UserSteps.Press("mnuEngDetails");
+                    object f = UserSteps.Obj("objfrmNoiseDialog");
+                    sTabs = string.Join(", ", Field<C1.Win.C1Command.C1DockingTab>(f, "c1DockingTab1").TabPages.Cast<C1.Win.C1Command.C1DockingTabPage>().Where(p => p.TabVisible).Select(p => p.Text));
+                    var rows = Field<DataGridView>(f, "grdCvCalculatedData").Rows.Cast<DataGridViewRow>().ToList();
+                    cv = rows.ToDictionary(r => Convert.ToString(r.Cells[0].Value), r => Convert.ToString(r.Cells[2].Value));
+                    cv["marked"] = string.Join(" ", rows.Where(r => r.DefaultCellStyle.BackColor == System.Drawing.Color.LightGray).Select(r => r.Index));
+                }, null, DialogResult.Yes));
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                Assert.Equal("Noise, Cv Calculation details", sTabs);
+                Assert.Equal(new[] { "7.908", "3.447", "22.712", "0.437", "14.128", "12.843", "14.128", "23 26" },
+                    new[] { "Inlet Press.(P1)", "Pressure Drop(dP)", "Flow Rate(Q)", "Cavitation Index(Kc)", "Uncorrected Cv", "Travel", "Required Cv", "marked" }.Select(s => cv[s]));
+            }
+
+            /// <summary>
+            /// An Aeroflow sized through the sizing page's lists (water 100 gpm 100 to 50 psig at 70 F, 3"): the ribbon's
+            /// Engineering Details, back to the sizing page, Calculate, and Engineering Details again show the noise page with
+            /// no box (before: "Index was outside the bounds of the array", the liquid's chart tab hidden at the first press
+            /// had left the docking tab's controls, so Controls.Find no longer found it).
+            /// </summary>
+            [Fact]
+            public void EngineeringDetailsPressedAgainAfterRecalculatingShowWithNoBox()
+            {
+                var lstDialogs = UserSteps.AddSizedValve(fx, "Vellatra Controls", "Aeroflow", out _);
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuEngDetails"), null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    UserSteps.Press("mnuSizingSelect");
+                    Click(UserSteps.Obj("objfrmSizingSelection"), "btnCalculate");
+                    UserSteps.Press("mnuEngDetails");
+                }, null, DialogResult.Yes));
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                Assert.True(((Form)UserSteps.Obj("objfrmNoiseDialog")).Visible);
+            }
+        }
     }
 }

@@ -32,7 +32,7 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// M56/D23 by the page's enabled buttons: metric units saved as a new profile (an empty name refused first) and
-        /// applied make a new control valve's sizing page show bar g, deg C and a pressure drop in bar; with the Default
+        /// applied make a new control valve's sizing page show bar g, deg C, a pressure drop in bar and m3/h; with the Default
         /// profile picked in the list Delete is off, with the new one picked again it deletes it and applies Default again.
         /// </summary>
         [Fact]
@@ -73,14 +73,15 @@ namespace SmartSelect.Tests
                     sId = Library("SELECT ProfileId FROM UserProfiles WHERE ProfileName = 'Plant metric'");
                     sUnits = Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_UOMType' AND ProfileId = " + sId)
                         + "|" + Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_UOMTypeHSPRV' AND ProfileId = " + sId)
-                        + "|" + Library("SELECT COUNT(*) FROM UserPreferences WHERE ID > 63 AND ProfileId = " + sId);
+                        + "|" + Library("SELECT COUNT(*) FROM UserPreferences WHERE ID > 63 AND ProfileId = " + sId)
+                        + "|" + Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_LiquidFlowRateUOM' AND ProfileId = " + sId);
                     Click("btnApply");
                     sApplied = Library("SELECT ProfileId FROM UserProfiles WHERE isapplied");
                 }, null, DialogResult.No));
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     UserSteps.Press("mnuAddNewCV");
-                    sShown = Convert.ToString(Combo("cboInletPressureUnit").SelectedValue) + "|" + Convert.ToString(Combo("cboTempUnit").SelectedValue) + "|" + F<Label>("lblDiffPressureUOM").Text;
+                    sShown = Convert.ToString(Combo("cboInletPressureUnit").SelectedValue) + "|" + Convert.ToString(Combo("cboTempUnit").SelectedValue) + "|" + F<Label>("lblDiffPressureUOM").Text + "|" + Convert.ToString(Combo("cboFlowRateUnit").SelectedValue);
                 }, null, DialogResult.No));
             }
             finally
@@ -102,10 +103,10 @@ namespace SmartSelect.Tests
             Assert.True(sId != "", string.Join("\n", lstDialogs));
             Assert.Equal("Default btnSaveAs True|Plant metric btnApply True|Default btnDelete False|Plant metric btnDelete True", string.Join("|", lstClicked));
             // The attributes numbered past 63 are saved too: 64-70, 72, 73 and the relief valve's 75-91.
-            Assert.Equal("Metric|English|26", sUnits);
+            Assert.Equal("Metric|English|26|m3/h", sUnits);
             Assert.Equal(sId, sApplied);
-            // The pressure drop is in bar (the unit without its gauge suffix).
-            Assert.Equal("bar g|deg C|bar", sShown);
+            // The pressure drop is in bar (the unit without its gauge suffix); the flow in the profile's unit for the fluid (not the list's first, gpm).
+            Assert.Equal("bar g|deg C|bar|m3/h", sShown);
             Assert.Equal("0|1|1|1|psig", Library("SELECT COUNT(*) FROM UserProfiles WHERE ProfileId = " + sId) + "|" + Library("SELECT ProfileId FROM UserProfiles WHERE isapplied")
                 + "|" + G.G_AppliedProfileId + "|" + G.G_SelectedProfileId + "|" + G.G_sInletPressureUOM);
             Assert.Single(lstDialogs, d => d.Contains("Profile name. cannot be blank"));
@@ -141,12 +142,16 @@ namespace SmartSelect.Tests
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
         }
 
-        /// <summary>M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back).</summary>
+        /// <summary>
+        /// M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back); after
+        /// the "Profile. saved successfully." box answered with OK the window and the page take the next change and Save.
+        /// </summary>
         [Fact]
         public void PreferencesSaveTheUnitSystem()
         {
             string sSql = "SELECT AttributeValue FROM UserPreferences WHERE AttributeName='UP_UOMType' AND ProfileId=" + G.G_AppliedProfileId;
             var lstSaved = new List<string>();
+            bool bEnabled = false;
             List<string> lstDialogs = fx.Run(() =>
             {
                 var frm = OpenPreferences();
@@ -154,10 +159,14 @@ namespace SmartSelect.Tests
                 {
                     MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = sUnits;
                     ConfigurationFixture.Click(frm, "btnSave");
+                    Application.DoEvents();
                     lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));
                 }
-            }, null, DialogResult.No);
+                bEnabled = Main.Enabled && frm.Enabled;
+            }, null, DialogResult.OK);
             Assert.Equal(new[] { "Metric", "English" }, lstSaved);
+            Assert.True(bEnabled, "window enabled");
+            Assert.Equal(2, lstDialogs.Count(d => d.Contains("Profile. saved successfully")));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
         }
     }

@@ -111,5 +111,48 @@ namespace SmartSelect.Tests
                 Rows("SELECT ChargeId, NetPrice, CustomAdders FROM PRICING WHERE ChargeId > 0 OR Rank > 0 ORDER BY LineIndexId, ChargeId"));
         }
 
+        /// <summary>
+        /// M27/D12 for the other products the pages configure, each priced on the pricing page from the book, saved and read
+        /// back from the project file: a KAMX (model 2) of 3 in with its 20 in actuator chosen in the lists (no accessories):
+        /// 5600 + 4000 = 9600 at the CN multiplier 1; a relief valve of the gas case chosen as an HS 1500: 2850.
+        /// </summary>
+        [Fact]
+        public void KamxAndReliefValve_ArePricedFromThePriceBookSavedAndReadBack()
+        {
+            var lstDialogs = NewProject("PriceBook");
+            lstDialogs.AddRange(UserSteps.AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sKamx));
+            string sRelief = null;
+            var lstShown = new List<string>();
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                UserSteps.Press("mnuActuator");
+                object a = MainWindowFixture.Obj("objfrmActuator");
+                foreach (var (sList, sText) in new[] { ("cboActuatorType", "Spring Diaphragm"), ("cboShutOffClass", "Class IV"), ("cboActSize", "20 in"), ("cboSpringNo", "1") })
+                    UserSteps.Choose(a, sList, sText);
+                UserSteps.Type(a, "txtMinAir", "40");
+                UserSteps.Type(a, "txtMaxAir", "50");
+                UserSteps.Press("mnuSaveItems");
+                UserSteps.Press("mnuPricing");
+                lstShown.Add(PriceShown());
+                UserSteps.Press("mnuSaveItems");
+                UserSteps.Press("mnuAddNewHS");
+                foreach (var (sList, sText) in new[] { ("cboFluidType", "Gas"), ("cboFluidName", "Air"), ("cboReqPFlowUOM", "lb/h"), ("cboSetPUOM", "psig"), ("cboRelievUOM", "deg F") })
+                    UserSteps.Choose(Srv, sList, sText);
+                foreach (var (sBox, sText) in new[] { ("txtPreliminaryFlow", "10000"), ("txtSetPress", "100"), ("txtRelievTemp", "100") })
+                    UserSteps.Type(Srv, sBox, sText);
+                ConfigurationFixture.Click(Srv, "btnCalculate");
+                UserSteps.Choose(Srv, "c1Combo1", "HS 1500");
+                UserSteps.Press("mnuSaveItems");
+                sRelief = Convert.ToString(Tree.SelectedNode.Tag);
+                UserSteps.Press("mnuPricing");
+                lstShown.Add(string.Join(" / ", ((DataTable)Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdHSPRVPricing").DataSource).Rows.Cast<DataRow>().Select(r => r[3] + " " + r[4]))
+                    + " = " + Ctl<Control>(Pricing, "txtHSPRVTotalNetPrice").Text);
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.No));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
+            Assert.Equal(new[] { "101 5600.00 5600.00 5600.00 / 112 4000.00 4000.00 4000.00 = 9600.00 0.00 9600.00 1", "Relief valve assembly 2850.00 = 2850.00" }, lstShown);
+            Assert.Equal(sKamx + "|9600|9600", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice FROM PRICINGHDR"));
+            Assert.Equal(sRelief + "|2850|2850", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice FROM HSRVPRICINGHDR"));
+        }
     }
 }

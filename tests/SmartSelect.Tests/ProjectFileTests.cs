@@ -33,7 +33,7 @@ namespace SmartSelect.Tests
         private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item") && !d.Contains("QMTR"));
         private static string Project => G.sProjectFilePath.Replace('\\', '/');
 
-        /// <summary>A control valve, a relief valve (gas case sized, HS 1000) and a desuperheater (one case, Venturi DSH), each added by the ribbon and saved.</summary>
+        /// <summary>A control valve, a relief valve (gas case sized, HS 1000, tag PSV-101) and a desuperheater (one case, Venturi DSH), each added by the ribbon and saved.</summary>
         private List<string> ThreeItems()
         {
             var lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
@@ -50,6 +50,7 @@ namespace SmartSelect.Tests
                     UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), kv.Item1, kv.Item2);
                 Ctl<C1.Win.C1Input.C1Button>("objfrmHSRV", "btnCalculate").PerformClick();
                 UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "c1Combo1", "HS 1000");
+                UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), "txtTag", "PSV-101");
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             lst.AddRange(fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"), null, DialogResult.No));
@@ -93,7 +94,8 @@ namespace SmartSelect.Tests
         /// M2/M3 (issue 23.1, 23.2): a project holding a control valve, a relief valve and a desuperheater, opened by the ribbon's
         /// Open Project (a copy of it, the unsaved item before let go), and by the start
         /// page's "Open..." and its recent link on a new start, where nothing is unsaved to ask about: each item chosen in the tree
-        /// shows its page, with no error box.
+        /// shows its page, with no error box; the relief valve shows its description, tag and model and saves again (no "Please
+        /// Enter Item Description" box).
         /// </summary>
         [Fact]
         public void ProjectWithReliefValveAndDesuperheaterOpensFromRibbonStartPageAndRecentLink()
@@ -106,14 +108,45 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sCopy, DialogResult.No));
             Assert.Equal(sCopy, G.sProjectFilePath);
             lstDialogs.AddRange(ShowEachItem(arrIds));
+            var lstShown = new List<string>();
             foreach (string sLink in new[] { "Open...", "recent" })
             {
                 List<string> lstStart = UserSteps.Restart(fx, sLink);
                 Assert.True(!lstStart.Any(d => d.Contains("save the new line item")), string.Join(" / ", lstStart));
                 Assert.Equal(sCopy, Project);
                 lstDialogs.AddRange(lstStart.Concat(ShowEachItem(arrIds)));
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == arrIds[1]), null, DialogResult.No));
+                lstShown.Add(UserSteps.Read(MainWindowFixture.Obj("objfrmHSRV"), "txtDescription", "txtTag", "c1Combo1"));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.No));
             }
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(new[] { "Hydroseal-Line Item2 | PSV-101 | HS 1000", "Hydroseal-Line Item2 | PSV-101 | HS 1000" }, lstShown);
+            Assert.Equal(new object[] { "Hydroseal-Line Item2", "PSV-101" }, fx.Rows("SELECT L.Description, S.Tag FROM LINEINDEX L, HSPRVSELECTION S WHERE L.LineIndexId = S.LineIndexId AND L.LineIndexId = " + arrIds[1]).Rows[0].ItemArray);
+        }
+
+        /// <summary>
+        /// S8's alternative: a project passed on the command line is shown with its items (no start page); then the
+        /// ribbon's New makes another project and its Open opens the first again, where a control valve is added and saved.
+        /// </summary>
+        [Fact]
+        public void ProjectPassedOnTheCommandLineIsShownThenNewOpenAndAddWork()
+        {
+            var lstDialogs = fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "CommandLine.csp"), DialogResult.No);
+            lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out _));
+            string sProject = G.sProjectFilePath;
+            string[] arrItems = Items.Select(n => n.Text).ToArray();
+            lstDialogs.AddRange(UserSteps.Restart(fx, null, true));
+            Assert.Equal(arrItems, Items.Select(n => n.Text).Take(arrItems.Length));
+            // The load took the exe's folder for the program's files: the test host's, not the program's bin.
+            ProgramSetUp.PointGlobalsAtBin();
+            string sOther = Path.Combine(fx.Dir, "AfterCommandLine.csp");
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, DialogResult.No));
+            Assert.Equal(sOther, G.sProjectFilePath);
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sProject, DialogResult.No));
+            Assert.Equal(sProject, G.sProjectFilePath);
+            lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out _));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(2, Convert.ToInt32(fx.Rows("SELECT COUNT(*) FROM SELECTION WHERE ValveModel > 0").Rows[0][0]));
         }
 
         /// <summary>D6 (23.4): a tag typed on item 1's information page is not given to the next new control valve, saved with no tag.</summary>

@@ -23,15 +23,18 @@ namespace SmartSelect.Tests
             var lstDialogs = UserSteps.AddSizedValve(fx, sBrand, sModel, out sLineId, f =>
             {
                 var combos = Enumerable.Range(2, 22).Select(n => UserSteps.Combo(f, "ComboBox" + n)).ToList();
-                s = Convert.ToString(MainWindowFixture.Field<DataGridView>(f, "grdSizing").Rows[0].Cells[0].Value) + " | " + string.Join(" | ",
+                s = Grid() + " | " + string.Join(" | ",
                     Lists.Select(v => combos.FirstOrDefault(c => c.ValueMember == v)).Where(c => c != null).Select(c => c.Text + ": " + string.Join(", ", UserSteps.Texts(c))));
             });
             sShown = s;
             return lstDialogs;
         }
 
-        /// <summary>What the project file holds for the item: brand, model, pressure class, body material, trim size, travel and the required Cv.</summary>
-        private string Saved(string sLineId) => string.Join(" ", fx.Rows("SELECT s.ProductBrand, s.ValveModel, s.Rating, s.BodyMaterial, s.TrimSize, s.Travel, c.MaxRequiredCV FROM SELECTION s, SERVICECONDITION c WHERE s.LineIndexId = c.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray);
+        /// <summary>The sizing grid's first condition: required Cv, rated Cv, travel %.</summary>
+        private static string Grid() => string.Join(" ", Enumerable.Range(0, 3).Select(r => Convert.ToString(MainWindowFixture.Field<DataGridView>(MainWindowFixture.Obj("objfrmSizingSelection"), "grdSizing").Rows[r].Cells[0].Value)));
+
+        /// <summary>What the project file holds for the item: brand, model, pressure class, body material, trim size, travel, the required and rated Cv and travel %.</summary>
+        private string Saved(string sLineId) => string.Join(" ", fx.Rows("SELECT s.ProductBrand, s.ValveModel, s.Rating, s.BodyMaterial, s.TrimSize, s.Travel, c.MaxRequiredCV, c.MaxRatedCv, c.MaxTravel FROM SELECTION s, SERVICECONDITION c WHERE s.LineIndexId = c.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray);
 
         /// <summary>
         /// D2 on the user's path for an RTK D Series (brand 3: PopulateCombo's own branch, its body material chosen on the
@@ -40,20 +43,28 @@ namespace SmartSelect.Tests
         /// filled, Calculate gives Cv = 100 x sqrt(0.998 / 50) = 14.13, and no box but the save question appears (before:
         /// "Index was outside the bounds of the array. PopulateCombo", "SQLite Error 1: near ')'" from the travel list's
         /// query, "CalculateThrustForCGSV", "The valve size is outside the range offered for this valve model" and empty
-        /// lists). The project file holds the choices by id (Input.lib: class 150 101, carbon steel 101, 60 % trim 102,
-        /// travel 1.5 in 102) and the Cv.
+        /// lists). The rated Cv list's "66 [57.1]" (Cv [Kvs], which GetRatedCv reads for brand 3, e_Brand.Pentair; before: 9017,
+        /// so the text went to Convert.ToDouble, the rated Cv was 0 and the travel 100 %) gives the D Series rated Cv 66 and, on
+        /// the linear curve 1 (Travel % = Cv %), 14.13 / 66 = 21 % travel; the QUAMEVAN's 110 gives 14.13 / 110 = 12.8 %.
+        /// The project file holds the choices by id (Input.lib: class 150 101, carbon steel 101, 60 % trim 102,
+        /// travel 1.5 in 102) and the Cv; after the other item the D Series chosen again shows them with no question.
         /// </summary>
         [Fact]
         public void ValvesOfBrandsThreeAndSixAreSizedThroughTheListsAndSaved()
         {
             var lstDialogs = Size("RTK", "D Series", out string sDSeries, out string sDSeriesShown);
             lstDialogs.AddRange(Size("QUAMEVAN", "QUAMEVAN 3100", out string sQuamevan, out string sQuamevanShown));
+            var lstAgain = new List<string>();
+            string sAgain = UserSteps.ChooseItem(fx, sDSeries, "mnuSizingSelect", Grid, lstAgain);
+            lstAgain.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Tree.Nodes[0], null, DialogResult.No));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-            Assert.Equal("14.13 | 150: 150, 300, 600, 900, 1500, 2500 | Carbon Steel A216 WCB: Carbon Steel A216 WCB, Stainless Steel A351 CF8M | 60%: 60%, 100%"
+            Assert.Empty(lstAgain);
+            Assert.EndsWith(" 66 21", sAgain);
+            Assert.Equal("14.13 66 21 | 150: 150, 300, 600, 900, 1500, 2500 | Carbon Steel A216 WCB: Carbon Steel A216 WCB, Stainless Steel A351 CF8M | 60%: 60%, 100%"
                 + " | 66 [57.1]: 66 [57.1], 110 [95.2] | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sDSeriesShown);
-            Assert.Equal("14.13 | 150: 150, 300, 600, 900, 1500, 2500 | :  | 60%: 60%, 100% | 110: 110, 66, Other | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sQuamevanShown);
-            Assert.Equal("3 9 101 101 102 102 14.1276", Saved(sDSeries));
-            Assert.Equal("6 25 101  102 102 14.1276", Saved(sQuamevan));
+            Assert.Equal("14.13 110 13 | 150: 150, 300, 600, 900, 1500, 2500 | :  | 60%: 60%, 100% | 110: 110, 66, Other | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sQuamevanShown);
+            Assert.Equal("3 9 101 101 102 102 14.1276 66 21", Saved(sDSeries));
+            Assert.Equal("6 25 101  102 102 14.1276 110 13", Saved(sQuamevan));
         }
     }
 }

@@ -324,7 +324,10 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// D2 two-phase checks: a condition with its flow but without k, gas and liquid density is
-        /// missing data; a flow above the total flow is refused. Neither gives a Cv.
+        /// missing data; with k 1.33 and liquid 0.917 typed and a gas density of four decimals (0.0475), which the
+        /// box empties on leaving (three decimals at most), Calculate names the gas density missing (before: no
+        /// message and no Cv, the conditions locked by the first Calculate went unchecked); a flow above the total
+        /// flow is refused. None gives a Cv.
         /// </summary>
         [Fact]
         public void SizingTwoPhaseChecksRefuseMissingPropertiesAndAFlowAboveTheTotal()
@@ -336,20 +339,73 @@ namespace SmartSelect.Tests
                 Condition(1, "5000", "150", "100", "300");
                 Click("btnCalculate");
             });
-            string sCvMissing = Grid(0);
-            List<string> lstAbove = fx.Run(() =>
+            string sCvMissing = Grid(0), sGasDensity = null;
+            List<string> lstGas = fx.Run(() =>
             {
                 Type("txtSpecificHeat1", "1.33");
-                Type("txtViscosity1", "0.048");
+                Type("txtViscosity1", "0.0475");
                 Type("txtLiquidGF1", "0.917");
+                sGasDensity = F<TextBox>("txtViscosity1").Text;
+                Click("btnCalculate");
+            });
+            string sCvGas = Grid(0);
+            List<string> lstAbove = fx.Run(() =>
+            {
+                Type("txtViscosity1", "0.048");
                 Type("txtFlowrate1", "12000");
                 Click("btnCalculate");
             });
             string sCvAbove = Grid(0);
             NewItemForTheOtherTests();
             Assert.Contains(lstMissing, d => d.Contains("Data is missing for") && d.Contains(": Ratio of Specific Heats, Gas Density, Liquid Density."));
+            Assert.Equal(new[] { "", "QUAMEVAN Select|Data is missing for Maximum: Gas Density. " }, new[] { sGasDensity }.Concat(lstGas));
             Assert.Contains(lstAbove, d => d.Contains("flow rate cannot be greater than the total flow rate"));
-            Assert.Equal(new[] { "", "" }, new[] { sCvMissing, sCvAbove });
+            Assert.Equal(new[] { "", "", "" }, new[] { sCvMissing, sCvGas, sCvAbove });
+        }
+
+        /// <summary>
+        /// D2 two-phase: propane, chosen after the condition was typed under Water/Steam (whose vapour pressure the page fills
+        /// from the steam tables and locks): 10000 lb/h in all, 1000 lb/h of it vapour, 173.9 to 120 psig at 100 F
+        /// (propane's saturation pressure at 100 F), Pc 601.4 psig, k 1.13, gas 0.116 lb/ft3 at 14.7 psi a, 60 F, liquid
+        /// 0.479. Propane's vapour pressure is the user's: without it Calculate names it missing; given (173.9) in the
+        /// box, still open after that Calculate, it gives the Cv (before: the box was locked, with Water/Steam's
+        /// -13.74, and after a Calculate the whole condition, so Calculate gave no Cv and no message).
+        /// By hand (IEC 60534-2-1, phases apart, as the water tests): W = 4535.9 kg/h, fL = 0.9, fG = 0.1;
+        /// P1 = 13.003 bar a, P2 = 9.287, dP = 3.716, x = 0.2858; Pv = P1, Pc = 42.478 bar a,
+        /// FF = 0.96 - 0.28 sqrt(13.003 / 42.478) = 0.8051; rhoL = 479 kg/m3, rhoG = 0.116 x 4553 x 13.003 / 310.93 = 22.09;
+        /// at 12.7 % travel of the linear 66 trim FL = 0.947, xT = 0.777, xTP = 0.84 FL^2 = 0.754, Fk = 1.13 / 1.4 = 0.807;
+        /// the liquid is choked at FL^2 (P1 - FF Pv) = 0.8974 x 2.535 = 2.275 bar, the gas not (Fk xT P1 = 8.16);
+        /// Y = 1 - 0.2858 / (3 x 0.807 x 0.754) = 0.843;
+        /// Cv = 4535.9 / 27.3 sqrt(0.9 / (2.275 x 479) + 0.1 / (3.716 x 22.09 x 0.711)) = 8.37, 8.37 / 66 = 13 %.
+        /// </summary>
+        [Fact]
+        public void TwoPhasePropaneIsSizedWithTheVapourPressureTheUserGives()
+        {
+            List<string> lstDialogs = NewTwoPhaseValve();
+            string sPvShown = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Type("txtTotalFlowrate1", "10000");
+                Condition(1, "1000", "173.9", "120", "100");
+                UserSteps.Choose(Sizing, "cboFluidName", "Propane");
+                sPvShown = F<TextBox>("txtVapourPressure1").Text;
+                foreach (var (sBox, sText) in new[] { ("txtCriticalPressure", "601.4"), ("txtSpecificHeat1", "1.13"), ("txtViscosity1", "0.116"), ("txtLiquidGF1", "0.479") })
+                    Type(sBox, sText);
+            }));
+            List<string> lstMissing = fx.Run(() => Click("btnCalculate"));
+            string sCvMissing = Grid(0);
+            bool bOpen = F<TextBox>("txtVapourPressure1").Enabled;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Type("txtVapourPressure1", "173.9");
+                Click("btnCalculate");
+            }));
+            string[] arrGrid = { Grid(0), Grid(2) };
+            NewItemForTheOtherTests();
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(("", "", true), (sPvShown, sCvMissing, bOpen));
+            Assert.Equal(new[] { "QUAMEVAN Select|Data is missing for Maximum: Vapour Pressure. " }, lstMissing);
+            Assert.Equal(new[] { "8.4", "13" }, arrGrid);
         }
 
         /// <summary>

@@ -162,9 +162,10 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// The program started again (fresh globals, as the splash screen and the fixture set them); its start page opens the
-        /// project open now by "Open..." or by its recent link, or (null) makes a new one, Started.csp. Returns the dialogs met.
+        /// project open now by "Open..." or by its recent link, or (null) makes a new one, Started.csp; or (bCommandLine) the
+        /// project open now passed on its command line. Returns the dialogs met.
         /// </summary>
-        public static List<string> Restart(MainWindowFixture fx, string sLink)
+        public static List<string> Restart(MainWindowFixture fx, string sLink, bool bCommandLine = false)
         {
             string sProject = G.sProjectFilePath.Replace('\\', '/');
             fx.ModalAnswer = f =>
@@ -201,11 +202,18 @@ namespace SmartSelect.Tests
                     G.G_strEnglish = "English";
                     G.G_strMetric = "Metric";
                     G.bIsWelcomeScreenVisited = true;
+                    // As Program.Main takes a project file passed on the command line.
+                    if (G.bIsOpenExtProject = bCommandLine)
+                        G.sProjectFilePath = sProject;
                     MainWindowFixture.ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
                     Main.Show();
                 }, sLink == null ? Path.Combine(fx.Dir, "Started.csp") : sProject, DialogResult.No, 180000);
             }
-            finally { fx.ModalAnswer = null; }
+            finally
+            {
+                fx.ModalAnswer = null;
+                G.bIsOpenExtProject = false;
+            }
         }
 
         /// <summary>No error box: only the save questions (and the quote-upload database's update, whose folder other runs share).</summary>
