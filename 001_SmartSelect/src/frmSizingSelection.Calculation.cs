@@ -168,14 +168,15 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Puts the results of condition i into strarrGridvalues[i - 1, *]: 0 required Cv (Kv),
+        /// Puts the results of condition i into strarrGridvalues[i - 1, *]: 0 required Cv (Kv, to four
+        /// decimals as SaveValues stores it and a reloaded item shows it),
         /// 1 rated Cv, 2 travel %, 3 sound level, 4 FL (liquid) or xT (gas), 5 velocity,
         /// 9 flow condition, 10 velocity text, 11 warning flags.
         /// </summary>
         private void ValuesToSetInGrid(int i)
         {
             int c = i - 1;
-            strarrGridvalues[c, 0] = Math.Round(isKv ? _sizingParameters.Kv : _sizingParameters.Cv, 2).ToString();
+            strarrGridvalues[c, 0] = Math.Round(isKv ? _sizingParameters.Kv : _sizingParameters.Cv, 4).ToString();
             strarrGridvalues[c, 1] = _sizingDataFromUserInput.ratedCV.ToString();
             strarrGridvalues[c, 2] = Math.Round(_sizingParameters.PctTravel, 0).ToString();
             strarrGridvalues[c, 3] = Math.Round(_sizingParameters.SL, 0).ToString();

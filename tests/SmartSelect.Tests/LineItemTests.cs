@@ -380,7 +380,7 @@ namespace SmartSelect.Tests
             string sAlt = Grid(0) + " " + Grid(2);
             Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
             Assert.Equal("104 1 3.5 0.216 85", sPipes);
-            Assert.Equal("Kv 12.22", sCv);
+            Assert.Equal("Kv 12.2204", sCv);
             Assert.Equal("21 21", sOpening);
             Assert.Equal("12.2204 0", sAlt);
         }

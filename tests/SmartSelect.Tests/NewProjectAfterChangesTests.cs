@@ -75,7 +75,7 @@ namespace SmartSelect.Tests
                 var grd = MainWindowFixture.Field<DataGridView>(frm, "grdSizing");
                 arrGrid = new[] { 0, 1, 2 }.Select(i => Convert.ToString(grd.Rows[i].Cells[0].Value)).ToArray();
             }));
-            Assert.Equal(new[] { "14.13", "66", "21" }, arrGrid);
+            Assert.Equal(new[] { "14.1276", "66", "21" }, arrGrid);
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
         }
     }

@@ -49,9 +49,9 @@ namespace SmartSelect.Tests
             var lstDialogs = Size("RTK", "D Series", out string sDSeries, out string sDSeriesShown);
             lstDialogs.AddRange(Size("QUAMEVAN", "QUAMEVAN 3100", out string sQuamevan, out string sQuamevanShown));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-            Assert.Equal("14.13 | 150: 150, 300, 600, 900, 1500, 2500 | Carbon Steel A216 WCB: Carbon Steel A216 WCB, Stainless Steel A351 CF8M | 60%: 60%, 100%"
+            Assert.Equal("14.1276 | 150: 150, 300, 600, 900, 1500, 2500 | Carbon Steel A216 WCB: Carbon Steel A216 WCB, Stainless Steel A351 CF8M | 60%: 60%, 100%"
                 + " | 66 [57.1]: 66 [57.1], 110 [95.2] | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sDSeriesShown);
-            Assert.Equal("14.13 | 150: 150, 300, 600, 900, 1500, 2500 | :  | 60%: 60%, 100% | 110: 110, 66, Other | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sQuamevanShown);
+            Assert.Equal("14.1276 | 150: 150, 300, 600, 900, 1500, 2500 | :  | 60%: 60%, 100% | 110: 110, 66, Other | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sQuamevanShown);
             Assert.Equal("3 9 101 101 102 102 14.1276", Saved(sDSeries));
             Assert.Equal("6 25 101  102 102 14.1276", Saved(sQuamevan));
         }

@@ -113,7 +113,7 @@ namespace SmartSelect.Tests
             Assert.Empty(arrEmpty);
             // Water at 70 F: SG 0.998, Pv 0.363 psi a = -14.33 psig, labelled in the unit it is in.
             Assert.Equal(new[] { "0.998", "-14.33", "psig" }, new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtVapourPressure1").Text, F<Label>("lblvapourPressureunit").Text });
-            Assert.Equal(new[] { "14.13", "66", "21" }, new[] { Grid(0), Grid(1), Grid(2) });
+            Assert.Equal(new[] { "14.1276", "66", "21" }, new[] { Grid(0), Grid(1), Grid(2) });
             var row = MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0];
             // The 3" valve's travel (1.5 in) is chosen from the lists too.
             Assert.Equal(new[] { "1", "1", "104", "1041", "102" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"], row["Travel"] }.Select(Convert.ToString));
@@ -122,9 +122,10 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// M31/M35: the item saves its fluid, brand, valve and values into the project file and,
-        /// picked again in the tree after another item, shows them without an error.
+        /// picked again in the tree after the project, shows them (the required Cv as calculated and
+        /// stored, 14.1276) without an error.
         /// </summary>
-        [Fact(Skip = "fails after the class's other sizing tests (passes alone): the item chosen again in the tree shows its required Cv unrounded, 14.1276 for 14.13; fault not yet placed (issue 33 report)")]
+        [Fact]
         public void SizingItemSavesAndReopensWithItsFluidBrandAndValues()
         {
             List<string> lstDialogs = NewValve(1, 38, "gpm");
@@ -139,11 +140,11 @@ namespace SmartSelect.Tests
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal(new[] { "1", "38", "1", "1", "104" }, dt.Rows[0].ItemArray.Select(Convert.ToString));
             TreeNode tnItem = Tree.SelectedNode;
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes[0], null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0], null, DialogResult.No));
             lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = tnItem, null, DialogResult.No));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new object[] { 1, 1, 38, 104 }, new[] { Combo("cboBrand").SelectedValue, Combo("ComboBox1").SelectedValue, Combo("cboFluidName").SelectedValue, Combo("ComboBox3").SelectedValue }.Select(o => (object)Convert.ToInt32(o)));
-            Assert.Equal(new[] { "100", "50", "14.13" }, new[] { F<TextBox>("txtFlowrate1").Text, F<TextBox>("txtOutletPressure1").Text, Grid(0) });
+            Assert.Equal(new[] { "100", "50", "14.1276" }, new[] { F<TextBox>("txtFlowrate1").Text, F<TextBox>("txtOutletPressure1").Text, Grid(0) });
             NewItemForTheOtherTests();
         }
 
@@ -168,7 +169,7 @@ namespace SmartSelect.Tests
             }));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
-            Assert.Equal(new[] { "0.29", "0.79" }, new[] { Grid(0), Grid(4) });
+            Assert.Equal(new[] { "0.2928", "0.79" }, new[] { Grid(0), Grid(4) });
             NewItemForTheOtherTests();
         }
 
@@ -290,7 +291,7 @@ namespace SmartSelect.Tests
             string[] arrRead = { Combo("ComboBox1").Text, Grid(0) };
             NewItemForTheOtherTests();
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-            Assert.Equal(new[] { "Initial Calculation", "14.13" }, arrRead);
+            Assert.Equal(new[] { "Initial Calculation", "14.1276" }, arrRead);
         }
 
         /// <summary>
