@@ -579,7 +579,7 @@ CREATE TABLE "ActType_Ref" (
 INSERT INTO "ActType_Ref" ("ActTypeID", "ActType", "TypeOfActuator", "ActTypeMallard", "ActTypeMallardPrintDesc", "Rank", "PRIVEVIORank", "QUAMEVANRank", "GarverexRank") VALUES
   (0, 'None', 0, 'No Actuator', 'No Actuator', 0, 0, 0, 0),
   (1, 'Spring Diaphragm', 1, 'Spring Diaphragm', 'Spring Diaphragm', 1, 2, 1, 1),
-  (4, 'Piston Cylinder Double Acting', 4, 'Piston DA', 'Piston DA', 2, 3, 2, 2),
+  (4, 'DA Pstn. Cyl.', 4, 'Piston DA', 'Piston DA', 2, 3, 2, 2),
   (5, 'Manual Handwheel Only', 5, 'Manual', 'Manual', 3, 4, 3, 3),
   (6, 'Electric', 6, 'Electric', 'Electric', 4, 5, 4, 4),
   (7, 'Other', 7, 'Other', 'Other', 5, 6, 5, 5),
@@ -3922,6 +3922,12 @@ INSERT INTO "Actuator_L" ("ActCode", "ActFailPositionID", "ActModelId", "ActServ
 DELETE FROM "Actuator_L" WHERE "ValveModelID" IN (2, 3, 5, 6, 7, 8) AND "TrimSizeID" = -1;
 -- the D Series (model 9) lists sizes from Actuator_L for its piston actuator (type 4) only (clsActuator.popActSize)
 UPDATE "Actuator_L" SET "ActTypeID" = 4 WHERE "ValveModelID" = 9;
+-- whose models its model query (clsActuator.popActModelNo, type "DA Pstn. Cyl.") reads by the thrust, air supply and stroke
+-- the page asks of it (clsActuator.SetIniConForCGSV): the force of 12 psig on the area, the S300's 87.18 psig supply, 4 in stroke
+ALTER TABLE "Actuator_L" ADD COLUMN "Thrust" REAL;
+ALTER TABLE "Actuator_L" ADD COLUMN "AirSupply" REAL;
+ALTER TABLE "Actuator_L" ADD COLUMN "Stroke" REAL;
+UPDATE "Actuator_L" SET "Thrust" = "Trust", "AirSupply" = 87.18, "Stroke" = 4 WHERE "ValveModelID" = 9;
 -- and the MV5200s (models 26 and 27) list their springs from Actuator_L for their multi-spring diaphragm (type 15) only
 UPDATE "Actuator_L" SET "ActTypeID" = 15 WHERE "ValveModelID" IN (26, 27);
 -- and takes its stem thrust from its seat (3/4 of the valve size, in) and stem (0.5 in) and a 50 lbf seat load (clsActuator.GetActForceForCGSV)

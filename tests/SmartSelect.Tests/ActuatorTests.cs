@@ -242,11 +242,12 @@ namespace SmartSelect.Tests
             /// lists (3"): their actuator sizes come from other tables than the KAMX's (the D Series' piston from Actuator_L
             /// by its stem thrust, ActCgsvThrust_L; the S300's from ActCGSVActSize_L by its thrust, which leaves out the 10 in),
             /// which had no rows for them, so the size list stayed empty and the drawing said "Please validate the actuator
-            /// first". The type and largest size chosen in the lists are saved, the drawing opens with no box, and the item
-            /// chosen again in the tree shows them and the stem thrust.
+            /// first". The type and largest size chosen in the lists are saved with their model (the D Series' piston model is read
+            /// from Actuator_L only for the type names its query names, "DA Pstn. Cyl.": the seed's other name saved model 0),
+            /// the drawing opens with no box, and the item chosen again in the tree shows them and the stem thrust.
             /// </summary>
             [Theory]
-            [InlineData("RTK", "D Series", "Piston Cylinder Double Acting", "10 in, 13 in, 16 in, 20 in", 4, "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0")]
+            [InlineData("RTK", "D Series", "DA Pstn. Cyl.", "10 in, 13 in, 16 in, 20 in", 4, "D Series | 3 | DA Pstn. Cyl. | 20 in | MSD 100 20 in DA Pstn. Cyl. | Fail Closed | Class II |  | 644 | 0 | 0")]
             [InlineData("Vellatra Controls", "S300", "Spring Diaphragm", "13 in, 16 in, 20 in", 1, "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 | ")]
             public void ActuatorOfTheCgsvModelsChosenThroughTheListsIsShownAgain(string sBrand, string sModel, string sType, string sExpectedSizes, int iType, string sExpected)
             {
@@ -268,7 +269,7 @@ namespace SmartSelect.Tests
                 // the D Series item shown again before (the other case) asks to save its order code, which its actuator page rewrites
                 Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("save the changes")), string.Join(" / ", lstDialogs));
                 Assert.Equal(sExpectedSizes, sSizes);
-                Assert.Equal(new object[] { iType, 33 }, fx.Rows("SELECT ActType, ActSize FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
+                Assert.Equal(new object[] { iType, 33, 39 }, fx.Rows("SELECT ActType, ActSize, ActModel FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
                 Assert.Equal(sExpected, ChooseItem(fx, sLineId, "mnuActuator", Shown, lstDialogs));
             }
         }
