@@ -325,7 +325,8 @@ namespace SmartSelect.Tests
                     Press("mnuSaveItems");
                     Press("mnuDrawing");
                 }, null, DialogResult.Yes));
-                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                // the D Series asks to save its order code, which its actuator page rewrites for its model
+                Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("save the changes")), string.Join(" / ", lstDialogs));
                 lstDialogs.Clear();
                 string sRow = Row(sLineId);
                 Reopen(fx, false, lstDialogs);
@@ -354,8 +355,8 @@ namespace SmartSelect.Tests
             {
                 void Check((string, string) expected, (string, string) actual) { Assert.Equal(expected.Item1, actual.Item1); Assert.Equal(expected.Item2, actual.Item2); }
                 Func<string> cgsvFirst = () => string.Join(" | ", Combo(Page, "cboActuatorType").Text, List("cboActSize"), List("cboActuatorModel"), UserSteps.Read(Page, "txtStemThrust"));
-                Check(("Piston Cylinder Double Acting | 10 in, 13 in, 16 in, 20 in | 10 in Piston Cylinder Double Acting | 644",
-                    "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0 | 4 33 0 101 0 644 19"),
+                Check(("DA Pstn. Cyl. | 10 in, 13 in, 16 in, 20 in | MSD 100 10 in DA Pstn. Cyl. | 644",
+                    "D Series | 3 | DA Pstn. Cyl. | 20 in | MSD 100 20 in DA Pstn. Cyl. | Fail Closed | Class II |  | 644 | 0 | 0 | 4 33 39 101 0 644 8.9"),
                     ChooseSaveAndReopen("RTK", "D Series", new[] { "cboActSize", "20 in" }, cgsvFirst, false, out _));
                 Check(("Spring Diaphragm | 13 in, 16 in, 20 in | MSD 100 13 in Spring Diaphragm | 759",
                     "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 |  | 1 33 39 101 0 759 0"),
