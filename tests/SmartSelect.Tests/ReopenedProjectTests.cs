@@ -79,9 +79,10 @@ namespace SmartSelect.Tests
         /// and its choices on every page without choosing it again (the start page emptied the item dataset after the tree
         /// had loaded the item selected before, and the sizing page then failed: 'Input string was not in a correct format').
         /// Then a second Aeroflow, trim type 105, chosen the same way; the project opened again from the start page and
-        /// from the ribbon shows the first item on every page, and the second chosen in the tree its own choices.
+        /// from the ribbon shows the first item on every page, and the second chosen in the tree its own choices; a control
+        /// valve is added then. (The project page's grid entered its add-new row, which added a blank record to its table.)
         /// </summary>
-        [Fact(Skip = "program fault: after a new start from the start page's recent link, the ribbon's New then Open Project shows 'Object reference not set ... frmProjectInfo : grdLineItem_FetchCellStyle' (frmProjectInfo.10.cs:608 reads column 11 of the project page's line-item grid) as the grid paints, then 'The form is already displayed as a modal dialog'")]
+        [Fact]
         public void ProjectOpenedAgainShowsTheChoicesOnEveryPage()
         {
             var lstDialogs = new List<string>();
@@ -106,6 +107,7 @@ namespace SmartSelect.Tests
                 ReopenedShows(bRibbon, sFirst, arrFirst, lstDialogs);
                 Assert.Equal(arrSecond, ChooseItem(fx, sSecond, "mnuSizingSelect", () => string.Join("\n", Pages()), lstDialogs).Split('\n'));
             }
+            lstDialogs.AddRange(fx.Run(() => Press("mnuAddNewCV"), null, DialogResult.No));
             NoErrorBox(lstDialogs);
         }
     }
