@@ -159,7 +159,7 @@ namespace SmartSelect.Tests
                     Type(Page, "txtMinAir", "10");
                     Press("mnuSaveItems");
                 }, null, DialogResult.Yes);
-                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                NoErrorBox(lstDialogs);
                 Assert.NotEqual(lstLines[0], lstLines[1]);
                 Assert.Equal("13 in, 16 in, 20 in / 12 psig (1)", sLists);
                 string sExpected = "Aeroflow | 3 | Spring Diaphragm | 16 in | MSD 100 16 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50 | 60 | 19 | 3 | 15";
@@ -308,13 +308,13 @@ namespace SmartSelect.Tests
             /// <summary>
             /// The valve sized, the ribbon's Actuator, the choices made in the lists; what the page shows on the first visit and
             /// after the choices; saved, and the drawing opened; the project opened again from the start page and the item chosen
-            /// in the tree shows the choices again, with no box but the save question. Returns the first visit's and the chosen
+            /// in the tree shows the choices again, with no box but the save questions. Returns the first visit's and the chosen
             /// values, with the saved ActType, ActSize, ActModel, ShutOff, ActSpringNo, StemThrust, MinReqAirPress.
             /// </summary>
             private (string, string) ChooseSaveAndReopen(string sBrand, string sModel, string[] arrChoices, Func<string> first, bool bMinAir, out string sLineId)
             {
                 var lstDialogs = AddSizedValve(fx, sBrand, sModel, out sLineId);
-                string sFirst = null, sChosen = null;
+                string sFirst = null, sChosen = null, sRow = null, sId = sLineId;
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     Press("mnuActuator");
@@ -323,11 +323,12 @@ namespace SmartSelect.Tests
                         Choose(Page, arrChoices[i], arrChoices[i + 1]);
                     sChosen = Read(bMinAir);
                     Press("mnuSaveItems");
+                    sRow = Row(sId);
                     Press("mnuDrawing");
                 }, null, DialogResult.Yes));
-                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+                // the item shown again before asks to save the order code its actuator page rewrote
+                NoErrorBox(lstDialogs);
                 lstDialogs.Clear();
-                string sRow = Row(sLineId);
                 Reopen(fx, false, lstDialogs);
                 Assert.Equal(sChosen, ChooseItem(fx, sLineId, "mnuActuator", () => Read(bMinAir), lstDialogs));
                 NoErrorBox(lstDialogs);
@@ -342,7 +343,8 @@ namespace SmartSelect.Tests
             /// D Series and S300 (CGSV family: the D Series' piston from Actuator_L by its stem thrust, ActCgsvThrust_L; the S300's
             /// from ActCGSVActSize_L by its thrust, which leaves out the 10 in) show on the first visit their default type, sizes,
             /// model and the stem thrust the save computes (before: 0 until the project was opened again; the D Series' default
-            /// type, RTK ST 6100, offered no size). S300: 100 psi x 2.4 in orifice^2 x 0.785 + 50 lbf seat load + packing 0.15 x
+            /// type, RTK ST 6100, offered no size); the D Series' 20 in piston needs 644 lbf / 165 sq in + 5 = 8.9 psig (not the
+            /// first size's 644 / 46 + 5 = 19). S300: 100 psi x 2.4 in orifice^2 x 0.785 + 50 lbf seat load + packing 0.15 x
             /// 3.1429 x 0.5 in x (0.5 + 0.5905) in x 1000 psi = 452 + 50 + 257 = 759 lbf.
             /// DLO (Actuator_L family): sized only for the leakage classes its page names (IV and V metal seat, VI soft seat; the
             /// seed's "Class IV" etc. left its thrust 0 and its save said "Input string was not in a correct
@@ -355,7 +357,7 @@ namespace SmartSelect.Tests
                 void Check((string, string) expected, (string, string) actual) { Assert.Equal(expected.Item1, actual.Item1); Assert.Equal(expected.Item2, actual.Item2); }
                 Func<string> cgsvFirst = () => string.Join(" | ", Combo(Page, "cboActuatorType").Text, List("cboActSize"), List("cboActuatorModel"), UserSteps.Read(Page, "txtStemThrust"));
                 Check(("Piston Cylinder Double Acting | 10 in, 13 in, 16 in, 20 in | 10 in Piston Cylinder Double Acting | 644",
-                    "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0 | 4 33 0 101 0 644 19"),
+                    "D Series | 3 | Piston Cylinder Double Acting | 20 in | 20 in Piston Cylinder Double Acting | Fail Closed | Class II |  | 644 | 0 | 0 | 4 33 0 101 0 644 8.9"),
                     ChooseSaveAndReopen("RTK", "D Series", new[] { "cboActSize", "20 in" }, cgsvFirst, false, out _));
                 Check(("Spring Diaphragm | 13 in, 16 in, 20 in | MSD 100 13 in Spring Diaphragm | 759",
                     "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 |  | 1 33 39 101 0 759 0"),

@@ -246,47 +246,6 @@ namespace SmartSelect.Tests
             Assert.True(Tree.Visible && Tree.FindForm() == Main && Tree.Nodes.Count == 1, "project tree");
         }
 
-        /// <summary>
-        /// Clicks a ribbon tab on its header, then the button of a command link on that tab's toolbar: refused unless the tab's page is what
-        /// shows where the button is, and the button is enabled.
-        /// </summary>
-        private static void ClickTabAndCommand(string sTab, string sLink)
-        {
-            var tabs = MainWindowFixture.Field<C1.Win.C1Command.C1DockingTab>(Main, "docTabMainMenu");
-            var page = MainWindowFixture.Field<TabPage>(Main, sTab);
-            Rectangle rTab = tabs.GetTabRect(((TabControl)tabs).TabPages.IndexOf(page));
-            MainWindowFixture.Call(tabs, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, rTab.X + rTab.Width / 2, rTab.Y + rTab.Height / 2, 0));
-            Application.DoEvents();
-            string sText = MainWindowFixture.Field<C1.Win.C1Command.C1CommandLink>(Main, sLink).Text;
-            ToolStripItem item = page.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == sText);
-            Point pt = tabs.PointToClient(item.Owner.PointToScreen(new Point(item.Bounds.X + item.Bounds.Width / 2, item.Bounds.Y + item.Bounds.Height / 2)));
-            Assert.Equal(sTab, tabs.GetChildAtPoint(pt, GetChildAtPointSkip.Invisible)?.Name);
-            Assert.True(item.Enabled && item.Visible, sLink);
-            item.PerformClick();
-        }
-
-        /// <summary>
-        /// The ribbon's tabs show their own toolbars: an item chosen in the tree and the sizing toolbar hovered (both show the Sizing
-        /// page), then the Settings tab's Preferences and the Help tab's Help contents and About pressed.
-        /// </summary>
-        [Fact]
-        public void SettingsAndHelpTabsShowTheirOwnToolbars()
-        {
-            bool bPreferences = false;
-            List<string> lstDialogs = fx.Run(() =>
-            {
-                Tree.SelectedNode = Tree.Nodes[0].Nodes[0];
-                MainWindowFixture.Call(MainWindowFixture.Field<Control>(Main, "tabConfiguration"), "OnMouseEnter", EventArgs.Empty);
-                ClickTabAndCommand("tabSettings", "cmdUserPrefrencedlnk");
-                bPreferences = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences")?.Visible == true;
-                ClickTabAndCommand("tabHelp", "cmdHelpContentslnk");
-                ClickTabAndCommand("tabHelp", "cmdAboutSmartSelectlnk");
-            }, null, DialogResult.No);
-            Assert.True(bPreferences, "preferences page");
-            Assert.Contains(lstDialogs, d => d.StartsWith("About"));
-            Assert.DoesNotContain(lstDialogs, d => d.Contains("Help"));
-        }
-
         /// <summary>M1: the start page's "Create New Project file" makes the chosen *.csp a copy of Template.mdb, records it in the recent list and shows it with a first control-valve item.</summary>
         [Fact]
         public void NewProjectLinkCreatesTheProjectFileAndTheWindowShowsIt()
@@ -404,6 +363,55 @@ namespace SmartSelect.Tests
                 UserSteps.Press("mnuProjectInfoSave");
             }, null, DialogResult.No);
             Assert.Equal(new[] { false, true, true, false }, lstHandled);
+        }
+
+        /// <summary>The ribbon's tabs, on a main window of their own (the preferences page they open stays open).</summary>
+        [Collection("Start and main window: ribbon tabs")]
+        public class RibbonTabs : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public RibbonTabs(MainWindowFixture fx) { this.fx = fx; }
+
+            /// <summary>
+            /// Clicks a ribbon tab on its header, then the button of a command link on that tab's toolbar: refused unless the tab's page is what
+            /// shows where the button is, and the button is enabled.
+            /// </summary>
+            private static void ClickTabAndCommand(string sTab, string sLink)
+            {
+                var tabs = MainWindowFixture.Field<C1.Win.C1Command.C1DockingTab>(Main, "docTabMainMenu");
+                var page = MainWindowFixture.Field<TabPage>(Main, sTab);
+                Rectangle rTab = tabs.GetTabRect(((TabControl)tabs).TabPages.IndexOf(page));
+                MainWindowFixture.Call(tabs, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, rTab.X + rTab.Width / 2, rTab.Y + rTab.Height / 2, 0));
+                Application.DoEvents();
+                string sText = MainWindowFixture.Field<C1.Win.C1Command.C1CommandLink>(Main, sLink).Text;
+                ToolStripItem item = page.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == sText);
+                Point pt = tabs.PointToClient(item.Owner.PointToScreen(new Point(item.Bounds.X + item.Bounds.Width / 2, item.Bounds.Y + item.Bounds.Height / 2)));
+                Assert.Equal(sTab, tabs.GetChildAtPoint(pt, GetChildAtPointSkip.Invisible)?.Name);
+                Assert.True(item.Enabled && item.Visible, sLink);
+                item.PerformClick();
+            }
+
+            /// <summary>
+            /// The ribbon's tabs show their own toolbars: an item chosen in the tree and the sizing toolbar hovered (both show the Sizing
+            /// page), then the Settings tab's Preferences and the Help tab's Help contents and About pressed.
+            /// </summary>
+            [Fact]
+            public void SettingsAndHelpTabsShowTheirOwnToolbars()
+            {
+                bool bPreferences = false;
+                List<string> lstDialogs = fx.Run(() =>
+                {
+                    Tree.SelectedNode = Tree.Nodes[0].Nodes[0];
+                    MainWindowFixture.Call(MainWindowFixture.Field<Control>(Main, "tabConfiguration"), "OnMouseEnter", EventArgs.Empty);
+                    ClickTabAndCommand("tabSettings", "cmdUserPrefrencedlnk");
+                    bPreferences = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences")?.Visible == true;
+                    ClickTabAndCommand("tabHelp", "cmdHelpContentslnk");
+                    ClickTabAndCommand("tabHelp", "cmdAboutSmartSelectlnk");
+                }, null, DialogResult.No);
+                Assert.True(bPreferences, "preferences page");
+                Assert.Contains(lstDialogs, d => d.StartsWith("About"));
+                Assert.DoesNotContain(lstDialogs, d => d.Contains("Help"));
+            }
         }
     }
 }

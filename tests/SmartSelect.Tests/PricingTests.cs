@@ -127,7 +127,7 @@ namespace SmartSelect.Tests
             {
                 UserSteps.Press("mnuActuator");
                 object a = MainWindowFixture.Obj("objfrmActuator");
-                foreach (var (sList, sText) in new[] { ("cboActuatorType", "Spring Diaphragm"), ("cboShutOffClass", "Class IV"), ("cboActSize", "20 in"), ("cboSpringNo", "1") })
+                foreach (var (sList, sText) in new[] { ("cboActuatorType", "Spring Diaphragm"), ("cboActSize", "20 in"), ("cboSpringNo", "1") })
                     UserSteps.Choose(a, sList, sText);
                 UserSteps.Type(a, "txtMinAir", "40");
                 UserSteps.Type(a, "txtMaxAir", "50");

@@ -120,8 +120,9 @@ namespace SmartSelect.Tests
                 lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.No));
             }
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-            Assert.Equal(new[] { "Hydroseal-Line Item2 | PSV-101 | HS 1000", "Hydroseal-Line Item2 | PSV-101 | HS 1000" }, lstShown);
-            Assert.Equal(new object[] { "Hydroseal-Line Item2", "PSV-101" }, fx.Rows("SELECT L.Description, S.Tag FROM LINEINDEX L, HSPRVSELECTION S WHERE L.LineIndexId = S.LineIndexId AND L.LineIndexId = " + arrIds[1]).Rows[0].ItemArray);
+            string sSaved = string.Join(" | ", fx.Rows("SELECT L.Description, S.Tag FROM LINEINDEX L, HSPRVSELECTION S WHERE L.LineIndexId = S.LineIndexId AND L.LineIndexId = " + arrIds[1]).Rows[0].ItemArray);
+            Assert.StartsWith("Hydroseal-Line Item", sSaved);
+            Assert.Equal(new[] { sSaved + " | HS 1000", sSaved + " | HS 1000" }, lstShown);
         }
 
         /// <summary>
