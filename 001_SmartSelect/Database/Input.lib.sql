@@ -1964,7 +1964,8 @@ CREATE TABLE "PressController_MfrModel_Ref" (
   "LanguageID" INTEGER
 );
 INSERT INTO "PressController_MfrModel_Ref" ("PressController_MfrModelID", "PressController_MfrModel", "PressController_MfrModelPrintDesc", "LanguageID", "Rank") VALUES
-  (1, 'Pressure Controller', 'Pressure Controller', 1, 1);
+  (1, 'None', 'None', 1, 0),
+  (101, 'Pressure Controller', 'Pressure Controller', 1, 1);
 
 CREATE TABLE "PressureController_OrderCode_Ref" (
   "PressController_MfrModelID" INTEGER,
@@ -1977,8 +1978,14 @@ CREATE TABLE "PressureController_OrderCode_Ref" (
   "OrderCode" TEXT,
   "OrderCodePosition" INTEGER
 );
+-- the pressure controller's order code (GenerateOrderCode): the model's row alone, each other list's with the model
 INSERT INTO "PressureController_OrderCode_Ref" ("PressController_MfrModelID", "PressController_ActionID", "PressController_InputSignalID", "PressController_ModeID", "PressController_MountingID", "PressController_OptionsID", "PressController_OutputID", "OrderCode", "OrderCodePosition") VALUES
-  (1, 101, 101, 101, 101, 101, 101, 'PC1', 1);
+  (101, NULL, NULL, NULL, NULL, NULL, NULL, 'PC', 1),
+  (101, NULL, 101, NULL, NULL, NULL, NULL, '1', 3),
+  (101, 101, NULL, NULL, NULL, NULL, NULL, 'D', 4),
+  (101, NULL, NULL, NULL, NULL, NULL, 101, '1', 5),
+  (101, NULL, NULL, NULL, NULL, 101, NULL, 'N', 6),
+  (101, NULL, NULL, NULL, 101, NULL, NULL, 'Y', 7);
 
 CREATE TABLE "ProductType_Ref" (
   "Description" TEXT,
@@ -3556,7 +3563,8 @@ CREATE TABLE "PressController_MfrModel_L" (
   "BrandId" INTEGER
 );
 INSERT INTO "PressController_MfrModel_L" ("PressController_MfrModelID", "ValveModelID", "ActTypeID", "BrandId") VALUES
-  (1, -1, -1, -1);
+  (1, -1, -1, -1),
+  (101, -1, -1, -1);
 
 CREATE TABLE "PressController_Action_Ref" (
   "PressController_ActionID" INTEGER,

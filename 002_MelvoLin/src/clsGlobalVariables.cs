@@ -629,7 +629,7 @@ namespace MelvoLin
             public string PressController_Options = "PressController_Options";
             public string PressController_Output = "PressController_Output";
             public string PressController_Qty = "PressController_Qty";
-            public string PressureController = "PressureController";
+            public string PressureController = "Pressure Controller";
             public string ProductBrand = "ProductBrand";
             public string PupsMaterial = "PupsMaterial";
             public string RatedCV = "RatedCV";

@@ -78,6 +78,34 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
+        /// M24/D4d for a Mallard M5500 (brand 2, the one whose page shows the pressure controller): the pressure controller chosen
+        /// in its list fills its action, input signal, mode, mounting, options and output lists and builds its order code (the
+        /// page looked its dependent lists up under Accessories_Ref's 'PressureController', and its list offered only the none
+        /// entry, 1), saved in ACCESSORIES.
+        /// </summary>
+        [Fact]
+        public void MallardPressureControllerChosenInItsListIsSavedWithItsOrderCode()
+        {
+            string[] arrLists = { "cboPressController_Action", "cboPressController_InputSignal", "cboPressController_Mode", "cboPressController_Mounting", "cboPressController_Options", "cboPressController_Output" };
+            var lstDialogs = AddSizedValve(fx, "Mallard", "M5500", out string sItem);
+            string sShown = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Press("mnuActuator");
+                Press("mnuAccessories");
+                object a = Obj("objfrmAccessories");
+                Choose(a, "cboPressController_MfrModel", "Pressure Controller");
+                sShown = string.Join(" | ", arrLists.Select(s => Combo(a, s).Text)) + " | " + Read(a, "txtPressContrOrderCode", "txtPressControllerQty");
+                Press("mnuSaveItems");
+            }, null, DialogResult.Yes));
+            NoErrorBox(lstDialogs);
+            Assert.Equal("Direct | 3-15 psig | Proportional | Yoke | None | 3-15 psig | PC1D1NY | 1", sShown);
+            // Input.lib: the pressure controller 101 and each of its lists' 101.
+            Assert.Equal("101 101 101 101 101 101 101 1 PC1D1NY", string.Join(" ", fx.Rows("SELECT PressController_MfrModel, " + string.Join(", ", arrLists.Select(s => s.Substring(3)))
+                + ", PressController_Qty, PressControllerOrderCode FROM ACCESSORIES WHERE LineIndexId = " + sItem).Rows[0].ItemArray));
+        }
+
+        /// <summary>
         /// M24/D4d for a KAMX (model 2; the DLO and DBOY, 3 and 4, take the same path), sized through the sizing page's lists
         /// and its actuator through the actuator page's: each accessory chosen in its list, the limit switch's contacts rating
         /// among the lists its choice fills, is saved with no box and shown again after the project is reopened (the page read
