@@ -4057,8 +4057,11 @@ INSERT INTO "Act3100_Act_Efficiency_Factor" ("ActuatortypeID", "ε") VALUES (24,
 -- the accessories' order-code characters of the KAMX, DLO and DBOY (models 2, 3 and 4), read by the accessories page
 -- (GenAccessoryOrderCode) by the valve model and the chosen manufacturer/model, the position feedback and the tubing's fittings
 -- with their positioner and tubing: 0 for none, then 1, 2 by the lists' order, at the five places before the lock-up, booster
--- and tank character (22nd for the KAMX, 21st for the others): positioner, limit switch, airset, solenoid, tubing (the sizing
--- page builds no order code for these models, OrderCode_Ref has none, so none is placed yet)
+-- and tank character (22nd for the KAMX, 21st for the others): positioner, limit switch, airset, solenoid, tubing; the sizing
+-- page's code of these models begins with the valve type (K, D or B for the model, G or A) and the rating standard (A or D)
+INSERT INTO "OrderCode_Ref" ("ValveModelID", "ValveTypeID", "RatingStdID", "Code")
+  SELECT m.column1, c.column1, c.column2, CASE WHEN c.column1 IS NULL THEN c.column3 ELSE m.column2 || c.column3 END
+  FROM (VALUES (2, 'K'), (3, 'D'), (4, 'B')) AS m, (VALUES (101, NULL, 'G'), (106, NULL, 'A'), (NULL, 101, 'A'), (NULL, 102, 'D')) AS c;
 CREATE TABLE "PositionerControl_OrderCode_Ref" (
   "ValveModelID" INTEGER,
   "Positioner_MfrModelID" INTEGER,

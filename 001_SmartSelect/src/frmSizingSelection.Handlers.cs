@@ -375,10 +375,12 @@ namespace SmartSelect
             iCurrentValveModelId = iModel;
             clsAttributeInfo.objAttributeInfo.AttributeMain(iModel, clsGlobalVariables.objclsGlobalVariables.G_iLineID);
             clsObjectClass.objclquaroDorSelection.getOrderCode(iModel);
-            // OrderCode builds the 10-character code of these models in this buffer, which starts from the item's saved code
-            // (the actuator page reads it); the others build none here
+            // OrderCode builds the code of these models in this buffer (10 characters; the KAMX's 22 and the DLO's and DBOY's 21,
+            // the accessories page's last), which starts from the item's saved code or 0s (the actuator and accessories pages
+            // write their places in it); the others build none here
             string sSaved = Convert.ToString(clsAttributeInfo.dsLineItem.Tables[SelectionTable].Rows[0]["OrderCode"]);
-            str_orderCode = new[] { 17, 18, 26, 27 }.Contains(iModel) ? Enumerable.Range(0, 10).Select(i => i < sSaved.Length ? sSaved[i].ToString() : null).ToArray() : null;
+            int iLength = iModel == 2 ? 22 : iModel == 3 || iModel == 4 ? 21 : new[] { 17, 18, 26, 27 }.Contains(iModel) ? 10 : 0;
+            str_orderCode = iLength > 0 ? Enumerable.Range(0, iLength).Select(i => i < sSaved.Length ? sSaved[i].ToString() : "0").ToArray() : null;
             popTemperature(iModel);
             DataTable dtRef = clsAttributeInfo.dsRef.Tables[0];
             DataTable dtSel = clsAttributeInfo.dsLineItem.Tables[SelectionTable];

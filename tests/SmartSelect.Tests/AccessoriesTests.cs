@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -133,9 +134,49 @@ namespace SmartSelect.Tests
             Assert.Equal("Smart Digital Positioner | 4-20 mA Feedback | Mechanical Limit Switch Box | 5 A 250 VAC | Filter Regulator | 3-Way Solenoid Valve | 3/8 SST Std | 316 SS", sChosen);
             // Input.lib: positioner 102, feedback 102, limit switch 101, contacts 101, airset 101, solenoid 101, tubing 5, fittings 101.
             Assert.Equal("102 102 101 101 101 101 5 101", string.Join(" ", fx.Rows("SELECT " + string.Join(", ", arrLists.Select(s => s.Substring(3))) + " FROM ACCESSORIES WHERE LineIndexId = " + sItem).Rows[0].ItemArray));
+            // Its 22-character order code: K, Globe G, ANSI A (the sizing page), the actuator page's places at the 12th to 15th,
+            // the positioner 2, limit switch 1, airset 1, solenoid X (no voltage), tubing 1 at the 17th to 21st, no lock-up valve 0.
+            string sCode = Convert.ToString(fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + sItem).Rows[0][0]);
+            Assert.Equal((22, "KGA00000000", "0211X10"), (sCode.Length, sCode.Substring(0, 11), sCode.Substring(15)));
             Reopen(fx, true, lstDialogs);
             Assert.Equal(sChosen, ChooseItem(fx, sItem, "mnuAccessories", Shown, lstDialogs));
             NoErrorBox(lstDialogs);
+        }
+
+        /// <summary>The order code of a DLO, the first item of a project of its own (new, as the main-window fixture makes it).</summary>
+        [Collection("Start and main window: accessories DLO")]
+        public class Dlo : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public Dlo(MainWindowFixture fx) { this.fx = fx; }
+
+            /// <summary>
+            /// The order code of a DLO (model 3; the DBOY, 4, takes the same path), sized through the sizing page's lists, its actuator
+            /// and a positioner chosen through their pages: 21 characters (the sizing page built none for models 2-4), D, Globe G,
+            /// ANSI A, the actuator's minimum air B at the 14th, the positioner 2 at the 16th, the others none (0), saved and shown
+            /// on the sizing page.
+            /// </summary>
+            [Fact]
+            public void DloOrderCodeIsBuiltByItsPages()
+            {
+                var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "DLO", out string sItem);
+                string sShown = null;
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    Press("mnuActuator");
+                    foreach (var (sList, sText) in new[] { ("cboActuatorType", "Spring Diaphragm"), ("cboShutOffClass", "IV (Metal Seat)"), ("cboActSize", "20 in"), ("cboSpringNo", "1") })
+                        Choose(ActuatorTests.Page, sList, sText);
+                    Press("mnuSaveItems");
+                    Press("mnuAccessories");
+                    Choose(Obj("objfrmAccessories"), "cboPositioner_MfrModel", "Smart Digital Positioner");
+                    Press("mnuSaveItems");
+                    Press("mnuSizingSelect");
+                    sShown = Read(Obj("objfrmSizingSelection"), "txtOrderCode");
+                }, null, DialogResult.Yes));
+                NoErrorBox(lstDialogs);
+                Assert.Equal("DGA0000000000B0200000", sShown);
+                Assert.Equal(sShown, fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + sItem).Rows[0][0]);
+            }
         }
     }
 }

@@ -92,10 +92,10 @@ namespace SmartSelect.Tests
         /// end connection and no actuator, and no box on the way (the missing actuator type gave 'Input string was not in
         /// a correct format' in getDrawingFileName and FillDrawingAttributes). The MV5200's order code, built from its lists
         /// (OrderCode_Ref: the angle valve's 'MV 5221', ANSI's '-AR'; the sizing page built none, so its drawing was refused),
-        /// is shown on the sizing page and the project file holds it.
+        /// is shown on the sizing page and the project file holds it; the KAMX's, K, Globe G, ANSI A and 0s to its 22nd.
         /// </summary>
         [Theory]
-        [InlineData("Vellatra Controls", "KAMX", 101, "KAMX | KAMX | 3\" | 3\" RF Flanged | None", "")]
+        [InlineData("Vellatra Controls", "KAMX", 101, "KAMX | KAMX | 3\" | 3\" RF Flanged | None", "KGA0000000000000000000")]
         [InlineData("RTK", "MV5200 Two Way General Purpose", 106, "MV5200 Two Way General Purpose | MV5200 Two Way\nGeneral Purpose | 3\" | 3\" RF Flanged | None", "MV 5221-AR")]
         public void DrawingOfAnotherModelChosenThroughTheListsIsShown(string sBrand, string sModel, int iValveType, string sExpected, string sCode)
         {
