@@ -1083,6 +1083,9 @@ namespace SmartSelect
                     text16 = "0";
                 }
                 txtShutOffDelta.Text = text16;
+                // The box may already hold this value from the item shown before, which raises no
+                // TextChanged: the item's own shut-off delta P is written to it here.
+                SaveActuatorAttributes(txtShutOffDelta, "ShuttOffDeltaP");
                 txtValveModel.Text = clsObjectClass.objCommon.GetValveModel(iValveModelID);
                 // Every model except 10 shows the stroke combo in place of the text box. This
                 // undoes the model-10 layout after a switch between models.

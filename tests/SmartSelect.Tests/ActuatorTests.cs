@@ -346,6 +346,13 @@ namespace SmartSelect.Tests
             /// type, RTK ST 6100, offered no size); the D Series' 20 in piston needs 644 lbf / 165 sq in + 5 = 8.9 psig (not the
             /// first size's 644 / 46 + 5 = 19). S300: 100 psi x 2.4 in orifice^2 x 0.785 + 50 lbf seat load + packing 0.15 x
             /// 3.1429 x 0.5 in x (0.5 + 0.5905) in x 1000 psi = 452 + 50 + 257 = 759 lbf.
+            /// DLO (Actuator_L family): sized only for the leakage classes its page names (IV and V metal seat, VI soft seat; the
+            /// seed's "Class IV" etc. left its thrust 0 and its save said "Input string was not in a correct
+            /// format.CalculateValues"): 20 in, spring 1, IV (Metal Seat) give a minimum air of (30 - 15 psig) / 1500 psi x 100
+            /// psi shut-off + 15 psig = 16 psig, a bench set of 16 - 12 psig span = 4 psig and a thrust of 4 psig x 165 sq in = 660 lbf.
+            /// After the S300 its drawing said "Please validate the actuator first": the shut-off delta P box kept the S300's 100, so
+            /// no change wrote it to the DLO, and the type chosen during the load was checked against none (marked invalid). A
+            /// second DLO chosen the same way saves the same model and spring.
             /// </summary>
             [Fact]
             public void ActuatorOfEachModelChosenThroughItsListsIsShownBeforeSavingAndAfterTheProjectIsOpenedAgain()
@@ -358,6 +365,21 @@ namespace SmartSelect.Tests
                 Check(("Spring Diaphragm | 13 in, 16 in, 20 in | MSD 100 13 in Spring Diaphragm | 759",
                     "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 |  | 1 33 39 101 0 759 0"),
                     ChooseSaveAndReopen("Vellatra Controls", "S300", new[] { "cboActSize", "20 in" }, cgsvFirst, false, out _));
+                Check(("IV (Metal Seat), V (Metal Seat), VI (Soft Seat)", "DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16 | 1 33 39 105 1 660 16"),
+                    ChooseSaveAndReopen("Vellatra Controls", "DLO", new[] { "cboActSize", "20 in", "cboSpringNo", "1" }, () => List("cboShutOffClass"), true, out string sDlo));
+                // V (Metal Seat) chosen for it (which lists its sizes again) and 20 in add 25 % to the bench set: (16 - 12) x 1.25
+                // = 5 psig, needing 5 + 12 = 17 psig and giving 5 x 165 x 1.25 = 1031 lbf
+                string sClassV = null;
+                var lstDialogs = fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); sClassV = Read(true); Press("mnuSaveItems"); }, null, DialogResult.Yes);
+                Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | V (Metal Seat) | 1 | 1031 | 0 | 0 | 17", sClassV);
+                Assert.Equal("1 33 39 109 1 1031 17", Row(sDlo));
+                Reopen(fx, false, lstDialogs);
+                Assert.Equal(sClassV, ChooseItem(fx, sDlo, "mnuActuator", () => Read(true), lstDialogs));
+                NoErrorBox(lstDialogs);
+                lstDialogs = AddSizedValve(fx, "Vellatra Controls", "DLO", out string sDlo2);
+                lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }, null, DialogResult.Yes));
+                NoErrorBox(lstDialogs);
+                Assert.Equal("1 33 39 105 1 660 16", Row(sDlo2));
             }
         }
         /// <summary>Issue 20 item 1 for a Mallard valve, on a project of its own (its first item: a second item's actuator page opens with empty size and spring lists).</summary>
