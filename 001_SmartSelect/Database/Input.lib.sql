@@ -4107,5 +4107,13 @@ INSERT INTO "TubingMfrModel_OrderCode_Ref" ("ValveModelID", "Tubing_MfrModelID",
   SELECT m.column1, c.column1, c.column2, c.column3, m.column2 FROM (VALUES (2, 21), (3, 20), (4, 20)) AS m,
     (VALUES (1, NULL, '0'), (5, 101, '1'), (5, 103, '1'), (108, 101, '2'), (108, 103, '2')) AS c;
 
+-- the actual trim size the spec sheet prints for a Mallard (models 5 and 6) of a valve size and trim size (100%, 60%), by
+-- clsSpecsheet.GetActualTrimSize: its seat diameter in RatedCv_L (in; TrimSizeMM whole mm), a trim size of its own, in no list (TrimSize_L)
+INSERT INTO "TrimSize_Ref" ("TrimSizeID", "TrimSize", "TrimSizePrintDesc", "languageid", "Rank", "TrimSizeMM")
+  SELECT DISTINCT "ValveSizeID" * 10 + "TrimSizeID" - 100, "SeatDia_in", "SeatDia_in", 1, "ValveSizeID" * 10 + "TrimSizeID" - 100, CAST(ROUND("SeatDia_in" * 25.4) AS INTEGER)
+  FROM "RatedCv_L" WHERE "ValveModelID" IN (5, 6);
+INSERT INTO "ActualTrimSize" ("EquivalentID", "TrimSizeID", "ValveModelID", "ValveSizeID")
+  SELECT DISTINCT "TrimSizeID", "ValveSizeID" * 10 + "TrimSizeID" - 100, "ValveModelID", "ValveSizeID" FROM "RatedCv_L" WHERE "ValveModelID" IN (5, 6);
+
 COMMIT;
 

@@ -92,5 +92,29 @@ namespace SmartSelect.Tests
             Assert.Equal(("Spring Diaphragm", "Smart Digital Positioner"), (sheets["Line Item1_Spec"]["ActType"], sheets["Line Item1_Spec"]["PosMfrModel"]));
             Assert.Equal("3 in (DN 80)", sheets["Line Item2_Spec"]["ValveSize"]);
         }
+
+        /// <summary>
+        /// M47/D17 for a Mallard M5500 (model 5: its own branch of the spec sheet) sized through the sizing page's lists (3 in,
+        /// trim size 60%), its actuator chosen (spring diaphragm, 10 in) and saved: the spec sheet shows its actual trim size, the
+        /// seat diameter of that valve and trim size (1.859 in), with no error box.
+        /// </summary>
+        [Fact]
+        public void SpecSheet_OfMallard_ShowsItsActualTrimSize()
+        {
+            var lstDialogs = NewProject("Mallard");
+            lstDialogs.AddRange(UserSteps.AddSizedValve(fx, "Mallard", "M5500", out string sItem));
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                UserSteps.Press("mnuActuator");
+                UserSteps.Choose(ActuatorTests.Page, "cboActuatorType", "Spring Diaphragm");
+                UserSteps.Choose(ActuatorTests.Page, "cboActSize", "10 in");
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.Yes));
+            string sPdf = Path.Combine(fx.Dir, "Mallard.pdf");
+            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkSpecSheet"));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
+            string sPage = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
+            Assert.Contains("(TrimType: 1.859 Cage Control)", sPage);
+        }
     }
 }
