@@ -2285,6 +2285,7 @@ namespace SmartSelect
                                                 this.txtStemThrust.Text = "CF";
                                                 ChkValveSizeConditionIsFalse(ref dtActLoad);
                                                 LoadData(ref dtActLoad, sPressUnitNew1, sPressUnitOld1);
+                                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = currentStatus == 1;
                                                 binLoadSaveData = false;
                                                 return;
                                             }
@@ -2292,6 +2293,7 @@ namespace SmartSelect
                                             objActuator.popActType(ref cboActuatorType, this.iValveModelID);
                                             SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.flag_Actuator = true;
                                             LoadData(ref dtActLoad, sPressUnitNew1, sPressUnitOld1);
+                                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = currentStatus == 1;
                                             binLoadSaveData = false;
                                             return;
                                         }
@@ -2382,15 +2384,6 @@ namespace SmartSelect
                                         }
                                         SetPackingMsgForAero();
                                         MelvoLin.clsGlobalVariables.objclsGlobalVariables.bActOnLoadChange = false;
-                                        if (this.bISMinReqSetForAeroDA && this.cboActuatorType.SelectedValue != null && this.cboActuatorType.SelectedValue.ToString() == "4" && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged || cboSpringNo.EditorBackColor == Color.Red)
-                                        {
-                                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
-                                            this.bISMinReqSetForAeroDA = false;
-                                        }
-                                        else
-                                        {
-                                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = currentStatus == 1 ? true : false;
-                                        }
                                         MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objActuator.sActuatorTableName].Copy();
 
                                         bDLOClassV = false;
@@ -2425,6 +2418,15 @@ namespace SmartSelect
                                                     cboActuatorType.SelectedIndex = objActuator.FindInCombo1(cboActuatorType, sactType, true);
                                                 }
                                             }
+                                        }
+                                        if (this.bISMinReqSetForAeroDA && this.cboActuatorType.SelectedValue != null && this.cboActuatorType.SelectedValue.ToString() == "4" && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged || cboSpringNo.EditorBackColor == Color.Red)
+                                        {
+                                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
+                                            this.bISMinReqSetForAeroDA = false;
+                                        }
+                                        else
+                                        {
+                                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = currentStatus == 1 ? true : false;
                                         }
                                         SetPackingMsgForAero();
                                         binLoadSaveData = false;

@@ -170,8 +170,11 @@ namespace SmartSelect.Tests
                     + Saved(fx, s, "a.ActSpringNo, a.MaxAllowAirPress, a.MinReqAirPress, a.InitialBenchSet, a.FinalBenchSet, s.ShutOffPressure, s.DesignPressure, s.ShutOffTemp, s.MaxDesignTemp")));
                 lstDialogs.Clear();
                 Reopen(fx, false, lstDialogs);
-                Assert.Equal(new[] { sExpected, sExpected }, lstLines.Select(s => ChooseItem(fx, s, "mnuActuator", ShownWithAir, lstDialogs)));
                 NoErrorBox(lstDialogs);
+                // Each chosen in the tree with no box (before: the next one chosen asked to save the one shown).
+                var lstTree = new List<string>();
+                Assert.Equal(new[] { sExpected, sExpected }, lstLines.Select(s => ChooseItem(fx, s, "mnuActuator", ShownWithAir, lstTree)));
+                Assert.Empty(lstTree);
             }
 
             /// <summary>
@@ -288,6 +291,61 @@ namespace SmartSelect.Tests
                 Assert.Equal(("10 in, 13 in, 16 in, 20 in", "1"), (sSizes, sSprings));
                 Assert.Equal("KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400", sChosen);
                 Assert.Equal(new object[] { 1, 33, 1 }, fx.Rows("SELECT ActType, ActSize, ActSpringNo FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
+            }
+
+            /// <summary>
+            /// M23 on one project for an M5500, an MV5200 (its type chosen in its list: it opens on None), a KAMX and a DBOY, each
+            /// actuator chosen through its lists and saved: each item chosen again in the tree, then after the project is opened
+            /// again from the start page, shows its actuator with no box (before: choosing the next item asked "Do you want to save
+            /// the changes?": the page's load of a saved item put back the item's changed flag before it refilled its lists once
+            /// more, whose fail position cleared the air boxes, and the Aeroflow's branch returned before putting it back); a valve
+            /// of each model added to the reopened project shows the same lists and thrust. M5500 20 in: 165 sq in x 12 psi =
+            /// 1980 lbf; KAMX: its torque read from ActTorque_L (400). DBOY 20 in (Actuator_L: air 15-30 psig up to 1500 psi,
+            /// span 12, 165 sq in): min required (30 - 15) / 1500 x 100 psi + 15 = 16 psig, initial bench 16 - 12 = 4 psig,
+            /// thrust 4 x 165 = 660 lbf. MV5200 (CalStemThrustForRTK, N): 0.25 x 3.14 x D^2 x P + 10 x D + 360 with D the trim's
+            /// TrimSize_Ref.TrimSizeMM, which the seed gives as "60%" (read as 0): 360 N = 80.93 lbf, shown as 81 before saving
+            /// and 80.93 (as saved) after; both still open.
+            /// </summary>
+            [Fact]
+            public void EachModelIsShownAgainWithNoBoxAndAddedToTheReopenedProject()
+            {
+                var arrModels = new[] { ("Mallard", "M5500", new[] { "cboActSize", "20 in" }), ("RTK", "MV5200 Two Way General Purpose", new[] { "cboActuatorType", "RTK ST 6100 Multi-Spring Diaphragm", "cboActSize", "20 ( sq inch )" }),
+                    ("Vellatra Controls", "KAMX", new[] { "cboActSize", "20 in" }), ("Vellatra Controls", "DBOY", new[] { "cboActSize", "20 in" }) };
+                string Actuator() => Read() + " | " + UserSteps.Read(ActuatorTests.Page, "txtMinReqAirPress", "txtInitialBenchSet") + " | " + string.Join(", ", Texts(Combo(ActuatorTests.Page, "cboActSize")));
+                var lstDialogs = new List<string>();
+                List<string> AddEach(List<string> lstShown) => arrModels.Select(m =>
+                {
+                    lstDialogs.AddRange(AddSizedValve(fx, m.Item1, m.Item2, out string sLineId));
+                    lstDialogs.AddRange(fx.Run(() =>
+                    {
+                        Press("mnuActuator");
+                        for (int i = 0; i < m.Item3.Length; i += 2)
+                            Choose(ActuatorTests.Page, m.Item3[i], m.Item3[i + 1]);
+                        lstShown.Add(Actuator());
+                        Press("mnuSaveItems");
+                    }, null, DialogResult.Yes));
+                    return sLineId;
+                }).ToList();
+                var lstFirst = new List<string>();
+                var lstIds = AddEach(lstFirst);
+                var lstTree = new List<string>();
+                var lstAgain = lstIds.Select(s => ChooseItem(fx, s, "mnuActuator", Actuator, lstTree)).ToList();
+                Reopen(fx, false, lstDialogs);
+                var lstReopened = lstIds.Select(s => ChooseItem(fx, s, "mnuActuator", Actuator, lstTree)).ToList();
+                var lstAdded = new List<string>();
+                AddEach(lstAdded);
+                NoErrorBox(lstDialogs);
+                Assert.Empty(lstTree);
+                string sSizes = " | 10 in, 13 in, 16 in, 20 in";
+                Assert.Equal(new[] { "M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0 | 0 | 3 | 3" + sSizes,
+                    "MV5200 Two Way General Purpose | 3 | RTK ST 6100 Multi-Spring Diaphragm | 20 ( sq inch ) | MSD 100 | Fail Closed | Class II | 1 | 81 | 0 | 0 | 0 | 0 | 0 | 10 ( sq inch ), 13 ( sq inch ), 16 ( sq inch ), 20 ( sq inch )",
+                    "KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400 | 1 | 0" + sSizes,
+                    "DBOY | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 660 | 0 | 0 | 0 | 16 | 4" + sSizes }, lstFirst);
+                Assert.Equal(lstFirst, lstAdded);
+                Assert.Equal(lstAgain, lstReopened);
+                Assert.Equal(lstFirst.Where((s, i) => i != 1), lstAgain.Where((s, i) => i != 1));
+                // Input.lib: type 1 spring diaphragm (the MV5200's 15), size 33 (20 in), model 39 (MSD 100).
+                Assert.Equal(new[] { "1 33 39 1980", "15 33 39 80.93", "1 33 39 0", "1 33 39 660" }, lstIds.Select(s => Saved(fx, s, "a.ActType, a.ActSize, a.ActModel, a.StemThrust")));
             }
         }
 
