@@ -357,13 +357,6 @@ CREATE TABLE "ActMallardTravel_L" (
   "ValveModelID" INTEGER,
   "ValveSizeID" INTEGER
 );
-INSERT INTO "ActMallardTravel_L" ("ValveModelID", "ValveSizeID", "TrimSizeID", "TravelInches") VALUES
-  (5, 101, -1, 0.75),
-  (5, 102, -1, 0.75),
-  (5, 103, -1, 1.5),
-  (5, 104, -1, 1.5),
-  (5, 105, -1, 2),
-  (5, 106, -1, 3);
 
 CREATE TABLE "ActManualOverRide_Ref" (
   "ManualOverRide" TEXT,
@@ -4114,6 +4107,11 @@ INSERT INTO "TrimSize_Ref" ("TrimSizeID", "TrimSize", "TrimSizePrintDesc", "lang
   FROM "RatedCv_L" WHERE "ValveModelID" IN (5, 6);
 INSERT INTO "ActualTrimSize" ("EquivalentID", "TrimSizeID", "ValveModelID", "ValveSizeID")
   SELECT DISTINCT "TrimSizeID", "ValveSizeID" * 10 + "TrimSizeID" - 100, "ValveModelID", "ValveSizeID" FROM "RatedCv_L" WHERE "ValveModelID" IN (5, 6);
+
+-- a Mallard's (models 5-8) travel, read by clsSpecsheet.GetMallardTravel and the actuator page's PopTravel for the exact
+-- valve size and trim size: TravelInches holds the Stroke_Ref id, the stroke of that size and trim size in RatedCv_L
+INSERT INTO "ActMallardTravel_L" ("ValveModelID", "ValveSizeID", "TrimSizeID", "TravelInches")
+  SELECT DISTINCT "ValveModelID", "ValveSizeID", "TrimSizeID", "StrokeID" FROM "RatedCv_L" WHERE "ValveModelID" IN (5, 6, 7, 8);
 
 COMMIT;
 

@@ -115,6 +115,7 @@ namespace SmartSelect.Tests
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
             string sPage = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
             Assert.Contains("(TrimType: 1.859 Cage Control)", sPage);
+            Assert.Contains("(TrimTravel: 1.5)", sPage);
         }
     }
 }
