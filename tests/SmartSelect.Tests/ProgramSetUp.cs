@@ -18,6 +18,7 @@ namespace SmartSelect.Tests
         /// </summary>
         public static void CopyLocalFiles(bool bFreshDefaults)
         {
+            RemoveInstalledCopy();
             foreach (string sFile in new[] { "App.ctrl", "CIRCORPRBK.lib" })
                 if (bFreshDefaults || !File.Exists(Path.Combine(Bin, sFile)))
                     File.Copy(Path.Combine(Bin, "Database", sFile), Path.Combine(Bin, sFile), true);
@@ -31,6 +32,18 @@ namespace SmartSelect.Tests
             Directory.CreateDirectory("/QUAMEVANDefault");
             if (bFreshDefaults || !File.Exists("/QUAMEVANDefault/Defaults.lib"))
                 File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib", true);
+        }
+
+        /// <summary>
+        /// The test host has no installed copy (Database folder) beside its exe; the clean start and the quote upload put
+        /// one there for their action only. One that a run which died left behind goes: with it the pricing update
+        /// rewrites the price book from the installed copy instead of failing to find it.
+        /// </summary>
+        public static void RemoveInstalledCopy()
+        {
+            string sInstalled = Path.Combine(System.Windows.Forms.Application.StartupPath, "Database");
+            if (Directory.Exists(sInstalled) && Path.GetFullPath(sInstalled) != Path.GetFullPath(Path.Combine(Bin, "Database")))
+                Directory.Delete(sInstalled, true);
         }
 
         /// <summary>The exe-relative paths of the globals, pointed at the test bin folder.</summary>

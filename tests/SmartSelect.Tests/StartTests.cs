@@ -37,6 +37,7 @@ namespace SmartSelect.Tests
             string sExeDir = Application.StartupPath;
             string sBin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
             string[] arrBeside = { "App.ctrl", "CIRCORPRBK.lib", "License.lic" };
+            ProgramSetUp.RemoveInstalledCopy();
             bool bOwnDatabase = !Directory.Exists(Path.Combine(sExeDir, "Database"));
             clsGlobalVariables objSaved = clsGlobalVariables.objclsGlobalVariables;
             try
