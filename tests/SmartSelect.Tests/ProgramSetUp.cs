@@ -29,6 +29,9 @@ namespace SmartSelect.Tests
             foreach (string sFolder in new[] { "SpecSheet_Images", "Drawings", "Images" })
                 foreach (string sFile in Directory.GetFiles(Path.Combine(Bin, sFolder)))
                     File.Copy(sFile, Path.Combine(Directory.CreateDirectory(Path.Combine(System.Windows.Forms.Application.StartupPath, sFolder)).FullName, Path.GetFileName(sFile)), true);
+            // Mono's file dialog opens on the desktop when the folder it remembers (~/.mono/mwf_config) is gone, and then
+            // refuses every file name while the desktop folder is missing, as on a machine without a desktop session.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Directory.CreateDirectory("/QUAMEVANDefault");
             if (bFreshDefaults || !File.Exists("/QUAMEVANDefault/Defaults.lib"))
                 File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib", true);
