@@ -120,10 +120,11 @@ namespace SmartSelect.Tests
                 finally { driver.Stop(); }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.Name = "OutputFixture UI";
             thread.IsBackground = true;
             thread.Start();
             if (!thread.Join(timeoutMs))
-                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", dialogs));
+                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", dialogs) + "\n" + UiRunner.StackOf("OutputFixture UI"));
             if (error != null)
                 throw new Exception("UI code failed", error);
             return dialogs;
