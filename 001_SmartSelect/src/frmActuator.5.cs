@@ -239,6 +239,9 @@ namespace SmartSelect
                        srSql = "";
                        srSql = " SELECT TrimSizeMM, TrimSizeID  FROM TrimSize_Ref WHERE TrimSizeID = " + iTrimSz;
                    }
+                // Models 1, 4 and 13 show the valve size in the trim size list, as LoadSelectionCombo does.
+                if (iValveModelID == 1 || iValveModelID == 4 || iValveModelID == 13)
+                    srSql = " SELECT ValveSize" + (sUOMSelct.ToUpper().Equals("METRIC") ? "MM" : "") + ", ValveSizeID  FROM ValveSize_Ref WHERE ValveSizeID = " + Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["ValveSize"].ToString() == "" ? "0" : clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["ValveSize"].ToString());
 
                 if (!string.IsNullOrEmpty(srSql))
                    {

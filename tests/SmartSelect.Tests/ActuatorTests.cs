@@ -304,14 +304,15 @@ namespace SmartSelect.Tests
             /// span 12, 165 sq in): min required (30 - 15) / 1500 x 100 psi + 15 = 16 psig, initial bench 16 - 12 = 4 psig,
             /// thrust 4 x 165 = 660 lbf. MV5200 (CalStemThrustForRTK, N): 0.25 x 3.14 x D^2 x P + 10 x D + 360 with D the trim's
             /// TrimSize_Ref.TrimSizeMM, which the seed gives as "60%" (read as 0): 360 N = 80.93 lbf, shown as 81 before saving
-            /// and 80.93 (as saved) after; both still open.
+            /// and 80.93 (as saved) after; both still open. The DBOY's trim size is its valve size (3) each time it is shown (before: 60 %
+            /// on its first visit, 3 after, and the S300's the other way round, so a save rewrote ACTUATOR.TrimSize).
             /// </summary>
             [Fact]
             public void EachModelIsShownAgainWithNoBoxAndAddedToTheReopenedProject()
             {
                 var arrModels = new[] { ("Mallard", "M5500", new[] { "cboActSize", "20 in" }), ("RTK", "MV5200 Two Way General Purpose", new[] { "cboActuatorType", "RTK ST 6100 Multi-Spring Diaphragm", "cboActSize", "20 ( sq inch )" }),
                     ("Vellatra Controls", "KAMX", new[] { "cboActSize", "20 in" }), ("Vellatra Controls", "DBOY", new[] { "cboActSize", "20 in" }) };
-                string Actuator() => Read() + " | " + UserSteps.Read(ActuatorTests.Page, "txtMinReqAirPress", "txtInitialBenchSet") + " | " + string.Join(", ", Texts(Combo(ActuatorTests.Page, "cboActSize")));
+                string Actuator() => Read() + " | " + UserSteps.Read(ActuatorTests.Page, "txtMinReqAirPress", "txtInitialBenchSet", "cboTrimSize") + " | " + string.Join(", ", Texts(Combo(ActuatorTests.Page, "cboActSize")));
                 var lstDialogs = new List<string>();
                 List<string> AddEach(List<string> lstShown) => arrModels.Select(m =>
                 {
@@ -337,10 +338,10 @@ namespace SmartSelect.Tests
                 NoErrorBox(lstDialogs);
                 Assert.Empty(lstTree);
                 string sSizes = " | 10 in, 13 in, 16 in, 20 in";
-                Assert.Equal(new[] { "M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0 | 0 | 3 | 3" + sSizes,
-                    "MV5200 Two Way General Purpose | 3 | RTK ST 6100 Multi-Spring Diaphragm | 20 ( sq inch ) | MSD 100 | Fail Closed | Class II | 1 | 81 | 0 | 0 | 0 | 0 | 0 | 10 ( sq inch ), 13 ( sq inch ), 16 ( sq inch ), 20 ( sq inch )",
-                    "KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400 | 1 | 0" + sSizes,
-                    "DBOY | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 660 | 0 | 0 | 0 | 16 | 4" + sSizes }, lstFirst);
+                Assert.Equal(new[] { "M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0 | 0 | 3 | 3 | 60%" + sSizes,
+                    "MV5200 Two Way General Purpose | 3 | RTK ST 6100 Multi-Spring Diaphragm | 20 ( sq inch ) | MSD 100 | Fail Closed | Class II | 1 | 81 | 0 | 0 | 0 | 0 | 0 | 60% | 10 ( sq inch ), 13 ( sq inch ), 16 ( sq inch ), 20 ( sq inch )",
+                    "KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400 | 1 | 0 | 60%" + sSizes,
+                    "DBOY | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 660 | 0 | 0 | 0 | 16 | 4 | 3" + sSizes }, lstFirst);
                 Assert.Equal(lstFirst, lstAdded);
                 Assert.Equal(lstAgain, lstReopened);
                 Assert.Equal(lstFirst.Where((s, i) => i != 1), lstAgain.Where((s, i) => i != 1));
