@@ -139,7 +139,7 @@ namespace SmartSelect
                             objclsActuator.SetTableName();
 
                             // The thrust routine depends on the valve model id. An id not listed
-                            // here leaves calcTorque at 0.
+                            // here leaves calcTorque at 0 (the KAMX has a torque, no stem thrust).
                             if (iCurrentValveModelId == 1)//143
                             {
                                 calcTorque = Math.Round(objclsActuator.CallToCalThrust(MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection], offpress));
@@ -186,8 +186,9 @@ namespace SmartSelect
                                 calcTorque = (calcTorque!=0)?Math.Round(Convert.ToDouble(objfrmActuator.ConvertStemThrust("English",units,calcTorque.ToString()))):0;
                             }
                             // The thrust text box is written only for brand ids 6 and 1. For other
-                            // brands the value is computed but not shown.
-                            if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 6 || MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1)
+                            // brands the value is computed but not shown. The DLO and DBOY (3, 4) keep
+                            // the thrust their spring gives on the actuator page (CalculateValues).
+                            if ((MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 6 || MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1) && iCurrentValveModelId != 3 && iCurrentValveModelId != 4)
                             {
                                 objfrmActuator.txtStemThrust.Text = Convert.ToString(calcTorque);
                             }

@@ -352,7 +352,8 @@ namespace SmartSelect.Tests
             /// psi shut-off + 15 psig = 16 psig, a bench set of 16 - 12 psig span = 4 psig and a thrust of 4 psig x 165 sq in = 660 lbf.
             /// After the S300 its drawing said "Please validate the actuator first": the shut-off delta P box kept the S300's 100, so
             /// no change wrote it to the DLO, and the type chosen during the load was checked against none (marked invalid). A
-            /// second DLO chosen the same way saves the same model and spring.
+            /// second DLO chosen the same way saves the same model and spring, and keeps its 660 lbf when the sizing page's Calculate
+            /// is pressed again (before: the sizing page wrote 0, the thrust of models its ladder does not list).
             /// </summary>
             [Fact]
             public void ActuatorOfEachModelChosenThroughItsListsIsShownBeforeSavingAndAfterTheProjectIsOpenedAgain()
@@ -380,6 +381,20 @@ namespace SmartSelect.Tests
                 lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }, null, DialogResult.Yes));
                 NoErrorBox(lstDialogs);
                 Assert.Equal("1 33 39 105 1 660 16", Row(sDlo2));
+                // the sizing page's Calculate keeps its thrust (before: 0 saved); V then IV again marks the sizing to validate (the
+                // class is a sizing input), so the sizing page's Calculate comes between; IV lists the sizes again
+                string sAfterCalc = null, sClassIV = null;
+                lstDialogs = fx.Run(() =>
+                {
+                    Press("mnuSizingSelect"); ConfigurationFixture.Click(Obj("objfrmSizingSelection"), "btnCalculate"); Press("mnuSaveItems"); sAfterCalc = Row(sDlo2);
+                    Press("mnuActuator"); Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in");
+                    Press("mnuSizingSelect"); ConfigurationFixture.Click(Obj("objfrmSizingSelection"), "btnCalculate");
+                    Press("mnuActuator"); Choose(Page, "cboShutOffClass", "IV (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1");
+                    sClassIV = Read(true); Press("mnuSaveItems");
+                }, null, DialogResult.Yes);
+                NoErrorBox(lstDialogs);
+                Assert.Equal("1 33 39 105 1 660 16", sAfterCalc);
+                Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16 | 1 33 39 105 1 660 16", sClassIV + " | " + Row(sDlo2));
             }
         }
         /// <summary>Issue 20 item 1 for a Mallard valve, on a project of its own (its first item: a second item's actuator page opens with empty size and spring lists).</summary>
