@@ -385,7 +385,6 @@ namespace SmartSelect.Tests
                     sRow = Row(sId);
                     Press("mnuDrawing");
                 }, null, DialogResult.Yes));
-                // the item shown again before asks to save the order code its actuator page rewrote
                 NoErrorBox(lstDialogs);
                 lstDialogs.Clear();
                 Reopen(fx, false, lstDialogs);
