@@ -11,9 +11,6 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    [CollectionDefinition("Output")]
-    public class OutputCollection : ICollectionFixture<OutputFixture> { }
-
     /// <summary>
     /// What the start sets up behind the registration gate (local files, the splash screen's
     /// seeding and globals, no privileges; on a fresh library the first-run preferences dialog
@@ -233,5 +230,8 @@ namespace SmartSelect.Tests
                 if (!fi.IsLiteral && !fi.IsInitOnly && !fi.FieldType.IsValueType)
                     fi.SetValue(null, null);
         }
+
+        [CollectionDefinition("Output")]
+        public class Collection : ICollectionFixture<OutputFixture> { }
     }
 }

@@ -14,18 +14,6 @@ namespace SmartSelect.Tests
     /// M16b/D3 safety relief valve (Hydroseal) items past sizing: choosing the model, saving and reopening,
     /// the steam and liquid cases, multivalve, materials, fire sizing, drawing and the page's checks.
     /// </summary>
-    /// <summary>OutputFixture's window and project, opened after UiRunner has let go of the forms an earlier window left disposed.</summary>
-    public sealed class ReliefFixture : IDisposable
-    {
-        public readonly OutputFixture Output;
-        public ReliefFixture()
-        {
-            UiRunner.Run(() => { });
-            Output = new OutputFixture();
-        }
-        public void Dispose() => Output.Dispose();
-    }
-
     [Collection("Relief valve")]
     public class ReliefValveTests : IClassFixture<ReliefFixture>
     {

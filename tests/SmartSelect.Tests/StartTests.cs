@@ -11,15 +11,6 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>
-    /// The start and the main window share the program's statics, the registry and the default
-    /// folder, so their tests run alone, after the parallel ones.
-    /// </summary>
-    [CollectionDefinition("Start and main window", DisableParallelization = true)]
-    public class StartAndMainWindowCollection
-    {
-    }
-
     [Collection("Start and main window")]
     public class StartTests
     {

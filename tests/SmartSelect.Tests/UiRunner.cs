@@ -7,8 +7,6 @@ using System.Windows.Forms;
 
 // The program keeps its state in statics and Mono's WinForms is not safe across threads at once.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
-// The start and main-window fixture ends its UI thread; the configuration pages run before it.
-[assembly: Xunit.TestCollectionOrderer("SmartSelect.Tests.CollectionsByName", "SmartSelect.Tests")]
 
 namespace SmartSelect.Tests
 {
@@ -17,14 +15,6 @@ namespace SmartSelect.Tests
     /// meanwhile is answered (a message box by its Cancel or No button, else its only one; other forms closed with Cancel) and its text recorded, so
     /// a test never waits on a user. Fails when the code does not finish in time.
     /// </summary>
-    public class CollectionsByName : Xunit.ITestCollectionOrderer
-    {
-        public IEnumerable<Xunit.Abstractions.ITestCollection> OrderTestCollections(IEnumerable<Xunit.Abstractions.ITestCollection> collections)
-        {
-            return System.Linq.Enumerable.OrderBy(collections, c => c.DisplayName, StringComparer.Ordinal);
-        }
-    }
-
     public static class UiRunner
     {
         private static System.Collections.Concurrent.BlockingCollection<Action> queue = new System.Collections.Concurrent.BlockingCollection<Action>();
