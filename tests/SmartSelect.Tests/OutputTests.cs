@@ -100,13 +100,13 @@ namespace SmartSelect.Tests
             Assert.Equal(dtOld.Rows[0][1].ToString(), fx.Rows("SELECT LineItemGUID FROM LINEINDEX ORDER BY LineIndexId", sOld).Rows[0][0].ToString());
         }
 
+        /// <summary>An older project file (v15.3.0, without the desuperheater, relief-valve and other tables added since) opened from the ribbon.</summary>
         [Fact]
         public void OpenOlderProject_UpgradesItToCurrentVersion()
         {
             string sOld = Path.Combine(fx.Dir, "Old" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
-            File.Copy(G.sProjectFilePath.Replace('\\', '/'), sOld);
+            File.Copy(Path.Combine(Bin, "Data", "Older.csp"), sOld);
             string sOldConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sOld + ";User Id=;Password=;";
-            OutputFixture.Common.ExecuteQuery("UPDATE PROJECTINFO SET BuildVersion = 'v15.3.0'", sOldConn);
             string sAppVersion = fx.Rows("SELECT BuildVersion FROM Version", G.sInputConnString).Rows[0][0].ToString();
             var dialogs = Drive(() => UserSteps.Press("mnuOpenProject"), sOld, f =>
             {
@@ -119,6 +119,7 @@ namespace SmartSelect.Tests
             foreach (string s in dialogs) output.WriteLine(s);
             Assert.Equal(sOld, G.sProjectFilePath.Replace('\\', '/'));
             Assert.Equal(sAppVersion, fx.Rows("SELECT BuildVersion FROM PROJECTINFO", sOldConn).Rows[0][0].ToString());
+            Assert.NotEmpty(fx.Rows("SELECT * FROM sqlite_master WHERE name = 'DSHSELECTION'", sOldConn).Rows);
             // The file as it was is kept as a backup first.
             string sBackup = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "QUAMEVANBackup", Path.GetFileNameWithoutExtension(sOld) + "_v15.3.0.csb");
             Assert.True(File.Exists(sBackup), "no backup at " + sBackup);

@@ -85,7 +85,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D28: an older quote database (a table and a column missing) is brought up to the shipped template when the
+        /// D28: an older quote database (the user's, without the QuoteLine table and the Quote's Uploaded column) is brought up to the shipped template when the
         /// user opens a project from the ribbon: the update dialog opens, adds them, and closes on Finish.
         /// </summary>
         [Fact]
@@ -96,11 +96,7 @@ namespace SmartSelect.Tests
             UserSteps.ClearQmtr();
             Directory.CreateDirectory(UserSteps.QmtrFolder);
             string sQmtr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + UserSteps.QmtrFolder + "QMTR_DB.mdb;";
-            File.Copy(Path.Combine(ProgramSetUp.Bin, "Database", "QMTR_DB_Template.lib.mdb"), UserSteps.QmtrFolder + "QMTR_DB.mdb");
-            var common = (clsCommon)MainWindowFixture.Obj("objCommon");
-            common.ExecuteQuery("DROP TABLE QuoteLine", sQmtr);
-            common.ExecuteQuery("ALTER TABLE Quote DROP COLUMN Uploaded", sQmtr);
-            Assert.DoesNotContain("Uploaded", Columns("Quote", sQmtr));
+            File.Copy(Path.Combine(ProgramSetUp.Bin, "Data", "QMTR_DB.mdb"), UserSteps.QmtrFolder + "QMTR_DB.mdb");
             UserSteps.BesideExe(Path.Combine("Database", "QMTR_DB_Template.lib.mdb"), () =>
             {
                 bool bShown = false;
