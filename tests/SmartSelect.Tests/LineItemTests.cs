@@ -30,18 +30,11 @@ namespace SmartSelect.Tests
         private static frmItemInfo ItemInfo => (frmItemInfo)MainWindowFixture.Obj("objfrmItemInfo");
         private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
 
-        /// <summary>
-        /// Dialogs that are faults of other pages met on the way; none is tolerated now.
-        /// </summary>
-        private static readonly string[] arrOthers = { };
-
-        private static List<string> Unexpected(List<string> lstDialogs) => lstDialogs.Where(d => !arrOthers.Any(d.Contains)).ToList();
-
         /// <summary>Adds a control valve by the ribbon (not saving the item before) and opens its item information page.</summary>
         private DataTable AddControlValveWithItemInfo()
         {
-            Assert.Equal(new string[0], Unexpected(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No)).Where(d => !d.Contains("save the new line item")));
-            Assert.Equal(new string[0], Unexpected(fx.Run(() => UserSteps.Press("mnuItemInformation"))));
+            Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuItemInformation")));
             return (DataTable)ItemInfo.grdTagsDtl.DataSource;
         }
 
@@ -57,14 +50,14 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = fx.Run(() =>
             {
                 UserSteps.Type(ItemInfo, "txtQty", "2");
-                ItemInfo.grdTagsDtl[0, "Description"] = "TV-101";
+                UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 0, "Description", "TV-101");
                 MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd").PerformClick();
-                ItemInfo.grdTagsDtl[1, "Description"] = "TV-102";
+                UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 1, "Description", "TV-102");
                 UserSteps.Type(ItemInfo, "txtMinAmbTemp", "-10");
                 UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "45");
                 UserSteps.Press("mnuSaveItems");
             });
-            Assert.Equal(new string[0], Unexpected(lstDialogs));
+            Assert.Equal(new string[0], lstDialogs);
             int iId = G.G_iLineIndexId;
             Assert.Equal(new[] { "TV-101", "TV-102" }, Column("SELECT Description FROM ITEM_TAGS_DTL WHERE LineIndexId = " + iId + " ORDER BY SerialNo"));
             Assert.Equal("TV-101|2|-10|45", string.Join("|", fx.Rows("SELECT Tag, ID_Qty, MinAmbTemp, MaxAmbTemp FROM SELECTION WHERE LineIndexId = " + iId).Rows[0].ItemArray));
@@ -77,7 +70,7 @@ namespace SmartSelect.Tests
             AddControlValveWithItemInfo();
             List<string> lstDialogs = fx.Run(() =>
             {
-                ItemInfo.grdTagsDtl[0, "Description"] = "TV-201";
+                UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 0, "Description", "TV-201");
                 UserSteps.Type(ItemInfo, "txtMinAmbTemp", "50");
                 UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "45");
                 UserSteps.Press("mnuSaveItems");
@@ -89,7 +82,7 @@ namespace SmartSelect.Tests
                 // A second tag takes a second valve.
                 UserSteps.Type(ItemInfo, "txtQty", "2");
                 MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd").PerformClick();
-                ItemInfo.grdTagsDtl[1, "Description"] = "TV-201";
+                UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 1, "Description", "TV-201");
                 UserSteps.Press("mnuSaveItems");
             });
             Assert.Contains(lstDialogs, d => d.Contains("Tag  already exists"));
@@ -100,16 +93,16 @@ namespace SmartSelect.Tests
         [Fact]
         public void NonConfiguredItemIsSavedWithItsPage()
         {
-            Assert.Equal(new string[0], Unexpected(fx.Run(() => UserSteps.Press("mnuAddNonConfigurator"), null, DialogResult.No)).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuAddNonConfigurator"), null, DialogResult.No).Where(d => !d.Contains("save the new line item")));
             List<string> lstDialogs = fx.Run(() =>
             {
                 UserSteps.Type(ItemInfo, "txtDSHQty", "2");
                 UserSteps.Type(ItemInfo, "rtbDSHNotes", "Spare parts");
                 UserSteps.Type(ItemInfo, "txtDSHPartNo", "P-100");
-                ItemInfo.grdDSHTagsDtl[0, "Description"] = "NC-1";
+                UserSteps.TypeInCell(ItemInfo.grdDSHTagsDtl, 0, "Description", "NC-1");
                 UserSteps.Press("mnuSaveItems");
             });
-            Assert.Equal(new string[0], Unexpected(lstDialogs));
+            Assert.Equal(new string[0], lstDialogs);
             int iId = G.G_iLineIndexId;
             Assert.Equal("NC-1|2|Spare parts|P-100", string.Join("|", fx.Rows("SELECT Tag, ID_Qty, ID_Notes, OrderCode FROM NCSELECTION WHERE LineIndexId = " + iId).Rows[0].ItemArray));
             Assert.Equal(new[] { "NC-1" }, Column("SELECT Description FROM NCITEM_TAGS_DTL WHERE LineIndexId = " + iId));
@@ -120,13 +113,13 @@ namespace SmartSelect.Tests
         public void DeleteLeavesNoRowOfTheItem()
         {
             AddControlValveWithItemInfo();
-            Assert.Equal(new string[0], Unexpected(Save()));
+            Assert.Equal(new string[0], Save());
             int iId = G.G_iLineIndexId;
             string[] arrTables = { "LINEINDEX", "SELECTION", "SERVICECONDITION", "ITEM_TAGS_DTL", "ACTUATOR", "PRICINGHDR" };
             string sCount = string.Join(" + ", arrTables.Select(t => "(SELECT COUNT(*) FROM " + t + " WHERE LineIndexId = " + iId + ")"));
             Assert.Equal(new[] { "6" }, Column("SELECT " + sCount));
             List<string> lstDialogs = fx.Run(() => UserSteps.PressMenu("cntmnuDeleteItem"), null, DialogResult.Yes);
-            Assert.Equal(new[] { "Do you want to delete Line Item?" }, Unexpected(lstDialogs).Select(d => d.Split('|')[1].Trim()));
+            Assert.Equal(new[] { "Do you want to delete Line Item?" }, lstDialogs.Select(d => d.Split('|')[1].Trim()));
             Assert.Equal(new[] { "0" }, Column("SELECT " + sCount));
         }
 
@@ -147,18 +140,18 @@ namespace SmartSelect.Tests
             for (int i = 0; i < 3; i++)
             {
                 AddControlValveWithItemInfo();
-                Assert.Equal(new string[0], Unexpected(Save()));
+                Assert.Equal(new string[0], Save());
             }
             string[] arrBefore = TreeItems();
             int n = arrBefore.Length;
             Assert.True(n >= 3, "three items");
-            Assert.Equal(new string[0], Unexpected(Drop(n - 3, n - 1)));
+            Assert.Equal(new string[0], Drop(n - 3, n - 1));
             string[] arrExpected = (string[])arrBefore.Clone();
             arrExpected[n - 3] = arrBefore[n - 1];
             arrExpected[n - 1] = arrBefore[n - 3];
             Assert.Equal(arrExpected, TreeItems());
             // The ranks now run against the ids: the next drop must still swap what it shows.
-            Assert.Equal(new string[0], Unexpected(Drop(n - 3, n - 2)));
+            Assert.Equal(new string[0], Drop(n - 3, n - 2));
             Assert.Equal(new[] { arrBefore[n - 2], arrBefore[n - 1], arrBefore[n - 3] }, TreeItems().Skip(n - 3));
             Assert.Equal(TreeItems(), Column("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = 0 AND IsHiddenForTree = 0 ORDER BY Rank"));
 
@@ -177,11 +170,11 @@ namespace SmartSelect.Tests
         public void AlternateIsAddedAndDeletedAlone()
         {
             AddControlValveWithItemInfo();
-            Assert.Equal(new string[0], Unexpected(Save()));
+            Assert.Equal(new string[0], Save());
             int iParent = G.G_iLineIndexId;
             List<string> lstDialogs = fx.Run(() => UserSteps.Press("mnuAddAlternateSolution"));
             lstDialogs.AddRange(Save());
-            Assert.Equal(new string[0], Unexpected(lstDialogs));
+            Assert.Equal(new string[0], lstDialogs);
             Assert.Equal(new[] { G.G_iLineIndexId.ToString() }, Children(iParent));
 
             lstDialogs = fx.Run(() =>
@@ -189,7 +182,7 @@ namespace SmartSelect.Tests
                 Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iParent.ToString());
                 UserSteps.Press("mnuDeleteAlternateSoln");
             }, null, DialogResult.Yes);
-            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("also deletes all its alternate solutions")));
+            Assert.Equal(new string[0], lstDialogs.Where(d => !d.Contains("also deletes all its alternate solutions")));
             Assert.Empty(Children(iParent));
             Assert.Equal(new[] { iParent.ToString() }, Column("SELECT LineIndexId FROM LINEINDEX WHERE LineIndexId = " + iParent));
         }
@@ -262,7 +255,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(SizedValve());
             int iParent = G.G_iLineIndexId;
             lstDialogs.AddRange(CopyAsAlternate(iCopied, iParent, "Copied alternate"));
-            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], lstDialogs.Where(d => !d.Contains("save the new line item")));
             string[] arrAlt = Children(iParent);
             Assert.Single(arrAlt);
             // The alternate takes the parent's design temperature and unit, the typed description, and awaits recalculation (status 3).
@@ -329,7 +322,7 @@ namespace SmartSelect.Tests
 
             string sParent = Column("SELECT Description FROM SELECTION WHERE LineIndexId = " + iParent)[0];
             Assert.Equal(new[] { "At least one alternate solution must be valid." }, lstRefused.Select(d => d.Split('|')[1].Trim()));
-            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], lstDialogs.Where(d => !d.Contains("save the new line item")));
             Assert.Equal(new[] { sParent + " : Aeroflow 3''", "Compared alternate : Aeroflow 3''", sParent + "-2 : Aeroflow 3''" }, dtCompared.Columns.Cast<DataColumn>().Skip(1).Select(c => c.ColumnName));
             Assert.Equal("Liquid|Water|3''|40", sService);
             Func<string, string[]> row = s => dtCompared.Rows.Cast<DataRow>().First(r => r[0].ToString() == s).ItemArray.Skip(1).Select(Convert.ToString).ToArray();
@@ -378,7 +371,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iParent), null, DialogResult.No));
             lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iAlt), null, DialogResult.No));
             string sAlt = Grid(0) + " " + Grid(2);
-            Assert.Equal(new string[0], Unexpected(lstDialogs).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], lstDialogs.Where(d => !d.Contains("save the new line item")));
             Assert.Equal("104 1 3.5 0.216 85", sPipes);
             Assert.Equal("Kv 12.2204", sCv);
             Assert.Equal("21 21", sOpening);

@@ -44,11 +44,12 @@ namespace SmartSelect.Tests
                 {
                     var grd = Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
                     iListed = grd.RowCount;
+                    string sTick = ((DataGridView)grd).Columns[0].Name;
                     for (int i = 0; i < grd.RowCount; i++)
-                        grd[i, 0] = false;
+                        UserSteps.TypeInCell(grd, i, sTick, false);
                     ConfigurationFixture.Click(f, "btnProcess");
                     bShownUnticked = MainWindowFixture.Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
-                    grd[0, 0] = true;
+                    UserSteps.TypeInCell(grd, 0, sTick, true);
                     ConfigurationFixture.Click(f, "btnProcess");
                 }));
                 return true;

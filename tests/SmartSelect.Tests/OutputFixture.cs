@@ -199,7 +199,7 @@ namespace SmartSelect.Tests
                 Field<C1.Win.C1Command.C1DockingTab>(objItemInfo, "docTabItemInfo").SelectedIndex = 0;
                 var grdTags = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(objItemInfo, "grdDSHTagsDtl");
                 Field<ToolStripMenuItem>(objItemInfo, "mnuAdd").PerformClick();
-                grdTags[((DataTable)grdTags.DataSource).Rows.Count - 1, "Description"] = ItemTag;
+                UserSteps.TypeInCell(grdTags, grdTags.RowCount - 1, "Description", ItemTag);
                 UserSteps.Press("mnuSaveItems");
                 Application.DoEvents();
             }, Path.Combine(Dir, "P1.csp"), f =>

@@ -158,7 +158,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 UserSteps.Press("mnuItemInformation");
-                ((frmItemInfo)MainWindowFixture.Obj("objfrmItemInfo")).grdTagsDtl[0, "Description"] = "TV-23";
+                UserSteps.TypeInCell(((frmItemInfo)MainWindowFixture.Obj("objfrmItemInfo")).grdTagsDtl, 0, "Description", "TV-23");
                 UserSteps.Press("mnuSaveItems");
             }));
             int iTagged = G.G_iLineIndexId;

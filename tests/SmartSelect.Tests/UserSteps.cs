@@ -87,6 +87,23 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Call(c, "OnValidated", EventArgs.Empty);
         }
 
+        /// <summary>A cell of a shown, enabled grid typed into (a check box cell ticked or cleared) in its editor, which the user then leaves.</summary>
+        public static void TypeInCell(DataGridView grd, int iRow, string sColumn, object value)
+        {
+            for (Control p = grd; p != null && !(p is TabPage); p = p.Parent)
+                Assert.True(p.Enabled && Field<bool>(p, "is_visible"), grd.Name + " is hidden or disabled");
+            grd.CurrentCell = grd.Rows[iRow].Cells[grd.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == sColumn || c.Name == sColumn).Index];
+            Assert.True(grd.BeginEdit(true), grd.Name + " refuses typing into " + sColumn);
+            if (grd.EditingControl != null)
+                grd.EditingControl.Text = Convert.ToString(value);
+            else
+            {
+                ((IDataGridViewEditingCell)grd.CurrentCell).EditingCellFormattedValue = value;
+                grd.NotifyCurrentCellDirty(true);
+            }
+            grd.EndEdit();
+        }
+
         /// <summary>A link of a form clicked (shown and enabled).</summary>
         public static void ClickLink(Form f, LinkLabel lnk)
         {
