@@ -59,15 +59,6 @@ namespace SmartSelect.Tests
             Call(c, "OnClick", EventArgs.Empty);
         }
 
-        /// <summary>Types a value into a box as a user does: enter it, set the text, leave it.</summary>
-        public static void Type(object oForm, string sControl, string sText)
-        {
-            Control c = Field<Control>(oForm, sControl);
-            Call(c, "OnEnter", EventArgs.Empty);
-            c.Text = sText;
-            Call(c, "OnLeave", EventArgs.Empty);
-        }
-
         /// <summary>A (private) field of an object, e.g. a designer control.</summary>
         public static T Field<T>(object o, string sField)
         {

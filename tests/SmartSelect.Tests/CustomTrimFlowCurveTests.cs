@@ -37,8 +37,8 @@ namespace SmartSelect.Tests
                 }
                 if (!(f is frmGraph))
                     return false;
-                ConfigurationFixture.Type(f, "txttravel", "1.5");
-                ConfigurationFixture.Type(f, "txtratedCV", "60");
+                UserSteps.Type(f, "txttravel", "1.5");
+                UserSteps.Type(f, "txtratedCV", "60");
                 ConfigurationFixture.Click(f, "btngenerateGraph");
                 var rows = ((DataTable)MainWindowFixture.Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "CurveDGrid").DataSource).Rows;
                 arrTravel = rows[0].ItemArray.Skip(1).Select(Convert.ToString).ToArray();

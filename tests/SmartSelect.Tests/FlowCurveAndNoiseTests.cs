@@ -49,11 +49,11 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, sCombo).SelectedValue = 104;
             foreach (string sCombo in new[] { "cboPipeInSch", "cboPipeOutSch" })
                 ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, sCombo).SelectedValue = 1;
-            ConfigurationFixture.Type(f, "txtAllowableSPL", "85");
-            ConfigurationFixture.Type(f, "txtInletPressure1", "100");
-            ConfigurationFixture.Type(f, "txtOutletPressure1", "50");
-            ConfigurationFixture.Type(f, "txtTemperature1", "70");
-            ConfigurationFixture.Type(f, "txtFlowrate1", "100");
+            UserSteps.Type(f, "txtAllowableSPL", "85");
+            UserSteps.Type(f, "txtInletPressure1", "100");
+            UserSteps.Type(f, "txtOutletPressure1", "50");
+            UserSteps.Type(f, "txtTemperature1", "70");
+            UserSteps.Type(f, "txtFlowrate1", "100");
             ConfigurationFixture.Click(f, "btnCalculate");
             UserSteps.Press("mnuSaveItems");
             DataRow r = MelvoLin.clsAttributeInfo.dsLineItem.Tables["SELECTION"].Rows[0];

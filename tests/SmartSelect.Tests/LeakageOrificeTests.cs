@@ -38,14 +38,14 @@ namespace SmartSelect.Tests
                 Field<C1Combo>(f, sCombo).SelectedValue = 104;
             foreach (string sCombo in new[] { "cboPipeInSch", "cboPipeOutSch" })
                 Field<C1Combo>(f, sCombo).SelectedValue = 1;
-            Type(f, "txtAllowableSPL", "85");
+            UserSteps.Type(f, "txtAllowableSPL", "85");
             Field<C1Combo>(f, "ComboBox3").SelectedValue = 104;
-            Type(f, "txtInletPressure1", "100");
-            Type(f, "txtOutletPressure1", "50");
-            Type(f, "txtTemperature1", "70");
-            Type(f, "txtFlowrate1", "100");
-            Type(f, "txtMaxTemperature", "70");
-            Type(f, "txtShuttOffPress", "100");
+            UserSteps.Type(f, "txtInletPressure1", "100");
+            UserSteps.Type(f, "txtOutletPressure1", "50");
+            UserSteps.Type(f, "txtTemperature1", "70");
+            UserSteps.Type(f, "txtFlowrate1", "100");
+            UserSteps.Type(f, "txtMaxTemperature", "70");
+            UserSteps.Type(f, "txtShuttOffPress", "100");
             Click(f, "btnCalculate");
         }
 

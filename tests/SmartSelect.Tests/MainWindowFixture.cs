@@ -46,7 +46,7 @@ namespace SmartSelect.Tests
         public static Type ObjectClass => typeof(frmSmartSelectMain).Assembly.GetType("SmartSelect.Classes.clsObjectClass");
         public static object Obj(string sField) => ObjectClass.GetField(sField, All).GetValue(null);
         public static frmSmartSelectMain Main => (frmSmartSelectMain)Obj("objfrmSmartSelectMain");
-        public static T Field<T>(object o, string sField) => StartTests.Field<T>(o, sField);
+        public static T Field<T>(object o, string sField) => ConfigurationFixture.Field<T>(o, sField);
 
         public static object Call(object o, string sMethod, params object[] args)
         {
@@ -190,7 +190,7 @@ namespace SmartSelect.Tests
                     ctlInvoker.BeginInvoke((MethodInvoker)(() => btnOpenSave.PerformClick()));
                     continue;
                 }
-                string sText = f.Text + "|" + TextOf(f) + (f.GetType().Assembly == typeof(Form).Assembly ? string.Join(" ", f.GetType().GetFields(All).Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f))) : "");
+                string sText = f.Text + "|" + UiRunner.TextOf(f) + (f.GetType().Assembly == typeof(Form).Assembly ? string.Join(" ", f.GetType().GetFields(All).Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f))) : "");
                 lock (lstDialogs)
                     lstDialogs.Add(sText);
                 if (UiRunner.PressBoxButton(f, MsgAnswer))
@@ -198,14 +198,6 @@ namespace SmartSelect.Tests
                 f.DialogResult = DialogResult.Cancel;
                 f.Close();
             }
-        }
-
-        private static string TextOf(Control c)
-        {
-            string s = "";
-            foreach (Control child in c.Controls)
-                s += (child is Label || child is TextBoxBase ? child.Text + " " : "") + TextOf(child);
-            return s;
         }
 
         public void Dispose()

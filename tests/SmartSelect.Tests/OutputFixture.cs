@@ -31,45 +31,16 @@ namespace SmartSelect.Tests
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "outtests_" + Guid.NewGuid().ToString("N"));
         public List<string> StartDialogs;
 
-        /// <summary>An instance kept in clsObjectClass, made by its _Instance method when given and still null.</summary>
-        public static object Obj(string sField, string sInstanceMethod = null)
-        {
-            if (sInstanceMethod != null && ObjectClass.GetField(sField, All).GetValue(null) == null)
-                ObjectClass.GetMethod(sInstanceMethod, All).Invoke(null, null);
-            return ObjectClass.GetField(sField, All).GetValue(null);
-        }
-
-        /// <summary>Calls a (private) method of an object, or of a type when o is a Type; exceptions surface unwrapped.</summary>
-        public static object Call(object o, string sMethod, params object[] args)
-        {
-            Type t = o as Type ?? o.GetType();
-            try { return t.GetMethod(sMethod, All).Invoke(o is Type ? null : o, args); }
-            catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
-        }
-
-        /// <summary>A (private) field, e.g. a designer control.</summary>
-        public static T Field<T>(object o, string sField)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(sField, All | BindingFlags.DeclaredOnly);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, sField);
-        }
+        public static object Obj(string sField, string sInstanceMethod = null) => ConfigurationFixture.Obj(sField, sInstanceMethod);
+        public static object Call(object o, string sMethod, params object[] args) => ConfigurationFixture.Call(o, sMethod, args);
+        public static T Field<T>(object o, string sField) => ConfigurationFixture.Field<T>(o, sField);
 
         public DataTable Rows(string sSql, string sConn = null)
         {
             return Common.FillDataTable(sSql, sConn ?? G.sProjectConnString);
         }
 
-        public static string TextOf(Control c)
-        {
-            string s = "";
-            foreach (Control child in c.Controls)
-                s += (child is Label || child is TextBoxBase ? child.Text + " " : "") + TextOf(child);
-            return s;
-        }
+        public static string TextOf(Control c) => UiRunner.TextOf(c);
 
         /// <summary>
         /// Like UiRunner.Run, for jobs that need their modal dialogs answered: a file dialog gets

@@ -42,7 +42,7 @@ namespace SmartSelect.Tests
                 Combo(frm, sCombo).SelectedIndex = 0;
             Combo(frm, "cboQuoteStatus").SelectedValue = "Firm";
             foreach (var kv in new[] { ("txtCustName", "Acme Power"), ("txtRepAgentID", "R-17"), ("txtRepName", "Rep Co"), ("txtPreparedBy", "Anna Berg"), ("txtQuoteRev", "1") })
-                ConfigurationFixture.Type(frm, kv.Item1, kv.Item2);
+                UserSteps.Type(frm, kv.Item1, kv.Item2);
             Assert.True(Command("mnuProjectInfoSave").Enabled, "project information's Save enabled");
             UserSteps.Press("mnuProjectInfoSave");
         }

@@ -78,9 +78,9 @@ namespace SmartSelect.Tests
                     if (i == 1)
                     {
                         UserSteps.Press("mnuAccessories");
-                        ConfigurationFixture.Type(MainWindowFixture.Obj("objfrmAccessories"), "txtPositionerQty", "2");
+                        UserSteps.Type(MainWindowFixture.Obj("objfrmAccessories"), "txtPositionerQty", "2");
                         UserSteps.Press("mnuItemInformation");
-                        ConfigurationFixture.Type(MainWindowFixture.Obj("objfrmItemInfo"), "txtQty", "3");
+                        UserSteps.Type(MainWindowFixture.Obj("objfrmItemInfo"), "txtQty", "3");
                         UserSteps.Press("mnuSaveItems");
                     }
                     Assert.True(Command("mnuPricing").Visible && Command("mnuPricing").Enabled, "pricing offered");

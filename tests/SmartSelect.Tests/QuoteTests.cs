@@ -35,15 +35,15 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 UserSteps.Press("mnuAddNewHS");
-                void Pick(string sCombo, string sText) => Combo(Srv, sCombo).SelectedIndex = Combo(Srv, sCombo).FindStringExact(sText);
+                void Pick(string sCombo, string sText) => UserSteps.Choose(Srv, sCombo, sText);
                 Pick("cboFluidType", "Gas");
                 Pick("cboFluidName", "Air");
                 Pick("cboReqPFlowUOM", "lb/h");
-                ConfigurationFixture.Type(Srv, "txtPreliminaryFlow", "10000");
+                UserSteps.Type(Srv, "txtPreliminaryFlow", "10000");
                 Pick("cboSetPUOM", "psig");
-                ConfigurationFixture.Type(Srv, "txtSetPress", "100");
+                UserSteps.Type(Srv, "txtSetPress", "100");
                 Pick("cboRelievUOM", "deg F");
-                ConfigurationFixture.Type(Srv, "txtRelievTemp", "100");
+                UserSteps.Type(Srv, "txtRelievTemp", "100");
                 Ctl<C1.Win.C1Input.C1Button>(Srv, "btnCalculate").PerformClick();
                 Pick("c1Combo1", "HS 1000");
                 UserSteps.Press("mnuSaveItems");

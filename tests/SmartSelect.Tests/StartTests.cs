@@ -91,16 +91,7 @@ namespace SmartSelect.Tests
             }
         }
 
-        internal static T Field<T>(object o, string sField)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(sField, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
-                if (fi != null)
-                    return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, sField);
-        }
+        internal static T Field<T>(object o, string sField) => ConfigurationFixture.Field<T>(o, sField);
 
         /// <summary>
         /// The splash past the registration check: its timer, enabled from the start, opens the first-run

@@ -146,7 +146,7 @@ namespace SmartSelect.Tests
             foreach (Form f in forms) yield return f;
         }
 
-        private static string TextOf(Control c)
+        public static string TextOf(Control c)
         {
             string s = "";
             foreach (Control child in c.Controls)
