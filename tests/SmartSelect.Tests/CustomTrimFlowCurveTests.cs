@@ -31,7 +31,7 @@ namespace SmartSelect.Tests
             {
                 if (f.GetType() == typeof(C1.Win.C1Ribbon.C1RibbonForm))
                 {
-                    f.Controls.OfType<TextBox>().First().Text = "60";
+                    UserSteps.Type(f.Controls.OfType<TextBox>().First(), "60");
                     f.DialogResult = DialogResult.OK;
                     return true;
                 }

@@ -40,7 +40,7 @@ namespace SmartSelect.Tests
                     return f is T;
                 f.Tag = "answered";
                 if (sFile != null)
-                    MainWindowFixture.Field<Control>(f, "txtFileName").Text = sFile;
+                    UserSteps.Type(f, "txtFileName", sFile);
                 f.BeginInvoke((MethodInvoker)(() =>
                 {
                     foreach (string sButton in arrButtons)

@@ -220,7 +220,7 @@ namespace SmartSelect.Tests
                 if (f.Text == "Current Line Item" && f.Tag == null)
                 {
                     f.Tag = "named";
-                    f.Controls.OfType<TextBox>().First().Text = sDescription;
+                    UserSteps.Type(f.Controls.OfType<TextBox>().First(), sDescription);
                     f.DialogResult = DialogResult.OK;
                     return true;
                 }

@@ -182,7 +182,7 @@ namespace SmartSelect.Tests
                     return Later(f, () =>
                     {
                         foreach (var kv in new[] { ("txtUserName", "Test User"), ("txtUserPhone", "123"), ("txtUserLocation", "Works"), ("txtUserEmail", "user@example.com") })
-                            Field<Control>(f, kv.Item1).Text = kv.Item2;
+                            UserSteps.Type(f, kv.Item1, kv.Item2);
                         ConfigurationFixture.Click(f, "btnSave");
                         f.Close();
                     });

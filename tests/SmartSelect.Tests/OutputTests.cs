@@ -54,7 +54,7 @@ namespace SmartSelect.Tests
                 ? Later(f, () =>
                 {
                     UserSteps.Type(f, "txtTag", ItemTag);
-                    Field<C1.Win.C1List.C1Combo>(f, "cboCondition").SelectedValue = 0;   // Equals
+                    UserSteps.Choose(f, "cboCondition", "Equals");
                     ConfigurationFixture.Click(f, "btnSearch");
                     var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
                     if (grd.RowCount > 0)

@@ -46,7 +46,7 @@ namespace SmartSelect.Tests
                 if (f.Tag == null)
                 {
                     f.Tag = "answered";
-                    f.Controls.OfType<TextBox>().First().Text = arrNames.Dequeue();
+                    UserSteps.Type(f.Controls.OfType<TextBox>().First(), arrNames.Dequeue());
                     f.DialogResult = DialogResult.OK;
                 }
                 return true;

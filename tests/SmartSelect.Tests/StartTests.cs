@@ -59,7 +59,7 @@ namespace SmartSelect.Tests
                         bRegistrationShown = true;
                         foreach (var kv in new Dictionary<string, string> { { "txtFirstname", "Anna" }, { "txtLastname", "Berg" }, { "txtCompany", "Plant Ltd" },
                             { "txtPhoneNo", "5550100" }, { "txtEmail", "anna@plant.example" }, { "txtReEmail", "anna@plant.example" } })
-                            Field<Control>(objReg, kv.Key).Text = kv.Value;
+                            UserSteps.Type(objReg, kv.Key, kv.Value);
                         Field<ComboBox>(objReg, "cboBrand").SelectedIndex = 0;
                         Field<ComboBox>(objReg, "cboUserType").SelectedIndex = 0;
                         ConfigurationFixture.Click(objReg, "btnRegister");
@@ -189,7 +189,7 @@ namespace SmartSelect.Tests
                 {
                     f.Tag = "saved";
                     foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
-                        MainWindowFixture.Field<TextBox>(f, kv.Key).Text = kv.Value;
+                        UserSteps.Type(f, kv.Key, kv.Value);
                     bSaveEnabled = MainWindowFixture.Field<Button>(f, "btnSave").Enabled;
                     // Clicked outside the driver's tick, which goes on to answer the start page.
                     f.BeginInvoke((MethodInvoker)(() => ConfigurationFixture.Click(f, "btnSave")));
