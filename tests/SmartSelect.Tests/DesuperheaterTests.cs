@@ -24,7 +24,6 @@ namespace SmartSelect.Tests
 
         private static frmSmartSelectMain Main => MainWindowFixture.Main;
         private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
-        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
         private static frmDeSuperHeater Dsh => (frmDeSuperHeater)MainWindowFixture.Obj("objfrmDeSuperHeater");
         private static TextBox Box(string sName) => (TextBox)Dsh.pnlDSHService.Controls[sName];
         private static readonly string[] arrInputs = { "txtDSHSteamFlow", "txtDSHSteamPress", "txtDSHSteamTemp", "txtDSHOutletTemp", "txtDSHSWPress", "txtDSHSWTemp" };

@@ -26,7 +26,6 @@ namespace SmartSelect.Tests
         private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         private static frmSmartSelectMain Main => MainWindowFixture.Main;
         private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
-        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
         private static frmItemInfo ItemInfo => (frmItemInfo)MainWindowFixture.Obj("objfrmItemInfo");
         private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
 

@@ -17,10 +17,8 @@ namespace SmartSelect.Tests
         private readonly MainWindowFixture fx;
         public MainWindowTests(MainWindowFixture fx) { this.fx = fx; }
 
-        private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         private static frmSmartSelectMain Main => MainWindowFixture.Main;
         private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
-        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
 
         /// <summary>S8: behind the gate the main window loads with its menu tabs and toolbars, the project tree and the status bar.</summary>
         [Fact]

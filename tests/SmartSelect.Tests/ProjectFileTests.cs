@@ -25,7 +25,6 @@ namespace SmartSelect.Tests
         private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         private static frmSmartSelectMain Main => MainWindowFixture.Main;
         private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
-        private static C1.Win.C1Command.C1Command Command(string sName) => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
         private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
         private static T Ctl<T>(string sForm, string sName) => MainWindowFixture.Field<T>(MainWindowFixture.Obj(sForm), sName);
         private static TreeNode[] Items => Tree.Nodes[0].Nodes.Cast<TreeNode>().ToArray();

@@ -20,7 +20,6 @@ namespace SmartSelect.Tests
         private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         private static frmSmartSelectMain Main => OutputFixture.Main;
         private static TreeView Tree => Main.trvProject;
-        private static C1.Win.C1Command.C1Command Command(string sName) => OutputFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
         private static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)OutputFixture.Obj("objfrmHSRV");
         private static T Ctl<T>(string sName) => OutputFixture.Field<T>(Srv, sName);
         private static void Pick(string sCombo, string sText) => UserSteps.Choose(Srv, sCombo, sText);

@@ -24,7 +24,6 @@ namespace SmartSelect.Tests
         internal static Form Sizing => (Form)MainWindowFixture.Obj("objfrmSizingSelection");
         internal static T F<T>(string s) => MainWindowFixture.Field<T>(Sizing, s);
         internal static C1Combo Combo(string s) => F<C1Combo>(s);
-        private static object Call(string sMethod, params object[] args) => MainWindowFixture.Call(Sizing, sMethod, args);
         /// <summary>Clicks a button of the page as a user does (enabled, shown).</summary>
         private static void Click(string sButton) => ConfigurationFixture.Click(Sizing, sButton);
 
