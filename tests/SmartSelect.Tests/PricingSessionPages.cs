@@ -115,13 +115,14 @@ namespace SmartSelect.Tests
             string.Join(" / ", ((DataTable)PriceGrid("grdPricing").DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]))
             + " = " + string.Join(" ", new[] { "txtChargeTotal", "txtOtherAdderTotal", "txtTotalNetPrice", "txtCNMultiplier" }.Select(s => Ctl<Control>(Pricing, s).Text));
 
-        /// <summary>A price typed into a cell of a pricing grid, as the user types it (the cell's text, then the key's release).</summary>
+        /// <summary>
+        /// A price typed into a cell of a pricing grid in its editor, then the key's release on the grid (the page prices on the grid's
+        /// KeyUp, which the stand-in's editor, DataGridView's, does not pass on).
+        /// </summary>
         protected static void TypePrice(string sGrid, int iRow, int iCol, string sPrice)
         {
             var grd = PriceGrid(sGrid);
-            grd.Col = iCol;
-            grd.Row = iRow;
-            grd.Columns[iCol].Text = sPrice;
+            UserSteps.TypeInCell(grd, iRow, ((DataGridView)grd).Columns[iCol].Name, sPrice);
             ConfigurationFixture.Call(grd, "OnKeyUp", new KeyEventArgs(Keys.D0));
         }
 
