@@ -33,14 +33,12 @@ namespace SmartSelect.Tests
             string sExported = Items();
             const string sAlternates = "SELECT * FROM SELECTION WHERE ParentLineId <> 0 OR LineIndexId IN (SELECT ParentLineId FROM SELECTION)";
             int iAlternates = fx.Rows(sAlternates).Rows.Count;
-            // The export and import dialogs, answered once each: file typed and Export; file chosen and Import.
-            Func<Form, bool> Once<T>(string sFile, params string[] arrButtons) => f =>
+            // The export and import dialogs, answered once each: file chosen and Export; file chosen and Import.
+            Func<Form, bool> Once<T>(params string[] arrButtons) => f =>
             {
                 if (!(f is T) || f.Tag != null)
                     return f is T;
                 f.Tag = "answered";
-                if (sFile != null)
-                    UserSteps.Type(f, "txtFileName", sFile);
                 f.BeginInvoke((MethodInvoker)(() =>
                 {
                     foreach (string sButton in arrButtons)
@@ -51,11 +49,11 @@ namespace SmartSelect.Tests
             };
             try
             {
-                fx.ModalAnswer = Once<frmExport>(sXml, "btnExport");
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuExportProject"), null, DialogResult.Yes));
+                fx.ModalAnswer = Once<frmExport>("btnBwose", "btnExport");
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuExportProject"), sXml, DialogResult.Yes));
                 lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, DialogResult.No));
                 Assert.Equal("", Items());
-                fx.ModalAnswer = Once<frmImport>(null, "btnImportFile", "btnImport");
+                fx.ModalAnswer = Once<frmImport>("btnImportFile", "btnImport");
                 lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuImportProj"), sXml, DialogResult.No));
             }
             finally

@@ -50,15 +50,15 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M27/D12: two control valves configured through their pages (3 in, smart positioner; 2 in, two of the other
+        /// M27/D12: two control valves configured through their pages (3 in, smart positioner; 2 in, the other
         /// positioner, 3 valves on the item information page), each priced on the pricing page from the shipped price
         /// book: valve by size (5600, 4200), actuator by the smallest size offered for the valve's thrust (16 in: 3100,
         /// 13 in: 2400), positioner by model (1450, 950), times the project's CN multiplier; the charge priced on request
         /// (special requirements) gets the price the user types (500), and the price book's custom adder (oxygen
         /// cleaning) the adder the user types (250). The first is priced at the multiplier from the preferences (1);
         /// then the project information's multiplier of brand 1 is set to 0.8, which prices the first again (its list
-        /// prices times 0.8), and the second is priced at 0.8 (its positioners' net price twice the CN price, its net
-        /// total three times the unit price). Saved in the project file and shown again on the page after the project
+        /// prices times 0.8), and the second is priced at 0.8 (its net total three times the unit price; the
+        /// accessories page keeps the positioner quantity at 1, its box disabled). Saved in the project file and shown again on the page after the project
         /// is opened again.
         /// </summary>
         [Fact]
@@ -77,8 +77,6 @@ namespace SmartSelect.Tests
                     arrItems[i] = ConfigureValve(104 - i, "100", 102 - i);
                     if (i == 1)
                     {
-                        UserSteps.Press("mnuAccessories");
-                        UserSteps.Type(MainWindowFixture.Obj("objfrmAccessories"), "txtPositionerQty", "2");
                         UserSteps.Press("mnuItemInformation");
                         UserSteps.Type(MainWindowFixture.Obj("objfrmItemInfo"), "txtQty", "3");
                         UserSteps.Press("mnuSaveItems");
@@ -102,12 +100,12 @@ namespace SmartSelect.Tests
             }).ToArray();
 
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")), string.Join("\n", lstDialogs));
-            string sSecond = "101 4200.00 3360.00 3360.00 / 112 2400.00 1920.00 1920.00 / 120 950.00 760.00 1520.00 / 148 CF* 500 500.00 = 7300.00 250.00 22650.00 0.8";
+            string sSecond = "101 4200.00 3360.00 3360.00 / 112 2400.00 1920.00 1920.00 / 120 950.00 760.00 760.00 / 148 CF* 500 500.00 = 6540.00 250.00 20370.00 0.8";
             Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1\n" + sSecond, string.Join("\n", arrShown));
             Assert.Equal(("101 5600.00 4480.00 4480.00 / 112 3100.00 2480.00 2480.00 / 120 1450.00 1160.00 1160.00 / 148 CF* 500 500.00 = 8620.00 250.00 8870.00 0.8\n" + sSecond)
                 .Replace("CF* 500 ", "CF* 500.00 "), string.Join("\n", arrRead));
-            Assert.Equal(arrItems[0] + "|8620|8870|1|0.8 / " + arrItems[1] + "|7300|22650|3|0.8", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR ORDER BY LineIndexId"));
-            Assert.Equal("0|250|Oxygen cleaning / 101|4480| / 112|2480| / 120|1160| / 148|500| / 0|250|Oxygen cleaning / 101|3360| / 112|1920| / 120|1520| / 148|500|",
+            Assert.Equal(arrItems[0] + "|8620|8870|1|0.8 / " + arrItems[1] + "|6540|20370|3|0.8", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR ORDER BY LineIndexId"));
+            Assert.Equal("0|250|Oxygen cleaning / 101|4480| / 112|2480| / 120|1160| / 148|500| / 0|250|Oxygen cleaning / 101|3360| / 112|1920| / 120|760| / 148|500|",
                 Rows("SELECT ChargeId, NetPrice, CustomAdders FROM PRICING WHERE ChargeId > 0 OR Rank > 0 ORDER BY LineIndexId, ChargeId"));
         }
 

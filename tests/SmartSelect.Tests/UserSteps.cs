@@ -75,6 +75,7 @@ namespace SmartSelect.Tests
         /// <summary>Typed into a box the page made itself, which the user then leaves.</summary>
         public static void Type(Control c, string sText)
         {
+            Reachable(c);
             ConfigurationFixture.Call(c, "OnEnter", EventArgs.Empty);
             // Typed over the same text, the box's text changes on the way.
             if (c.Text == sText)
@@ -87,11 +88,17 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Call(c, "OnValidated", EventArgs.Empty);
         }
 
+        /// <summary>A control the user reaches: enabled and shown on its page (a page of a tab control counts as shown: the user picks its tab).</summary>
+        public static void Reachable(Control c)
+        {
+            for (Control p = c; p != null && !(p is TabPage); p = p.Parent)
+                Assert.True(p.Enabled && Field<bool>(p, "is_visible"), c.Name + " is hidden or disabled (" + p.Name + ")");
+        }
+
         /// <summary>A cell of a shown, enabled grid typed into (a check box cell ticked or cleared) in its editor, which the user then leaves.</summary>
         public static void TypeInCell(DataGridView grd, int iRow, string sColumn, object value)
         {
-            for (Control p = grd; p != null && !(p is TabPage); p = p.Parent)
-                Assert.True(p.Enabled && Field<bool>(p, "is_visible"), grd.Name + " is hidden or disabled");
+            Reachable(grd);
             grd.CurrentCell = grd.Rows[iRow].Cells[grd.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == sColumn || c.Name == sColumn).Index];
             Assert.True(grd.BeginEdit(true), grd.Name + " refuses typing into " + sColumn);
             if (grd.EditingControl != null)
