@@ -31,14 +31,14 @@ namespace SmartSelect.Tests
             {
                 if (f.GetType() == typeof(C1.Win.C1Ribbon.C1RibbonForm))
                 {
-                    f.Controls.OfType<TextBox>().First().Text = "60";
+                    UserSteps.Type(f.Controls.OfType<TextBox>().First(), "60");
                     f.DialogResult = DialogResult.OK;
                     return true;
                 }
                 if (!(f is frmGraph))
                     return false;
-                ConfigurationFixture.Type(f, "txttravel", "1.5");
-                ConfigurationFixture.Type(f, "txtratedCV", "60");
+                UserSteps.Type(f, "txttravel", "1.5");
+                UserSteps.Type(f, "txtratedCV", "60");
                 ConfigurationFixture.Click(f, "btngenerateGraph");
                 var rows = ((DataTable)MainWindowFixture.Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "CurveDGrid").DataSource).Rows;
                 arrTravel = rows[0].ItemArray.Skip(1).Select(Convert.ToString).ToArray();

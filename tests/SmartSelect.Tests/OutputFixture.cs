@@ -11,9 +11,6 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    [CollectionDefinition("Output")]
-    public class OutputCollection : ICollectionFixture<OutputFixture> { }
-
     /// <summary>
     /// What the start sets up behind the registration gate (local files, the splash screen's
     /// seeding and globals, no privileges; on a fresh library the first-run preferences dialog
@@ -34,45 +31,16 @@ namespace SmartSelect.Tests
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "outtests_" + Guid.NewGuid().ToString("N"));
         public List<string> StartDialogs;
 
-        /// <summary>An instance kept in clsObjectClass, made by its _Instance method when given and still null.</summary>
-        public static object Obj(string sField, string sInstanceMethod = null)
-        {
-            if (sInstanceMethod != null && ObjectClass.GetField(sField, All).GetValue(null) == null)
-                ObjectClass.GetMethod(sInstanceMethod, All).Invoke(null, null);
-            return ObjectClass.GetField(sField, All).GetValue(null);
-        }
-
-        /// <summary>Calls a (private) method of an object, or of a type when o is a Type; exceptions surface unwrapped.</summary>
-        public static object Call(object o, string sMethod, params object[] args)
-        {
-            Type t = o as Type ?? o.GetType();
-            try { return t.GetMethod(sMethod, All).Invoke(o is Type ? null : o, args); }
-            catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
-        }
-
-        /// <summary>A (private) field, e.g. a designer control.</summary>
-        public static T Field<T>(object o, string sField)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(sField, All | BindingFlags.DeclaredOnly);
-                if (fi != null) return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, sField);
-        }
+        public static object Obj(string sField, string sInstanceMethod = null) => ConfigurationFixture.Obj(sField, sInstanceMethod);
+        public static object Call(object o, string sMethod, params object[] args) => ConfigurationFixture.Call(o, sMethod, args);
+        public static T Field<T>(object o, string sField) => ConfigurationFixture.Field<T>(o, sField);
 
         public DataTable Rows(string sSql, string sConn = null)
         {
             return Common.FillDataTable(sSql, sConn ?? G.sProjectConnString);
         }
 
-        public static string TextOf(Control c)
-        {
-            string s = "";
-            foreach (Control child in c.Controls)
-                s += (child is Label || child is TextBoxBase ? child.Text + " " : "") + TextOf(child);
-            return s;
-        }
+        public static string TextOf(Control c) => UiRunner.TextOf(c);
 
         /// <summary>
         /// Like UiRunner.Run, for jobs that need their modal dialogs answered: a file dialog gets
@@ -203,7 +171,7 @@ namespace SmartSelect.Tests
                 Field<C1.Win.C1Command.C1DockingTab>(objItemInfo, "docTabItemInfo").SelectedIndex = 0;
                 var grdTags = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(objItemInfo, "grdDSHTagsDtl");
                 Field<ToolStripMenuItem>(objItemInfo, "mnuAdd").PerformClick();
-                grdTags[((DataTable)grdTags.DataSource).Rows.Count - 1, "Description"] = ItemTag;
+                UserSteps.TypeInCell(grdTags, grdTags.RowCount - 1, "Description", ItemTag);
                 UserSteps.Press("mnuSaveItems");
                 Application.DoEvents();
             }, Path.Combine(Dir, "P1.csp"), f =>
@@ -215,7 +183,7 @@ namespace SmartSelect.Tests
                     return Later(f, () =>
                     {
                         foreach (var kv in new[] { ("txtUserName", "Test User"), ("txtUserPhone", "123"), ("txtUserLocation", "Works"), ("txtUserEmail", "user@example.com") })
-                            Field<Control>(f, kv.Item1).Text = kv.Item2;
+                            UserSteps.Type(f, kv.Item1, kv.Item2);
                         ConfigurationFixture.Click(f, "btnSave");
                         f.Close();
                     });
@@ -234,5 +202,8 @@ namespace SmartSelect.Tests
                 if (!fi.IsLiteral && !fi.IsInitOnly && !fi.FieldType.IsValueType)
                     fi.SetValue(null, null);
         }
+
+        [CollectionDefinition("Output")]
+        public class Collection : ICollectionFixture<OutputFixture> { }
     }
 }

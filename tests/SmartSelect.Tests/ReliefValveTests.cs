@@ -14,25 +14,12 @@ namespace SmartSelect.Tests
     /// M16b/D3 safety relief valve (Hydroseal) items past sizing: choosing the model, saving and reopening,
     /// the steam and liquid cases, multivalve, materials, fire sizing, drawing and the page's checks.
     /// </summary>
-    /// <summary>OutputFixture's window and project, opened after UiRunner has let go of the forms an earlier window left disposed.</summary>
-    public sealed class ReliefFixture : IDisposable
-    {
-        public readonly OutputFixture Output;
-        public ReliefFixture()
-        {
-            UiRunner.Run(() => { });
-            Output = new OutputFixture();
-        }
-        public void Dispose() => Output.Dispose();
-    }
-
     [Collection("Relief valve")]
     public class ReliefValveTests : IClassFixture<ReliefFixture>
     {
         private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         private static frmSmartSelectMain Main => OutputFixture.Main;
         private static TreeView Tree => Main.trvProject;
-        private static C1.Win.C1Command.C1Command Command(string sName) => OutputFixture.Field<C1.Win.C1Command.C1Command>(Main, sName);
         private static frmSizeSelectHSRV Srv => (frmSizeSelectHSRV)OutputFixture.Obj("objfrmHSRV");
         private static T Ctl<T>(string sName) => OutputFixture.Field<T>(Srv, sName);
         private static void Pick(string sCombo, string sText) => UserSteps.Choose(Srv, sCombo, sText);

@@ -11,15 +11,6 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>
-    /// The start and the main window share the program's statics, the registry and the default
-    /// folder, so their tests run alone, after the parallel ones.
-    /// </summary>
-    [CollectionDefinition("Start and main window", DisableParallelization = true)]
-    public class StartAndMainWindowCollection
-    {
-    }
-
     [Collection("Start and main window")]
     public class StartTests
     {
@@ -69,7 +60,7 @@ namespace SmartSelect.Tests
                         bRegistrationShown = true;
                         foreach (var kv in new Dictionary<string, string> { { "txtFirstname", "Anna" }, { "txtLastname", "Berg" }, { "txtCompany", "Plant Ltd" },
                             { "txtPhoneNo", "5550100" }, { "txtEmail", "anna@plant.example" }, { "txtReEmail", "anna@plant.example" } })
-                            Field<Control>(objReg, kv.Key).Text = kv.Value;
+                            UserSteps.Type(objReg, kv.Key, kv.Value);
                         Field<ComboBox>(objReg, "cboBrand").SelectedIndex = 0;
                         Field<ComboBox>(objReg, "cboUserType").SelectedIndex = 0;
                         ConfigurationFixture.Click(objReg, "btnRegister");
@@ -101,16 +92,7 @@ namespace SmartSelect.Tests
             }
         }
 
-        internal static T Field<T>(object o, string sField)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo fi = t.GetField(sField, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
-                if (fi != null)
-                    return (T)fi.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, sField);
-        }
+        internal static T Field<T>(object o, string sField) => ConfigurationFixture.Field<T>(o, sField);
 
         /// <summary>
         /// The splash past the registration check: its timer, enabled from the start, opens the first-run
@@ -208,7 +190,7 @@ namespace SmartSelect.Tests
                 {
                     f.Tag = "saved";
                     foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
-                        MainWindowFixture.Field<TextBox>(f, kv.Key).Text = kv.Value;
+                        UserSteps.Type(f, kv.Key, kv.Value);
                     bSaveEnabled = MainWindowFixture.Field<Button>(f, "btnSave").Enabled;
                     // Clicked outside the driver's tick, which goes on to answer the start page.
                     f.BeginInvoke((MethodInvoker)(() => ConfigurationFixture.Click(f, "btnSave")));
