@@ -91,7 +91,8 @@ namespace SmartSelect.Tests
             if (!arTimer.AsyncWaitHandle.WaitOne(60000))
                 throw new TimeoutException("The UI thread is stuck; open forms: " + OpenForms() + "\n" + UiRunner.StackOf("MainWindowFixture UI"));
 
-            Project = Path.Combine(Dir, "Q100.csp");
+            // Named apart from other test runs': opening a project compacts it into <Documents>/<name>Compact.csp, which runs on one machine share.
+            Project = Path.Combine(Dir, "Q100_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".csp");
             LoadDialogs = Run(() =>
             {
                 ProgramSetUp.PointGlobalsAtBin();
@@ -254,7 +255,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "LINEINDEX", "PRICINGHDR", "PROJECTINFO", "SELECTION" },
                 ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable("SELECT name FROM sqlite_master WHERE name IN ('LINEINDEX','PRICINGHDR','PROJECTINFO','SELECTION') ORDER BY name",
                     "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fx.Project + ";").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
-            Assert.EndsWith("Q100.csp", fx.LoadTitle);
+            Assert.EndsWith(Path.GetFileName(fx.Project), fx.LoadTitle);
             Assert.Equal(new[] { "Line Item1" }, fx.LoadNodes);
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\RendaFen\\MRU"))
                 Assert.Contains(fx.Project, key.GetValueNames().Select(n => key.GetValue(n).ToString()));
