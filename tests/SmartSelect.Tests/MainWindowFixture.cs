@@ -90,7 +90,8 @@ namespace SmartSelect.Tests
             if (!arTimer.AsyncWaitHandle.WaitOne(60000))
                 throw new TimeoutException("The UI thread is stuck; open forms: " + OpenForms() + "\n" + UiRunner.StackOf("MainWindowFixture UI"));
 
-            Project = Path.Combine(Dir, "Q100.csp");
+            // Named apart from other test runs': opening a project compacts it into <Documents>/<name>Compact.csp, which runs on one machine share.
+            Project = Path.Combine(Dir, "Q100_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".csp");
             LoadDialogs = Run(() =>
             {
                 ProgramSetUp.PointGlobalsAtBin();

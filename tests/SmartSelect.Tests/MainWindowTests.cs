@@ -42,7 +42,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "LINEINDEX", "PRICINGHDR", "PROJECTINFO", "SELECTION" },
                 ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable("SELECT name FROM sqlite_master WHERE name IN ('LINEINDEX','PRICINGHDR','PROJECTINFO','SELECTION') ORDER BY name",
                     "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + fx.Project + ";").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
-            Assert.EndsWith("Q100.csp", fx.LoadTitle);
+            Assert.EndsWith(Path.GetFileName(fx.Project), fx.LoadTitle);
             Assert.Equal(new[] { "Line Item1" }, fx.LoadNodes);
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\RendaFen\\MRU"))
                 Assert.Contains(fx.Project, key.GetValueNames().Select(n => key.GetValue(n).ToString()));
