@@ -717,12 +717,12 @@ namespace SmartSelect
                                 clsGlobalVariables.objclsGlobalVariables.G_bActuatorChanged = false;
                                 clsObjectClass.objfrmActuator.txtLineId.Text = "-1";
                                 clsObjectClass.objfrmActuator.txtPackingId.Text = "-1";
-                                // The air limits are reset to "0" before InitializeForm runs.
+                                // The air limits are reset to "0", and the load-change flag cleared, before InitializeForm runs (it then clears the last item's lists).
                                 clsObjectClass.objfrmActuator.txtMaxAir.Text = "0";
                                 clsObjectClass.objfrmActuator.txtMinAir.Text = "0";
+                                clsGlobalVariables.objclsGlobalVariables.bActOnLoadChange = false;
                                 clsObjectClass.objfrmActuator.InitializeForm();
 
-                                clsGlobalVariables.objclsGlobalVariables.bActOnLoadChange = false;
                                 clsGlobalVariables.objclsGlobalVariables.G_bActuatorChanged = false;
                                 clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = false;
 

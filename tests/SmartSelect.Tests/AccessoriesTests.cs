@@ -134,10 +134,11 @@ namespace SmartSelect.Tests
             Assert.Equal("Smart Digital Positioner | 4-20 mA Feedback | Mechanical Limit Switch Box | 5 A 250 VAC | Filter Regulator | 3-Way Solenoid Valve | 3/8 SST Std | 316 SS", sChosen);
             // Input.lib: positioner 102, feedback 102, limit switch 101, contacts 101, airset 101, solenoid 101, tubing 5, fittings 101.
             Assert.Equal("102 102 101 101 101 101 5 101", string.Join(" ", fx.Rows("SELECT " + string.Join(", ", arrLists.Select(s => s.Substring(3))) + " FROM ACCESSORIES WHERE LineIndexId = " + sItem).Rows[0].ItemArray));
-            // Its 22-character order code: K, Globe G, ANSI A (the sizing page), the actuator page's places at the 12th to 15th,
-            // the positioner 2, limit switch 1, airset 1, solenoid X (no voltage), tubing 1 at the 17th to 21st, no lock-up valve 0.
+            // Its 22-character order code: K, Globe G, ANSI A (the sizing page), the actuator page's N, Z, Z, Z at the 12th to 15th (no DR model,
+            // spring, handwheel or orientation letter for it), the positioner 2, limit switch 1, airset 1, solenoid X (no voltage), tubing 1
+            // at the 17th to 21st, no lock-up valve 0; the same after other items (the actuator page kept their lists: 0, 0, 0, Z).
             string sCode = Convert.ToString(fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + sItem).Rows[0][0]);
-            Assert.Equal((22, "KGA00000000", "0211X10"), (sCode.Length, sCode.Substring(0, 11), sCode.Substring(15)));
+            Assert.Equal("KGA00000000NZZZ0211X10", sCode);
             Reopen(fx, true, lstDialogs);
             Assert.Equal(sChosen, ChooseItem(fx, sItem, "mnuAccessories", Shown, lstDialogs));
             NoErrorBox(lstDialogs);

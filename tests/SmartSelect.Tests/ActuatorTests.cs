@@ -73,6 +73,23 @@ namespace SmartSelect.Tests
             Assert.Equal("104 1 33 39 102 40 50 1683", Saved(fx, sLineId));
         }
 
+        /// <summary>
+        /// A KAMX (model 2) sized after an Aeroflow whose actuator was chosen, its own chosen through the lists and saved: the actuator
+        /// page writes N, Z, Z, Z at its order code's 12th to 15th (no DR model, spring, handwheel or orientation letter), as for a KAMX
+        /// first on a project (the new item's reset of the page skipped the lists while the last load's flag stood, so the page read
+        /// the Aeroflow's model, spring, handwheel and orientation for the KAMX and kept the sizing page's 0, 0, 0).
+        /// </summary>
+        [Fact]
+        public void KamxActuatorAfterAnotherItemGetsItsOrderCode()
+        {
+            var lstDialogs = AddAeroflow(fx, out _);
+            lstDialogs.AddRange(ChooseActuator(fx, 33, out _, out _));
+            lstDialogs.AddRange(AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sItem));
+            lstDialogs.AddRange(ChooseActuator(fx, 33, out _, out _));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            Assert.Equal("KGA00000000NZZZ0000000", fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + sItem).Rows[0][0].ToString());
+        }
+
         /// <summary>Issue 20 on a project of its own (new, as the main-window fixture makes it): an item's actuator page opened after the item is loaded.</summary>
         [Collection("Start and main window: actuator load")]
         public class LoadedItem : IClassFixture<MainWindowFixture>
