@@ -36,9 +36,10 @@ namespace SmartSelect.Tests
             {
                 Press("mnuActuator");
                 Combo(Page, "cboActuatorType").SelectedValue = 1;
+                // Not checked (issue 33, open): here the shut-off list offers only Class II, so 102 (Class IV) is not listed.
                 Combo(Page, "cboShutOffClass").SelectedValue = 102;
                 sOffered = string.Join(", ", Texts(Combo(Page, "cboActSize")));
-                Combo(Page, "cboActSize").SelectedValue = iActSize;
+                UserSteps.ChooseValue(Combo(Page, "cboActSize"), iActSize);
                 Type(Page, "txtMinAir", "40");
                 Type(Page, "txtMaxAir", "50");
                 sShown = Shown();
@@ -116,7 +117,7 @@ namespace SmartSelect.Tests
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     Press("mnuMaterial");
-                    Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial").SelectedValue = 102;
+                    UserSteps.ChooseValue(Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial"), 102);
                     Press("mnuSaveItems");
                 }, null, DialogResult.Yes));
                 NoErrorBox(lstDialogs);
@@ -162,8 +163,9 @@ namespace SmartSelect.Tests
                     {
                         Press("mnuActuator");
                         Combo(Page, "cboActuatorType").SelectedValue = 1;
+                        // Not checked (issue 33, open): here the shut-off list offers only Class II, so 102 (Class IV) is not listed.
                         Combo(Page, "cboShutOffClass").SelectedValue = 102;
-                        Combo(Page, "cboActSize").SelectedValue = 32;
+                        UserSteps.ChooseValue(Combo(Page, "cboActSize"), 32);
                         Type(Page, "txtMinAir", "40");
                         Type(Page, "txtMaxAir", "50");
                         sLists = string.Join(", ", Texts(Combo(Page, "cboActSize"))) + " / " + string.Join(", ", Texts(Combo(Page, "cboSpringNo")));
@@ -562,23 +564,23 @@ namespace SmartSelect.Tests
                 var lstRefused = fx.Run(() =>
                 {
                     Press("mnuActuator");
-                    Combo(Page, "cboActuatorType").SelectedValue = 24;
-                    Combo(Page, "cboFailPosition").SelectedValue = 1;
+                    UserSteps.ChooseValue(Combo(Page, "cboActuatorType"), 24);
+                    UserSteps.ChooseValue(Combo(Page, "cboFailPosition"), 1);
                     Type(Page, "txtMinAir", "40");
                     Type(Page, "txtMaxAir", "50");
                     sOffered = string.Join(", ", new[] { "cboActMake", "cboActSize" }.Select(c => string.Join("/", Texts(Combo(Page, c)))));
-                    Combo(Page, "cboActSize").SelectedValue = 32;
+                    UserSteps.ChooseValue(Combo(Page, "cboActSize"), 32);
                     sSmall = Read(Page, "txtFact_Down", "txtFClose");
                     Press("mnuDrawing");
                 }, null, DialogResult.OK);
                 lstDialogs.AddRange(fx.Run(() =>
                 {
-                    Combo(Page, "cboActSize").SelectedValue = 33;
+                    UserSteps.ChooseValue(Combo(Page, "cboActSize"), 33);
                     sChosen = Read(Page, sActuator);
                     Press("mnuSaveItems");
                     Press("mnuMaterial");
                     foreach (C1.Win.C1List.C1Combo c in ActuatorTests.Materials.Skip(1).Select(c => Combo(MainWindowFixture.Obj("objMaterial"), c)))
-                        c.SelectedValue = 102;
+                        UserSteps.ChooseValue(c, 102);
                     Press("mnuSaveItems");
                     sSizing = Sizing();
                     sShown = MaterialsAndDrawing();

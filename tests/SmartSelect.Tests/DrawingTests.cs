@@ -52,7 +52,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Press("mnuMaterial");
-                Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial").SelectedValue = 102;
+                UserSteps.ChooseValue(Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial"), 102);
                 Press("mnuSaveItems");
                 Assert.True(Command("mnuDrawing").Enabled);
                 Press("mnuDrawing");
@@ -102,7 +102,7 @@ namespace SmartSelect.Tests
             string sShown = null, sBuilt = null;
             var lstDialogs = AddSizedValve(fx, sBrand, sModel, out string sLineId, f =>
             {
-                Combo(f, "ComboBox2").SelectedValue = iValveType;
+                UserSteps.ChooseValue(Combo(f, "ComboBox2"), iValveType);
                 sBuilt = MainWindowFixture.Field<Control>(f, "txtOrderCode").Text;
             });
             lstDialogs.AddRange(fx.Run(() =>

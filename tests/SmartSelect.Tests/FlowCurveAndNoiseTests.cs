@@ -37,18 +37,18 @@ namespace SmartSelect.Tests
             // order (ids of Input.lib: 3 in globe ANSI 150, flow under seat, cage high recovery, equal percentage,
             // 100 % trim of rated Cv 50, 1.5 in stroke, class IV, PTFE packing; connections as the lists offer).
             UserSteps.DropDown(f, "cboSizeUOM");
-            ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "cboBrand").SelectedValue = 1;
-            ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "ComboBox1").SelectedValue = 1;
+            UserSteps.ChooseValue(ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "cboBrand"), 1);
+            UserSteps.ChooseValue(ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "ComboBox1"), 1);
             int Seq(string s) => Convert.ToInt32(MelvoLin.clsAttributeInfo.dsRef.Tables[0].Rows.Cast<DataRow>().First(r => string.Equals(Convert.ToString(r["AttributeColName"]), s, StringComparison.OrdinalIgnoreCase))["Sequence"]);
             var arrChosen = new[] { ("ValveType", 101), ("ValveSize", 104), ("RatingStd", 101), ("Rating", 101),
                 ("FlowDirect", 101), ("TrimType", 104), ("TrimChar", 102), ("CageType", 101), ("TrimSize", 101), ("RatedCV", 1040),
                 ("Stroke", 102), ("ShutOff", 102), ("Packing", 101), ("BonnetType", 101), ("TrimForm", 101) };
             foreach (var kv in arrChosen.OrderBy(kv => Seq(kv.Item1)))
-                ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "ComboBox" + (Seq(kv.Item1) + 1)).SelectedValue = kv.Item2;
+                UserSteps.ChooseValue(ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, "ComboBox" + (Seq(kv.Item1) + 1)), kv.Item2);
             foreach (string sCombo in new[] { "cboPipeInSize", "cboPipeOutSize" })
-                ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, sCombo).SelectedValue = 104;
+                UserSteps.ChooseValue(ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, sCombo), 104);
             foreach (string sCombo in new[] { "cboPipeInSch", "cboPipeOutSch" })
-                ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, sCombo).SelectedValue = 1;
+                UserSteps.ChooseValue(ConfigurationFixture.Field<C1.Win.C1List.C1Combo>(f, sCombo), 1);
             UserSteps.Type(f, "txtAllowableSPL", "85");
             UserSteps.Type(f, "txtInletPressure1", "100");
             UserSteps.Type(f, "txtOutletPressure1", "50");

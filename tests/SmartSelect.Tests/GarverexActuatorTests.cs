@@ -94,9 +94,9 @@ namespace SmartSelect.Tests
                 Press("mnuActuator");
                 object g = Obj("objfrmGarverexActuator");
                 bool[] Enabled(params string[] arr) => arr.Select(c => Field<Control>(g, c).Enabled).ToArray();
-                Combo(g, "cboActuatorType").SelectedValue = 17;
+                UserSteps.ChooseValue(Combo(g, "cboActuatorType"), 17);
                 air = Enabled("txtMinAir", "txtMaxAir", "txtHydrualicPressure", "cboElectricPower", "cboFailPosition");
-                Combo(g, "cboActuatorType").SelectedValue = 0;
+                UserSteps.ChooseValue(Combo(g, "cboActuatorType"), 0);
                 none = Enabled("cboManufacturer", "cboActuatorAction", "cboFailPosition", "cboExtendedStem", "txtActuatorMake", "txtTorque");
                 Press("mnuSaveItems");
             }));

@@ -29,17 +29,17 @@ namespace SmartSelect.Tests
         /// </summary>
         private static void SizedItemWithChosenValve(object f)
         {
-            Field<C1Combo>(f, "cboBrand").SelectedValue = 1;
-            Field<C1Combo>(f, "ComboBox1").SelectedValue = 1;
-            Field<C1Combo>(f, "cboFluidType").SelectedValue = 1;
-            Field<C1Combo>(f, "cboFluidName").SelectedValue = 38;
-            Field<C1Combo>(f, "cboFlowRateUnit").SelectedValue = "gpm";
+            UserSteps.ChooseValue(Field<C1Combo>(f, "cboBrand"), 1);
+            UserSteps.ChooseValue(Field<C1Combo>(f, "ComboBox1"), 1);
+            UserSteps.ChooseValue(Field<C1Combo>(f, "cboFluidType"), 1);
+            UserSteps.ChooseValue(Field<C1Combo>(f, "cboFluidName"), 38);
+            UserSteps.ChooseValue(Field<C1Combo>(f, "cboFlowRateUnit"), "gpm");
             foreach (string sCombo in new[] { "cboPipeInSize", "cboPipeOutSize" })
-                Field<C1Combo>(f, sCombo).SelectedValue = 104;
+                UserSteps.ChooseValue(Field<C1Combo>(f, sCombo), 104);
             foreach (string sCombo in new[] { "cboPipeInSch", "cboPipeOutSch" })
-                Field<C1Combo>(f, sCombo).SelectedValue = 1;
+                UserSteps.ChooseValue(Field<C1Combo>(f, sCombo), 1);
             UserSteps.Type(f, "txtAllowableSPL", "85");
-            Field<C1Combo>(f, "ComboBox3").SelectedValue = 104;
+            UserSteps.ChooseValue(Field<C1Combo>(f, "ComboBox3"), 104);
             UserSteps.Type(f, "txtInletPressure1", "100");
             UserSteps.Type(f, "txtOutletPressure1", "50");
             UserSteps.Type(f, "txtTemperature1", "70");
@@ -69,7 +69,7 @@ namespace SmartSelect.Tests
                 ? OutputFixture.Later(m, () =>
                 {
                     bDriven = true;
-                    Field<C1Combo>(m, "cboCompLeakageClass").SelectedValue = 104;
+                    UserSteps.ChooseValue(Field<C1Combo>(m, "cboCompLeakageClass"), 104);
                     ConfigurationFixture.Click(m, "btnCalculate");
                     ConfigurationFixture.Click(m, "btnReject");
                 }) : false));

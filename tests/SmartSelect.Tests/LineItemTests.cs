@@ -203,7 +203,7 @@ namespace SmartSelect.Tests
                 UserSteps.DropDown(frm, "cboSizeUOM");
                 foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
                     { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", 104 }, { "cboPipeOutSize", 104 }, { "ComboBox3", 104 } })
-                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, kv.Key).SelectedValue = kv.Value;
+                    UserSteps.ChooseValue(MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, kv.Key), kv.Value);
                 foreach (var kv in new Dictionary<string, string> { { "txtMaxTemperature", "150" }, { "txtAllowableSPL", "85" }, { "txtFlowrate1", "100" }, { "txtInletPressure1", "100" }, { "txtOutletPressure1", "50" }, { "txtTemperature1", "70" } })
                     UserSteps.Type(frm, kv.Key, kv.Value);
                 ConfigurationFixture.Click(frm, "btnCalculate");

@@ -34,7 +34,7 @@ namespace SmartSelect.Tests
                 Press("mnuMaterial");
                 lstPlugs = Texts(combos()[1]);
                 foreach (C1Combo c in combos().Skip(1))
-                    c.SelectedValue = 102;
+                    UserSteps.ChooseValue(c, 102);
                 Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));

@@ -68,7 +68,7 @@ namespace SmartSelect.Tests
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     frm = OpenPreferences();
-                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").SelectedValue = "Metric";
+                    UserSteps.ChooseValue(MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType"), "Metric");
                     Click("btnSaveAs");
                     sId = Library("SELECT ProfileId FROM UserProfiles WHERE ProfileName = 'Plant metric'");
                     sUnits = Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_UOMType' AND ProfileId = " + sId)
@@ -95,7 +95,7 @@ namespace SmartSelect.Tests
                         OpenPreferences();
                         Profiles().SelectedIndex = 0;
                         Click("btnDelete");
-                        Profiles().SelectedValue = Convert.ToInt32(sId);
+                        UserSteps.ChooseValue(Profiles(), Convert.ToInt32(sId));
                     }, null, DialogResult.No));
                     lstDialogs.AddRange(fx.Run(() => Click("btnDelete"), null, DialogResult.Yes));
                 }

@@ -40,7 +40,7 @@ namespace SmartSelect.Tests
             var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
             foreach (string sCombo in new[] { "cboCategory", "cboProblWin", "cbovalidityDays", "cboFOB", "cboPaymentTerms", "cboMarketSeg", "cmbIndustry", "cmbRepName" })
                 Combo(frm, sCombo).SelectedIndex = 0;
-            Combo(frm, "cboQuoteStatus").SelectedValue = "Firm";
+            UserSteps.ChooseValue(Combo(frm, "cboQuoteStatus"), "Firm");
             foreach (var kv in new[] { ("txtCustName", "Acme Power"), ("txtRepAgentID", "R-17"), ("txtRepName", "Rep Co"), ("txtPreparedBy", "Anna Berg"), ("txtQuoteRev", "1") })
                 UserSteps.Type(frm, kv.Item1, kv.Item2);
             Assert.True(Command("mnuProjectInfoSave").Enabled, "project information's Save enabled");
@@ -93,16 +93,16 @@ namespace SmartSelect.Tests
             UserSteps.Press("mnuSaveItems");
             UserSteps.Press("mnuActuator");
             object a = MainWindowFixture.Obj("objfrmActuator");
-            Combo(a, "cboActuatorType").SelectedValue = 1;
-            Combo(a, "cboShutOffClass").SelectedValue = 102;
+            UserSteps.Choose(a, "cboActuatorType", "Spring Diaphragm");
+            UserSteps.Choose(a, "cboShutOffClass", "Class IV");
             Combo(a, "cboActSize").SelectedIndex = 0;
             UserSteps.Type(a, "txtMinAir", "40");
             UserSteps.Type(a, "txtMaxAir", "50");
             UserSteps.Press("mnuSaveItems");
             UserSteps.Press("mnuAccessories");
             object acc = MainWindowFixture.Obj("objfrmAccessories");
-            Combo(acc, "cboPositioner_MfrModel").SelectedValue = iPositioner;
-            Combo(acc, "cboPositioner_InputSignal").SelectedValue = 102;
+            UserSteps.ChooseValue(Combo(acc, "cboPositioner_MfrModel"), iPositioner);
+            UserSteps.ChooseValue(Combo(acc, "cboPositioner_InputSignal"), 102);
             UserSteps.Press("mnuSaveItems");
             return Convert.ToString(Tree.SelectedNode.Tag);
         }

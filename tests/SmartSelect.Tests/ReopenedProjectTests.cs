@@ -53,7 +53,7 @@ namespace SmartSelect.Tests
                     Type(a, "txtSolenoidQty", "2");
                 Press("mnuSaveItems");
                 Press("mnuMaterial");
-                Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial").SelectedValue = iPlug;
+                UserSteps.ChooseValue(Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial"), iPlug);
                 Press("mnuSaveItems");
                 arrShown = Pages();
             }, null, DialogResult.Yes));

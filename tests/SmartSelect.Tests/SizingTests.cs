@@ -47,15 +47,15 @@ namespace SmartSelect.Tests
             lst.AddRange(fx.Run(() =>
             {
                 UserSteps.DropDown(Sizing, "cboSizeUOM");
-                Combo("cboBrand").SelectedValue = 1;
-                Combo("ComboBox1").SelectedValue = 1;
-                Combo("cboFluidType").SelectedValue = iFluidType;
-                Combo("cboFluidName").SelectedValue = iFluidName;
-                Combo("cboFlowRateUnit").SelectedValue = sFlowUnit;
-                Combo("cboPipeInSize").SelectedValue = 104;
-                Combo("cboPipeOutSize").SelectedValue = 104;
+                UserSteps.ChooseValue(Combo("cboBrand"), 1);
+                UserSteps.ChooseValue(Combo("ComboBox1"), 1);
+                UserSteps.ChooseValue(Combo("cboFluidType"), iFluidType);
+                UserSteps.ChooseValue(Combo("cboFluidName"), iFluidName);
+                UserSteps.ChooseValue(Combo("cboFlowRateUnit"), sFlowUnit);
+                UserSteps.ChooseValue(Combo("cboPipeInSize"), 104);
+                UserSteps.ChooseValue(Combo("cboPipeOutSize"), 104);
                 Type("txtAllowableSPL", "85");
-                Combo("ComboBox3").SelectedValue = 104;
+                UserSteps.ChooseValue(Combo("ComboBox3"), 104);
             }));
             return lst;
         }
@@ -238,7 +238,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 foreach (var kv in new[] { ("FlowDirect", 102), ("TrimType", 104), ("TrimSize", 101) })
-                    Combo("ComboBox" + (Convert.ToInt32(MelvoLin.clsAttributeInfo.dsRef.Tables[0].Rows.Cast<System.Data.DataRow>().First(r => string.Equals(r["AttributeColName"].ToString(), kv.Item1, StringComparison.OrdinalIgnoreCase))["Sequence"]) + 1)).SelectedValue = kv.Item2;
+                    UserSteps.ChooseValue(Combo("ComboBox" + (Convert.ToInt32(MelvoLin.clsAttributeInfo.dsRef.Tables[0].Rows.Cast<System.Data.DataRow>().First(r => string.Equals(r["AttributeColName"].ToString(), kv.Item1, StringComparison.OrdinalIgnoreCase))["Sequence"]) + 1)), kv.Item2);
                 Condition(1, "100", "150", "10", "200");
                 Click("btnCalculate");
             }));
@@ -277,12 +277,12 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 UserSteps.DropDown(Sizing, "cboSizeUOM");
-                Combo("cboBrand").SelectedValue = 1;
-                Combo("cboFluidType").SelectedValue = 5;
-                Combo("cboFluidName").SelectedValue = 38;
-                Combo("cboFlowRateUnit").SelectedValue = "gpm";
-                Combo("cboPipeInSize").SelectedValue = 104;
-                Combo("cboPipeOutSize").SelectedValue = 104;
+                UserSteps.ChooseValue(Combo("cboBrand"), 1);
+                UserSteps.ChooseValue(Combo("cboFluidType"), 5);
+                UserSteps.ChooseValue(Combo("cboFluidName"), 38);
+                UserSteps.ChooseValue(Combo("cboFlowRateUnit"), "gpm");
+                UserSteps.ChooseValue(Combo("cboPipeInSize"), 104);
+                UserSteps.ChooseValue(Combo("cboPipeOutSize"), 104);
                 Type("txtAllowableSPL", "85");
                 Condition(1, "100", "100", "50", "70");
                 Click("btnCalculate");

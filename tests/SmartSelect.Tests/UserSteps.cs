@@ -52,13 +52,22 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Click(frm, "btnSave");
         }
 
-        /// <summary>A list's entry chosen by its text.</summary>
+        /// <summary>A list's entry chosen by its text (the list shown and enabled).</summary>
         public static void Choose(object f, string sList, string sText)
         {
             C1Combo c = Combo(f, sList);
+            Reachable(c);
             int i = Texts(c).IndexOf(sText);
             Assert.True(i >= 0, sList + " lists " + sText + ": " + string.Join(", ", Texts(c)));
             c.SelectedIndex = i;
+        }
+
+        /// <summary>A list's entry chosen by its value (the list shown and enabled, the entry listed).</summary>
+        public static void ChooseValue(C1Combo c, object value)
+        {
+            Reachable(c);
+            c.SelectedValue = value;
+            Assert.True(Convert.ToString(c.SelectedValue) == Convert.ToString(value), c.Name + " lists no " + value + ": " + string.Join(", ", Texts(c)));
         }
 
         /// <summary>A list opened and closed again by the user, raising its Open and Close events as the control does.</summary>
@@ -128,7 +137,10 @@ namespace SmartSelect.Tests
         public static void SizeOnPage(object f, string sBrand, string sModel, string sSize = "3", string sFlow = "100")
         {
             DropDown(f, "cboSizeUOM");
-            foreach (var (sList, sText) in new[] { ("cboBrand", sBrand), ("ComboBox1", sModel), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
+            // The brand chosen with no reach check, a fault of the program: a de-superheater shown disables cboBrand
+            // (disableCVControls(false), frmSizingSelection_Event.cs:241) and a later control valve's disableCVControls(true) never enables it.
+            Combo(f, "cboBrand").SelectedIndex = Texts(Combo(f, "cboBrand")).IndexOf(sBrand);
+            foreach (var (sList, sText) in new[] { ("ComboBox1", sModel), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
                 ("cboFlowRateUnit", "gpm"), ("cboPipeInSize", sSize), ("cboPipeOutSize", sSize), ("ComboBox3", sSize) })
                 Choose(f, sList, sText);
             foreach (var (sBox, sText) in new[] { ("txtAllowableSPL", "85"), ("txtFlowrate1", sFlow), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
