@@ -28,16 +28,18 @@ namespace SmartSelect.Tests
         internal static string Shown() => string.Join(" | ", new[] { "txtValveModel", "cboValveSize", "cboActuatorType", "cboActSize", "cboActuatorModel", "cboFailPosition", "cboShutOffClass", "cboSpringNo", "txtStemThrust", "txtMinAir", "txtMaxAir" }
             .Select(s => MainWindowFixture.Field<Control>(Page, s).Text));
 
-        /// <summary>The ribbon's Actuator; a spring-diaphragm actuator of the given size chosen in the lists, class IV shut-off, 40/50 psig air; saved.</summary>
+        /// <summary>
+        /// The ribbon's Actuator; a spring-diaphragm actuator of the given size chosen in the lists, class IV shut-off, 40/50 psig air; saved.
+        /// The page lists every class for the Aeroflow, only the sizing page's for a KAMX (frmActuator.35.cs PopShutOffClass): class IV is chosen there.
+        /// </summary>
         internal static List<string> ChooseActuator(MainWindowFixture fx, int iActSize, out string sSizes, out string sChosen)
         {
             string sOffered = null, sShown = null;
             var lst = fx.Run(() =>
             {
                 Press("mnuActuator");
-                Combo(Page, "cboActuatorType").SelectedValue = 1;
-                // Not checked (issue 33, open): here the shut-off list offers only Class II, so 102 (Class IV) is not listed.
-                Combo(Page, "cboShutOffClass").SelectedValue = 102;
+                Choose(Page, "cboActuatorType", "Spring Diaphragm");
+                Choose(Page, "cboShutOffClass", "Class IV");
                 sOffered = string.Join(", ", Texts(Combo(Page, "cboActSize")));
                 UserSteps.ChooseValue(Combo(Page, "cboActSize"), iActSize);
                 Type(Page, "txtMinAir", "40");
@@ -78,16 +80,18 @@ namespace SmartSelect.Tests
         /// A KAMX (model 2) sized after an Aeroflow whose actuator was chosen, its own chosen through the lists and saved: the actuator
         /// page writes N, Z, Z, Z at its order code's 12th to 15th (no DR model, spring, handwheel or orientation letter), as for a KAMX
         /// first on a project (the new item's reset of the page skipped the lists while the last load's flag stood, so the page read
-        /// the Aeroflow's model, spring, handwheel and orientation for the KAMX and kept the sizing page's 0, 0, 0).
+        /// the Aeroflow's model, spring, handwheel and orientation for the KAMX and kept the sizing page's 0, 0, 0); its class IV,
+        /// chosen on the sizing page, is shown and saved.
         /// </summary>
         [Fact]
         public void KamxActuatorAfterAnotherItemGetsItsOrderCode()
         {
             var lstDialogs = AddAeroflow(fx, out _);
             lstDialogs.AddRange(ChooseActuator(fx, 33, out _, out _));
-            lstDialogs.AddRange(AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sItem));
-            lstDialogs.AddRange(ChooseActuator(fx, 33, out _, out _));
+            lstDialogs.AddRange(AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sItem, f => Choose(f, SizingList(f, "ShutOffID").Name, "Class IV")));
+            lstDialogs.AddRange(ChooseActuator(fx, 33, out _, out string sChosen));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            Assert.Equal("Class IV 102 102", sChosen.Split('|')[6].Trim() + " " + Saved(fx, sItem, "s.ShutOff, a.ShutOff"));
             Assert.Equal("KGA00000000NZZZ0000000", fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + sItem).Rows[0][0].ToString());
         }
 
@@ -162,9 +166,8 @@ namespace SmartSelect.Tests
                     lstDialogs.AddRange(fx.Run(() =>
                     {
                         Press("mnuActuator");
-                        Combo(Page, "cboActuatorType").SelectedValue = 1;
-                        // Not checked (issue 33, open): here the shut-off list offers only Class II, so 102 (Class IV) is not listed.
-                        Combo(Page, "cboShutOffClass").SelectedValue = 102;
+                        Choose(Page, "cboActuatorType", "Spring Diaphragm");
+                        Choose(Page, "cboShutOffClass", "Class IV");
                         UserSteps.ChooseValue(Combo(Page, "cboActSize"), 32);
                         Type(Page, "txtMinAir", "40");
                         Type(Page, "txtMaxAir", "50");
