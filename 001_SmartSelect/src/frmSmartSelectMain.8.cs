@@ -100,6 +100,7 @@ namespace SmartSelect
                 // In each try block, the first missing control stops the rest of that block from
                 // being enabled, and the empty catch hides it.
                 clsObjectClass.objfrmSizingSelection.pnlService.Controls["cboSizeUOM"].Enabled = true;
+                clsObjectClass.objfrmSizingSelection.pnlService.Controls["cboBrand"].Enabled = true;
                 clsObjectClass.objfrmSizingSelection.pnlService.Controls["cboFluidType"].Enabled = true;
                 clsObjectClass.objfrmSizingSelection.pnlService.Controls["cboFluidName"].Enabled = true;
                 clsObjectClass.objfrmSizingSelection.pnlService.Controls["grpPipe"].Controls["cboPipeInSize"].Enabled = true;

@@ -137,10 +137,7 @@ namespace SmartSelect.Tests
         public static void SizeOnPage(object f, string sBrand, string sModel, string sSize = "3", string sFlow = "100")
         {
             DropDown(f, "cboSizeUOM");
-            // The brand chosen with no reach check, a fault of the program: a de-superheater shown disables cboBrand
-            // (disableCVControls(false), frmSizingSelection_Event.cs:241) and a later control valve's disableCVControls(true) never enables it.
-            Combo(f, "cboBrand").SelectedIndex = Texts(Combo(f, "cboBrand")).IndexOf(sBrand);
-            foreach (var (sList, sText) in new[] { ("ComboBox1", sModel), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
+            foreach (var (sList, sText) in new[] { ("cboBrand", sBrand), ("ComboBox1", sModel), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
                 ("cboFlowRateUnit", "gpm"), ("cboPipeInSize", sSize), ("cboPipeOutSize", sSize), ("ComboBox3", sSize) })
                 Choose(f, sList, sText);
             foreach (var (sBox, sText) in new[] { ("txtAllowableSPL", "85"), ("txtFlowrate1", sFlow), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
@@ -168,7 +165,7 @@ namespace SmartSelect.Tests
 
         /// <summary>An Aeroflow (brand Vellatra Controls) sized as <see cref="AddSizedValve"/> does, of the trim type given or the page's default.</summary>
         public static List<string> AddAeroflow(MainWindowFixture fx, out string sLineId, string sTrimType = null) =>
-            AddSizedValve(fx, "Vellatra Controls", "Aeroflow", out sLineId, f => { if (sTrimType != null) SizingList(f, "TrimTypeID").SelectedIndex = Texts(SizingList(f, "TrimTypeID")).IndexOf(sTrimType); });
+            AddSizedValve(fx, "Vellatra Controls", "Aeroflow", out sLineId, f => { if (sTrimType != null) Choose(f, SizingList(f, "TrimTypeID").Name, sTrimType); });
 
         /// <summary>The project node, then the item chosen in the tree, then a ribbon command; returns what read shows.</summary>
         public static string ChooseItem(MainWindowFixture fx, string sLineId, string sCommand, Func<string> read, List<string> lstDialogs)
