@@ -231,7 +231,7 @@ namespace SmartSelect
                     this.pnlServiceCondition.Controls["txtPressureDrop" + StrVal].Enabled = this.rbPressureDrop.Checked ? true : false;
                     this.rbOutletPressure.Enabled = true;
                     this.rbPressureDrop.Enabled = true;
-                    this.cboBrand.Enabled = clsGlobalVariables.objclsGlobalVariables.G_iProductType != 108;
+                    this.cboBrand.Enabled = bIsEnabled;
                 }
                 else
                 {
