@@ -323,7 +323,9 @@ namespace SmartSelect.Tests
             /// span 12, 165 sq in): min required (30 - 15) / 1500 x 100 psi + 15 = 16 psig, initial bench 16 - 12 = 4 psig,
             /// thrust 4 x 165 = 660 lbf. MV5200 (CalStemThrustForRTK, N): 0.25 x 3.14 x D^2 x P + 10 x D + 360 with D the trim's
             /// TrimSize_Ref.TrimSizeMM, which the seed gives as "60%" (read as 0): 360 N = 80.93 lbf, shown as 81 before saving
-            /// and 80.93 (as saved) after; both still open. The DBOY's trim size is its valve size (3) each time it is shown (before: 60 %
+            /// and 80.93 (as saved) after; both still open. Each shows the page's 60 psig max allowed air (InitializeForm) on every
+            /// visit (before: the MV5200's grew 60, 870, 12621, 183055 as its spring list was refilled: FillTextBoxForRTK converted
+            /// from bar g the box it had not written). The DBOY's trim size is its valve size (3) each time it is shown (before: 60 %
             /// on its first visit, 3 after, and the S300's the other way round, so a save rewrote ACTUATOR.TrimSize).
             /// </summary>
             [Fact]
@@ -331,7 +333,7 @@ namespace SmartSelect.Tests
             {
                 var arrModels = new[] { ("Mallard", "M5500", new[] { "cboActSize", "20 in" }), ("RTK", "MV5200 Two Way General Purpose", new[] { "cboActuatorType", "RTK ST 6100 Multi-Spring Diaphragm", "cboActSize", "20 ( sq inch )" }),
                     ("Vellatra Controls", "KAMX", new[] { "cboActSize", "20 in" }), ("Vellatra Controls", "DBOY", new[] { "cboActSize", "20 in" }) };
-                string Actuator() => Read() + " | " + UserSteps.Read(ActuatorTests.Page, "txtMinReqAirPress", "txtInitialBenchSet", "cboTrimSize") + " | " + string.Join(", ", Texts(Combo(ActuatorTests.Page, "cboActSize")));
+                string Actuator() => Read() + " | " + UserSteps.Read(ActuatorTests.Page, "txtMaxAllowAirPress", "txtMinReqAirPress", "txtInitialBenchSet", "cboTrimSize") + " | " + string.Join(", ", Texts(Combo(ActuatorTests.Page, "cboActSize")));
                 var lstDialogs = new List<string>();
                 List<string> AddEach(List<string> lstShown) => arrModels.Select(m =>
                 {
@@ -357,13 +359,13 @@ namespace SmartSelect.Tests
                 NoErrorBox(lstDialogs);
                 Assert.Empty(lstTree);
                 string sSizes = " | 10 in, 13 in, 16 in, 20 in";
-                Assert.Equal(new[] { "M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0 | 0 | 3 | 3 | 60%" + sSizes,
-                    "MV5200 Two Way General Purpose | 3 | RTK ST 6100 Multi-Spring Diaphragm | 20 ( sq inch ) | MSD 100 | Fail Closed | Class II | 1 | 81 | 0 | 0 | 0 | 0 | 0 | 60% | 10 ( sq inch ), 13 ( sq inch ), 16 ( sq inch ), 20 ( sq inch )",
-                    "KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400 | 1 | 0 | 60%" + sSizes,
-                    "DBOY | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 660 | 0 | 0 | 0 | 16 | 4 | 3" + sSizes }, lstFirst);
+                Assert.Equal(new[] { "M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0 | 0 | 60 | 3 | 3 | 60%" + sSizes,
+                    "MV5200 Two Way General Purpose | 3 | RTK ST 6100 Multi-Spring Diaphragm | 20 ( sq inch ) | MSD 100 | Fail Closed | Class II | 1 | 81 | 0 | 0 | 0 | 60 | 0 | 0 | 60% | 10 ( sq inch ), 13 ( sq inch ), 16 ( sq inch ), 20 ( sq inch )",
+                    "KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400 | 60 | 1 | 0 | 60%" + sSizes,
+                    "DBOY | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 660 | 0 | 0 | 0 | 60 | 16 | 4 | 3" + sSizes }, lstFirst);
                 Assert.Equal(lstFirst, lstAdded);
                 Assert.Equal(lstAgain, lstReopened);
-                Assert.Equal(lstFirst.Where((s, i) => i != 1), lstAgain.Where((s, i) => i != 1));
+                Assert.Equal(lstFirst.Select(s => s.Replace(" | 81 | ", " | 80.93 | ")), lstAgain);
                 // Input.lib: type 1 spring diaphragm (the MV5200's 15), size 33 (20 in), model 39 (MSD 100).
                 Assert.Equal(new[] { "1 33 39 1980", "15 33 39 80.93", "1 33 39 0", "1 33 39 660" }, lstIds.Select(s => Saved(fx, s, "a.ActType, a.ActSize, a.ActModel, a.StemThrust")));
             }
