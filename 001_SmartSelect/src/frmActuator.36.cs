@@ -302,7 +302,6 @@ namespace SmartSelect
             string chkUOMLength = string.Empty;
             double dVar = 0;
             string sPressureUom = "";
-            bool bAirPressInBarG = false;
             try
             {
                 //V2018 R1 Bug#5583
@@ -547,7 +546,6 @@ namespace SmartSelect
                             txtInitialBenchSet.Text = dInitSet.ToString();
                             txtFinalBenchSet.Text = dFinalSet.ToString();
                             txtMaxAllowAirPress.Text = "6"; // Changes for  #5010
-                            bAirPressInBarG = true;
                             double DesBasePress = 1.8;
                             // The larger of 1.8 and this value is shown. With the example above,
                             // 1.1 − 62.8/1700 ≈ 1.063, so 1.8 is shown.
@@ -586,7 +584,6 @@ namespace SmartSelect
 
                                     //#5010 changes added
                                     txtMaxAllowAirPress.Text = "6";
-                                    bAirPressInBarG = true;
                                     // Example: final bench set 1.5, packing term 360, nominal area
                                     // 200 gives 1.5 + 360/2000 + 0.2 = 1.88.
                                     txtMinReqAirPress.Text = Convert.ToString(Convert.ToDouble(txtFinalBenchSet.Text) + Packingterm / (10 * dVar) + 0.2);
@@ -597,7 +594,6 @@ namespace SmartSelect
                                     txtFinalBenchSet.Text = Convert.ToString(Convert.ToDouble(txtInitialBenchSet.Text) + span);
                                     //#5010 changes added
                                     txtMaxAllowAirPress.Text = "6";
-                                    bAirPressInBarG = true;
 
                                     // The area used falls from NomActArea toward MinActuArea in
                                     // proportion to how far the final bench set lies between the
@@ -623,7 +619,6 @@ namespace SmartSelect
                                 txtInitialBenchSet.Text = Convert.ToString((sActuatorTerm - finiMin) / (ffinMax - finiMin) * (dFinalSet - dInitSet) + dInitSet);
                             txtFinalBenchSet.Text = Convert.ToString(Convert.ToDouble(txtInitialBenchSet.Text) + span);
                             txtMaxAllowAirPress.Text = "6";
-                            bAirPressInBarG = true;
                             txtMinReqAirPress.Text = Convert.ToString(Convert.ToDouble(txtFinalBenchSet.Text) + 0.2 + sActuatorTerm / (10 * (dVar - (Convert.ToDouble(txtFinalBenchSet.Text) - dInitSet) / (dFinalSet - dInitSet) * (dVar - dEffArea))));
                         }
                         else if ((iValveModelID == (int)ValveModelType.Lined_4_way_Valve || iValveModelID == (int)ValveModelType.Lined_S_Valve) && Convert.ToInt32(cboActuatorType.SelectedValue) == (int)NCORActType.C4ACH5)
@@ -660,7 +655,6 @@ namespace SmartSelect
 
                                 //#5010 changes added
                                 txtMaxAllowAirPress.Text = "6";
-                                bAirPressInBarG = true;
                                 txtMinReqAirPress.Text = Convert.ToString(Convert.ToDouble(txtFinalBenchSet.Text) + Packingterm / (10 * dVar) + 0.2);
 
                             }
@@ -672,7 +666,6 @@ namespace SmartSelect
                                 txtFinalBenchSet.Text = Convert.ToString(Convert.ToDouble(txtInitialBenchSet.Text) + span);
                                 //#5010                   
                                 txtMaxAllowAirPress.Text = "6";
-                                bAirPressInBarG = true;
                                 txtMinReqAirPress.Text = Convert.ToString(Convert.ToDouble(txtFinalBenchSet.Text) + 0.2 + sActuatorTerm / (10 * (dVar - (Convert.ToDouble(txtFinalBenchSet.Text) - dInitSet) / (dFinalSet - dInitSet) * (dVar - dEffArea))));
                             }
                             #endregion
@@ -768,7 +761,6 @@ namespace SmartSelect
 
                             //#5010 changes added
                             txtMaxAllowAirPress.Text = "6";
-                            bAirPressInBarG = true;
 
                             // Span = (thrust − 10 × trim size) / (10 × area). For example, (5000 −
                             // 80) / (10 × 200) = 2.46.
@@ -788,11 +780,11 @@ namespace SmartSelect
                 }
 
                 //V2013 Actuator data change
-                // The air boxes are in bar g only where a branch above wrote them; the others keep the item's unit
-                // and are put back after the conversion (which converts the stem thrust).
+                // The air boxes are in bar g only where a branch above wrote them (each writes a maximum allowed of 6);
+                // the others keep the item's unit and are put back after the conversion (which converts the stem thrust).
                 string[] arrAirPress = { txtMaxAllowAirPress.Text, txtMinReqAirPress.Text, txtInitialBenchSet.Text, txtFinalBenchSet.Text };
                 ChangeActDataOnUOM("bar g", sPressureUom, iValveModelID);
-                if (!bAirPressInBarG)
+                if (arrAirPress[0] != "6")
                 {
                     txtMaxAllowAirPress.Text = arrAirPress[0];
                     txtMinReqAirPress.Text = arrAirPress[1];
