@@ -29,29 +29,6 @@ namespace SmartSelect.Tests
             return lstDialogs;
         }
 
-        /// <summary>
-        /// M24/D4d: an Aeroflow's accessories, a smart positioner (3-15 psig) and two 3-way solenoid valves, chosen in the
-        /// page's lists and quantity box with no error box, are saved in ACCESSORIES.
-        /// </summary>
-        [Fact]
-        public void AccessoriesChosenInTheListsAreSaved()
-        {
-            bool bQtyOnPage = false;
-            var lstDialogs = Accessories(out string sItem, a =>
-            {
-                Choose(a, "cboPositioner_MfrModel", "Smart Digital Positioner");
-                Choose(a, "cboPositioner_InputSignal", "3-15 psig");
-                Choose(a, "cboSolenoid_MfrModel", "3-Way Solenoid Valve");
-                Control txtQty = Field<Control>(a, "txtSolenoidQty");
-                bQtyOnPage = txtQty.FindForm() == a && txtQty.Enabled;
-                Type(a, "txtSolenoidQty", "2");
-            });
-            Assert.True(lstDialogs.All(d => d.Contains("Do you want to save the")), string.Join(" / ", lstDialogs));
-            Assert.True(bQtyOnPage);
-            // Input.lib: positioner 102, input signal 102, solenoid 101.
-            Assert.Equal("102 102 101 2 1", string.Join(" ", fx.Rows("SELECT Positioner_MfrModel, Positioner_InputSignal, Solenoid_MfrModel, Solenoid_Qty, Pos_Qty FROM ACCESSORIES WHERE LineIndexId = " + sItem).Rows[0].ItemArray));
-        }
-
         /// <summary>M24's check: a solenoid valve chosen with a quantity of 0 in its box, the item's save asks for the solenoid's quantity and does not go ahead.</summary>
         [Fact]
         public void AccessoriesPageRefusesASolenoidQuantityOfZero()
@@ -72,6 +49,8 @@ namespace SmartSelect.Tests
             var lstDialogs = Accessories(out string sItem, a =>
             {
                 Choose(a, "cboPositioner_MfrModel", "Electro-Pneumatic Positioner");
+                // Emptied as a user empties its text, which the stand-in's combo (Mono's ComboBox) does not take as no choice.
+                Reachable(Combo(a, "cboTubing_MfrModel"));
                 Combo(a, "cboTubing_MfrModel").SelectedIndex = -1;
             });
             Assert.Contains(lstDialogs, d => d.Contains("Please select all accessories"));

@@ -32,7 +32,7 @@ namespace SmartSelect.Tests
                 if (f.GetType() == typeof(C1.Win.C1Ribbon.C1RibbonForm))
                 {
                     UserSteps.Type(f.Controls.OfType<TextBox>().First(), "60");
-                    f.DialogResult = DialogResult.OK;
+                    f.AcceptButton.PerformClick();
                     return true;
                 }
                 if (!(f is frmGraph))
@@ -43,7 +43,7 @@ namespace SmartSelect.Tests
                 var rows = ((DataTable)MainWindowFixture.Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "CurveDGrid").DataSource).Rows;
                 arrTravel = rows[0].ItemArray.Skip(1).Select(Convert.ToString).ToArray();
                 arrCv = rows[2].ItemArray.Skip(1).Select(Convert.ToString).ToArray();
-                f.Close();
+                ConfigurationFixture.Click(f, "btnclose");
                 return true;
             };
             try
@@ -51,7 +51,7 @@ namespace SmartSelect.Tests
                 lstDialogs = UserSteps.AddSizedValve(fx, "QUAMEVAN", "QUAMEVAN 3100", out sLineId, s =>
                 {
                     var cboRatedCv = Enumerable.Range(2, 22).Select(n => UserSteps.Combo(s, "ComboBox" + n)).First(c => c.ValueMember == "RatedCVID");
-                    cboRatedCv.SelectedIndex = UserSteps.Texts(cboRatedCv).IndexOf("Other");
+                    UserSteps.Choose(s, cboRatedCv.Name, "Other");
                     sOther = MainWindowFixture.Field<TextBox>(s, "txtOther" + cboRatedCv.Name.Substring(8)).Text;
                 });
                 lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes));

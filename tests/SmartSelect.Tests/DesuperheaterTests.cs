@@ -58,7 +58,7 @@ namespace SmartSelect.Tests
             {
                 Condition(1, "1000", "10", "300", "200", "20", "50");
                 Condition(2, "800", "10", "280", "200", "20", "50");
-                Dsh.btnDSHCalculate.PerformClick();
+                ConfigurationFixture.Click(Dsh, "btnDSHCalculate");
                 UserSteps.Choose(Dsh, "cboDSH1", "Venturi DSH");
                 UserSteps.Choose(Dsh, "cboDSH2", "2");
                 UserSteps.Choose(Dsh, "cboDSHSteamInSize", "3");
@@ -104,7 +104,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Condition(1, "1000", "10", "300", "320", "20", "50");
-                Dsh.btnDSHCalculate.PerformClick();
+                ConfigurationFixture.Click(Dsh, "btnDSHCalculate");
             }));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal("Outlet set temperature must be below the steam inlet temperature", Box("txtDSHFlowCond1").Text);

@@ -43,7 +43,8 @@ namespace SmartSelect.Tests
                 object f = MainWindowFixture.Obj("objfrmSizingSelection");
                 var combos = Enumerable.Range(6, 4).Select(n => Combo(f, "ComboBox" + n)).ToArray();
                 lstOffered = combos.Select(c => MainWindowFixture.Field<Control>(f, "label" + c.Name.Substring(8)).Text + ": " + string.Join(", ", Texts(c))).ToList();
-                (combos[1].SelectedValue, combos[3].SelectedValue) = (iInletType, iOutletType);
+                UserSteps.ChooseValue(combos[1], iInletType);
+                UserSteps.ChooseValue(combos[3], iOutletType);
                 Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
                 ConfigurationFixture.Click(f, "btnCalculate");
                 Press("mnuSaveItems");

@@ -43,7 +43,8 @@ namespace SmartSelect.Tests
                 {
                     foreach (string sButton in arrButtons)
                         ConfigurationFixture.Click(f, sButton);
-                    f.Close();
+                    if (f.Visible)
+                        ConfigurationFixture.Click(f, "btnClose");
                 }));
                 return true;
             };

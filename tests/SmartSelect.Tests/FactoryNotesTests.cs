@@ -87,7 +87,7 @@ namespace SmartSelect.Tests
                         lstLibrary = lstLibrary ?? Titles(Field<DataGridView>(f, "tdbAvailableNotes"), "title");
                     }
                     ConfigurationFixture.Click(f, "cmdCancel");
-                    f.Close();
+                    ConfigurationFixture.Click(f, "cmdClose");
                 }));
                 return true;
             };

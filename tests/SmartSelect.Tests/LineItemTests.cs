@@ -37,6 +37,14 @@ namespace SmartSelect.Tests
             return (DataTable)ItemInfo.grdTagsDtl.DataSource;
         }
 
+        /// <summary>The tag grid's context menu Add (enabled).</summary>
+        private static void AddTagRow()
+        {
+            var mnuAdd = MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd");
+            Assert.True(mnuAdd.Enabled, "mnuAdd is disabled");
+            mnuAdd.PerformClick();
+        }
+
         private List<string> Save() => fx.Run(() => UserSteps.Press("mnuSaveItems"));
 
         private string[] Column(string sSql) => fx.Rows(sSql).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
@@ -50,7 +58,7 @@ namespace SmartSelect.Tests
             {
                 UserSteps.Type(ItemInfo, "txtQty", "2");
                 UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 0, "Description", "TV-101");
-                MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd").PerformClick();
+                AddTagRow();
                 UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 1, "Description", "TV-102");
                 UserSteps.Type(ItemInfo, "txtMinAmbTemp", "-10");
                 UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "45");
@@ -80,7 +88,7 @@ namespace SmartSelect.Tests
                 UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "60");
                 // A second tag takes a second valve.
                 UserSteps.Type(ItemInfo, "txtQty", "2");
-                MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd").PerformClick();
+                AddTagRow();
                 UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 1, "Description", "TV-201");
                 UserSteps.Press("mnuSaveItems");
             });
@@ -220,7 +228,7 @@ namespace SmartSelect.Tests
                 {
                     f.Tag = "named";
                     UserSteps.Type(f.Controls.OfType<TextBox>().First(), sDescription);
-                    f.DialogResult = DialogResult.OK;
+                    f.AcceptButton.PerformClick();
                     return true;
                 }
                 if (!(f is frmAltSolnSelection) || f.Tag != null)
@@ -282,7 +290,7 @@ namespace SmartSelect.Tests
             List<string> lstRefused = fx.Run(() =>
             {
                 Tree.SelectedNode = Node(iParent);
-                MainWindowFixture.Field<ToolStripItem>(Main, "cntmnuCompare").PerformClick();
+                UserSteps.PressMenu("cntmnuCompare");
             });
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -361,9 +369,7 @@ namespace SmartSelect.Tests
                 Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
                 foreach (var kv in new[] { ("txtFlowrate1", "100"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
                     UserSteps.Type(frm, kv.Item1, kv.Item2);
-                Button btn = MainWindowFixture.Field<Button>(frm, "btnCalculate");
-                Assert.True(btn.Enabled);
-                btn.PerformClick();
+                ConfigurationFixture.Click(frm, "btnCalculate");
                 sCv = MainWindowFixture.Field<Control>(frm, "cboCalculationType").Text + " " + Grid(0);
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.No));

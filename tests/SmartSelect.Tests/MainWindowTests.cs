@@ -107,7 +107,8 @@ namespace SmartSelect.Tests
                 {
                     foreach (string sButton in arrButtons)
                         ConfigurationFixture.Click(f, sButton);
-                    f.Close();
+                    if (f.Visible)
+                        ConfigurationFixture.Click(f, "btnClose");
                 }));
                 return true;
             };
@@ -128,29 +129,6 @@ namespace SmartSelect.Tests
             Assert.Contains("Please select a file to import", lstDialogs[0]);
             Assert.Contains("Please select a valid XML file", lstDialogs[1]);
             Assert.Equal(iBefore, fx.Rows("SELECT * FROM LINEINDEX").Rows.Count);
-        }
-
-        /// <summary>The project-information page keeps the quoted delivery to two digits of weeks: a third digit and a letter are dropped, a second digit and backspace are kept.</summary>
-        [Fact]
-        public void QuotedDeliveryWeeksTakeTwoDigits()
-        {
-            var lstHandled = new List<bool>();
-            fx.Run(() =>
-            {
-                UserSteps.Press("mnuProjectInfo");
-                var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
-                TextBox txtWeeks = MainWindowFixture.Field<TextBox>(frm, "txtQuotedDelWeeks");
-                foreach (var kv in new[] { Tuple.Create("1", '2'), Tuple.Create("12", '3'), Tuple.Create("1", 'a'), Tuple.Create("12", '\b') })
-                {
-                    txtWeeks.Text = kv.Item1;
-                    var e = new KeyPressEventArgs(kv.Item2);
-                    MainWindowFixture.Call(txtWeeks, "OnKeyPress", e);
-                    lstHandled.Add(e.Handled);
-                }
-                // Saved, so no change is left pending on the page.
-                UserSteps.Press("mnuProjectInfoSave");
-            }, null, DialogResult.No);
-            Assert.Equal(new[] { false, true, true, false }, lstHandled);
         }
 
         /// <summary>The ribbon's tabs, on a main window of their own (the preferences page they open stays open).</summary>

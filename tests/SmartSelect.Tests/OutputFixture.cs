@@ -170,7 +170,6 @@ namespace SmartSelect.Tests
                 object objItemInfo = Obj("objfrmItemInfo");
                 Field<C1.Win.C1Command.C1DockingTab>(objItemInfo, "docTabItemInfo").SelectedIndex = 0;
                 var grdTags = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(objItemInfo, "grdDSHTagsDtl");
-                Field<ToolStripMenuItem>(objItemInfo, "mnuAdd").PerformClick();
                 UserSteps.TypeInCell(grdTags, grdTags.RowCount - 1, "Description", ItemTag);
                 UserSteps.Press("mnuSaveItems");
                 Application.DoEvents();

@@ -31,13 +31,13 @@ namespace SmartSelect.Tests
             var dialogs = Drive(() => UserSteps.Press("mnuImportPrjInfo"), sXml, f =>
             {
                 if (f is frmMsgBox && TextOf(f).Contains("Any Existing Information will be Override"))
-                    return Later(f, () => Field<Button>(f, "btnYes").PerformClick());
+                    return Later(f, () => UiRunner.PressBoxButton(f, DialogResult.Yes));
                 if (f is frmImportPrjInfo)
                     return Later(f, () =>
                     {
                         ConfigurationFixture.Click(f, "btnImportPrjInfoFile");
                         ConfigurationFixture.Click(f, "btnImport");
-                        if (!f.IsDisposed) f.Close();
+                        if (f.Visible) ConfigurationFixture.Click(f, "btnClose");
                     });
                 return false;
             });
@@ -63,7 +63,7 @@ namespace SmartSelect.Tests
                         Call(grd, "OnDoubleClick", EventArgs.Empty);
                         iFound = G.G_iSetLineId;
                     }
-                    if (!f.IsDisposed) f.Close();
+                    if (f.Visible) ConfigurationFixture.Click(f, "btnExit");
                 }) : false);
             foreach (string s in dialogs) output.WriteLine(s);
             Assert.True(iFound > 0, "no line item found by its tag");
@@ -111,7 +111,7 @@ namespace SmartSelect.Tests
             var dialogs = Drive(() => UserSteps.Press("mnuOpenProject"), sOld, f =>
             {
                 if (f is frmMsgBox && TextOf(f).Contains("Do you want to upgrade the project file"))
-                    return Later(f, () => Field<Button>(f, "btnYes").PerformClick());
+                    return Later(f, () => UiRunner.PressBoxButton(f, DialogResult.Yes));
                 if (f is frmUpdateVersion)
                     return Field<Control>(f, "btnOk").Visible ? Later(f, () => ConfigurationFixture.Click(f, "btnOk")) : (bool?)null;
                 return false;
@@ -139,7 +139,7 @@ namespace SmartSelect.Tests
                 {
                     bPriceHidden = !Field<CheckBox>(f, "chkPriceSheet").Visible && !Field<CheckBox>(f, "chkPriceSummarySheet").Visible;
                     ConfigurationFixture.Click(f, "btnGenSpecSheet");
-                    f.Close();
+                    if (f.Visible) ConfigurationFixture.Click(f, "btnExit");
                 }) : false);
             foreach (string s in dialogs) output.WriteLine(s);
             Assert.True(bPriceHidden);

@@ -47,7 +47,7 @@ namespace SmartSelect.Tests
                 {
                     f.Tag = "answered";
                     UserSteps.Type(f.Controls.OfType<TextBox>().First(), arrNames.Dequeue());
-                    f.DialogResult = DialogResult.OK;
+                    f.AcceptButton.PerformClick();
                 }
                 return true;
             };
@@ -58,10 +58,10 @@ namespace SmartSelect.Tests
             C1.Win.C1List.C1Combo Profiles() => MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboProfile");
             void Click(string sButton)
             {
-                var btn = MainWindowFixture.Field<Button>(frm, sButton);
-                lstClicked.Add(Profiles().Text + " " + sButton + " " + btn.Enabled);
-                if (btn.Enabled)
-                    btn.PerformClick();
+                bool bEnabled = MainWindowFixture.Field<Button>(frm, sButton).Enabled;
+                lstClicked.Add(Profiles().Text + " " + sButton + " " + bEnabled);
+                if (bEnabled)
+                    ConfigurationFixture.Click(frm, sButton);
             }
             try
             {
@@ -93,7 +93,7 @@ namespace SmartSelect.Tests
                     lstDialogs.AddRange(fx.Run(() =>
                     {
                         OpenPreferences();
-                        Profiles().SelectedIndex = 0;
+                        UserSteps.Choose(frm, "cboProfile", "Default");
                         Click("btnDelete");
                         UserSteps.ChooseValue(Profiles(), Convert.ToInt32(sId));
                     }, null, DialogResult.No));
@@ -157,7 +157,7 @@ namespace SmartSelect.Tests
                 var frm = OpenPreferences();
                 foreach (string sUnits in new[] { "Metric", "English" })
                 {
-                    MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, "cboUnitType").Text = sUnits;
+                    UserSteps.Choose(frm, "cboUnitType", sUnits);
                     ConfigurationFixture.Click(frm, "btnSave");
                     Application.DoEvents();
                     lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));

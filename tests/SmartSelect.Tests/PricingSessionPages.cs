@@ -38,8 +38,8 @@ namespace SmartSelect.Tests
         {
             UserSteps.Press("mnuProjectInfo");
             var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
-            foreach (string sCombo in new[] { "cboCategory", "cboProblWin", "cbovalidityDays", "cboFOB", "cboPaymentTerms", "cboMarketSeg", "cmbIndustry", "cmbRepName" })
-                Combo(frm, sCombo).SelectedIndex = 0;
+            foreach (string sCombo in new[] { "cboCategory", "cboProblWin", "cbovalidityDays", "cboFOB", "cboPaymentTerms", "cboMarketSeg", "cmbIndustry" })
+                UserSteps.Choose(frm, sCombo, UserSteps.Texts(Combo(frm, sCombo))[0]);
             UserSteps.ChooseValue(Combo(frm, "cboQuoteStatus"), "Firm");
             foreach (var kv in new[] { ("txtCustName", "Acme Power"), ("txtRepAgentID", "R-17"), ("txtRepName", "Rep Co"), ("txtPreparedBy", "Anna Berg"), ("txtQuoteRev", "1") })
                 UserSteps.Type(frm, kv.Item1, kv.Item2);
@@ -62,15 +62,21 @@ namespace SmartSelect.Tests
                 f.BeginInvoke((MethodInvoker)(() =>
                 {
                     // Every item of the project ticked, or none, by the page's select-all box.
-                    var chkAll = Ctl<CheckBox>(f, "chkSelectAllParent");
-                    chkAll.Checked = arrItems.Length == 0;
-                    chkAll.Checked = arrItems.Length > 0;
-                    foreach (string sCheck in arrReports)
-                        Ctl<CheckBox>(f, sCheck).Checked = true;
-                    Ctl<RadioButton>(f, bExcel ? "rdbExcel" : "rdbPDF").Checked = true;
-                    Combo(f, "cboWatermark").SelectedIndex = iWatermark;
+                    if (Ctl<CheckBox>(f, "chkSelectAllParent").Checked == arrItems.Length > 0)
+                        ConfigurationFixture.Click(f, "chkSelectAllParent");
+                    ConfigurationFixture.Click(f, "chkSelectAllParent");
+                    foreach (string sCheck in arrReports.Where(s => !Ctl<CheckBox>(f, s).Checked))
+                        ConfigurationFixture.Click(f, sCheck);
+                    ConfigurationFixture.Click(f, bExcel ? "rdbExcel" : "rdbPDF");
+                    if (Combo(f, "cboWatermark").SelectedIndex != iWatermark)
+                        UserSteps.Choose(f, "cboWatermark", UserSteps.Texts(Combo(f, "cboWatermark"))[iWatermark]);
                     ConfigurationFixture.Click(f, "btnGenSpecSheet");
-                    f.Close();
+                    if (f.Visible)
+                        ConfigurationFixture.Click(f, "btnExit");
+                    // A Final proposal refused for incomplete project data hides the page without closing it
+                    // (frmSpecSheet.23.cs:338): its IsFormLoaded stays set and later pages open as under a spec sheet.
+                    else
+                        f.Close();
                 }));
                 return true;
             };
@@ -95,7 +101,7 @@ namespace SmartSelect.Tests
             object a = MainWindowFixture.Obj("objfrmActuator");
             UserSteps.Choose(a, "cboActuatorType", "Spring Diaphragm");
             UserSteps.Choose(a, "cboShutOffClass", "Class IV");
-            Combo(a, "cboActSize").SelectedIndex = 0;
+            UserSteps.Choose(a, "cboActSize", UserSteps.Texts(Combo(a, "cboActSize"))[0]);
             UserSteps.Type(a, "txtMinAir", "40");
             UserSteps.Type(a, "txtMaxAir", "50");
             UserSteps.Press("mnuSaveItems");

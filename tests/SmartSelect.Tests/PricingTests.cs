@@ -26,7 +26,7 @@ namespace SmartSelect.Tests
                 if (f is frmPricingReCalculate && Ctl<Control>(f, "btnOk").Visible && f.Tag == null)
                 {
                     f.Tag = "finished";
-                    f.BeginInvoke((MethodInvoker)(() => Ctl<C1.Win.C1Input.C1Button>(f, "btnOk").PerformClick()));
+                    f.BeginInvoke((MethodInvoker)(() => ConfigurationFixture.Click(f, "btnOk")));
                 }
                 return f is frmPricingReCalculate;
             };
@@ -107,6 +107,29 @@ namespace SmartSelect.Tests
             Assert.Equal(arrItems[0] + "|8620|8870|1|0.8 / " + arrItems[1] + "|6540|20370|3|0.8", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR ORDER BY LineIndexId"));
             Assert.Equal("0|250|Oxygen cleaning / 101|4480| / 112|2480| / 120|1160| / 148|500| / 0|250|Oxygen cleaning / 101|3360| / 112|1920| / 120|760| / 148|500|",
                 Rows("SELECT ChargeId, NetPrice, CustomAdders FROM PRICING WHERE ChargeId > 0 OR Rank > 0 ORDER BY LineIndexId, ChargeId"));
+        }
+
+        /// <summary>The project-information page (its project details tab shown to a pricing session) keeps the quoted delivery to two digits of weeks: a third digit and a letter are dropped, a second digit and backspace are kept.</summary>
+        [Fact]
+        public void QuotedDeliveryWeeksTakeTwoDigits()
+        {
+            var lstHandled = new List<bool>();
+            fx.Run(() =>
+            {
+                UserSteps.Press("mnuProjectInfo");
+                var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+                TextBox txtWeeks = MainWindowFixture.Field<TextBox>(frm, "txtQuotedDelWeeks");
+                foreach (var kv in new[] { Tuple.Create("1", '2'), Tuple.Create("12", '3'), Tuple.Create("1", 'a'), Tuple.Create("12", '\b') })
+                {
+                    UserSteps.Type(txtWeeks, kv.Item1);
+                    var e = new KeyPressEventArgs(kv.Item2);
+                    ConfigurationFixture.Call(txtWeeks, "OnKeyPress", e);
+                    lstHandled.Add(e.Handled);
+                }
+                // Saved, so no change is left pending on the page.
+                UserSteps.Press("mnuProjectInfoSave");
+            }, null, DialogResult.No);
+            Assert.Equal(new[] { false, true, true, false }, lstHandled);
         }
 
         /// <summary>

@@ -47,7 +47,7 @@ namespace SmartSelect.Tests
                 UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboRelievUOM", "deg F");
                 foreach (var kv in new[] { ("txtPreliminaryFlow", "10000"), ("txtSetPress", "100"), ("txtRelievTemp", "100") })
                     UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), kv.Item1, kv.Item2);
-                Ctl<C1.Win.C1Input.C1Button>("objfrmHSRV", "btnCalculate").PerformClick();
+                ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmHSRV"), "btnCalculate");
                 UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "c1Combo1", "HS 1000");
                 UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), "txtTag", "PSV-101");
                 UserSteps.Press("mnuSaveItems");
@@ -63,7 +63,7 @@ namespace SmartSelect.Tests
                 string[] arrValues = { "1000", "10", "300", "200", "20", "50" };
                 for (int i = 0; i < arrInputs.Length; i++)
                     UserSteps.Type(dsh.pnlDSHService.Controls[arrInputs[i]], arrValues[i]);
-                dsh.btnDSHCalculate.PerformClick();
+                ConfigurationFixture.Click(dsh, "btnDSHCalculate");
                 foreach (var kv in new[] { ("cboDSH1", "Venturi DSH"), ("cboDSH2", "2"), ("cboDSHSteamInSize", "3"), ("cboDSHSteamInSch", "40"),
                     ("cboDSHSteamOutSize", "3"), ("cboDSHSteamOutSch", "40"), ("cboDSHPipeMatl", "Carbon Steel") })
                     UserSteps.Choose(dsh, kv.Item1, kv.Item2);
@@ -240,9 +240,7 @@ namespace SmartSelect.Tests
                 {
                     // The alternate, then (after Set As Parent) the old parent, chosen in the tree and its context menu clicked.
                     Tree.SelectedNode = Items.SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == (sMenu == "cntmnuSetActive" ? sAlternate : sOld));
-                    ToolStripMenuItem mnu = MainWindowFixture.Field<ToolStripMenuItem>(Main, sMenu);
-                    Assert.True(mnu.Enabled, sMenu);
-                    mnu.PerformClick();
+                    UserSteps.PressMenu(sMenu);
                 }, null, DialogResult.Yes));
             Assert.Empty(fx.Rows("SELECT * FROM LINEINDEX WHERE LineIndexId = " + sOld).Rows);
             string[] arrBefore = Items.Select(n => Convert.ToString(n.Tag)).ToArray();

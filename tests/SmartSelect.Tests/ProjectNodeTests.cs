@@ -34,7 +34,7 @@ namespace SmartSelect.Tests
                 try { ConfigurationFixture.Click(PreferencesTests.OpenPreferences(), "btnSave"); }
                 finally { clsGlobalVariables.G_sLocalPrivilegesStatus = sPrivileges; }
             }, null, DialogResult.No);
-            lstDialogs.AddRange(fx.Run(() => MainWindowFixture.Field<C1.Win.C1Command.C1Command>(MainWindowFixture.Main, "cmdNewProject").PerformClick(), Path.Combine(fx.Dir, "Node.csp"), DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "Node.csp"), DialogResult.No));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Tree.SelectedNode = Tree.Nodes[0];

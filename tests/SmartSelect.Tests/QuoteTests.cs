@@ -44,7 +44,7 @@ namespace SmartSelect.Tests
                 UserSteps.Type(Srv, "txtSetPress", "100");
                 Pick("cboRelievUOM", "deg F");
                 UserSteps.Type(Srv, "txtRelievTemp", "100");
-                Ctl<C1.Win.C1Input.C1Button>(Srv, "btnCalculate").PerformClick();
+                ConfigurationFixture.Click(Srv, "btnCalculate");
                 Pick("c1Combo1", "HS 1000");
                 UserSteps.Press("mnuSaveItems");
                 sItem = Convert.ToString(Tree.SelectedNode.Tag);

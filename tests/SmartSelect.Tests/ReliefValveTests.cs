@@ -38,7 +38,7 @@ namespace SmartSelect.Tests
                 Type("txtSetPress", sSetP);
                 Pick("cboRelievUOM", sTempUOM);
                 if (sTemp != null) Type("txtRelievTemp", sTemp);
-                Ctl<C1.Win.C1Input.C1Button>("btnCalculate").PerformClick();
+                ConfigurationFixture.Click(Srv, "btnCalculate");
             });
         }
 
@@ -49,7 +49,7 @@ namespace SmartSelect.Tests
             {
                 if (!OutputFixture.TextOf(f).Contains("save the new line item"))
                     return false;
-                return OutputFixture.Later(f, () => OutputFixture.Field<Button>(f, "btnNo").PerformClick());
+                return OutputFixture.Later(f, () => UiRunner.PressBoxButton(f, DialogResult.No));
             });
             Assert.Equal(107, G.G_iProductType);
             Assert.Equal(("", "Hydroseal"), (Ctl<TextBox>("txtPreliminaryArea").Text, Ctl<C1Combo>("cboBrand").Text));
@@ -128,14 +128,14 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], Size("Gas", "Air", "lb/h", "300000", "psig", "100", "deg F", "100"));
             Assert.Equal(("33.834", true, true), (Ctl<TextBox>("txtPreliminaryArea").Text, Ctl<CheckBox>("chkMultiValve").Checked, Ctl<C1.Win.C1Input.C1Button>("btnMultivalve").Visible));
             string sCapacity = null;
-            Assert.Equal(new string[0], OutputFixture.Drive(() => Ctl<C1.Win.C1Input.C1Button>("btnMultivalve").PerformClick(), null, f =>
+            Assert.Equal(new string[0], OutputFixture.Drive(() => ConfigurationFixture.Click(Srv, "btnMultivalve"), null, f =>
                 !(f is frmMultivalveSelectHSPRV frm) ? false : OutputFixture.Later(f, () =>
                 {
                     DataTable dt = (DataTable)frm.grdMultivalve.DataSource;
                     int i = dt.Rows.IndexOf(dt.Select("Model = 'HS 1000' AND Orifice = 'T'")[0]);
                     frm.grdMultivalve.CurrentCell = ((DataGridView)frm.grdMultivalve).Rows[i].Cells[0];
                     sCapacity = frm.lblCapacity.Text;
-                    frm.btnOk.PerformClick();
+                    ConfigurationFixture.Click(frm, "btnOk");
                 })));
             Assert.StartsWith("Capacity per valve: 268325.6", sCapacity);
             Assert.Equal(("HS 1000", "T", "536651.3"), (Ctl<C1Combo>("c1Combo1").Text, Ctl<C1Combo>("c1Combo2").Text, Ctl<TextBox>("txtTotalCapacity").Text.Substring(0, 8)));
@@ -164,17 +164,17 @@ namespace SmartSelect.Tests
                 Type("txtSetPress", "150");
             }));
             string sFlow = null;
-            Assert.Equal(new string[0], OutputFixture.Drive(() => Ctl<C1.Win.C1Input.C1Button>("btnFireSizing").PerformClick(), null, f =>
+            Assert.Equal(new string[0], OutputFixture.Drive(() => ConfigurationFixture.Click(Srv, "btnFireSizing"), null, f =>
                 !(f is frmFireSizing frm) ? false : OutputFixture.Later(f, () =>
                 {
                     T Fire<T>(string sName) => OutputFixture.Field<T>(frm, sName);
-                    Fire<C1Combo>("cboWettedAreaUOM").SelectedIndex = Fire<C1Combo>("cboWettedAreaUOM").FindStringExact("ft2");
-                    Fire<C1Combo>("cboReqPressureFlowUOM").SelectedIndex = Fire<C1Combo>("cboReqPressureFlowUOM").FindStringExact("lb/h");
+                    UserSteps.Choose(frm, "cboWettedAreaUOM", "ft2");
+                    UserSteps.Choose(frm, "cboReqPressureFlowUOM", "lb/h");
                     foreach (var (sBox, sText) in new[] { ("txtLatentHeat", "144"), ("txtWEnvironmentFactor", "1"), ("txtWettedArea", "100") })
                         UserSteps.Type(frm, sBox, sText);
-                    Fire<C1.Win.C1Input.C1Button>("btnCalculate").PerformClick();
+                    ConfigurationFixture.Click(frm, "btnCalculate");
                     sFlow = Fire<TextBox>("txtFlowRate").Text;
-                    Fire<C1.Win.C1Input.C1Button>("btnAccept").PerformClick();
+                    ConfigurationFixture.Click(frm, "btnAccept");
                 })));
             Assert.Equal(("10458.19", "10458.19"), (sFlow, Ctl<TextBox>("txtPreliminaryFlow").Text));
             DataRow drSvc = clsAttributeInfo.dsLineItem.Tables["HSRVSERVICECONDITION"].Rows[0];
@@ -213,7 +213,7 @@ namespace SmartSelect.Tests
                 Pick("cboFluidName", "Air");
                 Type("txtPreliminaryFlow", "10000");
                 Type("txtRelievTemp", "100");
-                Ctl<C1.Win.C1Input.C1Button>("btnCalculate").PerformClick();
+                ConfigurationFixture.Click(Srv, "btnCalculate");
             });
             Assert.Contains("Set Pressure", Assert.Single(lst));
             Assert.Equal("", Ctl<TextBox>("txtPreliminaryArea").Text);
@@ -254,7 +254,8 @@ namespace SmartSelect.Tests
             TreeNode tnItem = Tree.SelectedNode;
             Assert.Equal(new string[0], UiRunner.Run(() =>
             {
-                cboDisc.SelectedIndex = cboDisc.FindStringExact("316 SS / Stellite");
+                UserSteps.Reachable(cboDisc);
+                cboDisc.SelectedIndex = UserSteps.Texts(cboDisc).IndexOf("316 SS / Stellite");
                 UserSteps.Press("mnuSaveItems");
             }));
             DataRow drSel = Saved("HSPRVSELECTION", Convert.ToInt32(tnItem.Tag));

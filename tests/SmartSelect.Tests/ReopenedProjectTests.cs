@@ -46,9 +46,9 @@ namespace SmartSelect.Tests
             {
                 Press("mnuAccessories");
                 object a = MainWindowFixture.Obj("objfrmAccessories");
-                Combo(a, "cboPositioner_MfrModel").SelectedIndex = Texts(Combo(a, "cboPositioner_MfrModel")).IndexOf(sPositioner);
-                Combo(a, "cboPositioner_InputSignal").SelectedIndex = 0;
-                Combo(a, "cboSolenoid_MfrModel").SelectedIndex = Texts(Combo(a, "cboSolenoid_MfrModel")).IndexOf(sSolenoid);
+                Choose(a, "cboPositioner_MfrModel", sPositioner);
+                Choose(a, "cboPositioner_InputSignal", Texts(Combo(a, "cboPositioner_InputSignal"))[0]);
+                Choose(a, "cboSolenoid_MfrModel", sSolenoid);
                 if (sSolenoid != "None")
                     Type(a, "txtSolenoidQty", "2");
                 Press("mnuSaveItems");

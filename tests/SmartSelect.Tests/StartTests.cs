@@ -61,8 +61,11 @@ namespace SmartSelect.Tests
                         foreach (var kv in new Dictionary<string, string> { { "txtFirstname", "Anna" }, { "txtLastname", "Berg" }, { "txtCompany", "Plant Ltd" },
                             { "txtPhoneNo", "5550100" }, { "txtEmail", "anna@plant.example" }, { "txtReEmail", "anna@plant.example" } })
                             UserSteps.Type(objReg, kv.Key, kv.Value);
-                        Field<ComboBox>(objReg, "cboBrand").SelectedIndex = 0;
-                        Field<ComboBox>(objReg, "cboUserType").SelectedIndex = 0;
+                        foreach (ComboBox cbo in new[] { Field<ComboBox>(objReg, "cboBrand"), Field<ComboBox>(objReg, "cboUserType") })
+                        {
+                            UserSteps.Reachable(cbo);
+                            cbo.SelectedIndex = 0;
+                        }
                         ConfigurationFixture.Click(objReg, "btnRegister");
                         ConfigurationFixture.Click(objReg, "btnCancel");
                     };
@@ -127,7 +130,8 @@ namespace SmartSelect.Tests
                         if (answer(f))
                             continue;
                         lstDialogs.Add(f.Text + "|" + (f is frmMsgBox ? MainWindowFixture.Field<Label>(f, "lblMessage").Text : f.GetType().Name));
-                        f.Close();
+                        if (!UiRunner.PressBoxButton(f, DialogResult.Cancel))
+                            f.Close();
                     }
                 };
                 tmrDriver.Start();
@@ -183,7 +187,7 @@ namespace SmartSelect.Tests
             {
                 if (f is frmWelcomeScreen)
                 {
-                    f.Close();
+                    f.AcceptButton.PerformClick();
                     return true;
                 }
                 if (f is frmUserPreferences && f.Tag == null && !Application.OpenForms.OfType<frmWelcomeScreen>().Any())
