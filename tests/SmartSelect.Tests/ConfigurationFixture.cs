@@ -1,29 +1,14 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
 using System.Windows.Forms;
 using MelvoLin;
-using SmartSelect.Classes;
 using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>
-    /// Sets up what the splash screen and the main window's load would, behind the registration
-    /// gate: local files beside the exe and in the default folder, a new project file copied from
-    /// Template.mdb and opened by clsCommon.GetConnectionForProject, and the main window opened on
-    /// it (as for a project passed on the command line), which adds the first line item through
-    /// its own add-line-item code.
-    /// </summary>
-    public class ConfigurationFixture : IDisposable
+    /// <summary>The page steps of the tests: clicking a control as a user does, and the program's (private) fields, methods and instances.</summary>
+    public static class ConfigurationFixture
     {
-        public static string Bin => ProgramSetUp.Bin;
-        public string ProjectFile;
-        public List<string> LoadDialogs;
-
         public static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
-        public static frmSmartSelectMain Main => (frmSmartSelectMain)Obj("objfrmSmartSelectMain");
 
         // clsObjectClass (the program's instance registry) and most form members are not public.
         private const System.Reflection.BindingFlags All = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic
@@ -68,62 +53,6 @@ namespace SmartSelect.Tests
                 if (fi != null) return (T)fi.GetValue(o);
             }
             throw new MissingFieldException(o.GetType().Name, sField);
-        }
-
-        /// <summary>A fresh program start: no instance in clsObjectClass yet (another fixture may have left some).</summary>
-        private static void ClearInstances()
-        {
-            foreach (var fi in ObjectClass.GetFields(All))
-                if (!fi.IsLiteral && !fi.IsInitOnly && !fi.FieldType.IsValueType)
-                    fi.SetValue(null, null);
-        }
-
-        public ConfigurationFixture()
-        {
-            ProgramSetUp.UseSystemWebOnce();
-            ClearInstances();
-            // The main window's clicked tree node is static too: a node of an earlier window would
-            // pass for the new item's node, and selecting that would not load the item.
-            frmSmartSelectMain.ClickedNode = null;
-            clsGlobalVariables.objclsGlobalVariables = null;
-            ProgramSetUp.CopyLocalFiles(false);
-            ProgramSetUp.PointGlobalsAtBin();
-
-            // New project: a copy of Template.mdb opened the way frmMain opens it.
-            string sDir = Path.Combine(Path.GetTempPath(), "cfgtests_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(sDir);
-            ProjectFile = Path.Combine(sDir, "Q100.csp");
-            File.Copy(Path.Combine(Bin, "Database", "Template.mdb"), ProjectFile);
-            G.sProjectFilePath = ProjectFile;
-            G.G_sProjectFileName = "Q100";
-            G.sProjectDirectoryPath = sDir;
-            G.bIsOpenExtProject = true;
-
-            LoadDialogs = UiRunner.Run(() =>
-            {
-                var objCommon = (clsCommon)Obj("objCommon", "clsCommon_Instance");
-                Call(Obj("objclsUserPreferences", "clsUserPreferences_Instance"), "UpdateAppCtrlTable");
-                objCommon.GetConnectionForProject(ProjectFile);
-                Obj("objfrmSmartSelectMain", "frmSmartSelectMain_Instance");
-                // Xvfb has no window manager to maximize the main window: give it the screen, so
-                // that the pages (minimum size about 880x670) fit in its MDI area.
-                Main.WindowState = FormWindowState.Normal;
-                Main.Bounds = Screen.PrimaryScreen.Bounds;
-                Main.Show();
-                Application.DoEvents();
-                G.sDBPath = Bin;
-            });
-        }
-
-        /// <summary>Rows of a project table.</summary>
-        public DataTable Rows(string sSql)
-        {
-            return ((clsCommon)Obj("objCommon")).FillDataTable(sSql, G.sProjectConnString);
-        }
-
-        public void Dispose()
-        {
-            UiRunner.Run(() => { Main.Dispose(); ClearInstances(); });
         }
     }
 }
