@@ -16,8 +16,6 @@ namespace SmartSelect.Tests
         private readonly MainWindowFixture fx;
         public ExportImportTests(MainWindowFixture fx) { this.fx = fx; }
 
-        private static C1.Win.C1Command.C1Command Command(string sName) => OpenedAlternateTests.Command(sName);
-
         /// <summary>
         /// M9/M10 on a reopened project (whose upgrade keeps the template's columns, CustomBall among them): the valve and its
         /// alternate, exported to XML, come into another new project, both, with no error box.
@@ -29,7 +27,7 @@ namespace SmartSelect.Tests
             string sOther = System.IO.Path.Combine(fx.Dir, "WithAlternate.csp");
             string Items() => string.Join(";", fx.Rows("SELECT L.Description FROM LINEINDEX L, SELECTION S WHERE S.LineIndexId = L.LineIndexId ORDER BY L.Description").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
             var lstDialogs = new List<string>();
-            OpenedAlternateTests.SavedValveAndAlternateReopened(fx, lstDialogs);
+            NewProjectAfterChangesTests.SavedValveAndAlternateReopened(fx, lstDialogs);
             string sExported = Items();
             const string sAlternates = "SELECT * FROM SELECTION WHERE ParentLineId <> 0 OR LineIndexId IN (SELECT ParentLineId FROM SELECTION)";
             int iAlternates = fx.Rows(sAlternates).Rows.Count;

@@ -16,7 +16,22 @@ namespace SmartSelect.Tests
         public NewProjectAfterChangesTests(MainWindowFixture fx) { this.fx = fx; }
 
         private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
-        private static C1.Win.C1Command.C1Command Command(string sName) => OpenedAlternateTests.Command(sName);
+
+        /// <summary>A sized valve and its alternate, saved, and the project opened again (recent list); returns the alternate's id.</summary>
+        internal static string SavedValveAndAlternateReopened(MainWindowFixture fx, List<string> lstDialogs)
+        {
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                UserSteps.SizeOnPage(UserSteps.Obj("objfrmSizingSelection"), "Vellatra Controls", "Aeroflow");
+                UserSteps.Press("mnuSaveItems");
+                UserSteps.Press("mnuAddAlternateSolution");
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.Yes));
+            string sAlternate = G.G_iLineIndexId.ToString();
+            UserSteps.Reopen(fx, false, lstDialogs);
+            return sAlternate;
+        }
 
         /// <summary>
         /// M1 with the project information marked changed while another page is shown, as a key typed in the rate column
@@ -53,7 +68,10 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M1 after an alternate (RTK without a model, shown in Kv) was shown in the tree: the new project comes with no error
+        /// M3 with an alternate: a sized valve (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and its alternate,
+        /// saved; the project opened again (recent list) and the alternate chosen in the tree shows its sizing page with the
+        /// profile's brand (RTK, id 3) it was saved with, with no error box (the brand is read as a number on opening).
+        /// Then M1 after that alternate (RTK without a model, shown in Kv): the new project comes with no error
         /// box, and a valve sized in it is sized in Cv: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow needs
         /// Cv 100 x sqrt(0.998 / 50) = 14.13, 21 % of the trim's 66 (in Kv, 12.22, it would read 19 %).
         /// </summary>
@@ -61,8 +79,10 @@ namespace SmartSelect.Tests
         public void NewProjectAfterAnAlternateSizesInCv()
         {
             var lstDialogs = new List<string>();
-            string sAlternate = OpenedAlternateTests.SavedValveAndAlternateReopened(fx, lstDialogs);
-            lstDialogs.AddRange(fx.Run(() => OpenedAlternateTests.Tree.SelectedNode = OpenedAlternateTests.Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == sAlternate), null, DialogResult.No));
+            string sAlternate = SavedValveAndAlternateReopened(fx, lstDialogs);
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Item(sAlternate), null, DialogResult.No));
+            Assert.Equal("3|3|" + sAlternate, fx.Rows("SELECT ProductBrand FROM SELECTION WHERE LineIndexId = " + sAlternate).Rows[0][0] + "|"
+                + Convert.ToInt32(UserSteps.Combo(UserSteps.Obj("objfrmSizingSelection"), "cboBrand").SelectedValue) + "|" + G.G_iLineIndexId);
             string sNew = Path.Combine(fx.Dir, "AfterAlternate.csp");
             lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
             Assert.Equal(sNew, G.sProjectFilePath);
