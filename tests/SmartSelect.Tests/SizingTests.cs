@@ -85,7 +85,8 @@ namespace SmartSelect.Tests
         /// Aeroflow, whose attribute lists all fill from the library (labels in words); water
         /// 100 gpm 100 to 50 psig at 70 F in a 3" valve gives Cv = 100 x sqrt(0.998 / 50) = 14.13
         /// (SG of water at 70 F 0.998), the rated Cv of the first 3" trim (66) and 14.13 / 66 =
-        /// 21 % opening of the linear trim.
+        /// 21 % opening of the linear trim. M51/D19 then: the flow curve shows the chosen valve and the condition's point at
+        /// 21 % of Cv and 21 % of travel.
         /// </summary>
         [Fact]
         public void SizingNewControlValveChoosesAeroflowThroughTheListsAndShowsRatedCvAndOpening()
@@ -116,7 +117,10 @@ namespace SmartSelect.Tests
             var row = MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0];
             // The 3" valve's travel (1.5 in) is chosen from the lists too.
             Assert.Equal(new[] { "1", "1", "104", "1041", "102" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"], row["Travel"] }.Select(Convert.ToString));
+            List<string> lstCurve = Unexpected(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes)).ToList();
             NewItemForTheOtherTests();
+            Assert.True(lstCurve.Count == 1 && lstCurve[0].StartsWith("Flow Curve|"), string.Join(" / ", lstCurve));
+            Assert.All(new[] { "Aeroflow", "Linear", "Globe", "1: Maximum (21, 21)" }, t => Assert.Contains(t, lstCurve[0]));
         }
 
         /// <summary>
@@ -148,31 +152,6 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D2 gas: air (library fluid 3) 1000 scfh 100 to 60 psig at 70 F. The page shows the
-        /// molecular weight (28.96) and k (1.4) of air and Z 0.996; by hand (IEC 60534-2-1):
-        /// W = 1000 scfh x 1.2225 kg/m3 (air at 14.696 psi a, 60 F) = 34.62 kg/h, P1 = 7.908 bar a,
-        /// x = 40 / 114.7 = 0.3488, rho1 = 7.908 x 100 x 28.96 / (8.314 x 294.26 x 0.996) = 9.398
-        /// kg/m3, xT of the valve 0.79, Y = 1 - x / (3 x 0.79) = 0.853,
-        /// Cv = W / (27.3 Y sqrt(x P1 rho1)) = 34.62 / (27.3 x 0.853 x 5.091) = 0.29.
-        /// </summary>
-        [Fact]
-        public void SizingGasCvFromTheAirPropertiesOfThePage()
-        {
-            List<string> lstDialogs = NewValve(2, 3, "scfh");
-            string[] arrBoxes = null;
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                Condition(1, "1000", "100", "60", "70");
-                arrBoxes = new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtSpecificHeat1").Text };
-                Click("btnCalculate");
-            }));
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-            Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
-            Assert.Equal(new[] { "0.2928", "0.79" }, new[] { Grid(0), Grid(4) });
-            NewItemForTheOtherTests();
-        }
-
-        /// <summary>
         /// D2 checks: an outlet pressure not below the inlet pressure, and no flow in any
         /// condition, each stop Calculate with their message and give no Cv.
         /// </summary>
@@ -198,38 +177,10 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D20: water 100 gpm 150 to 10 psig at 200 F (Pv 11.5 psi a, far above P2) is choked and
-        /// cavitating; double-clicking the flow-condition row of the sizing grid lists those
-        /// warnings.
-        /// </summary>
-        [Fact]
-        public void SizingChokedConditionWarningsShowOnTheWarningRow()
-        {
-            List<string> lstDialogs = NewValve(5, 38, "gpm");
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                Condition(1, "100", "150", "10", "200");
-                Click("btnCalculate");
-            }));
-            string sCondition = Grid(6);
-            List<string> lstWarnings = fx.Run(() =>
-            {
-                var grd = F<C1.Win.C1TrueDBGrid.C1TrueDBGrid>("grdSizing");
-                grd.Row = 6;
-                grd.Col = 0;
-                MainWindowFixture.Call(grd, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
-            });
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-            Assert.Equal("Choked", sCondition);
-            Assert.True(lstWarnings.Count == 1 && lstWarnings[0].StartsWith("List Of Warning Messages"), string.Join(" / ", lstWarnings));
-            NewItemForTheOtherTests();
-        }
-
-        /// <summary>
-        /// M61: the choked, cavitating water valve of D20 (sent to factory review by its choked
-        /// flow) with the cage high-recovery trim and flow over the seat: Calculate keeps that
-        /// factory-review reason (flow direction against trim type) in SELECTION.Warnings, and the
-        /// status bar's line-status command shows it.
+        /// D20 and M61: water 100 gpm 150 to 10 psig at 200 F (Pv 11.5 psi a, far above P2) is choked and cavitating, sent
+        /// to factory review by its choked flow, in the cage high-recovery trim with flow over the seat: double-clicking the
+        /// flow-condition row of the sizing grid lists the warnings; Calculate keeps the factory-review reason (flow direction
+        /// against trim type) in SELECTION.Warnings, and the status bar's line-status command shows it.
         /// </summary>
         [Fact]
         public void SizingStatusBarLineStatusShowsTheFactoryReviewReasonOfAChokedValve()
@@ -243,26 +194,19 @@ namespace SmartSelect.Tests
                 Click("btnCalculate");
             }));
             string[] arrRead = { Grid(6), Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["Warnings"]) };
+            List<string> lstWarnings = fx.Run(() =>
+            {
+                var grd = F<C1.Win.C1TrueDBGrid.C1TrueDBGrid>("grdSizing");
+                grd.Row = 6;
+                grd.Col = 0;
+                MainWindowFixture.Call(grd, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+            });
             List<string> lstStatus = fx.Run(() => ConfigurationFixture.Click(MainWindowFixture.Main, "cmdLineStatus"));
             NewItemForTheOtherTests();
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "Choked", "1" }, arrRead);
+            Assert.True(lstWarnings.Count == 1 && lstWarnings[0].StartsWith("List Of Warning Messages"), string.Join(" / ", lstWarnings));
             Assert.True(lstStatus.Count == 1 && lstStatus[0].StartsWith("Factors Causing Factory Review|"), string.Join(" / ", lstStatus));
-        }
-
-        /// <summary>
-        /// M51/D19 on the sized water valve (14.13 of the linear trim's 66, 21 %): the flow curve
-        /// shows the chosen valve and the condition's point at 21 % of Cv and 21 % of travel.
-        /// </summary>
-        [Fact]
-        public void SizingFlowCurveOfTheChosenValve()
-        {
-            NewValve(5, 38, "gpm");
-            fx.Run(() => { Condition(1, "100", "100", "50", "70"); Click("btnCalculate"); });
-            List<string> lstCurve = Unexpected(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes)).ToList();
-            NewItemForTheOtherTests();
-            Assert.True(lstCurve.Count == 1 && lstCurve[0].StartsWith("Flow Curve|"), string.Join(" / ", lstCurve));
-            Assert.All(new[] { "Aeroflow", "Linear", "Globe", "1: Maximum (21, 21)" }, s => Assert.Contains(s, lstCurve[0]));
         }
 
         /// <summary>
@@ -294,14 +238,26 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M29 after M51: the air valve of the gas test, calculated; its flow curve saves the new
-        /// item first; the engineering details stay enabled and open the noise page.
+        /// D2 gas: air (library fluid 3) 1000 scfh 100 to 60 psig at 70 F. The page shows the
+        /// molecular weight (28.96) and k (1.4) of air and Z 0.996; by hand (IEC 60534-2-1):
+        /// W = 1000 scfh x 1.2225 kg/m3 (air at 14.696 psi a, 60 F) = 34.62 kg/h, P1 = 7.908 bar a,
+        /// x = 40 / 114.7 = 0.3488, rho1 = 7.908 x 100 x 28.96 / (8.314 x 294.26 x 0.996) = 9.398
+        /// kg/m3, xT of the valve 0.79, Y = 1 - x / (3 x 0.79) = 0.853,
+        /// Cv = W / (27.3 Y sqrt(x P1 rho1)) = 34.62 / (27.3 x 0.853 x 5.091) = 0.29.
+        /// M29 after M51 then: its flow curve saves the new item first; the engineering details stay enabled and open the noise page.
         /// </summary>
         [Fact]
         public void EngineeringDetailsOpenAfterTheFlowCurve()
         {
             List<string> lstDialogs = NewValve(2, 3, "scfh");
-            lstDialogs.AddRange(fx.Run(() => { Condition(1, "1000", "100", "60", "70"); Click("btnCalculate"); }));
+            string[] arrBoxes = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Condition(1, "1000", "100", "60", "70");
+                arrBoxes = new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtSpecificHeat1").Text };
+                Click("btnCalculate");
+            }));
+            string[] arrGrid = { Grid(0), Grid(4) };
             lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes).Where(d => !d.StartsWith("Flow Curve|")));
             bool bEnabled = Command("mnuEngDetails").Enabled;
             if (bEnabled)
@@ -312,6 +268,8 @@ namespace SmartSelect.Tests
             NewItemForTheOtherTests();
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.True(bEnabled && bShown, "engineering details enabled " + bEnabled + ", shown " + bShown);
+            Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
+            Assert.Equal(new[] { "0.2928", "0.79" }, arrGrid);
         }
 
         /// <summary>A two-phase Water/Steam valve (units as a new item offers them), the critical pressure of water.</summary>
