@@ -49,7 +49,10 @@ namespace SmartSelect.Tests
 
         private string[] Column(string sSql) => fx.Rows(sSql).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
 
-        /// <summary>D6: tags, quantity and ambient temperatures typed on a control valve's item information page are saved into the project file.</summary>
+        /// <summary>
+        /// D6: tags, quantity and ambient temperatures typed on a control valve's item information page are saved into the project
+        /// file; the tag is not given to the next new control valve, saved with no tag (23.4).
+        /// </summary>
         [Fact]
         public void ItemInformationTagsAndTemperaturesAreSaved()
         {
@@ -68,6 +71,13 @@ namespace SmartSelect.Tests
             int iId = G.G_iLineIndexId;
             Assert.Equal(new[] { "TV-101", "TV-102" }, Column("SELECT Description FROM ITEM_TAGS_DTL WHERE LineIndexId = " + iId + " ORDER BY SerialNo"));
             Assert.Equal("TV-101|2|-10|45", string.Join("|", fx.Rows("SELECT Tag, ID_Qty, MinAmbTemp, MaxAmbTemp FROM SELECTION WHERE LineIndexId = " + iId).Rows[0].ItemArray));
+            Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuAddNewCV")));
+            Assert.Equal(new string[0], Save());
+            int iNew = G.G_iLineIndexId;
+            Assert.True(iNew > iId, "a new item saved");
+            Assert.Equal(new[] { "" }, Column("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iNew).Select(t => t.Replace("null", "")));
+            Assert.Empty(Column("SELECT * FROM ITEM_TAGS_DTL WHERE Description = 'TV-101' AND LineIndexId = " + iNew));
+            Assert.NotEqual("TV-101", UserSteps.Item(iNew.ToString()).Text);
         }
 
         /// <summary>D6's checks on save: a minimum ambient temperature above the maximum, and a tag given twice, are refused with a message and nothing is saved.</summary>
@@ -250,31 +260,13 @@ namespace SmartSelect.Tests
             finally { fx.ModalAnswer = null; }
         }
 
-        /// <summary>
-        /// M37: a sized item copied as alternate of another sized item (parent chosen on the "Select Primary Line" dialog,
-        /// description typed) passes the model's range check at the parent's design temperature and is saved under it.
-        /// </summary>
-        [Fact]
-        public void SizedItemIsCopiedAsAlternate()
-        {
-            List<string> lstDialogs = SizedValve();
-            int iCopied = G.G_iLineIndexId;
-            lstDialogs.AddRange(SizedValve());
-            int iParent = G.G_iLineIndexId;
-            lstDialogs.AddRange(CopyAsAlternate(iCopied, iParent, "Copied alternate"));
-            Assert.Equal(new string[0], lstDialogs.Where(d => !d.Contains("save the new line item")));
-            string[] arrAlt = Children(iParent);
-            Assert.Single(arrAlt);
-            // The alternate takes the parent's design temperature and unit, the typed description, and awaits recalculation (status 3).
-            Assert.Equal(new[] { "Copied alternate", "3", "150", "deg F" }, fx.Rows("SELECT Description, ConfigStatus, MaxDesignTemp, MaxTempUOM FROM SELECTION WHERE LineId = " + arrAlt[0]).Rows[0].ItemArray.Select(Convert.ToString));
-            Assert.Equal(new[] { "0" }, Column("SELECT ParentLineId FROM LINEINDEX WHERE LineIndexId = " + iCopied));
-        }
-
         private TreeNode Node(int iId) => Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).First(n => Convert.ToString(n.Tag) == iId.ToString());
 
         /// <summary>
-        /// M40: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow (Cv 100 x sqrt(0.998 / 50) = 14.13 of the
-        /// first trim's 66) copied as alternate of the same valve. Awaiting recalculation the alternate
+        /// M37 and M40: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow (Cv 100 x sqrt(0.998 / 50) = 14.13 of the
+        /// first trim's 66) copied as alternate of another such valve (parent chosen on the "Select Primary Line" dialog,
+        /// description typed), which passes the model's range check at the parent's design temperature and is saved under it
+        /// with the parent's design temperature and unit and the typed description. Awaiting recalculation (status 3) the alternate
         /// is not valid and the item's Compare refuses; recalculated and saved, and with a second alternate added and
         /// sized on its page (M36), the comparison shows the item and both alternates side by side.
         /// </summary>
@@ -287,6 +279,8 @@ namespace SmartSelect.Tests
             int iParent = G.G_iLineIndexId;
             lstDialogs.AddRange(CopyAsAlternate(iCopied, iParent, "Compared alternate"));
             int iAlt = Convert.ToInt32(Children(iParent).Single());
+            Assert.Equal(new[] { "Compared alternate", "3", "150", "deg F" }, fx.Rows("SELECT Description, ConfigStatus, MaxDesignTemp, MaxTempUOM FROM SELECTION WHERE LineId = " + iAlt).Rows[0].ItemArray.Select(Convert.ToString));
+            Assert.Equal(new[] { "0" }, Column("SELECT ParentLineId FROM LINEINDEX WHERE LineIndexId = " + iCopied));
             List<string> lstRefused = fx.Run(() =>
             {
                 Tree.SelectedNode = Node(iParent);

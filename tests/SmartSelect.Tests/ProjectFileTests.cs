@@ -13,7 +13,7 @@ namespace SmartSelect.Tests
 {
     /// <summary>
     /// Opening and making projects (M1/M2/M3) and items in them: a project holding a control valve, a relief valve and a desuperheater
-    /// opened from the ribbon, the start page and its recent link; a new item's tags; the first Add after the start page's
+    /// opened from the ribbon, the start page and its recent link; the first Add after the start page's
     /// New; open of the project already open, then New; a drag after a delete. Each test on its own main window and project.
     /// </summary>
     [Collection("Start and main window: project file")]
@@ -147,29 +147,6 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out _));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(2, Convert.ToInt32(fx.Rows("SELECT COUNT(*) FROM SELECTION WHERE ValveModel > 0").Rows[0][0]));
-        }
-
-        /// <summary>D6 (23.4): a tag typed on item 1's information page is not given to the next new control valve, saved with no tag.</summary>
-        [Fact]
-        public void NewItemAfterATaggedItemIsSavedWithNoTag()
-        {
-            var lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                UserSteps.Press("mnuItemInformation");
-                UserSteps.TypeInCell(((frmItemInfo)MainWindowFixture.Obj("objfrmItemInfo")).grdTagsDtl, 0, "Description", "TV-23");
-                UserSteps.Press("mnuSaveItems");
-            }));
-            int iTagged = G.G_iLineIndexId;
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV")));
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems")));
-            int iNew = G.G_iLineIndexId;
-            Assert.True(iNew > iTagged, "a new item saved");
-            Assert.Equal("TV-23", Convert.ToString(fx.Rows("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iTagged).Rows[0][0]));
-            Assert.Equal(new[] { "" }, fx.Rows("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iNew).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Replace("null", "")));
-            Assert.Empty(fx.Rows("SELECT * FROM ITEM_TAGS_DTL WHERE Description = 'TV-23' AND LineIndexId = " + iNew).Rows);
-            Assert.NotEqual("TV-23", Items.First(n => Convert.ToString(n.Tag) == iNew.ToString()).Text);
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
         }
 
         /// <summary>M1/M14 (23.5): on a new start the start page's New makes a project whose information nobody changed; its first item saved, the first Add control valve adds the second item.</summary>
