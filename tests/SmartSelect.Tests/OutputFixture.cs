@@ -13,8 +13,8 @@ namespace SmartSelect.Tests
 {
     /// <summary>
     /// What the start sets up behind the registration gate (local files, the splash screen's
-    /// seeding and globals, no privileges; on a fresh library the first-run preferences dialog
-    /// saved with the user's details), then the main window opened as the program opens it:
+    /// seeding and globals, no privileges), then the main window opened as the program opens it
+    /// (the user's details saved on its preferences page):
     /// its start page makes a new project (frmMain's "new project" copies Template.mdb to the file
     /// named in the save dialog) and adds the first line item; a non-configured item is then added
     /// from the ribbon, tagged and saved, so the project holds a saved line item.
@@ -147,15 +147,6 @@ namespace SmartSelect.Tests
                 G.G_strEnglish = "English";
                 G.G_strMetric = "Metric";
 
-                // First run (fresh library, no user yet): the splash screen's preferences dialog,
-                // where the user's details are mandatory, saved once.
-                if (Common.GetUserName(Convert.ToString(Call(objPrefs, "GetAppliedProfileId"))) == "")
-                {
-                    var frmFirstRun = new frmUserPreferences();
-                    frmFirstRun.ShowDialog();
-                    frmFirstRun.Dispose();
-                }
-
                 Exception loadError = null;
                 Application.ThreadException += (s, e) => loadError = loadError ?? e.Exception;
                 Obj("objfrmSmartSelectMain", "frmSmartSelectMain_Instance");
@@ -163,6 +154,8 @@ namespace SmartSelect.Tests
                 Application.DoEvents();
                 if (loadError != null)
                     throw loadError;
+                // The user's details (a fresh library has none) saved on the preferences page from the ribbon.
+                UserSteps.SaveUserDetails();
 
                 // The saved line item: a non-configured item added from the ribbon (the first,
                 // unsized item is not kept), tagged on its item page and saved.
@@ -178,14 +171,6 @@ namespace SmartSelect.Tests
                 // The start page takes its click once its Shown set-up has enabled the tab.
                 if (f is frmMain)
                     return Field<Control>(f, "docTabOpenNew").Enabled ? Later(f, () => UserSteps.ClickLink(f, Field<LinkLabel>(f, "lnkNewProject"))) : (bool?)null;
-                if (f is frmUserPreferences)
-                    return Later(f, () =>
-                    {
-                        foreach (var kv in new[] { ("txtUserName", "Test User"), ("txtUserPhone", "123"), ("txtUserLocation", "Works"), ("txtUserEmail", "user@example.com") })
-                            UserSteps.Type(f, kv.Item1, kv.Item2);
-                        ConfigurationFixture.Click(f, "btnSave");
-                        f.Close();
-                    });
                 // "Save the new line item?" about the unsized first item: No.
                 if (f is frmMsgBox && TextOf(f).Contains("new line item"))
                     return Later(f, () => UiRunner.PressBoxButton(f, DialogResult.No));
