@@ -161,9 +161,7 @@ namespace SmartSelect.Tests
                 // unsized item is not kept), tagged on its item page and saved.
                 UserSteps.Press("mnuAddNonConfigurator");
                 object objItemInfo = Obj("objfrmItemInfo");
-                Field<C1.Win.C1Command.C1DockingTab>(objItemInfo, "docTabItemInfo").SelectedIndex = 0;
-                var grdTags = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(objItemInfo, "grdDSHTagsDtl");
-                UserSteps.TypeInCell(grdTags, grdTags.RowCount - 1, "Description", ItemTag);
+                UserSteps.TypeInCell(Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(objItemInfo, "grdDSHTagsDtl"), 0, "Description", ItemTag);
                 UserSteps.Press("mnuSaveItems");
                 Application.DoEvents();
             }, Path.Combine(Dir, "P1.csp"), f =>
