@@ -22,6 +22,8 @@ namespace SmartSelect.Tests
         /// <summary>
         /// M26: a sized Aeroflow's QA plan from the ribbon lists the valve's default notes by title, shows the current note's text,
         /// and the item's save keeps them in ITEM_FNOTES, with no box (the QA plan's grid reads its Yes/No columns on every row change).
+        /// It opens with no box on a Garverex valve too, whose model has no default notes: the empty notes of the library keep
+        /// their LineIndexId a whole number, as the item's notes they are merged into.
         /// </summary>
         [Fact]
         public void QaPlanShowsTheItemsDefaultNotes()
@@ -44,16 +46,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "Pressure test", "Seat leakage", "Painting", "Documentation", "Actuator sizing", "Packing" }, lstTitles.Where(x => !x.StartsWith("Witnessed")));
             Assert.Equal("Seat leakage is tested to ANSI/FCI 70-2 for the stated class.", sText);
             Assert.Equal(6, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE Is_Default = True AND LineIndexId = " + sLineId).Rows.Count);
-        }
-
-        /// <summary>
-        /// The QA plan opens with no box on a Garverex valve, whose model has no default notes: the empty notes of the
-        /// library keep their LineIndexId a whole number, as the item's notes they are merged into.
-        /// </summary>
-        [Fact]
-        public void GarverexQaPlanOpensWithoutError()
-        {
-            var lstDialogs = AddSizedValve(fx, "Garverex", "Type Cage Ball", out _);
+            lstDialogs = AddSizedValve(fx, "Garverex", "Type Cage Ball", out _);
             lstDialogs.AddRange(fx.Run(() => Press("mnuItemFactoryNotes")));
             Assert.Empty(Unexpected(lstDialogs));
             Assert.Equal(5, G.G_iBrandID);
