@@ -285,7 +285,8 @@ namespace SmartSelect.Tests
         /// missing data; with k 1.33 and liquid 0.917 typed and a gas density of four decimals (0.0475), which the
         /// box empties on leaving (three decimals at most), Calculate names the gas density missing (before: no
         /// message and no Cv, the conditions locked by the first Calculate went unchecked); a flow above the total
-        /// flow is refused. None gives a Cv.
+        /// flow is refused; an outlet pressure not below the inlet pressure, and no flow in any condition, stop Calculate
+        /// with their message. None gives a Cv.
         /// </summary>
         [Fact]
         public void SizingTwoPhaseChecksRefuseMissingPropertiesAndAFlowAboveTheTotal()
@@ -314,11 +315,26 @@ namespace SmartSelect.Tests
                 Click("btnCalculate");
             });
             string sCvAbove = Grid(0);
+            Action<string, string> calculate = (sFlow, sP2) =>
+            {
+                Type("txtTotalFlowrate1", sFlow == "" ? "" : "8000");
+                Condition(1, sFlow, "200", sP2, "350");
+                Type("txtSpecificHeat1", "1.33");
+                Type("txtViscosity1", "0.048");
+                Type("txtLiquidGF1", "0.89");
+                Click("btnCalculate");
+            };
+            List<string> lstHigh = fx.Run(() => calculate("2000", "250"));
+            string sCvHigh = Grid(0);
+            List<string> lstNoFlow = fx.Run(() => calculate("", "150"));
+            string sCvNoFlow = Grid(0);
             NewItemForTheOtherTests();
             Assert.Contains(lstMissing, d => d.Contains("Data is missing for") && d.Contains(": Ratio of Specific Heats, Gas Density, Liquid Density."));
             Assert.Equal(new[] { "", "QUAMEVAN Select|Data is missing for Maximum: Gas Density. " }, new[] { sGasDensity }.Concat(lstGas));
             Assert.Contains(lstAbove, d => d.Contains("flow rate cannot be greater than the total flow rate"));
-            Assert.Equal(new[] { "", "", "" }, new[] { sCvMissing, sCvGas, sCvAbove });
+            Assert.Contains(lstHigh, d => d.Contains("The outlet pressure must be less than the inlet pressure"));
+            Assert.Contains(lstNoFlow, d => d.Contains("Please enter the service conditions"));
+            Assert.Equal(new[] { "", "", "", "", "" }, new[] { sCvMissing, sCvGas, sCvAbove, sCvHigh, sCvNoFlow });
         }
 
         /// <summary>
@@ -403,33 +419,6 @@ namespace SmartSelect.Tests
             NewItemForTheOtherTests();
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "120.06", "200.72", "15.2", "23", "15.7", "24" }, arrRead);
-        }
-
-        /// <summary>
-        /// D2 two-phase checks: an outlet pressure not below the inlet pressure, and no flow in any
-        /// condition, each stop Calculate with their message and give no Cv.
-        /// </summary>
-        [Fact]
-        public void TwoPhaseChecksRefuseAnOutletPressureAboveTheInletAndNoFlow()
-        {
-            NewTwoPhaseValve();
-            Action<string, string> calculate = (sFlow, sP2) =>
-            {
-                Type("txtTotalFlowrate1", sFlow == "" ? "" : "8000");
-                Condition(1, sFlow, "200", sP2, "350");
-                Type("txtSpecificHeat1", "1.33");
-                Type("txtViscosity1", "0.048");
-                Type("txtLiquidGF1", "0.89");
-                Click("btnCalculate");
-            };
-            List<string> lstHigh = fx.Run(() => calculate("2000", "250"));
-            string sCvHigh = Grid(0);
-            List<string> lstNoFlow = fx.Run(() => calculate("", "150"));
-            string sCvNoFlow = Grid(0);
-            NewItemForTheOtherTests();
-            Assert.Contains(lstHigh, d => d.Contains("The outlet pressure must be less than the inlet pressure"));
-            Assert.Contains(lstNoFlow, d => d.Contains("Please enter the service conditions"));
-            Assert.Equal(new[] { "", "" }, new[] { sCvHigh, sCvNoFlow });
         }
     }
 }
