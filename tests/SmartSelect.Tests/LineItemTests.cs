@@ -37,11 +37,22 @@ namespace SmartSelect.Tests
             return (DataTable)ItemInfo.grdTagsDtl.DataSource;
         }
 
+        /// <summary>The tag grid's context menu Add (enabled).</summary>
+        private static void AddTagRow()
+        {
+            var mnuAdd = MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd");
+            Assert.True(mnuAdd.Enabled, "mnuAdd is disabled");
+            mnuAdd.PerformClick();
+        }
+
         private List<string> Save() => fx.Run(() => UserSteps.Press("mnuSaveItems"));
 
         private string[] Column(string sSql) => fx.Rows(sSql).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
 
-        /// <summary>D6: tags, quantity and ambient temperatures typed on a control valve's item information page are saved into the project file.</summary>
+        /// <summary>
+        /// D6: tags, quantity and ambient temperatures typed on a control valve's item information page are saved into the project
+        /// file; the tag is not given to the next new control valve, saved with no tag (23.4).
+        /// </summary>
         [Fact]
         public void ItemInformationTagsAndTemperaturesAreSaved()
         {
@@ -50,7 +61,7 @@ namespace SmartSelect.Tests
             {
                 UserSteps.Type(ItemInfo, "txtQty", "2");
                 UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 0, "Description", "TV-101");
-                MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd").PerformClick();
+                AddTagRow();
                 UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 1, "Description", "TV-102");
                 UserSteps.Type(ItemInfo, "txtMinAmbTemp", "-10");
                 UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "45");
@@ -60,6 +71,13 @@ namespace SmartSelect.Tests
             int iId = G.G_iLineIndexId;
             Assert.Equal(new[] { "TV-101", "TV-102" }, Column("SELECT Description FROM ITEM_TAGS_DTL WHERE LineIndexId = " + iId + " ORDER BY SerialNo"));
             Assert.Equal("TV-101|2|-10|45", string.Join("|", fx.Rows("SELECT Tag, ID_Qty, MinAmbTemp, MaxAmbTemp FROM SELECTION WHERE LineIndexId = " + iId).Rows[0].ItemArray));
+            Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuAddNewCV")));
+            Assert.Equal(new string[0], Save());
+            int iNew = G.G_iLineIndexId;
+            Assert.True(iNew > iId, "a new item saved");
+            Assert.Equal(new[] { "" }, Column("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iNew).Select(t => t.Replace("null", "")));
+            Assert.Empty(Column("SELECT * FROM ITEM_TAGS_DTL WHERE Description = 'TV-101' AND LineIndexId = " + iNew));
+            Assert.NotEqual("TV-101", UserSteps.Item(iNew.ToString()).Text);
         }
 
         /// <summary>D6's checks on save: a minimum ambient temperature above the maximum, and a tag given twice, are refused with a message and nothing is saved.</summary>
@@ -80,7 +98,7 @@ namespace SmartSelect.Tests
                 UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "60");
                 // A second tag takes a second valve.
                 UserSteps.Type(ItemInfo, "txtQty", "2");
-                MainWindowFixture.Field<ToolStripMenuItem>(ItemInfo, "mnuAdd").PerformClick();
+                AddTagRow();
                 UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 1, "Description", "TV-201");
                 UserSteps.Press("mnuSaveItems");
             });
@@ -220,7 +238,7 @@ namespace SmartSelect.Tests
                 {
                     f.Tag = "named";
                     UserSteps.Type(f.Controls.OfType<TextBox>().First(), sDescription);
-                    f.DialogResult = DialogResult.OK;
+                    f.AcceptButton.PerformClick();
                     return true;
                 }
                 if (!(f is frmAltSolnSelection) || f.Tag != null)
@@ -242,31 +260,13 @@ namespace SmartSelect.Tests
             finally { fx.ModalAnswer = null; }
         }
 
-        /// <summary>
-        /// M37: a sized item copied as alternate of another sized item (parent chosen on the "Select Primary Line" dialog,
-        /// description typed) passes the model's range check at the parent's design temperature and is saved under it.
-        /// </summary>
-        [Fact]
-        public void SizedItemIsCopiedAsAlternate()
-        {
-            List<string> lstDialogs = SizedValve();
-            int iCopied = G.G_iLineIndexId;
-            lstDialogs.AddRange(SizedValve());
-            int iParent = G.G_iLineIndexId;
-            lstDialogs.AddRange(CopyAsAlternate(iCopied, iParent, "Copied alternate"));
-            Assert.Equal(new string[0], lstDialogs.Where(d => !d.Contains("save the new line item")));
-            string[] arrAlt = Children(iParent);
-            Assert.Single(arrAlt);
-            // The alternate takes the parent's design temperature and unit, the typed description, and awaits recalculation (status 3).
-            Assert.Equal(new[] { "Copied alternate", "3", "150", "deg F" }, fx.Rows("SELECT Description, ConfigStatus, MaxDesignTemp, MaxTempUOM FROM SELECTION WHERE LineId = " + arrAlt[0]).Rows[0].ItemArray.Select(Convert.ToString));
-            Assert.Equal(new[] { "0" }, Column("SELECT ParentLineId FROM LINEINDEX WHERE LineIndexId = " + iCopied));
-        }
-
         private TreeNode Node(int iId) => Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).First(n => Convert.ToString(n.Tag) == iId.ToString());
 
         /// <summary>
-        /// M40: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow (Cv 100 x sqrt(0.998 / 50) = 14.13 of the
-        /// first trim's 66) copied as alternate of the same valve. Awaiting recalculation the alternate
+        /// M37 and M40: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow (Cv 100 x sqrt(0.998 / 50) = 14.13 of the
+        /// first trim's 66) copied as alternate of another such valve (parent chosen on the "Select Primary Line" dialog,
+        /// description typed), which passes the model's range check at the parent's design temperature and is saved under it
+        /// with the parent's design temperature and unit and the typed description. Awaiting recalculation (status 3) the alternate
         /// is not valid and the item's Compare refuses; recalculated and saved, and with a second alternate added and
         /// sized on its page (M36), the comparison shows the item and both alternates side by side.
         /// </summary>
@@ -279,10 +279,12 @@ namespace SmartSelect.Tests
             int iParent = G.G_iLineIndexId;
             lstDialogs.AddRange(CopyAsAlternate(iCopied, iParent, "Compared alternate"));
             int iAlt = Convert.ToInt32(Children(iParent).Single());
+            Assert.Equal(new[] { "Compared alternate", "3", "150", "deg F" }, fx.Rows("SELECT Description, ConfigStatus, MaxDesignTemp, MaxTempUOM FROM SELECTION WHERE LineId = " + iAlt).Rows[0].ItemArray.Select(Convert.ToString));
+            Assert.Equal(new[] { "0" }, Column("SELECT ParentLineId FROM LINEINDEX WHERE LineIndexId = " + iCopied));
             List<string> lstRefused = fx.Run(() =>
             {
                 Tree.SelectedNode = Node(iParent);
-                MainWindowFixture.Field<ToolStripItem>(Main, "cntmnuCompare").PerformClick();
+                UserSteps.PressMenu("cntmnuCompare");
             });
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -361,9 +363,7 @@ namespace SmartSelect.Tests
                 Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
                 foreach (var kv in new[] { ("txtFlowrate1", "100"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
                     UserSteps.Type(frm, kv.Item1, kv.Item2);
-                Button btn = MainWindowFixture.Field<Button>(frm, "btnCalculate");
-                Assert.True(btn.Enabled);
-                btn.PerformClick();
+                ConfigurationFixture.Click(frm, "btnCalculate");
                 sCv = MainWindowFixture.Field<Control>(frm, "cboCalculationType").Text + " " + Grid(0);
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.No));

@@ -13,7 +13,7 @@ namespace SmartSelect.Tests
 {
     /// <summary>
     /// Opening and making projects (M1/M2/M3) and items in them: a project holding a control valve, a relief valve and a desuperheater
-    /// opened from the ribbon, the start page and its recent link; a new item's tags; the first Add after the start page's
+    /// opened from the ribbon, the start page and its recent link; the first Add after the start page's
     /// New; open of the project already open, then New; a drag after a delete. Each test on its own main window and project.
     /// </summary>
     [Collection("Start and main window: project file")]
@@ -47,7 +47,7 @@ namespace SmartSelect.Tests
                 UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboRelievUOM", "deg F");
                 foreach (var kv in new[] { ("txtPreliminaryFlow", "10000"), ("txtSetPress", "100"), ("txtRelievTemp", "100") })
                     UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), kv.Item1, kv.Item2);
-                Ctl<C1.Win.C1Input.C1Button>("objfrmHSRV", "btnCalculate").PerformClick();
+                ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmHSRV"), "btnCalculate");
                 UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "c1Combo1", "HS 1000");
                 UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), "txtTag", "PSV-101");
                 UserSteps.Press("mnuSaveItems");
@@ -63,7 +63,7 @@ namespace SmartSelect.Tests
                 string[] arrValues = { "1000", "10", "300", "200", "20", "50" };
                 for (int i = 0; i < arrInputs.Length; i++)
                     UserSteps.Type(dsh.pnlDSHService.Controls[arrInputs[i]], arrValues[i]);
-                dsh.btnDSHCalculate.PerformClick();
+                ConfigurationFixture.Click(dsh, "btnDSHCalculate");
                 foreach (var kv in new[] { ("cboDSH1", "Venturi DSH"), ("cboDSH2", "2"), ("cboDSHSteamInSize", "3"), ("cboDSHSteamInSch", "40"),
                     ("cboDSHSteamOutSize", "3"), ("cboDSHSteamOutSch", "40"), ("cboDSHPipeMatl", "Carbon Steel") })
                     UserSteps.Choose(dsh, kv.Item1, kv.Item2);
@@ -149,29 +149,6 @@ namespace SmartSelect.Tests
             Assert.Equal(2, Convert.ToInt32(fx.Rows("SELECT COUNT(*) FROM SELECTION WHERE ValveModel > 0").Rows[0][0]));
         }
 
-        /// <summary>D6 (23.4): a tag typed on item 1's information page is not given to the next new control valve, saved with no tag.</summary>
-        [Fact]
-        public void NewItemAfterATaggedItemIsSavedWithNoTag()
-        {
-            var lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                UserSteps.Press("mnuItemInformation");
-                UserSteps.TypeInCell(((frmItemInfo)MainWindowFixture.Obj("objfrmItemInfo")).grdTagsDtl, 0, "Description", "TV-23");
-                UserSteps.Press("mnuSaveItems");
-            }));
-            int iTagged = G.G_iLineIndexId;
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV")));
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems")));
-            int iNew = G.G_iLineIndexId;
-            Assert.True(iNew > iTagged, "a new item saved");
-            Assert.Equal("TV-23", Convert.ToString(fx.Rows("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iTagged).Rows[0][0]));
-            Assert.Equal(new[] { "" }, fx.Rows("SELECT Tag FROM SELECTION WHERE LineIndexId = " + iNew).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0]).Replace("null", "")));
-            Assert.Empty(fx.Rows("SELECT * FROM ITEM_TAGS_DTL WHERE Description = 'TV-23' AND LineIndexId = " + iNew).Rows);
-            Assert.NotEqual("TV-23", Items.First(n => Convert.ToString(n.Tag) == iNew.ToString()).Text);
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-        }
-
         /// <summary>M1/M14 (23.5): on a new start the start page's New makes a project whose information nobody changed; its first item saved, the first Add control valve adds the second item.</summary>
         [Fact]
         public void FirstAddAfterStartPageNewAdds()
@@ -240,9 +217,7 @@ namespace SmartSelect.Tests
                 {
                     // The alternate, then (after Set As Parent) the old parent, chosen in the tree and its context menu clicked.
                     Tree.SelectedNode = Items.SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == (sMenu == "cntmnuSetActive" ? sAlternate : sOld));
-                    ToolStripMenuItem mnu = MainWindowFixture.Field<ToolStripMenuItem>(Main, sMenu);
-                    Assert.True(mnu.Enabled, sMenu);
-                    mnu.PerformClick();
+                    UserSteps.PressMenu(sMenu);
                 }, null, DialogResult.Yes));
             Assert.Empty(fx.Rows("SELECT * FROM LINEINDEX WHERE LineIndexId = " + sOld).Rows);
             string[] arrBefore = Items.Select(n => Convert.ToString(n.Tag)).ToArray();
