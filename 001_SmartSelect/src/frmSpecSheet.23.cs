@@ -354,6 +354,9 @@ namespace SmartSelect
 						clsObjectClass.objfrmSmartSelectMain.Activate();
 						clsObjectClass.objfrmProjectInfo.InitializeForm();
 						clsObjectClass.objfrmProjectInfo.ShowDialog();
+						// Closed, not left hidden: Mono ends a hidden dialog without FormClosed, which is
+						// where it enables again the forms (the main window) its ShowDialog disabled.
+						Close();
 						return;
 					}
 

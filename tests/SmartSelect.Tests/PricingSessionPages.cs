@@ -73,10 +73,6 @@ namespace SmartSelect.Tests
                     ConfigurationFixture.Click(f, "btnGenSpecSheet");
                     if (f.Visible)
                         ConfigurationFixture.Click(f, "btnExit");
-                    // A Final proposal refused for incomplete project data hides the page without closing it
-                    // (frmSpecSheet.23.cs:338): its IsFormLoaded stays set and later pages open as under a spec sheet.
-                    else
-                        f.Close();
                 }));
                 return true;
             };

@@ -20,7 +20,7 @@ namespace SmartSelect.Tests
         /// The spec sheet's checks before anything is written: Generate with no item ticked; a Final proposal (cover
         /// letter, Final watermark) of a priced relief valve while the project information lacks its mandatory
         /// data, which writes no file and no quote and opens the project information page, with no other box; nor
-        /// when the project node and Project Info open that page again.
+        /// when the project node and Project Info open that page again, the main window enabled and the page its full one.
         /// </summary>
         [Fact]
         public void SpecSheet_NoItemTicked_And_FinalProposalWithIncompleteProject_WriteNothing()
@@ -36,7 +36,13 @@ namespace SmartSelect.Tests
             List<string> lstFinal;
             try { lstFinal = Generate(sPdf, false, 1, new[] { sItem }, "chkPriceSummarySheet"); }
             finally { common.ExecuteQuery("DELETE FROM Compatibility", G.sAppCtrlConnString); }
-            lstDialogs.AddRange(fx.Run(() => { Tree.SelectedNode = Tree.Nodes[0]; UserSteps.Press("mnuProjectInfo"); }, null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Assert.True(Main.Enabled, "main window enabled again");
+                Tree.SelectedNode = Tree.Nodes[0];
+                UserSteps.Press("mnuProjectInfo");
+                Assert.True(Ctl<Control>(MainWindowFixture.Obj("objfrmProjectInfo"), "grbItems").Visible, "project information's full page");
+            }, null, DialogResult.No));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
             Assert.Equal(new[] { "Please select at least one line item." }, lstNone.Select(d => d.Substring(d.IndexOf('|') + 1).Trim()));
             Assert.Contains(lstFinal, d => d.Contains("Mandatory data for Project is incomplete"));
