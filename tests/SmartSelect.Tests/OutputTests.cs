@@ -153,8 +153,10 @@ namespace SmartSelect.Tests
             string sPriceBook = Path.Combine(Bin, "CIRCORPRBK.lib");
             byte[] before = File.ReadAllBytes(sPriceBook);
             var filesBefore = Directory.GetFiles(Bin);
-            // The update runs when the form is shown (as after the start's pricing check) and hides it when done.
-            var dialogs = Drive(() => { var f = new frmUpdatePricing(); f.ShowDialog(); f.Dispose(); },
+            // The update runs when the form is shown (as after the start's pricing check) and hides it when done. The start
+            // shows it before the main window; here the main window its dialog disabled (Mono enables it again only for a
+            // dialog closed, not hidden) takes input again after it, as the later tests' main window.
+            var dialogs = Drive(() => { var f = new frmUpdatePricing(); f.ShowDialog(); f.Dispose(); Main.Enabled = true; },
                 onModal: f => f is frmUpdatePricing ? (bool?)null : false);
             foreach (string s in dialogs) output.WriteLine(s);
             // No privileges from the server: no brand's price file is fetched, the price book stays.

@@ -28,10 +28,11 @@ namespace SmartSelect.Tests
         public static string Read(object f, params string[] arrControls) => string.Join(" | ", arrControls.Select(s => Field<Control>(f, s).Text));
         public static TreeNode Item(string sLineId) => Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).First(n => Convert.ToString(n.Tag) == sLineId);
 
-        /// <summary>A ribbon command pressed as a user presses it: shown and enabled.</summary>
+        /// <summary>A ribbon command pressed as a user presses it: shown and enabled, on a main window that takes input.</summary>
         public static void Press(string sCommand)
         {
             var cmd = Command(sCommand);
+            Assert.True(Main.Enabled, sCommand + ": the main window is disabled");
             Assert.True(cmd.Visible && cmd.Enabled, sCommand + (cmd.Visible ? " is disabled" : " is hidden"));
             cmd.PerformClick();
         }
