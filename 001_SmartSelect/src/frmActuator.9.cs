@@ -1090,20 +1090,6 @@ namespace SmartSelect
                                             }
                                             SetPackingMsgForAero();
                                             MelvoLin.clsGlobalVariables.objclsGlobalVariables.bActOnLoadChange = false;
-                                            // The configuration-changed flag is kept true if this
-                                            // load filled the Aero DA minimum while a change was
-                                            // pending, or if the spring is marked red. Otherwise
-                                            // the value captured on entry is restored. Because &&
-                                            // binds tighter than ||, a red spring alone is enough.
-                                            if (this.bISMinReqSetForAeroDA && this.cboActuatorType.SelectedValue != null && this.cboActuatorType.SelectedValue.ToString() == "4" && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged || cboSpringNo.EditorBackColor == Color.Red)
-                                            {
-                                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
-                                                this.bISMinReqSetForAeroDA = false;
-                                            }
-                                            else
-                                            {
-                                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = currentStatus == 1 ? true : false;
-                                            }
                                             MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objActuator.sActuatorTableName].Copy();
 
                                             bDLOClassV = false;
@@ -1142,6 +1128,20 @@ namespace SmartSelect
                                                         cboActuatorType.SelectedIndex = objActuator.FindInCombo1(cboActuatorType, sactType, true);
                                                     }
                                                 }
+                                            }
+                                            // The configuration-changed flag is kept true if this
+                                            // load filled the Aero DA minimum while a change was
+                                            // pending, or if the spring is marked red. Otherwise
+                                            // the value captured on entry is restored. Because &&
+                                            // binds tighter than ||, a red spring alone is enough.
+                                            if (this.bISMinReqSetForAeroDA && this.cboActuatorType.SelectedValue != null && this.cboActuatorType.SelectedValue.ToString() == "4" && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged || cboSpringNo.EditorBackColor == Color.Red)
+                                            {
+                                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
+                                                this.bISMinReqSetForAeroDA = false;
+                                            }
+                                            else
+                                            {
+                                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = currentStatus == 1 ? true : false;
                                             }
                                             SetPackingMsgForAero();
                                             binLoadSaveData = false;
@@ -1270,7 +1270,10 @@ namespace SmartSelect
                             sTrimChar = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0][objAttributes.CustomTrimChar].ToString();
                         }
                         DataTable dtTrim = objActuator.CreateTable(sTrimChar, "(Cage Throttling)");
+                        // The list made from the trim characteristic changes no choice of the item (its value 0 against a saved item's empty Control).
+                        bool bChanged = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged;
                         BindComboBox(ref cboTrimControl, dtTrim);
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = bChanged;
                     }
                     else
                     {
@@ -1690,6 +1693,8 @@ namespace SmartSelect
                             // thrust.
                             if (iOldValveIDFromLineItem != this.iValveModelID && !MelvoLin.clsGlobalVariables.objclsGlobalVariables.bActOnLoadChange)
                             {
+                                // A new item: the type list takes the model's default, not the saved type of the item shown before.
+                                IsActConfigurationSaved = false;
                                 if (this.iValveModelID == 1 && !ChkValveSizeCondition())
                                 {
                                     this.txtStemThrust.Text = "CF";
@@ -1954,6 +1959,8 @@ namespace SmartSelect
                                     string MinAirValue = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objActuator.sActuatorTableName].Rows[0]["MinAir"].ToString();
                                     this.txtMaxAir.Text = MaxAirValue;
                                     this.txtMinAir.Text = MinAirValue;
+                                    // The saved max allowed air too: only some models' lists fill it (an S300 kept the item shown before's, which its load wrote to its row).
+                                    this.txtMaxAllowAirPress.Text = dtActLoad.Rows[0]["MaxAllowAirPress"].ToString();
                                     bool sizingChanged = IquaroDorChanged1(dtActLoad);
                                     // Brands 1 and 3 treat G_bIsSinzingChangedOnce as a real
                                     // sizing change, so the lists are fully reloaded.

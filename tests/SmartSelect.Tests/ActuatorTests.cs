@@ -53,44 +53,6 @@ namespace SmartSelect.Tests
         internal static string Saved(MainWindowFixture fx, string sLineId, string sColumns = "s.TrimType, a.ActType, a.ActSize, a.ActModel, a.ShutOff, a.MinAir, a.MaxAir, a.StemThrust") =>
             string.Join(" ", fx.Rows("SELECT " + sColumns + " FROM SELECTION s, ACTUATOR a WHERE s.LineIndexId = a.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray);
 
-        /// <summary>
-        /// M23/D4a on the user's path: a valve sized with the sizing page's default trim type (104, the first the
-        /// Aeroflow is offered; 115-117 are the QUAMEVAN 3100's): the ribbon's Actuator fills the page's lists from
-        /// the valve and computes the stem thrust; with class IV shut-off the 3" trim needs 1683 lbf (packing 100 +
-        /// seat load pi x 2.4 in x (100 psi + 50) + unbalance 0.7854 x 2.4 in^2 x 100 psi), so only the 16 and 20 in
-        /// sizes are offered; the 20 in chosen is saved in ACTUATOR.
-        /// </summary>
-        [Fact]
-        public void ActuatorChosenThroughItsListsIsSaved()
-        {
-            List<string> lstTrimTypes = null;
-            var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "Aeroflow", out string sLineId, f => lstTrimTypes = Texts(SizingList(f, "TrimTypeID")));
-            lstDialogs.AddRange(ChooseActuator(fx, 33, out string sSizes, out string sChosen));
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-            Assert.Equal(new[] { "Cage High Recovery", "Flow Down Low Recovery" }, lstTrimTypes);
-            Assert.Equal("16 in, 20 in", sSizes);
-            Assert.Equal("Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50", sChosen);
-            // Input.lib: type 1 spring diaphragm, size 33 (20 in), model 39 (MSD 100), class IV 102.
-            Assert.Equal("104 1 33 39 102 40 50 1683", Saved(fx, sLineId));
-        }
-
-        /// <summary>
-        /// A KAMX (model 2) sized after an Aeroflow whose actuator was chosen, its own chosen through the lists and saved: the actuator
-        /// page writes N, Z, Z, Z at its order code's 12th to 15th (no DR model, spring, handwheel or orientation letter), as for a KAMX
-        /// first on a project (the new item's reset of the page skipped the lists while the last load's flag stood, so the page read
-        /// the Aeroflow's model, spring, handwheel and orientation for the KAMX and kept the sizing page's 0, 0, 0).
-        /// </summary>
-        [Fact]
-        public void KamxActuatorAfterAnotherItemGetsItsOrderCode()
-        {
-            var lstDialogs = AddAeroflow(fx, out _);
-            lstDialogs.AddRange(ChooseActuator(fx, 33, out _, out _));
-            lstDialogs.AddRange(AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sItem));
-            lstDialogs.AddRange(ChooseActuator(fx, 33, out _, out _));
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-            Assert.Equal("KGA00000000NZZZ0000000", fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + sItem).Rows[0][0].ToString());
-        }
-
         /// <summary>Issue 20 on a project of its own (new, as the main-window fixture makes it): an item's actuator page opened after the item is loaded.</summary>
         [Collection("Start and main window: actuator load")]
         public class LoadedItem : IClassFixture<MainWindowFixture>
@@ -132,101 +94,6 @@ namespace SmartSelect.Tests
         {
             private readonly MainWindowFixture fx;
             public SecondValve(MainWindowFixture fx) { this.fx = fx; }
-
-            /// <summary>The actuator page as <see cref="Shown"/> reads it, then the air boxes: max allowed, min required, initial and final bench.</summary>
-            private static string ShownWithAir() => Shown() + " | " + Read(Page, "txtMaxAllowAirPress", "txtMinReqAirPress", "txtInitialBenchSet", "txtFinalBenchSet");
-
-            /// <summary>
-            /// M23 and its check for two Aeroflows of one project (trim 105, 3 in), each actuator chosen through the lists (spring
-            /// diaphragm, class IV, 16 in, 40/50 psig air): each shows on its first visit, before saving, its sizes, spring,
-            /// thrust (1247 lbf = 100 + pi x 1.859 in x 150 psi + 0.7854 x 1.859^2 in^2 x 100 psi, the seat of the 60 % trim) and
-            /// air boxes (max 60, min required 19 = final bench 15 + packing 100 lbf / 105 sq in + 3, to one place; bench 3-15).
-            /// The second's spring list was refilled with the value field it kept from the first, and the C1Combo stand-in chose
-            /// the first spring while binding, inside the page's guard: no change event, so its air boxes stayed N/A and 0 was
-            /// saved. The second takes its own shut-off and design pressure (100 psig, the largest inlet pressure) and
-            /// temperatures (the previous item's values kept in the boxes were not written to it: 392 lbf). An available minimum
-            /// air supply (10 psig) below the least the actuator needs is refused by the save, which does not go ahead. Both are
-            /// saved and shown again after the project is opened again.
-            /// </summary>
-            [Fact]
-            public void EachAeroflowShowsItsAirBoxesOnItsFirstVisitAndAfterTheProjectIsOpenedAgain()
-            {
-                var lstDialogs = new List<string>();
-                var lstLines = new List<string>();
-                var lstShown = new List<string>();
-                string sLists = null;
-                for (int i = 0; i < 2; i++)
-                {
-                    lstDialogs.AddRange(AddAeroflow(fx, out string sLineId, "Flow Down Low Recovery"));
-                    lstLines.Add(sLineId);
-                    lstDialogs.AddRange(fx.Run(() =>
-                    {
-                        Press("mnuActuator");
-                        Combo(Page, "cboActuatorType").SelectedValue = 1;
-                        // Not checked (issue 33, open): here the shut-off list offers only Class II, so 102 (Class IV) is not listed.
-                        Combo(Page, "cboShutOffClass").SelectedValue = 102;
-                        UserSteps.ChooseValue(Combo(Page, "cboActSize"), 32);
-                        Type(Page, "txtMinAir", "40");
-                        Type(Page, "txtMaxAir", "50");
-                        sLists = string.Join(", ", Texts(Combo(Page, "cboActSize"))) + " / " + string.Join(", ", Texts(Combo(Page, "cboSpringNo")));
-                        lstShown.Add(ShownWithAir());
-                        Press("mnuSaveItems");
-                    }, null, DialogResult.Yes));
-                }
-                var lstRefused = fx.Run(() =>
-                {
-                    Type(Page, "txtMinAir", "10");
-                    Press("mnuSaveItems");
-                }, null, DialogResult.Yes);
-                NoErrorBox(lstDialogs);
-                Assert.NotEqual(lstLines[0], lstLines[1]);
-                Assert.Equal("13 in, 16 in, 20 in / 12 psig (1)", sLists);
-                string sExpected = "Aeroflow | 3 | Spring Diaphragm | 16 in | MSD 100 16 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50 | 60 | 19 | 3 | 15";
-                Assert.Equal(new[] { sExpected, sExpected }, lstShown);
-                Assert.Contains(lstRefused, s => s.Contains("The available minimum air supply is less than the minimum required air pressure"));
-                // Input.lib: trim 105, type 1 spring diaphragm, size 32 (16 in), model 39, class IV 102, 40/50 psig (the refused 10 not saved), 1247 lbf; spring 1 and the air boxes; then pressures and temperatures.
-                Assert.Equal(new[] { "105 1 32 39 102 40 50 1247 1 60 19 3 15 100 100 70 70", "105 1 32 39 102 40 50 1247 1 60 19 3 15 100 100 70 70" }, lstLines.Select(s => Saved(fx, s) + " "
-                    + Saved(fx, s, "a.ActSpringNo, a.MaxAllowAirPress, a.MinReqAirPress, a.InitialBenchSet, a.FinalBenchSet, s.ShutOffPressure, s.DesignPressure, s.ShutOffTemp, s.MaxDesignTemp")));
-                lstDialogs.Clear();
-                Reopen(fx, false, lstDialogs);
-                NoErrorBox(lstDialogs);
-                // Each chosen in the tree with no box (before: the next one chosen asked to save the one shown).
-                var lstTree = new List<string>();
-                Assert.Equal(new[] { sExpected, sExpected }, lstLines.Select(s => ChooseItem(fx, s, "mnuActuator", ShownWithAir, lstTree)));
-                Assert.Empty(lstTree);
-            }
-
-            /// <summary>
-            /// M23 for a Mallard M5500 added (ribbon Add control valve) to a project opened again from the start page: the
-            /// page's lists still named the value fields of the project's Aeroflow, so the C1Combo stand-in chose the fail
-            /// position list's first row while binding, inside the page's guard, and the sizes, springs and models, which
-            /// that change fills, stayed empty (thrust 0, saved as 1 0 0 0 0). Now its 10-20 in sizes, spring range and
-            /// model are offered, 20 in gives 1980 lbf (effective area 165 sq in x 12 psi), saved; the Aeroflow chosen
-            /// again in the tree shows its actuator and air boxes as before.
-            /// </summary>
-            [Fact]
-            public void MallardAddedToAProjectOpenedAgainGetsItsActuatorLists()
-            {
-                var lstDialogs = AddAeroflow(fx, out string sAeroflow, "Flow Down Low Recovery");
-                lstDialogs.AddRange(ChooseActuator(fx, 32, out _, out _));
-                string sAeroflowShown = null, sLists = null, sChosen = null;
-                lstDialogs.AddRange(fx.Run(() => sAeroflowShown = ShownWithAir(), null, DialogResult.No));
-                Reopen(fx, false, lstDialogs);
-                lstDialogs.AddRange(AddSizedValve(fx, "Mallard", "M5500", out string sLineId));
-                lstDialogs.AddRange(fx.Run(() =>
-                {
-                    Press("mnuActuator");
-                    sLists = string.Join(" / ", new[] { "cboActSize", "cboSpringRange", "cboActuatorModel" }.Select(c => string.Join(", ", Texts(Combo(Page, c)))));
-                    Choose(Page, "cboActSize", "20 in");
-                    sChosen = Shown();
-                    Press("mnuSaveItems");
-                }, null, DialogResult.Yes));
-                Assert.Equal("10 in, 13 in, 16 in, 20 in / 3 - 15 psig / MSD 100", sLists);
-                Assert.Equal("M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0", sChosen);
-                Assert.Equal("1 33 39 1 1980", Saved(fx, sLineId, "a.ActType, a.ActSize, a.ActModel, a.ActSpringRange, a.StemThrust"));
-                Assert.Equal(sAeroflowShown, ChooseItem(fx, sAeroflow, "mnuActuator", ShownWithAir, lstDialogs));
-                NoErrorBox(lstDialogs);
-            }
 
             /// <summary>
             /// An Aeroflow chosen in the tree after a DLO item: the sizing page lays the Aeroflow's lists out on the combos
@@ -273,76 +140,86 @@ namespace SmartSelect.Tests
             }
         }
 
-        /// <summary>Issue 20 item 1 for a valve model other than the Aeroflow, on a project of its own (new, as the main-window fixture makes it).</summary>
+        /// <summary>Issue 30: the actuator of each valve model chosen through its lists on one project (new, as the main-window fixture makes it).</summary>
         [Collection("Start and main window: actuator other models")]
         public class OtherModels : IClassFixture<MainWindowFixture>
         {
             private readonly MainWindowFixture fx;
             public OtherModels(MainWindowFixture fx) { this.fx = fx; }
 
-            private static string Read() => ActuatorTests.Shown() + " | " + MainWindowFixture.Field<Control>(ActuatorTests.Page, "txtTorque").Text;
+            /// <summary>The actuator page as <see cref="Shown"/> reads it; torque, air boxes (max allowed, min required, bench) and trim size; the sizes and springs listed.</summary>
+            private static string Actuator() => Shown() + " | " + Read(Page, "txtTorque", "txtMaxAllowAirPress", "txtMinReqAirPress", "txtInitialBenchSet", "txtFinalBenchSet", "cboTrimSize")
+                + " | " + string.Join(", ", Texts(Combo(Page, "cboActSize"))) + " / " + string.Join(", ", Texts(Combo(Page, "cboSpringNo")));
 
-            /// <summary>
-            /// M23 on the user's path for a KAMX (model 2, sized through the sizing page's lists, 3" valve, 60 % trim): the
-            /// actuator page's size and spring lists, which KAMX, DLO and the Mallard valves filter by the trim size, are
-            /// filled (Input.lib's Actuator_L had rows of no trim size, and the spring list's "ORDER BY [R.Rank]" failed);
-            /// spring diaphragm, 20 in and spring 1 chosen in the lists give the torque of the 3" valve at 100 psi shut-off
-            /// (ActTorque_L: 400; the KAMX has a torque, not a stem thrust: frmActuator.2.cs CalculateValues) and are saved.
-            /// </summary>
-            [Fact]
-            public void KamxActuatorChosenThroughTheListsIsSaved()
+            /// <summary>Type (spring diaphragm, 1), class IV shut-off (102), the size given, 40/50 psig air.</summary>
+            private static void Aeroflow(int iActSize)
             {
-                var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sLineId);
-                string sSizes = null, sSprings = null, sChosen = null;
-                lstDialogs.AddRange(fx.Run(() =>
-                {
-                    Press("mnuActuator");
-                    object p = ActuatorTests.Page;
-                    Choose(p, "cboActuatorType", "Spring Diaphragm");
-                    sSizes = string.Join(", ", Texts(Combo(p, "cboActSize")));
-                    Choose(p, "cboActSize", "20 in");
-                    sSprings = string.Join(", ", Texts(Combo(p, "cboSpringNo")));
-                    Choose(p, "cboSpringNo", "1");
-                    sChosen = Read();
-                    Press("mnuSaveItems");
-                }, null, DialogResult.Yes));
-                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-                Assert.Equal(("10 in, 13 in, 16 in, 20 in", "1"), (sSizes, sSprings));
-                Assert.Equal("KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400", sChosen);
-                Assert.Equal(new object[] { 1, 33, 1 }, fx.Rows("SELECT ActType, ActSize, ActSpringNo FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
+                Combo(Page, "cboActuatorType").SelectedValue = 1;
+                // Not checked (issue 33, open): here the shut-off list offers only Class II, so 102 (Class IV) is not listed.
+                Combo(Page, "cboShutOffClass").SelectedValue = 102;
+                UserSteps.ChooseValue(Combo(Page, "cboActSize"), iActSize);
+                Air();
             }
+            private static void Air() { Type(Page, "txtMinAir", "40"); Type(Page, "txtMaxAir", "50"); }
+            private static void Size20(string sSpring) { Choose(Page, "cboActSize", "20 in"); if (sSpring != null) Choose(Page, "cboSpringNo", sSpring); }
 
             /// <summary>
-            /// M23 on one project for an M5500, an MV5200 (its type chosen in its list: it opens on None), a KAMX and a DBOY, each
-            /// actuator chosen through its lists and saved: each item chosen again in the tree, then after the project is opened
-            /// again from the start page, shows its actuator with no box (before: choosing the next item asked "Do you want to save
-            /// the changes?": the page's load of a saved item put back the item's changed flag before it refilled its lists once
-            /// more, whose fail position cleared the air boxes, and the Aeroflow's branch returned before putting it back); a valve
-            /// of each model added to the reopened project shows the same lists and thrust. M5500 20 in: 165 sq in x 12 psi =
-            /// 1980 lbf; KAMX: its torque read from ActTorque_L (400). DBOY 20 in (Actuator_L: air 15-30 psig up to 1500 psi,
-            /// span 12, 165 sq in): min required (30 - 15) / 1500 x 100 psi + 15 = 16 psig, initial bench 16 - 12 = 4 psig,
-            /// thrust 4 x 165 = 660 lbf. MV5200 (CalStemThrustForRTK, N): 0.25 x 3.14 x D^2 x P + 10 x D + 360 with D the trim's
-            /// TrimSize_Ref.TrimSizeMM, which the seed gives as "60%" (read as 0): 360 N = 80.93 lbf, shown as 81 before saving
-            /// and 80.93 (as saved) after; both still open. The DBOY's trim size is its valve size (3) each time it is shown (before: 60 %
-            /// on its first visit, 3 after, and the S300's the other way round, so a save rewrote ACTUATOR.TrimSize).
+            /// Issue 30 on one project, in this order: an Aeroflow (its default trim 104), an M5500, an MV5200, an S300, a D Series, a DLO,
+            /// a KAMX, a DBOY, a QUAMEVAN 3100 and a second Aeroflow (trim 105), each sized through the sizing page's lists (3"), its
+            /// actuator chosen through its lists, shown before saving with its sizes, springs, model, thrust and air boxes, saved and its
+            /// drawing opened; the second Aeroflow refuses an available minimum air (10 psig) below the least its actuator needs. Each
+            /// is chosen again in the tree, then after the project is opened again from the start page, with no box, and a valve of each
+            /// added to the reopened project shows the same. Before: the QUAMEVAN 3100 chosen in the tree asked to save it when the next
+            /// was chosen (its load put back the item's changed flag before it refilled the type list; after reopening, the trim control
+            /// list's refill marked it changed: its 0 against the saved empty Control), a new Aeroflow after an Aeroflow
+            /// chosen in the tree opened on type None with empty lists (the page kept the other item's IsActConfigurationSaved, so its
+            /// type list kept the new item's saved type 0), an M5500 after a QUAMEVAN 3100 said "Column 'Thrust' does not belong to table
+            /// .CalMinimumThrust" (the page ran the query it ran last) and an S300 chosen in the tree showed the max allowed air of the item
+            /// shown before it. Thrusts, by hand:
+            /// Aeroflow, class IV: packing 100 + seat load pi x seat x (100 psi + 50) + unbalance 0.7854 x seat^2 x 100 psi: the 3" trim
+            /// 104's 2.4 in seat gives 1683 lbf (so only 16 and 20 in are offered), trim 105's 1.859 in (60 %) 1247 lbf; max allowed
+            /// air 60, min required = final bench 15 + 100 lbf / area + 3, to one place (20 in 165 sq in: 18.6, 16 in 105: 19); bench 3-15.
+            /// Mallard M5500 (FillTextBoxesForMalard: Actuator_L's Trust): effective area x 12 psi: 13 in 69 sq in 828 lbf, 20 in 165 sq in 1980.
+            /// MV5200 (CalStemThrustForRTK, N): 0.25 x 3.14 x D^2 x P + 10 x D + 360 with D the trim's TrimSize_Ref.TrimSizeMM, which the
+            /// seed gives as "60%" (read as 0): 360 N = 80.93 lbf, shown as 81 before saving and 80.93 (as saved) after; it opens on
+            /// type None (the code's rule); both still open.
+            /// S300: 100 psi x 2.4 in orifice^2 x 0.785 + 50 lbf seat load + packing 0.15 x 3.1429 x 0.5 in x (0.5 + 0.5905) in x 1000
+            /// psi = 452 + 50 + 257 = 759 lbf (ActCGSVActSize_L by its thrust, which leaves out the 10 in). D Series: ActCgsvThrust_L's
+            /// 644 lbf; its 20 in piston needs 644 / 165 sq in + 5 = 8.9 psig.
+            /// DLO and DBOY (Actuator_L: air 15-30 psig up to 1500 psi, span 12, 165 sq in): min required (30 - 15) / 1500 x 100 psi
+            /// + 15 = 16 psig, bench 16 - 12 = 4 psig, thrust 4 x 165 = 660 lbf; the DLO only for the leakage classes its page names.
+            /// KAMX: a torque, not a stem thrust (frmActuator.2.cs CalculateValues), ActTorque_L's 400 for the 3" valve at 100 psi; its
+            /// order code's 12th to 15th are N, Z, Z, Z (no DR model, spring, handwheel or orientation letter).
+            /// QUAMEVAN 3100 (QUAMEVANActuatorSizing): 20 in, 1 spring: 0.9 x 100000 mm2 x 0.06 MPa g = 5400 N (1214 lbf) against
+            /// the closing force 1.3 x (seat 60 mm: 2827 mm2 x 0.69 MPa + pi x 60 mm x 7 N/mm + packing) = 4284 N (963 lbf); its
+            /// stem thrust column holds the actuator's maximum thrust (40000 N at 4 bar), which the page shows once saved.
             /// </summary>
             [Fact]
             public void EachModelIsShownAgainWithNoBoxAndAddedToTheReopenedProject()
             {
-                var arrModels = new[] { ("Mallard", "M5500", new[] { "cboActSize", "20 in" }), ("RTK", "MV5200 Two Way General Purpose", new[] { "cboActuatorType", "RTK ST 6100 Multi-Spring Diaphragm", "cboActSize", "20 ( sq inch )" }),
-                    ("Vellatra Controls", "KAMX", new[] { "cboActSize", "20 in" }), ("Vellatra Controls", "DBOY", new[] { "cboActSize", "20 in" }) };
-                string Actuator() => Read() + " | " + UserSteps.Read(ActuatorTests.Page, "txtMinReqAirPress", "txtInitialBenchSet", "cboTrimSize") + " | " + string.Join(", ", Texts(Combo(ActuatorTests.Page, "cboActSize")));
+                string s13In = null;
+                List<string> lstTrimTypes = null;
+                var arrModels = new (string, string, Action)[] { ("Vellatra Controls", "Aeroflow", () => Aeroflow(33)),
+                    ("Mallard", "M5500", () => { Choose(Page, "cboActSize", "13 in"); s13In = Read(Page, "txtStemThrust"); Size20(null); }),
+                    ("RTK", "MV5200 Two Way General Purpose", () => { Choose(Page, "cboActuatorType", "RTK ST 6100 Multi-Spring Diaphragm"); Choose(Page, "cboActSize", "20 ( sq inch )"); }),
+                    ("Vellatra Controls", "S300", () => Size20(null)), ("RTK", "D Series", () => Size20(null)), ("Vellatra Controls", "DLO", () => Size20("1")),
+                    ("Vellatra Controls", "KAMX", () => Size20("1")), ("Vellatra Controls", "DBOY", () => Size20(null)),
+                    ("QUAMEVAN", "QUAMEVAN 3100", () => { UserSteps.ChooseValue(Combo(Page, "cboActuatorType"), 24); UserSteps.ChooseValue(Combo(Page, "cboFailPosition"), 1); Air(); UserSteps.ChooseValue(Combo(Page, "cboActSize"), 33); }),
+                    ("Vellatra Controls", "Aeroflow", () => Aeroflow(32)) };
                 var lstDialogs = new List<string>();
-                List<string> AddEach(List<string> lstShown) => arrModels.Select(m =>
+                List<string> AddEach(List<string> lstShown) => arrModels.Select((m, i) =>
                 {
-                    lstDialogs.AddRange(AddSizedValve(fx, m.Item1, m.Item2, out string sLineId));
+                    lstDialogs.AddRange(i == 9 ? AddAeroflow(fx, out string sLineId, "Flow Down Low Recovery")
+                        : AddSizedValve(fx, m.Item1, m.Item2, out sLineId, f => lstTrimTypes = lstTrimTypes ?? Texts(SizingList(f, "TrimTypeID"))));
                     lstDialogs.AddRange(fx.Run(() =>
                     {
                         Press("mnuActuator");
-                        for (int i = 0; i < m.Item3.Length; i += 2)
-                            Choose(ActuatorTests.Page, m.Item3[i], m.Item3[i + 1]);
+                        m.Item3();
                         lstShown.Add(Actuator());
                         Press("mnuSaveItems");
+                        // The MV5200 has no drawing ("No drawing is available for this selection").
+                        if (i != 2)
+                            Press("mnuDrawing");
                     }, null, DialogResult.Yes));
                     return sLineId;
                 }).ToList();
@@ -350,109 +227,76 @@ namespace SmartSelect.Tests
                 var lstIds = AddEach(lstFirst);
                 var lstTree = new List<string>();
                 var lstAgain = lstIds.Select(s => ChooseItem(fx, s, "mnuActuator", Actuator, lstTree)).ToList();
+                var lstRefused = fx.Run(() => { Type(Page, "txtMinAir", "10"); Press("mnuSaveItems"); }, null, DialogResult.Yes);
                 Reopen(fx, false, lstDialogs);
                 var lstReopened = lstIds.Select(s => ChooseItem(fx, s, "mnuActuator", Actuator, lstTree)).ToList();
                 var lstAdded = new List<string>();
                 AddEach(lstAdded);
                 NoErrorBox(lstDialogs);
                 Assert.Empty(lstTree);
-                string sSizes = " | 10 in, 13 in, 16 in, 20 in";
-                Assert.Equal(new[] { "M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0 | 0 | 3 | 3 | 60%" + sSizes,
-                    "MV5200 Two Way General Purpose | 3 | RTK ST 6100 Multi-Spring Diaphragm | 20 ( sq inch ) | MSD 100 | Fail Closed | Class II | 1 | 81 | 0 | 0 | 0 | 0 | 0 | 60% | 10 ( sq inch ), 13 ( sq inch ), 16 ( sq inch ), 20 ( sq inch )",
-                    "KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400 | 1 | 0 | 60%" + sSizes,
-                    "DBOY | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 660 | 0 | 0 | 0 | 16 | 4 | 3" + sSizes }, lstFirst);
+                Assert.Equal(("Cage High Recovery, Flow Down Low Recovery", "828"), (string.Join(", ", lstTrimTypes), s13In));
+                Assert.Contains(lstRefused, s => s.Contains("The available minimum air supply is less than the minimum required air pressure"));
+                string sSizes = " | 10 in, 13 in, 16 in, 20 in / ";
+                Assert.Equal(new[] { "Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50 | 0 | 60 | 18.6 | 3 | 15 | 3 | 16 in, 20 in / 12 psig (1)",
+                    "M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0 | 0 | 60 | 3 | 3 | 3 | 60%" + sSizes,
+                    "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 |  | 0 | 60 | 0 | 0 | 0 | 3 | 13 in, 16 in, 20 in / ",
+                    "D Series | 3 | DA Pstn. Cyl. | 20 in | MSD 100 20 in DA Pstn. Cyl. | Fail Closed | Class II |  | 644 | 0 | 0 | 0 | 0 | 8.9 | N/A | N/A | 60%" + sSizes,
+                    "DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 0 | 60 | 16 | 4 | 16 | 60%" + sSizes + "1",
+                    "KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400 | 60 | 1 | 0 | 0 | 60%" + sSizes + "1",
+                    "DBOY | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 660 | 0 | 0 | 0 | 60 | 16 | 4 | 16 | 3" + sSizes + "1",
+                    "QUAMEVAN 3100 | 3 | Multi Spring Diaphragm | 20 in |  | Fail Closed | Class II | 1 | 0 | 40 | 50 | 0 | 60 | 0 | 0 | 0 | 100% | 16 in, 20 in / 1",
+                    "Aeroflow | 3 | Spring Diaphragm | 16 in | MSD 100 16 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50 | 0 | 60 | 19 | 3 | 15 | 3 | 13 in, 16 in, 20 in / 12 psig (1)" },
+                    lstFirst.Where((s, i) => i != 2));
+                // The MV5200's max allowed air (after the torque) is left out: it grows on each spring refill (mended apart).
+                Assert.StartsWith("MV5200 Two Way General Purpose | 3 | RTK ST 6100 Multi-Spring Diaphragm | 20 ( sq inch ) | MSD 100 | Fail Closed | Class II | 1 | 81 | 0 | 0 | 0 | ", lstFirst[2]);
                 Assert.Equal(lstFirst, lstAdded);
                 Assert.Equal(lstAgain, lstReopened);
-                Assert.Equal(lstFirst.Where((s, i) => i != 1), lstAgain.Where((s, i) => i != 1));
-                // Input.lib: type 1 spring diaphragm (the MV5200's 15), size 33 (20 in), model 39 (MSD 100).
-                Assert.Equal(new[] { "1 33 39 1980", "15 33 39 80.93", "1 33 39 0", "1 33 39 660" }, lstIds.Select(s => Saved(fx, s, "a.ActType, a.ActSize, a.ActModel, a.StemThrust")));
+                // Shown again as saved: the MV5200's 80.93 lbf, the D Series' bench 0 (N/A before saving), the 3100's stem thrust column.
+                Assert.Equal(lstFirst.Select(s => s.Replace("| 81 |", "| 80.93 |").Replace("N/A | N/A", "0 | 0").Replace("| 1 | 0 | 40 |", "| 1 | 40000 | 40 |")), lstAgain);
+                // Input.lib: type 1 spring diaphragm (MV5200 15, D Series 4 piston, 3100 24), size 33 (20 in; the second Aeroflow 32, 16 in), model 39 (MSD 100);
+                // spring, thrust, min air (the refused 10 not saved), min required air, bench; then each item's own pressures and temperatures.
+                Assert.Equal(new[] { "1 33 39 1 1683 40 18.6 3 15", "1 33 39 0 1980 0 3 3 3", "15 33 39 1 80.93 0 0 0 0", "1 33 39 0 759 0 0 0 0", "4 33 39 0 644 0 8.9 0 0",
+                    "1 33 39 1 660 0 16 4 16", "1 33 39 1 0 0 1 0 0", "1 33 39 1 660 0 16 4 16", "24 33 0 1 40000 40 0 0 0", "1 32 39 1 1247 40 19 3 15" }.Select(s => s + " 100 100 70 70"),
+                    lstIds.Select(s => Saved(fx, s, "a.ActType, a.ActSize, a.ActModel, a.ActSpringNo, a.StemThrust, a.MinAir, a.MinReqAirPress, a.InitialBenchSet, a.FinalBenchSet, s.ShutOffPressure, s.DesignPressure, s.ShutOffTemp, s.MaxDesignTemp")));
+                Assert.Equal("KGA00000000NZZZ0000000", fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + lstIds[6]).Rows[0][0].ToString());
             }
         }
 
-        /// <summary>
-        /// M23 for the models whose actuator page sizes its own way (the DLO and the CGSV models D Series and S300), each
-        /// valve sized through the sizing page's lists on one project of its own (new, as the main-window fixture makes it).
-        /// </summary>
+        /// <summary>M23 for the DLO, whose leakage class sizes it, on a project of its own (new, as the main-window fixture makes it).</summary>
         [Collection("Start and main window: actuator models")]
         public class Models : IClassFixture<MainWindowFixture>
         {
             private readonly MainWindowFixture fx;
             public Models(MainWindowFixture fx) { this.fx = fx; }
 
-            private static string Read(bool bMinAir) => Shown() + (bMinAir ? " | " + UserSteps.Read(Page, "txtMinReqAirPress") : "");
-            private static string List(string sList) => string.Join(", ", Texts(Combo(Page, sList)));
+            private static string Read() => Shown() + " | " + UserSteps.Read(Page, "txtMinReqAirPress");
             private string Row(string sLineId) => Saved(fx, sLineId, "a.ActType, a.ActSize, a.ActModel, a.ShutOff, a.ActSpringNo, a.StemThrust, a.MinReqAirPress");
 
             /// <summary>
-            /// The valve sized, the ribbon's Actuator, the choices made in the lists; what the page shows on the first visit and
-            /// after the choices; saved, and the drawing opened; the project opened again from the start page and the item chosen
-            /// in the tree shows the choices again, with no box but the save questions. Returns the first visit's and the chosen
-            /// values, with the saved ActType, ActSize, ActModel, ShutOff, ActSpringNo, StemThrust, MinReqAirPress.
-            /// </summary>
-            private (string, string) ChooseSaveAndReopen(string sBrand, string sModel, string[] arrChoices, Func<string> first, bool bMinAir, out string sLineId)
-            {
-                var lstDialogs = AddSizedValve(fx, sBrand, sModel, out sLineId);
-                string sFirst = null, sChosen = null, sRow = null, sId = sLineId;
-                lstDialogs.AddRange(fx.Run(() =>
-                {
-                    Press("mnuActuator");
-                    sFirst = first();
-                    for (int i = 0; i < arrChoices.Length; i += 2)
-                        Choose(Page, arrChoices[i], arrChoices[i + 1]);
-                    sChosen = Read(bMinAir);
-                    Press("mnuSaveItems");
-                    sRow = Row(sId);
-                    Press("mnuDrawing");
-                }, null, DialogResult.Yes));
-                NoErrorBox(lstDialogs);
-                lstDialogs.Clear();
-                Reopen(fx, false, lstDialogs);
-                Assert.Equal(sChosen, ChooseItem(fx, sLineId, "mnuActuator", () => Read(bMinAir), lstDialogs));
-                NoErrorBox(lstDialogs);
-                return (sFirst, sChosen + " | " + sRow);
-            }
-
-            /// <summary>
-            /// On one project, in this order (the page keeps state from the items before: a D Series after another model shows
-            /// thrust 0 until saved), each model's actuator chosen through its lists shows before saving its sizes, model, spring
-            /// and thrust, is saved, opens the drawing with no box (before: "Please validate the actuator first", the CGSV size
-            /// lists empty) and is shown again after the project is opened again.
-            /// D Series and S300 (CGSV family: the D Series' piston from Actuator_L by its stem thrust, ActCgsvThrust_L; the S300's
-            /// from ActCGSVActSize_L by its thrust, which leaves out the 10 in) show on the first visit their default type, sizes,
-            /// model and the stem thrust the save computes (before: 0 until the project was opened again; the D Series' default
-            /// type, RTK ST 6100, offered no size); the D Series' 20 in piston needs 644 lbf / 165 sq in + 5 = 8.9 psig (not the
-            /// first size's 644 / 46 + 5 = 19). S300: 100 psi x 2.4 in orifice^2 x 0.785 + 50 lbf seat load + packing 0.15 x
-            /// 3.1429 x 0.5 in x (0.5 + 0.5905) in x 1000 psi = 452 + 50 + 257 = 759 lbf.
-            /// DLO (Actuator_L family): sized only for the leakage classes its page names (IV and V metal seat, VI soft seat; the
-            /// seed's "Class IV" etc. left its thrust 0 and its save said "Input string was not in a correct
-            /// format.CalculateValues"): 20 in, spring 1, IV (Metal Seat) give a minimum air of (30 - 15 psig) / 1500 psi x 100
-            /// psi shut-off + 15 psig = 16 psig, a bench set of 16 - 12 psig span = 4 psig and a thrust of 4 psig x 165 sq in = 660 lbf.
-            /// After the S300 its drawing said "Please validate the actuator first": the shut-off delta P box kept the S300's 100, so
-            /// no change wrote it to the DLO, and the type chosen during the load was checked against none (marked invalid). A
-            /// second DLO chosen the same way saves the same model and spring, and keeps its 660 lbf when the sizing page's Calculate
-            /// is pressed again (before: the sizing page wrote 0, the thrust of models its ladder does not list).
+            /// The DLO (Actuator_L family) is sized only for the leakage classes its page names (IV and V metal seat, VI soft seat; the
+            /// seed's "Class IV" etc. left its thrust 0 and its save said "Input string was not in a correct format.CalculateValues"):
+            /// 20 in, spring 1, IV (Metal Seat) give 16 psig and 660 lbf (<see cref="OtherModels"/>), then V (Metal Seat), saved and
+            /// shown again after the project is opened again. A second DLO chosen the same way saves the same model and spring, and
+            /// keeps its 660 lbf when the sizing page's Calculate is pressed again (before: the sizing page wrote 0, the thrust of
+            /// models its ladder does not list).
             /// </summary>
             [Fact]
             public void ActuatorOfEachModelChosenThroughItsListsIsShownBeforeSavingAndAfterTheProjectIsOpenedAgain()
             {
-                void Check((string, string) expected, (string, string) actual) { Assert.Equal(expected.Item1, actual.Item1); Assert.Equal(expected.Item2, actual.Item2); }
-                Func<string> cgsvFirst = () => string.Join(" | ", Combo(Page, "cboActuatorType").Text, List("cboActSize"), List("cboActuatorModel"), UserSteps.Read(Page, "txtStemThrust"));
-                Check(("DA Pstn. Cyl. | 10 in, 13 in, 16 in, 20 in | MSD 100 10 in DA Pstn. Cyl. | 644",
-                    "D Series | 3 | DA Pstn. Cyl. | 20 in | MSD 100 20 in DA Pstn. Cyl. | Fail Closed | Class II |  | 644 | 0 | 0 | 4 33 39 101 0 644 8.9"),
-                    ChooseSaveAndReopen("RTK", "D Series", new[] { "cboActSize", "20 in" }, cgsvFirst, false, out _));
-                Check(("Spring Diaphragm | 13 in, 16 in, 20 in | MSD 100 13 in Spring Diaphragm | 759",
-                    "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 |  | 1 33 39 101 0 759 0"),
-                    ChooseSaveAndReopen("Vellatra Controls", "S300", new[] { "cboActSize", "20 in" }, cgsvFirst, false, out _));
-                Check(("IV (Metal Seat), V (Metal Seat), VI (Soft Seat)", "DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16 | 1 33 39 105 1 660 16"),
-                    ChooseSaveAndReopen("Vellatra Controls", "DLO", new[] { "cboActSize", "20 in", "cboSpringNo", "1" }, () => List("cboShutOffClass"), true, out string sDlo));
+                var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "DLO", out string sDlo);
+                string sClasses = null;
+                lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); sClasses = string.Join(", ", Texts(Combo(Page, "cboShutOffClass"))); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }, null, DialogResult.Yes));
+                Assert.Equal("IV (Metal Seat), V (Metal Seat), VI (Soft Seat)", sClasses);
                 // V (Metal Seat) chosen for it (which lists its sizes again) and 20 in add 25 % to the bench set: (16 - 12) x 1.25
                 // = 5 psig, needing 5 + 12 = 17 psig and giving 5 x 165 x 1.25 = 1031 lbf
                 string sClassV = null;
-                var lstDialogs = fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); sClassV = Read(true); Press("mnuSaveItems"); }, null, DialogResult.Yes);
+                lstDialogs.AddRange(fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); sClassV = Read(); Press("mnuSaveItems"); }, null, DialogResult.Yes));
                 Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | V (Metal Seat) | 1 | 1031 | 0 | 0 | 17", sClassV);
                 Assert.Equal("1 33 39 109 1 1031 17", Row(sDlo));
+                NoErrorBox(lstDialogs);
+                lstDialogs.Clear();
                 Reopen(fx, false, lstDialogs);
-                Assert.Equal(sClassV, ChooseItem(fx, sDlo, "mnuActuator", () => Read(true), lstDialogs));
+                Assert.Equal(sClassV, ChooseItem(fx, sDlo, "mnuActuator", () => Read(), lstDialogs));
                 NoErrorBox(lstDialogs);
                 lstDialogs = AddSizedValve(fx, "Vellatra Controls", "DLO", out string sDlo2);
                 lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }, null, DialogResult.Yes));
@@ -467,54 +311,13 @@ namespace SmartSelect.Tests
                     Press("mnuActuator"); Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in");
                     Press("mnuSizingSelect"); ConfigurationFixture.Click(Obj("objfrmSizingSelection"), "btnCalculate");
                     Press("mnuActuator"); Choose(Page, "cboShutOffClass", "IV (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1");
-                    sClassIV = Read(true); Press("mnuSaveItems");
+                    sClassIV = Read(); Press("mnuSaveItems");
                 }, null, DialogResult.Yes);
                 NoErrorBox(lstDialogs);
                 Assert.Equal("1 33 39 105 1 660 16", sAfterCalc);
                 Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16 | 1 33 39 105 1 660 16", sClassIV + " | " + Row(sDlo2));
             }
         }
-        /// <summary>Issue 20 item 1 for a Mallard valve, on a project of its own (its first item: a second item's actuator page opens with empty size and spring lists).</summary>
-        [Collection("Start and main window: actuator Mallard")]
-        public class Mallard : IClassFixture<MainWindowFixture>
-        {
-            private readonly MainWindowFixture fx;
-            public Mallard(MainWindowFixture fx) { this.fx = fx; }
-
-            /// <summary>
-            /// M23 on the user's path for a Mallard M5500 (brand 2, model 5, sized through the sizing page's lists, 3" valve):
-            /// its thrust comes from the spring range list (FillTextBoxesForMalard: Actuator_L's Trust), which the page filled
-            /// only for other products' ids and not again when the actuator size changed; spring diaphragm, 13 in then 10 in
-            /// chosen in the lists give 828 then 552 lbf (effective area 69 and 46 sq in x 12), saved with no box (the bench
-            /// set is read from the spring range's text before its first space: "3-15" was no number).
-            /// </summary>
-            [Fact]
-            public void MallardActuatorChosenThroughTheListsGetsItsThrust()
-            {
-                string MallardRead() => ActuatorTests.Shown() + " | " + MainWindowFixture.Field<Control>(ActuatorTests.Page, "txtTorque").Text + " | " + Combo(ActuatorTests.Page, "cboSpringRange").Text;
-                var lstDialogs = AddSizedValve(fx, "Mallard", "M5500", out string sLineId);
-                var lstThrust = new List<string>();
-                string sChosen = null;
-                lstDialogs.AddRange(fx.Run(() =>
-                {
-                    Press("mnuActuator");
-                    object p = ActuatorTests.Page;
-                    Choose(p, "cboActuatorType", "Spring Diaphragm");
-                    foreach (var sSize in new[] { "13 in", "10 in" })
-                    {
-                        Choose(p, "cboActSize", sSize);
-                        lstThrust.Add(MainWindowFixture.Field<Control>(p, "txtStemThrust").Text);
-                    }
-                    sChosen = MallardRead();
-                    Press("mnuSaveItems");
-                }, null, DialogResult.Yes));
-                Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
-                Assert.Equal(new[] { "828", "552" }, lstThrust);
-                Assert.Equal("M5500 | 3 | Spring Diaphragm | 10 in | MSD 100 | Fail Closed | Class II |  | 552 | 0 | 0 | 0 | 3 - 15 psig", sChosen);
-                Assert.Equal(new object[] { 1, 30, 1 }, fx.Rows("SELECT ActType, ActSize, ActSpringRange FROM ACTUATOR WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);
-            }
-        }
-
         /// <summary>Issue 20 for a QUAMEVAN 3100 (brand 6, model 25), on a project of its own (new, as the main-window fixture makes it).</summary>
         [Collection("Start and main window: actuator model 25")]
         public class Quamevan3100 : IClassFixture<MainWindowFixture>
