@@ -1107,10 +1107,13 @@ namespace SmartSelect
                     lblActThrustUnit.Visible = false;
                     lblMaxAllowThrustUnit.Visible = false;
                 }
-                // Model 25 matches none of the branches above except the default one, so its units
-                // and trim size labels are set here.
+                // Model 25 matches none of the branches above except the default one, so its units,
+                // trim size labels and trim list (built from the trim characteristic, as the load
+                // of a saved item builds it) are set here.
                 if (iValveModelID == 25)
                 {
+                    string sTrimChar = objActuator.PopTrimChar();
+                    BindComboBox(ref cboTrimControl, objActuator.CreateTable(sTrimChar == "C3/Other" ? clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0][objAttributes.CustomTrimChar].ToString() : sTrimChar, "(Cage Throttling)"));
                     string text17 = string.Empty;
                     if (!string.IsNullOrEmpty(clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["UOM"].ToString()))
                     {

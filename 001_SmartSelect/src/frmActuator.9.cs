@@ -1270,10 +1270,7 @@ namespace SmartSelect
                             sTrimChar = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0][objAttributes.CustomTrimChar].ToString();
                         }
                         DataTable dtTrim = objActuator.CreateTable(sTrimChar, "(Cage Throttling)");
-                        // The list made from the trim characteristic changes no choice of the item (its value 0 against a saved item's empty Control).
-                        bool bChanged = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged;
                         BindComboBox(ref cboTrimControl, dtTrim);
-                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = bChanged;
                     }
                     else
                     {
