@@ -98,7 +98,7 @@ namespace SmartSelect.Tests
             string[] arrLists = { "cboPositioner_MfrModel", "cboPos_PositionFeedback", "cboLimitSwitch_MfrModel", "cboLimitSwitch_ContactsRating", "cboAirset_MfrModel", "cboSolenoid_MfrModel", "cboTubing_MfrModel", "cboTubing_Fittings_Matl" };
             string Shown() => string.Join(" | ", arrLists.Select(s => Combo(Obj("objfrmAccessories"), s).Text));
             var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "KAMX", out string sItem, f => Choose(f, SizingList(f, "ShutOffID").Name, "Class IV"));
-            lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+            lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33));
             string sChosen = null;
             lstDialogs.AddRange(fx.Run(() =>
             {

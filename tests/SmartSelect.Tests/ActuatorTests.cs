@@ -32,24 +32,18 @@ namespace SmartSelect.Tests
         /// The ribbon's Actuator; a spring-diaphragm actuator of the given size chosen in the lists, class IV shut-off, 40/50 psig air; saved.
         /// The page lists every class for the Aeroflow, only the sizing page's for a KAMX (frmActuator.35.cs PopShutOffClass): class IV is chosen there.
         /// </summary>
-        internal static List<string> ChooseActuator(MainWindowFixture fx, int iActSize, out string sSizes, out string sChosen)
+        internal static List<string> ChooseActuator(MainWindowFixture fx, int iActSize) =>
+            fx.Run(() => { Press("mnuActuator"); Aeroflow(iActSize); Press("mnuSaveItems"); }, null, DialogResult.Yes);
+
+        /// <summary>Type (spring diaphragm, 1), class IV shut-off (102), the size given, 40/50 psig air.</summary>
+        private static void Aeroflow(int iActSize)
         {
-            string sOffered = null, sShown = null;
-            var lst = fx.Run(() =>
-            {
-                Press("mnuActuator");
-                Choose(Page, "cboActuatorType", "Spring Diaphragm");
-                Choose(Page, "cboShutOffClass", "Class IV");
-                sOffered = string.Join(", ", Texts(Combo(Page, "cboActSize")));
-                UserSteps.ChooseValue(Combo(Page, "cboActSize"), iActSize);
-                Type(Page, "txtMinAir", "40");
-                Type(Page, "txtMaxAir", "50");
-                sShown = Shown();
-                Press("mnuSaveItems");
-            }, null, DialogResult.Yes);
-            (sSizes, sChosen) = (sOffered, sShown);
-            return lst;
+            Choose(Page, "cboActuatorType", "Spring Diaphragm");
+            Choose(Page, "cboShutOffClass", "Class IV");
+            UserSteps.ChooseValue(Combo(Page, "cboActSize"), iActSize);
+            Air();
         }
+        private static void Air() { Type(Page, "txtMinAir", "40"); Type(Page, "txtMaxAir", "50"); }
 
         /// <summary>The item's trim type and saved actuator (type, size, model, shut-off class, air, stem thrust), or the columns given of SELECTION s and ACTUATOR a.</summary>
         internal static string Saved(MainWindowFixture fx, string sLineId, string sColumns = "s.TrimType, a.ActType, a.ActSize, a.ActModel, a.ShutOff, a.MinAir, a.MaxAir, a.StemThrust") =>
@@ -73,7 +67,7 @@ namespace SmartSelect.Tests
             {
                 var lstDialogs = new List<string>();
                 lstDialogs.AddRange(AddAeroflow(fx, out string sLineId));
-                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33));
                 Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
                 lstDialogs.Clear();
                 Assert.Equal("Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50",
@@ -122,7 +116,7 @@ namespace SmartSelect.Tests
             {
                 var lstDialogs = new List<string>();
                 lstDialogs.AddRange(AddAeroflow(fx, out string sLineId));
-                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+                lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33));
                 string sShown = null;
                 lstDialogs.AddRange(fx.Run(() =>
                 {
@@ -151,15 +145,6 @@ namespace SmartSelect.Tests
             private static string Actuator() => Shown() + " | " + Read(Page, "txtTorque", "txtMaxAllowAirPress", "txtMinReqAirPress", "txtInitialBenchSet", "txtFinalBenchSet", "cboTrimSize")
                 + " | " + string.Join(", ", Texts(Combo(Page, "cboActSize"))) + " / " + string.Join(", ", Texts(Combo(Page, "cboSpringNo")));
 
-            /// <summary>Type (spring diaphragm, 1), class IV shut-off (102), the size given, 40/50 psig air.</summary>
-            private static void Aeroflow(int iActSize)
-            {
-                Choose(Page, "cboActuatorType", "Spring Diaphragm");
-                Choose(Page, "cboShutOffClass", "Class IV");
-                UserSteps.ChooseValue(Combo(Page, "cboActSize"), iActSize);
-                Air();
-            }
-            private static void Air() { Type(Page, "txtMinAir", "40"); Type(Page, "txtMaxAir", "50"); }
             private static void Size20(string sSpring) { Choose(Page, "cboActSize", "20 in"); if (sSpring != null) Choose(Page, "cboSpringNo", sSpring); }
 
             /// <summary>

@@ -49,7 +49,7 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Click(f, "btnCalculate");
                 Press("mnuSaveItems");
             }, null, DialogResult.Yes));
-            lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33, out _, out _));
+            lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Press("mnuMaterial");

@@ -41,7 +41,7 @@ namespace SmartSelect.Tests
         {
             string[] arrShown = null;
             lstDialogs.AddRange(AddAeroflow(fx, out string sLineId, sTrimType));
-            lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, iActSize, out _, out _));
+            lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, iActSize));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Press("mnuAccessories");
