@@ -483,7 +483,7 @@ namespace SmartSelect
                 // user's locale is.
                 string sMinPressure = Convert.ToDouble(strMinTrust).ToString(CultureInfo.InvariantCulture);
                 // The branch is chosen by the iValModID argument, but every query filters on the
-                // field iValveModelID. Another model runs no query (not the last one the page ran).
+                // field iValveModelID. Another model runs no query.
                 sQuery = "";
                 if (iValModID == (int)ValveModel.Actuated || iValModID == (int)ValveModel.ActuatedwithPositioner)
                 {

@@ -241,7 +241,10 @@ namespace SmartSelect
                    }
                 // Models 1, 4 and 13 show the valve size in the trim size list, as LoadSelectionCombo does.
                 if (iValveModelID == 1 || iValveModelID == 4 || iValveModelID == 13)
-                    srSql = " SELECT ValveSize" + (sUOMSelct.ToUpper().Equals("METRIC") ? "MM" : "") + ", ValveSizeID  FROM ValveSize_Ref WHERE ValveSizeID = " + Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["ValveSize"].ToString() == "" ? "0" : clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["ValveSize"].ToString());
+                {
+                    srSql = "";
+                    dTbl = clsParameterQuery.Fill(" SELECT ValveSize" + (sUOMSelct.ToUpper().Equals("METRIC") ? "MM" : "") + ", ValveSizeID  FROM ValveSize_Ref WHERE ValveSizeID = ?", clsGlobalVariables.objclsGlobalVariables.sInputConnString, Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["ValveSize"].ToString() == "" ? "0" : clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["ValveSize"].ToString()));
+                }
 
                 if (!string.IsNullOrEmpty(srSql))
                    {

@@ -1690,7 +1690,7 @@ namespace SmartSelect
                             // thrust.
                             if (iOldValveIDFromLineItem != this.iValveModelID && !MelvoLin.clsGlobalVariables.objclsGlobalVariables.bActOnLoadChange)
                             {
-                                // A new item: the type list takes the model's default, not the saved type of the item shown before.
+                                // A new item: the type list takes the model's default.
                                 IsActConfigurationSaved = false;
                                 if (this.iValveModelID == 1 && !ChkValveSizeCondition())
                                 {
@@ -1956,7 +1956,7 @@ namespace SmartSelect
                                     string MinAirValue = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objActuator.sActuatorTableName].Rows[0]["MinAir"].ToString();
                                     this.txtMaxAir.Text = MaxAirValue;
                                     this.txtMinAir.Text = MinAirValue;
-                                    // The saved max allowed air too: only some models' lists fill it (an S300 kept the item shown before's, which its load wrote to its row).
+                                    // The saved max allowed air too: only some models' lists fill it.
                                     this.txtMaxAllowAirPress.Text = dtActLoad.Rows[0]["MaxAllowAirPress"].ToString();
                                     bool sizingChanged = IquaroDorChanged1(dtActLoad);
                                     // Brands 1 and 3 treat G_bIsSinzingChangedOnce as a real

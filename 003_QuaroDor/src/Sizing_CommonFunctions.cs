@@ -130,37 +130,37 @@ namespace QuaroDor
 
         /// <summary>
         /// Puts one service condition's Cv calculation in dtCv_Excel, the table of the engineering details' "Cv
-        /// Calculation details" tab: columns Name and UOM, then a column per condition (its name); each row of
-        /// arrRows is { name, value, unit }, in the same order for every condition. Numbers are shown to their
+        /// Calculation details" tab: columns Name and UOM, then a column per condition (its name); rows holds
+        /// one { name, value, unit } a row, in the same order for every condition. Numbers are shown to their
         /// significant digits.
         /// </summary>
-        public void SetValuesForCvDialog(string ServiceConditionName, object[,] arrRows)
+        public void SetValuesForCvDialog(string serviceConditionName, object[,] rows)
         {
             try
             {
-                DataTable dtCv = clsGlobalVariables.objclsGlobalVariables.dtCv_Excel;
-                if (dtCv.Columns.Count == 0)
+                DataTable cvTable = clsGlobalVariables.objclsGlobalVariables.dtCv_Excel;
+                if (cvTable.Columns.Count == 0)
                 {
-                    dtCv.Columns.Add("Name");
-                    dtCv.Columns.Add("UOM");
+                    cvTable.Columns.Add("Name");
+                    cvTable.Columns.Add("UOM");
                 }
                 // A condition calculated again (the engineering details run the gas sizing again) keeps its column.
-                if (!dtCv.Columns.Contains(Convert.ToString(ServiceConditionName)))
+                if (!cvTable.Columns.Contains(Convert.ToString(serviceConditionName)))
                 {
-                    dtCv.Columns.Add(Convert.ToString(ServiceConditionName));
-                    clsGlobalVariables.objclsGlobalVariables.iConditionCount_ForCv = dtCv.Columns.Count - 1;
+                    cvTable.Columns.Add(Convert.ToString(serviceConditionName));
+                    clsGlobalVariables.objclsGlobalVariables.iConditionCount_ForCv = cvTable.Columns.Count - 1;
                 }
                 else
                 {
-                    clsGlobalVariables.objclsGlobalVariables.iConditionCount_ForCv = dtCv.Columns.IndexOf(ServiceConditionName);
+                    clsGlobalVariables.objclsGlobalVariables.iConditionCount_ForCv = cvTable.Columns.IndexOf(serviceConditionName);
                 }
-                for (int iRow = 0; iRow < arrRows.GetLength(0); iRow++)
+                for (int row = 0; row < rows.GetLength(0); row++)
                 {
-                    if (iRow == dtCv.Rows.Count)
+                    if (row == cvTable.Rows.Count)
                     {
-                        dtCv.Rows.Add(arrRows[iRow, 0], arrRows[iRow, 2]);
+                        cvTable.Rows.Add(rows[row, 0], rows[row, 2]);
                     }
-                    dtCv.Rows[iRow][clsGlobalVariables.objclsGlobalVariables.iConditionCount_ForCv] = arrRows[iRow, 1] is double ? Convert.ToString(SignificantDigit((double)arrRows[iRow, 1])) : Convert.ToString(arrRows[iRow, 1]);
+                    cvTable.Rows[row][clsGlobalVariables.objclsGlobalVariables.iConditionCount_ForCv] = rows[row, 1] is double ? Convert.ToString(SignificantDigit((double)rows[row, 1])) : Convert.ToString(rows[row, 1]);
                 }
             }
             catch (Exception ex)

@@ -19,6 +19,7 @@ namespace SmartSelect.Tests
         /// in 3" pipe, rated Cv 110): the ribbon's Engineering Details show the Noise tab and the Cv Calculation details tab
         /// with no box (before: "Index was out of range", nothing filled dtCv_Excel). The Cv rows, by hand: P1 114.696 psia
         /// = 7.908 bar a, dP 50 psi = 3.447 bar, Kc = 3.447 / (7.908 - 0.025) = 0.437, Q 100 gpm = 22.712 m3/h,
+        /// W (the mass flow the sizing used; before: 0, a gpm case has no mass flow of its own) 22.712 x 0.998 x 1000 = 22667 kg/h,
         /// Cv = 22.712 / 0.865 x sqrt(0.998 / 3.447) = 14.128 (Fp 1, the uncorrected and the required Cv alike),
         /// travel 14.128 / 110 = 12.84 %.
         /// </summary>
@@ -39,8 +40,8 @@ namespace SmartSelect.Tests
             }, null, DialogResult.Yes));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal("Noise, Cv Calculation details", sTabs);
-            Assert.Equal(new[] { "7.908", "3.447", "22.712", "0.437", "14.128", "12.843", "14.128", "23 26" },
-                new[] { "Inlet Press.(P1)", "Pressure Drop(dP)", "Flow Rate(Q)", "Cavitation Index(Kc)", "Uncorrected Cv", "Travel", "Required Cv", "marked" }.Select(s => cv[s]));
+            Assert.Equal(new[] { "7.908", "3.447", "22.712", "22667", "0.437", "14.128", "12.843", "14.128", "23 26" },
+                new[] { "Inlet Press.(P1)", "Pressure Drop(dP)", "Flow Rate(Q)", "Mass Flow Rate(W)", "Cavitation Index(Kc)", "Uncorrected Cv", "Travel", "Required Cv", "marked" }.Select(s => cv[s]));
         }
 
         /// <summary>
