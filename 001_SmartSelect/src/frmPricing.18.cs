@@ -358,8 +358,8 @@ namespace SmartSelect
                 if (dtTemp != null && dtTemp.Rows.Count > 0)
                     iOldCNModelId = Convert.ToInt32(dtTemp.Rows[0]["ModelID"].ToString());
 
-                // Custom adders are the model's adders plus the line item's own rows with ChargeID
-                // 0, added in ascending rank order. The column positions here are the reverse of
+                // Custom adders are the model's adders with the line item's own rows with ChargeID
+                // 0 put in, in ascending rank order. The column positions here are the reverse of
                 // the mapping in UpdateCustomSaveData_Multivalve.
                 DataTable dtChanged = clsObjectClass.objclsPricing.GetCustomAdders(valveModelID);
                 foreach (DataRow drChanged in clsAttributeInfo.dsLineItem.Tables[sPriceTab].Select("ChargeID = 0", "Rank ASC"))
@@ -373,7 +373,7 @@ namespace SmartSelect
                     // Column 6 holds the net price converted to the quote currency.
                     drCharge[6] = ConvertToCurrency(drCharge[5].ToString());
                     drCharge[3] = drChanged[10];
-                    dtChanged.Rows.Add(drCharge);
+                    clsObjectClass.objclsPricing.AddSavedAdder(dtChanged, drCharge);
                 }
 
                 if (dtChanged != null)

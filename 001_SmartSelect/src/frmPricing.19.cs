@@ -288,7 +288,7 @@ namespace SmartSelect
         private void LoadCustomData_Multivalve(C1.Win.C1TrueDBGrid.C1TrueDBGrid grdCustPrice, string sPriceTabName, string valveModelID)
         {
             // Fills the custom grid from the stored rows with ChargeID 0, in ascending Rank order,
-            // added after the adders returned for the model. Each mapping copies a stored column
+            // put into the adders returned for the model. Each mapping copies a stored column
             // index into a grid column index.
             System.Data.DataTable dtCustom = SmartSelect.Classes.clsObjectClass.objclsPricing.GetCustomAdders(valveModelID);
 
@@ -305,7 +305,7 @@ namespace SmartSelect
                     // keeps the raw value.
                     drCust[6] = ConvertToCurrency(dr[8].ToString()).ToString();
                     drCust[3] = dr[10];
-                    dtCustom.Rows.Add(drCust);
+                    SmartSelect.Classes.clsObjectClass.objclsPricing.AddSavedAdder(dtCustom, drCust);
                 }
 
             // This null check comes after dtCustom has already been used in the loop above.

@@ -616,9 +616,9 @@ namespace SmartSelect
                         }
                     }
                 }
-                // Saved rows with ChargeId 0 are appended in Rank order after the adders returned
-                // for the valve model; the positional column indexes must match the table returned
-                // by GetCustomAdders.
+                // Saved rows with ChargeId 0 are put in Rank order into the adders returned for the
+                // valve model (AddSavedAdder); the positional column indexes must match the table
+                // returned by GetCustomAdders.
                 DataTable dtCustomPricing = clsObjectClass.objclsPricing.GetCustomAdders(sValveModelID);
                 foreach (DataRow dr in dtPricingGrid.Select("ChargeID = 0", "Rank ASC"))
                 {
@@ -630,7 +630,7 @@ namespace SmartSelect
                     dtrNew[5] = dr["NetPrice"];
                     dtrNew[6] = ConvertToCurrency(dr["NetPrice"].ToString());
                     dtrNew[3] = dr["Rank"];
-                    dtCustomPricing.Rows.Add(dtrNew);
+                    clsObjectClass.objclsPricing.AddSavedAdder(dtCustomPricing, dtrNew);
                 }
                 if (dtCustomPricing != null)
                 {

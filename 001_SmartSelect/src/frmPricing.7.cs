@@ -559,7 +559,7 @@ namespace SmartSelect
                     iGridModelID = Convert.ToInt32(dtGridData.Rows[0]["ModelID"].ToString());
                 }
                 DataTable customAdders = clsObjectClass.objclsPricing.GetCustomAdders(this.sValveModelID);
-                // Saved rows with ChargeID 0 are custom adders. They are added to the catalog
+                // Saved rows with ChargeID 0 are custom adders. They are put into the catalog
                 // adders in Rank order, with the stored columns mapped onto grid columns by
                 // position.
                 foreach (DataRow adderRow in MelvoLin.clsAttributeInfo.dsLineItem.Tables[PricingTableName].Select("ChargeID = 0", "Rank ASC"))
@@ -574,7 +574,7 @@ namespace SmartSelect
                     // stored.
                     newAdderRow[6] = ConvertToCurrency(newAdderRow[5].ToString());
                     newAdderRow[3] = adderRow[10];
-                    customAdders.Rows.Add(newAdderRow);
+                    clsObjectClass.objclsPricing.AddSavedAdder(customAdders, newAdderRow);
                 }
                 if (customAdders != null)
                 {

@@ -104,7 +104,7 @@ namespace SmartSelect
                 }
 
                 // The custom adder table starts from the adders for the current valve model, and
-                // the saved custom rows (ChargeID = 0) are appended to it below in Rank order.
+                // the saved custom rows (ChargeID = 0) are put into it below in Rank order.
                 DataTable dtTemp = clsObjectClass.objclsPricing.GetCustomAdders(this.sValveModelID);
 
                 //If multi valve, load custom adders from hspr tables.
@@ -125,7 +125,7 @@ namespace SmartSelect
                         drTemp[5] = drCustPrice[8];
                         drTemp[6] = ConvertToCurrency(drTemp[5].ToString());
                         drTemp[3] = drCustPrice[10];
-                        dtTemp.Rows.Add(drTemp);
+                        clsObjectClass.objclsPricing.AddSavedAdder(dtTemp, drTemp);
                     }
                 }
                 //single-valve
@@ -144,7 +144,7 @@ namespace SmartSelect
                         drTemp[5] = drCustPrice[8];
                         drTemp[6] = ConvertToCurrency(drTemp[5].ToString());
                         drTemp[3] = drCustPrice[10];
-                        dtTemp.Rows.Add(drTemp);
+                        clsObjectClass.objclsPricing.AddSavedAdder(dtTemp, drTemp);
                     }
                 }
 
@@ -324,7 +324,7 @@ namespace SmartSelect
                 drTemp[5] = drCustPrice[8]; //Disc
                 drTemp[6] = this.ConvertToCurrency(drCustPrice[8].ToString()).ToString(); // View DiscPrice
                 drTemp[3] = drCustPrice[10]; // QuoteNote
-                dtCustPrice.Rows.Add(drTemp);
+                clsObjectClass.objclsPricing.AddSavedAdder(dtCustPrice, drTemp);
             }
             if (dtCustPrice != null)
             {

@@ -234,7 +234,7 @@ namespace SmartSelect
                 else if (ToDouble(txtHSPRVChargeTotal.Text) != 0 && ToDouble(txtHSPRVChargeTotal.Text) != chargetotal)
                     txtHSPRVChargeTotal.Text = chargetotal.ToString();
 
-                // The valve model's adders, then the line's own (ChargeId 0) in rank order.
+                // The valve model's adders with the line's own (ChargeId 0) put in, in rank order.
                 DataTable dtCustomPricing = clsObjectClass.objclsPricing.GetCustomAdders(valveModelID);
                 if (IsPricingSaved)
                 {
@@ -248,7 +248,7 @@ namespace SmartSelect
                         drNew[eCustomPricingGrid.CNPrice.ToString()] = dr["CNPrice"].ToString();
                         drNew[eCustomPricingGrid.NetPrice.ToString()] = dr["NetPrice"].ToString();
                         drNew[eCustomPricingGrid.ViewNetPrice.ToString()] = ConvertToCurrency(dr["NetPrice"].ToString());
-                        dtCustomPricing.Rows.Add(drNew);
+                        clsObjectClass.objclsPricing.AddSavedAdder(dtCustomPricing, drNew);
                     }
                 }
                 dtCustomPricing.AcceptChanges();

@@ -86,12 +86,12 @@ namespace SmartSelect.Tests
         /// A new control valve from the ribbon, sized on its page (water at 70 F, 100 to 50 psig, sch 40 pipe of the
         /// valve's size, the Aeroflow of brand 1 chosen from the page's lists with its default attributes), its actuator
         /// chosen on the actuator page (spring diaphragm, class IV, the smallest size offered, 40-50 psig air) and a
-        /// positioner on the accessories page, each saved; returns its line index.
+        /// positioner (its input signal) or none (1) on the accessories page, each saved; returns its line index.
         /// </summary>
         protected static string ConfigureValve(int iSize, string sFlow, int iPositioner)
         {
             UserSteps.Press("mnuAddNewCV");
-            UserSteps.SizeOnPage(Sizing, "Vellatra Controls", "Aeroflow", iSize == 104 ? "3" : "2", sFlow);
+            UserSteps.SizeOnPage(Sizing, "Vellatra Controls", "Aeroflow", iSize == 104 ? "3" : iSize == 103 ? "2" : "1", sFlow);
             UserSteps.Press("mnuSaveItems");
             UserSteps.Press("mnuActuator");
             object a = MainWindowFixture.Obj("objfrmActuator");
@@ -104,7 +104,8 @@ namespace SmartSelect.Tests
             UserSteps.Press("mnuAccessories");
             object acc = MainWindowFixture.Obj("objfrmAccessories");
             UserSteps.ChooseValue(Combo(acc, "cboPositioner_MfrModel"), iPositioner);
-            UserSteps.ChooseValue(Combo(acc, "cboPositioner_InputSignal"), 102);
+            if (iPositioner != 1)
+                UserSteps.ChooseValue(Combo(acc, "cboPositioner_InputSignal"), 102);
             UserSteps.Press("mnuSaveItems");
             return Convert.ToString(Tree.SelectedNode.Tag);
         }
@@ -112,10 +113,11 @@ namespace SmartSelect.Tests
         protected static Form Pricing => (Form)MainWindowFixture.Obj("objfrmPricing");
         private static C1.Win.C1TrueDBGrid.C1TrueDBGrid PriceGrid(string sGrid) => Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, sGrid);
 
-        /// <summary>The pricing page's charges (id, list, CN and net price) and its totals (charges, adders, net).</summary>
+        /// <summary>The pricing page's charges (id, list, CN and net price), its totals (charges, adders, net) and its adders (name, CN price).</summary>
         protected static string PriceShown() =>
             string.Join(" / ", ((DataTable)PriceGrid("grdPricing").DataSource).Rows.Cast<DataRow>().Select(r => r["ChargeID"] + " " + r["ListPrice"] + " " + r["CNPrice"] + " " + r["NetPrice"]))
-            + " = " + string.Join(" ", new[] { "txtChargeTotal", "txtOtherAdderTotal", "txtTotalNetPrice", "txtCNMultiplier" }.Select(s => Ctl<Control>(Pricing, s).Text));
+            + " = " + string.Join(" ", new[] { "txtChargeTotal", "txtOtherAdderTotal", "txtTotalNetPrice", "txtCNMultiplier" }.Select(s => Ctl<Control>(Pricing, s).Text))
+            + " | " + string.Join(" / ", ((DataTable)PriceGrid("grdCustomPricing").DataSource).Rows.Cast<DataRow>().Select(r => r["Adders"] + " " + r["CNPrice"]));
 
         /// <summary>
         /// A price typed into a cell of a pricing grid in its editor, then the key's release on the grid (the page prices on the grid's

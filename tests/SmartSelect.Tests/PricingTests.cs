@@ -59,7 +59,7 @@ namespace SmartSelect.Tests
         /// then the project information's multiplier of brand 1 is set to 0.8, which prices the first again (its list
         /// prices times 0.8), and the second is priced at 0.8 (its net total three times the unit price; the
         /// accessories page keeps the positioner quantity at 1, its box disabled). Saved in the project file and shown again on the page after the project
-        /// is opened again.
+        /// is opened again, each chosen in the tree and priced again: the adder once with its price; the last saved again keeps one adder row.
         /// </summary>
         [Fact]
         public void ConfiguredValves_ArePricedFromThePriceBookSavedAndReadBack()
@@ -98,11 +98,11 @@ namespace SmartSelect.Tests
                 lstDialogs.AddRange(fx.Run(() => { UserSteps.Press("mnuPricing"); sRead = PriceShown(); }, null, DialogResult.No));
                 return sRead;
             }).ToArray();
-
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.No));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")), string.Join("\n", lstDialogs));
-            string sSecond = "101 4200.00 3360.00 3360.00 / 112 2400.00 1920.00 1920.00 / 120 950.00 760.00 760.00 / 148 CF* 500 500.00 = 6540.00 250.00 20370.00 0.8";
-            Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1\n" + sSecond, string.Join("\n", arrShown));
-            Assert.Equal(("101 5600.00 4480.00 4480.00 / 112 3100.00 2480.00 2480.00 / 120 1450.00 1160.00 1160.00 / 148 CF* 500 500.00 = 8620.00 250.00 8870.00 0.8\n" + sSecond)
+            string sSecond = "101 4200.00 3360.00 3360.00 / 112 2400.00 1920.00 1920.00 / 120 950.00 760.00 760.00 / 148 CF* 500 500.00 = 6540.00 250.00 20370.00 0.8 | Oxygen cleaning 250";
+            Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1 | Oxygen cleaning 250\n" + sSecond, string.Join("\n", arrShown));
+            Assert.Equal(("101 5600.00 4480.00 4480.00 / 112 3100.00 2480.00 2480.00 / 120 1450.00 1160.00 1160.00 / 148 CF* 500 500.00 = 8620.00 250.00 8870.00 0.8 | Oxygen cleaning 250\n" + sSecond)
                 .Replace("CF* 500 ", "CF* 500.00 "), string.Join("\n", arrRead));
             Assert.Equal(arrItems[0] + "|8620|8870|1|0.8 / " + arrItems[1] + "|6540|20370|3|0.8", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty, CNMultiplier FROM PRICINGHDR ORDER BY LineIndexId"));
             Assert.Equal("0|250|Oxygen cleaning / 101|4480| / 112|2480| / 120|1160| / 148|500| / 0|250|Oxygen cleaning / 101|3360| / 112|1920| / 120|760| / 148|500|",
@@ -135,7 +135,10 @@ namespace SmartSelect.Tests
         /// <summary>
         /// M27/D12 for the other products the pages configure, each priced on the pricing page from the book, saved and read
         /// back from the project file: a KAMX (model 2) of 3 in with its 20 in actuator chosen in the lists (no accessories):
-        /// 5600 + 4000 = 9600 at the CN multiplier 1; a relief valve of the gas case chosen as an HS 1500: 2850.
+        /// 5600 + 4000 = 9600 at the CN multiplier 1; a relief valve of the gas case chosen as an HS 1500: 2850. Then at the CN
+        /// multiplier 0.9 (the KAMX repriced to 8640) a new 1 in Aeroflow, its 10 in actuator, no positioner, priced on the page
+        /// the relief valve left on its own tab: the offered adder shows once and blank; with the charge on request 400 and the
+        /// adder 150 typed, 2600 * 0.9 + 1800 * 0.9 + 400 + 150 = 4510, saved with one adder row.
         /// </summary>
         [Fact]
         public void KamxAndReliefValve_ArePricedFromThePriceBookSavedAndReadBack()
@@ -170,9 +173,24 @@ namespace SmartSelect.Tests
                     + " = " + Ctl<Control>(Pricing, "txtHSPRVTotalNetPrice").Text);
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.No));
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
-            Assert.Equal(new[] { "101 5600.00 5600.00 5600.00 / 112 4000.00 4000.00 4000.00 = 9600.00 0.00 9600.00 1", "Relief valve assembly 2850.00 = 2850.00" }, lstShown);
-            Assert.Equal(sKamx + "|9600|9600", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice FROM PRICINGHDR"));
+            lstDialogs.AddRange(SetMultiplier("0.9"));
+            string sAeroflow = null;
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                sAeroflow = ConfigureValve(101, "20", 1);
+                UserSteps.Press("mnuPricing");
+                lstShown.Add(PriceShown());
+                TypePrice("grdPricing", 2, 5, "400");
+                TypePrice("grdCustomPricing", 0, 4, "150");
+                lstShown.Add(PriceShown());
+                UserSteps.Press("mnuSaveItems");
+            }, null, DialogResult.No));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")), string.Join("\n", lstDialogs));
+            string sAeroflowShown = "101 2600.00 2340.00 2340.00 / 112 1800.00 1620.00 1620.00 / 148 CF* ";
+            Assert.Equal(new[] { "101 5600.00 5600.00 5600.00 / 112 4000.00 4000.00 4000.00 = 9600.00 0.00 9600.00 1 | ", "Relief valve assembly 2850.00 = 2850.00",
+                sAeroflowShown + " 0.00 = 0.00 0.00 0.00 0.9 | Oxygen cleaning ", sAeroflowShown + "400 400.00 = 4360.00 150.00 4510.00 0.9 | Oxygen cleaning 150" }, lstShown);
+            Assert.Equal(sKamx + "|8640|8640 / " + sAeroflow + "|4360|4510", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice FROM PRICINGHDR"));
+            Assert.Equal("150|Oxygen cleaning", Rows("SELECT NetPrice, CustomAdders FROM PRICING WHERE ChargeId = 0"));
             Assert.Equal(sRelief + "|2850|2850", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice FROM HSRVPRICINGHDR"));
         }
     }

@@ -298,8 +298,8 @@ namespace SmartSelect.Classes
 
         /// <summary>
         /// Custom adders offered for a valve model, as rows of the custom price grid (Modelid,
-        /// ChargeID, Adders, Rank, CNPrice, NetPrice, ViewNetPrice). The pricing page appends the
-        /// line's own custom adders to it.
+        /// ChargeID, Adders, Rank, CNPrice, NetPrice, ViewNetPrice). The pricing page puts the
+        /// line's own custom adders into it (AddSavedAdder).
         /// </summary>
         public DataTable GetCustomAdders(string sValveModelId)
         {
@@ -326,6 +326,21 @@ namespace SmartSelect.Classes
             }
             dtAdders.AcceptChanges();
             return dtAdders;
+        }
+
+        /// <summary>
+        /// A custom adder the line saved, put into the adders offered for its model: one of an offered
+        /// adder's rank takes that row's place when it has a price (unpriced, the offered row stays
+        /// blank); any other is appended.
+        /// </summary>
+        public void AddSavedAdder(DataTable dtAdders, DataRow drSaved)
+        {
+            DataRow[] arrOffered = dtAdders.Select("Rank = '" + drSaved["Rank"] + "'");
+            string sPrice = Convert.ToString(drSaved["NetPrice"]);
+            if (arrOffered.Length == 0)
+                dtAdders.Rows.Add(drSaved);
+            else if (sPrice != "" && Convert.ToDouble(sPrice) != 0)
+                arrOffered[0].ItemArray = drSaved.ItemArray;
         }
 
         /// <summary>The accessory or selection column a charge is for; empty when none.</summary>
