@@ -43,6 +43,17 @@ namespace SmartSelect.Tests
                 UserSteps.Type(Box(arrInputs[r] + i), arrValues[r]);
         }
 
+        /// <summary>The page as its user fills it: each case's condition, Calculate, then the Venturi model, its 2" stub and 3" schedule 40 carbon-steel steam pipes in the lists.</summary>
+        internal static void Fill(params string[][] arrCases)
+        {
+            for (int i = 0; i < arrCases.Length; i++)
+                Condition(i + 1, arrCases[i]);
+            ConfigurationFixture.Click(Dsh, "btnDSHCalculate");
+            foreach (var (sList, sText) in new[] { ("cboDSH1", "Venturi DSH"), ("cboDSH2", "2"), ("cboDSHSteamInSize", "3"), ("cboDSHSteamInSch", "40"),
+                ("cboDSHSteamOutSize", "3"), ("cboDSHSteamOutSch", "40"), ("cboDSHPipeMatl", "Carbon Steel") })
+                UserSteps.Choose(Dsh, sList, sText);
+        }
+
         /// <summary>
         /// M15/M49: a new desuperheater calculates two cases by an enthalpy balance, spray = steam x (h1 - h2) / (h2 - hw):
         /// 1000 kg/h at 10 bar a 300 C (h1 3051.7 kJ/kg) to 200 C (h2 2828.3) with water at 20 bar a 50 C (hw 211.1)
@@ -56,16 +67,7 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = AddDesuperheater();
             lstDialogs.AddRange(fx.Run(() =>
             {
-                Condition(1, "1000", "10", "300", "200", "20", "50");
-                Condition(2, "800", "10", "280", "200", "20", "50");
-                ConfigurationFixture.Click(Dsh, "btnDSHCalculate");
-                UserSteps.Choose(Dsh, "cboDSH1", "Venturi DSH");
-                UserSteps.Choose(Dsh, "cboDSH2", "2");
-                UserSteps.Choose(Dsh, "cboDSHSteamInSize", "3");
-                UserSteps.Choose(Dsh, "cboDSHSteamInSch", "40");
-                UserSteps.Choose(Dsh, "cboDSHSteamOutSize", "3");
-                UserSteps.Choose(Dsh, "cboDSHSteamOutSch", "40");
-                UserSteps.Choose(Dsh, "cboDSHPipeMatl", "Carbon Steel");
+                Fill(new[] { "1000", "10", "300", "200", "20", "50" }, new[] { "800", "10", "280", "200", "20", "50" });
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));

@@ -157,11 +157,7 @@ namespace SmartSelect.Tests
                 lstShown.Add(PriceShown());
                 UserSteps.Press("mnuSaveItems");
                 UserSteps.Press("mnuAddNewHS");
-                foreach (var (sList, sText) in new[] { ("cboFluidType", "Gas"), ("cboFluidName", "Air"), ("cboReqPFlowUOM", "lb/h"), ("cboSetPUOM", "psig"), ("cboRelievUOM", "deg F") })
-                    UserSteps.Choose(Srv, sList, sText);
-                foreach (var (sBox, sText) in new[] { ("txtPreliminaryFlow", "10000"), ("txtSetPress", "100"), ("txtRelievTemp", "100") })
-                    UserSteps.Type(Srv, sBox, sText);
-                ConfigurationFixture.Click(Srv, "btnCalculate");
+                ReliefValveTests.SizeOnPage();
                 UserSteps.Choose(Srv, "c1Combo1", "HS 1500");
                 UserSteps.Press("mnuSaveItems");
                 sRelief = Convert.ToString(Tree.SelectedNode.Tag);

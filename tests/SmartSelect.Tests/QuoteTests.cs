@@ -35,17 +35,8 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() =>
             {
                 UserSteps.Press("mnuAddNewHS");
-                void Pick(string sCombo, string sText) => UserSteps.Choose(Srv, sCombo, sText);
-                Pick("cboFluidType", "Gas");
-                Pick("cboFluidName", "Air");
-                Pick("cboReqPFlowUOM", "lb/h");
-                UserSteps.Type(Srv, "txtPreliminaryFlow", "10000");
-                Pick("cboSetPUOM", "psig");
-                UserSteps.Type(Srv, "txtSetPress", "100");
-                Pick("cboRelievUOM", "deg F");
-                UserSteps.Type(Srv, "txtRelievTemp", "100");
-                ConfigurationFixture.Click(Srv, "btnCalculate");
-                Pick("c1Combo1", "HS 1000");
+                ReliefValveTests.SizeOnPage();
+                UserSteps.Choose(Srv, "c1Combo1", "HS 1000");
                 UserSteps.Press("mnuSaveItems");
                 sItem = Convert.ToString(Tree.SelectedNode.Tag);
                 Assert.True(Command("mnuPricing").Visible && Command("mnuPricing").Enabled, "pricing offered");

@@ -25,22 +25,22 @@ namespace SmartSelect.Tests
         private static void Pick(string sCombo, string sText) => UserSteps.Choose(Srv, sCombo, sText);
         private static void Type(string sBox, string sText) => UserSteps.Type(Srv, sBox, sText);
 
-        /// <summary>The relief valve page as its user fills it: the service conditions, then Calculate.</summary>
-        private static List<string> Size(string sFluidType, string sFluid, string sFlowUOM, string sFlow, string sSetPUOM, string sSetP, string sTempUOM, string sTemp)
+        /// <summary>The relief valve page as its user fills it: the service conditions (by default air, 10000 lb/h set at 100 psig, 100 F), then Calculate.</summary>
+        internal static void SizeOnPage(string sFluidType = "Gas", string sFluid = "Air", string sFlowUOM = "lb/h", string sFlow = "10000", string sSetPUOM = "psig", string sSetP = "100", string sTempUOM = "deg F", string sTemp = "100")
         {
-            return UiRunner.Run(() =>
-            {
-                Pick("cboFluidType", sFluidType);
-                if (sFluid != null) Pick("cboFluidName", sFluid);
-                Pick("cboReqPFlowUOM", sFlowUOM);
-                Type("txtPreliminaryFlow", sFlow);
-                Pick("cboSetPUOM", sSetPUOM);
-                Type("txtSetPress", sSetP);
-                Pick("cboRelievUOM", sTempUOM);
-                if (sTemp != null) Type("txtRelievTemp", sTemp);
-                ConfigurationFixture.Click(Srv, "btnCalculate");
-            });
+            Pick("cboFluidType", sFluidType);
+            if (sFluid != null) Pick("cboFluidName", sFluid);
+            Pick("cboReqPFlowUOM", sFlowUOM);
+            Type("txtPreliminaryFlow", sFlow);
+            Pick("cboSetPUOM", sSetPUOM);
+            Type("txtSetPress", sSetP);
+            Pick("cboRelievUOM", sTempUOM);
+            if (sTemp != null) Type("txtRelievTemp", sTemp);
+            ConfigurationFixture.Click(Srv, "btnCalculate");
         }
+
+        private static List<string> Size(string sFluidType, string sFluid, string sFlowUOM, string sFlow, string sSetPUOM, string sSetP, string sTempUOM, string sTemp) =>
+            UiRunner.Run(() => SizeOnPage(sFluidType, sFluid, sFlowUOM, sFlow, sSetPUOM, sSetP, sTempUOM, sTemp));
 
         /// <summary>A new relief valve item; an item left unsaved before is given up (No to saving it).</summary>
         private static List<string> AddReliefValve()

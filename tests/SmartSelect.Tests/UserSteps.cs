@@ -132,17 +132,30 @@ namespace SmartSelect.Tests
         public static C1Combo SizingList(object f, string sValueMember) => Enumerable.Range(2, 23).Select(n => Combo(f, "ComboBox" + n)).First(c => c.ValueMember == sValueMember);
 
         /// <summary>
-        /// The sizing page filled as a user fills it: the size unit list opened and closed (which opens the page), the brand and
-        /// model, water 100 gpm (or sFlow) 100 to 50 psig at 70 F in pipes of the valve's size (3"), the valve's size; Calculate.
+        /// The sizing page's service chosen as a user chooses it: the size unit list opened and closed (which opens the page),
+        /// the brand and model (none: the page's "Initial Calculation"), the fluid, its flow unit, pipes in and out of sSize,
+        /// the valve's size (with a model), an allowable sound level of 85 dBA.
         /// </summary>
-        public static void SizeOnPage(object f, string sBrand, string sModel, string sSize = "3", string sFlow = "100")
+        public static void ChooseService(object f, string sBrand, string sModel, string sFluidType = "Liquid", string sFluid = "Water", string sFlowUnit = "gpm", string sSize = "3")
         {
             DropDown(f, "cboSizeUOM");
-            foreach (var (sList, sText) in new[] { ("cboBrand", sBrand), ("ComboBox1", sModel), ("cboFluidType", "Liquid"), ("cboFluidName", "Water"),
-                ("cboFlowRateUnit", "gpm"), ("cboPipeInSize", sSize), ("cboPipeOutSize", sSize), ("ComboBox3", sSize) })
-                Choose(f, sList, sText);
-            foreach (var (sBox, sText) in new[] { ("txtAllowableSPL", "85"), ("txtFlowrate1", sFlow), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
-                Type(f, sBox, sText);
+            foreach (var (sList, sText) in new[] { ("cboBrand", sBrand), ("ComboBox1", sModel), ("cboFluidType", sFluidType), ("cboFluidName", sFluid),
+                ("cboFlowRateUnit", sFlowUnit), ("cboPipeInSize", sSize), ("cboPipeOutSize", sSize), ("ComboBox3", sModel == null ? null : sSize) })
+                if (sText != null)
+                    Choose(f, sList, sText);
+            Type(f, "txtAllowableSPL", "85");
+        }
+
+        /// <summary>
+        /// The sizing page filled as a user fills it: <see cref="ChooseService"/> for water in gpm, the valve's design temperature
+        /// when given, 100 gpm (or sFlow) 100 to 50 psig at 70 F; Calculate.
+        /// </summary>
+        public static void SizeOnPage(object f, string sBrand, string sModel, string sSize = "3", string sFlow = "100", string sDesignTemp = null)
+        {
+            ChooseService(f, sBrand, sModel, sSize: sSize);
+            foreach (var (sBox, sText) in new[] { ("txtMaxTemperature", sDesignTemp), ("txtFlowrate1", sFlow), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "70") })
+                if (sText != null)
+                    Type(f, sBox, sText);
             ConfigurationFixture.Click(f, "btnCalculate");
         }
 
