@@ -44,8 +44,10 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// An Aeroflow sized through the sizing page's lists (water 100 gpm 100 to 50 psig at 70 F, 3"): the ribbon's
-        /// Engineering Details, back to the sizing page, Calculate, and Engineering Details again show the noise page with
+        /// A new Aeroflow sized through the sizing page's lists (water 100 gpm 100 to 50 psig at 70 F, 3"): its flow curve
+        /// saves it first, and the ribbon's Engineering Details stay enabled (before: the tree's refresh after that save
+        /// selected the item again and left them disabled); Engineering Details, back to the sizing page, Calculate, and
+        /// Engineering Details again show the noise page with
         /// no box (before: "Index was outside the bounds of the array", the liquid's chart tab hidden at the first press
         /// had left the docking tab's controls, so Controls.Find no longer found it) and its liquid noise calculation
         /// (IEC 60534-8-4): P1 100 psi g = 790801 Pa, P2 50 psi g = 446063 Pa, xF = (P1 - P2) / (P1 - Pv) with Pv of water
@@ -55,7 +57,9 @@ namespace SmartSelect.Tests
         [Fact]
         public void EngineeringDetailsPressedAgainAfterRecalculatingShowWithNoBox()
         {
-            var lstDialogs = UserSteps.AddSizedValve(fx, "Vellatra Controls", "Aeroflow", out _);
+            var lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
+            lstDialogs.AddRange(fx.Run(() => UserSteps.SizeOnPage(UserSteps.Obj("objfrmSizingSelection"), "Vellatra Controls", "Aeroflow")));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes).Where(d => !d.StartsWith("Flow Curve|")));
             lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuEngDetails"), null, DialogResult.Yes));
             Dictionary<string, string> values = null;
             lstDialogs.AddRange(fx.Run(() =>

@@ -51,7 +51,7 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// D6: tags, quantity and ambient temperatures typed on a control valve's item information page are saved into the project
-        /// file; the tag is not given to the next new control valve, saved with no tag (23.4).
+        /// file; the tag is not given to the next new control valve, saved with no tag.
         /// </summary>
         [Fact]
         public void ItemInformationTagsAndTemperaturesAreSaved()
@@ -140,17 +140,22 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "0" }, Column("SELECT " + sCount));
         }
 
-        /// <summary>Drops the top-level item at tree position iFrom on the one at iTo, as a drag in the tree does.</summary>
-        private List<string> Drop(int iFrom, int iTo) => fx.Run(() =>
+        /// <summary>Drops the item tnFrom on the node tnTo, as a drag in the tree does.</summary>
+        private List<string> Drop(TreeNode tnFrom, TreeNode tnTo) => fx.Run(() =>
         {
-            TreeNode tnTo = Tree.Nodes[0].Nodes[iTo];
             System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(tnTo.Bounds.X + 2, tnTo.Bounds.Y + tnTo.Bounds.Height / 2));
-            Call(Tree, "OnDragDrop", new DragEventArgs(new DataObject(Tree.Nodes[0].Nodes[iFrom]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
+            Call(Tree, "OnDragDrop", new DragEventArgs(new DataObject(tnFrom), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
         });
 
-        private string[] TreeItems() => Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => Convert.ToString(n.Tag)).ToArray();
+        private TreeNode[] Items => Tree.Nodes[0].Nodes.Cast<TreeNode>().ToArray();
+        private string[] TreeItems() => Items.Select(n => Convert.ToString(n.Tag)).ToArray();
+        private string[] Ranked() => Column("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = 0 AND IsHiddenForTree = 0 ORDER BY Rank");
 
-        /// <summary>M34: a drop swaps the dragged item with the one it is dropped on, also once the ranks no longer follow the ids; a drop on the project node is refused.</summary>
+        /// <summary>
+        /// M36/M33/M34: an alternate of the first of three items set as parent and the old parent deleted from its context
+        /// menu: the tree shows the items in their ranks. A drop swaps the dragged item with the one it is dropped on, also
+        /// once the ranks no longer follow the ids; a drop on the project node is refused.
+        /// </summary>
         [Fact]
         public void DropSwapsTheDraggedItemsAndRefusesTheProjectNode()
         {
@@ -159,25 +164,37 @@ namespace SmartSelect.Tests
                 AddControlValveWithItemInfo();
                 Assert.Equal(new string[0], Save());
             }
-            string[] arrBefore = TreeItems();
-            int n = arrBefore.Length;
+            int n = Items.Length;
             Assert.True(n >= 3, "three items");
-            Assert.Equal(new string[0], Drop(n - 3, n - 1));
+            string sOld = Convert.ToString(Items[n - 3].Tag);
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                Tree.SelectedNode = Items[n - 3];
+                UserSteps.Press("mnuAddAlternateSolution");
+                UserSteps.Press("mnuSaveItems");
+            });
+            string sAlternate = Children(Convert.ToInt32(sOld)).Single();
+            foreach (string sMenu in new[] { "cntmnuSetActive", "cntmnuDeleteChild" })
+                lstDialogs.AddRange(fx.Run(() =>
+                {
+                    // The alternate, then (after Set As Parent) the old parent, chosen in the tree and its context menu clicked.
+                    Tree.SelectedNode = UserSteps.Item(sMenu == "cntmnuSetActive" ? sAlternate : sOld);
+                    UserSteps.PressMenu(sMenu);
+                }, null, DialogResult.Yes));
+            Assert.Equal(new[] { "Do you want to delete Line Item.?" }, lstDialogs.Select(d => d.Split('|')[1].Trim()));
+            Assert.Empty(Column("SELECT * FROM LINEINDEX WHERE LineIndexId = " + sOld));
+            string[] arrBefore = TreeItems();
+            Assert.Equal(Ranked(), arrBefore);
+            Assert.Equal(new string[0], Drop(Items[n - 3], Items[n - 1]));
             string[] arrExpected = (string[])arrBefore.Clone();
             arrExpected[n - 3] = arrBefore[n - 1];
             arrExpected[n - 1] = arrBefore[n - 3];
             Assert.Equal(arrExpected, TreeItems());
             // The ranks now run against the ids: the next drop must still swap what it shows.
-            Assert.Equal(new string[0], Drop(n - 3, n - 2));
+            Assert.Equal(new string[0], Drop(Items[n - 3], Items[n - 2]));
             Assert.Equal(new[] { arrBefore[n - 2], arrBefore[n - 1], arrBefore[n - 3] }, TreeItems().Skip(n - 3));
-            Assert.Equal(TreeItems(), Column("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = 0 AND IsHiddenForTree = 0 ORDER BY Rank"));
-
-            List<string> lstDialogs = fx.Run(() =>
-            {
-                System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(Tree.Nodes[0].Bounds.X + 2, Tree.Nodes[0].Bounds.Y + 2));
-                Call(Tree, "OnDragDrop", new DragEventArgs(new DataObject(Tree.Nodes[0].Nodes[0]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
-            });
-            Assert.Contains(lstDialogs, d => d.Contains("Project node cannot be moved."));
+            Assert.Equal(TreeItems(), Ranked());
+            Assert.Contains(Drop(Items[0], Tree.Nodes[0]), d => d.Contains("Project node cannot be moved."));
         }
 
         private string[] Children(int iParent) => Column("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = " + iParent + " ORDER BY LineIndexId");
@@ -204,7 +221,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { iParent.ToString() }, Column("SELECT LineIndexId FROM LINEINDEX WHERE LineIndexId = " + iParent));
         }
 
-        /// <summary>A new control valve sized on its page (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and saved.</summary>
+        /// <summary>A new control valve sized on its page and saved (<see cref="SizeAndSave"/>).</summary>
         private List<string> SizedValve()
         {
             List<string> lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
@@ -212,22 +229,12 @@ namespace SmartSelect.Tests
             return lst;
         }
 
-        /// <summary>The item shown sized on its page as <see cref="SizedValve"/> says, and saved.</summary>
-        private List<string> SizeAndSave()
+        /// <summary>The item shown sized on its page as UserSteps.SizeOnPage sizes a 3" Aeroflow, at a design temperature of 150 F, and saved.</summary>
+        private List<string> SizeAndSave() => fx.Run(() =>
         {
-            return fx.Run(() =>
-            {
-                Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
-                UserSteps.DropDown(frm, "cboSizeUOM");
-                foreach (var kv in new Dictionary<string, object> { { "cboBrand", 1 }, { "ComboBox1", 1 }, { "cboFluidType", 1 }, { "cboFluidName", 38 },
-                    { "cboFlowRateUnit", "gpm" }, { "cboPipeInSize", 104 }, { "cboPipeOutSize", 104 }, { "ComboBox3", 104 } })
-                    UserSteps.ChooseValue(MainWindowFixture.Field<C1.Win.C1List.C1Combo>(frm, kv.Key), kv.Value);
-                foreach (var kv in new Dictionary<string, string> { { "txtMaxTemperature", "150" }, { "txtAllowableSPL", "85" }, { "txtFlowrate1", "100" }, { "txtInletPressure1", "100" }, { "txtOutletPressure1", "50" }, { "txtTemperature1", "70" } })
-                    UserSteps.Type(frm, kv.Key, kv.Value);
-                ConfigurationFixture.Click(frm, "btnCalculate");
-                UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes);
-        }
+            UserSteps.SizeOnPage(MainWindowFixture.Obj("objfrmSizingSelection"), "Vellatra Controls", "Aeroflow", sDesignTemp: "150");
+            UserSteps.Press("mnuSaveItems");
+        }, null, DialogResult.Yes);
 
         /// <summary>Copy as alternate (M37) of item iCopied under item iParent, chosen on the "Select Primary Line" dialog, with the description typed.</summary>
         private List<string> CopyAsAlternate(int iCopied, int iParent, string sDescription)

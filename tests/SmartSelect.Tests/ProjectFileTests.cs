@@ -14,7 +14,7 @@ namespace SmartSelect.Tests
     /// <summary>
     /// Opening and making projects (M1/M2/M3) and items in them: a project holding a control valve, a relief valve and a desuperheater
     /// opened from the ribbon, the start page and its recent link; the first Add after the start page's
-    /// New; open of the project already open, then New; a drag after a delete. Each test on its own main window and project.
+    /// New; open of the project already open, then New. Each test on its own main window and project.
     /// </summary>
     [Collection("Start and main window: project file")]
     public class ProjectFileTests : IClassFixture<MainWindowFixture>
@@ -25,8 +25,6 @@ namespace SmartSelect.Tests
         private static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
         private static frmSmartSelectMain Main => MainWindowFixture.Main;
         private static TreeView Tree => MainWindowFixture.Field<TreeView>(Main, "trvProject");
-        private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
-        private static T Ctl<T>(string sForm, string sName) => MainWindowFixture.Field<T>(MainWindowFixture.Obj(sForm), sName);
         private static TreeNode[] Items => Tree.Nodes[0].Nodes.Cast<TreeNode>().ToArray();
         /// <summary>Other than the save prompt of the unsaved item and the quote-upload database's update (its folder is shared with other runs).</summary>
         private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item") && !d.Contains("QMTR"));
@@ -40,14 +38,7 @@ namespace SmartSelect.Tests
             lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewHS"), null, DialogResult.No));
             lst.AddRange(fx.Run(() =>
             {
-                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboFluidType", "Gas");
-                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboFluidName", "Air");
-                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboReqPFlowUOM", "lb/h");
-                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboSetPUOM", "psig");
-                UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboRelievUOM", "deg F");
-                foreach (var kv in new[] { ("txtPreliminaryFlow", "10000"), ("txtSetPress", "100"), ("txtRelievTemp", "100") })
-                    UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), kv.Item1, kv.Item2);
-                ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmHSRV"), "btnCalculate");
+                ReliefValveTests.SizeOnPage();
                 UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "c1Combo1", "HS 1000");
                 UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), "txtTag", "PSV-101");
                 UserSteps.Press("mnuSaveItems");
@@ -55,18 +46,7 @@ namespace SmartSelect.Tests
             lst.AddRange(fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"), null, DialogResult.No));
             lst.AddRange(fx.Run(() =>
             {
-                var dsh = (frmDeSuperHeater)MainWindowFixture.Obj("objfrmDeSuperHeater");
-                UserSteps.Choose(dsh, "cboDSHFlowUOM", "kg/h");
-                UserSteps.Choose(dsh, "cboDSHPressUOM", "bar a");
-                UserSteps.Choose(dsh, "cboDSHTempUOM", "deg C");
-                string[] arrInputs = { "txtDSHSteamFlow1", "txtDSHSteamPress1", "txtDSHSteamTemp1", "txtDSHOutletTemp1", "txtDSHSWPress1", "txtDSHSWTemp1" };
-                string[] arrValues = { "1000", "10", "300", "200", "20", "50" };
-                for (int i = 0; i < arrInputs.Length; i++)
-                    UserSteps.Type(dsh.pnlDSHService.Controls[arrInputs[i]], arrValues[i]);
-                ConfigurationFixture.Click(dsh, "btnDSHCalculate");
-                foreach (var kv in new[] { ("cboDSH1", "Venturi DSH"), ("cboDSH2", "2"), ("cboDSHSteamInSize", "3"), ("cboDSHSteamInSch", "40"),
-                    ("cboDSHSteamOutSize", "3"), ("cboDSHSteamOutSch", "40"), ("cboDSHPipeMatl", "Carbon Steel") })
-                    UserSteps.Choose(dsh, kv.Item1, kv.Item2);
+                DesuperheaterTests.Fill(new[] { "1000", "10", "300", "200", "20", "50" });
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
             return lst;
@@ -90,7 +70,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M2/M3 (issue 23.1, 23.2): a project holding a control valve, a relief valve and a desuperheater, opened by the ribbon's
+        /// M2/M3: a project holding a control valve, a relief valve and a desuperheater, opened by the ribbon's
         /// Open Project (a copy of it, the unsaved item before let go), and by the start
         /// page's "Open..." and its recent link on a new start, where nothing is unsaved to ask about: each item chosen in the tree
         /// shows its page, with no error box; the relief valve shows its description, tag and model and saves again (no "Please
@@ -149,7 +129,7 @@ namespace SmartSelect.Tests
             Assert.Equal(2, Convert.ToInt32(fx.Rows("SELECT COUNT(*) FROM SELECTION WHERE ValveModel > 0").Rows[0][0]));
         }
 
-        /// <summary>M1/M14 (23.5): on a new start the start page's New makes a project whose information nobody changed; its first item saved, the first Add control valve adds the second item.</summary>
+        /// <summary>M1/M14: on a new start the start page's New makes a project whose information nobody changed; its first item saved, the first Add control valve adds the second item.</summary>
         [Fact]
         public void FirstAddAfterStartPageNewAdds()
         {
@@ -175,7 +155,7 @@ namespace SmartSelect.Tests
             return lst;
         }
 
-        /// <summary>M2/M1 (23.3): Open Project of the project already open says so; New then makes the new project with its first item and no error box.</summary>
+        /// <summary>M2/M1: Open Project of the project already open says so; New then makes the new project with its first item and no error box.</summary>
         [Fact]
         public void OpenOfTheOpenProjectThenNew()
         {
@@ -191,46 +171,6 @@ namespace SmartSelect.Tests
             Assert.Equal(sNew, G.sProjectFilePath);
             Assert.Equal(new[] { "Line Item1" }, Items.Select(n => n.Text));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-        }
-
-        private string[] Ranked() => fx.Rows("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = 0 ORDER BY Rank").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
-
-        /// <summary>
-        /// M36/M33/M34 (23.6): an alternate of the first item set as parent, the old parent deleted from its context menu: the tree
-        /// shows the items in their ranks, and dragging the first onto the second swaps those two.
-        /// </summary>
-        [Fact]
-        public void DragAfterADeleteSwapsTheDraggedItems()
-        {
-            var lstDialogs = TwoValves();
-            TreeNode tnFirst = Items[Items.Length - 2];
-            string sOld = Convert.ToString(tnFirst.Tag);
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                Tree.SelectedNode = tnFirst;
-                UserSteps.Press("mnuAddAlternateSolution");
-                UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
-            string sAlternate = G.G_iLineIndexId.ToString();
-            foreach (string sMenu in new[] { "cntmnuSetActive", "cntmnuDeleteChild" })
-                lstDialogs.AddRange(fx.Run(() =>
-                {
-                    // The alternate, then (after Set As Parent) the old parent, chosen in the tree and its context menu clicked.
-                    Tree.SelectedNode = Items.SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == (sMenu == "cntmnuSetActive" ? sAlternate : sOld));
-                    UserSteps.PressMenu(sMenu);
-                }, null, DialogResult.Yes));
-            Assert.Empty(fx.Rows("SELECT * FROM LINEINDEX WHERE LineIndexId = " + sOld).Rows);
-            string[] arrBefore = Items.Select(n => Convert.ToString(n.Tag)).ToArray();
-            Assert.Equal(Ranked(), arrBefore);
-            lstDialogs.AddRange(fx.Run(() =>
-            {
-                TreeNode tnTo = Items[1];
-                System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(tnTo.Bounds.X + 2, tnTo.Bounds.Y + tnTo.Bounds.Height / 2));
-                Call(Tree, "OnDragDrop", new DragEventArgs(new DataObject(Items[0]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
-            }));
-            Assert.Equal(new[] { arrBefore[1], arrBefore[0] }.Concat(arrBefore.Skip(2)), Items.Select(n => Convert.ToString(n.Tag)));
-            Assert.Equal(Ranked(), Items.Select(n => Convert.ToString(n.Tag)));
-            Assert.True(!Unexpected(lstDialogs).Any(d => !d.Contains("delete Line Item")), string.Join(" / ", Unexpected(lstDialogs)));
         }
     }
 }

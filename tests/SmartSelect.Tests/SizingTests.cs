@@ -20,7 +20,6 @@ namespace SmartSelect.Tests
         public SizingTests(MainWindowFixture fx) { this.fx = fx; }
 
         private static TreeView Tree => UserSteps.Tree;
-        private static C1.Win.C1Command.C1Command Command(string sName) => UserSteps.Command(sName);
         internal static Form Sizing => (Form)MainWindowFixture.Obj("objfrmSizingSelection");
         internal static T F<T>(string s) => MainWindowFixture.Field<T>(Sizing, s);
         internal static C1Combo Combo(string s) => F<C1Combo>(s);
@@ -36,27 +35,11 @@ namespace SmartSelect.Tests
         /// <summary>Column iCond of grid row iRow (0 required Cv, 1 rated Cv, 2 % opening).</summary>
         private static string Grid(int iRow, int iCond = 0) => Convert.ToString(F<DataGridView>("grdSizing").Rows[iRow].Cells[iCond].Value);
 
-        /// <summary>
-        /// A new control valve from the ribbon; the size-unit list closed (which opens the page);
-        /// brand 1, Aeroflow; fluid type, name and flow unit; 3" schedule 40 pipe in and out; allowable
-        /// sound level; a 3" valve.
-        /// </summary>
-        private List<string> NewValve(int iFluidType, int iFluidName, string sFlowUnit)
+        /// <summary>A new control valve from the ribbon, its service chosen (UserSteps.ChooseService): a 3" Aeroflow of the fluid given.</summary>
+        private List<string> NewValve(string sFluidType, string sFluid, string sFlowUnit)
         {
             List<string> lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
-            lst.AddRange(fx.Run(() =>
-            {
-                UserSteps.DropDown(Sizing, "cboSizeUOM");
-                UserSteps.ChooseValue(Combo("cboBrand"), 1);
-                UserSteps.ChooseValue(Combo("ComboBox1"), 1);
-                UserSteps.ChooseValue(Combo("cboFluidType"), iFluidType);
-                UserSteps.ChooseValue(Combo("cboFluidName"), iFluidName);
-                UserSteps.ChooseValue(Combo("cboFlowRateUnit"), sFlowUnit);
-                UserSteps.ChooseValue(Combo("cboPipeInSize"), 104);
-                UserSteps.ChooseValue(Combo("cboPipeOutSize"), 104);
-                Type("txtAllowableSPL", "85");
-                UserSteps.ChooseValue(Combo("ComboBox3"), 104);
-            }));
+            lst.AddRange(fx.Run(() => UserSteps.ChooseService(Sizing, "Vellatra Controls", "Aeroflow", sFluidType, sFluid, sFlowUnit)));
             return lst;
         }
 
@@ -97,7 +80,7 @@ namespace SmartSelect.Tests
             Assert.Equal(3, clsGlobalVariables.objclsGlobalVariables.G_iBrandID);
             Assert.Contains("D Series", arrRtkModels);
 
-            lstDialogs.AddRange(NewValve(5, 38, "gpm"));
+            lstDialogs.AddRange(NewValve("Water", "Water", "gpm"));
             string[] arrLabels = null, arrEmpty = null;
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -131,7 +114,7 @@ namespace SmartSelect.Tests
         [Fact]
         public void SizingItemSavesAndReopensWithItsFluidBrandAndValues()
         {
-            List<string> lstDialogs = NewValve(1, 38, "gpm");
+            List<string> lstDialogs = NewValve("Liquid", "Water", "gpm");
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Type("txtTag", "FV-611");
@@ -158,7 +141,7 @@ namespace SmartSelect.Tests
         [Fact]
         public void SizingChecksRefuseAnOutletPressureAboveTheInletAndNoFlow()
         {
-            NewValve(5, 38, "gpm");
+            NewValve("Water", "Water", "gpm");
             List<string> lstHigh = fx.Run(() =>
             {
                 Condition(1, "100", "50", "60", "70");
@@ -185,7 +168,7 @@ namespace SmartSelect.Tests
         [Fact]
         public void SizingStatusBarLineStatusShowsTheFactoryReviewReasonOfAChokedValve()
         {
-            List<string> lstDialogs = NewValve(5, 38, "gpm");
+            List<string> lstDialogs = NewValve("Water", "Water", "gpm");
             lstDialogs.AddRange(fx.Run(() =>
             {
                 foreach (var kv in new[] { ("FlowDirect", 102), ("TrimType", 104), ("TrimSize", 101) })
@@ -220,14 +203,7 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
             lstDialogs.AddRange(fx.Run(() =>
             {
-                UserSteps.DropDown(Sizing, "cboSizeUOM");
-                UserSteps.ChooseValue(Combo("cboBrand"), 1);
-                UserSteps.ChooseValue(Combo("cboFluidType"), 5);
-                UserSteps.ChooseValue(Combo("cboFluidName"), 38);
-                UserSteps.ChooseValue(Combo("cboFlowRateUnit"), "gpm");
-                UserSteps.ChooseValue(Combo("cboPipeInSize"), 104);
-                UserSteps.ChooseValue(Combo("cboPipeOutSize"), 104);
-                Type("txtAllowableSPL", "85");
+                UserSteps.ChooseService(Sizing, "Vellatra Controls", null, "Water");
                 Condition(1, "100", "100", "50", "70");
                 Click("btnCalculate");
             }));
@@ -244,12 +220,11 @@ namespace SmartSelect.Tests
         /// x = 40 / 114.7 = 0.3488, rho1 = 7.908 x 100 x 28.96 / (8.314 x 294.26 x 0.996) = 9.398
         /// kg/m3, xT of the valve 0.79, Y = 1 - x / (3 x 0.79) = 0.853,
         /// Cv = W / (27.3 Y sqrt(x P1 rho1)) = 34.62 / (27.3 x 0.853 x 5.091) = 0.29.
-        /// M29 after M51 then: its flow curve saves the new item first; the engineering details stay enabled and open the noise page.
         /// </summary>
         [Fact]
-        public void EngineeringDetailsOpenAfterTheFlowCurve()
+        public void SizingAirGivesTheGasCv()
         {
-            List<string> lstDialogs = NewValve(2, 3, "scfh");
+            List<string> lstDialogs = NewValve("Gas", "Air", "scfh");
             string[] arrBoxes = null;
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -258,16 +233,8 @@ namespace SmartSelect.Tests
                 Click("btnCalculate");
             }));
             string[] arrGrid = { Grid(0), Grid(4) };
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes).Where(d => !d.StartsWith("Flow Curve|")));
-            bool bEnabled = Command("mnuEngDetails").Enabled;
-            if (bEnabled)
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuEngDetails"), null, DialogResult.Yes));
-            bool bShown = ((Form)MainWindowFixture.Obj("objfrmNoiseDialog"))?.Visible == true;
-            // Back to the sizing page, as the user goes on.
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSizingSelect"), null, DialogResult.No));
             NewItemForTheOtherTests();
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-            Assert.True(bEnabled && bShown, "engineering details enabled " + bEnabled + ", shown " + bShown);
             Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
             Assert.Equal(new[] { "0.2928", "0.79" }, arrGrid);
         }
@@ -275,7 +242,7 @@ namespace SmartSelect.Tests
         /// <summary>A two-phase Water/Steam valve (units as a new item offers them), the critical pressure of water.</summary>
         private List<string> NewTwoPhaseValve()
         {
-            List<string> lst = NewValve(4, 39, "lb/h");
+            List<string> lst = NewValve("Two-Phase", "Water/Steam", "lb/h");
             lst.AddRange(fx.Run(() => Type("txtCriticalPressure", "3185.4")));
             return lst;
         }
