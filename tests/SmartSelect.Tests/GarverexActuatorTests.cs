@@ -26,13 +26,14 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// Issue 20's done-when for a Garverex valve (Type Cage Ball, 3", water as UserSteps.SizeOnPage sizes it) on the user's
+        /// D4b for a Garverex valve (Type Cage Ball, 3", water as UserSteps.SizeOnPage sizes it) on the user's
         /// path: its electro-hydraulic actuator, a positioner and two solenoid valves, and a 17-4 PH SS plug chosen through
         /// the pages' lists and saved, each page from the ribbon's enabled command. Its drawing is refused by the drawing
         /// check (no Garverex drawings). The sizing page keeps showing the Garverex after each save, and the accessories
         /// page opens after the actuator's save (the save validated the pneumatic actuator page, whose empty shut-off delta P
-        /// marked the actuator invalid: 'Please validate the actuator before pricing'). The project opened again on a new
-        /// start from the start page's recent link and from the ribbon shows every choice.
+        /// marked the actuator invalid: 'Please validate the actuator before pricing'). The project opened again (on a new
+        /// start, from the start page's recent link; ReopenedProjectTests takes the ribbon's way too) shows every choice: the
+        /// Garverex page's own load of its saved choices.
         /// </summary>
         [Fact]
         public void GarverexItemChosenThroughThePagesIsShownAfterTheProjectIsOpenedAgain()
@@ -68,16 +69,13 @@ namespace SmartSelect.Tests
                 "SELECT ActType, ActMachanism, ActElectricPower, ActManualOveride, ActExtendedStem, ActHydraulicPressure, ActManufacturer FROM GARVEREXACTUATOR",
                 "SELECT Positioner_MfrModel, Solenoid_MfrModel, Solenoid_Qty FROM ACCESSORIES", "SELECT PlugMaterial FROM SELECTION" }
                 .Select(s => string.Join(" ", fx.Rows(s + " WHERE LineIndexId = " + sLineId).Rows[0].ItemArray))));
-            foreach (bool bRibbon in new[] { false, true })
-            {
-                lstDialogs.Clear();
-                Reopen(fx, bRibbon, lstDialogs);
-                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Item(sLineId), null, DialogResult.No));
-                string[] arrReopened = null;
-                lstDialogs.AddRange(fx.Run(() => arrReopened = Pages(), null, DialogResult.No));
-                NoErrorBox(lstDialogs);
-                Assert.Equal(arrShown, arrReopened);
-            }
+            lstDialogs.Clear();
+            Reopen(fx, false, lstDialogs);
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Item(sLineId), null, DialogResult.No));
+            string[] arrReopened = null;
+            lstDialogs.AddRange(fx.Run(() => arrReopened = Pages(), null, DialogResult.No));
+            NoErrorBox(lstDialogs);
+            Assert.Equal(arrShown, arrReopened);
         }
 
         /// <summary>

@@ -114,8 +114,8 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// Preferences saved in a session without pricing privileges keep no CN multipliers; a new project's information
-        /// page then opens with its pricing grid empty and hidden, with no error box.
+        /// Preferences saved in a session without pricing privileges keep no CN multipliers; a new project's node, chosen
+        /// in the tree, then opens its information page with its pricing grid empty and hidden, with no error box.
         /// </summary>
         [Fact]
         public void PreferencesSavedWithoutPricingLeaveANewProjectsInformationPageWorking()
@@ -134,6 +134,8 @@ namespace SmartSelect.Tests
                 Assert.True("" == Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId), string.Join("\n", lstDialogs));
                 lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
                 Assert.True(sNew == G.sProjectFilePath, string.Join("\n", lstDialogs));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Tree.Nodes[0], null, DialogResult.No));
+                Assert.True(MainWindowFixture.Obj("objfrmProjectInfo") is Form frmInfo && frmInfo.Visible, "project information shown");
             }
             finally
             {

@@ -25,7 +25,8 @@ namespace SmartSelect.Tests
             Press("mnuActuator");
             string sActuator = ActuatorTests.Shown();
             Press("mnuAccessories");
-            string sAccessories = Read(MainWindowFixture.Obj("objfrmAccessories"), "cboPositioner_MfrModel", "cboPositioner_InputSignal", "cboSolenoid_MfrModel", "txtSolenoidQty");
+            string sAccessories = Read(MainWindowFixture.Obj("objfrmAccessories"), "cboPositioner_MfrModel", "cboPositioner_InputSignal", "cboPos_PositionFeedback", "cboLimitSwitch_MfrModel",
+                "cboLimitSwitch_ContactsRating", "cboAirset_MfrModel", "cboSolenoid_MfrModel", "txtSolenoidQty", "cboTubing_MfrModel", "cboTubing_Fittings_Matl");
             Press("mnuMaterial");
             string sMaterials = Read(MainWindowFixture.Obj("objMaterial"), ActuatorTests.Materials);
             Press("mnuDrawing");
@@ -35,9 +36,10 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// An Aeroflow sized with the given trim type (null: the sizing page's default), its actuator of the given size,
-        /// positioner and solenoid, and plug materials chosen through the pages' lists and saved; returns its line id and what its pages show.
+        /// its accessories (each list's entry, in turn, or the solenoids' quantity typed) and plug materials chosen through
+        /// the pages' lists and saved; returns its line id and what its pages show.
         /// </summary>
-        private (string, string[]) Valve(List<string> lstDialogs, string sTrimType, int iActSize, string sPositioner, string sSolenoid, int iPlug)
+        private (string, string[]) Valve(List<string> lstDialogs, string sTrimType, int iActSize, int iPlug, params (string, string)[] arrAccessories)
         {
             string[] arrShown = null;
             lstDialogs.AddRange(AddAeroflow(fx, out string sLineId, sTrimType));
@@ -46,11 +48,11 @@ namespace SmartSelect.Tests
             {
                 Press("mnuAccessories");
                 object a = MainWindowFixture.Obj("objfrmAccessories");
-                Choose(a, "cboPositioner_MfrModel", sPositioner);
-                Choose(a, "cboPositioner_InputSignal", Texts(Combo(a, "cboPositioner_InputSignal"))[0]);
-                Choose(a, "cboSolenoid_MfrModel", sSolenoid);
-                if (sSolenoid != "None")
-                    Type(a, "txtSolenoidQty", "2");
+                foreach (var (sControl, sText) in arrAccessories)
+                    if (sControl.StartsWith("txt"))
+                        Type(a, sControl, sText);
+                    else
+                        Choose(a, sControl, sText);
                 Press("mnuSaveItems");
                 Press("mnuMaterial");
                 UserSteps.ChooseValue(Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial"), iPlug);
@@ -74,9 +76,9 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// Issue 20's done-when: an Aeroflow with the sizing page's default trim type (104), its actuator, accessories and
+        /// M2/M3: an Aeroflow with the sizing page's default trim type (104), its actuator, accessories and
         /// plug material chosen through the lists and saved; the project opened again from the start page shows it selected
-        /// and its choices on every page without choosing it again (the start page emptied the item dataset after the tree
+        /// and its choices on every page (every accessory list of its brand) without choosing it again (the start page emptied the item dataset after the tree
         /// had loaded the item selected before, and the sizing page then failed: 'Input string was not in a correct format').
         /// Then a second Aeroflow, trim type 105, chosen the same way; the project opened again from the start page and
         /// from the ribbon shows the first item on every page, and the second chosen in the tree its own choices; a control
@@ -86,21 +88,23 @@ namespace SmartSelect.Tests
         public void ProjectOpenedAgainShowsTheChoicesOnEveryPage()
         {
             var lstDialogs = new List<string>();
-            var (sFirst, arrFirst) = Valve(lstDialogs, null, 33, "Smart Digital Positioner", "3-Way Solenoid Valve", 102);
+            var (sFirst, arrFirst) = Valve(lstDialogs, null, 33, 102, ("cboPositioner_MfrModel", "Smart Digital Positioner"), ("cboPositioner_InputSignal", "4-20 mA"),
+                ("cboPos_PositionFeedback", "4-20 mA Feedback"), ("cboLimitSwitch_MfrModel", "Mechanical Limit Switch Box"), ("cboLimitSwitch_ContactsRating", "5 A 250 VAC"),
+                ("cboAirset_MfrModel", "Filter Regulator"), ("cboSolenoid_MfrModel", "3-Way Solenoid Valve"), ("txtSolenoidQty", "2"), ("cboTubing_MfrModel", "3/8 SST Std"), ("cboTubing_Fittings_Matl", "316 SS"));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Contains("| Flow Under Seat | Cage High Recovery |", arrFirst[0]);
             Assert.Equal(new[] { "Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50",
-                "Smart Digital Positioner | 4-20 mA | 3-Way Solenoid Valve | 2", "Carbon Steel A216 WCB | 17-4 PH SS | 316 SS | 316 SS" }, arrFirst.Skip(1).Take(3));
+                "Smart Digital Positioner | 4-20 mA | 4-20 mA Feedback | Mechanical Limit Switch Box | 5 A 250 VAC | Filter Regulator | 3-Way Solenoid Valve | 2 | 3/8 SST Std | 316 SS", "Carbon Steel A216 WCB | 17-4 PH SS | 316 SS | 316 SS" }, arrFirst.Skip(1).Take(3));
             lstDialogs.Clear();
             ReopenedShows(false, sFirst, arrFirst, lstDialogs);
             NoErrorBox(lstDialogs);
 
             lstDialogs.Clear();
-            var (sSecond, arrSecond) = Valve(lstDialogs, "Flow Down Low Recovery", 32, "Electro-Pneumatic Positioner", "None", 101);
+            var (sSecond, arrSecond) = Valve(lstDialogs, "Flow Down Low Recovery", 32, 101, ("cboPositioner_MfrModel", "Electro-Pneumatic Positioner"), ("cboPositioner_InputSignal", "4-20 mA"), ("cboSolenoid_MfrModel", "None"));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join(" / ", lstDialogs));
             Assert.Contains("| Flow Under Seat | Flow Down Low Recovery |", arrSecond[0]);
             Assert.Equal(new[] { "Aeroflow | 3 | Spring Diaphragm | 16 in | MSD 100 16 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50",
-                "Electro-Pneumatic Positioner | 4-20 mA | None | ", "Carbon Steel A216 WCB | 316 SS | 316 SS | 316 SS" }, arrSecond.Skip(1).Take(3));
+                "Electro-Pneumatic Positioner | 4-20 mA | 4-20 mA Feedback | None |  | None | None |  | 3/8 SST Std | ", "Carbon Steel A216 WCB | 316 SS | 316 SS | 316 SS" }, arrSecond.Skip(1).Take(3));
             lstDialogs.Clear();
             foreach (bool bRibbon in new[] { false, true })
             {
