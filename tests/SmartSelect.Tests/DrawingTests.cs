@@ -24,7 +24,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// An Aeroflow sized through the sizing page's lists (3", trim 105, not the page's default, Issue20ActuatorTests),
+        /// An Aeroflow sized through the sizing page's lists (3", trim 105, not the page's default),
         /// then, back on the sizing page from the ribbon, its inlet and outlet connection types chosen in their lists
         /// (Input.lib: 101 RF flanged, 103 butt weld; the connection sizes are left as the valve size gave them) and saved,
         /// its actuator chosen through the actuator page's lists (20 in), its plug material on the materials page (17-4
