@@ -809,7 +809,7 @@ namespace MelvoLin
 
         public enum toProduct
         {
-            Accessory = 106,
+            Accessory = 109,
             HSRV = 107
         }
 
