@@ -16,7 +16,7 @@ namespace SmartSelect.Tests
         public AccessoriesTests(MainWindowFixture fx) { this.fx = fx; }
 
         /// <summary>A sized Aeroflow's accessories page, opened from the ribbon (after its actuator page, which it needs), where act chooses; then saved.</summary>
-        private List<string> Accessories(out string sItem, System.Action<object> act)
+        private List<string> Accessories(out string sItem, System.Action<object> act, (string, DialogResult) box)
         {
             var lstDialogs = AddAeroflow(fx, out sItem);
             lstDialogs.AddRange(fx.Run(() =>
@@ -25,7 +25,7 @@ namespace SmartSelect.Tests
                 Press("mnuAccessories");
                 act(Obj("objfrmAccessories"));
                 Press("mnuSaveItems");
-            }));
+            }, null, box));
             return lstDialogs;
         }
 
@@ -37,7 +37,7 @@ namespace SmartSelect.Tests
             {
                 Choose(a, "cboSolenoid_MfrModel", "3-Way Solenoid Valve");
                 Type(a, "txtSolenoidQty", "0");
-            });
+            }, ("The solenoid quantity cannot be blank or zero", DialogResult.OK));
             Assert.Contains(lstDialogs, d => d.Contains("Solenoid"));
             Assert.Empty(fx.Rows("SELECT * FROM ACCESSORIES WHERE Solenoid_MfrModel = 101 AND LineIndexId = " + sItem).Rows);
         }
@@ -52,7 +52,7 @@ namespace SmartSelect.Tests
                 // Emptied as a user empties its text, which the stand-in's combo (Mono's ComboBox) does not take as no choice.
                 Reachable(Combo(a, "cboTubing_MfrModel"));
                 Combo(a, "cboTubing_MfrModel").SelectedIndex = -1;
-            });
+            }, ("Please select all accessories", DialogResult.OK));
             Assert.Contains(lstDialogs, d => d.Contains("Please select all accessories"));
             Assert.Empty(fx.Rows("SELECT * FROM ACCESSORIES WHERE Positioner_MfrModel = 101 AND LineIndexId = " + sItem).Rows);
         }
@@ -77,8 +77,7 @@ namespace SmartSelect.Tests
                 Choose(a, "cboPressController_MfrModel", "Pressure Controller");
                 sShown = string.Join(" | ", arrLists.Select(s => Combo(a, s).Text)) + " | " + Read(a, "txtPressContrOrderCode", "txtPressControllerQty");
                 Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
-            NoErrorBox(lstDialogs);
+            }));
             Assert.Equal("Direct | 3-15 psig | Proportional | Yoke | None | 3-15 psig | PC1D1NY | 1", sShown);
             // Input.lib: the pressure controller 101 and each of its lists' 101.
             Assert.Equal("101 101 101 101 101 101 101 1 PC1D1NY", string.Join(" ", fx.Rows("SELECT PressController_MfrModel, " + string.Join(", ", arrLists.Select(s => s.Substring(3)))
@@ -109,7 +108,7 @@ namespace SmartSelect.Tests
                     Choose(a, sList, sText);
                 sChosen = Shown();
                 Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }));
             Assert.Equal("Smart Digital Positioner | 4-20 mA Feedback | Mechanical Limit Switch Box | 5 A 250 VAC | Filter Regulator | 3-Way Solenoid Valve | 3/8 SST Std | 316 SS", sChosen);
             // Input.lib: positioner 102, feedback 102, limit switch 101, contacts 101, airset 101, solenoid 101, tubing 5, fittings 101.
             Assert.Equal("102 102 101 101 101 101 5 101", string.Join(" ", fx.Rows("SELECT " + string.Join(", ", arrLists.Select(s => s.Substring(3))) + " FROM ACCESSORIES WHERE LineIndexId = " + sItem).Rows[0].ItemArray));
@@ -120,7 +119,6 @@ namespace SmartSelect.Tests
             Assert.Equal("KGA00000000NZZZ0211X10", sCode);
             Reopen(fx, true, lstDialogs);
             Assert.Equal(sChosen, ChooseItem(fx, sItem, "mnuAccessories", Shown, lstDialogs));
-            NoErrorBox(lstDialogs);
         }
 
         /// <summary>The order code of a DLO, the first item of a project of its own (new, as the main-window fixture makes it).</summary>
@@ -152,8 +150,7 @@ namespace SmartSelect.Tests
                     Press("mnuSaveItems");
                     Press("mnuSizingSelect");
                     sShown = Read(Obj("objfrmSizingSelection"), "txtOrderCode");
-                }, null, DialogResult.Yes));
-                NoErrorBox(lstDialogs);
+                }));
                 Assert.Equal("DGA0000000000B0200000", sShown);
                 Assert.Equal(sShown, fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = " + sItem).Rows[0][0]);
             }

@@ -33,7 +33,7 @@ namespace SmartSelect.Tests
         /// The page lists every class for the Aeroflow, only the sizing page's for a KAMX (frmActuator.35.cs PopShutOffClass): class IV is chosen there.
         /// </summary>
         internal static List<string> ChooseActuator(MainWindowFixture fx, int iActSize) =>
-            fx.Run(() => { Press("mnuActuator"); Aeroflow(iActSize); Press("mnuSaveItems"); }, null, DialogResult.Yes);
+            fx.Run(() => { Press("mnuActuator"); Aeroflow(iActSize); Press("mnuSaveItems"); });
 
         /// <summary>Type (spring diaphragm, 1), class IV shut-off (102), the size given, 40/50 psig air.</summary>
         private static void Aeroflow(int iActSize)
@@ -77,7 +77,7 @@ namespace SmartSelect.Tests
                     Press("mnuMaterial");
                     UserSteps.ChooseValue(Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial"), 102);
                     Press("mnuSaveItems");
-                }, null, DialogResult.Yes));
+                }));
                 NoErrorBox(lstDialogs);
                 Assert.Equal(102, fx.Rows("SELECT PlugMaterial FROM SELECTION WHERE LineIndexId = " + sLineId).Rows[0][0]);
                 Assert.Equal("104 1 33 39 102 40 50 1683", ActuatorTests.Saved(fx, sLineId));
@@ -127,7 +127,7 @@ namespace SmartSelect.Tests
                     Press("mnuSaveItems");
                     Press("mnuActuator");
                     sShown = ActuatorTests.Shown();
-                }, null, DialogResult.Yes));
+                }));
                 Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join(" / ", lstDialogs));
                 Assert.Equal("Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50", sShown);
                 Assert.Equal("105 1 33 39 102 40 50 1247", ActuatorTests.Saved(fx, sLineId));
@@ -204,14 +204,14 @@ namespace SmartSelect.Tests
                         // The MV5200 has no drawing ("No drawing is available for this selection").
                         if (i != 2)
                             Press("mnuDrawing");
-                    }, null, DialogResult.Yes));
+                    }, null, ("The available minimum air supply is less than the minimum required air", DialogResult.OK)));
                     return sLineId;
                 }).ToList();
                 var lstFirst = new List<string>();
                 var lstIds = AddEach(lstFirst);
                 var lstTree = new List<string>();
                 var lstAgain = lstIds.Select(s => ChooseItem(fx, s, "mnuActuator", Actuator, lstTree)).ToList();
-                var lstRefused = fx.Run(() => { Type(Page, "txtMinAir", "10"); Press("mnuSaveItems"); }, null, DialogResult.Yes);
+                var lstRefused = fx.Run(() => { Type(Page, "txtMinAir", "10"); Press("mnuSaveItems"); }, null, ("The available minimum air supply is less than the minimum required air", DialogResult.OK));
                 Reopen(fx, false, lstDialogs);
                 var lstReopened = lstIds.Select(s => ChooseItem(fx, s, "mnuActuator", Actuator, lstTree)).ToList();
                 var lstAdded = new List<string>();
@@ -268,12 +268,12 @@ namespace SmartSelect.Tests
             {
                 var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "DLO", out string sDlo);
                 string sClasses = null;
-                lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); sClasses = string.Join(", ", Texts(Combo(Page, "cboShutOffClass"))); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }, null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); sClasses = string.Join(", ", Texts(Combo(Page, "cboShutOffClass"))); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }));
                 Assert.Equal("IV (Metal Seat), V (Metal Seat), VI (Soft Seat)", sClasses);
                 // V (Metal Seat) chosen for it (which lists its sizes again) and 20 in add 25 % to the bench set: (16 - 12) x 1.25
                 // = 5 psig, needing 5 + 12 = 17 psig and giving 5 x 165 x 1.25 = 1031 lbf
                 string sClassV = null;
-                lstDialogs.AddRange(fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); sClassV = Read(); Press("mnuSaveItems"); }, null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); sClassV = Read(); Press("mnuSaveItems"); }));
                 Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | V (Metal Seat) | 1 | 1031 | 0 | 0 | 17", sClassV);
                 Assert.Equal("1 33 39 109 1 1031 17", Row(sDlo));
                 NoErrorBox(lstDialogs);
@@ -282,7 +282,7 @@ namespace SmartSelect.Tests
                 Assert.Equal(sClassV, ChooseItem(fx, sDlo, "mnuActuator", () => Read(), lstDialogs));
                 NoErrorBox(lstDialogs);
                 lstDialogs = AddSizedValve(fx, "Vellatra Controls", "DLO", out string sDlo2);
-                lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }, null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }));
                 NoErrorBox(lstDialogs);
                 Assert.Equal("1 33 39 105 1 660 16", Row(sDlo2));
                 // the sizing page's Calculate keeps its thrust (before: 0 saved); V then IV again marks the sizing to validate (the
@@ -295,7 +295,7 @@ namespace SmartSelect.Tests
                     Press("mnuSizingSelect"); ConfigurationFixture.Click(Obj("objfrmSizingSelection"), "btnCalculate");
                     Press("mnuActuator"); Choose(Page, "cboShutOffClass", "IV (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1");
                     sClassIV = Read(); Press("mnuSaveItems");
-                }, null, DialogResult.Yes);
+                });
                 NoErrorBox(lstDialogs);
                 Assert.Equal("1 33 39 105 1 660 16", sAfterCalc);
                 Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16 | 1 33 39 105 1 660 16", sClassIV + " | " + Row(sDlo2));
@@ -358,7 +358,7 @@ namespace SmartSelect.Tests
                     UserSteps.ChooseValue(Combo(Page, "cboActSize"), 32);
                     sSmall = Read(Page, "txtFact_Down", "txtFClose");
                     Press("mnuDrawing");
-                }, null, DialogResult.OK);
+                }, null, ("Please validate the actuator first", DialogResult.OK));
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     UserSteps.ChooseValue(Combo(Page, "cboActSize"), 33);
@@ -372,7 +372,7 @@ namespace SmartSelect.Tests
                     sShown = MaterialsAndDrawing();
                     Press("mnuActuator");
                     sAgain = Read(Page, sActuator);
-                }, null, DialogResult.Yes));
+                }, null, ("Please validate the actuator first", DialogResult.OK)));
                 Assert.Equal("QUAMEVAN Select|Please validate the actuator first.", string.Join(" / ", lstRefused).Trim());
                 Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
                 Assert.Equal(("QUAMEVAN/ENTECH, 16 in/20 in", "783.01 | 963.02"), (sOffered, sSmall));
@@ -387,14 +387,14 @@ namespace SmartSelect.Tests
 
                 lstDialogs.Clear();
                 Reopen(fx, false, lstDialogs);
-                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Item(sLineId), null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Item(sLineId), null, ("Please validate the actuator first", DialogResult.OK)));
                 string sReopened = null;
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     sReopened = Sizing() + " | " + MaterialsAndDrawing();
                     Press("mnuActuator");
                     sAgain = Read(Page, sActuator);
-                }, null, DialogResult.No));
+                }, null, ("Please validate the actuator first", DialogResult.OK)));
                 Assert.Equal((sSizing + " | " + sShown, sChosen), (sReopened, sAgain));
                 lstDialogs.AddRange(AddAeroflow(fx, out _));
                 Assert.Equal(sSizing, ChooseItem(fx, sLineId, "mnuSizingSelect", () => Sizing(), lstDialogs));

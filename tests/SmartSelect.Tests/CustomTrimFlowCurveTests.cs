@@ -54,7 +54,7 @@ namespace SmartSelect.Tests
                     UserSteps.Choose(s, cboRatedCv.Name, "Other");
                     sOther = MainWindowFixture.Field<TextBox>(s, "txtOther" + cboRatedCv.Name.Substring(8)).Text;
                 });
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuCvCurve")));
             }
             finally
             {

@@ -29,9 +29,8 @@ namespace SmartSelect.Tests
         private static readonly string[] arrInputs = { "txtDSHSteamFlow", "txtDSHSteamPress", "txtDSHSteamTemp", "txtDSHOutletTemp", "txtDSHSWPress", "txtDSHSWTemp" };
 
         /// <summary>"Add New Desuperheater" from the ribbon; the project-information changes it asks about are not kept.</summary>
-        private List<string> AddDesuperheater() => fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"), null, DialogResult.No);
+        private List<string> AddDesuperheater() => fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"));
 
-        private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the changes"));
 
         /// <summary>Units kg/h, bar a, deg C; condition i: steam flow, pressure, temperature, outlet temperature, water pressure and temperature.</summary>
         private static void Condition(int i, params string[] arrValues)
@@ -67,8 +66,7 @@ namespace SmartSelect.Tests
                 UserSteps.Choose(Dsh, "cboDSHSteamOutSch", "40");
                 UserSteps.Choose(Dsh, "cboDSHPipeMatl", "Carbon Steel");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            }));
 
             TreeNode tnItem = Tree.SelectedNode;
             DataTable dtSel = fx.Rows("SELECT ValveModel, StubSize, SteamInSize, SteamInSch, SteamOutSize, SteamOutSch, SteamInMatl FROM DSHSELECTION WHERE LineIndexId = " + tnItem.Tag);
@@ -79,12 +77,11 @@ namespace SmartSelect.Tests
             Assert.InRange(Convert.ToDouble(drSC["NormSprayWaterFlowRate"]), 55.10, 55.20);
 
             // Opened again: the project node, then the item.
-            lstDialogs = fx.Run(() => Tree.SelectedNode = Tree.Nodes[0], null, DialogResult.No);
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Equals(n.Tag, tnItem.Tag)), null, DialogResult.No));
+            lstDialogs = fx.Run(() => Tree.SelectedNode = Tree.Nodes[0]);
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Equals(n.Tag, tnItem.Tag))));
             Assert.Equal(new[] { "85.369", "55.154", "Venturi DSH", "2" }, new[] { Box("txtDSHSWFlow1").Text, Box("txtDSHSWFlow2").Text, Dsh.cboDSH1.Text, Dsh.cboDSH2.Text });
 
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuDSHDrawing"), null, DialogResult.No));
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuDSHDrawing")));
             Form frmDrawing = (Form)MainWindowFixture.Obj("objfrmDrawing");
             Assert.True(frmDrawing.Visible && frmDrawing.MdiParent == Main, "drawing shown");
             // In mm (the item's units are not English): the 2" stub is 50 mm, DN50 at its end connection.
@@ -106,12 +103,11 @@ namespace SmartSelect.Tests
                 Condition(1, "1000", "10", "300", "320", "20", "50");
                 ConfigurationFixture.Click(Dsh, "btnDSHCalculate");
             }));
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal("Outlet set temperature must be below the steam inlet temperature", Box("txtDSHFlowCond1").Text);
             Assert.Equal(Color.Red, Box("txtDSHFlowCond1").BackColor);
             Assert.Equal("", Box("txtDSHSWFlow1").Text);
 
-            lstDialogs = fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.Yes);
+            lstDialogs = fx.Run(() => UserSteps.Press("mnuSaveItems"), null, ("Please calculate before saving the DSHconfiguration", DialogResult.OK));
             Assert.Contains(lstDialogs, d => d.Contains("Please calculate before saving"));
             Assert.Equal(iSaved, fx.Rows("SELECT LineIndexId FROM DSHSELECTION").Rows.Count);
         }

@@ -48,7 +48,7 @@ namespace SmartSelect.Tests
                 Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
                 ConfigurationFixture.Click(f, "btnCalculate");
                 Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }, null, ("No drawing is available for this selection. Please consult the factory", DialogResult.OK)));
             lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33));
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -58,7 +58,7 @@ namespace SmartSelect.Tests
                 Assert.True(Command("mnuDrawing").Enabled);
                 Press("mnuDrawing");
                 s = Shown();
-            }, null, DialogResult.OK));
+            }, null, ("No drawing is available for this selection. Please consult the factory", DialogResult.OK)));
             (lstLists, sShown) = (lstOffered, s);
             return lstDialogs;
         }
@@ -75,7 +75,6 @@ namespace SmartSelect.Tests
         public void DrawingOfAValveChosenThroughTheListsIsShown()
         {
             List<string> lstDialogs = ChooseEndsAndShowDrawing(103, 103, out List<string> lstLists, out string sShown, out string sLineId);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal(new[] { "Inlet Connection Size: 3", "Inlet Connection Type: RF Flanged, Butt Weld",
                 "Outlet Connection Size: 3", "Outlet Connection Type: RF Flanged, Butt Weld" }, lstLists);
             Assert.Equal("AeroflowGlobe | A 11.75\r\n[298] | C 24.25\r\n[616] | 3 Butt Weld | 3 Butt Weld | Carbon Steel\nA216 WCB | MSD 100 Spring\nDiaphragm", sShown);
@@ -114,7 +113,7 @@ namespace SmartSelect.Tests
                 sShown = string.Join(" | ", new[] { MainWindowFixture.Field<string>(d, "sSrcImgName") }.Concat(
                     new[] { "lblValveSeries", "lblValveSize", "lblInletEndConn", "lblActuator" }.Select(l => MainWindowFixture.Field<Label>(d, l).Text)));
                 Assert.NotNull(MainWindowFixture.Field<PictureBox>(d, "pbDrawing").Image);
-            }, null, DialogResult.Yes));
+            }));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal(sExpected, sShown);
             Assert.Equal(sCode, sBuilt);

@@ -32,28 +32,14 @@ namespace SmartSelect.Tests
             const string sAlternates = "SELECT * FROM SELECTION WHERE ParentLineId <> 0 OR LineIndexId IN (SELECT ParentLineId FROM SELECTION)";
             int iAlternates = fx.Rows(sAlternates).Rows.Count;
             // The export and import dialogs, answered once each: file chosen and Export; file chosen and Import.
-            Func<Form, bool> Once<T>(params string[] arrButtons) => f =>
-            {
-                if (!(f is T) || f.Tag != null)
-                    return f is T;
-                f.Tag = "answered";
-                f.BeginInvoke((MethodInvoker)(() =>
-                {
-                    foreach (string sButton in arrButtons)
-                        ConfigurationFixture.Click(f, sButton);
-                    if (f.Visible)
-                        ConfigurationFixture.Click(f, "btnClose");
-                }));
-                return true;
-            };
             try
             {
-                fx.ModalAnswer = Once<frmExport>("btnBwose", "btnExport");
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuExportProject"), sXml, DialogResult.Yes));
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, DialogResult.No));
+                fx.ModalAnswer = Modal.Once<frmExport>("btnBwose", "btnExport");
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuExportProject"), sXml, ("exported successfully", DialogResult.OK)));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, UserSteps.LetGo));
                 Assert.Equal("", Items());
-                fx.ModalAnswer = Once<frmImport>("btnImportFile", "btnImport");
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuImportProj"), sXml, DialogResult.No));
+                fx.ModalAnswer = Modal.Once<frmImport>("btnImportFile", "btnImport");
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuImportProj"), sXml, ("imported successfully", DialogResult.OK), UserSteps.LetGo));
             }
             finally
             {
@@ -62,7 +48,6 @@ namespace SmartSelect.Tests
             Assert.Equal(sExported, Items());
             // Valves and alternates still in pairs.
             Assert.True(iAlternates >= 2 && fx.Rows(sAlternates).Rows.Count == iAlternates, iAlternates + " " + fx.Rows(sAlternates).Rows.Count);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("exported successfully") || d.Contains("imported successfully")), string.Join(" / ", lstDialogs));
         }
     }
 }

@@ -91,7 +91,7 @@ namespace SmartSelect.Tests
                 {
                     Press("mnuItemFactoryNotes");
                     ConfigurationFixture.Click(Obj("objfrmItemFactoryNotes"), "cmdManageFN");
-                });
+                }, null, ("Factory note added successfully", DialogResult.OK), ("A factory note with this title. already exists", DialogResult.OK));
             }
             finally { fx.ModalAnswer = null; }
             Assert.Equal(new[] { "QUAMEVAN Select|Factory note added successfully." }, lstLibraryDialogs.Take(1).Select(d => d.Trim()));

@@ -36,7 +36,7 @@ namespace SmartSelect.Tests
                 var rows = Field<DataGridView>(f, "grdCvCalculatedData").Rows.Cast<DataGridViewRow>().ToList();
                 cv = rows.ToDictionary(r => Convert.ToString(r.Cells[0].Value), r => Convert.ToString(r.Cells[2].Value));
                 cv["marked"] = string.Join(" ", rows.Where(r => r.DefaultCellStyle.BackColor == System.Drawing.Color.LightGray).Select(r => r.Index));
-            }, null, DialogResult.Yes));
+            }));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal("Noise, Cv Calculation details", sTabs);
             Assert.Equal(new[] { "7.908", "3.447", "22.712", "0.437", "14.128", "12.843", "14.128", "23 26" },
@@ -56,7 +56,7 @@ namespace SmartSelect.Tests
         public void EngineeringDetailsPressedAgainAfterRecalculatingShowWithNoBox()
         {
             var lstDialogs = UserSteps.AddSizedValve(fx, "Vellatra Controls", "Aeroflow", out _);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuEngDetails"), null, DialogResult.Yes));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuEngDetails")));
             Dictionary<string, string> values = null;
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -64,7 +64,7 @@ namespace SmartSelect.Tests
                 Click(UserSteps.Obj("objfrmSizingSelection"), "btnCalculate");
                 UserSteps.Press("mnuEngDetails");
                 values = Field<DataGridView>(UserSteps.Obj("objfrmNoiseDialog"), "dtGdNoise").Rows.Cast<DataGridViewRow>().ToDictionary(r => Convert.ToString(r.Cells[0].Value), r => Convert.ToString(r.Cells[2].Value));
-            }, null, DialogResult.Yes));
+            }));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.True(((Form)UserSteps.Obj("objfrmNoiseDialog")).Visible);
             Assert.Equal("790801", values["Inlet Press.(P1)"]);
@@ -77,7 +77,7 @@ namespace SmartSelect.Tests
                 UserSteps.Choose(UserSteps.Obj("objfrmSizingSelection"), "ComboBox1", "Initial Calculation");
                 UserSteps.Press("mnuCvCurve");
                 UserSteps.Press("mnuEngDetails");
-            });
+            }, null, ("Please select a valve model.", DialogResult.OK));
             Assert.Equal(new[] { "Please select a valve model.", "Please select a valve model." }, lstDialogs.Select(s => s.Substring(s.IndexOf('|') + 1).Trim()));
         }
     }

@@ -53,7 +53,6 @@ namespace SmartSelect.Tests
             };
             try { dialogs.AddRange(fx.Run(() => Click(Obj("objfrmSizingSelection"), "btnLeakage"))); }
             finally { fx.ModalAnswer = null; }
-            UserSteps.NoErrorBox(dialogs);
 
             // Shut off 100 psi g = 7.90801 bar a to 0 psi g, dP 6.89476 bar: not choked, as the FL of
             // the chosen trim (0.88 to 0.95 in the library) exceeds sqrt(dP / (P1 - FF Pv)) = 0.935
@@ -87,7 +86,6 @@ namespace SmartSelect.Tests
                 UserSteps.Press("mnuOrifice");
                 Click(Obj("objfrmOrifice"), "btnSizeOrifice");
             }));
-            UserSteps.NoErrorBox(dialogs);
             // The valve's noise at Pi = P1 - 0.95 (P1 - P2) = 52.5 psi g is below the 85 dBA limit, so
             // the plate takes 52.5 -> 50 psi g: Cv = Q sqrt(Gf/dP) = 100 sqrt(Gf/2.5), made of whole
             // holes of Cv 0.34975; the valve 100 -> 52.5: Cv = 100 sqrt(Gf/47.5) (3 in valve = pipe,

@@ -32,7 +32,7 @@ namespace SmartSelect.Tests
         /// <summary>Adds a control valve by the ribbon (not saving the item before) and opens its item information page.</summary>
         private DataTable AddControlValveWithItemInfo()
         {
-            Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo).Where(d => !d.Contains("save the new line item")));
             Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuItemInformation")));
             return (DataTable)ItemInfo.grdTagsDtl.DataSource;
         }
@@ -91,7 +91,7 @@ namespace SmartSelect.Tests
                 UserSteps.Type(ItemInfo, "txtMinAmbTemp", "50");
                 UserSteps.Type(ItemInfo, "txtMaxAmbTemp", "45");
                 UserSteps.Press("mnuSaveItems");
-            });
+            }, null, ("minimum ambient temperature must be a number less than the maximum", DialogResult.OK));
             Assert.Contains(lstDialogs, d => d.Contains("minimum ambient temperature must be a number less than the maximum"));
             lstDialogs = fx.Run(() =>
             {
@@ -101,7 +101,7 @@ namespace SmartSelect.Tests
                 AddTagRow();
                 UserSteps.TypeInCell(ItemInfo.grdTagsDtl, 1, "Description", "TV-201");
                 UserSteps.Press("mnuSaveItems");
-            });
+            }, null, ("Tag  already exists", DialogResult.OK));
             Assert.Contains(lstDialogs, d => d.Contains("Tag  already exists"));
             Assert.Empty(Column("SELECT Tag FROM SELECTION WHERE Tag = 'TV-201'"));
         }
@@ -110,7 +110,7 @@ namespace SmartSelect.Tests
         [Fact]
         public void NonConfiguredItemIsSavedWithItsPage()
         {
-            Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuAddNonConfigurator"), null, DialogResult.No).Where(d => !d.Contains("save the new line item")));
+            Assert.Equal(new string[0], fx.Run(() => UserSteps.Press("mnuAddNonConfigurator")).Where(d => !d.Contains("save the new line item")));
             List<string> lstDialogs = fx.Run(() =>
             {
                 UserSteps.Type(ItemInfo, "txtDSHQty", "2");
@@ -135,7 +135,7 @@ namespace SmartSelect.Tests
             string[] arrTables = { "LINEINDEX", "SELECTION", "SERVICECONDITION", "ITEM_TAGS_DTL", "ACTUATOR", "PRICINGHDR" };
             string sCount = string.Join(" + ", arrTables.Select(t => "(SELECT COUNT(*) FROM " + t + " WHERE LineIndexId = " + iId + ")"));
             Assert.Equal(new[] { "6" }, Column("SELECT " + sCount));
-            List<string> lstDialogs = fx.Run(() => UserSteps.PressMenu("cntmnuDeleteItem"), null, DialogResult.Yes);
+            List<string> lstDialogs = fx.Run(() => UserSteps.PressMenu("cntmnuDeleteItem"), null, ("Do you want to delete Line Item?", DialogResult.Yes));
             Assert.Equal(new[] { "Do you want to delete Line Item?" }, lstDialogs.Select(d => d.Split('|')[1].Trim()));
             Assert.Equal(new[] { "0" }, Column("SELECT " + sCount));
         }
@@ -176,7 +176,7 @@ namespace SmartSelect.Tests
             {
                 System.Drawing.Point pt = Tree.PointToScreen(new System.Drawing.Point(Tree.Nodes[0].Bounds.X + 2, Tree.Nodes[0].Bounds.Y + 2));
                 Call(Tree, "OnDragDrop", new DragEventArgs(new DataObject(Tree.Nodes[0].Nodes[0]), 0, pt.X, pt.Y, DragDropEffects.Move, DragDropEffects.Move));
-            });
+            }, null, ("Project node cannot be moved.", DialogResult.OK));
             Assert.Contains(lstDialogs, d => d.Contains("Project node cannot be moved."));
         }
 
@@ -198,7 +198,7 @@ namespace SmartSelect.Tests
             {
                 Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iParent.ToString());
                 UserSteps.Press("mnuDeleteAlternateSoln");
-            }, null, DialogResult.Yes);
+            }, null, ("Deleting this line item also deletes all its alternate solutions", DialogResult.Yes));
             Assert.Equal(new string[0], lstDialogs.Where(d => !d.Contains("also deletes all its alternate solutions")));
             Assert.Empty(Children(iParent));
             Assert.Equal(new[] { iParent.ToString() }, Column("SELECT LineIndexId FROM LINEINDEX WHERE LineIndexId = " + iParent));
@@ -207,7 +207,7 @@ namespace SmartSelect.Tests
         /// <summary>A new control valve sized on its page (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and saved.</summary>
         private List<string> SizedValve()
         {
-            List<string> lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
+            List<string> lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"));
             lst.AddRange(SizeAndSave());
             return lst;
         }
@@ -226,7 +226,7 @@ namespace SmartSelect.Tests
                     UserSteps.Type(frm, kv.Key, kv.Value);
                 ConfigurationFixture.Click(frm, "btnCalculate");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes);
+            });
         }
 
         /// <summary>Copy as alternate (M37) of item iCopied under item iParent, chosen on the "Select Primary Line" dialog, with the description typed.</summary>
@@ -255,7 +255,7 @@ namespace SmartSelect.Tests
                 {
                     Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iCopied.ToString());
                     UserSteps.Press("mnuCopyAsAlternte");
-                }, null, DialogResult.No);
+                });
             }
             finally { fx.ModalAnswer = null; }
         }
@@ -285,13 +285,13 @@ namespace SmartSelect.Tests
             {
                 Tree.SelectedNode = Node(iParent);
                 UserSteps.PressMenu("cntmnuCompare");
-            });
+            }, null, ("At least one alternate solution must be valid", DialogResult.OK));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Tree.SelectedNode = Node(iAlt);
                 ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmSizingSelection"), "btnCalculate");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }));
             // M36: an alternate added to the item and sized on its page.
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -354,7 +354,7 @@ namespace SmartSelect.Tests
             int iAlt = Convert.ToInt32(Children(iParent).Single());
             string sPipes = string.Join(" ", fx.Rows("SELECT PipeInSize, PipeInSch, PipeInOD, PipeInWall, AllowableSPL FROM SELECTION WHERE LineIndexId = " + iAlt).Rows[0].ItemArray);
             UserSteps.Reopen(fx, false, lstDialogs);
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iParent), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iParent)));
             sOpening += " " + Grid(2);
             string sCv = null;
             lstDialogs.AddRange(fx.Run(() =>
@@ -366,9 +366,9 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Click(frm, "btnCalculate");
                 sCv = MainWindowFixture.Field<Control>(frm, "cboCalculationType").Text + " " + Grid(0);
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.No));
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iParent), null, DialogResult.No));
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iAlt), null, DialogResult.No));
+            }));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iParent)));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Node(iAlt)));
             string sAlt = Grid(0) + " " + Grid(2);
             Assert.Equal(new string[0], lstDialogs.Where(d => !d.Contains("save the new line item")));
             Assert.Equal("104 1 3.5 0.216 85", sPipes);

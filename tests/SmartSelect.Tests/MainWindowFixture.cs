@@ -15,31 +15,26 @@ namespace SmartSelect.Tests
 {
     /// <summary>
     /// Behind the registration gate: the local files and globals the splash screen sets up
-    /// (files beside the exe, which for the test is the test bin folder; culture; the user
-    /// country the first-run preferences save), then the main window shown as after S7, whose
-    /// start page gets "Create New Project file" with the save dialog answered.
-    /// All of it runs on one UI thread that lives as long as the fixture: it answers file
-    /// dialogs with <see cref="FileAnswer"/>, a message box by pressing its button for
-    /// <see cref="MsgAnswer"/>, and cancels any other modal form, recording its text.
+    /// (files beside the exe, which for the test is the test bin folder; culture; a fresh library, so a first start), then
+    /// the first start's preferences saved with the user's details, which show the main window (S7), whose start page gets
+    /// "Create New Project file" with the save dialog answered. All of it runs on one UI thread that lives as long as the fixture, whose modal forms a
+    /// <see cref="Modal"/> answers.
     /// </summary>
     public sealed class MainWindowFixture : IDisposable
     {
         private const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
         public static readonly string Bin = ProgramSetUp.Bin;
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "mainwindow_" + Guid.NewGuid().ToString("N"));
-        public string FileAnswer;
-        public DialogResult MsgAnswer = DialogResult.Cancel;
         public string Project;
         /// <summary>Given each modal form first (on the UI thread); true when it handled the form.</summary>
         public Func<Form, bool> ModalAnswer;
         public List<string> LoadDialogs;
         public string LoadTitle;
         public string[] LoadNodes;
-        private readonly List<string> lstDialogs = new List<string>();
+        private Modal mdlRun;
         // One UI thread for every main-window fixture: the program's message box (one static form) lives on it.
         private static Thread thread;
         private static Control ctlInvoker;
-        private static MainWindowFixture fxCurrent;
         private System.Windows.Forms.Timer tmrAnswer;
 
         public static clsGlobalVariables G => clsGlobalVariables.objclsGlobalVariables;
@@ -62,13 +57,12 @@ namespace SmartSelect.Tests
             ProgramSetUp.CopyLocalFiles(true);
             Registry.CurrentUser.DeleteSubKeyTree("SOFTWARE\\RendaFen\\MRU", false);
 
-            fxCurrent = this;
             if (thread == null)
             {
                 var evReady = new ManualResetEvent(false);
                 thread = new Thread(() =>
                 {
-                    Application.ThreadException += (s, e) => { lock (fxCurrent.lstDialogs) fxCurrent.lstDialogs.Add("UNHANDLED " + e.Exception); };
+                    Modal.CatchUnhandled();
                     ctlInvoker = new Control();
                     ctlInvoker.CreateControl();
                     evReady.Set();
@@ -84,7 +78,7 @@ namespace SmartSelect.Tests
             IAsyncResult arTimer = ctlInvoker.BeginInvoke((MethodInvoker)(() =>
             {
                 tmrAnswer = new System.Windows.Forms.Timer { Interval = 100 };
-                tmrAnswer.Tick += (s, e) => Answer();
+                tmrAnswer.Tick += (s, e) => mdlRun?.Answer();
                 tmrAnswer.Start();
             }));
             if (!arTimer.AsyncWaitHandle.WaitOne(60000))
@@ -99,9 +93,6 @@ namespace SmartSelect.Tests
                 ObjectClass.GetMethod("clsCommon_Instance").Invoke(null, null);
                 ObjectClass.GetMethod("clsUserPreferences_Instance").Invoke(null, null);
                 object objPrefs = Obj("objclsUserPreferences");
-                Call(objPrefs, "UpdateAppCtrlTable");
-
-                Call(objPrefs, "UpdateUserDefaults", "UP_UserCountry", "3", 1);
                 G.sCultureSymbol = ((clsCommon)Obj("objCommon")).GetResourceSymbol((string)Call(objPrefs, "GetLanguageInProfile"));
                 G.myCultureInfo = new CultureInfo(G.sCultureSymbol);
                 G.myCultureInfo.NumberFormat.NumberDecimalSeparator = ".";
@@ -109,6 +100,8 @@ namespace SmartSelect.Tests
                 G.G_strEnglish = "English";
                 G.G_strMetric = "Metric";
                 G.bIsWelcomeScreenVisited = true;
+                // A fresh library: the first start, whose preferences come before the main window.
+                G.bIsAppLoadedFirstTime = true;
                 // A fixture that closed its main window before leaves the program's cached forms disposed.
                 foreach (FieldInfo fi in ObjectClass.GetFields(All))
                     if (fi.GetValue(null) is Form cached && cached.IsDisposed)
@@ -123,23 +116,31 @@ namespace SmartSelect.Tests
                     if (fi.GetValue(null) is Form frm && frm.IsDisposed)
                         fi.SetValue(null, null);
                 ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
-
-                Main.Show();
+                // The first start's preferences, saved with the user's details, show the main window.
+                new frmUserPreferences().ShowDialog();
                 LoadTitle = Main.Text;
                 TreeView trv = Field<TreeView>(Main, "trvProject");
                 LoadNodes = trv.Nodes.Count == 0 ? new string[0] : trv.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
-            }, Project, DialogResult.Cancel, 180000);
+            }, 180000, Project);
         }
 
-        /// <summary>Runs code on the UI thread; returns the texts of the dialogs it met.</summary>
-        public List<string> Run(Action action, string sFile = null, DialogResult msgAnswer = DialogResult.Cancel, int iTimeoutMs = 60000)
+        /// <summary>
+        /// Runs code on the UI thread, a file dialog answered with sFile, the boxes given (text, answer) by their buttons,
+        /// forms by <see cref="ModalAnswer"/>; returns the texts of the boxes it met, and fails on any other box or form.
+        /// </summary>
+        public List<string> Run(Action action, string sFile = null, params (string, DialogResult)[] arrBoxes) => Run(action, 60000, sFile, arrBoxes);
+
+        /// <summary>Runs code with the forms it shows answered by form (a <see cref="Modal"/> form handler).</summary>
+        public List<string> Run(Func<Form, bool> form, Action action, params (string, DialogResult)[] arrBoxes)
         {
-            lock (lstDialogs)
-            {
-                lstDialogs.Clear();
-                FileAnswer = sFile;
-                MsgAnswer = msgAnswer;
-            }
+            ModalAnswer = form;
+            try { return Run(action, null, arrBoxes); }
+            finally { ModalAnswer = null; }
+        }
+
+        public List<string> Run(Action action, int iTimeoutMs, string sFile, params (string, DialogResult)[] arrBoxes)
+        {
+            var modal = mdlRun = Modal.Current = new Modal(sFile, f => ModalAnswer?.Invoke(f) == true || StartPage(f) || FirstStartPreferences(f), arrBoxes);
             Exception exError = null;
             var evDone = new ManualResetEvent(false);
             ctlInvoker.BeginInvoke((MethodInvoker)(() =>
@@ -149,11 +150,9 @@ namespace SmartSelect.Tests
                 finally { evDone.Set(); }
             }));
             if (!evDone.WaitOne(iTimeoutMs))
-                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", lstDialogs) + "; open forms: " + OpenForms() + "\n" + UiRunner.StackOf("MainWindowFixture UI"));
-            if (exError != null)
-                throw new Exception("UI code failed", exError);
-            lock (lstDialogs)
-                return new List<string>(lstDialogs);
+                throw new TimeoutException("UI code did not finish; boxes seen: " + string.Join(" / ", modal.Seen) + "; open forms: " + OpenForms() + "\n" + UiRunner.StackOf("MainWindowFixture UI"));
+            Modal.Current = mdlRun = null;
+            return modal.Result(exError);
         }
 
         private static string OpenForms()
@@ -165,40 +164,31 @@ namespace SmartSelect.Tests
         /// <summary>Rows of the open project.</summary>
         public DataTable Rows(string sSql) => ((clsCommon)Obj("objCommon")).FillDataTable(sSql, G.sProjectConnString);
 
-        private void Answer()
+        /// <summary>The first start's preferences: the user's details typed, then Save.</summary>
+        public static bool FirstStartPreferences(Form f)
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            if (!(f is frmUserPreferences) || f.Tag != null)
+                return f is frmUserPreferences;
+            f.Tag = "saved";
+            return Modal.Later(f, () =>
             {
-                if (!f.Visible || !f.Modal || (ModalAnswer != null && ModalAnswer(f)))
-                    continue;
-                if (f is frmMain)
-                {
-                    // The start page: a new project.
-                    if (f.Tag == null && Field<LinkLabel>(f, "lnkNewProject").Enabled)
-                    {
-                        f.Tag = "clicked";
-                        ctlInvoker.BeginInvoke((MethodInvoker)(() => UserSteps.ClickLink(f, Field<LinkLabel>(f, "lnkNewProject"))));
-                    }
-                    continue;
-                }
-                FieldInfo fiOwner = f.GetType().GetField("owner", All);
-                if (fiOwner != null && fiOwner.GetValue(f) is FileDialog dlg && FileAnswer != null)
-                {
-                    // Mono's file dialog: type the file name and press Save/Open.
-                    Field<ComboBox>(dlg, "fileNameComboBox").Text = FileAnswer;
-                    Button btnOpenSave = Field<Button>(dlg, "openSaveButton");
-                    FileAnswer = null;
-                    ctlInvoker.BeginInvoke((MethodInvoker)(() => btnOpenSave.PerformClick()));
-                    continue;
-                }
-                string sText = f.Text + "|" + UiRunner.TextOf(f) + (f.GetType().Assembly == typeof(Form).Assembly ? string.Join(" ", f.GetType().GetFields(All).Where(fi => fi.FieldType == typeof(string)).Select(fi => fi.GetValue(f))) : "");
-                lock (lstDialogs)
-                    lstDialogs.Add(sText);
-                if (UiRunner.PressBoxButton(f, MsgAnswer))
-                    continue;
-                f.DialogResult = DialogResult.Cancel;
-                f.Close();
+                foreach (var kv in new Dictionary<string, string> { { "txtUserName", "Anna Berg" }, { "txtUserLocation", "Plant Ltd" }, { "txtUserPhone", "5550100" }, { "txtUserEmail", "anna@plant.example" } })
+                    UserSteps.Type(f, kv.Key, kv.Value);
+                ConfigurationFixture.Click(f, "btnSave");
+            });
+        }
+
+        /// <summary>The start page: "Create New Project file", clicked once the page has enabled it.</summary>
+        private static bool StartPage(Form f)
+        {
+            if (!(f is frmMain))
+                return false;
+            if (f.Tag == null && Field<LinkLabel>(f, "lnkNewProject").Enabled)
+            {
+                f.Tag = "clicked";
+                f.BeginInvoke((MethodInvoker)(() => UserSteps.ClickLink(f, Field<LinkLabel>(f, "lnkNewProject"))));
             }
+            return true;
         }
 
         public void Dispose()

@@ -57,8 +57,7 @@ namespace SmartSelect.Tests
             {
                 iNodes = Tree.Nodes[0].Nodes.Count;
                 UserSteps.Press("mnuAddNewCV");
-            }, null, DialogResult.No);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            });
             Assert.Equal(iNodes + 1, Tree.Nodes[0].Nodes.Count);
             Assert.Same(Tree.Nodes[0].Nodes[iNodes], Tree.SelectedNode);
             var frmSizing = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
@@ -78,9 +77,8 @@ namespace SmartSelect.Tests
                 frm.Refresh();
                 UserSteps.Type(frm, "txtProjectName", "Boiler feed");
                 UserSteps.Press("mnuProjectInfoSave");
-            }, null, DialogResult.No);
+            }, null, UserSteps.LetGo);
             Assert.Equal("Boiler feed", fx.Rows("SELECT Name FROM PROJECTINFO").Rows[0][0]);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
         }
 
         /// <summary>M57: the help folder ships under sDBPath, so a key typed in the main window is left alone and F1 goes to help, with no "help is not available" box.</summary>
@@ -95,25 +93,6 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], lstDialogs);
         }
 
-        /// <summary>Answers the modal form of type T once, clicking its buttons outside the answering tick.</summary>
-        private Func<Form, bool> Once<T>(params string[] arrButtons) where T : Form
-        {
-            return f =>
-            {
-                if (!(f is T) || f.Tag != null)
-                    return f is T;
-                f.Tag = "answered";
-                f.BeginInvoke((MethodInvoker)(() =>
-                {
-                    foreach (string sButton in arrButtons)
-                        ConfigurationFixture.Click(f, sButton);
-                    if (f.Visible)
-                        ConfigurationFixture.Click(f, "btnClose");
-                }));
-                return true;
-            };
-        }
-
         /// <summary>M10's checks: Import with no file chosen asks for one, and an XML file without the project's line items is refused as not valid; nothing comes in.</summary>
         [Fact]
         public void ImportRefusesNoFileAndAnXmlWithoutTheProject()
@@ -121,9 +100,9 @@ namespace SmartSelect.Tests
             string sXml = Path.Combine(fx.Dir, "NoProject.xml");
             File.WriteAllText(sXml, "<?xml version=\"1.0\"?><NewDataSet><Inquiry><ProjectName>Boiler feed</ProjectName></Inquiry></NewDataSet>");
             int iBefore = fx.Rows("SELECT * FROM LINEINDEX").Rows.Count;
-            fx.ModalAnswer = Once<frmImport>("btnImport", "btnImportFile");
+            fx.ModalAnswer = Modal.Once<frmImport>("btnImport", "btnImportFile");
             List<string> lstDialogs;
-            try { lstDialogs = fx.Run(() => UserSteps.Press("mnuImportProj"), sXml, DialogResult.No).Where(d => !d.Contains("save the new line item")).ToList(); }
+            try { lstDialogs = fx.Run(() => UserSteps.Press("mnuImportProj"), sXml, ("Please select a file to import", DialogResult.OK), ("Please select a valid XML file", DialogResult.OK)).Where(d => !d.Contains("save the new line item")).ToList(); }
             finally { fx.ModalAnswer = null; }
             Assert.Equal(2, lstDialogs.Count);
             Assert.Contains("Please select a file to import", lstDialogs[0]);
@@ -165,7 +144,7 @@ namespace SmartSelect.Tests
             public void SettingsAndHelpTabsShowTheirOwnToolbars()
             {
                 bool bPreferences = false;
-                List<string> lstDialogs = fx.Run(() =>
+                List<string> lstDialogs = fx.Run(Modal.Leave<frmAboutUs>(), () =>
                 {
                     Tree.SelectedNode = Tree.Nodes[0].Nodes[0];
                     MainWindowFixture.Call(MainWindowFixture.Field<Control>(Main, "tabConfiguration"), "OnMouseEnter", EventArgs.Empty);
@@ -173,7 +152,7 @@ namespace SmartSelect.Tests
                     bPreferences = MainWindowFixture.Field<frmUserPreferences>(Main, "objfrmUserPreferences")?.Visible == true;
                     ClickTabAndCommand("tabHelp", "cmdHelpContentslnk");
                     ClickTabAndCommand("tabHelp", "cmdAboutSmartSelectlnk");
-                }, null, DialogResult.No);
+                }, ("Currency associated with Product Brand is different than Currency for Quote", DialogResult.No), ("changes to the profile", DialogResult.No), UserSteps.LetGo);
                 Assert.True(bPreferences, "preferences page");
                 Assert.Contains(lstDialogs, d => d.StartsWith("About"));
                 Assert.DoesNotContain(lstDialogs, d => d.Contains("Help"));

@@ -32,7 +32,7 @@ namespace SmartSelect.Tests
                 UserSteps.Press("mnuPricing");
                 TypePrice("grdPricing", 3, 5, "500");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.No));
+            }, null, UserSteps.LetGo));
             int iListed = -1;
             bool bShownUnticked = true, bShown = false;
             fx.ModalAnswer = f =>
@@ -61,7 +61,8 @@ namespace SmartSelect.Tests
                     Assert.True(Command("mnuMarginAnalysis").Visible && Command("mnuMarginAnalysis").Enabled, "margin analysis offered");
                     UserSteps.Press("mnuMarginAnalysis");
                     bShown = MainWindowFixture.Obj("objfrmMargins") is Form frm && !frm.IsDisposed && frm.Visible;
-                }, null, DialogResult.No));
+                    // The cost workbook, left as it is, cannot open its template, which is not shipped, and its load then fails.
+                }, null, ("Please select atleast one record", DialogResult.OK), ("Decryption Failed", DialogResult.OK), ("No sheet 1 (the spread has 1)", DialogResult.OK)));
             }
             finally { fx.ModalAnswer = null; }
             Assert.Equal(1, iListed);
@@ -69,9 +70,6 @@ namespace SmartSelect.Tests
             Assert.False(bShownUnticked, "nothing handed on with no item ticked");
             Assert.True(bShown, "cost workbook shown");
             Assert.Equal(new[] { "True|" + sItem + "|101" }, G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["LineIndexId"] + "|" + r["ProductId"]));
-            // Only the cost workbook (left as it is) fails on its missing template.
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Please select atleast one record")
-                || d.StartsWith("Decryption Failed") || d.Contains("frmMargins.frmMargins_Load")), string.Join("\n", lstDialogs));
         }
     }
 }

@@ -36,7 +36,7 @@ namespace SmartSelect.Tests
                 foreach (C1Combo c in combos().Skip(1))
                     UserSteps.ChooseValue(c, 102);
                 Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Equal(new[] { "316 SS", "17-4 PH SS" }, lstPlugs);
             Assert.Equal(new object[] { 101, 102, 102, 102 }, fx.Rows("SELECT BodyMaterial, PlugMaterial, SeatRingMaterial, StemMaterial FROM SELECTION WHERE LineIndexId = " + sLineId).Rows[0].ItemArray);

@@ -20,51 +20,17 @@ namespace SmartSelect.Tests
         /// <summary>A sized valve and its alternate, saved, and the project opened again (recent list); returns the alternate's id.</summary>
         internal static string SavedValveAndAlternateReopened(MainWindowFixture fx, List<string> lstDialogs)
         {
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 UserSteps.SizeOnPage(UserSteps.Obj("objfrmSizingSelection"), "Vellatra Controls", "Aeroflow");
                 UserSteps.Press("mnuSaveItems");
                 UserSteps.Press("mnuAddAlternateSolution");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }, null, UserSteps.LetGo));
             string sAlternate = G.G_iLineIndexId.ToString();
             UserSteps.Reopen(fx, false, lstDialogs);
             return sAlternate;
-        }
-
-        /// <summary>
-        /// M1 with the project information marked changed while another page is shown, as a key typed in the rate column
-        /// of the preferences' exchange-rate grid (shown to a pricing session) marks it: New Project makes the new project
-        /// (it did nothing).
-        /// </summary>
-        [Fact]
-        public void NewProjectGoesOnWhenProjectInformationChangedElsewhere()
-        {
-            string sNew = Path.Combine(fx.Dir, "AfterInfo.csp");
-            bool bChanged = false;
-            var lstDialogs = fx.Run(() =>
-            {
-                clsGlobalVariables.G_sLocalPrivilegesStatus = "V1M1R1H1G1Q1M1";
-                try
-                {
-                    // The fixture's unsaved first item is let go (No) on the way.
-                    UserSteps.Press("mnuProjectInfo");
-                    UserSteps.Press("mnuUserDefaults");
-                    var grd = MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(MainWindowFixture.Field<frmUserPreferences>(MainWindowFixture.Main, "objfrmUserPreferences"), "flxExchangeRate");
-                    grd.Row = 1;
-                    grd.Col = 3;
-                    grd.BeginEdit(true);
-                    MainWindowFixture.Call(grd.Editor, "OnKeyPress", new KeyPressEventArgs('5'));
-                    bChanged = grd.Visible && G.G_bProjectInfoChanged;
-                }
-                finally { clsGlobalVariables.G_sLocalPrivilegesStatus = ""; }
-            }, null, DialogResult.No);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
-            Assert.True(bChanged, "project information changed while the preferences are shown");
-            Assert.True(sNew == G.sProjectFilePath, string.Join(" / ", lstDialogs));
-            // (Leaving the preferences unsaved asks about the profile; the new project's quote currency is asked for.)
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("changes to the profile") || d.Contains("Currency for Quote")), string.Join(" / ", lstDialogs));
         }
 
         /// <summary>
@@ -80,14 +46,14 @@ namespace SmartSelect.Tests
         {
             var lstDialogs = new List<string>();
             string sAlternate = SavedValveAndAlternateReopened(fx, lstDialogs);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Item(sAlternate), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Item(sAlternate), null, UserSteps.LetGo));
             Assert.Equal("3|3|" + sAlternate, fx.Rows("SELECT ProductBrand FROM SELECTION WHERE LineIndexId = " + sAlternate).Rows[0][0] + "|"
                 + Convert.ToInt32(UserSteps.Combo(UserSteps.Obj("objfrmSizingSelection"), "cboBrand").SelectedValue) + "|" + G.G_iLineIndexId);
             string sNew = Path.Combine(fx.Dir, "AfterAlternate.csp");
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, UserSteps.LetGo));
             Assert.Equal(sNew, G.sProjectFilePath);
             string[] arrGrid = null;
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Form frm = (Form)MainWindowFixture.Obj("objfrmSizingSelection");
@@ -96,7 +62,42 @@ namespace SmartSelect.Tests
                 arrGrid = new[] { 0, 1, 2 }.Select(i => Convert.ToString(grd.Rows[i].Cells[0].Value)).ToArray();
             }));
             Assert.Equal(new[] { "14.1276", "66", "21" }, arrGrid);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+        }
+
+        /// <summary>On a main window of the registered pricing session, whose preferences show the exchange-rate grid.</summary>
+        [Collection("Start and main window: pricing session")]
+        public class PricingSession : IClassFixture<MainWindowFixture>
+        {
+            private readonly MainWindowFixture fx;
+            public PricingSession(MainWindowFixture fx) { this.fx = fx; }
+
+            /// <summary>
+            /// M1 with the project information marked changed while another page is shown, as a key typed in the rate column
+            /// of the preferences' exchange-rate grid (shown to a pricing session) marks it: New Project makes the new project
+            /// (it did nothing).
+            /// </summary>
+            [Fact]
+            public void NewProjectGoesOnWhenProjectInformationChangedElsewhere()
+            {
+                string sNew = Path.Combine(fx.Dir, "AfterInfo.csp");
+                bool bChanged = false;
+                var lstDialogs = fx.Run(() =>
+                {
+                    // The fixture's unsaved first item is let go (No) on the way.
+                    UserSteps.Press("mnuProjectInfo");
+                    UserSteps.Press("mnuUserDefaults");
+                    var grd = MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(MainWindowFixture.Field<frmUserPreferences>(MainWindowFixture.Main, "objfrmUserPreferences"), "flxExchangeRate");
+                    grd.Row = 1;
+                    grd.Col = 3;
+                    grd.BeginEdit(true);
+                    MainWindowFixture.Call(grd.Editor, "OnKeyPress", new KeyPressEventArgs('5'));
+                    bChanged = grd.Visible && G.G_bProjectInfoChanged;
+                }, null, ("changes to the profile", DialogResult.No), UserSteps.LetGo);
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, ("changes to the profile", DialogResult.No), UserSteps.LetGo));
+                Assert.True(bChanged, "project information changed while the preferences are shown");
+                Assert.True(sNew == G.sProjectFilePath, string.Join(" / ", lstDialogs));
+                // (Leaving the preferences unsaved asks about the profile; the new project's quote currency is asked for.)
+            }
         }
     }
 }

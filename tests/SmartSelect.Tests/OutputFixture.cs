@@ -12,9 +12,9 @@ using Xunit;
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// What the start sets up behind the registration gate (local files, the splash screen's
-    /// seeding and globals, no privileges), then the main window opened as the program opens it
-    /// (the user's details saved on its preferences page):
+    /// What the start sets up behind the registration gate (local files and a fresh library, the splash screen's
+    /// seeding and globals, no privileges), then the first start's preferences saved with the user's details,
+    /// which show the main window:
     /// its start page makes a new project (frmMain's "new project" copies Template.mdb to the file
     /// named in the save dialog) and adds the first line item; a non-configured item is then added
     /// from the ribbon, tagged and saved, so the project holds a saved line item.
@@ -42,74 +42,6 @@ namespace SmartSelect.Tests
 
         public static string TextOf(Control c) => UiRunner.TextOf(c);
 
-        /// <summary>
-        /// Like UiRunner.Run, for jobs that need their modal dialogs answered: a file dialog gets
-        /// sFile typed in and accepted; a dialog onModal takes (true) is left to it, one it
-        /// waits on (null) is left for now; every other one is answered (a box by its Cancel or No button, else its only one; a form closed with Cancel) and its text returned.
-        /// </summary>
-        public static List<string> Drive(Action action, string sFile = null, Func<Form, bool?> onModal = null, int timeoutMs = 60000)
-        {
-            var dialogs = new List<string>();
-            Exception error = null;
-            var thread = new Thread(() =>
-            {
-                var handled = s_handled = new HashSet<Form>();
-                var filled = new HashSet<Form>();   // a file dialog still up after its file was given refused it
-                var driver = new System.Windows.Forms.Timer { Interval = 100 };
-                driver.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
-                        if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && sFile != null && filled.Add(f))
-                        {
-                            Field<ComboBox>(Field<object>(f, "owner"), "fileNameComboBox").Text = sFile;
-                            ((Button)f.AcceptButton).PerformClick();
-                        }
-                        else
-                        {
-                            bool? bTaken = onModal == null ? false : onModal(f);
-                            if (bTaken == true)
-                                handled.Add(f);
-                            else if (bTaken == false)
-                            {
-                                dialogs.Add(f.Text + "|" + TextOf(f));
-                                if (UiRunner.PressBoxButton(f, DialogResult.Cancel)) continue;
-                                f.DialogResult = DialogResult.Cancel;
-                                f.Close();
-                            }
-                        }
-                    }
-                    handled.RemoveWhere(f => f.IsDisposed || !f.Visible);
-                };
-                driver.Start();
-                try { action(); }
-                catch (Exception ex) { error = ex; }
-                finally { driver.Stop(); }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Name = "OutputFixture UI";
-            thread.IsBackground = true;
-            thread.Start();
-            if (!thread.Join(timeoutMs))
-                throw new TimeoutException("UI code did not finish; dialogs seen: " + string.Join(" / ", dialogs) + "\n" + UiRunner.StackOf("OutputFixture UI"));
-            if (error != null)
-                throw new Exception("UI code failed", error);
-            return dialogs;
-        }
-
-        [ThreadStatic] private static HashSet<Form> s_handled;
-
-        /// <summary>
-        /// Runs handlers of a modal form from the message loop, once the form is up; afterwards
-        /// the form counts as new again (the message box is one form shown over and over).
-        /// </summary>
-        public static bool Later(Form f, Action act)
-        {
-            f.BeginInvoke((Action)(() => { try { act(); } finally { s_handled?.Remove(f); } }));
-            return true;
-        }
-
         public OutputFixture()
         {
             // Under Mono the settings come from the entry program (the test host), not from the
@@ -123,15 +55,16 @@ namespace SmartSelect.Tests
             foreach (System.Configuration.KeyValueConfigurationElement kv in System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings)
                 objSettings[kv.Key] = kv.Value;
 
-            ProgramSetUp.CopyLocalFiles(false);
+            ProgramSetUp.CopyLocalFiles(true);
             Directory.CreateDirectory(Dir);
             ProgramSetUp.PointGlobalsAtBin();
             clsAttributeInfo.dbPath = Bin;
             G.bIsOpenExtProject = false;
-            G.bIsAppLoadedFirstTime = false;
+            // A fresh library: the first start, whose preferences come before the main window.
+            G.bIsAppLoadedFirstTime = true;
             G.bIsWelcomeScreenVisited = true;
 
-            StartDialogs = Drive(() =>
+            StartDialogs = UiRunner.Run(() =>
             {
                 // The splash screen's seeding of the local databases and its globals.
                 Obj("objCommon", "clsCommon_Instance");
@@ -147,15 +80,10 @@ namespace SmartSelect.Tests
                 G.G_strEnglish = "English";
                 G.G_strMetric = "Metric";
 
-                Exception loadError = null;
-                Application.ThreadException += (s, e) => loadError = loadError ?? e.Exception;
                 Obj("objfrmSmartSelectMain", "frmSmartSelectMain_Instance");
-                Main.Show();
+                // The first start's preferences, saved with the user's details, show the main window.
+                new frmUserPreferences().ShowDialog();
                 Application.DoEvents();
-                if (loadError != null)
-                    throw loadError;
-                // The user's details (a fresh library has none) saved on the preferences page from the ribbon.
-                UserSteps.SaveUserDetails();
 
                 // The saved line item: a non-configured item added from the ribbon (the first,
                 // unsized item is not kept), tagged on its item page and saved.
@@ -164,16 +92,12 @@ namespace SmartSelect.Tests
                 UserSteps.TypeInCell(Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(objItemInfo, "grdDSHTagsDtl"), 0, "Description", ItemTag);
                 UserSteps.Press("mnuSaveItems");
                 Application.DoEvents();
-            }, Path.Combine(Dir, "P1.csp"), f =>
-            {
+            }, new Modal(Path.Combine(Dir, "P1.csp"),
                 // The start page takes its click once its Shown set-up has enabled the tab.
-                if (f is frmMain)
-                    return Field<Control>(f, "docTabOpenNew").Enabled ? Later(f, () => UserSteps.ClickLink(f, Field<LinkLabel>(f, "lnkNewProject"))) : (bool?)null;
+                f => f is frmMain && (!Field<Control>(f, "docTabOpenNew").Enabled || Modal.Later(f, () => UserSteps.ClickLink(f, Field<LinkLabel>(f, "lnkNewProject"))))
+                    || MainWindowFixture.FirstStartPreferences(f),
                 // "Save the new line item?" about the unsized first item: No.
-                if (f is frmMsgBox && TextOf(f).Contains("new line item"))
-                    return Later(f, () => UiRunner.PressBoxButton(f, DialogResult.No));
-                return false;
-            });
+                UserSteps.LetGo));
         }
 
         public void Dispose()

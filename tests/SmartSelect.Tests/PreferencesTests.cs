@@ -39,6 +39,8 @@ namespace SmartSelect.Tests
         public void NewProfileIsAppliedAndANewValveShowsItsUnits()
         {
             var arrNames = new Queue<string>(new[] { "", "Plant metric" });
+            var arrBoxes = new[] { ("Profile name. cannot be blank", DialogResult.OK), UserSteps.ProfileSaved, ("Profile. applied successfully", DialogResult.OK),
+                ("Do you want to save the Profile.?", DialogResult.No), ("Do you want to delete Profile.?", DialogResult.Yes), ("Profile. deleted successfully", DialogResult.OK), UserSteps.LetGo };
             fx.ModalAnswer = f =>
             {
                 if (f.GetType() != typeof(C1.Win.C1Ribbon.C1RibbonForm))
@@ -77,12 +79,12 @@ namespace SmartSelect.Tests
                         + "|" + Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_LiquidFlowRateUOM' AND ProfileId = " + sId);
                     Click("btnApply");
                     sApplied = Library("SELECT ProfileId FROM UserProfiles WHERE isapplied");
-                }, null, DialogResult.No));
+                }, null, arrBoxes));
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     UserSteps.Press("mnuAddNewCV");
                     sShown = Convert.ToString(Combo("cboInletPressureUnit").SelectedValue) + "|" + Convert.ToString(Combo("cboTempUnit").SelectedValue) + "|" + F<Label>("lblDiffPressureUOM").Text + "|" + Convert.ToString(Combo("cboFlowRateUnit").SelectedValue);
-                }, null, DialogResult.No));
+                }, null, arrBoxes));
             }
             finally
             {
@@ -96,8 +98,8 @@ namespace SmartSelect.Tests
                         UserSteps.Choose(frm, "cboProfile", "Default");
                         Click("btnDelete");
                         UserSteps.ChooseValue(Profiles(), Convert.ToInt32(sId));
-                    }, null, DialogResult.No));
-                    lstDialogs.AddRange(fx.Run(() => Click("btnDelete"), null, DialogResult.Yes));
+                    }, null, arrBoxes));
+                    lstDialogs.AddRange(fx.Run(() => Click("btnDelete"), null, arrBoxes));
                 }
             }
             Assert.True(sId != "", string.Join("\n", lstDialogs));
@@ -110,7 +112,6 @@ namespace SmartSelect.Tests
             Assert.Equal("0|1|1|1|psig", Library("SELECT COUNT(*) FROM UserProfiles WHERE ProfileId = " + sId) + "|" + Library("SELECT ProfileId FROM UserProfiles WHERE isapplied")
                 + "|" + G.G_AppliedProfileId + "|" + G.G_SelectedProfileId + "|" + G.G_sInletPressureUOM);
             Assert.Single(lstDialogs, d => d.Contains("Profile name. cannot be blank"));
-            Assert.True(lstDialogs.All(d => d.Contains("Profile") || d.Contains("save the new line item")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
         }
 
         /// <summary>
@@ -130,16 +131,15 @@ namespace SmartSelect.Tests
                     var frm = OpenPreferences();
                     UserSteps.Type(frm, "txtUserPhone", "5550199");
                     ConfigurationFixture.Click(frm, "btnSave");
-                }, null, DialogResult.No));
+                }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
                 Assert.True("" == Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId), string.Join("\n", lstDialogs));
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, UserSteps.ProfileSaved, UserSteps.LetGo));
                 Assert.True(sNew == G.sProjectFilePath, string.Join("\n", lstDialogs));
             }
             finally
             {
-                fx.Run(() => UserSteps.Press("mnuOpenProject"), fx.Project, DialogResult.No);
+                fx.Run(() => UserSteps.Press("mnuOpenProject"), fx.Project, UserSteps.ProfileSaved, UserSteps.LetGo);
             }
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs.Select(d => "[" + d + "]")));
         }
 
         /// <summary>
@@ -163,11 +163,10 @@ namespace SmartSelect.Tests
                     lstSaved.Add(Convert.ToString(((clsCommon)MainWindowFixture.Obj("objCommon")).GetQueryValue(sSql, G.sLibraryConnString)));
                 }
                 bEnabled = Main.Enabled && frm.Enabled;
-            }, null, DialogResult.OK);
+            }, null, UserSteps.ProfileSaved);
             Assert.Equal(new[] { "Metric", "English" }, lstSaved);
             Assert.True(bEnabled, "window enabled");
             Assert.Equal(2, lstDialogs.Count(d => d.Contains("Profile. saved successfully")));
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
         }
     }
 }

@@ -28,7 +28,7 @@ namespace SmartSelect.Tests
             string.Join(" / ", ((clsCommon)MainWindowFixture.Obj("objCommon")).FillDataTable(sSql, sConn ?? G.sProjectConnString).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
 
         /// <summary>A new project from the ribbon (the new line item left unsaved): each job starts on its own.</summary>
-        protected List<string> NewProject(string sName) => fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, sName + ".csp"), DialogResult.No);
+        protected List<string> NewProject(string sName) => fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, sName + ".csp"), UserSteps.LetGo);
 
         /// <summary>
         /// The project information page's mandatory quote data chosen and typed as a user does, and saved
@@ -56,8 +56,9 @@ namespace SmartSelect.Tests
         {
             fx.ModalAnswer = f =>
             {
+                // The project information a Final proposal of an incomplete project opens is left by its Discard button.
                 if (!(f is frmSpecSheet) || f.Tag != null)
-                    return f is frmSpecSheet;
+                    return f is frmSpecSheet || Modal.Leave<frmProjectInfo>("btnDiscard")(f);
                 f.Tag = "answered";
                 f.BeginInvoke((MethodInvoker)(() =>
                 {
@@ -76,7 +77,7 @@ namespace SmartSelect.Tests
                 }));
                 return true;
             };
-            try { return fx.Run(() => { Assert.True(Command("mnuSpecSheet").Enabled, "spec sheet offered"); UserSteps.Press("mnuSpecSheet"); }, sFile, DialogResult.No, 120000); }
+            try { return fx.Run(() => { Assert.True(Command("mnuSpecSheet").Enabled, "spec sheet offered"); UserSteps.Press("mnuSpecSheet"); }, 120000, sFile, ("Do you want to Upload Quotes?", DialogResult.No), ("Mandatory data for Project is incomplete. Please click OK to continue", DialogResult.OK), ("Please select at least one line item", DialogResult.OK)); }
             finally { fx.ModalAnswer = null; }
         }
 

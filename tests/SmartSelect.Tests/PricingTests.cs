@@ -44,7 +44,7 @@ namespace SmartSelect.Tests
                     grd.EndEdit();
                     Assert.True(Command("mnuProjectInfoSave").Enabled, "project information's Save enabled");
                     UserSteps.Press("mnuProjectInfoSave");
-                }, null, DialogResult.Yes);
+                }, null, ("Changing the CN multiplier changes the prices of all line items. Do yo", DialogResult.Yes));
             }
             finally { fx.ModalAnswer = null; }
         }
@@ -88,14 +88,14 @@ namespace SmartSelect.Tests
                     TypePrice("grdCustomPricing", 0, 4, "250");
                     arrShown[i] = PriceShown();
                     UserSteps.Press("mnuSaveItems");
-                }, null, DialogResult.No));
+                }, null, UserSteps.LetGo));
             }
             UserSteps.Reopen(fx, true, lstDialogs);
             string[] arrRead = arrItems.Select(s =>
             {
                 string sRead = null;
-                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == s), null, DialogResult.No));
-                lstDialogs.AddRange(fx.Run(() => { UserSteps.Press("mnuPricing"); sRead = PriceShown(); }, null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == s), null, UserSteps.LetGo));
+                lstDialogs.AddRange(fx.Run(() => { UserSteps.Press("mnuPricing"); sRead = PriceShown(); }, null, UserSteps.LetGo));
                 return sRead;
             }).ToArray();
 
@@ -128,7 +128,7 @@ namespace SmartSelect.Tests
                 }
                 // Saved, so no change is left pending on the page.
                 UserSteps.Press("mnuProjectInfoSave");
-            }, null, DialogResult.No);
+            });
             Assert.Equal(new[] { false, true, true, false }, lstHandled);
         }
 
@@ -169,7 +169,7 @@ namespace SmartSelect.Tests
                 lstShown.Add(string.Join(" / ", ((DataTable)Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdHSPRVPricing").DataSource).Rows.Cast<DataRow>().Select(r => r[3] + " " + r[4]))
                     + " = " + Ctl<Control>(Pricing, "txtHSPRVTotalNetPrice").Text);
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.No));
+            }));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
             Assert.Equal(new[] { "101 5600.00 5600.00 5600.00 / 112 4000.00 4000.00 4000.00 = 9600.00 0.00 9600.00 1", "Relief valve assembly 2850.00 = 2850.00" }, lstShown);
             Assert.Equal(sKamx + "|9600|9600", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice FROM PRICINGHDR"));

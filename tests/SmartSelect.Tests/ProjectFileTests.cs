@@ -28,16 +28,16 @@ namespace SmartSelect.Tests
         private static object Call(object o, string sMethod, params object[] args) => MainWindowFixture.Call(o, sMethod, args);
         private static T Ctl<T>(string sForm, string sName) => MainWindowFixture.Field<T>(MainWindowFixture.Obj(sForm), sName);
         private static TreeNode[] Items => Tree.Nodes[0].Nodes.Cast<TreeNode>().ToArray();
-        /// <summary>Other than the save prompt of the unsaved item and the quote-upload database's update (its folder is shared with other runs).</summary>
-        private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item") && !d.Contains("QMTR"));
+        /// <summary>Other than the save prompt of the unsaved item.</summary>
+        private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item"));
         private static string Project => G.sProjectFilePath.Replace('\\', '/');
 
         /// <summary>A control valve, a relief valve (gas case sized, HS 1000, tag PSV-101) and a desuperheater (one case, Venturi DSH), each added by the ribbon and saved.</summary>
         private List<string> ThreeItems()
         {
-            var lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
-            lst.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.Yes));
-            lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewHS"), null, DialogResult.No));
+            var lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"));
+            lst.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems")));
+            lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewHS")));
             lst.AddRange(fx.Run(() =>
             {
                 UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "cboFluidType", "Gas");
@@ -51,8 +51,8 @@ namespace SmartSelect.Tests
                 UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "c1Combo1", "HS 1000");
                 UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), "txtTag", "PSV-101");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
-            lst.AddRange(fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"), null, DialogResult.No));
+            }));
+            lst.AddRange(fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH")));
             lst.AddRange(fx.Run(() =>
             {
                 var dsh = (frmDeSuperHeater)MainWindowFixture.Obj("objfrmDeSuperHeater");
@@ -68,7 +68,7 @@ namespace SmartSelect.Tests
                     ("cboDSHSteamOutSize", "3"), ("cboDSHSteamOutSch", "40"), ("cboDSHPipeMatl", "Carbon Steel") })
                     UserSteps.Choose(dsh, kv.Item1, kv.Item2);
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }));
             return lst;
         }
 
@@ -82,7 +82,7 @@ namespace SmartSelect.Tests
             var dicPages = new Dictionary<string, string> { { "101", "objfrmSizingSelection" }, { "107", "objfrmHSRV" }, { "102", "objfrmDeSuperHeater" } };
             foreach (DataRow row in fx.Rows("SELECT LineIndexId, ProductId FROM LINEINDEX WHERE LineIndexId IN (" + string.Join(",", arrIds) + ")").Rows)
             {
-                lst.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == row[0].ToString()), null, DialogResult.No));
+                lst.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == row[0].ToString())));
                 Assert.Equal((row[0].ToString(), row[1].ToString()), (G.G_iLineIndexId.ToString(), G.G_iProductType.ToString()));
                 Assert.True(((Form)MainWindowFixture.Obj(dicPages[row[1].ToString()])).Visible, row[1] + " page shown");
             }
@@ -104,7 +104,7 @@ namespace SmartSelect.Tests
             string[] arrIds = LastThree().Select(r => r[0].ToString()).ToArray();
             string sCopy = Path.Combine(fx.Dir, "Copy.csp");
             File.Copy(Project, sCopy);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sCopy, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sCopy));
             Assert.Equal(sCopy, G.sProjectFilePath);
             lstDialogs.AddRange(ShowEachItem(arrIds));
             var lstShown = new List<string>();
@@ -114,39 +114,45 @@ namespace SmartSelect.Tests
                 Assert.True(!lstStart.Any(d => d.Contains("save the new line item")), string.Join(" / ", lstStart));
                 Assert.Equal(sCopy, Project);
                 lstDialogs.AddRange(lstStart.Concat(ShowEachItem(arrIds)));
-                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == arrIds[1]), null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == arrIds[1])));
                 lstShown.Add(UserSteps.Read(MainWindowFixture.Obj("objfrmHSRV"), "txtDescription", "txtTag", "c1Combo1"));
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems")));
             }
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             string sSaved = string.Join(" | ", fx.Rows("SELECT L.Description, S.Tag FROM LINEINDEX L, HSPRVSELECTION S WHERE L.LineIndexId = S.LineIndexId AND L.LineIndexId = " + arrIds[1]).Rows[0].ItemArray);
             Assert.StartsWith("Hydroseal-Line Item", sSaved);
             Assert.Equal(new[] { sSaved + " | HS 1000", sSaved + " | HS 1000" }, lstShown);
         }
 
-        /// <summary>
-        /// S8's alternative: a project passed on the command line is shown with its items (no start page); then the
-        /// ribbon's New makes another project and its Open opens the first again, where a control valve is added and saved.
-        /// </summary>
-        [Fact]
-        public void ProjectPassedOnTheCommandLineIsShownThenNewOpenAndAddWork()
+        /// <summary>S8's alternative, on a main window of its own: the start by a command line takes the exe's folder for the program's files.</summary>
+        [Collection("Start and main window: project file command line")]
+        public class CommandLine : IClassFixture<MainWindowFixture>
         {
-            var lstDialogs = fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "CommandLine.csp"), DialogResult.No);
-            lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out _));
-            string sProject = G.sProjectFilePath;
-            string[] arrItems = Items.Select(n => n.Text).ToArray();
-            lstDialogs.AddRange(UserSteps.Restart(fx, null, true));
-            Assert.Equal(arrItems, Items.Select(n => n.Text).Take(arrItems.Length));
-            // The load took the exe's folder for the program's files: the test host's, not the program's bin.
-            ProgramSetUp.PointGlobalsAtBin();
-            string sOther = Path.Combine(fx.Dir, "AfterCommandLine.csp");
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, DialogResult.No));
-            Assert.Equal(sOther, G.sProjectFilePath);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sProject, DialogResult.No));
-            Assert.Equal(sProject, G.sProjectFilePath);
-            lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out _));
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
-            Assert.Equal(2, Convert.ToInt32(fx.Rows("SELECT COUNT(*) FROM SELECTION WHERE ValveModel > 0").Rows[0][0]));
+            private readonly MainWindowFixture fx;
+            public CommandLine(MainWindowFixture fx) { this.fx = fx; }
+
+            /// <summary>
+            /// A project passed on the command line is shown with its items (no start page); then the ribbon's New makes
+            /// another project and its Open opens the first again, where a control valve is added and saved. The
+            /// installation's Database and project-schema folders are beside the exe (the test host's), as on a machine the program is installed on.
+            /// </summary>
+            [Fact]
+            public void ProjectPassedOnTheCommandLineIsShownThenNewOpenAndAddWork() => UserSteps.BesideExe("Database", () => UserSteps.BesideExe("UpdatedXSDVersion", () =>
+            {
+                var lstDialogs = fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "CommandLine.csp"), UserSteps.LetGo);
+                lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out _));
+                string sProject = G.sProjectFilePath;
+                string[] arrItems = Items.Select(n => n.Text).ToArray();
+                lstDialogs.AddRange(UserSteps.Restart(fx, null, true));
+                Assert.Equal(arrItems, Items.Select(n => n.Text).Take(arrItems.Length));
+                string sOther = Path.Combine(fx.Dir, "AfterCommandLine.csp");
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, UserSteps.LetGo));
+                Assert.Equal(sOther, G.sProjectFilePath);
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sProject, UserSteps.LetGo));
+                Assert.Equal(sProject, G.sProjectFilePath);
+                lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out _));
+                Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+                Assert.Equal(2, Convert.ToInt32(fx.Rows("SELECT COUNT(*) FROM SELECTION WHERE ValveModel > 0").Rows[0][0]));
+            }));
         }
 
         /// <summary>M1/M14 (23.5): on a new start the start page's New makes a project whose information nobody changed; its first item saved, the first Add control valve adds the second item.</summary>
@@ -160,7 +166,6 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV")));
             Assert.Equal(new[] { "Line Item1", "Line Item2" }, Items.Select(n => n.Text));
             Assert.Same(Items[1], Tree.SelectedNode);
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
         }
 
         /// <summary>Two control valves added by the ribbon and saved.</summary>
@@ -169,8 +174,8 @@ namespace SmartSelect.Tests
             var lst = new List<string>();
             for (int i = 0; i < 2; i++)
             {
-                lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No));
-                lst.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.Yes));
+                lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo));
+                lst.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, UserSteps.LetGo));
             }
             return lst;
         }
@@ -182,12 +187,12 @@ namespace SmartSelect.Tests
             var lstDialogs = TwoValves();
             string sOther = Path.Combine(fx.Dir, "Twice.csp");
             File.Copy(G.sProjectFilePath, sOther, true);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sOther, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sOther, ("The selected project is already open", DialogResult.OK)));
             Assert.True(Items.Length >= 2, "the project's items");
-            var lstAgain = fx.Run(() => UserSteps.Press("mnuOpenProject"), sOther, DialogResult.No);
+            var lstAgain = fx.Run(() => UserSteps.Press("mnuOpenProject"), sOther, ("The selected project is already open", DialogResult.OK));
             Assert.Contains(lstAgain, d => d.Contains("already open"));
             string sNew = Path.Combine(fx.Dir, "AfterTwice.csp");
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, ("The selected project is already open", DialogResult.OK)));
             Assert.Equal(sNew, G.sProjectFilePath);
             Assert.Equal(new[] { "Line Item1" }, Items.Select(n => n.Text));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
@@ -210,7 +215,7 @@ namespace SmartSelect.Tests
                 Tree.SelectedNode = tnFirst;
                 UserSteps.Press("mnuAddAlternateSolution");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }, null, ("Do you want to delete Line Item.?", DialogResult.Yes)));
             string sAlternate = G.G_iLineIndexId.ToString();
             foreach (string sMenu in new[] { "cntmnuSetActive", "cntmnuDeleteChild" })
                 lstDialogs.AddRange(fx.Run(() =>
@@ -218,7 +223,7 @@ namespace SmartSelect.Tests
                     // The alternate, then (after Set As Parent) the old parent, chosen in the tree and its context menu clicked.
                     Tree.SelectedNode = Items.SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == (sMenu == "cntmnuSetActive" ? sAlternate : sOld));
                     UserSteps.PressMenu(sMenu);
-                }, null, DialogResult.Yes));
+                }, null, ("Do you want to delete Line Item.?", DialogResult.Yes)));
             Assert.Empty(fx.Rows("SELECT * FROM LINEINDEX WHERE LineIndexId = " + sOld).Rows);
             string[] arrBefore = Items.Select(n => Convert.ToString(n.Tag)).ToArray();
             Assert.Equal(Ranked(), arrBefore);
@@ -231,6 +236,52 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { arrBefore[1], arrBefore[0] }.Concat(arrBefore.Skip(2)), Items.Select(n => Convert.ToString(n.Tag)));
             Assert.Equal(Ranked(), Items.Select(n => Convert.ToString(n.Tag)));
             Assert.True(!Unexpected(lstDialogs).Any(d => !d.Contains("delete Line Item")), string.Join(" / ", Unexpected(lstDialogs)));
+        }
+
+        /// <summary>D22 and D27 on the output fixture's project: save as, and an older project file upgraded on opening.</summary>
+        [Collection("Output")]
+        public class OutputProject
+        {
+            private readonly OutputFixture fx;
+            public OutputProject(OutputFixture fx) { this.fx = fx; }
+
+            [Fact]
+            public void SaveAs_SwitchesToCopyWithNewLineItemGuids()
+            {
+                string sOld = G.sProjectConnString;
+                DataTable dtOld = fx.Rows("SELECT LineIndexId, LineItemGUID FROM LINEINDEX ORDER BY LineIndexId");
+                string sNew = Path.Combine(fx.Dir, "Copy" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
+                UiRunner.Run(() => UserSteps.Press("mnuSaveAsProj"), new Modal(sNew, null, ("Project saved successfully", DialogResult.OK)));
+                Assert.True(File.Exists(sNew));
+                // The program now works on the copy: its path and its connection.
+                Assert.Equal(sNew, G.sProjectFilePath.Replace('\\', '/'));
+                Assert.Contains(sNew, G.sProjectConnString.Replace('\\', '/'));
+                // Same line items, each with a GUID of its own; the original file keeps its own.
+                DataTable dtNew = fx.Rows("SELECT LineIndexId, LineItemGUID FROM LINEINDEX ORDER BY LineIndexId");
+                Assert.Equal(dtOld.Rows.Count, dtNew.Rows.Count);
+                for (int i = 0; i < dtOld.Rows.Count; i++)
+                    Assert.NotEqual(dtOld.Rows[i][1].ToString(), dtNew.Rows[i][1].ToString());
+                Assert.Equal(dtOld.Rows[0][1].ToString(), fx.Rows("SELECT LineItemGUID FROM LINEINDEX ORDER BY LineIndexId", sOld).Rows[0][0].ToString());
+            }
+
+            /// <summary>An older project file (v15.3.0, without the desuperheater, relief-valve and other tables added since) opened from the ribbon.</summary>
+            [Fact]
+            public void OpenOlderProject_UpgradesItToCurrentVersion()
+            {
+                string sOld = Path.Combine(fx.Dir, "Old" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
+                File.Copy(Path.Combine(OutputFixture.Bin, "Data", "Older.csp"), sOld);
+                string sOldConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sOld + ";User Id=;Password=;";
+                string sAppVersion = fx.Rows("SELECT BuildVersion FROM Version", G.sInputConnString).Rows[0][0].ToString();
+                UiRunner.Run(() => UserSteps.Press("mnuOpenProject"), new Modal(sOld,
+                    f => f is frmUpdateVersion && (!MainWindowFixture.Field<Control>(f, "btnOk").Visible || Modal.Later(f, () => ConfigurationFixture.Click(f, "btnOk"))),
+                    ("Do you want to upgrade the project file", DialogResult.Yes), ("A backup has been taken", DialogResult.OK)));
+                Assert.Equal(sOld, G.sProjectFilePath.Replace('\\', '/'));
+                Assert.Equal(sAppVersion, fx.Rows("SELECT BuildVersion FROM PROJECTINFO", sOldConn).Rows[0][0].ToString());
+                Assert.NotEmpty(fx.Rows("SELECT * FROM sqlite_master WHERE name = 'DSHSELECTION'", sOldConn).Rows);
+                // The file as it was is kept as a backup first.
+                string sBackup = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "QUAMEVANBackup", Path.GetFileNameWithoutExtension(sOld) + "_v15.3.0.csb");
+                Assert.True(File.Exists(sBackup), "no backup at " + sBackup);
+            }
         }
     }
 }

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>The project node , on a main window of its own: its preferences are saved without pricing.</summary>
+    /// <summary>The project node, on a main window of its own in the registered pricing session.</summary>
     [Collection("Start and main window: pricing session")]
     public class ProjectNodeTests : IClassFixture<MainWindowFixture>
     {
@@ -19,29 +19,18 @@ namespace SmartSelect.Tests
 
         protected static TreeView Tree => MainWindowFixture.Field<TreeView>(MainWindowFixture.Main, "trvProject");
 
-        /// <summary>
-        /// A new user's preferences, saved at the first start before registering (no pricing
-        /// privileges then), keep no CN multipliers; registered, with the pricing privileges, a new
-        /// project's node opens its information page with no error box.
-        /// </summary>
+        /// <summary>With the pricing privileges, the preferences saved, a new project's node opens its information page with no error box.</summary>
         [Fact]
         public void ProjectNodeOfANewProjectShowsNoBox()
         {
-            string sPrivileges = clsGlobalVariables.G_sLocalPrivilegesStatus;
-            var lstDialogs = fx.Run(() =>
-            {
-                clsGlobalVariables.G_sLocalPrivilegesStatus = "";
-                try { ConfigurationFixture.Click(PreferencesTests.OpenPreferences(), "btnSave"); }
-                finally { clsGlobalVariables.G_sLocalPrivilegesStatus = sPrivileges; }
-            }, null, DialogResult.No);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "Node.csp"), DialogResult.No));
+            var lstDialogs = fx.Run(() => ConfigurationFixture.Click(PreferencesTests.OpenPreferences(), "btnSave"), null, UserSteps.ProfileSaved, UserSteps.LetGo);
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "Node.csp"), UserSteps.ProfileSaved, UserSteps.LetGo));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Tree.SelectedNode = Tree.Nodes[0];
                 Application.DoEvents();
-            }, null, DialogResult.No));
+            }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
             Assert.EndsWith("Node.csp", MainWindowFixture.G.sProjectFilePath);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
         }
     }
 }

@@ -26,7 +26,7 @@ namespace SmartSelect.Tests
         private static void Type(string sBox, string sText) => UserSteps.Type(Srv, sBox, sText);
 
         /// <summary>The relief valve page as its user fills it: the service conditions, then Calculate.</summary>
-        private static List<string> Size(string sFluidType, string sFluid, string sFlowUOM, string sFlow, string sSetPUOM, string sSetP, string sTempUOM, string sTemp)
+        private static List<string> Size(string sFluidType, string sFluid, string sFlowUOM, string sFlow, string sSetPUOM, string sSetP, string sTempUOM, string sTemp, params (string, DialogResult)[] arrBoxes)
         {
             return UiRunner.Run(() =>
             {
@@ -39,21 +39,15 @@ namespace SmartSelect.Tests
                 Pick("cboRelievUOM", sTempUOM);
                 if (sTemp != null) Type("txtRelievTemp", sTemp);
                 ConfigurationFixture.Click(Srv, "btnCalculate");
-            });
+            }, arrBoxes);
         }
 
         /// <summary>A new relief valve item; an item left unsaved before is given up (No to saving it).</summary>
-        private static List<string> AddReliefValve()
+        private static void AddReliefValve()
         {
-            List<string> lst = OutputFixture.Drive(() => UserSteps.Press("mnuAddNewHS"), null, f =>
-            {
-                if (!OutputFixture.TextOf(f).Contains("save the new line item"))
-                    return false;
-                return OutputFixture.Later(f, () => UiRunner.PressBoxButton(f, DialogResult.No));
-            });
+            UiRunner.Run(() => UserSteps.Press("mnuAddNewHS"), UserSteps.LetGo);
             Assert.Equal(107, G.G_iProductType);
             Assert.Equal(("", "Hydroseal"), (Ctl<TextBox>("txtPreliminaryArea").Text, Ctl<C1Combo>("cboBrand").Text));
-            return lst;
         }
 
         private static DataRow Saved(string sTable, int iLineIndexId)
@@ -70,25 +64,25 @@ namespace SmartSelect.Tests
         [Fact]
         public void ReliefValveChoosesModelSavesAndReopens()
         {
-            Assert.Equal(new string[0], AddReliefValve());
-            Assert.Equal(new string[0], Size("Gas", "Air", "lb/h", "10000", "psig", "100", "deg F", "100"));
+            AddReliefValve();
+            Size("Gas", "Air", "lb/h", "10000", "psig", "100", "deg F", "100");
             TreeNode tnItem = null;
-            Assert.Equal(new string[0], UiRunner.Run(() =>
+            UiRunner.Run(() =>
             {
                 Pick("c1Combo1", "HS 1000");
                 Assert.Equal("J", Ctl<C1Combo>("c1Combo2").Text);
                 Assert.Equal("12672.365", Ctl<TextBox>("txtReqPressFlow").Text);
                 tnItem = Tree.SelectedNode;
                 UserSteps.Press("mnuSaveItems");
-            }));
+            });
             int iLineIndexId = Convert.ToInt32(tnItem.Tag);
             DataRow drSel = Saved("HSPRVSELECTION", iLineIndexId), drSvc = Saved("HSRVSERVICECONDITION", iLineIndexId);
             Assert.Equal((4, 19, 132), (Convert.ToInt32(drSel["ProductBrand"]), Convert.ToInt32(drSel["ValveModel"]), Convert.ToInt32(drSel["OrificeArea"])));
             Assert.Equal((10000.0, 100.0, 1.128, 1.287, 12672.365), (Convert.ToDouble(drSvc["PreliminaryFlow"]), Convert.ToDouble(drSvc["SetPress"]),
                 Convert.ToDouble(drSvc["PreliminaryArea"]), Convert.ToDouble(drSvc["RequiredArea"]), Convert.ToDouble(drSvc["FlowRate"])));
 
-            Assert.Equal(new string[0], UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes[0]));
-            Assert.Equal(new string[0], UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iLineIndexId.ToString())));
+            UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes[0]);
+            UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == iLineIndexId.ToString()));
             Assert.True(Srv.Visible, "relief valve page shown again");
             Assert.Equal(("Hydroseal", "HS 1000", "J", "100", "1.128"), (Ctl<C1Combo>("cboBrand").Text, Ctl<C1Combo>("c1Combo1").Text,
                 Ctl<C1Combo>("c1Combo2").Text, Ctl<TextBox>("txtSetPress").Text, Ctl<TextBox>("txtPreliminaryArea").Text));
@@ -103,16 +97,16 @@ namespace SmartSelect.Tests
         [Fact]
         public void ReliefValveSizesSteamAndLiquid()
         {
-            Assert.Equal(new string[0], AddReliefValve());
-            Assert.Equal(new string[0], UiRunner.Run(() =>
+            AddReliefValve();
+            UiRunner.Run(() =>
             {
                 Pick("cboFluidType", "Steam");
                 ConfigurationFixture.Click(Srv, "chkSaturatedSteam");
-            }));
-            Assert.Equal(new string[0], Size("Steam", "Steam", "lb/h", "20000", "psig", "150", "deg F", null));
+            });
+            Size("Steam", "Steam", "lb/h", "20000", "psig", "150", "deg F", null);
             Assert.Equal(("2.461", "373.075"), (Ctl<TextBox>("txtPreliminaryArea").Text, Ctl<TextBox>("txtRelievTemp").Text));
 
-            Assert.Equal(new string[0], Size("Liquid", "Water", "gpm", "100", "psig", "150", "deg F", "70"));
+            Size("Liquid", "Water", "gpm", "100", "psig", "150", "deg F", "70");
             Assert.Equal(("1", "0.315"), (Ctl<TextBox>("txtSpecificGravity").Text, Ctl<TextBox>("txtPreliminaryArea").Text));
         }
 
@@ -124,12 +118,12 @@ namespace SmartSelect.Tests
         [Fact]
         public void ReliefValveMultivalve()
         {
-            Assert.Equal(new string[0], AddReliefValve());
-            Assert.Equal(new string[0], Size("Gas", "Air", "lb/h", "300000", "psig", "100", "deg F", "100"));
+            AddReliefValve();
+            Size("Gas", "Air", "lb/h", "300000", "psig", "100", "deg F", "100");
             Assert.Equal(("33.834", true, true), (Ctl<TextBox>("txtPreliminaryArea").Text, Ctl<CheckBox>("chkMultiValve").Checked, Ctl<C1.Win.C1Input.C1Button>("btnMultivalve").Visible));
             string sCapacity = null;
-            Assert.Equal(new string[0], OutputFixture.Drive(() => ConfigurationFixture.Click(Srv, "btnMultivalve"), null, f =>
-                !(f is frmMultivalveSelectHSPRV frm) ? false : OutputFixture.Later(f, () =>
+            UiRunner.Run(() => ConfigurationFixture.Click(Srv, "btnMultivalve"), new Modal(null, f =>
+                f is frmMultivalveSelectHSPRV frm && Modal.Later(f, () =>
                 {
                     DataTable dt = (DataTable)frm.grdMultivalve.DataSource;
                     int i = dt.Rows.IndexOf(dt.Select("Model = 'HS 1000' AND Orifice = 'T'")[0]);
@@ -140,12 +134,12 @@ namespace SmartSelect.Tests
             Assert.StartsWith("Capacity per valve: 268325.6", sCapacity);
             Assert.Equal(("HS 1000", "T", "536651.3"), (Ctl<C1Combo>("c1Combo1").Text, Ctl<C1Combo>("c1Combo2").Text, Ctl<TextBox>("txtTotalCapacity").Text.Substring(0, 8)));
             TreeNode tnItem = Tree.SelectedNode;
-            Assert.Equal(new string[0], UiRunner.Run(() => UserSteps.Press("mnuSaveItems")));
+            UiRunner.Run(() => UserSteps.Press("mnuSaveItems"));
             DataRow drSel = Saved("HSPRVSELECTION", Convert.ToInt32(tnItem.Tag));
             Assert.Equal((19, 140, 2), (Convert.ToInt32(drSel["ValveModel"]), Convert.ToInt32(drSel["OrificeArea"]), Convert.ToInt32(drSel["ID_Qty"])));
 
-            Assert.Equal(new string[0], UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes[0]));
-            Assert.Equal(new string[0], UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == Convert.ToString(tnItem.Tag))));
+            UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes[0]);
+            UiRunner.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == Convert.ToString(tnItem.Tag)));
             Assert.Equal(("HS 1000", "T", true), (Ctl<C1Combo>("c1Combo1").Text, Ctl<C1Combo>("c1Combo2").Text, Ctl<CheckBox>("chkMultiValve").Checked));
         }
 
@@ -155,17 +149,17 @@ namespace SmartSelect.Tests
         [Fact]
         public void ReliefValveFireSizing()
         {
-            Assert.Equal(new string[0], AddReliefValve());
-            Assert.Equal(new string[0], UiRunner.Run(() =>
+            AddReliefValve();
+            UiRunner.Run(() =>
             {
                 Pick("cboSizeBasis", "Fire Case");
                 Pick("cboFluidType", "Liquid");
                 Pick("cboReqPFlowUOM", "lb/h");
                 Type("txtSetPress", "150");
-            }));
+            });
             string sFlow = null;
-            Assert.Equal(new string[0], OutputFixture.Drive(() => ConfigurationFixture.Click(Srv, "btnFireSizing"), null, f =>
-                !(f is frmFireSizing frm) ? false : OutputFixture.Later(f, () =>
+            UiRunner.Run(() => ConfigurationFixture.Click(Srv, "btnFireSizing"), new Modal(null, f =>
+                f is frmFireSizing frm && Modal.Later(f, () =>
                 {
                     T Fire<T>(string sName) => OutputFixture.Field<T>(frm, sName);
                     UserSteps.Choose(frm, "cboWettedAreaUOM", "ft2");
@@ -186,15 +180,15 @@ namespace SmartSelect.Tests
         [Fact]
         public void ReliefValveDrawing()
         {
-            Assert.Equal(new string[0], AddReliefValve());
-            Assert.Equal(new string[0], Size("Gas", "Air", "lb/h", "10000", "psig", "100", "deg F", "100"));
-            Assert.Equal(new string[0], UiRunner.Run(() =>
+            AddReliefValve();
+            Size("Gas", "Air", "lb/h", "10000", "psig", "100", "deg F", "100");
+            UiRunner.Run(() =>
             {
                 Pick("c1Combo1", "HS 1000");
                 UserSteps.Press("mnuSaveItems");
                 Assert.Equal("1 x 2", Ctl<C1Combo>("c1Combo3").Text);
-            }));
-            Assert.Equal(new string[0], UiRunner.Run(() => UserSteps.Press("mnuHSPRVDrawing")));
+            });
+            UiRunner.Run(() => UserSteps.Press("mnuHSPRVDrawing"));
             frmDrawingHSPRV frmDrawing = (frmDrawingHSPRV)OutputFixture.Obj("objfrmDrawingHSPRV");
             Assert.True(frmDrawing.Visible && frmDrawing.MdiParent == Main, "drawing shown");
             Assert.NotNull(OutputFixture.Field<PictureBox>(frmDrawing, "pbDrawing").Image);
@@ -207,23 +201,23 @@ namespace SmartSelect.Tests
         [Fact]
         public void ReliefValveChecks()
         {
-            Assert.Equal(new string[0], AddReliefValve());
+            AddReliefValve();
             List<string> lst = UiRunner.Run(() =>
             {
                 Pick("cboFluidName", "Air");
                 Type("txtPreliminaryFlow", "10000");
                 Type("txtRelievTemp", "100");
                 ConfigurationFixture.Click(Srv, "btnCalculate");
-            });
+            }, ("Please Enter Set Pressure", DialogResult.OK));
             Assert.Contains("Set Pressure", Assert.Single(lst));
             Assert.Equal("", Ctl<TextBox>("txtPreliminaryArea").Text);
 
-            lst = Size("Gas", "Air", "lb/h", "10000", "psig", "10", "deg F", "100");
+            lst = Size("Gas", "Air", "lb/h", "10000", "psig", "10", "deg F", "100", ("Please enter set Pressure Greater than or equal to 15 psig.", DialogResult.OK));
             Assert.NotEmpty(lst);
             Assert.All(lst, d => Assert.Contains("Please enter set Pressure Greater than or equal to 15 psig.", d));
             Assert.Equal(1, Ctl<C1Combo>("c1Combo1").ListCount);
 
-            lst = UiRunner.Run(() => UserSteps.Press("mnuSaveItems"));
+            lst = UiRunner.Run(() => UserSteps.Press("mnuSaveItems"), ("Please Select Valve Model before saving the Hydroseal Configuration.", DialogResult.OK));
             Assert.Contains("Please Select Valve Model before saving the Hydroseal Configuration.", Assert.Single(lst));
         }
 
@@ -233,14 +227,14 @@ namespace SmartSelect.Tests
         [Fact]
         public void ReliefValveMaterials()
         {
-            Assert.Equal(new string[0], AddReliefValve());
-            Assert.Equal(new string[0], Size("Gas", "Air", "lb/h", "10000", "psig", "100", "deg F", "100"));
-            Assert.Equal(new string[0], UiRunner.Run(() =>
+            AddReliefValve();
+            Size("Gas", "Air", "lb/h", "10000", "psig", "100", "deg F", "100");
+            UiRunner.Run(() =>
             {
                 Pick("c1Combo1", "HS 1000");
                 Assert.Equal("Carbon Steel", Ctl<C1Combo>("c1Combo5").Text);
                 UserSteps.Press("mnuMaterial");
-            }));
+            });
             frmHydrosealMaterial frmMaterial = (frmHydrosealMaterial)OutputFixture.Obj("objHSRVMaterial");
             Assert.True(frmMaterial.Visible && frmMaterial.MdiParent == Main, "materials page shown");
             C1Combo Material(string sLabel)
@@ -252,12 +246,12 @@ namespace SmartSelect.Tests
             Assert.Equal((1, "A216 WCB"), (cboBody.ListCount, cboBody.Text));
             Assert.Equal(2, cboDisc.ListCount);
             TreeNode tnItem = Tree.SelectedNode;
-            Assert.Equal(new string[0], UiRunner.Run(() =>
+            UiRunner.Run(() =>
             {
                 UserSteps.Reachable(cboDisc);
                 cboDisc.SelectedIndex = UserSteps.Texts(cboDisc).IndexOf("316 SS / Stellite");
                 UserSteps.Press("mnuSaveItems");
-            }));
+            });
             DataRow drSel = Saved("HSPRVSELECTION", Convert.ToInt32(tnItem.Tag));
             Assert.Equal((101, 102), (Convert.ToInt32(drSel["Body"]), Convert.ToInt32(drSel["Disc"])));
         }

@@ -56,7 +56,7 @@ namespace SmartSelect.Tests
                 UserSteps.ChooseValue(Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial"), iPlug);
                 Press("mnuSaveItems");
                 arrShown = Pages();
-            }, null, DialogResult.Yes));
+            }));
             return (sLineId, arrShown);
         }
 
@@ -69,7 +69,7 @@ namespace SmartSelect.Tests
             {
                 Assert.Equal(sFirst, Convert.ToString(Tree.SelectedNode.Tag));
                 arrShown = Pages();
-            }, null, DialogResult.No));
+            }));
             Assert.Equal(arrFirst, arrShown);
         }
 
@@ -87,17 +87,14 @@ namespace SmartSelect.Tests
         {
             var lstDialogs = new List<string>();
             var (sFirst, arrFirst) = Valve(lstDialogs, null, 33, "Smart Digital Positioner", "3-Way Solenoid Valve", 102);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Contains("| Flow Under Seat | Cage High Recovery |", arrFirst[0]);
             Assert.Equal(new[] { "Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50",
                 "Smart Digital Positioner | 4-20 mA | 3-Way Solenoid Valve | 2", "Carbon Steel A216 WCB | 17-4 PH SS | 316 SS | 316 SS" }, arrFirst.Skip(1).Take(3));
             lstDialogs.Clear();
             ReopenedShows(false, sFirst, arrFirst, lstDialogs);
-            NoErrorBox(lstDialogs);
 
             lstDialogs.Clear();
             var (sSecond, arrSecond) = Valve(lstDialogs, "Flow Down Low Recovery", 32, "Electro-Pneumatic Positioner", "None", 101);
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join(" / ", lstDialogs));
             Assert.Contains("| Flow Under Seat | Flow Down Low Recovery |", arrSecond[0]);
             Assert.Equal(new[] { "Aeroflow | 3 | Spring Diaphragm | 16 in | MSD 100 16 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50",
                 "Electro-Pneumatic Positioner | 4-20 mA | None | ", "Carbon Steel A216 WCB | 316 SS | 316 SS | 316 SS" }, arrSecond.Skip(1).Take(3));
@@ -107,8 +104,7 @@ namespace SmartSelect.Tests
                 ReopenedShows(bRibbon, sFirst, arrFirst, lstDialogs);
                 Assert.Equal(arrSecond, ChooseItem(fx, sSecond, "mnuSizingSelect", () => string.Join("\n", Pages()), lstDialogs).Split('\n'));
             }
-            lstDialogs.AddRange(fx.Run(() => Press("mnuAddNewCV"), null, DialogResult.No));
-            NoErrorBox(lstDialogs);
+            lstDialogs.AddRange(fx.Run(() => Press("mnuAddNewCV")));
         }
     }
 }

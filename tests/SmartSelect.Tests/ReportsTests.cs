@@ -28,7 +28,7 @@ namespace SmartSelect.Tests
             var common = (clsCommon)MainWindowFixture.Obj("objCommon");
             var lstDialogs = NewProject("Checks");
             string sItem = null;
-            lstDialogs.AddRange(fx.Run(() => { sItem = ConfigureValve(104, "100", 102); UserSteps.SaveUserDetails(); }, null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => { sItem = ConfigureValve(104, "100", 102); UserSteps.SaveUserDetails(); }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
             string sPdf = Path.Combine(fx.Dir, "Checks.pdf");
             List<string> lstNone = Generate(sPdf, false, 0, new string[0], "chkSpecSheet");
             common.ExecuteQuery("INSERT INTO Compatibility (CheckId, AppVersion) VALUES (1, '" + common.GetBuildVersion() + "')", G.sAppCtrlConnString);
@@ -42,7 +42,7 @@ namespace SmartSelect.Tests
                 Tree.SelectedNode = Tree.Nodes[0];
                 UserSteps.Press("mnuProjectInfo");
                 Assert.True(Ctl<Control>(MainWindowFixture.Obj("objfrmProjectInfo"), "grbItems").Visible, "project information's full page");
-            }, null, DialogResult.No));
+            }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
             Assert.Equal(new[] { "Please select at least one line item." }, lstNone.Select(d => d.Substring(d.IndexOf('|') + 1).Trim()));
             Assert.Contains(lstFinal, d => d.Contains("Mandatory data for Project is incomplete"));
@@ -63,7 +63,7 @@ namespace SmartSelect.Tests
         [Fact]
         public void SpecAnalysisPriceAndFactoryNotes_OfPageConfiguredItems_InPdfAndExcel()
         {
-            var lstDialogs = fx.Run(() => UserSteps.SaveUserDetails(), null, DialogResult.No);
+            var lstDialogs = fx.Run(() => UserSteps.SaveUserDetails(), null, UserSteps.ProfileSaved, UserSteps.LetGo);
             lstDialogs.AddRange(NewProject("Reports"));
             string sConfigured = null;
             lstDialogs.AddRange(fx.Run(() =>
@@ -72,7 +72,7 @@ namespace SmartSelect.Tests
                 UserSteps.Press("mnuPricing");
                 TypePrice("grdPricing", 3, 5, "500");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.No));
+            }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
             lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out string sSized));
             string sPdf = Path.Combine(fx.Dir, "Reports.pdf"), sXls = Path.Combine(fx.Dir, "Reports.xls");
             lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sConfigured, sSized }, "chkSpecSheet", "chkAnalysisSheet", "chkPriceSheet", "chkFactoryNotes"));
@@ -115,13 +115,40 @@ namespace SmartSelect.Tests
                 UserSteps.Choose(ActuatorTests.Page, "cboActuatorType", "Spring Diaphragm");
                 UserSteps.Choose(ActuatorTests.Page, "cboActSize", "10 in");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }));
             string sPdf = Path.Combine(fx.Dir, "Mallard.pdf");
             lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkSpecSheet"));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
             string sPage = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
             Assert.Contains("(TrimType: 1.859 Cage Control)", sPage);
             Assert.Contains("(TrimTravel: 1.5)", sPage);
+        }
+
+        /// <summary>
+        /// Report output on the output fixture's project (no pricing privilege), for its saved non-configured item: every
+        /// price report is hidden, and such an item has no other sheet, so nothing is written.
+        /// </summary>
+        [Collection("Output")]
+        public class WithoutPricing
+        {
+            private readonly OutputFixture fx;
+            public WithoutPricing(OutputFixture fx) { this.fx = fx; }
+
+            [Fact]
+            public void SpecSheet_NonConfiguredItemWithoutPricing_WritesNoReport()
+            {
+                string sPdf = Path.Combine(fx.Dir, "Spec" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".pdf");
+                bool bPriceHidden = false;
+                var dialogs = UiRunner.Run(() => UserSteps.Press("mnuSpecSheet"), new Modal(sPdf, f => f is frmSpecSheet && Modal.Later(f, () =>
+                {
+                    bPriceHidden = !OutputFixture.Field<CheckBox>(f, "chkPriceSheet").Visible && !OutputFixture.Field<CheckBox>(f, "chkPriceSummarySheet").Visible;
+                    ConfigurationFixture.Click(f, "btnGenSpecSheet");
+                    if (f.Visible) ConfigurationFixture.Click(f, "btnExit");
+                }), ("Non configurator contains only Cover Letter Sheet and Item Price Sheet", DialogResult.OK), ("Please select at least one report option", DialogResult.OK)));
+                Assert.True(bPriceHidden);
+                Assert.Contains(dialogs, s => s.Contains("Non configurator contains only Cover Letter Sheet and Item Price Sheet"));
+                Assert.False(File.Exists(sPdf));
+            }
         }
     }
 }

@@ -56,8 +56,7 @@ namespace SmartSelect.Tests
             lstDialogs.AddRange(Size("QUAMEVAN", "QUAMEVAN 3100", out string sQuamevan, out string sQuamevanShown));
             var lstAgain = new List<string>();
             string sAgain = UserSteps.ChooseItem(fx, sDSeries, "mnuSizingSelect", Grid, lstAgain);
-            lstAgain.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Tree.Nodes[0], null, DialogResult.No));
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            lstAgain.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Tree.Nodes[0]));
             Assert.Empty(lstAgain);
             Assert.EndsWith(" 66 21", sAgain);
             Assert.Equal("14.1276 66 21 | 150: 150, 300, 600, 900, 1500, 2500 | Carbon Steel A216 WCB: Carbon Steel A216 WCB, Stainless Steel A351 CF8M | 60%: 60%, 100%"

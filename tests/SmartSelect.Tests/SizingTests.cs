@@ -43,7 +43,7 @@ namespace SmartSelect.Tests
         /// </summary>
         private List<string> NewValve(int iFluidType, int iFluidName, string sFlowUnit)
         {
-            List<string> lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
+            List<string> lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo);
             lst.AddRange(fx.Run(() =>
             {
                 UserSteps.DropDown(Sizing, "cboSizeUOM");
@@ -75,7 +75,7 @@ namespace SmartSelect.Tests
         private void NewItemForTheOtherTests()
         {
             UserSteps.Restart(fx, "recent");
-            fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
+            fx.Run(() => UserSteps.Press("mnuAddNewCV"));
         }
 
         private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item"));
@@ -92,7 +92,7 @@ namespace SmartSelect.Tests
         public void SizingNewControlValveChoosesAeroflowThroughTheListsAndShowsRatedCvAndOpening()
         {
             string[] arrRtkModels = null;
-            List<string> lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
+            List<string> lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo);
             fx.Run(() => arrRtkModels = Enumerable.Range(0, Combo("ComboBox1").ListCount).Select(i => Combo("ComboBox1").Items[i].ToString()).ToArray());
             Assert.Equal(3, clsGlobalVariables.objclsGlobalVariables.G_iBrandID);
             Assert.Contains("D Series", arrRtkModels);
@@ -107,7 +107,6 @@ namespace SmartSelect.Tests
                 Condition(1, "100", "100", "50", "70");
                 Click("btnCalculate");
             }));
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(20, arrLabels.Length);
             Assert.DoesNotContain(arrLabels, s => s.StartsWith("res"));
             Assert.Empty(arrEmpty);
@@ -117,7 +116,7 @@ namespace SmartSelect.Tests
             var row = MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0];
             // The 3" valve's travel (1.5 in) is chosen from the lists too.
             Assert.Equal(new[] { "1", "1", "104", "1041", "102" }, new[] { row["ProductBrand"], row["ValveModel"], row["ValveSize"], row["RatedCV"], row["Travel"] }.Select(Convert.ToString));
-            List<string> lstCurve = Unexpected(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes)).ToList();
+            List<string> lstCurve = Unexpected(fx.Run(Modal.Leave<frmGraph>(), () => UserSteps.Press("mnuCvCurve"), ("save the new line item", DialogResult.Yes))).ToList();
             NewItemForTheOtherTests();
             Assert.True(lstCurve.Count == 1 && lstCurve[0].StartsWith("Flow Curve|"), string.Join(" / ", lstCurve));
             Assert.All(new[] { "Aeroflow", "Linear", "Globe", "1: Maximum (21, 21)" }, t => Assert.Contains(t, lstCurve[0]));
@@ -138,14 +137,13 @@ namespace SmartSelect.Tests
                 Condition(1, "100", "100", "50", "70");
                 Click("btnCalculate");
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }));
             var dt = fx.Rows("SELECT FLUID_TYPE, FluidName, ProductBrand, ValveModel, ValveSize FROM SELECTION WHERE Tag = 'FV-611'");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal(new[] { "1", "38", "1", "1", "104" }, dt.Rows[0].ItemArray.Select(Convert.ToString));
             TreeNode tnItem = Tree.SelectedNode;
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0], null, DialogResult.No));
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = tnItem, null, DialogResult.No));
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0]));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = tnItem));
             Assert.Equal(new object[] { 1, 1, 38, 104 }, new[] { Combo("cboBrand").SelectedValue, Combo("ComboBox1").SelectedValue, Combo("cboFluidName").SelectedValue, Combo("ComboBox3").SelectedValue }.Select(o => (object)Convert.ToInt32(o)));
             Assert.Equal(new[] { "100", "50", "14.1276" }, new[] { F<TextBox>("txtFlowrate1").Text, F<TextBox>("txtOutletPressure1").Text, Grid(0) });
             NewItemForTheOtherTests();
@@ -163,13 +161,13 @@ namespace SmartSelect.Tests
             {
                 Condition(1, "100", "50", "60", "70");
                 Click("btnCalculate");
-            });
+            }, null, ("The outlet pressure must be less than the inlet pressure", DialogResult.OK));
             string sCvHigh = Grid(0);
             List<string> lstNoFlow = fx.Run(() =>
             {
                 Condition(1, "", "100", "50", "70");
                 Click("btnCalculate");
-            });
+            }, null, ("Please enter the service conditions", DialogResult.OK));
             Assert.Contains(lstHigh, d => d.Contains("The outlet pressure must be less than the inlet pressure"));
             Assert.Contains(lstNoFlow, d => d.Contains("Please enter the service conditions"));
             Assert.Equal(new[] { "", "" }, new[] { sCvHigh, Grid(0) });
@@ -194,16 +192,15 @@ namespace SmartSelect.Tests
                 Click("btnCalculate");
             }));
             string[] arrRead = { Grid(6), Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["Warnings"]) };
-            List<string> lstWarnings = fx.Run(() =>
+            List<string> lstWarnings = fx.Run(Modal.Leave<frmWarningDialog>(), () =>
             {
                 var grd = F<C1.Win.C1TrueDBGrid.C1TrueDBGrid>("grdSizing");
                 grd.Row = 6;
                 grd.Col = 0;
                 MainWindowFixture.Call(grd, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
             });
-            List<string> lstStatus = fx.Run(() => ConfigurationFixture.Click(MainWindowFixture.Main, "cmdLineStatus"));
+            List<string> lstStatus = fx.Run(Modal.Leave<frmWarningDialog>(), () => ConfigurationFixture.Click(MainWindowFixture.Main, "cmdLineStatus"));
             NewItemForTheOtherTests();
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "Choked", "1" }, arrRead);
             Assert.True(lstWarnings.Count == 1 && lstWarnings[0].StartsWith("List Of Warning Messages"), string.Join(" / ", lstWarnings));
             Assert.True(lstStatus.Count == 1 && lstStatus[0].StartsWith("Factors Causing Factory Review|"), string.Join(" / ", lstStatus));
@@ -217,7 +214,7 @@ namespace SmartSelect.Tests
         [Fact]
         public void SizingBrandWithoutAModelGivesTheInitialCv()
         {
-            List<string> lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, DialogResult.No);
+            List<string> lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo);
             lstDialogs.AddRange(fx.Run(() =>
             {
                 UserSteps.DropDown(Sizing, "cboSizeUOM");
@@ -233,7 +230,6 @@ namespace SmartSelect.Tests
             }));
             string[] arrRead = { Combo("ComboBox1").Text, Grid(0) };
             NewItemForTheOtherTests();
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "Initial Calculation", "14.1276" }, arrRead);
         }
 
@@ -258,15 +254,14 @@ namespace SmartSelect.Tests
                 Click("btnCalculate");
             }));
             string[] arrGrid = { Grid(0), Grid(4) };
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuCvCurve"), null, DialogResult.Yes).Where(d => !d.StartsWith("Flow Curve|")));
+            lstDialogs.AddRange(fx.Run(Modal.Leave<frmGraph>(), () => UserSteps.Press("mnuCvCurve"), ("save the new line item", DialogResult.Yes)).Where(d => !d.StartsWith("Flow Curve|")));
             bool bEnabled = Command("mnuEngDetails").Enabled;
             if (bEnabled)
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuEngDetails"), null, DialogResult.Yes));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuEngDetails")));
             bool bShown = ((Form)MainWindowFixture.Obj("objfrmNoiseDialog"))?.Visible == true;
             // Back to the sizing page, as the user goes on.
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSizingSelect"), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSizingSelect")));
             NewItemForTheOtherTests();
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.True(bEnabled && bShown, "engineering details enabled " + bEnabled + ", shown " + bShown);
             Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
             Assert.Equal(new[] { "0.2928", "0.79" }, arrGrid);
@@ -297,7 +292,7 @@ namespace SmartSelect.Tests
                 Type("txtTotalFlowrate1", "10000");
                 Condition(1, "5000", "150", "100", "300");
                 Click("btnCalculate");
-            });
+            }, null, ("Data is missing for Maximum: Ratio of Specific Heats, Gas Density, Liquid Density", DialogResult.OK));
             string sCvMissing = Grid(0), sGasDensity = null;
             List<string> lstGas = fx.Run(() =>
             {
@@ -306,14 +301,14 @@ namespace SmartSelect.Tests
                 Type("txtLiquidGF1", "0.917");
                 sGasDensity = F<TextBox>("txtViscosity1").Text;
                 Click("btnCalculate");
-            });
+            }, null, ("Data is missing for Maximum: Gas Density", DialogResult.OK));
             string sCvGas = Grid(0);
             List<string> lstAbove = fx.Run(() =>
             {
                 Type("txtViscosity1", "0.048");
                 Type("txtFlowrate1", "12000");
                 Click("btnCalculate");
-            });
+            }, null, ("flow rate cannot be greater than the total flow rate", DialogResult.OK));
             string sCvAbove = Grid(0);
             Action<string, string> calculate = (sFlow, sP2) =>
             {
@@ -324,9 +319,9 @@ namespace SmartSelect.Tests
                 Type("txtLiquidGF1", "0.89");
                 Click("btnCalculate");
             };
-            List<string> lstHigh = fx.Run(() => calculate("2000", "250"));
+            List<string> lstHigh = fx.Run(() => calculate("2000", "250"), null, ("The outlet pressure must be less than the inlet pressure", DialogResult.OK));
             string sCvHigh = Grid(0);
-            List<string> lstNoFlow = fx.Run(() => calculate("", "150"));
+            List<string> lstNoFlow = fx.Run(() => calculate("", "150"), null, ("Please enter the service conditions", DialogResult.OK));
             string sCvNoFlow = Grid(0);
             NewItemForTheOtherTests();
             Assert.Contains(lstMissing, d => d.Contains("Data is missing for") && d.Contains(": Ratio of Specific Heats, Gas Density, Liquid Density."));
@@ -366,7 +361,7 @@ namespace SmartSelect.Tests
                 foreach (var (sBox, sText) in new[] { ("txtCriticalPressure", "601.4"), ("txtSpecificHeat1", "1.13"), ("txtViscosity1", "0.116"), ("txtLiquidGF1", "0.479") })
                     Type(sBox, sText);
             }));
-            List<string> lstMissing = fx.Run(() => Click("btnCalculate"));
+            List<string> lstMissing = fx.Run(() => Click("btnCalculate"), null, ("Data is missing for Maximum: Vapour Pressure", DialogResult.OK));
             string sCvMissing = Grid(0);
             bool bOpen = F<TextBox>("txtVapourPressure1").Enabled;
             lstDialogs.AddRange(fx.Run(() =>
@@ -376,7 +371,6 @@ namespace SmartSelect.Tests
             }));
             string[] arrGrid = { Grid(0), Grid(2) };
             NewItemForTheOtherTests();
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(("", "", true), (sPvShown, sCvMissing, bOpen));
             Assert.Equal(new[] { "QUAMEVAN Select|Data is missing for Maximum: Vapour Pressure. " }, lstMissing);
             Assert.Equal(new[] { "8.4", "13" }, arrGrid);
@@ -417,7 +411,6 @@ namespace SmartSelect.Tests
             }));
             string[] arrRead = { F<TextBox>("txtVapourPressure1").Text, F<TextBox>("txtVapourPressure2").Text, Grid(0, 0), Grid(2, 0), Grid(0, 1), Grid(2, 1) };
             NewItemForTheOtherTests();
-            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { "120.06", "200.72", "15.2", "23", "15.7", "24" }, arrRead);
         }
     }

@@ -71,7 +71,7 @@ namespace SmartSelect.Tests
                     };
                     tmrDriver.Start();
                     typeof(frmSplashScreen).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
-                });
+                }, new Modal(null, f => f is frmRegistration, ("application server", DialogResult.OK), ("network connection", DialogResult.OK)));
 
                 Assert.True(File.Exists(Path.Combine(sExeDir, "App.ctrl")), "App.ctrl copied beside the exe");
                 Assert.True(File.Exists(Path.Combine(sExeDir, "CIRCORPRBK.lib")), "CIRCORPRBK.lib copied beside the exe");
@@ -99,16 +99,14 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// The splash past the registration check: its timer, enabled from the start, opens the first-run
-        /// preferences or shows the main window. A thread of its own pumps messages, standing in for
-        /// Application.Run(splash), until the main window has been shown and disposed. <paramref name="answer"/>
-        /// gets each modal form and tells whether it handled it; other modal forms are closed and recorded.
+        /// preferences or shows the main window. Its code pumps messages, standing in for Application.Run(splash),
+        /// until the main window has been shown and disposed. <paramref name="answer"/> gets each modal form and
+        /// tells whether it handled it; any other fails the test.
         /// </summary>
-        private static List<string> RunSplash(bool bFirstRun, Func<Form, bool> answer)
+        private static void RunSplash(bool bFirstRun, Func<Form, bool> answer)
         {
-            var lstDialogs = new List<string>();
-            var thread = new Thread(() =>
+            UiRunner.Run(() =>
             {
-                Application.ThreadException += (s, e) => lstDialogs.Add("UNHANDLED " + e.Exception);
                 ProgramSetUp.UseSystemWebOnce();
                 ProgramSetUp.CopyLocalFiles(bFirstRun);
                 ProgramSetUp.PointGlobalsAtBin();
@@ -122,41 +120,15 @@ namespace SmartSelect.Tests
                 foreach (System.Reflection.FieldInfo fi in MainWindowFixture.ObjectClass.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
                     if (fi.GetValue(null) is Form)
                         fi.SetValue(null, null);
-                var tmrDriver = new System.Windows.Forms.Timer { Interval = 100 };
-                tmrDriver.Tick += (s, e) =>
+                // Its Load makes the main window; its timer, enabled from the start, shows it or the first-run preferences.
+                var frmSplash = new frmSplashScreen();
+                MainWindowFixture.Call(frmSplash, "OnLoad", EventArgs.Empty);
+                for (int i = 0; i < 2500 && !MainWindowFixture.Main.IsDisposed; i++)
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList())
-                    {
-                        if (answer(f))
-                            continue;
-                        lstDialogs.Add(f.Text + "|" + (f is frmMsgBox ? MainWindowFixture.Field<Label>(f, "lblMessage").Text : f.GetType().Name));
-                        if (!UiRunner.PressBoxButton(f, DialogResult.Cancel))
-                            f.Close();
-                    }
-                };
-                tmrDriver.Start();
-                try
-                {
-                    // Its Load makes the main window; its timer, enabled from the start, shows it or the first-run preferences.
-                    var frmSplash = new frmSplashScreen();
-                    MainWindowFixture.Call(frmSplash, "OnLoad", EventArgs.Empty);
-                    for (int i = 0; i < 2500 && !MainWindowFixture.Main.IsDisposed; i++)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(20);
-                    }
+                    Application.DoEvents();
+                    Thread.Sleep(20);
                 }
-                catch (Exception ex)
-                {
-                    lstDialogs.Add("UNHANDLED " + ex);
-                }
-                tmrDriver.Dispose();
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            Assert.True(thread.Join(60000), "the program ended; dialogs: " + string.Join(" / ", lstDialogs));
-            return lstDialogs;
+            }, new Modal(null, answer));
         }
 
         private static bool CloseStartPage(Form f)
@@ -173,8 +145,7 @@ namespace SmartSelect.Tests
         [Fact]
         public void StartPageCloseEndsTheProgram()
         {
-            List<string> lstDialogs = RunSplash(false, CloseStartPage);
-            Assert.True(lstDialogs.Count == 0, string.Join("\n", lstDialogs));
+            RunSplash(false, CloseStartPage);
             Assert.True(MainWindowFixture.Main.IsDisposed, "start page closed, and with it the program");
         }
 
@@ -183,7 +154,7 @@ namespace SmartSelect.Tests
         public void FirstRunPreferencesSaveLeadsToTheMainWindow()
         {
             bool bSaveEnabled = false;
-            List<string> lstDialogs = RunSplash(true, f =>
+            RunSplash(true, f =>
             {
                 if (f is frmWelcomeScreen)
                 {
@@ -202,7 +173,6 @@ namespace SmartSelect.Tests
                 }
                 return f is frmUserPreferences || CloseStartPage(f);
             });
-            Assert.True(lstDialogs.Count == 0, string.Join("\n", lstDialogs));
             Assert.True(bSaveEnabled, "Save enabled on the first run");
             Assert.True(MainWindowFixture.Main.IsDisposed, "main window shown, then closed with the start page");
             Assert.False(MainWindowFixture.G.bIsAppLoadedFirstTime);

@@ -28,6 +28,15 @@ namespace SmartSelect.Tests
         public static string Read(object f, params string[] arrControls) => string.Join(" | ", arrControls.Select(s => Field<Control>(f, s).Text));
         public static TreeNode Item(string sLineId) => Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).First(n => Convert.ToString(n.Tag) == sLineId);
 
+        /// <summary>The save question about an item left unsaved (the fixture's first one), answered No: it is let go.</summary>
+        public static readonly (string, DialogResult) LetGo = ("save the new line item", DialogResult.No);
+
+        /// <summary>The preferences' box after Save.</summary>
+        public static readonly (string, DialogResult) ProfileSaved = ("Profile. saved successfully", DialogResult.OK);
+
+        /// <summary>The save question about the changes of the item shown, answered No.</summary>
+        public static readonly (string, DialogResult) KeepChangesNo = ("Do you want to save the changes", DialogResult.No);
+
         /// <summary>A ribbon command pressed as a user presses it: shown and enabled, on a main window that takes input.</summary>
         public static void Press(string sCommand)
         {
@@ -152,14 +161,14 @@ namespace SmartSelect.Tests
         /// </summary>
         public static List<string> AddSizedValve(MainWindowFixture fx, string sBrand, string sModel, out string sLineId, Action<object> choose = null)
         {
-            var lstDialogs = fx.Run(() => Press("mnuAddNewCV"), null, DialogResult.No);
+            var lstDialogs = fx.Run(() => Press("mnuAddNewCV"), null, KeepChangesNo, LetGo);
             lstDialogs.AddRange(fx.Run(() =>
             {
                 object f = Obj("objfrmSizingSelection");
                 SizeOnPage(f, sBrand, sModel);
                 choose?.Invoke(f);
                 Press("mnuSaveItems");
-            }, null, DialogResult.Yes));
+            }));
             sLineId = G.G_iLineIndexId.ToString();
             return lstDialogs;
         }
@@ -172,9 +181,9 @@ namespace SmartSelect.Tests
         public static string ChooseItem(MainWindowFixture fx, string sLineId, string sCommand, Func<string> read, List<string> lstDialogs)
         {
             string sShown = null;
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0], null, DialogResult.No));
-            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Item(sLineId), null, DialogResult.No));
-            lstDialogs.AddRange(fx.Run(() => { Press(sCommand); sShown = read(); }, null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0]));
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Item(sLineId)));
+            lstDialogs.AddRange(fx.Run(() => { Press(sCommand); sShown = read(); }));
             return sShown;
         }
 
@@ -186,12 +195,12 @@ namespace SmartSelect.Tests
         {
             if (!bRibbon)
             {
-                lstDialogs.AddRange(Restart(fx, "recent").Where(d => !d.Contains("QMTR")));
+                lstDialogs.AddRange(Restart(fx, "recent"));
                 return;
             }
             string sProject = G.sProjectFilePath;
-            lstDialogs.AddRange(fx.Run(() => Press("cmdNewProject"), Path.Combine(fx.Dir, "Other" + Guid.NewGuid().ToString("N") + ".csp"), DialogResult.No));
-            lstDialogs.AddRange(fx.Run(() => Press("mnuOpenProject"), sProject, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => Press("cmdNewProject"), Path.Combine(fx.Dir, "Other" + Guid.NewGuid().ToString("N") + ".csp"), LetGo));
+            lstDialogs.AddRange(fx.Run(() => Press("mnuOpenProject"), sProject, LetGo));
         }
 
         /// <summary>
@@ -241,7 +250,7 @@ namespace SmartSelect.Tests
                         G.sProjectFilePath = sProject;
                     MainWindowFixture.ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
                     Main.Show();
-                }, sLink == null ? Path.Combine(fx.Dir, "Started.csp") : sProject, DialogResult.No, 180000);
+                }, 180000, sLink == null ? Path.Combine(fx.Dir, "Started.csp") : sProject);
             }
             finally
             {
@@ -250,9 +259,9 @@ namespace SmartSelect.Tests
             }
         }
 
-        /// <summary>No error box: only the save questions (and the quote-upload database's update, whose folder other runs share).</summary>
+        /// <summary>No error box: only the save questions.</summary>
         public static void NoErrorBox(List<string> lstDialogs) =>
-            Assert.True(lstDialogs.All(d => d.Contains("Do you want to save") || d.Contains("QMTR")), string.Join(" / ", lstDialogs));
+            Assert.True(lstDialogs.All(d => d.Contains("Do you want to save")), string.Join(" / ", lstDialogs));
 
         /// <summary>The quote-upload database's folder (C:\QMTR\ on Windows).</summary>
         public static readonly string QmtrFolder = "/QMTR/";
