@@ -48,7 +48,7 @@ namespace SmartSelect.Tests
                 Assert.True(MainWindowFixture.Field<Control>(f, "btnCalculate").Enabled);
                 ConfigurationFixture.Click(f, "btnCalculate");
                 Press("mnuSaveItems");
-            }, null, ("No drawing is available for this selection. Please consult the factory", DialogResult.OK)));
+            }));
             lstDialogs.AddRange(ActuatorTests.ChooseActuator(fx, 33));
             lstDialogs.AddRange(fx.Run(() =>
             {
@@ -58,7 +58,7 @@ namespace SmartSelect.Tests
                 Assert.True(Command("mnuDrawing").Enabled);
                 Press("mnuDrawing");
                 s = Shown();
-            }, null, ("No drawing is available for this selection. Please consult the factory", DialogResult.OK)));
+            }, null, ("No drawing is available for this selection", DialogResult.OK)));
             (lstLists, sShown) = (lstOffered, s);
             return lstDialogs;
         }

@@ -59,7 +59,7 @@ namespace SmartSelect.Tests
                 Press("mnuSaveItems");
                 Press("mnuDrawing");
                 arrShown = Pages();
-            }, null, ("No drawing is available for this selection. Please consult the factory", DialogResult.OK)));
+            }, null, ("No drawing is available for this selection", DialogResult.OK)));
             Assert.Equal(new[] { "QUAMEVAN Select|Do you want to save the new line item?", "QUAMEVAN Select|No drawing is available for this selection. Please consult the factory." }, lstDialogs.Select(d => d.Trim()));
             Assert.Equal(new[] { "Garverex | Type Cage Ball | 3 | 100", "Electro-Hydraulic | Rack and Pinion | 110 V AC | Yes | Yes | 1500 | Standard",
                 "Smart Digital Positioner | 3-Way Solenoid Valve | 2", "Carbon Steel A216 WCB | 17-4 PH SS | 316 SS | 316 SS" }, arrShown);
@@ -72,9 +72,9 @@ namespace SmartSelect.Tests
             {
                 lstDialogs.Clear();
                 Reopen(fx, bRibbon, lstDialogs);
-                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Item(sLineId), null, ("No drawing is available for this selection. Please consult the factory", DialogResult.OK)));
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Item(sLineId)));
                 string[] arrReopened = null;
-                lstDialogs.AddRange(fx.Run(() => arrReopened = Pages(), null, ("No drawing is available for this selection. Please consult the factory", DialogResult.OK)));
+                lstDialogs.AddRange(fx.Run(() => arrReopened = Pages()));
                 NoErrorBox(lstDialogs);
                 Assert.Equal(arrShown, arrReopened);
             }

@@ -27,7 +27,7 @@ namespace SmartSelect.Tests
                 UserSteps.Press("mnuSaveItems");
                 UserSteps.Press("mnuAddAlternateSolution");
                 UserSteps.Press("mnuSaveItems");
-            }, null, UserSteps.LetGo));
+            }));
             string sAlternate = G.G_iLineIndexId.ToString();
             UserSteps.Reopen(fx, false, lstDialogs);
             return sAlternate;
@@ -46,11 +46,11 @@ namespace SmartSelect.Tests
         {
             var lstDialogs = new List<string>();
             string sAlternate = SavedValveAndAlternateReopened(fx, lstDialogs);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Item(sAlternate), null, UserSteps.LetGo));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Item(sAlternate)));
             Assert.Equal("3|3|" + sAlternate, fx.Rows("SELECT ProductBrand FROM SELECTION WHERE LineIndexId = " + sAlternate).Rows[0][0] + "|"
                 + Convert.ToInt32(UserSteps.Combo(UserSteps.Obj("objfrmSizingSelection"), "cboBrand").SelectedValue) + "|" + G.G_iLineIndexId);
             string sNew = Path.Combine(fx.Dir, "AfterAlternate.csp");
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, UserSteps.LetGo));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew));
             Assert.Equal(sNew, G.sProjectFilePath);
             string[] arrGrid = null;
             lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo));
@@ -92,8 +92,8 @@ namespace SmartSelect.Tests
                     grd.BeginEdit(true);
                     MainWindowFixture.Call(grd.Editor, "OnKeyPress", new KeyPressEventArgs('5'));
                     bChanged = grd.Visible && G.G_bProjectInfoChanged;
-                }, null, ("changes to the profile", DialogResult.No), UserSteps.LetGo);
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, ("changes to the profile", DialogResult.No), UserSteps.LetGo));
+                }, null, UserSteps.LetGo);
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, ("changes to the profile", DialogResult.No)));
                 Assert.True(bChanged, "project information changed while the preferences are shown");
                 Assert.True(sNew == G.sProjectFilePath, string.Join(" / ", lstDialogs));
                 // (Leaving the preferences unsaved asks about the profile; the new project's quote currency is asked for.)

@@ -39,8 +39,6 @@ namespace SmartSelect.Tests
         public void NewProfileIsAppliedAndANewValveShowsItsUnits()
         {
             var arrNames = new Queue<string>(new[] { "", "Plant metric" });
-            var arrBoxes = new[] { ("Profile name. cannot be blank", DialogResult.OK), UserSteps.ProfileSaved, ("Profile. applied successfully", DialogResult.OK),
-                ("Do you want to save the Profile.?", DialogResult.No), ("Do you want to delete Profile.?", DialogResult.Yes), ("Profile. deleted successfully", DialogResult.OK), UserSteps.LetGo };
             fx.ModalAnswer = f =>
             {
                 if (f.GetType() != typeof(C1.Win.C1Ribbon.C1RibbonForm))
@@ -79,12 +77,12 @@ namespace SmartSelect.Tests
                         + "|" + Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_LiquidFlowRateUOM' AND ProfileId = " + sId);
                     Click("btnApply");
                     sApplied = Library("SELECT ProfileId FROM UserProfiles WHERE isapplied");
-                }, null, arrBoxes));
+                }, null, ("Profile name. cannot be blank", DialogResult.OK), UserSteps.ProfileSaved, ("Profile. applied successfully", DialogResult.OK), UserSteps.LetGo));
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     UserSteps.Press("mnuAddNewCV");
                     sShown = Convert.ToString(Combo("cboInletPressureUnit").SelectedValue) + "|" + Convert.ToString(Combo("cboTempUnit").SelectedValue) + "|" + F<Label>("lblDiffPressureUOM").Text + "|" + Convert.ToString(Combo("cboFlowRateUnit").SelectedValue);
-                }, null, arrBoxes));
+                }));
             }
             finally
             {
@@ -98,8 +96,8 @@ namespace SmartSelect.Tests
                         UserSteps.Choose(frm, "cboProfile", "Default");
                         Click("btnDelete");
                         UserSteps.ChooseValue(Profiles(), Convert.ToInt32(sId));
-                    }, null, arrBoxes));
-                    lstDialogs.AddRange(fx.Run(() => Click("btnDelete"), null, arrBoxes));
+                    }, null, ("Do you want to save the Profile.?", DialogResult.No), UserSteps.LetGo));
+                    lstDialogs.AddRange(fx.Run(() => Click("btnDelete"), null, ("Do you want to delete Profile.?", DialogResult.Yes), ("Profile. deleted successfully", DialogResult.OK)));
                 }
             }
             Assert.True(sId != "", string.Join("\n", lstDialogs));
@@ -133,12 +131,12 @@ namespace SmartSelect.Tests
                     ConfigurationFixture.Click(frm, "btnSave");
                 }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
                 Assert.True("" == Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId), string.Join("\n", lstDialogs));
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, UserSteps.ProfileSaved, UserSteps.LetGo));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew));
                 Assert.True(sNew == G.sProjectFilePath, string.Join("\n", lstDialogs));
             }
             finally
             {
-                fx.Run(() => UserSteps.Press("mnuOpenProject"), fx.Project, UserSteps.ProfileSaved, UserSteps.LetGo);
+                fx.Run(() => UserSteps.Press("mnuOpenProject"), fx.Project, UserSteps.LetGo);
             }
         }
 

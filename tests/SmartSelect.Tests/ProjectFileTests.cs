@@ -145,7 +145,7 @@ namespace SmartSelect.Tests
                 lstDialogs.AddRange(UserSteps.Restart(fx, null, true));
                 Assert.Equal(arrItems, Items.Select(n => n.Text).Take(arrItems.Length));
                 string sOther = Path.Combine(fx.Dir, "AfterCommandLine.csp");
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther, UserSteps.LetGo));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sOther));
                 Assert.Equal(sOther, G.sProjectFilePath);
                 lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sProject, UserSteps.LetGo));
                 Assert.Equal(sProject, G.sProjectFilePath);
@@ -175,7 +175,7 @@ namespace SmartSelect.Tests
             for (int i = 0; i < 2; i++)
             {
                 lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo));
-                lst.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, UserSteps.LetGo));
+                lst.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems")));
             }
             return lst;
         }
@@ -187,12 +187,12 @@ namespace SmartSelect.Tests
             var lstDialogs = TwoValves();
             string sOther = Path.Combine(fx.Dir, "Twice.csp");
             File.Copy(G.sProjectFilePath, sOther, true);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sOther, ("The selected project is already open", DialogResult.OK)));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuOpenProject"), sOther));
             Assert.True(Items.Length >= 2, "the project's items");
             var lstAgain = fx.Run(() => UserSteps.Press("mnuOpenProject"), sOther, ("The selected project is already open", DialogResult.OK));
             Assert.Contains(lstAgain, d => d.Contains("already open"));
             string sNew = Path.Combine(fx.Dir, "AfterTwice.csp");
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew, ("The selected project is already open", DialogResult.OK)));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew));
             Assert.Equal(sNew, G.sProjectFilePath);
             Assert.Equal(new[] { "Line Item1" }, Items.Select(n => n.Text));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
@@ -215,7 +215,7 @@ namespace SmartSelect.Tests
                 Tree.SelectedNode = tnFirst;
                 UserSteps.Press("mnuAddAlternateSolution");
                 UserSteps.Press("mnuSaveItems");
-            }, null, ("Do you want to delete Line Item.?", DialogResult.Yes)));
+            }));
             string sAlternate = G.G_iLineIndexId.ToString();
             foreach (string sMenu in new[] { "cntmnuSetActive", "cntmnuDeleteChild" })
                 lstDialogs.AddRange(fx.Run(() =>

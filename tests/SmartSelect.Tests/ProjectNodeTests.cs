@@ -24,12 +24,12 @@ namespace SmartSelect.Tests
         public void ProjectNodeOfANewProjectShowsNoBox()
         {
             var lstDialogs = fx.Run(() => ConfigurationFixture.Click(PreferencesTests.OpenPreferences(), "btnSave"), null, UserSteps.ProfileSaved, UserSteps.LetGo);
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "Node.csp"), UserSteps.ProfileSaved, UserSteps.LetGo));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "Node.csp")));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Tree.SelectedNode = Tree.Nodes[0];
                 Application.DoEvents();
-            }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
+            }, null, UserSteps.LetGo));
             Assert.EndsWith("Node.csp", MainWindowFixture.G.sProjectFilePath);
         }
     }

@@ -55,8 +55,8 @@ namespace SmartSelect.Tests
                 arrGrid = ((DataTable)Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(frmPricing, "grdHSPRVPricing").DataSource).Rows.Cast<DataRow>().Select(r => r[3] + " " + r[4]).ToArray();
                 sTotal = Ctl<Control>(frmPricing, "txtHSPRVTotalNetPrice").Text;
                 UserSteps.Press("mnuSaveItems");
-            }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
-            lstDialogs.AddRange(fx.Run(FillProjectInformation, null, UserSteps.ProfileSaved, UserSteps.LetGo));
+            }));
+            lstDialogs.AddRange(fx.Run(FillProjectInformation));
             string sQuoteRef = Rows("SELECT QuoteRefNo FROM PROJECTINFO");
             common.ExecuteQuery("INSERT INTO Compatibility (CheckId, AppVersion) VALUES (1, '" + common.GetBuildVersion() + "')", G.sAppCtrlConnString);
             string sPdf = Path.Combine(fx.Dir, "Proposal.pdf");
@@ -70,7 +70,7 @@ namespace SmartSelect.Tests
                 Assert.Equal(sQuoteRef + "|Acme Power|2150|False", Rows("SELECT QuoteRefNo, CustomerName, TotalNetPrice, Uploaded FROM Quote", sQmtr));
                 Assert.Equal(sItem + "|Hydroseal-Line Item1|1|2150|2150", Rows("SELECT LineIndexId, Description, ItemQty, UnitPrice, TotalNetPrice FROM QuoteLine", sQmtr));
                 Assert.True(Command("mnuUploadCR").Visible, "Upload Quotes offered");
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuUploadCR"), null, UserSteps.ProfileSaved, UserSteps.LetGo));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuUploadCR")));
                 Assert.Equal("True", Rows("SELECT Uploaded FROM Quote", sQmtr));
                 Assert.Contains("Line\t" + sItem + "\tHydroseal-Line Item1\t1\t2150\t2150", File.ReadAllText(Directory.GetFiles(UserSteps.QmtrFolder + "Uploaded").Single()));
             });

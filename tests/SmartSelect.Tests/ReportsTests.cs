@@ -42,7 +42,7 @@ namespace SmartSelect.Tests
                 Tree.SelectedNode = Tree.Nodes[0];
                 UserSteps.Press("mnuProjectInfo");
                 Assert.True(Ctl<Control>(MainWindowFixture.Obj("objfrmProjectInfo"), "grbItems").Visible, "project information's full page");
-            }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
+            }));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile")), string.Join("\n", lstDialogs));
             Assert.Equal(new[] { "Please select at least one line item." }, lstNone.Select(d => d.Substring(d.IndexOf('|') + 1).Trim()));
             Assert.Contains(lstFinal, d => d.Contains("Mandatory data for Project is incomplete"));
@@ -63,7 +63,7 @@ namespace SmartSelect.Tests
         [Fact]
         public void SpecAnalysisPriceAndFactoryNotes_OfPageConfiguredItems_InPdfAndExcel()
         {
-            var lstDialogs = fx.Run(() => UserSteps.SaveUserDetails(), null, UserSteps.ProfileSaved, UserSteps.LetGo);
+            var lstDialogs = fx.Run(() => UserSteps.SaveUserDetails(), null, UserSteps.ProfileSaved);
             lstDialogs.AddRange(NewProject("Reports"));
             string sConfigured = null;
             lstDialogs.AddRange(fx.Run(() =>
@@ -72,7 +72,7 @@ namespace SmartSelect.Tests
                 UserSteps.Press("mnuPricing");
                 TypePrice("grdPricing", 3, 5, "500");
                 UserSteps.Press("mnuSaveItems");
-            }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
+            }, null, UserSteps.LetGo));
             lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out string sSized));
             string sPdf = Path.Combine(fx.Dir, "Reports.pdf"), sXls = Path.Combine(fx.Dir, "Reports.xls");
             lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sConfigured, sSized }, "chkSpecSheet", "chkAnalysisSheet", "chkPriceSheet", "chkFactoryNotes"));
