@@ -44,7 +44,7 @@ namespace SmartSelect.Tests
                     grd.EndEdit();
                     Assert.True(Command("mnuProjectInfoSave").Enabled, "project information's Save enabled");
                     UserSteps.Press("mnuProjectInfoSave");
-                }, null, DialogResult.Yes);
+                }, null, ("Changing the CN multiplier changes the prices of all line items. Do yo", DialogResult.Yes));
             }
             finally { fx.ModalAnswer = null; }
         }
@@ -88,17 +88,17 @@ namespace SmartSelect.Tests
                     TypePrice("grdCustomPricing", 0, 4, "250");
                     arrShown[i] = PriceShown();
                     UserSteps.Press("mnuSaveItems");
-                }, null, DialogResult.No));
+                }, null, UserSteps.LetGo));
             }
             UserSteps.Reopen(fx, true, lstDialogs);
             string[] arrRead = arrItems.Select(s =>
             {
                 string sRead = null;
-                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == s), null, DialogResult.No));
-                lstDialogs.AddRange(fx.Run(() => { UserSteps.Press("mnuPricing"); sRead = PriceShown(); }, null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == s), null, UserSteps.LetGo));
+                lstDialogs.AddRange(fx.Run(() => { UserSteps.Press("mnuPricing"); sRead = PriceShown(); }, null, UserSteps.LetGo));
                 return sRead;
             }).ToArray();
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.No));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems")));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")), string.Join("\n", lstDialogs));
             string sSecond = "101 4200.00 3360.00 3360.00 / 112 2400.00 1920.00 1920.00 / 120 950.00 760.00 760.00 / 148 CF* 500 500.00 = 6540.00 250.00 20370.00 0.8 | Oxygen cleaning 250";
             Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1 | Oxygen cleaning 250\n" + sSecond, string.Join("\n", arrShown));
@@ -128,7 +128,7 @@ namespace SmartSelect.Tests
                 }
                 // Saved, so no change is left pending on the page.
                 UserSteps.Press("mnuProjectInfoSave");
-            }, null, DialogResult.No);
+            });
             Assert.Equal(new[] { false, true, true, false }, lstHandled);
         }
 
@@ -168,7 +168,7 @@ namespace SmartSelect.Tests
                 lstShown.Add(string.Join(" / ", ((DataTable)Ctl<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(Pricing, "grdHSPRVPricing").DataSource).Rows.Cast<DataRow>().Select(r => r[3] + " " + r[4]))
                     + " = " + Ctl<Control>(Pricing, "txtHSPRVTotalNetPrice").Text);
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.No));
+            }));
             lstDialogs.AddRange(SetMultiplier("0.9"));
             string sAeroflow = null;
             lstDialogs.AddRange(fx.Run(() =>
@@ -180,7 +180,7 @@ namespace SmartSelect.Tests
                 TypePrice("grdCustomPricing", 0, 4, "150");
                 lstShown.Add(PriceShown());
                 UserSteps.Press("mnuSaveItems");
-            }, null, DialogResult.No));
+            }, null, UserSteps.LetGo));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")), string.Join("\n", lstDialogs));
             string sAeroflowShown = "101 2600.00 2340.00 2340.00 / 112 1800.00 1620.00 1620.00 / 148 CF* ";
             Assert.Equal(new[] { "101 5600.00 5600.00 5600.00 / 112 4000.00 4000.00 4000.00 = 9600.00 0.00 9600.00 1 | ", "Relief valve assembly 2850.00 = 2850.00",

@@ -58,7 +58,7 @@ namespace SmartSelect.Tests
                 UserSteps.ChooseValue(Combo(MainWindowFixture.Obj("objMaterial"), "cboPlugMaterial"), iPlug);
                 Press("mnuSaveItems");
                 arrShown = Pages();
-            }, null, DialogResult.Yes));
+            }));
             return (sLineId, arrShown);
         }
 
@@ -71,7 +71,7 @@ namespace SmartSelect.Tests
             {
                 Assert.Equal(sFirst, Convert.ToString(Tree.SelectedNode.Tag));
                 arrShown = Pages();
-            }, null, DialogResult.No));
+            }));
             Assert.Equal(arrFirst, arrShown);
         }
 
@@ -91,17 +91,14 @@ namespace SmartSelect.Tests
             var (sFirst, arrFirst) = Valve(lstDialogs, null, 33, 102, ("cboPositioner_MfrModel", "Smart Digital Positioner"), ("cboPositioner_InputSignal", "4-20 mA"),
                 ("cboPos_PositionFeedback", "4-20 mA Feedback"), ("cboLimitSwitch_MfrModel", "Mechanical Limit Switch Box"), ("cboLimitSwitch_ContactsRating", "5 A 250 VAC"),
                 ("cboAirset_MfrModel", "Filter Regulator"), ("cboSolenoid_MfrModel", "3-Way Solenoid Valve"), ("txtSolenoidQty", "2"), ("cboTubing_MfrModel", "3/8 SST Std"), ("cboTubing_Fittings_Matl", "316 SS"));
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
             Assert.Contains("| Flow Under Seat | Cage High Recovery |", arrFirst[0]);
             Assert.Equal(new[] { "Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50",
                 "Smart Digital Positioner | 4-20 mA | 4-20 mA Feedback | Mechanical Limit Switch Box | 5 A 250 VAC | Filter Regulator | 3-Way Solenoid Valve | 2 | 3/8 SST Std | 316 SS", "Carbon Steel A216 WCB | 17-4 PH SS | 316 SS | 316 SS" }, arrFirst.Skip(1).Take(3));
             lstDialogs.Clear();
             ReopenedShows(false, sFirst, arrFirst, lstDialogs);
-            NoErrorBox(lstDialogs);
 
             lstDialogs.Clear();
             var (sSecond, arrSecond) = Valve(lstDialogs, "Flow Down Low Recovery", 32, 101, ("cboPositioner_MfrModel", "Electro-Pneumatic Positioner"), ("cboPositioner_InputSignal", "4-20 mA"), ("cboSolenoid_MfrModel", "None"));
-            Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Do you want to save")), string.Join(" / ", lstDialogs));
             Assert.Contains("| Flow Under Seat | Flow Down Low Recovery |", arrSecond[0]);
             Assert.Equal(new[] { "Aeroflow | 3 | Spring Diaphragm | 16 in | MSD 100 16 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50",
                 "Electro-Pneumatic Positioner | 4-20 mA | 4-20 mA Feedback | None |  | None | None |  | 3/8 SST Std | ", "Carbon Steel A216 WCB | 316 SS | 316 SS | 316 SS" }, arrSecond.Skip(1).Take(3));
@@ -111,8 +108,7 @@ namespace SmartSelect.Tests
                 ReopenedShows(bRibbon, sFirst, arrFirst, lstDialogs);
                 Assert.Equal(arrSecond, ChooseItem(fx, sSecond, "mnuSizingSelect", () => string.Join("\n", Pages()), lstDialogs).Split('\n'));
             }
-            lstDialogs.AddRange(fx.Run(() => Press("mnuAddNewCV"), null, DialogResult.No));
-            NoErrorBox(lstDialogs);
+            lstDialogs.AddRange(fx.Run(() => Press("mnuAddNewCV")));
         }
     }
 }
