@@ -30,17 +30,11 @@ namespace SmartSelect.Tests
             catch (System.Reflection.TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); throw; }
         }
 
-        /// <summary>
-        /// Clicks a control as a user does: refused unless it is enabled and shown on its page (a page of a
-        /// tab control counts as shown: the user picks its tab); then raises its Click event (PerformClick
-        /// skips a button on a hidden page).
-        /// </summary>
+        /// <summary>Clicks a control as a user does: refused unless the user reaches it (<see cref="UserSteps.Reachable"/>); then raises its Click event.</summary>
         public static void Click(object oForm, string sControl)
         {
             Control c = Field<Control>(oForm, sControl);
-            Assert.True(c.Enabled, sControl + " of " + oForm.GetType().Name + " is disabled");
-            for (Control p = c; p != null && !(p is TabPage); p = p.Parent)
-                Assert.True(Field<bool>(p, "is_visible"), sControl + " of " + oForm.GetType().Name + " is hidden (" + p.Name + ")");
+            UserSteps.Reachable(c);
             Call(c, "OnClick", EventArgs.Empty);
         }
 

@@ -29,9 +29,9 @@ namespace SmartSelect.Tests
         private static readonly string[] arrInputs = { "txtDSHSteamFlow", "txtDSHSteamPress", "txtDSHSteamTemp", "txtDSHOutletTemp", "txtDSHSWPress", "txtDSHSWTemp" };
 
         /// <summary>"Add New Desuperheater" from the ribbon; the project-information changes it asks about are not kept.</summary>
-        private List<string> AddDesuperheater() => fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"), null, DialogResult.No);
+        private List<string> AddDesuperheater() => fx.Run(() => UserSteps.PressMenu(Tree.Nodes[0], "cntmnuAddDSH"), null, DialogResult.No);
 
-        private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the changes"));
+        private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("Do you want to save"));
 
         /// <summary>Units kg/h, bar a, deg C; condition i: steam flow, pressure, temperature, outlet temperature, water pressure and temperature.</summary>
         private static void Condition(int i, params string[] arrValues)

@@ -135,7 +135,7 @@ namespace SmartSelect.Tests
             string[] arrTables = { "LINEINDEX", "SELECTION", "SERVICECONDITION", "ITEM_TAGS_DTL", "ACTUATOR", "PRICINGHDR" };
             string sCount = string.Join(" + ", arrTables.Select(t => "(SELECT COUNT(*) FROM " + t + " WHERE LineIndexId = " + iId + ")"));
             Assert.Equal(new[] { "6" }, Column("SELECT " + sCount));
-            List<string> lstDialogs = fx.Run(() => UserSteps.PressMenu("cntmnuDeleteItem"), null, DialogResult.Yes);
+            List<string> lstDialogs = fx.Run(() => UserSteps.PressMenu(Node(iId), "cntmnuDeleteItem"), null, DialogResult.Yes);
             Assert.Equal(new[] { "Do you want to delete Line Item?" }, lstDialogs.Select(d => d.Split('|')[1].Trim()));
             Assert.Equal(new[] { "0" }, Column("SELECT " + sCount));
         }
@@ -281,11 +281,7 @@ namespace SmartSelect.Tests
             int iAlt = Convert.ToInt32(Children(iParent).Single());
             Assert.Equal(new[] { "Compared alternate", "3", "150", "deg F" }, fx.Rows("SELECT Description, ConfigStatus, MaxDesignTemp, MaxTempUOM FROM SELECTION WHERE LineId = " + iAlt).Rows[0].ItemArray.Select(Convert.ToString));
             Assert.Equal(new[] { "0" }, Column("SELECT ParentLineId FROM LINEINDEX WHERE LineIndexId = " + iCopied));
-            List<string> lstRefused = fx.Run(() =>
-            {
-                Tree.SelectedNode = Node(iParent);
-                UserSteps.PressMenu("cntmnuCompare");
-            });
+            List<string> lstRefused = fx.Run(() => UserSteps.PressMenu(Node(iParent), "cntmnuCompare"));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Tree.SelectedNode = Node(iAlt);
@@ -308,7 +304,7 @@ namespace SmartSelect.Tests
                     return false;
                 dtCompared = (DataTable)MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(f, "flxSingleDataView").DataSource;
                 sService = string.Join("|", new[] { "cboFluidType", "cboFluidName", "cboPipeInSize", "cboPipeInSch" }.Select(c => MainWindowFixture.Field<Control>(f, c).Text));
-                f.Close();
+                UserSteps.CloseBox(f);
                 return true;
             };
             try

@@ -146,8 +146,7 @@ namespace SmartSelect.Tests
             {
                 var tabs = MainWindowFixture.Field<C1.Win.C1Command.C1DockingTab>(Main, "docTabMainMenu");
                 var page = MainWindowFixture.Field<TabPage>(Main, sTab);
-                Rectangle rTab = tabs.GetTabRect(((TabControl)tabs).TabPages.IndexOf(page));
-                MainWindowFixture.Call(tabs, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, rTab.X + rTab.Width / 2, rTab.Y + rTab.Height / 2, 0));
+                UserSteps.PickTab(Main, sTab);
                 Application.DoEvents();
                 string sText = MainWindowFixture.Field<C1.Win.C1Command.C1CommandLink>(Main, sLink).Text;
                 ToolStripItem item = page.Controls.OfType<ToolStrip>().SelectMany(t => t.Items.Cast<ToolStripItem>()).First(i => i.Text == sText);

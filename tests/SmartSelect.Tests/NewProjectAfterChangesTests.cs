@@ -52,8 +52,7 @@ namespace SmartSelect.Tests
                     UserSteps.Press("mnuProjectInfo");
                     UserSteps.Press("mnuUserDefaults");
                     var grd = MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(MainWindowFixture.Field<frmUserPreferences>(MainWindowFixture.Main, "objfrmUserPreferences"), "flxExchangeRate");
-                    grd.Row = 1;
-                    grd.Col = 3;
+                    UserSteps.ClickCell(grd, 0, 2);
                     grd.BeginEdit(true);
                     MainWindowFixture.Call(grd.Editor, "OnKeyPress", new KeyPressEventArgs('5'));
                     bChanged = grd.Visible && G.G_bProjectInfoChanged;

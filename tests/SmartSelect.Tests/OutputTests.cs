@@ -59,8 +59,7 @@ namespace SmartSelect.Tests
                     var grd = Field<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(f, "grdLineItem");
                     if (grd.RowCount > 0)
                     {
-                        grd.Row = 0;
-                        Call(grd, "OnDoubleClick", EventArgs.Empty);
+                        UserSteps.ClickCell(grd, 0, ((DataGridView)grd).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, 2);
                         iFound = G.G_iSetLineId;
                     }
                     if (f.Visible) ConfigurationFixture.Click(f, "btnExit");

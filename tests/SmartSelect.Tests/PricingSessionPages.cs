@@ -38,11 +38,21 @@ namespace SmartSelect.Tests
         {
             UserSteps.Press("mnuProjectInfo");
             var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
-            foreach (string sCombo in new[] { "cboCategory", "cboProblWin", "cbovalidityDays", "cboFOB", "cboPaymentTerms", "cboMarketSeg", "cmbIndustry" })
-                UserSteps.Choose(frm, sCombo, UserSteps.Texts(Combo(frm, sCombo))[0]);
+            // Each tab picked, then its lists (their first entry) and boxes; the quote status on the last.
+            foreach (var (sPage, arrSteps) in new[] {
+                ("docTabPageProjectInfo", new[] { ("cboMarketSeg", ""), ("cmbIndustry", "") }),
+                ("tabCustomer", new[] { ("txtCustName", "Acme Power") }),
+                ("tabRep", new[] { ("txtRepAgentID", "R-17"), ("txtRepName", "Rep Co") }),
+                ("docTabPageProjectDtls", new[] { ("cboCategory", ""), ("cboProblWin", ""), ("cbovalidityDays", ""), ("cboFOB", ""), ("cboPaymentTerms", ""), ("txtPreparedBy", "Anna Berg"), ("txtQuoteRev", "1") }) })
+            {
+                UserSteps.PickTab(frm, sPage);
+                foreach (var (sControl, sText) in arrSteps)
+                    if (sControl.StartsWith("txt"))
+                        UserSteps.Type(frm, sControl, sText);
+                    else
+                        UserSteps.Choose(frm, sControl, UserSteps.Texts(Combo(frm, sControl))[0]);
+            }
             UserSteps.ChooseValue(Combo(frm, "cboQuoteStatus"), "Firm");
-            foreach (var kv in new[] { ("txtCustName", "Acme Power"), ("txtRepAgentID", "R-17"), ("txtRepName", "Rep Co"), ("txtPreparedBy", "Anna Berg"), ("txtQuoteRev", "1") })
-                UserSteps.Type(frm, kv.Item1, kv.Item2);
             Assert.True(Command("mnuProjectInfoSave").Enabled, "project information's Save enabled");
             UserSteps.Press("mnuProjectInfoSave");
         }

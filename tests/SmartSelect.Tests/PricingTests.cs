@@ -37,11 +37,8 @@ namespace SmartSelect.Tests
                     UserSteps.Press("mnuProjectInfo");
                     var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
                     var grd = Ctl<C1.Win.C1FlexGrid.C1FlexGrid>(frm, "flxPricingGrid");
-                    grd.Row = Enumerable.Range(1, grd.Rows.Count - 1).First(r => Convert.ToString(grd[r, 1]) == "1");
-                    grd.Col = 3;
-                    grd.BeginEdit(true);
-                    grd.Editor.Text = sMultiplier;
-                    grd.EndEdit();
+                    UserSteps.PickTab(frm, "docTabPageProjectDtls");
+                    UserSteps.TypeInCell(grd, Enumerable.Range(1, grd.Rows.Count - 1).First(r => Convert.ToString(grd[r, 1]) == "1") - 1, ((DataGridView)grd).Columns[2].Name, sMultiplier);
                     Assert.True(Command("mnuProjectInfoSave").Enabled, "project information's Save enabled");
                     UserSteps.Press("mnuProjectInfoSave");
                 }, null, DialogResult.Yes);
@@ -118,6 +115,7 @@ namespace SmartSelect.Tests
             {
                 UserSteps.Press("mnuProjectInfo");
                 var frm = (Form)MainWindowFixture.Obj("objfrmProjectInfo");
+                UserSteps.PickTab(frm, "docTabPageProjectDtls");
                 TextBox txtWeeks = MainWindowFixture.Field<TextBox>(frm, "txtQuotedDelWeeks");
                 foreach (var kv in new[] { Tuple.Create("1", '2'), Tuple.Create("12", '3'), Tuple.Create("1", 'a'), Tuple.Create("12", '\b') })
                 {

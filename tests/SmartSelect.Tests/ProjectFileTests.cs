@@ -52,7 +52,7 @@ namespace SmartSelect.Tests
                 UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), "txtTag", "PSV-101");
                 UserSteps.Press("mnuSaveItems");
             }, null, DialogResult.Yes));
-            lst.AddRange(fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"), null, DialogResult.No));
+            lst.AddRange(fx.Run(() => UserSteps.PressMenu(Tree.Nodes[0], "cntmnuAddDSH"), null, DialogResult.No));
             lst.AddRange(fx.Run(() =>
             {
                 var dsh = (frmDeSuperHeater)MainWindowFixture.Obj("objfrmDeSuperHeater");
@@ -215,9 +215,10 @@ namespace SmartSelect.Tests
             foreach (string sMenu in new[] { "cntmnuSetActive", "cntmnuDeleteChild" })
                 lstDialogs.AddRange(fx.Run(() =>
                 {
-                    // The alternate, then (after Set As Parent) the old parent, chosen in the tree and its context menu clicked.
-                    Tree.SelectedNode = Items.SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == (sMenu == "cntmnuSetActive" ? sAlternate : sOld));
-                    UserSteps.PressMenu(sMenu);
+                    // The alternate, then (after Set As Parent) the old parent: its item opened by its expander, its context menu clicked.
+                    TreeNode tn = Items.SelectMany(n => n.Nodes.Cast<TreeNode>()).First(n => Convert.ToString(n.Tag) == (sMenu == "cntmnuSetActive" ? sAlternate : sOld));
+                    tn.Parent.Expand();
+                    UserSteps.PressMenu(tn, sMenu);
                 }, null, DialogResult.Yes));
             Assert.Empty(fx.Rows("SELECT * FROM LINEINDEX WHERE LineIndexId = " + sOld).Rows);
             string[] arrBefore = Items.Select(n => Convert.ToString(n.Tag)).ToArray();

@@ -196,10 +196,7 @@ namespace SmartSelect.Tests
             string[] arrRead = { Grid(6), Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["Warnings"]) };
             List<string> lstWarnings = fx.Run(() =>
             {
-                var grd = F<C1.Win.C1TrueDBGrid.C1TrueDBGrid>("grdSizing");
-                grd.Row = 6;
-                grd.Col = 0;
-                MainWindowFixture.Call(grd, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0));
+                UserSteps.ClickCell(F<C1.Win.C1TrueDBGrid.C1TrueDBGrid>("grdSizing"), 6, 0, 2);
             });
             List<string> lstStatus = fx.Run(() => ConfigurationFixture.Click(MainWindowFixture.Main, "cmdLineStatus"));
             NewItemForTheOtherTests();

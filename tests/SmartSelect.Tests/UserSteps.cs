@@ -37,11 +37,21 @@ namespace SmartSelect.Tests
             cmd.PerformClick();
         }
 
-        /// <summary>An item of the main window's context menus clicked (enabled).</summary>
-        public static void PressMenu(string sItem)
+        /// <summary>
+        /// An item of a tree node's context menu pressed as a user does: a right click on the node chooses it and opens its menu
+        /// (whose Opening sets what shows), then the item, shown and enabled, is clicked.
+        /// </summary>
+        public static void PressMenu(TreeNode node, string sItem)
         {
+            var pt = new System.Drawing.Point(node.Bounds.X + node.Bounds.Width / 2, node.Bounds.Y + node.Bounds.Height / 2);
+            Assert.True(Tree.GetNodeAt(pt) == node, node.Text + " is not shown in the tree");
+            foreach (string sEvent in new[] { "OnMouseDown", "OnMouseUp" })
+                ConfigurationFixture.Call(Tree, sEvent, new MouseEventArgs(MouseButtons.Right, 1, pt.X, pt.Y, 0));
+            pt = Tree.PointToScreen(pt);
+            ConfigurationFixture.Call(Tree, "WndProc", Message.Create(Tree.Handle, 0x7B /* WM_CONTEXTMENU */, Tree.Handle, (IntPtr)((pt.Y << 16) | (pt.X & 0xFFFF))));
             var mnu = Field<ToolStripItem>(Main, sItem);
-            Assert.True(mnu.Enabled, sItem + " is disabled");
+            Assert.True(mnu.Owner == node.ContextMenuStrip && mnu.Owner.Visible, sItem + ": the node's menu is not open");
+            Assert.True(mnu.Visible && mnu.Enabled, sItem + (mnu.Visible ? " is disabled" : " is hidden"));
             mnu.PerformClick();
         }
 
@@ -98,19 +108,48 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Call(c, "OnValidated", EventArgs.Empty);
         }
 
-        /// <summary>A control the user reaches: enabled and shown on its page (a page of a tab control counts as shown: the user picks its tab).</summary>
+        /// <summary>A control the user reaches: enabled and shown on its form; on a tab page only when that page's tab is shown and picked (<see cref="PickTab"/>).</summary>
         public static void Reachable(Control c)
         {
-            for (Control p = c; p != null && !(p is TabPage); p = p.Parent)
+            for (Control p = c; p != null; p = p.Parent)
+            {
+                Assert.True(!(p is TabPage) || (p.Parent as TabControl)?.SelectedTab == p, c.Name + " is on " + p.Name + ", whose tab is hidden or not picked");
                 Assert.True(p.Enabled && Field<bool>(p, "is_visible"), c.Name + " is hidden or disabled (" + p.Name + ")");
+            }
         }
 
-        /// <summary>A cell of a shown, enabled grid typed into (a check box cell ticked or cleared) in its editor, which the user then leaves.</summary>
-        public static void TypeInCell(DataGridView grd, int iRow, string sColumn, object value)
+        /// <summary>A tab page of a form picked as a user picks it: a click on its shown tab.</summary>
+        public static void PickTab(object f, string sPage)
+        {
+            var page = Field<TabPage>(f, sPage);
+            var tabs = page.Parent as TabControl;
+            Assert.True(tabs != null && tabs.TabPages.Contains(page), page.Name + "'s tab is hidden");
+            Reachable(tabs);
+            System.Drawing.Rectangle r = tabs.GetTabRect(tabs.TabPages.IndexOf(page));
+            ConfigurationFixture.Call(tabs, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+            Assert.True(tabs.SelectedTab == page, page.Name + " is not picked by a click on its tab");
+        }
+
+        /// <summary>A cell of a shown, enabled grid clicked (iClicks 2: double clicked) where it shows.</summary>
+        public static void ClickCell(DataGridView grd, int iRow, int iCol, int iClicks = 1)
         {
             Reachable(grd);
-            grd.CurrentCell = grd.Rows[iRow].Cells[grd.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == sColumn || c.Name == sColumn).Index];
-            Assert.True(grd.BeginEdit(true), grd.Name + " refuses typing into " + sColumn);
+            System.Drawing.Rectangle r = grd.GetCellDisplayRectangle(iCol, iRow, false);
+            Assert.False(r.IsEmpty, grd.Name + "'s cell " + iRow + ", " + iCol + " is not shown");
+            for (int i = 1; i <= iClicks; i++)
+            {
+                var e = new MouseEventArgs(MouseButtons.Left, i, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+                foreach (string sEvent in new[] { "OnMouseDown", i == 1 ? "OnClick" : "OnDoubleClick", i == 1 ? "OnMouseClick" : "OnMouseDoubleClick", "OnMouseUp" })
+                    ConfigurationFixture.Call(grd, sEvent, e);
+            }
+        }
+
+        /// <summary>A cell of a shown, enabled grid clicked and typed into (a check box cell ticked or cleared) in its editor, which the user then leaves.</summary>
+        public static void TypeInCell(DataGridView grd, int iRow, string sColumn, object value)
+        {
+            ClickCell(grd, iRow, grd.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == sColumn || c.Name == sColumn).Index);
+            // A click on a check box cell already edits it.
+            Assert.True(grd.IsCurrentCellInEditMode || grd.BeginEdit(true), grd.Name + " refuses typing into " + sColumn);
             if (grd.EditingControl != null)
                 grd.EditingControl.Text = Convert.ToString(value);
             else
@@ -119,6 +158,13 @@ namespace SmartSelect.Tests
                 grd.NotifyCurrentCellDirty(true);
             }
             grd.EndEdit();
+        }
+
+        /// <summary>A form left by its title bar's close box (the form has one and takes input), which sends it WM_CLOSE.</summary>
+        public static void CloseBox(Form f)
+        {
+            Assert.True(f.ControlBox && f.FormBorderStyle != FormBorderStyle.None && f.Enabled, f.Name + " shows no close box");
+            ConfigurationFixture.Call(f, "WndProc", Message.Create(f.Handle, 0x10 /* WM_CLOSE */, IntPtr.Zero, IntPtr.Zero));
         }
 
         /// <summary>A link of a form clicked (shown and enabled).</summary>
