@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -37,20 +38,14 @@ namespace SmartSelect.Tests
             cmd.PerformClick();
         }
 
-        /// <summary>
-        /// An item of a tree node's context menu pressed as a user does: a right click on the node chooses it and opens its menu
-        /// (whose Opening sets what shows), then the item, shown and enabled, is clicked.
-        /// </summary>
+        /// <summary>An item of a tree node's menu clicked (shown, enabled) once a right click on the node chose it and opened its menu.</summary>
         public static void PressMenu(TreeNode node, string sItem)
         {
-            var pt = new System.Drawing.Point(node.Bounds.X + node.Bounds.Width / 2, node.Bounds.Y + node.Bounds.Height / 2);
-            Assert.True(Tree.GetNodeAt(pt) == node, node.Text + " is not shown in the tree");
-            foreach (string sEvent in new[] { "OnMouseDown", "OnMouseUp" })
-                ConfigurationFixture.Call(Tree, sEvent, new MouseEventArgs(MouseButtons.Right, 1, pt.X, pt.Y, 0));
-            pt = Tree.PointToScreen(pt);
+            Assert.True(node.IsVisible, node.Text + " is not shown in the tree");
+            Point pt = Tree.PointToScreen(Mouse(Tree, node.Bounds, MouseButtons.Right, 1, "OnMouseDown", "OnMouseUp"));
             ConfigurationFixture.Call(Tree, "WndProc", Message.Create(Tree.Handle, 0x7B /* WM_CONTEXTMENU */, Tree.Handle, (IntPtr)((pt.Y << 16) | (pt.X & 0xFFFF))));
             var mnu = Field<ToolStripItem>(Main, sItem);
-            Assert.True(mnu.Owner == node.ContextMenuStrip && mnu.Owner.Visible, sItem + ": the node's menu is not open");
+            Assert.True(mnu.Owner == node.ContextMenuStrip && mnu.Owner.Visible, sItem + ": menu not open");
             Assert.True(mnu.Visible && mnu.Enabled, sItem + (mnu.Visible ? " is disabled" : " is hidden"));
             mnu.PerformClick();
         }
@@ -125,8 +120,7 @@ namespace SmartSelect.Tests
             var tabs = page.Parent as TabControl;
             Assert.True(tabs != null && tabs.TabPages.Contains(page), page.Name + "'s tab is hidden");
             Reachable(tabs);
-            System.Drawing.Rectangle r = tabs.GetTabRect(tabs.TabPages.IndexOf(page));
-            ConfigurationFixture.Call(tabs, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+            Mouse(tabs, tabs.GetTabRect(tabs.TabPages.IndexOf(page)), MouseButtons.Left, 1, "OnMouseDown");
             Assert.True(tabs.SelectedTab == page, page.Name + " is not picked by a click on its tab");
         }
 
@@ -134,14 +128,19 @@ namespace SmartSelect.Tests
         public static void ClickCell(DataGridView grd, int iRow, int iCol, int iClicks = 1)
         {
             Reachable(grd);
-            System.Drawing.Rectangle r = grd.GetCellDisplayRectangle(iCol, iRow, false);
+            Rectangle r = grd.GetCellDisplayRectangle(iCol, iRow, false);
             Assert.False(r.IsEmpty, grd.Name + "'s cell " + iRow + ", " + iCol + " is not shown");
             for (int i = 1; i <= iClicks; i++)
-            {
-                var e = new MouseEventArgs(MouseButtons.Left, i, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
-                foreach (string sEvent in new[] { "OnMouseDown", i == 1 ? "OnClick" : "OnDoubleClick", i == 1 ? "OnMouseClick" : "OnMouseDoubleClick", "OnMouseUp" })
-                    ConfigurationFixture.Call(grd, sEvent, e);
-            }
+                Mouse(grd, r, MouseButtons.Left, i, "OnMouseDown", i == 1 ? "OnClick" : "OnDoubleClick", i == 1 ? "OnMouseClick" : "OnMouseDoubleClick", "OnMouseUp");
+        }
+
+        /// <summary>The mouse events named raised on a control at the middle of r; returns that point.</summary>
+        private static Point Mouse(Control c, Rectangle r, MouseButtons button, int iClicks, params string[] arrEvents)
+        {
+            var e = new MouseEventArgs(button, iClicks, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            foreach (string sEvent in arrEvents)
+                ConfigurationFixture.Call(c, sEvent, e);
+            return e.Location;
         }
 
         /// <summary>A cell of a shown, enabled grid clicked and typed into (a check box cell ticked or cleared) in its editor, which the user then leaves.</summary>
