@@ -29,7 +29,7 @@ namespace SmartSelect.Tests
         private static readonly string[] arrInputs = { "txtDSHSteamFlow", "txtDSHSteamPress", "txtDSHSteamTemp", "txtDSHOutletTemp", "txtDSHSWPress", "txtDSHSWTemp" };
 
         /// <summary>"Add New Desuperheater" from the ribbon; the project-information changes it asks about are not kept.</summary>
-        private List<string> AddDesuperheater() => fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH"));
+        private List<string> AddDesuperheater() => fx.Run(() => UserSteps.PressMenu(Tree.Nodes[0], "cntmnuAddDSH"), null, UserSteps.LetGo);
 
 
         /// <summary>Units kg/h, bar a, deg C; condition i: steam flow, pressure, temperature, outlet temperature, water pressure and temperature.</summary>

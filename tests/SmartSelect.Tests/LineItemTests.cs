@@ -135,7 +135,7 @@ namespace SmartSelect.Tests
             string[] arrTables = { "LINEINDEX", "SELECTION", "SERVICECONDITION", "ITEM_TAGS_DTL", "ACTUATOR", "PRICINGHDR" };
             string sCount = string.Join(" + ", arrTables.Select(t => "(SELECT COUNT(*) FROM " + t + " WHERE LineIndexId = " + iId + ")"));
             Assert.Equal(new[] { "6" }, Column("SELECT " + sCount));
-            List<string> lstDialogs = fx.Run(() => UserSteps.PressMenu("cntmnuDeleteItem"), null, ("Do you want to delete Line Item?", DialogResult.Yes));
+            List<string> lstDialogs = fx.Run(() => UserSteps.PressMenu(Node(iId), "cntmnuDeleteItem"), null, ("Do you want to delete Line Item?", DialogResult.Yes));
             Assert.Equal(new[] { "Do you want to delete Line Item?" }, lstDialogs.Select(d => d.Split('|')[1].Trim()));
             Assert.Equal(new[] { "0" }, Column("SELECT " + sCount));
         }
@@ -177,9 +177,10 @@ namespace SmartSelect.Tests
             foreach (string sMenu in new[] { "cntmnuSetActive", "cntmnuDeleteChild" })
                 lstDialogs.AddRange(fx.Run(() =>
                 {
-                    // The alternate, then (after Set As Parent) the old parent, chosen in the tree and its context menu clicked.
-                    Tree.SelectedNode = UserSteps.Item(sMenu == "cntmnuSetActive" ? sAlternate : sOld);
-                    UserSteps.PressMenu(sMenu);
+                    // The alternate, then (after Set As Parent) the old parent: its item opened by its expander, its context menu clicked.
+                    TreeNode tn = UserSteps.Item(sMenu == "cntmnuSetActive" ? sAlternate : sOld);
+                    tn.Parent.Expand();
+                    UserSteps.PressMenu(tn, sMenu);
                 }, null, ("Do you want to delete Line Item.?", DialogResult.Yes)));
             Assert.Equal(new[] { "Do you want to delete Line Item.?" }, lstDialogs.Select(d => d.Split('|')[1].Trim()));
             Assert.Empty(Column("SELECT * FROM LINEINDEX WHERE LineIndexId = " + sOld));
@@ -288,11 +289,7 @@ namespace SmartSelect.Tests
             int iAlt = Convert.ToInt32(Children(iParent).Single());
             Assert.Equal(new[] { "Compared alternate", "3", "150", "deg F" }, fx.Rows("SELECT Description, ConfigStatus, MaxDesignTemp, MaxTempUOM FROM SELECTION WHERE LineId = " + iAlt).Rows[0].ItemArray.Select(Convert.ToString));
             Assert.Equal(new[] { "0" }, Column("SELECT ParentLineId FROM LINEINDEX WHERE LineIndexId = " + iCopied));
-            List<string> lstRefused = fx.Run(() =>
-            {
-                Tree.SelectedNode = Node(iParent);
-                UserSteps.PressMenu("cntmnuCompare");
-            }, null, ("At least one alternate solution must be valid", DialogResult.OK));
+            List<string> lstRefused = fx.Run(() => UserSteps.PressMenu(Node(iParent), "cntmnuCompare"), null, ("At least one alternate solution must be valid", DialogResult.OK));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Tree.SelectedNode = Node(iAlt);
@@ -315,7 +312,7 @@ namespace SmartSelect.Tests
                     return false;
                 dtCompared = (DataTable)MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(f, "flxSingleDataView").DataSource;
                 sService = string.Join("|", new[] { "cboFluidType", "cboFluidName", "cboPipeInSize", "cboPipeInSch" }.Select(c => MainWindowFixture.Field<Control>(f, c).Text));
-                f.Close();
+                UserSteps.CloseBox(f);
                 return true;
             };
             try

@@ -43,7 +43,7 @@ namespace SmartSelect.Tests
                 UserSteps.Type(MainWindowFixture.Obj("objfrmHSRV"), "txtTag", "PSV-101");
                 UserSteps.Press("mnuSaveItems");
             }));
-            lst.AddRange(fx.Run(() => UserSteps.PressMenu("cntmnuAddDSH")));
+            lst.AddRange(fx.Run(() => UserSteps.PressMenu(Tree.Nodes[0], "cntmnuAddDSH"), null, UserSteps.LetGo));
             lst.AddRange(fx.Run(() =>
             {
                 DesuperheaterTests.Fill(new[] { "1000", "10", "300", "200", "20", "50" });
