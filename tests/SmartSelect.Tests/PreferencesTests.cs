@@ -133,7 +133,7 @@ namespace SmartSelect.Tests
                 Assert.True("" == Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId), string.Join("\n", lstDialogs));
                 lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew));
                 Assert.True(sNew == G.sProjectFilePath, string.Join("\n", lstDialogs));
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Tree.Nodes[0]));
+                lstDialogs.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Tree.Nodes[0], null, UserSteps.LetGo));
                 Assert.True(MainWindowFixture.Obj("objfrmProjectInfo") is Form frmInfo && frmInfo.Visible, "project information shown");
             }
             finally

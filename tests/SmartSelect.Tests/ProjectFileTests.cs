@@ -33,7 +33,7 @@ namespace SmartSelect.Tests
         /// <summary>A control valve, a relief valve (gas case sized, HS 1000, tag PSV-101) and a desuperheater (one case, Venturi DSH), each added by the ribbon and saved.</summary>
         private List<string> ThreeItems()
         {
-            var lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"));
+            var lst = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo);
             lst.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems")));
             lst.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewHS")));
             lst.AddRange(fx.Run(() =>
