@@ -738,7 +738,10 @@ namespace SmartSelect
                 {
                     dtSelection = clsObjectClass.objclsSmartSelectMain.GetAllLineItemsInProject();
                     // The root node itself is kept; only its child nodes are rebuilt from the
-                    // database.
+                    // database. A saved item is let go first, to be selected again below: Mono
+                    // selects the next node of a removed one, whose AfterSelect would load it.
+                    if (IsSaveNodeActive && trvProject.SelectedNode != trvProject.Nodes[0])
+                        trvProject.SelectedNode = null;
                     trvProject.Nodes[0].Nodes.Clear();
 
                     if (!MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsProjectLocked)

@@ -59,7 +59,7 @@ namespace SmartSelect.Tests
         /// then the project information's multiplier of brand 1 is set to 0.8, which prices the first again (its list
         /// prices times 0.8), and the second is priced at 0.8 (its net total three times the unit price; the
         /// accessories page keeps the positioner quantity at 1, its box disabled). Saved in the project file and shown again on the page after the project
-        /// is opened again, each chosen in the tree and priced again: the adder once with its price; the last saved again keeps one adder row.
+        /// is opened again, each chosen in the tree, priced again and saved (the save keeps the item chosen): the adder once with its price, one adder row each.
         /// </summary>
         [Fact]
         public void ConfiguredValves_ArePricedFromThePriceBookSavedAndReadBack()
@@ -95,10 +95,9 @@ namespace SmartSelect.Tests
             {
                 string sRead = null;
                 lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == s), null, DialogResult.No));
-                lstDialogs.AddRange(fx.Run(() => { UserSteps.Press("mnuPricing"); sRead = PriceShown(); }, null, DialogResult.No));
+                lstDialogs.AddRange(fx.Run(() => { UserSteps.Press("mnuPricing"); sRead = PriceShown(); UserSteps.Press("mnuSaveItems"); }, null, DialogResult.No));
                 return sRead;
             }).ToArray();
-            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuSaveItems"), null, DialogResult.No));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Changing the CN multiplier changes the prices")), string.Join("\n", lstDialogs));
             string sSecond = "101 4200.00 3360.00 3360.00 / 112 2400.00 1920.00 1920.00 / 120 950.00 760.00 760.00 / 148 CF* 500 500.00 = 6540.00 250.00 20370.00 0.8 | Oxygen cleaning 250";
             Assert.Equal("101 5600.00 5600.00 5600.00 / 112 3100.00 3100.00 3100.00 / 120 1450.00 1450.00 1450.00 / 148 CF* 500 500.00 = 10650.00 250.00 10900.00 1 | Oxygen cleaning 250\n" + sSecond, string.Join("\n", arrShown));
