@@ -100,8 +100,8 @@ namespace SmartSelect.Tests
                 G.G_strEnglish = "English";
                 G.G_strMetric = "Metric";
                 G.bIsWelcomeScreenVisited = true;
-                // A fresh library: the first start, whose preferences come before the main window.
-                G.bIsAppLoadedFirstTime = true;
+                // A fresh library: the first start, whose preferences come before the main window (unless one lies behind).
+                G.bIsAppLoadedFirstTime = !ProgramSetUp.AfterFirstStart;
                 // A fixture that closed its main window before leaves the program's cached forms disposed.
                 foreach (FieldInfo fi in ObjectClass.GetFields(All))
                     if (fi.GetValue(null) is Form cached && cached.IsDisposed)
@@ -116,8 +116,11 @@ namespace SmartSelect.Tests
                     if (fi.GetValue(null) is Form frm && frm.IsDisposed)
                         fi.SetValue(null, null);
                 ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
-                // The first start's preferences, saved with the user's details, show the main window.
-                new frmUserPreferences().ShowDialog();
+                // The first start's preferences, saved with the user's details, show the main window; a later start shows it at once.
+                if (ProgramSetUp.AfterFirstStart)
+                    Main.Show();
+                else
+                    new frmUserPreferences().ShowDialog();
                 LoadTitle = Main.Text;
                 TreeView trv = Field<TreeView>(Main, "trvProject");
                 LoadNodes = trv.Nodes.Count == 0 ? new string[0] : trv.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();

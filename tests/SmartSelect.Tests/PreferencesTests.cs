@@ -113,32 +113,23 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// Preferences saved in a session without pricing privileges keep no CN multipliers; a new project's node, chosen
-        /// in the tree, then opens its information page with its pricing grid empty and hidden, with no error box.
+        /// After a first start whose preferences kept no CN multipliers, in the registered pricing session: a new project's
+        /// node, chosen in the tree, opens its information page with no error box.
         /// </summary>
-        [Fact]
-        public void PreferencesSavedWithoutPricingLeaveANewProjectsInformationPageWorking()
+        [Collection("Start and main window: first start then pricing")]
+        public class AfterAFirstStart : IClassFixture<MainWindowFixture>
         {
-            string sNew = System.IO.Path.Combine(fx.Dir, "NoPricing.csp");
-            var lstDialogs = new List<string>();
-            try
+            private readonly MainWindowFixture fx;
+            public AfterAFirstStart(MainWindowFixture fx) { this.fx = fx; }
+
+            [Fact]
+            public void NewProjectsNodeShowsItsInformationPage()
             {
-                lstDialogs.AddRange(fx.Run(() =>
-                {
-                    // Save comes on with a change on the page.
-                    var frm = OpenPreferences();
-                    UserSteps.Type(frm, "txtUserPhone", "5550199");
-                    ConfigurationFixture.Click(frm, "btnSave");
-                }, null, UserSteps.ProfileSaved, UserSteps.LetGo));
-                Assert.True("" == Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId), string.Join("\n", lstDialogs));
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Press("cmdNewProject"), sNew));
-                Assert.True(sNew == G.sProjectFilePath, string.Join("\n", lstDialogs));
-                lstDialogs.AddRange(fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Tree.Nodes[0], null, UserSteps.LetGo));
+                Assert.Equal("", Library("SELECT AttributeValue FROM UserPreferences WHERE AttributeName = 'UP_CNMultiplier' AND ProfileId = " + G.G_AppliedProfileId));
+                fx.Run(() => UserSteps.Press("cmdNewProject"), System.IO.Path.Combine(fx.Dir, "New.csp"), UserSteps.LetGo);
+                Assert.EndsWith("New.csp", G.sProjectFilePath);
+                fx.Run(() => UserSteps.Tree.SelectedNode = UserSteps.Tree.Nodes[0], null, UserSteps.LetGo);
                 Assert.True(MainWindowFixture.Obj("objfrmProjectInfo") is Form frmInfo && frmInfo.Visible, "project information shown");
-            }
-            finally
-            {
-                fx.Run(() => UserSteps.Press("mnuOpenProject"), fx.Project, UserSteps.LetGo);
             }
         }
 

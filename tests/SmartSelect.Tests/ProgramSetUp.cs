@@ -12,6 +12,9 @@ namespace SmartSelect.Tests
     {
         public static string Bin => AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
 
+        /// <summary>Set while a first start lies behind the fixture's start: the library that start saved is kept, and the main window shows without the first start's preferences.</summary>
+        public static bool AfterFirstStart;
+
         /// <summary>
         /// App.ctrl and the price book beside the exe, the default library in its folder (fresh
         /// copies when asked, as on a first start), as frmSplashScreen copies them.
@@ -33,7 +36,7 @@ namespace SmartSelect.Tests
             // refuses every file name while the desktop folder is missing, as on a machine without a desktop session.
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Directory.CreateDirectory("/QUAMEVANDefault");
-            if (bFreshDefaults || !File.Exists("/QUAMEVANDefault/Defaults.lib"))
+            if ((bFreshDefaults && !AfterFirstStart) || !File.Exists("/QUAMEVANDefault/Defaults.lib"))
                 File.Copy(Path.Combine(Bin, "Database", "Defaults.lib"), "/QUAMEVANDefault/Defaults.lib", true);
         }
 

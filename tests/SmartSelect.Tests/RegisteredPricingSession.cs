@@ -43,4 +43,29 @@ namespace SmartSelect.Tests
         [CollectionDefinition("Start and main window: pricing session")]
         public class Collection : ICollectionFixture<RegisteredPricingSession> { }
     }
+
+    /// <summary>
+    /// A first start before registering (the first-run preferences saved without privileges, so with no CN
+    /// multipliers), then the registered pricing session, whose main window keeps the library that start saved.
+    /// </summary>
+    public sealed class FirstStartThenPricingSession : IDisposable
+    {
+        private readonly RegisteredPricingSession session;
+
+        public FirstStartThenPricingSession()
+        {
+            StartTests.FirstStart();
+            ProgramSetUp.AfterFirstStart = true;
+            session = new RegisteredPricingSession();
+        }
+
+        public void Dispose()
+        {
+            ProgramSetUp.AfterFirstStart = false;
+            session.Dispose();
+        }
+
+        [CollectionDefinition("Start and main window: first start then pricing")]
+        public class Collection : ICollectionFixture<FirstStartThenPricingSession> { }
+    }
 }

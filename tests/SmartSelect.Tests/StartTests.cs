@@ -149,9 +149,8 @@ namespace SmartSelect.Tests
             Assert.True(MainWindowFixture.Main.IsDisposed, "start page closed, and with it the program");
         }
 
-        /// <summary>S7: the first-run preferences open with Save enabled; Save stores them and shows the main window (whose start page is then closed).</summary>
-        [Fact]
-        public void FirstRunPreferencesSaveLeadsToTheMainWindow()
+        /// <summary>A first start (S7): the first-run preferences filled and saved, then the start page closed; tells whether Save was enabled.</summary>
+        internal static bool FirstStart()
         {
             bool bSaveEnabled = false;
             RunSplash(true, f =>
@@ -173,7 +172,14 @@ namespace SmartSelect.Tests
                 }
                 return f is frmUserPreferences || CloseStartPage(f);
             });
-            Assert.True(bSaveEnabled, "Save enabled on the first run");
+            return bSaveEnabled;
+        }
+
+        /// <summary>S7: the first-run preferences open with Save enabled; Save stores them and shows the main window (whose start page is then closed).</summary>
+        [Fact]
+        public void FirstRunPreferencesSaveLeadsToTheMainWindow()
+        {
+            Assert.True(FirstStart(), "Save enabled on the first run");
             Assert.True(MainWindowFixture.Main.IsDisposed, "main window shown, then closed with the start page");
             Assert.False(MainWindowFixture.G.bIsAppLoadedFirstTime);
         }
