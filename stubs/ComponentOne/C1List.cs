@@ -394,8 +394,6 @@ namespace C1.Win.C1List
         private int m_iValueIndex = -2;
         private string m_sRaisedText = "";
         private bool m_bUnbinding;
-        private bool m_bUnbound;
-        private bool m_bNamedUnbound;
         private ToolTip m_Tip;
         private FetchRowStyleEventHandler m_FetchRowStyle;
         private FetchCellTipsEventHandler m_FetchCellTips;
@@ -432,12 +430,8 @@ namespace C1.Win.C1List
                 if (dtNew != null && m_sValueMember != "" && !dtNew.Columns.Contains(m_sValueMember)) m_sValueMember = "";
                 m_bUnbinding = value == null;
                 try { Rebind(false); } finally { m_bUnbinding = false; }
-                // A list bound selects no row: the caller picks the row (its TextChanged handlers read the value).
-                // A list unbound and then given its value field before the new source shows its first row at
-                // binding, inside the caller's guard (the actuator type list then checks SelectedIndex != 0).
-                if (value != null && m_bNamedUnbound && ListCount > 0) SelectedIndex = 0;
-                m_bUnbound = value == null;
-                m_bNamedUnbound = false;
+                // A list bound selects no row, whatever was named or unbound before: the caller picks the row (its
+                // TextChanged handlers read the value).
             }
         }
 
@@ -452,7 +446,7 @@ namespace C1.Win.C1List
         public new string ValueMember
         {
             get { return m_sValueMember; }
-            set { m_sValueMember = value ?? ""; m_bNamedUnbound = m_bUnbound && m_sValueMember != ""; }
+            set { m_sValueMember = value ?? ""; }
         }
 
         public DataModeEnum DataMode { get; set; }
