@@ -396,7 +396,8 @@ CREATE TABLE "ActModel_Ref" (
 );
 INSERT INTO "ActModel_Ref" ("ActModelId", "ActModel", "ActModelAeroFlow", "Rank") VALUES
   (39, 'MSD 100', 'MSD 100', 1),
-  (61, 'CGSV 200', 'CGSV 200', 2);
+  (61, 'CGSV 200', 'CGSV 200', 2),
+  (62, 'MSD 3100', 'MSD 3100', 3);
 UPDATE "ActModel_Ref" SET "ActModelAeroFlowPrintDesc" = "ActModelAeroFlow";
 UPDATE "ActModel_Ref" SET "ActModelPrintDesc" = "ActModel";
 
@@ -4027,7 +4028,7 @@ INSERT INTO "DwgFileSelection" ("FileID", "ValveModelID", "OrderCode", "EndConne
     (VALUES ('M', '5'), ('P', '6'), ('H', '6')) AS a, (VALUES ('2'), ('3'), ('4'), ('9')) AS t
   WHERE o."ValveTypeID" IS NOT NULL AND e."valvemodelid" = o."ValveModelID" AND e."AttributeID" = 4 AND s."valvemodelid" = o."ValveModelID"
     AND s."AttributeID" = 6 AND r."ValveModelID" = o."ValveModelID";
--- the QUAMEVAN 3100's own actuator (make 1, QUAMEVAN): a multi-spring diaphragm (type 24, spring return), its 16 and 20 in
+-- the QUAMEVAN 3100's own actuator (make 1, QUAMEVAN, model 62 MSD 3100): a multi-spring diaphragm (type 24, spring return), its 16 and 20 in
 -- sizes (piston/diaphragm area mm2, spring 0.06-0.1 MPa g, 25 mm stroke), sized by QUAMEVANActuatorSizing from the valve's
 -- 3 in trims (seat, seal and stem diameter mm), the seat load per mm of seat (N/mm) of each shut-off class, the packing's
 -- height (mm) and friction factor, the largest stem load (N) of its stem materials and the actuator's efficiency
@@ -4037,7 +4038,7 @@ INSERT INTO "ActType_L" ("ValveModelid", "ActTypeid", "ActMakeID", "PackingId") 
 INSERT INTO "ActFailPosition_L" ("ActFailPositionId", "ActTypeId", "ValveModelId", "FlowDirection") VALUES (1, 24, 25, -1), (2, 24, 25, -1);
 INSERT INTO "Act3100_SpringRng_Diapragm_Piston_Area" ("ActuatorMakeId", "ActTypeId", "ActFailPositionId", "ActSizeID", "ActSpringNoId", "ActModelId", "ActStroke", "ActStrokePrint",
   "kspr_ini_mPa_g", "kspr_fnl_mPa_g", "kspr_ini_psig", "kspr_fnl_psig", "Piston/Diapragm Area_Aab", "Piston/Diapragm Area (Aat)", "MaxThrust_N at 4 bar", "Span_psig", "Span_psigPrint")
-  VALUES (1, 24, -1, 32, 1, -1, 25, '25', 0.06, 0.1, 8.7, 14.5, 64500, 64500, 25800, 5.8, '5.8'), (1, 24, -1, 33, 1, -1, 25, '25', 0.06, 0.1, 8.7, 14.5, 100000, 100000, 40000, 5.8, '5.8');
+  VALUES (1, 24, -1, 32, 1, 62, 25, '25', 0.06, 0.1, 8.7, 14.5, 64500, 64500, 25800, 5.8, '5.8'), (1, 24, -1, 33, 1, 62, 25, '25', 0.06, 0.1, 8.7, 14.5, 100000, 100000, 40000, 5.8, '5.8');
 INSERT INTO "Act3100_Seat_Seal_Stem_Dia" ("ValveSize", "TrimType", "CageType", "Characteristic", "RatedCv", "RatingClass", "Seat_Dia_mm", "Seal_Dia_mm", "Stem_Dia_mm")
   SELECT 104, t.column1, 101, 101, -1, -1, 60, 70, 12.7 FROM (VALUES (115), (116), (117)) AS t;
 INSERT INTO "Act3100_Max_Stem_Load_Fmax_sl" ("ValveSize", "TrimType", "StemMaterial", "StemDia", "Temperature", "Max_Stem_Load_N")
