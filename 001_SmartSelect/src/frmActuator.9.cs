@@ -2138,12 +2138,14 @@ namespace SmartSelect
                                     }
                                     else if (bReloadLineItem)
                                     {
+                                        int currentStatus = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged ? 1 : 0;
                                         objActuator.bIndefaultSelection = true;
                                         SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.flag_Actuator = false;
                                         objActuator.popActType(ref cboActuatorType, this.iValveModelID);
                                         SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.flag_Actuator = true;
                                         bInPopActSizeForIssizChanged = false;
                                         defaultCaculation1(dtActLoad);
+                                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = currentStatus == 1;
                                         objActuator.bIndefaultSelection = false;
                                         // For valve model 10, a stored 0 falls back to 87 for
                                         // maximum allowed and 29 for minimum required air. An
