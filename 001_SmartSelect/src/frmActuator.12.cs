@@ -316,13 +316,11 @@ namespace SmartSelect
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(sActCode))
-                                {
-                                    // Convert.ToChar(string) needs a one-character string. The
-                                    // "x,y" format normally gives that, but a longer part would
-                                    // throw.
-                                    chrOrderCode[6] = System.Convert.ToChar(sActCode);
-                                }
+                                // Convert.ToChar(string) needs a one-character string. The "x,y"
+                                // format normally gives that, but a longer part would throw. With
+                                // no actuator code the position is '0', so the 'X' an earlier
+                                // type None wrote does not stay.
+                                chrOrderCode[6] = string.IsNullOrEmpty(sActCode) ? '0' : System.Convert.ToChar(sActCode);
                             }
                             // This is always true inside this branch. Types 7, DIO_Rotary and
                             // INT_Rotary all end with '0' at position 6, which overrides both the
