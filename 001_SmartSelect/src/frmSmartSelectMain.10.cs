@@ -566,6 +566,8 @@ namespace SmartSelect
                 clsGlobalVariables.objclsGlobalVariables.G_bIsValveModelChanged = false; //Used for RTK valve selection issue 
                 if (bSave == true)
                 {
+                    // The saved item's reselect above (ShowForm) cleared the flag RefreshTree lets it go by.
+                    IsSaveNodeActive = true;
                     RefreshTree();
                 }
                 IsSaveNodeActive = false;

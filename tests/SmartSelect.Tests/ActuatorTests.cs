@@ -247,42 +247,40 @@ namespace SmartSelect.Tests
             /// <summary>
             /// The DLO (Actuator_L family) is sized only for the leakage classes its page names (IV and V metal seat, VI soft seat; the
             /// seed's "Class IV" etc. left its thrust 0 and its save said "Input string was not in a correct format.CalculateValues"):
-            /// 20 in, spring 1, IV (Metal Seat) give 16 psig and 660 lbf (<see cref="OtherModels"/>), then V (Metal Seat), saved. A second DLO chosen the same way saves the same model and spring, and
-            /// keeps its 660 lbf when the sizing page's Calculate is pressed again (before: the sizing page wrote 0, the thrust of
-            /// models its ladder does not list).
+            /// 20 in, spring 1, IV (Metal Seat) give 16 psig and 660 lbf (<see cref="OtherModels"/>); between two Aeroflows, the DLO chosen
+            /// again in the tree, ribbon Actuator, V (Metal Seat) gives 17 psig and 1031 lbf, then IV 660 again, each saved into its own row
+            /// (before: the save's second tree refresh ran after the reselect's ShowForm had cleared IsSaveNodeActive, so Mono's clear
+            /// loaded the next item, the last Aeroflow, and IV's save wrote the page into that item's row).
             /// </summary>
             [Fact]
             public void ActuatorOfEachModelChosenThroughItsListsIsShownBeforeSavingAndAfterTheProjectIsOpenedAgain()
             {
-                var lstDialogs = AddSizedValve(fx, "Vellatra Controls", "DLO", out string sDlo);
+                var lstDialogs = AddAeroflow(fx, out string sFirst);
+                lstDialogs.AddRange(ChooseActuator(fx, 33));
+                lstDialogs.AddRange(AddSizedValve(fx, "Vellatra Controls", "DLO", out string sDlo));
                 string sClasses = null;
                 lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); sClasses = string.Join(", ", Texts(Combo(Page, "cboShutOffClass"))); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }));
                 Assert.Equal("IV (Metal Seat), V (Metal Seat), VI (Soft Seat)", sClasses);
-                // V (Metal Seat) chosen for it (which lists its sizes again) and 20 in add 25 % to the bench set: (16 - 12) x 1.25
-                // = 5 psig, needing 5 + 12 = 17 psig and giving 5 x 165 x 1.25 = 1031 lbf
-                string sClassV = null;
-                lstDialogs.AddRange(fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); sClassV = Read(); Press("mnuSaveItems"); }));
-                Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | V (Metal Seat) | 1 | 1031 | 0 | 0 | 17", sClassV);
-                Assert.Equal("1 33 39 109 1 1031 17", Row(sDlo));
-                NoErrorBox(lstDialogs);
-                lstDialogs = AddSizedValve(fx, "Vellatra Controls", "DLO", out string sDlo2);
-                lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }));
-                NoErrorBox(lstDialogs);
-                Assert.Equal("1 33 39 105 1 660 16", Row(sDlo2));
-                // the sizing page's Calculate keeps its thrust (before: 0 saved); V then IV again marks the sizing to validate (the
-                // class is a sizing input), so the sizing page's Calculate comes between; IV lists the sizes again
-                string sAfterCalc = null, sClassIV = null;
-                lstDialogs = fx.Run(() =>
+                Assert.Equal("1 33 39 105 1 660 16", Row(sDlo));
+                lstDialogs.AddRange(AddAeroflow(fx, out string sLast));
+                lstDialogs.AddRange(ChooseActuator(fx, 32));
+                string sAeroflows = Row(sFirst) + " / " + Row(sLast);
+                var lstShown = new List<string>();
+                ChooseItem(fx, sLast, "mnuActuator", Read, lstDialogs);
+                ChooseItem(fx, sDlo, "mnuActuator", Read, lstDialogs);
+                // V lists the sizes again from the first (10 in): 20 in chosen again. V then IV marks the sizing to validate (the
+                // class is a sizing input), so the sizing page's Calculate comes before IV's save.
+                lstDialogs.AddRange(fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); lstShown.Add(Read()); Press("mnuSaveItems"); lstShown.Add(Row(sDlo)); }));
+                lstDialogs.AddRange(fx.Run(() =>
                 {
-                    Press("mnuSizingSelect"); ConfigurationFixture.Click(Obj("objfrmSizingSelection"), "btnCalculate"); Press("mnuSaveItems"); sAfterCalc = Row(sDlo2);
-                    Press("mnuActuator"); Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in");
+                    Choose(Page, "cboShutOffClass", "IV (Metal Seat)");
                     Press("mnuSizingSelect"); ConfigurationFixture.Click(Obj("objfrmSizingSelection"), "btnCalculate");
-                    Press("mnuActuator"); Choose(Page, "cboShutOffClass", "IV (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1");
-                    sClassIV = Read(); Press("mnuSaveItems");
-                });
+                    Press("mnuActuator"); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); lstShown.Add(Read()); Press("mnuSaveItems"); lstShown.Add(Row(sDlo));
+                }));
                 NoErrorBox(lstDialogs);
-                Assert.Equal("1 33 39 105 1 660 16", sAfterCalc);
-                Assert.Equal("DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16 | 1 33 39 105 1 660 16", sClassIV + " | " + Row(sDlo2));
+                Assert.Equal(new[] { "DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | V (Metal Seat) | 1 | 1031 | 0 | 0 | 17", "1 33 39 109 1 1031 17",
+                    "DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 16", "1 33 39 105 1 660 16" }, lstShown);
+                Assert.Equal(sAeroflows, Row(sFirst) + " / " + Row(sLast));
             }
         }
         /// <summary>A QUAMEVAN 3100 (brand 6, model 25), on a project of its own (new, as the main-window fixture makes it).</summary>
