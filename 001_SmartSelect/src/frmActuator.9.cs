@@ -1727,6 +1727,10 @@ namespace SmartSelect
                                 SetPackingMsgForAero();
                                 if (this.txtMinReqAirPress.Text == "0" && this.cboActuatorType.SelectedValue != null && this.cboActuatorType.SelectedValue.ToString() == "4")
                                     FillTextBoxes();
+                                // The S300's stem thrust, which its leakage class computes, was
+                                // cleared by the reset above: its class change computes it again.
+                                else if (this.iValveModelID == 13)
+                                    ClassChangeForCGSV();
                                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objActuator.sActuatorTableName].Copy();
                                 txtLineId.Text = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
                                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsSinzingChangedOnce = true;
