@@ -146,8 +146,8 @@ namespace SmartSelect.Tests
             /// QUAMEVAN 3100 (QUAMEVANActuatorSizing): 20 in, 1 spring: 0.9 x 100000 mm2 x 0.06 MPa g = 5400 N (1214 lbf) against
             /// the closing force 1.3 x (seat 60 mm: 2827 mm2 x 0.69 MPa + pi x 60 mm x 7 N/mm + packing) = 4284 N (963 lbf); its
             /// model MSD 3100's maximum thrust (40000 N at 4 bar) is shown before saving and saved in its stem thrust column, which the
-            /// stem thrust box shows once saved. The S300's stem thrust box shows 0 before saving (its load's type list shows None first,
-            /// whose reset clears the thrust its static lists computed): left open.
+            /// stem thrust box shows once saved. Before: the S300's stem thrust box showed 0 before saving (its new item's load reset the
+            /// page after its leakage class computed the thrust). Neither the S300's nor the QUAMEVAN 3100's next Add asks to save it.
             /// </summary>
             [Fact]
             public void EachModelIsShownAgainWithNoBoxAndAddedToTheReopenedProject()
@@ -162,15 +162,15 @@ namespace SmartSelect.Tests
                     ("QUAMEVAN", "QUAMEVAN 3100", () => { UserSteps.ChooseValue(Combo(Page, "cboActuatorType"), 24); UserSteps.ChooseValue(Combo(Page, "cboFailPosition"), 1); Air(); UserSteps.ChooseValue(Combo(Page, "cboActSize"), 33); }),
                     ("Vellatra Controls", "Aeroflow", () => Aeroflow(32)) };
                 var lstDialogs = new List<string>();
-                var lstAfterS300 = new List<string>();
+                var lstAfterViewed = new List<string>();
                 var lstMaxThrust = new List<string>();
                 List<string> AddEach(List<string> lstShown) => arrModels.Select((m, i) =>
                 {
                     var lstAdd = i == 9 ? AddAeroflow(fx, out string sLineId, "Flow Down Low Recovery")
                         : AddSizedValve(fx, m.Item1, m.Item2, out sLineId, f => lstTrimTypes = lstTrimTypes ?? Texts(SizingList(f, "TrimTypeID")));
                     lstDialogs.AddRange(lstAdd);
-                    if (i == 4)
-                        lstAfterS300.AddRange(lstAdd.Where(d => d.Contains("save the changes")));
+                    if (i == 4 || i == 9)
+                        lstAfterViewed.AddRange(lstAdd.Where(d => d.Contains("save the changes")));
                     lstDialogs.AddRange(fx.Run(() =>
                     {
                         Press("mnuActuator");
@@ -205,7 +205,7 @@ namespace SmartSelect.Tests
                 AddEach(lstAdded);
                 NoErrorBox(lstDialogs);
                 Assert.Empty(lstTree);
-                Assert.Empty(lstAfterS300);
+                Assert.Empty(lstAfterViewed);
                 Assert.Equal(new[] { "40000", "40000" }, lstMaxThrust);
                 Assert.Equal(("Cage High Recovery, Flow Down Low Recovery", "828"), (string.Join(", ", lstTrimTypes), s13In));
                 Assert.Contains(lstRefused, s => s.Contains("The available minimum air supply is less than the minimum required air pressure"));
@@ -213,7 +213,7 @@ namespace SmartSelect.Tests
                 Assert.Equal(new[] { "Aeroflow | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1683 | 40 | 50 | 0 | 60 | 18.6 | 3 | 15 | 3 | 16 in, 20 in / 12 psig (1)",
                     "M5500 | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II |  | 1980 | 0 | 0 | 0 | 60 | 3 | 3 | 3 | 60%" + sSizes,
                     "MV5200 Two Way General Purpose | 3 | RTK ST 6100 Multi-Spring Diaphragm | 20 ( sq inch ) | MSD 100 | Fail Closed | Class II | 1 | 81 | 0 | 0 | 0 | 60 | 0 | 0 | 0 | 60% | 10 ( sq inch ), 13 ( sq inch ), 16 ( sq inch ), 20 ( sq inch ) / 1",
-                    "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 0 | 0 |  | 0 | 60 | 0 | 0 | 0 | 3 | 13 in, 16 in, 20 in / ",
+                    "S300 | 3 | Spring Diaphragm | 20 in | MSD 100 20 in Spring Diaphragm | Fail Closed | Class II |  | 759 | 0 |  | 0 | 60 | 0 | 0 | 0 | 3 | 13 in, 16 in, 20 in / ",
                     "D Series | 3 | DA Pstn. Cyl. | 20 in | MSD 100 20 in DA Pstn. Cyl. | Fail Closed | Class II |  | 644 | 0 | 0 | 0 | 0 | 8.9 | N/A | N/A | 60%" + sSizes,
                     "DLO | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | IV (Metal Seat) | 1 | 660 | 0 | 0 | 0 | 60 | 16 | 4 | 16 | 60%" + sSizes + "1",
                     "KAMX | 3 | Spring Diaphragm | 20 in | MSD 100 | Fail Closed | Class II | 1 | 0 | 0 | 0 | 400 | 60 | 1 | 0 | 0 | 60%" + sSizes + "1",
@@ -223,8 +223,8 @@ namespace SmartSelect.Tests
                     lstFirst);
                 Assert.Equal(lstFirst, lstAdded);
                 Assert.Equal(lstAgain.Concat(lstAgain), lstReopened);
-                // Shown again as saved: the MV5200's 80.93 lbf, the D Series' bench 0 (N/A before saving), the 3100's stem thrust column, the S300's thrust.
-                Assert.Equal(lstFirst.Select(s => s.Replace("| 81 |", "| 80.93 |").Replace("N/A | N/A", "0 | 0").Replace("| 1 | 0 | 40 |", "| 1 | 40000 | 40 |").Replace("|  | 0 | 0 |  |", "|  | 759 | 0 |  |")), lstAgain);
+                // Shown again as saved: the MV5200's 80.93 lbf, the D Series' bench 0 (N/A before saving), the 3100's stem thrust column.
+                Assert.Equal(lstFirst.Select(s => s.Replace("| 81 |", "| 80.93 |").Replace("N/A | N/A", "0 | 0").Replace("| 1 | 0 | 40 |", "| 1 | 40000 | 40 |")), lstAgain);
                 // Input.lib: type 1 spring diaphragm (MV5200 15, D Series 4 piston, 3100 24), size 33 (20 in; the second Aeroflow 32, 16 in), model 39 (MSD 100, 3100 62);
                 // spring, thrust, min air (the refused 10 not saved), min required air, bench; then each item's own pressures and temperatures.
                 Assert.Equal(new[] { "1 33 39 1 1683 40 18.6 3 15", "1 33 39 0 1980 0 3 3 3", "15 33 39 1 80.93 0 0 0 0", "1 33 39 0 759 0 0 0 0", "4 33 39 0 644 0 8.9 0 0",
