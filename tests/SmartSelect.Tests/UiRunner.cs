@@ -266,7 +266,7 @@ namespace SmartSelect.Tests
                 else if (f.CancelButton is Button btn)
                     btn.PerformClick();
                 else
-                    f.Close();
+                    UserSteps.CloseBox(f);
             });
         };
 
