@@ -218,10 +218,10 @@ namespace QuaroDor
                 }
 
                 // The Cv calculation of the condition, for the engineering details (its rows 23 and 26, the uncorrected
-                // and the required Cv, are the ones the details' grid marks). The mass flow is the flow the sizing used
-                // (m3/h) at its density, Gf x 1000 kg/m3, whether the flow was given as a mass or as a volume.
+                // and the required Cv, are the ones the details' grid marks). The flow is the one the sizing used (m3/h),
+                // the mass flow that flow at its density, Gf x 1000 kg/m3, whether the flow was given as a mass or as a volume.
                 objSizingCommon.SetValuesForCvDialog(_sizingDataFromUserInput.ServiceCondName, new object[,] {
-                    { "Flow Rate(Q)", _sizingParameters.Q_InStandardUnit, "m3/h" }, { "Mass Flow Rate(W)", _sizingParameters.FlowRate_InStandardUnit * _sizingParameters.Gf * 1000, "kg/h" },
+                    { "Flow Rate(Q)", _sizingParameters.FlowRate_InStandardUnit, "m3/h" }, { "Mass Flow Rate(W)", _sizingParameters.FlowRate_InStandardUnit * _sizingParameters.Gf * 1000, "kg/h" },
                     { "Inlet Press.(P1)", _sizingParameters.P1_InStandardUnit, "bar a" }, { "Outlet Press.(P2)", _sizingParameters.P2_InStandardUnit, "bar a" },
                     { "Pressure Drop(dP)", _sizingParameters.DeltaP_InStandardUnit, "bar" }, { "Inlet Temperature(T1)", _sizingParameters.Temperature_InStandardUnit, "K" },
                     { "Specific Gravity(Gf)", _sizingParameters.Gf, "---" }, { "Vapour Press.(Pv)", _sizingParameters.Pv_InStandardUnit, "bar a" },

@@ -21,7 +21,8 @@ namespace SmartSelect.Tests
         /// = 7.908 bar a, dP 50 psi = 3.447 bar, Kc = 3.447 / (7.908 - 0.025) = 0.437, Q 100 gpm = 22.712 m3/h,
         /// W (the mass flow the sizing used; before: 0, a gpm case has no mass flow of its own) 22.712 x 0.998 x 1000 = 22667 kg/h,
         /// Cv = 22.712 / 0.865 x sqrt(0.998 / 3.447) = 14.128 (Fp 1, the uncorrected and the required Cv alike),
-        /// travel 14.128 / 110 = 12.84 %.
+        /// travel 14.128 / 110 = 12.84 %. The flow given as a mass, 40000 lb/h (flow unit list), Calculate: Q is the flow the
+        /// sizing used (before: 0), 40000 x 0.453592 = 18143.7 kg/h / 998 kg/m3 = 18.18 m3/h, W 18144 kg/h.
         /// </summary>
         [Fact]
         public void EngineeringDetailsOfAQuamevanThreeThousandOneHundredShowItsCvCalculation()
@@ -42,6 +43,17 @@ namespace SmartSelect.Tests
             Assert.Equal("Noise, Cv Calculation details", sTabs);
             Assert.Equal(new[] { "7.908", "3.447", "22.712", "22667", "0.437", "14.128", "12.843", "14.128", "23 26" },
                 new[] { "Inlet Press.(P1)", "Pressure Drop(dP)", "Flow Rate(Q)", "Mass Flow Rate(W)", "Cavitation Index(Kc)", "Uncorrected Cv", "Travel", "Required Cv", "marked" }.Select(s => cv[s]));
+            fx.Run(() =>
+            {
+                UserSteps.Press("mnuSizingSelect");
+                object f = UserSteps.Obj("objfrmSizingSelection");
+                UserSteps.Choose(f, "cboFlowRateUnit", "lb/h");
+                UserSteps.Type(f, "txtFlowrate1", "40000");
+                Click(f, "btnCalculate");
+                UserSteps.Press("mnuEngDetails");
+                cv = Field<DataGridView>(UserSteps.Obj("objfrmNoiseDialog"), "grdCvCalculatedData").Rows.Cast<DataGridViewRow>().ToDictionary(r => Convert.ToString(r.Cells[0].Value), r => Convert.ToString(r.Cells[2].Value));
+            });
+            Assert.Equal(new[] { "18.18", "18144" }, new[] { cv["Flow Rate(Q)"], cv["Mass Flow Rate(W)"] });
         }
 
         /// <summary>
