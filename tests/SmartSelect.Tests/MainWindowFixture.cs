@@ -102,19 +102,14 @@ namespace SmartSelect.Tests
                 G.bIsWelcomeScreenVisited = true;
                 // A fresh library: the first start, whose preferences come before the main window (unless one lies behind).
                 G.bIsAppLoadedFirstTime = !ProgramSetUp.AfterFirstStart;
-                // A fixture that closed its main window before leaves the program's cached forms disposed.
+                // As at a program start no form is made yet: an earlier fixture's are let go, also those its main window did not
+                // own and so left undisposed (the start page's project information, made for a new project but never shown).
                 foreach (FieldInfo fi in ObjectClass.GetFields(All))
-                    if (fi.GetValue(null) is Form cached && cached.IsDisposed)
+                    if (fi.GetValue(null) is Form)
                         fi.SetValue(null, null);
-                ObjectClass.GetField("objfrmSmartSelectMain", All).SetValue(null, null);
-                ObjectClass.GetField("objfrmMain", All).SetValue(null, null);
                 // As at a program start no project connection is open (an open one keeps its file).
                 G.objOleDbConnProject?.Close();
                 G.objOleDbConnProject = null;
-                // A main window closed by an earlier fixture leaves the program's cached pages disposed.
-                foreach (FieldInfo fi in ObjectClass.GetFields(All))
-                    if (fi.GetValue(null) is Form frm && frm.IsDisposed)
-                        fi.SetValue(null, null);
                 ObjectClass.GetMethod("frmSmartSelectMain_Instance").Invoke(null, null);
                 // The first start's preferences, saved with the user's details, show the main window; a later start shows it at once.
                 if (ProgramSetUp.AfterFirstStart)

@@ -109,6 +109,7 @@ namespace SmartSelect.Tests
         public void QuotedDeliveryWeeksTakeTwoDigits()
         {
             var lstHandled = new List<bool>();
+            NewProject("Weeks");
             fx.Run(() =>
             {
                 UserSteps.Press("mnuProjectInfo");
@@ -124,7 +125,7 @@ namespace SmartSelect.Tests
                 }
                 // Saved, so no change is left pending on the page.
                 UserSteps.Press("mnuProjectInfoSave");
-            });
+            }, null, UserSteps.LetGo);
             Assert.Equal(new[] { false, true, true, false }, lstHandled);
         }
 
