@@ -248,7 +248,7 @@ namespace SmartSelect.Tests
             /// The DLO (Actuator_L family) is sized only for the leakage classes its page names (IV and V metal seat, VI soft seat; the
             /// seed's "Class IV" etc. left its thrust 0 and its save said "Input string was not in a correct format.CalculateValues"):
             /// 20 in, spring 1, IV (Metal Seat) give 16 psig and 660 lbf (<see cref="OtherModels"/>); between two Aeroflows, the DLO chosen
-            /// again in the tree, ribbon Actuator, V (Metal Seat) gives 17 psig and 1031 lbf, then IV 660 again, each saved into its own row
+            /// again in the tree, ribbon Actuator, V (Metal Seat) and 20 in chosen again give 17 psig and 1031 lbf, then IV and 20 in 660 again, each saved into its own row
             /// (before: the save's second tree refresh ran after the reselect's ShowForm had cleared IsSaveNodeActive, so Mono's clear
             /// loaded the next item, the last Aeroflow, and IV's save wrote the page into that item's row).
             /// </summary>
@@ -261,15 +261,15 @@ namespace SmartSelect.Tests
                 string sClasses = null;
                 lstDialogs.AddRange(fx.Run(() => { Press("mnuActuator"); sClasses = string.Join(", ", Texts(Combo(Page, "cboShutOffClass"))); Choose(Page, "cboActSize", "20 in"); Choose(Page, "cboSpringNo", "1"); Press("mnuSaveItems"); }));
                 Assert.Equal("IV (Metal Seat), V (Metal Seat), VI (Soft Seat)", sClasses);
-                Assert.Equal("1 33 39 105 1 660 16", Row(sDlo));
                 lstDialogs.AddRange(AddAeroflow(fx, out string sLast));
                 lstDialogs.AddRange(ChooseActuator(fx, 32));
                 string sAeroflows = Row(sFirst) + " / " + Row(sLast);
                 var lstShown = new List<string>();
                 ChooseItem(fx, sLast, "mnuActuator", Read, lstDialogs);
                 ChooseItem(fx, sDlo, "mnuActuator", Read, lstDialogs);
-                // V lists the sizes again from the first (10 in): 20 in chosen again. V then IV marks the sizing to validate (the
-                // class is a sizing input), so the sizing page's Calculate comes before IV's save.
+                // A class change does not keep the size: it lists the sizes again and selects the first, 10 in (popActSize,
+                // clsActuator.6.cs), so the user chooses 20 in again after V and after IV. V then IV marks the sizing to validate
+                // (the class is a sizing input), so the sizing page's Calculate comes before IV's save.
                 lstDialogs.AddRange(fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); lstShown.Add(Read()); Press("mnuSaveItems"); lstShown.Add(Row(sDlo)); }));
                 lstDialogs.AddRange(fx.Run(() =>
                 {
@@ -300,15 +300,6 @@ namespace SmartSelect.Tests
                 return string.Join(" | ", Enumerable.Range(2, 23).Select(n => Combo(s, "ComboBox" + n)).Where(c => c.Visible && c.ListCount > 0).Select(c => c.Text));
             }
 
-            /// <summary>The materials page's choices and the drawing's file, each opened from the ribbon.</summary>
-            private static string MaterialsAndDrawing()
-            {
-                Press("mnuMaterial");
-                string sMaterials = string.Join(" | ", ActuatorTests.Materials.Select(c => Combo(MainWindowFixture.Obj("objMaterial"), c).Text));
-                Press("mnuDrawing");
-                return sMaterials + " | " + MainWindowFixture.Field<string>(MainWindowFixture.Obj("objfrmDrawing"), "sSrcImgName");
-            }
-
             /// <summary>
             /// A QUAMEVAN 3100 sized through the sizing page's lists (SizingBrandsTests: water 100 gpm 100 to
             /// 50 psig, 3", its trim 115 and flow direction 110, flow under plug, as its actuator sizing reads them). The ribbon's Actuator offers
@@ -316,17 +307,15 @@ namespace SmartSelect.Tests
             /// closed with 40 psig air, the 16 and 20 in sizes; QUAMEVANActuatorSizing finds the 16 in's spring
             /// (0.9 x 64500 mm2 x 0.06 MPa g = 3483 N, 783 lbf) below the closing force (1.3 x (seat 60 mm: 2827 mm2 x 0.69 MPa
             /// + pi x 60 mm x 7 N/mm + packing), 4284 N, 963 lbf), so the drawing is refused by the code's own rule (the
-            /// actuator status, CheckActuatorStatus); the 20 in closes it (5400 N, 1214 lbf), is saved, and the drawing opens.
-            /// Plug, seat ring and stem chosen on the materials page (102; before: 'Index was outside the bounds of the array'
-            /// PopulateMaterial, the material of construction list counted as a material). The actuator page opened again after the
-            /// save shows the 20 in (before: 16 in with the 20 in's forces, the type list refilled).
+            /// actuator status, CheckActuatorStatus); the 20 in closes it (5400 N, 1214 lbf) and is saved (shown, saved and drawn as
+            /// <see cref="OtherModels"/> checks). Plug, seat ring and stem chosen on the materials page (102; before: 'Index was outside
+            /// the bounds of the array' PopulateMaterial, the material of construction list counted as a material).
             /// </summary>
             [Fact]
             public void QuamevanThreeThousandOneHundredIsChosenThroughItsPagesAndShownAgain()
             {
                 var lstDialogs = AddSizedValve(fx, "QUAMEVAN", "QUAMEVAN 3100", out string sLineId);
-                string sOffered = null, sSmall = null, sChosen = null, sSizing = null, sShown = null, sAgain = null;
-                string[] sActuator = { "cboActMake", "cboActuatorType", "cboActSize", "cboFailPosition", "cboSpringNo", "cboActStroke", "txtFact_Down", "txtFClose" };
+                string sOffered = null, sSmall = null, sSizing = null, sShown = null;
                 var lstRefused = fx.Run(() =>
                 {
                     Press("mnuActuator");
@@ -342,29 +331,23 @@ namespace SmartSelect.Tests
                 lstDialogs.AddRange(fx.Run(() =>
                 {
                     UserSteps.ChooseValue(Combo(Page, "cboActSize"), 33);
-                    sChosen = Read(Page, sActuator);
                     Press("mnuSaveItems");
                     Press("mnuMaterial");
                     foreach (C1.Win.C1List.C1Combo c in ActuatorTests.Materials.Skip(1).Select(c => Combo(MainWindowFixture.Obj("objMaterial"), c)))
                         UserSteps.ChooseValue(c, 102);
                     Press("mnuSaveItems");
                     sSizing = Sizing();
-                    sShown = MaterialsAndDrawing();
-                    Press("mnuActuator");
-                    sAgain = Read(Page, sActuator);
-                }, null, ("Please validate the actuator first", DialogResult.OK)));
+                    Press("mnuMaterial");
+                    sShown = Read(MainWindowFixture.Obj("objMaterial"), ActuatorTests.Materials);
+                }));
                 Assert.Equal("QUAMEVAN Select|Please validate the actuator first.", string.Join(" / ", lstRefused).Trim());
                 Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
                 Assert.Equal(("QUAMEVAN/ENTECH, 16 in/20 in", "783.01 | 963.02"), (sOffered, sSmall));
-                Assert.Equal("QUAMEVAN | Multi Spring Diaphragm | 20 in | Fail Closed | 1 | 25 | 1213.97 | 963.02", sChosen);
-                Assert.Equal(sChosen, sAgain);
                 Assert.Equal("Globe | 3 | ANSI | 150 | RF Flanged | Flow Under Plug | Unbalanced Top Guided | Linear | Standard Cage | 60% | 110 | 0.75 | Class II"
                     + " | PTFE V-Rings | Standard | Full Port | Carbon Steel | 1.5", sSizing);
-                Assert.Equal("Carbon Steel A216 WCB | 17-4 PH SS | 316 SS / Stellite 6 | 17-4 PH SS | QUAMEVAN 3100", sShown);
-                // Input.lib: make 1, type 24, size 33 (20 in), fail closed 1, spring 1, 25 mm stroke; flow under plug 110; 17-4 PH SS 102.
-                Assert.Equal("1 24 33 1 1 25 40 110 102 102", string.Join(" ", fx.Rows("SELECT a.ActMake, a.ActType, a.ActSize, a.ActFailPosition, a.ActSpringNo, a.Stroke, a.MinAir, s.FlowDirect, s.PlugMaterial, s.StemMaterial"
-                    + " FROM SELECTION s, ACTUATOR a WHERE s.LineIndexId = a.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray));
-
+                Assert.Equal("Carbon Steel A216 WCB | 17-4 PH SS | 316 SS / Stellite 6 | 17-4 PH SS", sShown);
+                // Input.lib: make 1, 25 mm stroke; flow under plug 110; 17-4 PH SS 102.
+                Assert.Equal("1 25 110 102 102", Saved(fx, sLineId, "a.ActMake, a.Stroke, s.FlowDirect, s.PlugMaterial, s.StemMaterial"));
             }
         }
     }

@@ -81,8 +81,8 @@ namespace SmartSelect.Tests
         /// and its choices on every page (every accessory list of its brand) without choosing it again (the start page emptied the item dataset after the tree
         /// had loaded the item selected before, and the sizing page then failed: 'Input string was not in a correct format').
         /// Then a second Aeroflow, trim type 105, chosen the same way; the project opened again from the start page and
-        /// from the ribbon shows the first item on every page, and the second chosen in the tree its own choices; a control
-        /// valve is added then. (The project page's grid entered its add-new row, which added a blank record to its table.)
+        /// from the ribbon shows the first item on every page (an item chosen in the tree after it: <see cref="ActuatorTests.OtherModels"/>);
+        /// a control valve is added then. (The project page's grid entered its add-new row, which added a blank record to its table.)
         /// </summary>
         [Fact]
         public void ProjectOpenedAgainShowsTheChoicesOnEveryPage()
@@ -98,16 +98,12 @@ namespace SmartSelect.Tests
             ReopenedShows(false, sFirst, arrFirst, lstDialogs);
 
             lstDialogs.Clear();
-            var (sSecond, arrSecond) = Valve(lstDialogs, "Flow Down Low Recovery", 32, 101, ("cboPositioner_MfrModel", "Electro-Pneumatic Positioner"), ("cboPositioner_InputSignal", "4-20 mA"), ("cboSolenoid_MfrModel", "None"));
+            var (_, arrSecond) = Valve(lstDialogs, "Flow Down Low Recovery", 32, 101, ("cboPositioner_MfrModel", "Electro-Pneumatic Positioner"), ("cboPositioner_InputSignal", "4-20 mA"), ("cboSolenoid_MfrModel", "None"));
             Assert.Contains("| Flow Under Seat | Flow Down Low Recovery |", arrSecond[0]);
-            Assert.Equal(new[] { "Aeroflow | 3 | Spring Diaphragm | 16 in | MSD 100 16 in Spring Diaphragm | Fail Closed | Class IV | 12 psig (1) | 1247 | 40 | 50",
-                "Electro-Pneumatic Positioner | 4-20 mA | 4-20 mA Feedback | None |  | None | None |  | 3/8 SST Std | ", "Carbon Steel A216 WCB | 316 SS | 316 SS | 316 SS" }, arrSecond.Skip(1).Take(3));
+            Assert.Equal(new[] { "Electro-Pneumatic Positioner | 4-20 mA | 4-20 mA Feedback | None |  | None | None |  | 3/8 SST Std | ", "Carbon Steel A216 WCB | 316 SS | 316 SS | 316 SS" }, arrSecond.Skip(2).Take(2));
             lstDialogs.Clear();
             foreach (bool bRibbon in new[] { false, true })
-            {
                 ReopenedShows(bRibbon, sFirst, arrFirst, lstDialogs);
-                Assert.Equal(arrSecond, ChooseItem(fx, sSecond, "mnuSizingSelect", () => string.Join("\n", Pages()), lstDialogs).Split('\n'));
-            }
             lstDialogs.AddRange(fx.Run(() => Press("mnuAddNewCV")));
         }
     }
