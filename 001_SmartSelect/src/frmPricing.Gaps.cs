@@ -59,11 +59,14 @@ namespace SmartSelect
             DiscountPercentage = 101
         }
 
-        /// <summary>DiscountApplicableOnId values: the standard price subtotal, the adders, or both.</summary>
+        /// <summary>
+        /// DiscountApplicableOnId values as the multi-valve twins compare them: the charges are discounted on
+        /// AdderOnly (101) or SubtotalPlusAdder (103), the adders on SubTotalOnly (102) or SubtotalPlusAdder.
+        /// </summary>
         private enum eDiscountAppOn
         {
-            SubTotalOnly = 101,
-            AdderOnly = 102,
+            SubTotalOnly = 102,
+            AdderOnly = 101,
             SubtotalPlusAdder = 103
         }
 
@@ -176,7 +179,7 @@ namespace SmartSelect
                 double dDiscount = drHdr == null ? 0 : ToDouble(drHdr["Discount"].ToString());
                 double dMarkup = (drHdr == null || !pricingHDR.Columns.Contains("Markup")) ? 0 : ToDouble(drHdr["Markup"].ToString());
                 bool bDiscountOnSubtotal = drHdr != null && drHdr["DiscountType"].ToString() == ((int)eDiscountType.DiscountPercentage).ToString()
-                    && (drHdr["DiscountApplicableOn"].ToString() == ((int)eDiscountAppOn.SubTotalOnly).ToString() || drHdr["DiscountApplicableOn"].ToString() == ((int)eDiscountAppOn.SubtotalPlusAdder).ToString());
+                    && (drHdr["DiscountApplicableOn"].ToString() == ((int)eDiscountAppOn.AdderOnly).ToString() || drHdr["DiscountApplicableOn"].ToString() == ((int)eDiscountAppOn.SubtotalPlusAdder).ToString());
                 double dCNMult = ToDouble(txtHSPRVCnMulti.Text);
 
                 bool isNACharges = false;

@@ -132,7 +132,7 @@ namespace SmartSelect.Tests
         /// <summary>
         /// M27/D12 for the other products the pages configure, each priced on the pricing page from the book, saved and read
         /// back from the project file: a KAMX (model 2) of 3 in with its 20 in actuator chosen in the lists (no accessories):
-        /// 5600 + 4000 = 9600 at the CN multiplier 1, a percentage discount of 2.5 typed and saved; a relief valve of the gas case
+        /// 5600 + 4000 = 9600 at the CN multiplier 1, a percentage discount of 2.5 typed (on the sub total: the nets at once 9600 * 0.975 = 9360) and saved; a relief valve of the gas case
         /// chosen as an HS 1500: 2850. Then at the CN multiplier 0.9 (the KAMX repriced to 9600 * 0.9 * (1 - 0.025) = 8424) a new 1 in Aeroflow, its 10 in actuator, no positioner, priced on the page
         /// the relief valve left on its own tab: the offered adder shows once and blank; with the charge on request 400 and the
         /// adder 150 typed, 2600 * 0.9 + 1800 * 0.9 + 400 + 150 = 4510, saved with one adder row.
@@ -157,6 +157,7 @@ namespace SmartSelect.Tests
                 lstShown.Add(PriceShown());
                 UserSteps.Choose(Pricing, "cboDiscountType", "Percentage");
                 UserSteps.Type(Pricing, "txtDiscount", "2.5");
+                lstShown.Add(PriceShown());
                 UserSteps.Press("mnuSaveItems");
                 UserSteps.Press("mnuAddNewHS");
                 ReliefValveTests.SizeOnPage();
@@ -181,7 +182,8 @@ namespace SmartSelect.Tests
                 UserSteps.Press("mnuSaveItems");
             }, null, UserSteps.LetGo));
             string sAeroflowShown = "101 2600.00 2340.00 2340.00 / 112 1800.00 1620.00 1620.00 / 148 CF* ";
-            Assert.Equal(new[] { "101 5600.00 5600.00 5600.00 / 112 4000.00 4000.00 4000.00 = 9600.00 0.00 9600.00 1 | ", "Relief valve assembly 2850.00 = 2850.00",
+            Assert.Equal(new[] { "101 5600.00 5600.00 5600.00 / 112 4000.00 4000.00 4000.00 = 9600.00 0.00 9600.00 1 | ",
+                "101 5600.00 5600.00 5460.00 / 112 4000.00 4000.00 3900.00 = 9360.00 0.00 9360.00 1 | ", "Relief valve assembly 2850.00 = 2850.00",
                 sAeroflowShown + " 0.00 = 0.00 0.00 0.00 0.9 | Oxygen cleaning ", sAeroflowShown + "400 400.00 = 4360.00 150.00 4510.00 0.9 | Oxygen cleaning 150" }, lstShown);
             Assert.Equal(sKamx + "|8424|8424|2.5 / " + sAeroflow + "|4360|4510|0", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, Discount FROM PRICINGHDR"));
             Assert.Equal("150|Oxygen cleaning", Rows("SELECT NetPrice, CustomAdders FROM PRICING WHERE ChargeId = 0"));

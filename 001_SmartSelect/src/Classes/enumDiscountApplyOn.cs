@@ -1,14 +1,14 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Values of the discount-applies-on combo of the pricing form. No caller gives the number for
-    /// the members valued 9001 and up; they are kept out of the id ranges the code uses, so they
-    /// match no stored row.
+    /// Values of the discount-applies-on combo of the pricing form (DiscountApplicableOnId), as
+    /// CalculatePrice_Multivalve and CalculateCustomPrice_Multivalve compare them: the charges take the
+    /// discount on 101 or 103, the adders on 102 or 103.
     /// </summary>
     public enum enumDiscountApplyOn
     {
-        Charge = 9001,
-        Accessories = 9002,
-        Both = 9003
+        Charge = 101,
+        Accessories = 102,
+        Both = 103
     }
 }

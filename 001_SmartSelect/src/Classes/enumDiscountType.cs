@@ -1,11 +1,11 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Discount type ids of the pricing form. No caller gives the number for the members valued
-    /// 9001 and up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Discount type ids of the pricing form (the DiscountType list's DiscountTypeId). AdderSurcharge is
+    /// the type CalculatePrice_Multivalve and CalculateDisctAmt compare with 101 (Percentage).
     /// </summary>
     public enum enumDiscountType
     {
-        AdderSurcharge = 9001
+        AdderSurcharge = 101
     }
 }
