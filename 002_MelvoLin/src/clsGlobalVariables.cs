@@ -945,7 +945,7 @@ namespace MelvoLin
             FieldQ = 9003,
             Fisher = 9004,
             Masoneilan = 9005,
-            Quamevan_Aero_Space = 9006
+            Quamevan_Aero_Space = 2
         }
 
         public enum e_ProductBrand
@@ -967,8 +967,8 @@ namespace MelvoLin
 
         public enum QUAMEVANModelLine
         {
-            RC_Split_Body = 9001,
-            RC_Segmented_Ball = 9002
+            RC_Split_Body = 17,
+            RC_Segmented_Ball = 18
         }
 
         public enum ValveModelItemID

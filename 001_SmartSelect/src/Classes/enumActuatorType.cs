@@ -1,7 +1,7 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Actuator type ids (ActType_Ref, as clsActuator.e_ActType: 0 none, 1 spring diaphragm, 3
+    /// Actuator type ids (ActType_Ref, as clsActuator.e_ActType: 0 none, 1 spring diaphragm (AeroFlow), 3
     /// single-acting spring return piston, 4 double-acting piston, 5 manual, 6 electric, 7 other).
     /// No caller gives the number for the members valued 9001 and up; they are kept out of the id
     /// ranges the code uses, so they match no stored row.
@@ -17,6 +17,6 @@ namespace SmartSelect
         Others = 7,
         Pneumatic = 9001,
         ElectroPneumatic = 9002,
-        AeroFlow = 9003
+        AeroFlow = 1
     }
 }

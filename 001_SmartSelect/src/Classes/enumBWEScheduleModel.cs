@@ -1,11 +1,10 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// BWESchedule ids. No caller gives the number for the members valued 9001 and up; they are
-    /// kept out of the id ranges the code uses, so they match no stored row.
+    /// BWESchedule ids: 101 Others (the drawing page then shows the custom or inlet pipe schedule).
     /// </summary>
     public enum enumBWEScheduleModel
     {
-        Others = 9001
+        Others = 101
     }
 }

@@ -1,15 +1,15 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// EndConnectionFacingStyle ids. No caller gives the number for the members valued 9001 and up;
-    /// they are kept out of the id ranges the code uses, so they match no stored row.
+    /// EndConnectionFacingStyle ids of the relief-valve drawing: 101 threaded (NPT), 102 RF, 103 RTJ,
+    /// 104 NPT at the outlet, 105 RTJ at both ends.
     /// </summary>
     public enum enumEndConnectionFacingStyle
     {
-        NPT = 9001,
-        RF = 9002,
-        RTJ = 9003,
-        FNPT = 9004,
-        RTJ_RTJ = 9005
+        NPT = 101,
+        RF = 102,
+        RTJ = 103,
+        FNPT = 104,
+        RTJ_RTJ = 105
     }
 }

@@ -1,11 +1,10 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// EndConnection ids. No caller gives the number for the members valued 9001 and up; they are
-    /// kept out of the id ranges the code uses, so they match no stored row.
+    /// EndConnection ids: 135 the butt-weld end, as the drawing page compares EndConnection.
     /// </summary>
     public enum enumEndConnectionModel
     {
-        BEE = 9001
+        BEE = 135
     }
 }

@@ -1,17 +1,17 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Valve model ids (ValveModel_Ref). No caller gives the number for the members valued 9001 and
-    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Valve model ids (ValveModel_Ref) as the drawing page compares them: 1 GML, 2 GMCC2WA,
+    /// 3 GMCC3WA, 4 GMCD, 9 ED, 10 GME, 13 A1T.
     /// </summary>
     public enum enumStoppingValveModel
     {
-        A1T = 9001,
-        ED = 9002,
-        GMCC2WA = 9003,
-        GMCC3WA = 9004,
-        GMCD = 9005,
-        GME = 9006,
-        GML = 9007
+        A1T = 13,
+        ED = 9,
+        GMCC2WA = 2,
+        GMCC3WA = 3,
+        GMCD = 4,
+        GME = 10,
+        GML = 1
     }
 }
