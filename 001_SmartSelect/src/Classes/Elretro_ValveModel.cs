@@ -1,11 +1,11 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Valve model ids (ValveModel_Ref). No caller gives the number for the members valued 9001 and
-    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Valve model ids (ValveModel_Ref) of the Elretro brand: 9 the model the spec sheets name
+    /// "2-Way (Heavy Duty)" for brand 3.
     /// </summary>
     public enum Elretro_ValveModel
     {
-        TwoWay = 9001
+        TwoWay = 9
     }
 }

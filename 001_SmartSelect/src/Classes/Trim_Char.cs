@@ -1,13 +1,13 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// TrimChar ids. No caller gives the number for the members valued 9001 and up; they are kept
-    /// out of the id ranges the code uses, so they match no stored row.
+    /// TrimChar ids (TrimChar_Ref): the spec sheet's DLO trim compares the characteristic with 101
+    /// and 102 for its plain trim text and with 103 for its MT text.
     /// </summary>
     public enum Trim_Char
     {
-        S1 = 9001,
-        S2 = 9002,
-        S3 = 9003
+        S1 = 101,
+        S2 = 102,
+        S3 = 103
     }
 }

@@ -1,14 +1,14 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// TrimForm ids (101 full port). No caller gives the number for the members valued 9001 and up;
-    /// they are kept out of the id ranges the code uses, so they match no stored row.
+    /// TrimForm ids (TrimForm_Ref): the spec sheet's DBOY trim reads 101 full port, 102 reduced
+    /// (ported), 104 its Les-Cav cage and 103 its Les-Sonic cage.
     /// </summary>
     public enum Trim_Form
     {
         Full = 101,
-        Ported = 9001,
-        LES = 9002,
-        Hush = 9003
+        Ported = 102,
+        LES = 104,
+        Hush = 103
     }
 }

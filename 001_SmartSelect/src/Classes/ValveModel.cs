@@ -1,8 +1,10 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Valve model ids (ValveModel_Ref). No caller gives the number for the members valued 9001 and
-    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Valve model ids (ValveModel_Ref); ids of different product lines may share a number. The spec
+    /// sheets' switches by model give 1 to 9 and 13, the price sheets' actuator text 1 (Betamate).
+    /// No caller gives the number for the members valued 9001 and up; they are kept out of the id
+    /// ranges the code uses, so they match no stored row.
     /// </summary>
     public enum ValveModel
     {
@@ -13,16 +15,16 @@ namespace SmartSelect
         Auto_Generate = 9001,
         Positioner_AVP_32 = 9002,
         Elektropak_3582i = 9003,
-        Micro_Form = 9004,
-        Nova_Form = 9005,
-        Seldatra_Form = 9006,
-        Slip_Stream = 9007,
-        Dyna_Plus_Form = 9008,
-        Dyna_Plus_Mini_Form = 9009,
-        Cryogenic_Form = 9010,
-        Cryo_Micro_Form = 9011,
-        TwoWay = 9012,
-        DBSSCage = 9013,
+        Micro_Form = 3,
+        Nova_Form = 4,
+        Seldatra_Form = 2,
+        Slip_Stream = 1,
+        Dyna_Plus_Form = 5,
+        Dyna_Plus_Mini_Form = 6,
+        Cryogenic_Form = 7,
+        Cryo_Micro_Form = 8,
+        TwoWay = 9,
+        DBSSCage = 13,
         SingleActing = 3,
         DoubleActing = 4,
         Actuated = 9016,
@@ -39,7 +41,7 @@ namespace SmartSelect
         GlobFetLow_DP = 9027,
         GlobFetLow_NDP = 9028,
         GlobFetFull = 9029,
-        Betamate_Globe = 9030,
+        Betamate_Globe = 1,
         Duplex = 9031,
         Globe_GP = 9032
     }
