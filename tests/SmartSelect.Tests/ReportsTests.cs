@@ -84,7 +84,8 @@ namespace SmartSelect.Tests
             string[] arrBoth = { "(SpecSheet_Language_dtSpecSheet)", "(AnalysisSheet_Language_dtAnalysisSheet)", "(Pricing_dtPriceSheet)", "(FactoryNotes_dtFacoryNotes)",
                 "(MaxFlowRate: 100)", "(MaxInletPress: 100)", "(MaxOutletPress: 50)", "(FluidName: Water)", "(ValveSize: 3 in \\(DN 80\\))", "(Value: Pressure test)" };
             foreach (string s in arrBoth.Concat(new[] { "(ActType: Spring Diaphragm)", "(ActSize: 16 in)", "(PosMfrModel: Smart Digital Positioner)", "(UnitPrice: 10,650.00)", "(NetPrice: 10,650.00)", "(CurForQuote: USD)",
-                "(ItemDesc: Line Item1  Vellatra Controls Aeroflow Valve 3 in \\(DN 80\\)\" With MSD 100 Spring Diaphragm Actuator)", "(Value: Mounting Kit for Smart Digital Positioner)" }))
+                "(ItemDesc: Line Item1  Vellatra Controls Aeroflow Valve 3 in \\(DN 80\\)\" With MSD 100 Spring Diaphragm Actuator)", "(Value: Mounting Kit for Smart Digital Positioner)",
+                "(ValveModel:   Vellatra Controls Aeroflow Valve With MSD 100 Spring Diaphragm Actuator)", "(Value: 1, \\(\\(12\\)-\\(100\\)-\\(15\\)\\) )" }))
                 Assert.Contains(s, arrItems[1]);
             foreach (string s in arrBoth.Concat(new[] { "(ItemDesc: Line Item2  Vellatra Controls Aeroflow Valve 3 in \\(DN 80\\)\")" }))
                 Assert.Contains(s, arrItems[2]);
