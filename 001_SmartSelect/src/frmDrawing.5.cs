@@ -57,19 +57,19 @@ namespace SmartSelect
 
                     // Image.FromFile keeps the file open until the image is disposed. Stamping
                     // changes only this in-memory copy, never the stored drawing.
-                    sensorImageSrc = System.Drawing.Image.FromFile(Application.StartupPath + "\\Drawings\\" + drawingtype);
+                    sensorImageSrc = System.Drawing.Image.FromFile(Path.Combine(Application.StartupPath, "Drawings", drawingtype));
 
                     // Models 11 and 12 stamp the venturi sheet, and model 10 stamps the
                     // multi-nozzle lancer sheet. Every other model leaves both of these null.
                     if (this.iModelId == 11 || this.iModelId == 12)
                     {
                         draingDSHtext = "VENTURI DSH.jpg";
-                        DSHImageSrc = System.Drawing.Image.FromFile(Application.StartupPath + "\\Drawings\\" + draingDSHtext);
+                        DSHImageSrc = System.Drawing.Image.FromFile(Path.Combine(Application.StartupPath, "Drawings", draingDSHtext));
                     }
                     if (this.iModelId == 10)
                     {
                         draingDSHtext = "MULTI NOZZLE LANCER DSH-new.jpg";
-                        lancerDSHImageSrc = System.Drawing.Image.FromFile(Application.StartupPath + "\\Drawings\\" + draingDSHtext);
+                        lancerDSHImageSrc = System.Drawing.Image.FromFile(Path.Combine(Application.StartupPath, "Drawings", draingDSHtext));
                     }
 
 // These models use PutWaterMarkForReport, which picks the font size and offset from the line's
@@ -284,7 +284,7 @@ else if (iProduct != 107)
                     }
                     if (iProduct == 107)
                     {
-                        sensorImageSrc.Save(Application.StartupPath + "\\temp\\" + FileName + ".jpg");
+                        sensorImageSrc.Save(Path.Combine(Application.StartupPath, "temp", FileName + ".jpg"));
                     }
 
                     // Control valves that have a parent line are saved under the padded parent id
@@ -310,11 +310,11 @@ else if (iProduct != 107)
                             {
                                 strParentId = "0" + strParentId;
                             }
-                            sensorImageSrc.Save(Application.StartupPath + "\\temp\\" + strParentId + "CV" + this.iPid.ToString() + ".jpg");
+                            sensorImageSrc.Save(Path.Combine(Application.StartupPath, "temp", strParentId + "CV" + this.iPid.ToString() + ".jpg"));
                         }
                         else
                         {
-                            sensorImageSrc.Save(Application.StartupPath + "\\temp\\" + FileName + "CV" + ".jpg");
+                            sensorImageSrc.Save(Path.Combine(Application.StartupPath, "temp", FileName + "CV" + ".jpg"));
                         }
                     }
                     // For a desuperheater with a control valve on models 11 and 12, the model
@@ -324,22 +324,22 @@ else if (iProduct != 107)
                     {
                         if (this.iModelId == 12 || this.iModelId == 11)
                         {
-                            sensorImageSrc.Save(Application.StartupPath + "\\temp\\" + FileName + "DSH.jpg");
-                            DSHImageSrc.Save(Application.StartupPath + "\\temp\\" + FileName + "SENSOR.jpg");
+                            sensorImageSrc.Save(Path.Combine(Application.StartupPath, "temp", FileName + "DSH.jpg"));
+                            DSHImageSrc.Save(Path.Combine(Application.StartupPath, "temp", FileName + "SENSOR.jpg"));
                         }
                         else
                         {
-                            sensorImageSrc.Save(Application.StartupPath + "\\temp\\" + FileName + "ProductWithCV.jpg");
+                            sensorImageSrc.Save(Path.Combine(Application.StartupPath, "temp", FileName + "ProductWithCV.jpg"));
                         }
                     }
                     // For a desuperheater without a control valve, any non-zero model also saves
                     // the lancer sheet as "SENSOR". Only model 10 loads that sheet.
                     if (iProduct == 102 && !this.b_isProductWithCv)
                     {
-                        sensorImageSrc.Save(Application.StartupPath + "\\temp\\" + FileName + "DSH.jpg");
+                        sensorImageSrc.Save(Path.Combine(Application.StartupPath, "temp", FileName + "DSH.jpg"));
                         if (iModelId != 0)
                         {
-                            lancerDSHImageSrc.Save(Application.StartupPath + "\\temp\\" + FileName + "SENSOR.jpg");
+                            lancerDSHImageSrc.Save(Path.Combine(Application.StartupPath, "temp", FileName + "SENSOR.jpg"));
                             lancerDSHImageSrc = null;
                         }
                     }

@@ -102,7 +102,8 @@ namespace SmartSelect.Tests
         /// <summary>
         /// M47/D17 for a Mallard M5500 (model 5: its own branch of the spec sheet) sized through the sizing page's lists (3 in,
         /// trim size 60%), its actuator chosen (spring diaphragm, 10 in) and saved: the spec sheet shows its actual trim size, the
-        /// seat diameter of that valve and trim size (1.859 in), with no error box.
+        /// seat diameter of that valve and trim size (1.859 in); with Drawing ticked, its drawing page (brand 2's logo) from its
+        /// stamped drawing; no error box.
         /// </summary>
         [Fact]
         public void SpecSheet_OfMallard_ShowsItsActualTrimSize()
@@ -117,11 +118,13 @@ namespace SmartSelect.Tests
                 UserSteps.Press("mnuSaveItems");
             }));
             string sPdf = Path.Combine(fx.Dir, "Mallard.pdf");
-            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkSpecSheet"));
+            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkSpecSheet", "chkDrawing"));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
             string sPage = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
             Assert.Contains("(TrimType: 1.859 Cage Control)", sPage);
             Assert.Contains("(TrimTravel: 1.5)", sPage);
+            Assert.Contains("(lblReportName: OUTLINE DRAWING ON-OFF / CONTROL VALVE)", sPage);
+            Assert.True(File.Exists(Path.Combine(Application.StartupPath, "temp", sItem.PadLeft(4, '0') + "CV.jpg")));
         }
 
         /// <summary>
