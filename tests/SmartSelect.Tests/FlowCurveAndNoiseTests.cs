@@ -97,5 +97,31 @@ namespace SmartSelect.Tests
             }, null, ("Please select a valve model.", DialogResult.OK));
             Assert.Equal(new[] { "Please select a valve model.", "Please select a valve model." }, lstDialogs.Select(s => s.Substring(s.IndexOf('|') + 1).Trim()));
         }
+
+        /// <summary>
+        /// D16's noise report for a Mallard M5500 (brand 2) sized through the sizing page's lists on air, 10000 lb/h 100 to 50 psig
+        /// at 100 F, 3": Engineering Details (saved by its question) and Generate Noise Report, typed NoiseReport.pdf, write the
+        /// noise sheet with brand 2's logo row (before: "Value cannot be null", no logo for brand 2), its model and trim.
+        /// </summary>
+        [Fact]
+        public void NoiseReportOfAGasMallardShowsItsModelAndTrim()
+        {
+            string sPdf = System.IO.Path.Combine(fx.Dir, "NoiseReport.pdf");
+            var lstDialogs = fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.KeepChangesNo, UserSteps.LetGo);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                object f = UserSteps.Obj("objfrmSizingSelection");
+                UserSteps.ChooseService(f, "Mallard", "M5500", "Gas", "Air", "lb/h");
+                foreach (var (sBox, sText) in new[] { ("txtFlowrate1", "10000"), ("txtInletPressure1", "100"), ("txtOutletPressure1", "50"), ("txtTemperature1", "100") })
+                    UserSteps.Type(f, sBox, sText);
+                Click(f, "btnCalculate");
+                UserSteps.Press("mnuEngDetails");
+                Click(UserSteps.Obj("objfrmNoiseDialog"), "btnGenerateNoiseReport");
+            }, sPdf, ("save the new line item", DialogResult.Yes)));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
+            string sPage = System.IO.File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
+            foreach (string s in new[] { "(lblReportName: Noise Report IEC 60534-8-3)", "(FluidName: Air)", "(MaxFlowRate: 10000)", "(MfrModel: Mallard / M5500)", "(TrimType: 1.859 Cage Control)" })
+                Assert.Contains(s, sPage);
+        }
     }
 }
