@@ -1594,6 +1594,13 @@ CREATE TABLE "Bonnet_Ref" ("Bonnet" INTEGER, "BonnetID" INTEGER);
 CREATE TABLE "Nozzle_Ref" ("Nozzle" INTEGER, "NozzleID" INTEGER);
 CREATE TABLE "Guide_Ref" ("Guide" INTEGER, "GuideID" INTEGER);
 CREATE TABLE "SpringHSPRV_Ref" ("SpringHSPRV" INTEGER, "SpringHSPRVID" INTEGER);
+CREATE TABLE "DiscRetainer_Ref" ("DiscRetainer" INTEGER, "DiscRetainerID" INTEGER);
+CREATE TABLE "DiscHolder_Ref" ("DiscHolder" INTEGER, "DiscHolderID" INTEGER);
+CREATE TABLE "StemHead_Ref" ("StemHead" INTEGER, "StemHeadID" INTEGER);
+CREATE TABLE "AdjustingNut_Ref" ("AdjustingNut" INTEGER, "AdjustingNutID" INTEGER);
+CREATE TABLE "AdjustingScrew_Ref" ("AdjustingScrew" INTEGER, "AdjustingScrewID" INTEGER);
+CREATE TABLE "Stem_Ref" ("Stem" INTEGER, "StemID" INTEGER);
+CREATE TABLE "Cap_Ref" ("Cap" INTEGER, "CapID" INTEGER);
 CREATE TABLE "CapType_Ref" ("CapTypePrintDesc" TEXT, "CapTypeID" INTEGER);
 
 -- The relief valve's sizing basis as the spec sheet prints it (the relief page lists it from L_DB).

@@ -19,7 +19,7 @@ namespace SmartSelect.Tests
         /// M54 with M27 and M47: a Hydroseal relief valve sized on its page (air 10000 lb/h, set 100 psig,
         /// 100 F) and chosen as an HS 1000, priced from the price book (its base charge 2150, multiplier 1);
         /// the project information filled; the spec sheet's
-        /// Final proposal (cover letter) of the item writes the quote into the quote database and locks the
+        /// Final proposal (cover letter, with its drawing pages: the body of the parts list ASME SA216 WCB) of the item writes the quote into the quote database and locks the
         /// project; Upload Quotes then starts the upload program, which sends the quote and marks it uploaded.
         /// The application server's compatibility list (App.ctrl) names this build, as for an up-to-date session.
         /// </summary>
@@ -54,7 +54,7 @@ namespace SmartSelect.Tests
             UserSteps.ClearQmtr();
             UserSteps.BesideExe("QMTR", () =>
             {
-                try { lstDialogs.AddRange(Generate(sPdf, false, 1, new[] { sItem }, "chkPriceSummarySheet")); }
+                try { lstDialogs.AddRange(Generate(sPdf, false, 1, new[] { sItem }, "chkPriceSummarySheet", "chkDrawing")); }
                 finally { common.ExecuteQuery("DELETE FROM Compatibility", G.sAppCtrlConnString); }
                 string sQmtr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + UserSteps.QmtrFolder + "QMTR_DB.mdb;";
                 Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile") || d.Contains("Upload Quotes?")), string.Join("\n", lstDialogs));
@@ -71,6 +71,7 @@ namespace SmartSelect.Tests
             Assert.Equal("2150|2150|1", Rows("SELECT ChargeTotal, TotalNetPrice, ItemQty FROM HSRVPRICINGHDR"));
             Assert.Equal("True", Rows("SELECT IsProjectLocked FROM PROJECTINFO"));
             Assert.True(File.Exists(sPdf), "proposal written");
+            Assert.Contains("(Value2: ASME SA216 WCB)", File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252)));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item") || d.Contains("Profile") || d.Contains("Upload Quotes?")), string.Join("\n", lstDialogs));
             Assert.Contains(lstDialogs, d => d.Contains("Do you want to Upload Quotes?"));
         }
