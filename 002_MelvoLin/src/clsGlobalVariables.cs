@@ -932,7 +932,7 @@ namespace MelvoLin
             RTK = 3,
             Quamevan = 6,
             Anderson = 9001,
-            DIKA = 9002,
+            DIKA = 4,
             MASDEMCarbon = 9003
         }
 

@@ -1,11 +1,10 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Attribute ids (Attributes). No caller gives the number for the members valued 9001 and up;
-    /// they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Attribute ids (Attributes): 182 the recirculation flow Kvs.
     /// </summary>
     public enum AttributeId
     {
-        RecirculationFlowKvs = 9001
+        RecirculationFlowKvs = 182
     }
 }

@@ -1,8 +1,9 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Actuator type ids (ActType_Ref). No caller gives the number for the members valued 9001 and
-    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Actuator type ids (ActType_Ref): 15 and 29 the V500's fail-close and fail-open (popActSize's
+    /// manual-entry check). No caller gives the number for the members valued 9001 and up; they are
+    /// kept out of the id ranges the code uses, so they match no stored row.
     /// </summary>
     public enum EnumActuatorTypes
     {
@@ -16,8 +17,8 @@ namespace SmartSelect
         V150ActuatorType = 9008,
         V150FailOpen = 9009,
         PneumaticProportioningQTY = 9010,
-        V500FailOpen = 9011,
-        V500FailClose = 9012,
+        V500FailOpen = 29,
+        V500FailClose = 15,
         PneumaticCuatomizedQTY = 9013,
         PneumaticQTY = 9014
     }

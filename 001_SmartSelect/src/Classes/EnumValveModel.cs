@@ -1,8 +1,9 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Valve model ids (ValveModel_Ref). No caller gives the number for the members valued 9001 and
-    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Valve model ids (ValveModel_Ref): 26 the V500 (popActSize's manual-entry check). No caller
+    /// gives the number for the members valued 9001 and up; they are kept out of the id ranges the
+    /// code uses, so they match no stored row.
     /// </summary>
     public enum EnumValveModel
     {
@@ -11,7 +12,7 @@ namespace SmartSelect
         Masoneilan_87 = 9003,
         HiProp = 9004,
         V150 = 9005,
-        V500_53_071 = 9006,
+        V500_53_071 = 26,
         Clarke = 9007,
         Fisher_4660x = 9008,
         Fisher_585x = 9009,

@@ -1,13 +1,13 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Fail position ids (ActFailPosition_Ref). No caller gives the number for the members valued
-    /// 9001 and up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Fail position ids (ActFailPosition_Ref), as the spring-range query (frmActuator.30.cs)
+    /// numbers them: 1, 2, and 5 with its increasing-signal option.
     /// </summary>
     public enum FailPosition
     {
-        SPDCD = 9001,
-        SPDNO = 9002,
-        SPDNC = 9003
+        SPDCD = 5,
+        SPDNO = 1,
+        SPDNC = 2
     }
 }

@@ -1,12 +1,11 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// OnIncrSignal ids. No caller gives the number for the members valued 9001 and up; they are
-    /// kept out of the id ranges the code uses, so they match no stored row.
+    /// OnIncrSignal ids, as the spring-range query (frmActuator.30.cs) numbers them.
     /// </summary>
     public enum OnIncrSignalTypes
     {
-        Retract = 9001,
-        Out = 9002
+        Retract = 3,
+        Out = 4
     }
 }

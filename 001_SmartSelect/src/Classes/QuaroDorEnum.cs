@@ -22,12 +22,11 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Stroke ids (Stroke_Ref). No caller gives the number for the members valued 9001 and up;
-        /// they are kept out of the id ranges the code uses, so they match no stored row.
+        /// Stroke ids (Stroke_Ref): 138 the custom stroke (the CustomStroke column).
         /// </summary>
         public enum StrokeStandard
         {
-            CUSTOM = 9001
+            CUSTOM = 138
         }
 
         /// <summary>

@@ -6,24 +6,22 @@ namespace SmartSelect
     public static class clsEnum
     {
         /// <summary>
-        /// Valve model ids. No caller gives the number for the members valued 9001 and up; they are
-        /// kept out of the id ranges the code uses, so they match no stored row.
+        /// Valve model ids: 1 the Aerodisc (LoadData's "N/A" air pressure rule).
         /// </summary>
         public enum ValveModelId
         {
-            Aerodisc = 9001
+            Aerodisc = 1
         }
 
         /// <summary>
-        /// Actuator type ids (ActType_Ref): 1 spring diaphragm, 4 double-acting piston. No caller
-        /// gives the number for the members valued 9001 and up; they are kept out of the id ranges
-        /// the code uses, so they match no stored row.
+        /// Actuator type ids (ActType_Ref): 1 spring diaphragm, 4 double-acting piston, 9 internal
+        /// (LoadData's "N/A" bench set rule for model 13).
         /// </summary>
         public enum ActuatorTypeValue
         {
             Spring = 1,
             Piston = 4,
-            Internal = 9001
+            Internal = 9
         }
 
         /// <summary>

@@ -16,12 +16,11 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Packing ids. No caller gives the number for the members valued 9001 and up; they are
-        /// kept out of the id ranges the code uses, so they match no stored row.
+        /// Packing ids, as the spring-range query (frmActuator.30.cs) numbers them.
         /// </summary>
         public enum clsMoreOptPacking
         {
-            cPTFE = 9001
+            cPTFE = 116
         }
     }
 }

@@ -46,43 +46,38 @@ namespace SmartSelect.Classes
         }
 
         /// <summary>
-        /// Fail position ids (1 closed, 2 open). No caller gives the number for the members valued
-        /// 9001 and up; they are kept out of the id ranges the code uses, so they match no stored
-        /// row.
+        /// Fail position ids (1 closed, 2 open, 5 signal loss, as popActSize numbers it).
         /// </summary>
         public enum enmActFail
         {
             Close = 1,
             Open = 2,
-            SignalLoss = 9001
+            SignalLoss = 5
         }
 
         /// <summary>
-        /// Signal loss actions. No caller gives the number for the members valued 9001 and up; they
-        /// are kept out of the id ranges the code uses, so they match no stored row.
+        /// Signal loss actions, as popActSize numbers them.
         /// </summary>
         public enum enmSignalLoss
         {
-            Upward = 9001,
-            Downward = 9002
+            Upward = 4,
+            Downward = 3
         }
 
         /// <summary>
-        /// Stroke ids. No caller gives the number for the members valued 9001 and up; they are kept
-        /// out of the id ranges the code uses, so they match no stored row.
+        /// Stroke ids: 138 the custom stroke (the CustomStroke column).
         /// </summary>
         public enum enmStroke
         {
-            Custom = 9001
+            Custom = 138
         }
 
         /// <summary>
-        /// Brand ids. No caller gives the number for the members valued 9001 and up; they are kept
-        /// out of the id ranges the code uses, so they match no stored row.
+        /// Brand ids: 3 the brand whose sizing page has the SPL panel's actuator type list.
         /// </summary>
         public enum enumBrand
         {
-            PCN = 9001
+            PCN = 3
         }
 
         /// <summary>
