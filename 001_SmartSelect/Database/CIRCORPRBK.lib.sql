@@ -81,6 +81,7 @@ INSERT INTO "ChargesApplicable" ("ProductBrandId", "ValveModelId", "ChargeId", "
   (1, 2, 101, 1, 0, '', 0),
   (1, 2, 112, 2, 0, '', 0),
   (1, 2, 120, 3, 0, '', 0),
+  (1, 11, 101, 1, 0, '', 0),
   (4, 19, 176, 1, 0, '', 0),
   (4, 20, 176, 1, 0, '', 0),
   (4, 21, 176, 1, 0, '', 0);
@@ -99,7 +100,8 @@ INSERT INTO "ChargeDependency" ("ValveModelId", "ChargeId", "AttributeColName", 
   (1, 120, 'Positioner_MfrModel', 'Positioner_MfrModelID'),
   (2, 101, 'ValveSize', 'ValveSizeID'),
   (2, 112, 'ActSize', 'ActSizeId'),
-  (2, 120, 'Positioner_MfrModel', 'Positioner_MfrModelID');
+  (2, 120, 'Positioner_MfrModel', 'Positioner_MfrModelID'),
+  (11, 101, 'StubSize', 'ValveSizeID');
 
 -- Relief-valve charges: price table and column, and the lookup columns; -1 in
 -- MaterialsOfConstruction or CapType matches any.

@@ -244,6 +244,7 @@ namespace SmartSelect
                     {
                         LoadNCData(pricingHDR);
                     }
+                    txtCNMultiplier.Text = txtDshCnMulti.Text;
                 }
                 else if (docTabPricing.SelectedIndex == 1)//VLV
                 {

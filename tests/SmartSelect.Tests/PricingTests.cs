@@ -57,6 +57,7 @@ namespace SmartSelect.Tests
         /// prices times 0.8), and the second is priced at 0.8 (its net total three times the unit price; the
         /// accessories page keeps the positioner quantity at 1, its box disabled). Saved in the project file and shown again on the page after the project
         /// is opened again, each chosen in the tree, priced again and saved (the save keeps the item chosen): the adder once with its price, one adder row each.
+        /// First a Venturi desuperheater, its actuator page opened and saved, is priced: its 2 in stub as the 2 in valve, 4200.
         /// </summary>
         [Fact]
         public void ConfiguredValves_ArePricedFromThePriceBookSavedAndReadBack()
@@ -64,6 +65,15 @@ namespace SmartSelect.Tests
             var lstDialogs = NewProject("Priced");
             fx.Project = G.sProjectFilePath;
             var arrItems = new string[2];
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                UserSteps.PressMenu(Tree.Nodes[0], "cntmnuAddDSH");
+                DesuperheaterTests.Fill(new[] { "1000", "10", "300", "200", "20", "50" });
+                foreach (string s in new[] { "mnuSaveItems", "mnuActuator", "mnuSaveItems", "mnuPricing", "mnuSaveItems" })
+                    UserSteps.Press(s);
+            }, null, UserSteps.LetGo));
+            string sDsh = Convert.ToString(Tree.SelectedNode.Tag);
+            Assert.Equal(sDsh + "|4200|4200|1", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, CNMultiplier FROM DSHPRICINGHDR"));
             var arrShown = new string[2];
             for (int i = 0; i < 2; i++)
             {
