@@ -57,7 +57,8 @@ namespace SmartSelect.Tests
         /// prices times 0.8), and the second is priced at 0.8 (its net total three times the unit price; the
         /// accessories page keeps the positioner quantity at 1, its box disabled). Saved in the project file and shown again on the page after the project
         /// is opened again, each chosen in the tree, priced again and saved (the save keeps the item chosen): the adder once with its price, one adder row each.
-        /// First a Venturi desuperheater, its actuator page opened and saved, is priced: its 2 in stub as the 2 in valve, 4200.
+        /// First a non-configured item of 2 (the profile's brand, RTK) priced on request, 300 typed: 600; then a Venturi
+        /// desuperheater, its actuator page opened and saved, is priced: its 2 in stub as the 2 in valve, 4200.
         /// </summary>
         [Fact]
         public void ConfiguredValves_ArePricedFromThePriceBookSavedAndReadBack()
@@ -65,6 +66,16 @@ namespace SmartSelect.Tests
             var lstDialogs = NewProject("Priced");
             fx.Project = G.sProjectFilePath;
             var arrItems = new string[2];
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNonConfigurator"), null, UserSteps.LetGo));
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                UserSteps.Type(MainWindowFixture.Obj("objfrmItemInfo"), "txtDSHQty", "2");
+                UserSteps.Press("mnuSaveItems");
+                UserSteps.Press("mnuPricing");
+                TypePrice("grdDshPricing", 0, 5, "300");
+                UserSteps.Press("mnuSaveItems");
+            }));
+            Assert.Equal(Tree.SelectedNode.Tag + "|300|600|2 / " + Tree.SelectedNode.Tag + "|148|-1|300", Rows("SELECT LineIndexId, ChargeTotal, TotalNetPrice, ItemQty FROM NCPRICINGHDR") + " / " + Rows("SELECT LineIndexId, ChargeId, ListPrice, NetPrice FROM NCPRICING"));
             lstDialogs.AddRange(fx.Run(() =>
             {
                 UserSteps.PressMenu(Tree.Nodes[0], "cntmnuAddDSH");
