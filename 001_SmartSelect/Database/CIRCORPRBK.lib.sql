@@ -1,8 +1,9 @@
 -- CIRCORPRBK.lib: Price book (sPricingConnString; copied to <app>\CIRCORPRBK.lib).
 -- Version and currency rows, the discount lists, the charges of the seeded valves and the list
 -- prices of the priced valves (models 1 and 2, Aeroflow and KAMX, brand 1: valve by size, actuator
--- by size, positioner by model; the relief valves HS 1000/1500/2500 by model) and an adder offered
--- for the Aeroflow (priced by the user); other charges come out "not found".
+-- by size, positioner by model; the relief valves HS 1000/1500/2500 by model; the Venturi DSH, model
+-- 11, by its stub size as the valve) and an adder offered for the Aeroflow (priced by the user); the
+-- non-configured item (model 106, RTK) has the charge priced on request; other charges come out "not found".
 -- ChargesApplicable.ProductBrandId is the price-book brand (4 = the relief-valve price book).
 -- List prices (LP, LP_M0) are stored encrypted, as text.
 -- SQLite text, built into the database file by Database.targets. Column types: INTEGER, REAL, TEXT,
