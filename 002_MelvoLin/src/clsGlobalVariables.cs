@@ -891,7 +891,7 @@ namespace MelvoLin
 
         /// <summary>Brands_Ref ids: 1 Vellatra Controls, 3 RTK (Syletix, Pentair: its rated Cv list shows "Cv [KVs]"), 4 Hydroseal, 6 QUAMEVAN, 100 Other. VS and FP are the price-book brands 1 and 2
         /// (frmImport compares them with product brands "1" and "2"); VELANTIS and BIRON, whose projects' logos the upgrade moves to
-        /// another brand, are price-book brands 8 and 9. Members valued 9001 and up have no known id; they match no stored row.</summary>
+        /// another brand, are price-book brands 8 and 9; Baron is brand 6, as the accessories page's twin brand check gives it. Members valued 9001 and up have no known id; they match no stored row.</summary>
         public enum e_Brand
         {
             Leslie = 1,
@@ -900,7 +900,7 @@ namespace MelvoLin
             Other = 100,
             Av = 9001,
             BIRON = 9,
-            Baron = 9003,
+            Baron = 6,
             CALLENIA = 9004,
             CCI = 9005,
             CNAct = 9006,

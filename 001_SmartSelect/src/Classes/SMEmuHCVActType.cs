@@ -1,13 +1,12 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Actuator type ids (ActType_Ref). No caller gives the number for the members valued 9001 and
-    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Actuator type ids (ActType_Ref) 2, 3 and 4, as the twin spec sheet checks give them.
     /// </summary>
     public enum SMEmuHCVActType
     {
-        Handwheel = 9001,
-        Handlever = 9002,
-        SingleActingRackAndPinion = 9003
+        Handwheel = 2,
+        Handlever = 3,
+        SingleActingRackAndPinion = 4
     }
 }

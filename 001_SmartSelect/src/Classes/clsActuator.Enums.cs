@@ -3,20 +3,20 @@ namespace SmartSelect.Classes
     partial class clsActuator
     {
         /// <summary>
-        /// Actuator type ids (ActType_Ref, 0 none). No caller gives the number for the members
-        /// valued 9001 and up; they are kept out of the id ranges the code uses, so they match no
-        /// stored row.
+        /// Actuator type ids (ActType_Ref, 0 none), as the literal checks of the twin branches on
+        /// the actuator form use them. No caller gives the number for the members valued 9001 and
+        /// up; they are kept out of the id ranges the code uses, so they match no stored row.
         /// </summary>
         public enum enum_ActuatorTypeCategory
         {
             None = 0,
-            Pneumatic_Spring_Diaphragm_Rolling_Diaphragm = 9001,
-            Pneumatic_Spring_Cylinder = 9002,
-            Pneumatic_Spring_Cylinder_Cylinder_Springless = 9003,
-            Deluxe_Spring_Diaphragm = 9004,
-            Air_Quality_Booster = 9005,
+            Pneumatic_Spring_Diaphragm_Rolling_Diaphragm = 4,
+            Pneumatic_Spring_Cylinder = 9,
+            Pneumatic_Spring_Cylinder_Cylinder_Springless = 2,
+            Deluxe_Spring_Diaphragm = 27,
+            Air_Quality_Booster = 3,
             EP_converter_P_I = 9006,
-            EL_I_Converter = 9007,
+            EL_I_Converter = 13,
             Electical_Positioner = 9008,
             Pneumatic_Positioner = 9009,
             Pneumatic_Valve_Positioner = 9010,
@@ -32,35 +32,35 @@ namespace SmartSelect.Classes
         }
 
         /// <summary>
-        /// Fail position ids (as e_ActFailPosition: 1 closed, 2 open). No caller gives the number
-        /// for the members valued 9001 and up; they are kept out of the id ranges the code uses, so
-        /// they match no stored row.
+        /// Fail position ids (as e_ActFailPosition: 1 closed, 2 open; 4 lock in pressure, as the
+        /// twin signal check on the actuator form gives it). No caller gives the number for the
+        /// members valued 9001 and up; they are kept out of the id ranges the code uses, so they
+        /// match no stored row.
         /// </summary>
         public enum enum_FailPosition
         {
             Fail_Cloe = 1,
             Fail_Open = 2,
-            FC_Fail_Lock_in_Prs_ = 9001,
+            FC_Fail_Lock_in_Prs_ = 4,
             Fail_In_Last_Position = 9002
         }
 
         /// <summary>
-        /// Actuator make ids. No caller gives the number for the members valued 9001 and up; they
-        /// are kept out of the id ranges the code uses, so they match no stored row.
+        /// Actuator make ids of model 25 (1 spring number list, 2 span list), as the twin branch
+        /// on the actuator form compares them.
         /// </summary>
         public enum enum_Actuator_Make
         {
-            LPG_Stainless = 9001,
-            Anubav_READ = 9002
+            LPG_Stainless = 1,
+            Anubav_READ = 2
         }
 
         /// <summary>
-        /// OnIncrSignal ids. No caller gives the number for the members valued 9001 and up; they
-        /// are kept out of the id ranges the code uses, so they match no stored row.
+        /// OnIncrSignal ids (2 double, as the twin signal check on the actuator form sets it).
         /// </summary>
         public enum enum_IncrInputSignal
         {
-            Double = 9001
+            Double = 2
         }
 
         /// <summary>

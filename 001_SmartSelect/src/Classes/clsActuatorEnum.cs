@@ -60,23 +60,23 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Lockup valve model ids. No caller gives the number for the members valued 9001 and up;
-        /// they are kept out of the id ranges the code uses, so they match no stored row.
+        /// Lockup valve model ids (LockupValve_MfrModel): 0 and 1 count as no lockup valve, as
+        /// the twin check on the actuator form reads them.
         /// </summary>
         public enum LockUpValveMfrModel
         {
-            Relays = 9001,
-            Do_notRequired = 9002
+            Relays = 0,
+            Do_notRequired = 1
         }
 
         /// <summary>
-        /// Volume tank model ids. No caller gives the number for the members valued 9001 and up;
-        /// they are kept out of the id ranges the code uses, so they match no stored row.
+        /// Volume tank model ids (VolumeTank_MfrModel): 0 and 1 count as no volume tank, as the
+        /// twin check on the actuator form reads them.
         /// </summary>
         public enum VolumeTank
         {
-            Specify_separately = 9001,
-            Do_notRequired = 9002
+            Specify_separately = 0,
+            Do_notRequired = 1
         }
 
         /// <summary>

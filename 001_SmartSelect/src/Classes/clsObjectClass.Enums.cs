@@ -10,9 +10,10 @@ namespace SmartSelect.Classes
             /// <summary>
             /// Valve model ids (ValveModel_Ref): NP is model 1 (same 104/105 trim check as model
             /// 1), KMAX model 2 (as frmExport.e_Model), SERIES3100 model 25 (as
-            /// clsActuator.e_Model.QUAMEVAN3100). No caller gives the number for the members valued
-            /// 9001 and up; they are kept out of the id ranges the code uses, so they match no
-            /// stored row.
+            /// clsActuator.e_Model.QUAMEVAN3100); KIARE model 10, SVCM 9, EJR 13 and SVEJ 26, as
+            /// the twin branches of the actuator form use them. No caller gives the number for the
+            /// members valued 9001 and up; they are kept out of the id ranges the code uses, so they
+            /// match no stored row.
             /// </summary>
             public enum OVT
             {
@@ -24,15 +25,15 @@ namespace SmartSelect.Classes
                 KAIRAK = 9003,
                 JACIR1 = 9004,
                 KIMAX = 9005,
-                KIARE = 9006,
-                SVEJ = 9007,
+                KIARE = 10,
+                SVEJ = 26,
                 SVDI = 9008,
                 SVCE = 9009,
-                SVCM = 9010,
+                SVCM = 9,
                 SVIN = 9011,
                 SVPU = 9012,
                 EJ = 9013,
-                EJR = 9014,
+                EJR = 13,
                 IK = 9015,
                 IPSOLON = 9016
             }

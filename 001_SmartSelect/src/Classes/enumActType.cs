@@ -1,12 +1,12 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Actuator type ids (ActType_Ref). No caller gives the number for the members valued 9001 and
-    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+    /// Actuator type ids (ActType_Ref) 2 and 3, as the twin spec sheet checks of types 2, 3 and 4
+    /// give them.
     /// </summary>
     public enum enumActType
     {
-        Stock_INCH = 9001,
-        Stock_MET = 9002
+        Stock_INCH = 2,
+        Stock_MET = 3
     }
 }
