@@ -138,7 +138,8 @@ namespace SmartSelect.Tests
             /// type None (the code's rule); both still open.
             /// S300: 100 psi x 2.4 in orifice^2 x 0.785 + 50 lbf seat load + packing 0.15 x 3.1429 x 0.5 in x (0.5 + 0.5905) in x 1000
             /// psi = 452 + 50 + 257 = 759 lbf (ActCGSVActSize_L by its thrust, which leaves out the 10 in). D Series: ActCgsvThrust_L's
-            /// 644 lbf; its 20 in piston needs 644 / 165 sq in + 5 = 8.9 psig.
+            /// 644 lbf; its 20 in piston needs 644 / 165 sq in + 5 = 8.9 psig. Its type 4 failing closed on model 9 asks, each time it is
+            /// chosen, for a volume tank in Accessories (frmActuator.19.cs, as frmAccessories.15.cs), answered OK.
             /// DLO and DBOY (Actuator_L: air 15-30 psig up to 1500 psi, span 12, 165 sq in): min required (30 - 15) / 1500 x 100 psi
             /// + 15 = 16 psig, bench 16 - 12 = 4 psig, thrust 4 x 165 = 660 lbf; the DLO only for the leakage classes its page names.
             /// KAMX: a torque, not a stem thrust (frmActuator.2.cs CalculateValues), ActTorque_L's 400 for the 3" valve at 100 psi; its
@@ -183,7 +184,7 @@ namespace SmartSelect.Tests
                         // The MV5200 has no drawing ("No drawing is available for this selection").
                         if (i != 2)
                             Press("mnuDrawing");
-                    }, null, ("The available minimum air supply is less than the minimum required air", DialogResult.OK)));
+                    }, null, ("The available minimum air supply is less than the minimum required air", DialogResult.OK), ("Please select Volume Tank in Accessories", DialogResult.OK)));
                     return sLineId;
                 }).ToList();
                 var lstFirst = new List<string>();
@@ -203,6 +204,7 @@ namespace SmartSelect.Tests
                 var lstReopened = new[] { false, true }.SelectMany(b => { Reopen(fx, b, lstDialogs); return lstIds.Select(s => ChooseItem(fx, s, "mnuActuator", Actuator, lstTree)).ToList(); }).ToList();
                 var lstAdded = new List<string>();
                 AddEach(lstAdded);
+                Assert.Equal(2, lstDialogs.RemoveAll(d => d.Contains("Please select Volume Tank in Accessories.")));
                 NoErrorBox(lstDialogs);
                 Assert.Empty(lstTree);
                 Assert.Empty(lstAfterViewed);
