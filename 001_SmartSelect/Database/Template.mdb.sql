@@ -473,7 +473,28 @@ CREATE TABLE "DSHACCESSORIES" (
   "CustomVolumeBooster_MfrModel" TEXT,
   "Brandid" INTEGER,
   "PressControllerOrderCode" TEXT,
-  "Pos_LesliPartNo" TEXT
+  "Pos_LesliPartNo" TEXT,
+  "CustomTubing_MfrModel" TEXT,
+  "CustomTubing_Fittings_Matl" TEXT,
+  "PositionerModeNumber" TEXT,
+  "AirsetModeNumber" TEXT,
+  "VolBoosterModeNumber" TEXT,
+  "LockUpModeNumber" TEXT,
+  "LimitSwitchModeNumber" TEXT,
+  "SolenoidModeNumber" TEXT,
+  "CustomPositioner_Feedback" TEXT,
+  "CustomLockupValve_Connection" TEXT,
+  "CustomDataTag_Material" TEXT,
+  "SpecialNote1" TEXT,
+  "SpecialNote2" TEXT,
+  "SpecialNote3" TEXT,
+  "SpecialNote4" TEXT,
+  "SpecialNote5" TEXT,
+  "SpecialNote6" TEXT,
+  "SpecialNote7" TEXT,
+  "SpecialNote8" TEXT,
+  "LimitSwitch_Voltage" INTEGER,
+  "CustomLimitSwitch_Voltage" TEXT
 );
 
 CREATE TABLE "DSHACTUATOR" (

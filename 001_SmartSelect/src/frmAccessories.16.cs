@@ -379,8 +379,10 @@ namespace SmartSelect
             }
 
             // The table names must be set before any fill step, because the save and change
-            // handlers index dsLineItem by sAccessoriesTableName and sSelectionTableName.
+            // handlers index dsLineItem by sAccessoriesTableName and sSelectionTableName (and
+            // the volume tank's by the actuator's, left from the item shown before).
             SetTableName();    
+            SmartSelect.Classes.clsObjectClass.objclsActuator?.SetTableName();
             InitializeControls();
             FillModelComboBox();
             FillDependentAccessories("BrandName");

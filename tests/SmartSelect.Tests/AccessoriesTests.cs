@@ -61,7 +61,8 @@ namespace SmartSelect.Tests
         /// M24/D4d for a Mallard M5500 (brand 2, the one whose page shows the pressure controller): the pressure controller chosen
         /// in its list fills its action, input signal, mode, mounting, options and output lists and builds its order code (the
         /// page looked its dependent lists up under Accessories_Ref's 'PressureController', and its list offered only the none
-        /// entry, 1), saved in ACCESSORIES.
+        /// entry, 1), saved in ACCESSORIES. Then a desuperheater added and its own accessories page's positioner saved in DSHACCESSORIES
+        /// (the page, reused, read the columns DSHACCESSORIES lacked: 'Column 'CustomTubing_MfrModel' does not belong to table').
         /// </summary>
         [Fact]
         public void MallardPressureControllerChosenInItsListIsSavedWithItsOrderCode()
@@ -77,11 +78,18 @@ namespace SmartSelect.Tests
                 Choose(a, "cboPressController_MfrModel", "Pressure Controller");
                 sShown = string.Join(" | ", arrLists.Select(s => Combo(a, s).Text)) + " | " + Read(a, "txtPressContrOrderCode", "txtPressControllerQty");
                 Press("mnuSaveItems");
-            }));
+                PressMenu(Tree.Nodes[0], "cntmnuAddDSH");
+                DesuperheaterTests.Fill(new[] { "1000", "10", "300", "200", "20", "50" });
+                foreach (string s in new[] { "mnuSaveItems", "mnuActuator", "mnuSaveItems", "mnuAccessories" })
+                    Press(s);
+                Choose(Obj("objfrmAccessories"), "cboPositioner_MfrModel", "Smart Digital Positioner");
+                Press("mnuSaveItems");
+            }, null, LetGo));
             Assert.Equal("Direct | 3-15 psig | Proportional | Yoke | None | 3-15 psig | PC1D1NY | 1", sShown);
             // Input.lib: the pressure controller 101 and each of its lists' 101.
             Assert.Equal("101 101 101 101 101 101 101 1 PC1D1NY", string.Join(" ", fx.Rows("SELECT PressController_MfrModel, " + string.Join(", ", arrLists.Select(s => s.Substring(3)))
                 + ", PressController_Qty, PressControllerOrderCode FROM ACCESSORIES WHERE LineIndexId = " + sItem).Rows[0].ItemArray));
+            Assert.Equal("102", Convert.ToString(fx.Rows("SELECT Positioner_MfrModel FROM DSHACCESSORIES WHERE LineIndexId = " + Tree.SelectedNode.Tag).Rows[0][0]));
         }
 
         /// <summary>
