@@ -7,18 +7,20 @@ namespace SmartSelect.Classes
     {
         /// <summary>
         /// Valve model ids: 25 the QUAMEVAN 3100 (A3100, whose spring and span lists are read from the
-        /// Act3100 tables). No caller gives the number for the members valued 9001 and up; they are
-        /// kept out of the id ranges the code uses, so they match no stored row.
+        /// Act3100 tables); 3 and 4, 9 and 15 to 18 as Combine_Span_Spring lists the same springs
+        /// (standard springs first for 3 and 4, model 9 with type 8 from ActCGSVActSize_L, 15 with
+        /// no thrust filter, 18 with FiniMax only). No caller gives the number for the members valued
+        /// 9001 and up; they are kept out of the id ranges the code uses, so they match no stored row.
         /// </summary>
         public enum enumValveModel
         {
-            G1000_Vee = 9001,
-            G2000_Linear = 9002,
-            G2Trim25 = 9003,
-            Tick4_Globe = 9004,
-            Tick8_Angle = 9005,
-            Tick12_3WayDivertor = 9006,
-            Tick16_3WayMixing = 9007,
+            G1000_Vee = 3,
+            G2000_Linear = 4,
+            G2Trim25 = 9,
+            Tick4_Globe = 15,
+            Tick8_Angle = 16,
+            Tick12_3WayDivertor = 17,
+            Tick16_3WayMixing = 18,
             A3100_Chemical_Polymerization_B_HHI_Linear = 25,
             RTrim_40 = 9009,
             RTrim_50 = 9010,
@@ -33,15 +35,17 @@ namespace SmartSelect.Classes
         }
 
         /// <summary>
-        /// Actuator type ids. No caller gives the number for the members valued 9001 and up; they
-        /// are kept out of the id ranges the code uses, so they match no stored row.
+        /// Actuator type ids: 2 to 4 the types model 9 reads from Actuator_L, 8 the one it reads from
+        /// ActCGSVActSize_L (Combine_Span_Spring, popActSize). No caller gives the number for the
+        /// members valued 9001 and up; they are kept out of the id ranges the code uses, so they
+        /// match no stored row.
         /// </summary>
         public enum enmActTypes
         {
-            D2030751AR = 9001,
-            D2030751GA = 9002,
-            D2030751TA = 9003,
-            Handwheel = 9004,
+            D2030751AR = 2,
+            D2030751GA = 3,
+            D2030751TA = 4,
+            Handwheel = 8,
             HM = 9005
         }
 
