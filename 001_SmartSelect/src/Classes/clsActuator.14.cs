@@ -110,17 +110,18 @@ namespace SmartSelect.Classes
             /// </summary>
             Electro_Hydraulic,
             Single_Spring_Diaphragm=25,
-            // No caller gives the number for the members valued 9001 and up; they are kept out of
-            // the id ranges the code uses, so they match no stored row.
+            // EN to PL_P take the numbers the twin D Series (model 9) branches compare (4, 2, 3; 8;
+            // 4, 9; 10, 11). No caller gives the number for the members valued 9001 and up; they
+            // are kept out of the id ranges the code uses, so they match no stored row.
             INT_Rotary = 9001,
             DIO_Rotary = 9002,
-            EN = 9003,
-            ED = 9004,
-            EA = 9005,
-            ES = 9006,
-            EA_EAM = 9007,
-            PN = 9008,
-            PL_P = 9009,
+            EN = 4,
+            ED = 2,
+            EA = 3,
+            ES = 8,
+            EA_EAM = 9,
+            PN = 10,
+            PL_P = 11,
             QuarterTurn = 9010,
             FailSafe = 9011,
             FailCCW = 9012,

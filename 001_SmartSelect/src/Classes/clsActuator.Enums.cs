@@ -4,8 +4,9 @@ namespace SmartSelect.Classes
     {
         /// <summary>
         /// Actuator type ids (ActType_Ref, 0 none), as the literal checks of the twin branches on
-        /// the actuator form use them. No caller gives the number for the members valued 9001 and
-        /// up; they are kept out of the id ranges the code uses, so they match no stored row.
+        /// the actuator form use them (the positioners as the DLO's class check, 22 and 23; the
+        /// RTK models' 12, 14, 15 and 29). No caller gives the number for the members valued 9001
+        /// and up; they are kept out of the id ranges the code uses, so they match no stored row.
         /// </summary>
         public enum enum_ActuatorTypeCategory
         {
@@ -17,12 +18,12 @@ namespace SmartSelect.Classes
             Air_Quality_Booster = 3,
             EP_converter_P_I = 9006,
             EL_I_Converter = 13,
-            Electical_Positioner = 9008,
-            Pneumatic_Positioner = 9009,
-            Pneumatic_Valve_Positioner = 9010,
-            Pneumatic_Valve_Positioner_EP = 9011,
-            FIELD_BUS = 9012,
-            External_Explosion_Proof_Limit_Switch = 9013,
+            Electical_Positioner = 23,
+            Pneumatic_Positioner = 22,
+            Pneumatic_Valve_Positioner = 12,
+            Pneumatic_Valve_Positioner_EP = 14,
+            FIELD_BUS = 29,
+            External_Explosion_Proof_Limit_Switch = 15,
             External_Explosion_Proof_Torque_Switches = 9014,
             LS_ELECTRIC_ELECTRONIC_TYPE = 9015,
             Voltage_Free_Limit_Switch = 9016,
@@ -94,13 +95,13 @@ namespace SmartSelect.Classes
         }
 
         /// <summary>
-        /// Fail position ids. No caller gives the number for the members valued 9001 and up; they
-        /// are kept out of the id ranges the code uses, so they match no stored row.
+        /// Fail position ids (as e_ActFailPosition: 1 closed, 2 open), as the twin signal check on
+        /// the actuator form gives them.
         /// </summary>
         public enum e_FailPosition
         {
-            UP = 9001,
-            DN = 9002
+            UP = 1,
+            DN = 2
         }
 
         /// <summary>
