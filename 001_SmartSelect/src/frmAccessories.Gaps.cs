@@ -3,10 +3,10 @@ namespace SmartSelect
     public partial class frmAccessories
     {
         /// <summary>
-        /// Value of the positioner model entry that stands for "Other". No caller gives the number;
-        /// it is kept out of the id ranges the code uses, so it matches no stored row.
+        /// Value of the positioner model entry that stands for "Other": 100, as the other
+        /// accessories' model lists compare it.
         /// </summary>
-        private const int AccPleaseSelect = 9001;
+        private const int AccPleaseSelect = 100;
 
         /// <summary>
         /// Brand ids (Brands_Ref, the ProductBrand column: 2 Mallard).

@@ -1,9 +1,9 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// Fluid type ids (FLUID_TYPE: 2 gas, 3 steam, 5 water). No caller gives the number for the
-    /// members valued 9001 and up; they are kept out of the id ranges the code uses, so they match
-    /// no stored row.
+    /// Fluid type ids (FLUID_TYPE: 2 gas, 3 steam, 4 two-phase, shown as a total flow, 5 water). No
+    /// caller gives the number for the members valued 9001 and up; they are kept out of the id
+    /// ranges the code uses, so they match no stored row.
     /// </summary>
     public enum FluidCategoryType
     {
@@ -11,6 +11,6 @@ namespace SmartSelect
         Steam = 3,
         Water = 5,
         SubCooledWater = 9001,
-        SaturSteam = 9002
+        SaturSteam = 4
     }
 }

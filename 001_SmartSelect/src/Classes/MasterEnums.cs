@@ -6,12 +6,12 @@ namespace SmartSelect
     public static class MasterEnums
     {
         /// <summary>
-        /// Valve model ids. No caller gives the number for the members valued 9001 and up; they are
-        /// kept out of the id ranges the code uses, so they match no stored row.
+        /// Valve model ids: 9 the DVP, whose accessories set the quick-delivery drawing slots (as
+        /// the limit switch's slot compares model 9).
         /// </summary>
         public enum valModel
         {
-            dvp = 9001
+            dvp = 9
         }
 
         /// <summary>

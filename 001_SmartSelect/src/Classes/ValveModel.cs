@@ -2,9 +2,10 @@ namespace SmartSelect
 {
     /// <summary>
     /// Valve model ids (ValveModel_Ref); ids of different product lines may share a number. The spec
-    /// sheets' switches by model give 1 to 9 and 13, the price sheets' actuator text 1 (Betamate).
-    /// No caller gives the number for the members valued 9001 and up; they are kept out of the id
-    /// ranges the code uses, so they match no stored row.
+    /// sheets' switches by model give 1 to 9 and 13, the price sheets' actuator text 1 (Betamate),
+    /// the flow-curve command 10 (no flow curve), the limit switch's quick-delivery slot 9 (as the
+    /// pressure controller's). No caller gives the number for the members valued 9001 and up; they
+    /// are kept out of the id ranges the code uses, so they match no stored row.
     /// </summary>
     public enum ValveModel
     {
@@ -12,9 +13,9 @@ namespace SmartSelect
         Not_Selected = 0,
         Spray_Water_Valve_11 = 11,
         Steam_Conditioning_Valve_12 = 12,
-        Auto_Generate = 9001,
+        Auto_Generate = 10,
         Positioner_AVP_32 = 9002,
-        Elektropak_3582i = 9003,
+        Elektropak_3582i = 9,
         Micro_Form = 3,
         Nova_Form = 4,
         Seldatra_Form = 2,
