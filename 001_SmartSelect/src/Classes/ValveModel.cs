@@ -3,9 +3,9 @@ namespace SmartSelect
     /// <summary>
     /// Valve model ids (ValveModel_Ref); ids of different product lines may share a number. The spec
     /// sheets' switches by model give 1 to 9 and 13, the price sheets' actuator text 1 (Betamate),
-    /// the flow-curve command 10 (no flow curve), the limit switch's quick-delivery slot 9 (as the
-    /// pressure controller's). No caller gives the number for the members valued 9001 and up; they
-    /// are kept out of the id ranges the code uses, so they match no stored row.
+    /// the flow-curve command 10 (no flow curve), the limit switch's quick-delivery slot 9 (the
+    /// pressure controller's slot too). No caller gives the number for the members valued 9001 and
+    /// up; they are kept out of the id ranges the code uses, so they match no stored row.
     /// </summary>
     public enum ValveModel
     {
