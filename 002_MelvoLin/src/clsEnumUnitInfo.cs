@@ -6,14 +6,13 @@ namespace MelvoLin
     public static class clsEnumUnitInfo
     {
         /// <summary>
-        /// ActHODReq ids (as clsActuator.e_Hod: 1 no, 2 yes). No caller gives the number for the
-        /// members valued 9001 and up; they are kept out of the id ranges the code uses, so they
-        /// match no stored row.
+        /// ActHODReq ids (as clsActuator.e_Hod: 1 no, 2 yes; 3 the value frmActuator.31.cs's twin
+        /// HOD test leaves out for model 1).
         /// </summary>
         public enum emHOD
         {
             Yes = 2,
-            Actuator_IAmperage = 9001
+            Actuator_IAmperage = 3
         }
 
         /// <summary>

@@ -6,12 +6,12 @@ namespace MelvoLin
     public static class clsGlobalSizing
     {
         /// <summary>
-        /// Brand ids. No caller gives the number for the members valued 9001 and up; they are kept
-        /// out of the id ranges the code uses, so they match no stored row.
+        /// Brand ids: 3 the brand whose actuator type goes to the sizing page's CmbActType and
+        /// txtOtherActType (frmActuator.5.cs, frmActuator.9.cs).
         /// </summary>
         public enum Brand
         {
-            CIRCONTROL = 9001
+            CIRCONTROL = 3
         }
     }
 }

@@ -855,7 +855,7 @@ namespace MelvoLin
             }
         }
 
-        /// <summary>ValveModel_Ref ids: 1 the control valve (Aeroflow), 25 QUAMEVAN 3100 (Axioline: the model whose actuator page has a make list and the 3100 sizing forces). Members valued 9001 and up have no known id; they match no stored row.</summary>
+        /// <summary>ValveModel_Ref ids: 1 the control valve (Aeroflow), 25 QUAMEVAN 3100 (Axioline: the model whose actuator page has a make list and the 3100 sizing forces); 3 to 9, 14, 25 to 27 as frmSizingSelection.14.cs, the literal twin of frmSizingSelection.8.cs, numbers them. Members valued 9001 and up have no known id; they match no stored row.</summary>
         public enum e_ValveModels
         {
             InitialCalculation = 0,
@@ -863,26 +863,26 @@ namespace MelvoLin
             specialMallard = 1,
             QUAMEVAN = 25,
             VG_Feather_Touch = 438,
-            Aeroflow_200 = 9001,
+            Aeroflow_200 = 25,
             Aeroflow_1000 = 9002,
-            Axial_Flow = 9003,
+            Axial_Flow = 9,
             Axioline = 25,
             C_SSeries = 9005,
-            Flow_Controller = 9006,
+            Flow_Controller = 7,
             FusionSeries = 9007,
-            Globe_Style_1 = 9008,
-            Globe_Style_2 = 9009,
-            Globe_Style_3 = 9010,
-            Globe_Style_4 = 9011,
+            Globe_Style_1 = 6,
+            Globe_Style_2 = 5,
+            Globe_Style_3 = 3,
+            Globe_Style_4 = 14,
             Labyrinth = 9012,
             LimitorqueVDVT = 9013,
             MINI = 9014,
             Quattroport = 9015,
-            Rotary = 9016,
+            Rotary = 4,
             Rotary_Plug = 9017,
-            Rotary_Shear = 9018,
-            TwoWayAngleGlobe = 9019,
-            TwoWayGlobe = 9020,
+            Rotary_Shear = 8,
+            TwoWayAngleGlobe = 26,
+            TwoWayGlobe = 27,
             UW = 9021,
             VM_MINIORBIT_3MMOP = 9022,
             VM_MINIORBIT_3MMOP_SPRINGLESS = 9023,
@@ -943,8 +943,8 @@ namespace MelvoLin
             Dirks = 9001,
             Durco = 9002,
             FieldQ = 9003,
-            Fisher = 9004,
-            Masoneilan = 9005,
+            Fisher = 1,
+            Masoneilan = 2,
             Quamevan_Aero_Space = 2
         }
 
@@ -955,7 +955,7 @@ namespace MelvoLin
             Jamesbury = 9003,
             Limitorque = 9004,
             Metso = 9005,
-            SPL = 9006,
+            SPL = 3,
             UC = 9007
         }
 
