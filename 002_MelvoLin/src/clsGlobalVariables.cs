@@ -855,7 +855,7 @@ namespace MelvoLin
             }
         }
 
-        /// <summary>ValveModel_Ref ids: 1 the control valve (Aeroflow), 25 QUAMEVAN 3100 (Axioline: the model whose actuator page has a make list and the 3100 sizing forces); 3 to 9, 14, 25 to 27 as frmSizingSelection.14.cs, the literal twin of frmSizingSelection.8.cs, numbers them. Members valued 9001 and up have no known id; they match no stored row.</summary>
+        /// <summary>ValveModel_Ref ids: 1 the control valve (Aeroflow), 25 QUAMEVAN 3100 (Axioline: the model whose actuator page has a make list and the 3100 sizing forces); 3 to 9, 14, 26 and 27 as frmSizingSelection.14.cs, the literal twin of frmSizingSelection.8.cs, numbers them. Members valued 9001 and up have no known id; they match no stored row.</summary>
         public enum e_ValveModels
         {
             InitialCalculation = 0,
@@ -863,7 +863,7 @@ namespace MelvoLin
             specialMallard = 1,
             QUAMEVAN = 25,
             VG_Feather_Touch = 438,
-            Aeroflow_200 = 25,
+            Aeroflow_200 = 9001,
             Aeroflow_1000 = 9002,
             Axial_Flow = 9,
             Axioline = 25,
@@ -990,7 +990,7 @@ namespace MelvoLin
         /// <summary>Attributes.AttributeID of the sizing attributes.</summary>
         public enum e_Attributes
         {
-            Valve_Size = 1,
+            Valve_Size = 6,
             BodyMaterial = 3
         }
 

@@ -43,8 +43,8 @@ namespace SmartSelect.Tests
         /// filled, Calculate gives Cv = 100 x sqrt(0.998 / 50) = 14.13, and no box but the save question appears (before:
         /// "Index was outside the bounds of the array. PopulateCombo", "SQLite Error 1: near ')'" from the travel list's
         /// query, "CalculateThrustForCGSV", "The valve size is outside the range offered for this valve model" and empty
-        /// lists). The rated Cv list's "66 [57.1]" (Cv [Kvs], which GetRatedCv reads for brand 3, e_Brand.Pentair; before: 9017,
-        /// so the text went to Convert.ToDouble, the rated Cv was 0 and the travel 100 %) gives the D Series rated Cv 66 and, on
+        /// lists). The rated Cv list's "66 (60%) [57.1]" (Cv (Cv %) [Kvs], model 9's list, e_ValveModels.Axial_Flow; before: "66 [57.1]",
+        /// and before that 9017, the rated Cv 0 and the travel 100 %; GetRatedCv reads model 9's to the first space) gives the D Series rated Cv 66 and, on
         /// the linear curve 1 (Travel % = Cv %), 14.13 / 66 = 21 % travel; the QUAMEVAN's 110 gives 14.13 / 110 = 12.8 %.
         /// The project file holds the choices by id (Input.lib: class 150 101, carbon steel 101, 60 % trim 102,
         /// travel 1.5 in 102) and the Cv; after the other item the D Series chosen again shows them with no question.
@@ -60,7 +60,7 @@ namespace SmartSelect.Tests
             Assert.Empty(lstAgain);
             Assert.EndsWith(" 66 21", sAgain);
             Assert.Equal("14.1276 66 21 | 150: 150, 300, 600, 900, 1500, 2500 | Carbon Steel A216 WCB: Carbon Steel A216 WCB, Stainless Steel A351 CF8M | 60%: 60%, 100%"
-                + " | 66 [57.1]: 66 [57.1], 110 [95.2] | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sDSeriesShown);
+                + " | 66 (60%) [57.1]: 66 (60%) [57.1], 110 (100%) [95.2] | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sDSeriesShown);
             Assert.Equal("14.1276 110 13 | 150: 150, 300, 600, 900, 1500, 2500 | :  | 60%: 60%, 100% | 110: 110, 66, Other | Class II: Class II, Class III, Class IV, Class V, Class VI | 1.5: 1.5", sQuamevanShown);
             Assert.Equal("3 9 101 101 102 102 14.1276 66 21", Saved(sDSeries));
             Assert.Equal("6 25 101  102 102 14.1276 110 13", Saved(sQuamevan));
