@@ -179,15 +179,19 @@ namespace SmartSelect.Tests
             lock (Seen) (arrBoxes.Any(b => sText.Contains(b.sText)) ? Seen : lstUnexpected).Add(sText);
         }
 
+        private Form frmFileAnswered;
+
         /// <summary>Answers the modal forms open now; called by the UI thread's timer.</summary>
         public void Answer()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!f.Visible || !f.Modal || (Form != null && Form(f)))
+                // (The file dialog answered stays up until its pressed button runs: it is not met again.)
+                if (!f.Visible || !f.Modal || f == frmFileAnswered || (Form != null && Form(f)))
                     continue;
                 if (f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm" && File != null)
                 {
+                    frmFileAnswered = f;
                     // Mono's file dialog: the file name typed, then Save/Open pressed.
                     object dlg = ConfigurationFixture.Field<object>(f, "owner");
                     ConfigurationFixture.Field<ComboBox>(dlg, "fileNameComboBox").Text = File;
