@@ -46,7 +46,8 @@ namespace SmartSelect
 
         /// <summary>
         /// The valve's stroke as text (inches or mm by the line item's UOM) for the read-only
-        /// stroke box; the custom stroke (id 138) gives its typed text.
+        /// stroke box; the custom stroke (id 138) gives its typed text. A desuperheater's selection
+        /// has no stroke: its stroke box is kept as its actuator's CustomStroke (txtStroke_TextChanged).
         /// </summary>
         private string popStroke()
         {
@@ -55,6 +56,8 @@ namespace SmartSelect
                 DataTable dtSel = clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName];
                 if (dtSel == null || dtSel.Rows.Count == 0)
                     return "";
+                if (objActuator.sSelectionTableName == clsGlobalVariables.objclsGlobalVariables.sDSHSelection)
+                    return clsAttributeInfo.dsLineItem.Tables[objActuator.sActuatorTableName].Rows.Count == 0 ? "" : clsAttributeInfo.dsLineItem.Tables[objActuator.sActuatorTableName].Rows[0]["CustomStroke"].ToString();
                 int iStrokeID;
                 int.TryParse(dtSel.Rows[0]["Stroke"].ToString(), out iStrokeID);
                 if (iStrokeID == 138 && dtSel.Columns.Contains("CustomStroke"))

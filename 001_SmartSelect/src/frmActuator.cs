@@ -21,6 +21,7 @@ namespace SmartSelect
             {
                 SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.flag_Actuator = false;
                 SetUILanguage();
+                objActuator.SetTableName();
                 SetUnit();
 
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.bActOnLoadChange = false;

@@ -112,6 +112,18 @@ namespace SmartSelect.Tests
             lstDialogs = fx.Run(() => UserSteps.Press("mnuSaveItems"), null, ("Please calculate before saving the DSHconfiguration", DialogResult.OK));
             Assert.Contains(lstDialogs, d => d.Contains("Please calculate before saving"));
             Assert.Equal(iSaved, fx.Rows("SELECT LineIndexId FROM DSHSELECTION").Rows.Count);
+
+            // Below the inlet, as a Multi Nozzle DSH (model 10): its actuator page opens with no error box, model 10's air limits
+            // 6 and 2 bar; Other chosen, the maker and model asked for are saved.
+            fx.Run(f => { if (!(f is C1.Win.C1Ribbon.C1RibbonForm)) return false; UserSteps.Type(f.Controls.OfType<TextBox>().First(), "Bettis"); f.AcceptButton.PerformClick(); return true; }, () =>
+            {
+                Fill(new[] { "1000", "10", "300", "200", "20", "50" });
+                UserSteps.Choose(Dsh, "cboDSH1", "Multi Nozzle DSH");
+                UserSteps.Press("mnuActuator");
+                UserSteps.Choose(ActuatorTests.Page, "cboActuatorType", "Other");
+                UserSteps.Press("mnuSaveItems");
+            });
+            Assert.Equal("10|7|Bettis|6|2", string.Join("|", fx.Rows("SELECT s.ValveModel, a.ActType, a.CustomActType, a.MaxAllowAirPress, a.MinReqAirPress FROM DSHSELECTION s, DSHACTUATOR a WHERE s.LineIndexId = a.LineIndexId AND s.LineIndexId = " + Tree.SelectedNode.Tag).Rows[0].ItemArray));
         }
     }
 }

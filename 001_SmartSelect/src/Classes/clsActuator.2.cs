@@ -87,9 +87,8 @@ namespace SmartSelect.Classes
 					if (cmbBox.ListCount > 0)
 					{
 						cmbBox.SelectedIndex = 0;
-						// This always sets the cboActuatorType_Sizing index, even when the brand
-						// is 3 and CmbActType was the combo that was filled.
-						clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = 0;
+						// The sizing form's list of the brand is set (CmbActType only brand 3 fills).
+						(MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID != 3 ? clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing : clsObjectClass.objfrmSizingSelection.CmbActType).SelectedIndex = 0;
 					}
 					bInPopActType = false;
 					MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bActuatorChanged = true;
