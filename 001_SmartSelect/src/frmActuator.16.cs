@@ -258,7 +258,8 @@ namespace SmartSelect
                                         else
                                         {
                                             cboActuatorType.SelectedIndex = objActuator.FindInCombo1(cboActuatorType, cboActuatorType.SelectedValue.ToString(), true);
-                                            clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = cboActuatorType.SelectedIndex;
+                                            if ((object)clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.DataSource != null)
+                                                clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = cboActuatorType.SelectedIndex;
                                         }
                                     }
                                 }
@@ -274,7 +275,8 @@ namespace SmartSelect
                                         else
                                         {
                                             cboActuatorType.SelectedIndex = objActuator.FindInCombo1(cboActuatorType, cboActuatorType.SelectedValue.ToString(), true);
-                                            clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = cboActuatorType.SelectedIndex;
+                                            if ((object)clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.DataSource != null)
+                                                clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = cboActuatorType.SelectedIndex;
                                         }
                                     }
                                 }

@@ -58,15 +58,18 @@ namespace SmartSelect.Tests
         /// 1000 kg/h at 10 bar a 300 C (h1 3051.7 kJ/kg) to 200 C (h2 2828.3) with water at 20 bar a 50 C (hw 211.1)
         /// needs 1000 x 223.4 / 2617.2 = 85.37 kg/h; 800 kg/h at 280 C (h1 3008.7, cp 2.15 below 300 C) needs
         /// 800 x 180.4 / 2617.2 = 55.14 kg/h. The Venturi model, its 2" stub and steam pipes picked in the lists, it saves both
-        /// cases and its selection into the project file, opens again with them, and its drawing shows the selection.
+        /// cases and its selection (its actuator Other, chosen before the save) into the project file, opens again with them, its drawing shows
+        /// the selection, and another desuperheater is added after it with no error box.
         /// </summary>
         [Fact]
         public void DesuperheaterCalculatesTwoCasesSavesReopensAndShowsItsDrawing()
         {
             List<string> lstDialogs = AddDesuperheater();
-            lstDialogs.AddRange(fx.Run(() =>
+            lstDialogs.AddRange(fx.Run(f => { if (!(f is C1.Win.C1Ribbon.C1RibbonForm)) return false; UserSteps.Type(f.Controls.OfType<TextBox>().First(), "Bettis"); f.AcceptButton.PerformClick(); return true; }, () =>
             {
                 Fill(new[] { "1000", "10", "300", "200", "20", "50" }, new[] { "800", "10", "280", "200", "20", "50" });
+                UserSteps.Press("mnuActuator");
+                UserSteps.Choose(ActuatorTests.Page, "cboActuatorType", "Other");
                 UserSteps.Press("mnuSaveItems");
             }));
 
@@ -89,6 +92,7 @@ namespace SmartSelect.Tests
             // In mm (the item's units are not English): the 2" stub is 50 mm, DN50 at its end connection.
             Assert.Equal(new[] { "Venturi DSH", "50 mm", "DN80 Sch. 40", "Carbon Steel", "DN50" },
                 new[] { "lblValveSeries", "lblValveSize", "lblInPipeSizeSch", "lblBodyMatl", "lblInletEndConn" }.Select(s => MainWindowFixture.Field<Label>(frmDrawing, s).Text.Trim()));
+            AddDesuperheater();
         }
 
         /// <summary>
