@@ -53,6 +53,16 @@ namespace SmartSelect.Tests
                 UserSteps.Choose(Dsh, sList, sText);
         }
 
+        /// <summary>The actuator page's box that asks for the maker and model of Other: "Bettis" typed, its OK pressed.</summary>
+        private static bool MakerBettis(Form f)
+        {
+            if (!(f is C1.Win.C1Ribbon.C1RibbonForm))
+                return false;
+            UserSteps.Type(f.Controls.OfType<TextBox>().First(), "Bettis");
+            f.AcceptButton.PerformClick();
+            return true;
+        }
+
         /// <summary>
         /// M15/M49: a new desuperheater calculates two cases by an enthalpy balance, spray = steam x (h1 - h2) / (h2 - hw):
         /// 1000 kg/h at 10 bar a 300 C (h1 3051.7 kJ/kg) to 200 C (h2 2828.3) with water at 20 bar a 50 C (hw 211.1)
@@ -65,7 +75,7 @@ namespace SmartSelect.Tests
         public void DesuperheaterCalculatesTwoCasesSavesReopensAndShowsItsDrawing()
         {
             List<string> lstDialogs = AddDesuperheater();
-            lstDialogs.AddRange(fx.Run(f => { if (!(f is C1.Win.C1Ribbon.C1RibbonForm)) return false; UserSteps.Type(f.Controls.OfType<TextBox>().First(), "Bettis"); f.AcceptButton.PerformClick(); return true; }, () =>
+            lstDialogs.AddRange(fx.Run(MakerBettis, () =>
             {
                 Fill(new[] { "1000", "10", "300", "200", "20", "50" }, new[] { "800", "10", "280", "200", "20", "50" });
                 UserSteps.Press("mnuActuator");
@@ -119,7 +129,7 @@ namespace SmartSelect.Tests
 
             // Below the inlet, as a Multi Nozzle DSH (model 10): its actuator page opens with no error box, model 10's air limits
             // 6 and 2 bar; Other chosen, the maker and model asked for are saved.
-            fx.Run(f => { if (!(f is C1.Win.C1Ribbon.C1RibbonForm)) return false; UserSteps.Type(f.Controls.OfType<TextBox>().First(), "Bettis"); f.AcceptButton.PerformClick(); return true; }, () =>
+            fx.Run(MakerBettis, () =>
             {
                 Fill(new[] { "1000", "10", "300", "200", "20", "50" });
                 UserSteps.Choose(Dsh, "cboDSH1", "Multi Nozzle DSH");
