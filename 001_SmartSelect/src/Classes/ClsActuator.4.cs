@@ -312,6 +312,7 @@ namespace SmartSelect.Classes
 							if (actType == "Other Pneumatic" || actType == "Other Electric") {
 								dt.Rows[i].Delete();
 								dt.AcceptChanges();
+								i--;
 							}
 						}
 					}
@@ -372,6 +373,7 @@ namespace SmartSelect.Classes
 								if (sPackActType == "Other Pneumatic" || sPackActType == "Other Electric") {
 									dt.Rows[iRow].Delete();
 									dt.AcceptChanges();
+									iRow--;
 								}
 							}
 						}
