@@ -49,8 +49,7 @@ namespace SmartSelect.Classes
                     foreach (DataRow dr in dtPacking.Rows)
                     {
                         // Model 4 packings: 101 and 102 up to 460, 104 up to 800, 105 up to 500.
-                        // Any other packing is dropped, and model 4 then falls into the final
-                        // else, which copies the whole table over this result.
+                        // Any other packing is dropped.
                         if (dr[1].ToString() == "101" || dr[1].ToString() == "102")
                         {
                             if (Temperature <= 460)
@@ -76,7 +75,7 @@ namespace SmartSelect.Classes
                 }
             }
 
-            if (ValveModelID == 1)
+            else if (ValveModelID == 1)
             {
                 foreach (DataRow dr in dtPacking.Rows)
                 {
@@ -175,6 +174,7 @@ namespace SmartSelect.Classes
                 {
                     sStrokeID = dr[0].ToString();
                 }
+                dr.Close();
                 if (dtStroke.Rows.Count > 0)
                 {
                     foreach (DataRow dtRow in dtStroke.Rows)
@@ -1018,12 +1018,11 @@ namespace SmartSelect.Classes
                 }
                 else if (Convert.ToInt32(dr["ValveModelID"]) == 17)
                 {
-                    // With brand 3 and a fluid other than water, liquid or two-phase, the inner
-                    // test always excludes model 17 because it checks for ID 17 itself. The same
-                    // is true of the liquid branch below.
+                    // With brand 3 and a fluid other than water, liquid or two-phase, model 17 is
+                    // kept. The liquid branch below keeps it up to 1015.267 psig of pressure drop.
                     if (sFluidType != "Water" && sFluidType != "Liquid" && sFluidType != "Two-Phase")
                     {
-                        if (clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3 && Convert.ToInt32(dr["ValveModelID"]) != 9 && Convert.ToInt32(dr["ValveModelID"]) != 17)
+                        if (clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3 && Convert.ToInt32(dr["ValveModelID"]) != 9)
                         {
                             dtTempModel2.ImportRow(dr);
 
@@ -1033,7 +1032,7 @@ namespace SmartSelect.Classes
                     else
                         if ((sFluidType == "Water" || sFluidType == "Liquid" || sFluidType == "Two-Phase") && dMaxDeltaPInPSIG <= 1015.267)
                     {
-                        if (Convert.ToInt32(dr["ValveModelID"]) != 17)
+                        if (Convert.ToInt32(dr["ValveModelID"]) == 17)
                         {
                             dtTempModel2.ImportRow(dr);
                         }
@@ -1197,6 +1196,7 @@ namespace SmartSelect.Classes
                                     || Convert.ToInt32(dr["ValveModelID"]) == 18 || Convert.ToInt32(dr["ValveModelID"]) == 27 || Convert.ToInt32(dr["ValveModelID"]) == 26))
                                )
                             {
+                                dr2.Close();
                                 DataTable dtMaterials1 = new DataTable();
                                 sql = "SELECT BodyMaterial_L.BodyMaterialID FROM BodyMaterial_L " +
                                                         " WHERE BodyMaterial_L.valvemodelid =" + dr[1].ToString() + "";
@@ -1324,6 +1324,10 @@ namespace SmartSelect.Classes
                     try
                     {
                         blnAvailable = false;
+                        sMaterialTableName = string.Empty;
+                        ANSIField = string.Empty;
+                        dMaterialTempMax = 0;
+                        dMaterialTempMin = 0;
                         // Models 1 and 2 always accept material 105 without any rating check.
                         if ((ValveModelID == 1 || ValveModelID == 2) && dr["BodyMaterialID"].ToString() == "105")
                         {
@@ -1374,8 +1378,8 @@ namespace SmartSelect.Classes
                             sMaterialTableName = dr2["MaterialTableName"].ToString();
                             ANSIField = dr2["MaxANSIField"].ToString();
                             Int32 iANSI = Convert.ToInt32(dr2["MaxANSI"].ToString());
-                            // Empty temperature limits keep the value from the previous material
-                            // row, because these variables are not reset for each row.
+                            // Empty temperature limits leave the value at 0, since these
+                            // variables are reset for each material row.
                             if (!string.IsNullOrEmpty(dr2["MaxTemp"].ToString()))
                             {
                                 dMaterialTempMax = Convert.ToDouble(dr2["MaxTemp"].ToString());
