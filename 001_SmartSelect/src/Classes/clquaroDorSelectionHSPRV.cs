@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Diagnostics.Contracts;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Net.NetworkInformation;
 using C1.Win.C1List;
@@ -71,14 +72,14 @@ namespace SmartSelect.Classes
                 {
                     sSQL = "SELECT ValveModel,ValveModelID, MaxTemp, MaxOrificeArea, MinOrificeArea,MinTemp,MinSetOfPressure,MaxSetOfPressure FROM ValveModel_Ref ";
                     // Product type 107 limits the list to this product line's models. Numbers go
-                    // into the SQL through ToString, so they follow the current culture's decimal
-                    // separator.
+                    // into the SQL through ToString with the invariant culture, so the decimal
+                    // separator is always a point.
                     sSQL = sSQL + " WHERE CompanyID = " + CompanyId.ToString() + " AND ProductTypeId = " + 107.ToString() + " ";
 
-                    sSQL += "AND (" + relievingTemp.ToString() + " BETWEEN MinTemp AND MaxTemp) ";
-                    sSQL += "AND (" + setPressure.ToString() + " BETWEEN MinSetOfPressure AND MaxSetOfPressure) ";
-                    sSQL += "AND (" + CalculatedOrificeArea.ToString() + ">= MinOrificeArea ) ";
-                    sSQL += "AND (" + CalculatedOrificeArea.ToString() + "<= MaxOrificeArea ) ";
+                    sSQL += "AND (" + relievingTemp.ToString(CultureInfo.InvariantCulture) + " BETWEEN MinTemp AND MaxTemp) ";
+                    sSQL += "AND (" + setPressure.ToString(CultureInfo.InvariantCulture) + " BETWEEN MinSetOfPressure AND MaxSetOfPressure) ";
+                    sSQL += "AND (" + CalculatedOrificeArea.ToString(CultureInfo.InvariantCulture) + ">= MinOrificeArea ) ";
+                    sSQL += "AND (" + CalculatedOrificeArea.ToString(CultureInfo.InvariantCulture) + "<= MaxOrificeArea ) ";
                     sSQL += "ORDER BY ValveModel ";
                 }
                 else
@@ -86,10 +87,10 @@ namespace SmartSelect.Classes
                     sSQL = "SELECT ValveModel,ValveModelID, MaxTemp, MaxOrificeArea,MinOrificeArea,MinTemp,MinSetOfPressure,MaxSteamSetOfPressure FROM ValveModel_Ref ";
                     sSQL = sSQL + " WHERE CompanyID = " + CompanyId.ToString() + " AND ProductTypeId = " + 107.ToString() + " ";
 
-                    sSQL += "AND (" + relievingTemp.ToString() + " BETWEEN MinTemp AND MaxTemp) ";
-                    sSQL += "AND (" + setPressure.ToString() + " BETWEEN MinSetOfPressure AND MaxSteamSetOfPressure) ";
-                    sSQL += "AND (" + CalculatedOrificeArea.ToString() + ">= MinOrificeArea ) ";
-                    sSQL += "AND (" + CalculatedOrificeArea.ToString() + "<= MaxOrificeArea ) ";
+                    sSQL += "AND (" + relievingTemp.ToString(CultureInfo.InvariantCulture) + " BETWEEN MinTemp AND MaxTemp) ";
+                    sSQL += "AND (" + setPressure.ToString(CultureInfo.InvariantCulture) + " BETWEEN MinSetOfPressure AND MaxSteamSetOfPressure) ";
+                    sSQL += "AND (" + CalculatedOrificeArea.ToString(CultureInfo.InvariantCulture) + ">= MinOrificeArea ) ";
+                    sSQL += "AND (" + CalculatedOrificeArea.ToString(CultureInfo.InvariantCulture) + "<= MaxOrificeArea ) ";
                     sSQL += "ORDER BY ValveModel ";
                 }
 
@@ -562,14 +563,14 @@ namespace SmartSelect.Classes
                                 "  WHERE " +
                                 "   VM.ValveModelID = OA.ValveModelID ";
                 if (fluidTypeID == 3)
-                    strSQL = strSQL + "  AND " + setPress.ToString() + " <= MaxSteamSetOfPressure ";
+                    strSQL = strSQL + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + " <= MaxSteamSetOfPressure ";
                 else
-                    strSQL = strSQL + "  AND " + setPress.ToString() + " BETWEEN VM.MinSetOfPressure AND VM.MaxSetOfPressure ";
+                    strSQL = strSQL + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + " BETWEEN VM.MinSetOfPressure AND VM.MaxSetOfPressure ";
 
                 strSQL = strSQL
-                               + "  AND OA.ActualArea<= " + requiredOrificeArea.ToString()
-                               + "  AND " + relievingTemp.ToString() + " BETWEEN VM.MinTemp AND VM.MaxTemp "
-                               + "  AND " + setPress.ToString() + "<= OA.Maxsetpress * " + tempCorFactor.ToString()
+                               + "  AND OA.ActualArea<= " + requiredOrificeArea.ToString(CultureInfo.InvariantCulture)
+                               + "  AND " + relievingTemp.ToString(CultureInfo.InvariantCulture) + " BETWEEN VM.MinTemp AND VM.MaxTemp "
+                               + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + "<= OA.Maxsetpress * " + tempCorFactor.ToString(CultureInfo.InvariantCulture)
                                + "  AND OA.OrificeAreaID <> " +
                                 "     (SELECT OrificeAreaID FROM OrificeArea_Ref " +
                                 "  WHERE  ValveModelID = " + 19 + " AND OrificeAreaID = 101) " +
@@ -582,15 +583,15 @@ namespace SmartSelect.Classes
                                "  WHERE " +
                                "   VM.ValveModelID = OA.ValveModelID ";
                 if (fluidTypeID == 3)
-                    strSQL = strSQL + "  AND " + setPress.ToString() + " <= MaxSteamSetOfPressure ";
+                    strSQL = strSQL + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + " <= MaxSteamSetOfPressure ";
                 else
-                    strSQL = strSQL + "  AND " + setPress.ToString() + " BETWEEN VM.MinSetOfPressure AND VM.MaxSetOfPressure ";
+                    strSQL = strSQL + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + " BETWEEN VM.MinSetOfPressure AND VM.MaxSetOfPressure ";
 
                 strSQL = strSQL
-                               + "  AND OA.ActualArea<= " + requiredOrificeArea.ToString()
-                               + "  AND " + relievingTemp.ToString() + " BETWEEN VM.MinTemp AND VM.MaxTemp "
-                               + "  AND " + setPress.ToString() + "<= OA.Maxsetpress * " + tempCorFactor.ToString()
-                               + "  AND " + relievingTemp.ToString() + " BETWEEN -300 AND 500 " //CR 426978796
+                               + "  AND OA.ActualArea<= " + requiredOrificeArea.ToString(CultureInfo.InvariantCulture)
+                               + "  AND " + relievingTemp.ToString(CultureInfo.InvariantCulture) + " BETWEEN VM.MinTemp AND VM.MaxTemp "
+                               + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + "<= OA.Maxsetpress * " + tempCorFactor.ToString(CultureInfo.InvariantCulture)
+                               + "  AND " + relievingTemp.ToString(CultureInfo.InvariantCulture) + " BETWEEN -300 AND 500 " //CR 426978796
                                + "  AND " +
                                "  OA.OrificeAreaID = (SELECT OrificeAreaID FROM OrificeArea_Ref " +
                                "  WHERE  ValveModelID = " + 19 + " AND OrificeAreaID = 101) " +
@@ -603,14 +604,14 @@ namespace SmartSelect.Classes
                                "  WHERE " +
                                "   VM.ValveModelID = OA.ValveModelID ";
                 if (fluidTypeID == 3)
-                    strSQL = strSQL + "  AND " + setPress.ToString() + " <= MaxSteamSetOfPressure ";
+                    strSQL = strSQL + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + " <= MaxSteamSetOfPressure ";
                 else
-                    strSQL = strSQL + "  AND " + setPress.ToString() + " BETWEEN VM.MinSetOfPressure AND VM.MaxSetOfPressure ";
+                    strSQL = strSQL + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + " BETWEEN VM.MinSetOfPressure AND VM.MaxSetOfPressure ";
 
                 strSQL = strSQL
-                               + "  AND OA.ActualArea<= " + requiredOrificeArea.ToString()
-                               + "  AND " + relievingTemp.ToString() + " BETWEEN VM.MinTemp AND VM.MaxTemp "
-                               + "  AND " + setPress.ToString() + "<= OA.Maxsetpress "
+                               + "  AND OA.ActualArea<= " + requiredOrificeArea.ToString(CultureInfo.InvariantCulture)
+                               + "  AND " + relievingTemp.ToString(CultureInfo.InvariantCulture) + " BETWEEN VM.MinTemp AND VM.MaxTemp "
+                               + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + "<= OA.Maxsetpress "
                                + "  AND VM.ValveModelID =  " + 20 + " " +
                                "  Order by OA.ActualArea ";
 
@@ -627,14 +628,14 @@ namespace SmartSelect.Classes
                     // This test is always false inside the non-steam block, so the non-steam
                     // pressure range is always the one used.
                     if (fluidTypeID == 3)
-                        strSQL = strSQL + "  AND " + setPress.ToString() + " <= MaxSteamSetOfPressure ";
+                        strSQL = strSQL + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + " <= MaxSteamSetOfPressure ";
                     else
-                        strSQL = strSQL + "  AND " + setPress.ToString() + " BETWEEN VM.MinSetOfPressure AND VM.MaxSetOfPressure ";
+                        strSQL = strSQL + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + " BETWEEN VM.MinSetOfPressure AND VM.MaxSetOfPressure ";
 
                     strSQL = strSQL
-                                   + "  AND OA.ActualArea<= " + requiredOrificeArea.ToString()
-                                   + "  AND " + relievingTemp.ToString() + " BETWEEN VM.MinTemp AND VM.MaxTemp "
-                                   + "  AND " + setPress.ToString() + "<= OA.Maxsetpress "
+                                   + "  AND OA.ActualArea<= " + requiredOrificeArea.ToString(CultureInfo.InvariantCulture)
+                                   + "  AND " + relievingTemp.ToString(CultureInfo.InvariantCulture) + " BETWEEN VM.MinTemp AND VM.MaxTemp "
+                                   + "  AND " + setPress.ToString(CultureInfo.InvariantCulture) + "<= OA.Maxsetpress "
                                    + "  AND VM.ValveModelID = " + 21 + " " +
                                    "  Order by OA.ActualArea ";
 
@@ -685,7 +686,7 @@ namespace SmartSelect.Classes
                 qry = "SELECT top 1 TempF, " + sANSI + " " +
                                       "FROM MaterialPressureRating " +
                                       "WHERE  GroupName = '" + sGroupName + "' AND Tempf <= " +
-                                      dTemperature.ToString() + " ORDER BY TempF DESC ";
+                                      dTemperature.ToString(CultureInfo.InvariantCulture) + " ORDER BY TempF DESC ";
 
                 dtHigherTemperature = clsObjectClass.objCommon.FillDataTable(qry, clsGlobalVariables.objclsGlobalVariables.sInputConnString);
 
@@ -694,7 +695,7 @@ namespace SmartSelect.Classes
                 qry = "SELECT  top 1 TempF, " + sANSI + " " +
                                       "FROM MaterialPressureRating " +
                                       "WHERE  GroupName = '" + sGroupName + "' AND Tempf >= " +
-                                      dTemperature.ToString() + " ORDER BY TempF ASC ";
+                                      dTemperature.ToString(CultureInfo.InvariantCulture) + " ORDER BY TempF ASC ";
 
                 dtLowerTemperature = clsObjectClass.objCommon.FillDataTable(qry, clsGlobalVariables.objclsGlobalVariables.sInputConnString);
 
