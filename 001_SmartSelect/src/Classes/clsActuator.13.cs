@@ -800,7 +800,7 @@ namespace SmartSelect.Classes
                     cmbBox.EditorBackColor = Color.White;
                     clsObjectClass.objfrmActuator.IsCallTextchange = true;
                     cmbBox.DataSource = dt.Copy();
-                    clsObjectClass.objfrmActuator.IsCallTextchange = true;
+                    clsObjectClass.objfrmActuator.IsCallTextchange = false;
 
                     cmbBox.DisplayMember = "ActPowerSupply";
                     cmbBox.ValueMember = "ActPowerSupplyID";
@@ -812,7 +812,7 @@ namespace SmartSelect.Classes
                     clsObjectClass.objfrmSizingSelection.cboPowerSupply_Sizing.EditorBackColor = Color.White;
                     clsObjectClass.objfrmActuator.IsCallTextchange = true;
                     clsObjectClass.objfrmSizingSelection.cboPowerSupply_Sizing.DataSource = dt.Copy();
-                    clsObjectClass.objfrmActuator.IsCallTextchange = true;
+                    clsObjectClass.objfrmActuator.IsCallTextchange = false;
 
                     clsObjectClass.objfrmSizingSelection.cboPowerSupply_Sizing.DisplayMember = "ActPowerSupply";
                     clsObjectClass.objfrmSizingSelection.cboPowerSupply_Sizing.ValueMember = "ActPowerSupplyID";
