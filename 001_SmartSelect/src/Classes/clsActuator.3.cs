@@ -666,24 +666,24 @@ namespace SmartSelect.Classes
                             // StrokeMM. They are ordered by size, stroke and spring, so the first
                             // row that passes is the smallest size that does the job. Changing
                             // this ordering changes which actuator is picked.
-                            strSQL = "Select *  From Act3100_SpringRng_Diapragm_Piston_Area where ActuatorMakeId = " + actMakeId.ToString() + " AND ActTypeId = " + actuatorTypeId.ToString() + " AND  ActFailPositionId = -1 AND ActStroke >= " + StrokeMM.ToString() + " order By ActSizeID,ActStroke,ActSpringNoId Asc";
+                            strSQL = "Select *  From Act3100_SpringRng_Diapragm_Piston_Area where ActuatorMakeId = " + actMakeId.ToString() + " AND ActTypeId = " + actuatorTypeId.ToString() + " AND  ActFailPositionId = -1 AND ActStroke >= " + StrokeMM.ToString(CultureInfo.InvariantCulture) + " order By ActSizeID,ActStroke,ActSpringNoId Asc";
                         }
                         else
                         {
                             // Double acting (type 27) rows are stored with fail position -1 only.
                             // Other types must match the chosen fail position exactly.
-                            strSQL = "Select *  From Act3100_SpringRng_Diapragm_Piston_Area where ActuatorMakeId = " + actMakeId.ToString() + " AND ActTypeId = " + actuatorTypeId.ToString() + " AND ActFailPositionId = " + failposId.ToString() + " AND ActStroke >= " + StrokeMM.ToString() + " order By ActSizeID,ActStroke,ActSpringNoId Asc";
+                            strSQL = "Select *  From Act3100_SpringRng_Diapragm_Piston_Area where ActuatorMakeId = " + actMakeId.ToString() + " AND ActTypeId = " + actuatorTypeId.ToString() + " AND ActFailPositionId = " + failposId.ToString() + " AND ActStroke >= " + StrokeMM.ToString(CultureInfo.InvariantCulture) + " order By ActSizeID,ActStroke,ActSpringNoId Asc";
                         }
                     }
                     else if (actMakeId == 2)
                     {
                         if (actuatorTypeId == 27)
                         {
-                            strSQL = "Select *  From Act3100_SpringRng_Diapragm_Piston_Area where ActuatorMakeId = " + actMakeId.ToString() + " AND ActTypeId = " + actuatorTypeId.ToString() + " AND  ActFailPositionId = -1 AND ActStroke >= " + StrokeMM.ToString() + " order By ActSizeID,ActStroke,ActSpringNoId Asc";
+                            strSQL = "Select *  From Act3100_SpringRng_Diapragm_Piston_Area where ActuatorMakeId = " + actMakeId.ToString() + " AND ActTypeId = " + actuatorTypeId.ToString() + " AND  ActFailPositionId = -1 AND ActStroke >= " + StrokeMM.ToString(CultureInfo.InvariantCulture) + " order By ActSizeID,ActStroke,ActSpringNoId Asc";
                         }
                         else
                         {
-                            strSQL = "Select *  From Act3100_SpringRng_Diapragm_Piston_Area where ActuatorMakeId = " + actMakeId.ToString() + " AND ActTypeId = " + actuatorTypeId.ToString() + " AND ActFailPositionId = " + failposId.ToString() + " AND ActStroke >= " + StrokeMM.ToString() + " order By ActSizeID,ActStroke,ActSpringNoId Asc";
+                            strSQL = "Select *  From Act3100_SpringRng_Diapragm_Piston_Area where ActuatorMakeId = " + actMakeId.ToString() + " AND ActTypeId = " + actuatorTypeId.ToString() + " AND ActFailPositionId = " + failposId.ToString() + " AND ActStroke >= " + StrokeMM.ToString(CultureInfo.InvariantCulture) + " order By ActSizeID,ActStroke,ActSpringNoId Asc";
                         }
                     }
                     DataTable dtActSprings = clsObjectClass.objCommon.FillDataTable(strSQL, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
@@ -694,6 +694,7 @@ namespace SmartSelect.Classes
                         double dblPistonAreaAat = Convert.ToInt32(dtActSprings.Rows[j]["Piston/Diapragm Area (Aat)"].ToString() == "" ? "0" : dtActSprings.Rows[j]["Piston/Diapragm Area (Aat)"].ToString());
                         dblkspr_fnl_mPa_g = Convert.ToDouble(dtActSprings.Rows[j]["kspr_fnl_mPa_g"].ToString() == "" ? "0" : dtActSprings.Rows[j]["kspr_fnl_mPa_g"].ToString());
                         dblkspr_ini_mPa_g = Convert.ToDouble(dtActSprings.Rows[j]["kspr_ini_mPa_g"].ToString() == "" ? "0" : dtActSprings.Rows[j]["kspr_ini_mPa_g"].ToString());
+                        dblMaxThrust = Convert.ToDouble(dtActSprings.Rows[j]["MaxThrust_N at 4 bar"].ToString() == "" ? "0" : dtActSprings.Rows[j]["MaxThrust_N at 4 bar"].ToString());
 
                         if ((dblTrimType == 115 || dblTrimType == 116) && dblP_Closing == 110)
                         {
@@ -888,6 +889,7 @@ namespace SmartSelect.Classes
                                 clsObjectClass.objfrmActuator.txtFOpen.Text = Math.Round(dblFOpen, 2).ToString();
                                 clsObjectClass.objfrmActuator.txtFClose.Text = Math.Round(dblFClose, 2).ToString();
                                 clsObjectClass.objfrmActuator.txtFMin.Text = Math.Round(dblFMin, 2).ToString();
+                                clsObjectClass.objfrmActuator.txtMaxThurst.Text = Math.Round(dblMaxThrust, 2).ToString();
 
                                 // On the first run the forces stay in N even for English units,
                                 // and the conversion flag is not set.
@@ -1029,6 +1031,7 @@ namespace SmartSelect.Classes
                                 clsObjectClass.objfrmActuator.txtFOpen.Text = Math.Round(dblFOpen, 2).ToString();
                                 clsObjectClass.objfrmActuator.txtFClose.Text = Math.Round(dblFClose, 2).ToString();
                                 clsObjectClass.objfrmActuator.txtFMin.Text = Math.Round(dblFMin, 2).ToString();
+                                clsObjectClass.objfrmActuator.txtMaxThurst.Text = Math.Round(dblMaxThrust, 2).ToString();
                                 #endregion
 
                                 if (!clsObjectClass.objfrmActuator.IsFirstRunForQUAMEVAN)
