@@ -386,9 +386,9 @@ namespace SmartSelect.Classes
             }
                 }
 
-           else if ((iValveModelID == 26 && 
-               clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0][Arg.TRIM_TYPE].ToString() == ((int)clsTrimOpt.SpritBodyTrimType.PH).ToString())
-                || clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0][Arg.TRIM_TYPE].ToString() == ((int)clsTrimOpt.SpritBodyTrimType.PH_SR).ToString())
+           else if (iValveModelID == 26 && 
+               (clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0][Arg.TRIM_TYPE].ToString() == ((int)clsTrimOpt.SpritBodyTrimType.PH).ToString()
+                || clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0][Arg.TRIM_TYPE].ToString() == ((int)clsTrimOpt.SpritBodyTrimType.PH_SR).ToString()))
             {
                 if (clsAttributeInfo.dsLineItem.Tables.Contains(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection))
                 {
