@@ -68,13 +68,13 @@ namespace SmartSelect.Classes
                             if (iActMake == 2)
                             {
                                 sQuery = "SELECT Distinct ActStrokePrint as ActStroke,ActStroke As StrokeID FROM  Act3100_SpringRng_Diapragm_Piston_Area L " +
-                                       " WHERE " + sFilterStmt + " AND ActStroke >= " + dMinStrokeId + "  and ActModelId=" + iActSizeId;
+                                       " WHERE " + sFilterStmt + " AND ActStroke >= " + dMinStrokeId.ToString(System.Globalization.CultureInfo.InvariantCulture) + "  and ActModelId=" + iActSizeId;
                                 sQuery += " ORDER BY L.ActStroke";
                             }
                             else
                             {
                                 sQuery = "SELECT Distinct ActStrokePrint as ActStroke,ActStroke As StrokeID FROM  Act3100_SpringRng_Diapragm_Piston_Area L " +
-                        " WHERE " + sFilterStmt + "  and ActSizeId=" + iActSizeId + " AND (ActStroke >= " + dMinStrokeId + " OR ActStroke = -1)";
+                        " WHERE " + sFilterStmt + "  and ActSizeId=" + iActSizeId + " AND (ActStroke >= " + dMinStrokeId.ToString(System.Globalization.CultureInfo.InvariantCulture) + " OR ActStroke = -1)";
                                 sQuery += " ORDER BY L.ActStroke";
                             }
 
@@ -283,8 +283,12 @@ namespace SmartSelect.Classes
                 // otherwise both combos are disabled.
                 if (cmbFail.SelectedValue != null && cmbActSize.SelectedValue != null && cmbActType.SelectedValue != null)
                 {
-                    // With an empty filter no query runs and dt keeps whatever an earlier call
-                    // left in it.
+                    // With an empty filter no query runs; dt is cleared first so rows from an
+                    // earlier call are not listed.
+                    if (dt != null)
+                    {
+                        dt.Clear();
+                    }
                     if (!string.IsNullOrEmpty(sFilterStmt))
                     {
                         sQuery = "SELECT Distinct (R.ActSpringNo),R.ActSpringNoId,StandardSpring,L.Span FROM ActSpringNo_Ref R, Actuator_L L" +
