@@ -334,18 +334,18 @@ namespace SmartSelect.Classes
                         {
                             string sActTypeDefault = GetActDefaultType(iValveModelId);
 
-                            if (cmbBox.ListCount > 0)
+                            if (cmbActType.ListCount > 0)
                             {
-                                // The default type is looked up in cmbBox, but the resulting index
+                                // The default type is looked up in cmbActType, and the resulting index
                                 // is applied to the actuator type combos.
-                                cmbActType.SelectedIndex = FindInCombo1(cmbBox, sActTypeDefault, true);
+                                cmbActType.SelectedIndex = FindInCombo1(cmbActType, sActTypeDefault, true);
                                 if ((int)MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID != (int)mdlSmartSelect.enumBrand.PCN)
                                 {
-                                    clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = cmbBox.SelectedIndex;
+                                    clsObjectClass.objfrmSizingSelection.cboActuatorType_Sizing.SelectedIndex = cmbActType.SelectedIndex;
                                 }
                                 else
                                 {
-                                    clsObjectClass.objfrmSizingSelection.CmbActType.SelectedIndex = cmbBox.SelectedIndex;
+                                    clsObjectClass.objfrmSizingSelection.CmbActType.SelectedIndex = cmbActType.SelectedIndex;
                                 }
 
                             }
@@ -431,7 +431,7 @@ namespace SmartSelect.Classes
                                 // SAMSOMNotKorea requires an exact stroke match. Other makes, or
                                 // no make selected, accept any stroke greater than or equal to the
                                 // required one. When no make is selected, the else path is taken.
-                                if (iValveModelId == (int)mdlSmartSelect.enumValveModel.A3100_Chemical_Polymerization_B_HHI_Linear && clsObjectClass.objfrmActuator.cboActMake.SelectedValue != null)
+                                if (iValveModelId == (int)mdlSmartSelect.enumValveModel.A3100_Chemical_Polymerization_B_HHI_Linear && clsObjectClass.objfrmActuator.cboActMake.SelectedValue != null && Convert.ToInt32(clsObjectClass.objfrmActuator.cboActMake.SelectedValue) == (int)mdlSmartSelect.enumMake.SAMSOMNotKorea)
                                 {
                                     if (Convert.ToInt32(clsObjectClass.objfrmActuator.cboActMake.SelectedValue) == (int)mdlSmartSelect.enumMake.SAMSOMNotKorea)
                                     {
