@@ -213,7 +213,7 @@ namespace SmartSelect.Classes
                         }
                     }
                 }
-                if (iVolModID == 1)
+                if (iVolModID == 1 && sHODText != "None")
                 {
                     if (!(((DataTable)cmbBox.DataSource) == null) && !(((DataTable)cmbBox.DataSource).Rows.Count <= 0))
                     {
