@@ -25,17 +25,17 @@ namespace SmartSelect.Classes
 						sQuery = "SELECT DISTINCT R.ActHODREq,R.ActHODReqID,R.Rank FROM ActHODReq_Ref R,ActHODReq_L L WHERE R.ActHODReqID=L.ActHODReqID AND L.ValveModelID= " + iValveModelID;
 						if (iValveModelID == 16 || iValveModelID == 17 || iValveModelID == 18 || iValveModelID == 26 || iValveModelID == 27)
 						{
-							sQuery = sQuery + "AND L.ActTypeID = " + iActType;
+							sQuery = sQuery + " AND L.ActTypeID = " + iActType;
 						}
 						if (iValveModelID == 25 & iActType != 24 & iActType != 25)
 						{
-							sQuery = sQuery + "AND L.ActTypeID = - 1";
+							sQuery = sQuery + " AND L.ActTypeID = - 1";
 						}
 						if (iValveModelID == 26 || iValveModelID == 27)
 						{
 							if (iActType == 29)
 							{
-								sQuery = sQuery + "AND L.ActTypeId =" + iActType;
+								sQuery = sQuery + " AND L.ActTypeId =" + iActType;
 							}
 						}
 						sQuery = sQuery + " Order by Rank";
