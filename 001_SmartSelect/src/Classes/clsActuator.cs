@@ -122,6 +122,7 @@ namespace SmartSelect.Classes
                         iFoundAt = 0;
                     }
                     InFindInCombo = false;
+                    clsGlobalVariables.objclsGlobalVariables.bIsInComboloop = false;
                     return iFoundAt;
                 }
                 catch (Exception ex)
@@ -177,6 +178,7 @@ namespace SmartSelect.Classes
                         iFoundAt = 0;
                     }
                     InFindInCombo = false;
+                    clsGlobalVariables.objclsGlobalVariables.bIsInComboloop = false;
                     return iFoundAt;
                 }
                 catch (Exception ex)
@@ -267,6 +269,7 @@ namespace SmartSelect.Classes
                             if (Convert.ToString(cboCombo.Columns[1]) != "" & Convert.ToString(cboCombo.Columns[1]) != null && Convert.ToString(cboCombo.Columns[1].Value) == Convert.ToString(varValue))
                             {
                                 InFindInCombo = false;
+                                clsGlobalVariables.objclsGlobalVariables.bIsInComboloop = false;
                                 return iFoundAt = iCnt;
                             }
                         }
