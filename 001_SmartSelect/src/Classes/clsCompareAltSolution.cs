@@ -158,7 +158,7 @@ namespace SmartSelect.Classes
             {
                 for (int iRowCnt = 0; iRowCnt < dtLineIdList.Rows.Count; iRowCnt++)
                 {
-                    if (sLineDescriptions.Length == 0)
+                    if (iRowCnt == 0)
                     {
                         sLineDescriptions = dtLineIdList.Rows[0][0].ToString();
                     }
