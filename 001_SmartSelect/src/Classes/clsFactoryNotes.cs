@@ -50,7 +50,7 @@ namespace SmartSelect.Classes
                     int iNFactoryNoteId = Convert.ToInt32(clsObjectClass.objCommon.GetQueryValue(sSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sLibraryConnString));
 
                     //<Add Notes to the Library table>
-                    sSql = " INSERT INTO FactoryNotes(Library_fnid, title, description, date_modified,is_from_library,Remarks, is_for_leslie, is_for_mallard, is_for_rtk,Is_Factory_Review,Is_Factory_Review_For_Mallard,Is_Factory_Review_For_RTK,IS_FOR_HydroSeal,Is_Factory_Review_For_HydroSeal,IS_FOR_GARVEREX,IS_FACTORY_REVIEW_FOR_GARVEREX,IS_FOR_QUAMEVAN,IS_FACTORY_REVIEW_FOR_QUAMEVAN) VALUES(" + iNFactoryNoteId.ToString() + ",'" + (psTitle ?? "").Replace("'", "''") + "',        '" + (psDescription ?? "").Replace("'", "''") + "',#" + System.DateTime.Today.ToShortDateString() + "#," + pbIsSystemNote.ToString() + ",'" + (psRemarks ?? "").Replace("'", "''") + "',true,true,true,true,true,true,true,true,true,true,true,true)";
+                    sSql = " INSERT INTO FactoryNotes(Library_fnid, title, description, date_modified,is_from_library,Remarks, is_for_leslie, is_for_mallard, is_for_rtk,Is_Factory_Review,Is_Factory_Review_For_Mallard,Is_Factory_Review_For_RTK,IS_FOR_HydroSeal,Is_Factory_Review_For_HydroSeal,IS_FOR_GARVEREX,IS_FACTORY_REVIEW_FOR_GARVEREX,IS_FOR_QUAMEVAN,IS_FACTORY_REVIEW_FOR_QUAMEVAN) VALUES(" + iNFactoryNoteId.ToString() + ",'" + (psTitle ?? "").Replace("'", "''") + "',        '" + (psDescription ?? "").Replace("'", "''") + "',#" + System.DateTime.Today.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#," + pbIsSystemNote.ToString() + ",'" + (psRemarks ?? "").Replace("'", "''") + "',true,true,true,true,true,true,true,true,true,true,true,true)";
                     cmdLib.CommandText = sSql;
                     cmdLib.ExecuteNonQuery();
 
@@ -65,7 +65,7 @@ namespace SmartSelect.Classes
                     // change; title and description stay as they were.
                     if (!pbIsSystemNote)
                     {
-                        sSql = " UPDATE FactoryNotes SET    title='" + (psTitle ?? "").Replace("'", "''") + "',        description='" + (psDescription ?? "").Replace("'", "''") + "',        date_modified=#" + System.DateTime.Today.ToShortDateString() + "#        ,is_from_library=" + pbIsSystemNote.ToString() + "        ,Remarks='" + (psRemarks ?? "").Replace("'", "''") + "' WHERE  library_fnid=" + piFNID.ToString();
+                        sSql = " UPDATE FactoryNotes SET    title='" + (psTitle ?? "").Replace("'", "''") + "',        description='" + (psDescription ?? "").Replace("'", "''") + "',        date_modified=#" + System.DateTime.Today.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#        ,is_from_library=" + pbIsSystemNote.ToString() + "        ,Remarks='" + (psRemarks ?? "").Replace("'", "''") + "' WHERE  library_fnid=" + piFNID.ToString();
                     }
                     else
                     {
