@@ -22,8 +22,8 @@ namespace SmartSelect.Classes
 
         /// <summary>
         /// Fills one row of the shared margin-analysis table with accessory descriptions for a
-        /// single line. Only the first row returned is read. Custom columns are fetched but
-        /// skipped, because AccessoryValues reads them itself when an id is 100.
+        /// single line. Only the first row returned is read. Custom columns are not written
+        /// themselves; when an id is 100 the line's own Custom column text is used.
         /// </summary>
         public void GetAccessoryValues(DataTable dt, string tableName, int LineIndex, int rownumber)
         {
@@ -58,7 +58,8 @@ namespace SmartSelect.Classes
                     {
                         // The target row must already exist at rownumber and must have a column
                         // named like each non-custom column here.
-                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[rownumber][sData] = AccessoryValues(sData, dtAccessory.Rows[0][sData].ToString(), tableName);
+                        string sVal = dtAccessory.Rows[0][sData].ToString();
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[rownumber][sData] = (sVal == "100" && dtAccessory.Columns.Contains("Custom" + sData)) ? dtAccessory.Rows[0]["Custom" + sData].ToString() : AccessoryValues(sData, sVal, tableName);
                     }
                 }
             }
