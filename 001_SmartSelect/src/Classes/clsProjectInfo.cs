@@ -469,13 +469,13 @@ namespace SmartSelect.Classes
                 try
                 {
                     // Existing multipliers are deleted and the table's rows are inserted again.
-                    // The inserts run only when the delete reported more than zero rows, so an
-                    // already empty BRAND_CNMULTIPLIER stays empty.
+                    // The inserts run whenever the delete did not report a negative count, so an
+                    // already empty BRAND_CNMULTIPLIER is filled as well.
                     string strUpdateQry = "DELETE FROM BRAND_CNMULTIPLIER";
                     Int32 intChk;
                     intChk = clsObjectClass.objCommon.ExecuteQuery(strUpdateQry, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                     strUpdateQry = "";
-                    if (intChk > 0)
+                    if (intChk >= 0)
                     {
                         for (int i = 0; i < dtBrandCN.Rows.Count; i++)
                         {
