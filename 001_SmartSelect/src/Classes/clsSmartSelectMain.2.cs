@@ -126,6 +126,7 @@ namespace SmartSelect.Classes
         {
             try
             {
+                ToSqlNumber(sParentLineCounter); ToSqlNumber(sChildLineCounter); ToSqlNumber(sCurrentLineId); ToSqlNumber(sParentLineId);
                 sSql = "UPDATE selection SET ParentLineId=0,LineItemCounter=" + ToSqlNumber(sParentLineCounter) + " WHERE LineIndexId=" + ToSqlNumber(sCurrentLineId);
                 clsObjectClass.objCommon.ExecuteQuery(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
@@ -149,8 +150,9 @@ namespace SmartSelect.Classes
                 sSql = "UPDATE LineIndex SET ParentLineId=" + ToSqlNumber(sCurrentLineId) + " WHERE ParentLineId=" + ToSqlNumber(sParentLineId);
                 clsObjectClass.objCommon.ExecuteQuery(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message + ":SetActiveNode", clsGlobalVariables.objclsGlobalVariables.G_sErrorTitle);
                  
             }
 
