@@ -21,10 +21,6 @@ namespace SmartSelect.Classes
             bool bReturn = false;
             bool bReturnStatus = false;
 
-            // This flag marks a copy in progress. It is set before the early returns, and those
-            // returns leave it set.
-            bIsCopyingItem = true;
-
             // With no node selected, nothing is copied and false is returned.
             if (clickedNode == null)
             {
@@ -36,6 +32,10 @@ namespace SmartSelect.Classes
             {
                 return bReturn;
             }
+
+            // This flag marks a copy in progress. It is set after the early returns, so those
+            // returns leave it clear.
+            bIsCopyingItem = true;
 
             // Only nodes with a parent are copied. A node without one falls through and is still
             // reported as success.
@@ -187,9 +187,9 @@ namespace SmartSelect.Classes
                         if (isLibraryToProject)
                         {
                             sSql = "SELECT COUNT(LineIndexId) FROM Selection";
-                            sSql = "SELECT MAX(LineIndexId) FROM Selection";
+                            sSql = "SELECT MAX(LineIndexId) FROM LineIndex";
                             // Library-to-project ids continue from the highest LineIndexId in
-                            // Selection, not in LineIndex.
+                            // LineIndex.
                             NewLineItemId = Convert.ToInt32(clsObjectClass.objCommon.GetQueryValue(sSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath())) + 1;
                             dsNew.Tables[0].Rows[0]["Templateid"] = NewLineItemId;
                             dsNew.Tables[0].Rows[0]["Description"] = Description;
