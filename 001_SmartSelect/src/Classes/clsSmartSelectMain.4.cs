@@ -309,6 +309,7 @@ namespace SmartSelect.Classes
             catch (Exception ex)
             {
                 frmMsgBox.Show(ex.Message + " clsSmartSelectMain:TakeProjectBackUp ", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                retValue = false;
             }
             return retValue;
         }
