@@ -966,9 +966,9 @@ namespace SmartSelect.Classes
                             if (isProjectToProject | isLibraryToProject)
                             {
                                 queryStr = "INSERT INTO Selection_Additional(" + sbInsert1 + ") VALUES(" + sbInsert2 + ")";
+                                clsObjectClass.objCommon.InsertRecord(queryStr, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                             }
                             #endregion
-                            clsObjectClass.objCommon.InsertRecord(queryStr, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                             sbInsert1 = new StringBuilder();
                             value1 = "";
                             sbInsert2 = new StringBuilder();
@@ -1194,8 +1194,8 @@ namespace SmartSelect.Classes
                                         value1 = "null";
                                     }
                                     // For a DateTime last column, an empty value is written as the
-                                    // quoted text 'null', not the SQL null keyword.
-                                    sbInsert2.Append("'" + value1 + "'");
+                                    // SQL null keyword.
+                                    sbInsert2.Append(value1 == "null" ? value1 : "'" + value1 + "'");
                                 }
 
                                 if (isProjectToLibrary | isLibraryToLibrary)
@@ -1288,9 +1288,9 @@ namespace SmartSelect.Classes
                                         }
                                         if (dcLineIndex.DataType.ToString().Equals("System.String"))
                                         {
-                                            // The string branch doubles quotes again on value1,
-                                            // which was already processed above.
-                                            sbInsert2.Append("'" + value1.Replace("'", "''") + "',");
+                                            // The string branch uses value1 as already processed
+                                            // above.
+                                            sbInsert2.Append("'" + value1 + "',");
                                         }
                                         else if ((dcLineIndex.DataType.ToString().Equals("System.Int32") || dcLineIndex.DataType.ToString().Equals("System.Double") || dcLineIndex.DataType.ToString().Equals("System.Int16") || dcLineIndex.DataType.ToString().Equals("System.Boolean") || dcLineIndex.DataType.ToString().Equals("System.Decimal") || dcLineIndex.DataType.ToString().Equals("System.Byte")))
                                         {
@@ -1488,8 +1488,8 @@ namespace SmartSelect.Classes
                                             value1 = "null";
                                         }
                                         // As in the service condition insert, an empty DateTime in
-                                        // the last column is written as quoted 'null'.
-                                        sbInsert2.Append("'" + value1 + "'");
+                                        // the last column is written as SQL null.
+                                        sbInsert2.Append(value1 == "null" ? value1 : "'" + value1 + "'");
                                     }
 
                                     if (isProjectToLibrary | isLibraryToLibrary)
@@ -1516,14 +1516,13 @@ namespace SmartSelect.Classes
                             #region
 
                             // Pricing rows are read only when the source is a project. Library
-                            // sources reuse whatever query text is left in queryStr.
+                            // sources copy no pricing rows.
+                            dsCopy.Tables.Clear();
                             if (isProjectToProject | isProjectToLibrary)
                             {
                                 queryStr = "SELECT * FROM PRICING WHERE LineIndexId = " + clickedLineId;
+                                dsCopy.Tables.Add(clsObjectClass.objCommon.FillDataTable(queryStr, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
                             }
-
-                            dsCopy.Tables.Clear();
-                            dsCopy.Tables.Add(clsObjectClass.objCommon.FillDataTable(queryStr, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
                             // Unlike the blocks above, this one does not check for zero rows, but
                             // the row loop simply does nothing when the table is empty.
                             if (dsCopy.Tables.Count > 0)
@@ -1614,14 +1613,12 @@ namespace SmartSelect.Classes
                                             sbInsert2.Append("'" + value1 + "'");
                                         }
                                     }
-                                    // Pricing is written only to project targets. For library
-                                    // targets InsertRecord receives the last query text left in
-                                    // queryStr.
+                                    // Pricing is written only to project targets.
                                     if (isProjectToProject | isLibraryToProject)
                                     {
                                         queryStr = "INSERT INTO PRICING(" + sbInsert1 + ") VALUES(" + sbInsert2 + ")";
+                                        clsObjectClass.objCommon.InsertRecord(queryStr, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                                     }
-                                    clsObjectClass.objCommon.InsertRecord(queryStr, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
 
                                     sbInsert1 = null;
                                     sbInsert2 = null;
