@@ -119,8 +119,8 @@ namespace SmartSelect.Classes
             DataTable dtTempModel = dtModel1.Clone();
             double value = 0; // TFS IMPLEMENTATION#935859 
 
-            // value stays 0 when no unit list is bound or the unit is already psig. Then every
-            // pressure limit check below passes.
+            // value stays 0 when no unit list is bound. Then every pressure limit check below
+            // passes.
             if (clsObjectClass.objfrmSizingSelection.cboInletPressureUnit.DataSource != null)
             {
                 string inletP = clsObjectClass.objfrmSizingSelection.cboInletPressureUnit.SelectedValue.ToString();
@@ -129,6 +129,10 @@ namespace SmartSelect.Classes
                 {
                     value = objclsclsUnitsConversion.ConvertPressureToPSIG(clsObjectClass.objfrmSizingSelection.maxDeltaP, inletP);
                  }
+                else
+                {
+                    value = Convert.ToDouble(clsObjectClass.objfrmSizingSelection.maxDeltaP);
+                }
             }
 
             foreach (DataRow drLocRow in dtModel1.Rows)
@@ -199,6 +203,7 @@ namespace SmartSelect.Classes
             
             ArrayList tableNameList = new ArrayList();
             OleDbCommand cmd = null;
+            OleDbDataReader Oledbread = null;
             string CmdText = string.Empty;
             try
             {
@@ -302,7 +307,6 @@ namespace SmartSelect.Classes
                                 }
                             }
                             cmd.CommandText = CmdText;
-                            OleDbDataReader Oledbread;
                                 Oledbread = cmd.ExecuteReader();
                             // For brand 3 with models 15, 16, 17, 26 or 27, the reader result is
                             // not used. The model is kept when any of its listed materials fits
@@ -322,8 +326,9 @@ namespace SmartSelect.Classes
                                     dtModel.ImportRow(dr);
                                 }
 
-                                // Skipping to the next row here leaves the open reader unclosed
-                                // before the next ExecuteReader on the same connection.
+                                // The reader is closed before skipping to the next row, as the
+                                // next ExecuteReader uses the same connection.
+                                Oledbread.Close();
                                 continue;
 
                             }
@@ -412,8 +417,13 @@ namespace SmartSelect.Classes
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception exp)
             {
+                if (Oledbread != null && !Oledbread.IsClosed)
+                {
+                    Oledbread.Close();
+                }
+                frmMsgBox.Show(exp.Message + " AvailableModels", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
             tableNameList.Clear();
             tableNameList = null;
