@@ -184,8 +184,8 @@ namespace SmartSelect.Classes
         /// </summary>
         public int GetNewLineItemId()
         {
-            // 1 is returned if the query or the conversion throws, because the catch is empty.
-            // Callers cannot tell this apart from a real first id.
+            // If the query or the conversion throws, the error is passed on to the caller rather
+            // than returned as an id.
             int iLineId = 1;
             try
             {
@@ -197,7 +197,7 @@ namespace SmartSelect.Classes
                 iLineId = Convert.ToInt32(clsObjectClass.objCommon.GetQueryValue(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                 iLineId = iLineId + 1;
             }
-            catch { }
+            catch { throw; }
             return iLineId;
         }
 
@@ -206,7 +206,7 @@ namespace SmartSelect.Classes
         /// </summary>
         public int GetNewLineItemIndexId()
         {
-            // 1 is also the value returned when the query fails.
+            // A failed query is passed on to the caller rather than returned as an index.
             int iLineItemIndex = 1;
             try
             {
@@ -216,7 +216,7 @@ namespace SmartSelect.Classes
                 iLineItemIndex = Convert.ToInt32(clsObjectClass.objCommon.GetQueryValue(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                 iLineItemIndex = iLineItemIndex + 1;
             }
-            catch { }
+            catch { throw; }
             return iLineItemIndex;
         }
 
@@ -471,6 +471,7 @@ namespace SmartSelect.Classes
                                     Convert.ToDouble(clsAttributeInfo.dsLineItem.Tables["DSHSELECTION"].Rows[0]["ID_Qty"].ToString()) *
                                         Convert.ToDouble(clsAttributeInfo.dsLineItem.Tables["DSHPRICINGHDR"].Rows[0]["DiscountedUnitPrice"].ToString());
 
+                            CalcLineTotalPrice();
                             clsAttributeInfo.dsLineItem.Tables["DSHPRICINGHDR"].Rows[0]["ConvertedTotalNetPrice"] =
                                       Convert.ToDouble(clsAttributeInfo.dsLineItem.Tables["DSHPRICINGHDR"].Rows[0]["LineTotalPrice"].ToString()) *
                                       Convert.ToDouble(clsAttributeInfo.dsLineItem.Tables["DSHPRICINGHDR"].Rows[0]["ConversionFactor"].ToString());
