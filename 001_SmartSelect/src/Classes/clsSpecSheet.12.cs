@@ -314,7 +314,7 @@ namespace SmartSelect.Classes
                         dr["InputValue8"] = "";
                         dr["InputValue9"] = "";
                         dr["InputValue10"] = "";
-                        dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                        dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " " + GetDisplayUnitValue(drHSPRVServiceCondition[0]["InletPressUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure") : "");
                         dr["InputValue12"] = (drHSPRVServiceCondition[0]["PreliminaryArea"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["PreliminaryArea"]), 4).ToString() + " " : "") + GetDisplayUnitValue(drHSPRVServiceCondition[0]["RequiredAreaUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
                        
 
@@ -331,7 +331,7 @@ namespace SmartSelect.Classes
                         dr["EquationValue8"] = "";
                         dr["EquationValue9"] = "";
                         dr["EquationValue10"] = "";
-                        dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                        dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(Psia_P1), 4).ToString() + " psia" : "");
                         dr["EquationValue12"] = (Math.Round(Convert.ToDouble(sRequiredAreaInch2), 4).ToString()) + " " + GetDisplayUnitValue("in2", drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
                         binReader = new BinaryReader(new FileStream(Application.StartupPath + "\\Images\\SteamArea.jpg", FileMode.Open, FileAccess.Read));
@@ -386,7 +386,7 @@ namespace SmartSelect.Classes
                             // The Input and Equation columns therefore must accept non-string
                             // values.
                             dr["InputValue10"] = Math.Round(Convert.ToDouble(dKc), 4);
-                            dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                            dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " " + GetDisplayUnitValue(drHSPRVServiceCondition[0]["InletPressUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure") : "");
                             dr["InputValue12"] = (drHSPRVServiceCondition[0]["PreliminaryArea"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["PreliminaryArea"]), 4).ToString() + " " : "") + GetDisplayUnitValue(drHSPRVServiceCondition[0]["RequiredAreaUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
                             dr["EquationValue1"] = (drHSPRVServiceCondition[0]["MolecularWt"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["MolecularWt"]), 4).ToString() + " lbm/lbmol" : "");
@@ -399,7 +399,7 @@ namespace SmartSelect.Classes
                             dr["EquationValue8"] = "1.0";
                             dr["EquationValue9"] = "";
                             dr["EquationValue10"] = Math.Round(Convert.ToDouble(dKc), 4);
-                            dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                            dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(Psia_P1), 4).ToString() + " psia" : "");
                             dr["EquationValue12"] = (Math.Round(Convert.ToDouble(sRequiredAreaInch2), 4).ToString()) + " " + GetDisplayUnitValue("in2", drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
                             binReader = new BinaryReader(new FileStream(Application.StartupPath + "\\Images\\Formula1.jpg", FileMode.Open, FileAccess.Read));
@@ -448,7 +448,7 @@ namespace SmartSelect.Classes
                             dr["InputValue8"] = "1.0";
                             dr["InputValue9"] = "";
                             dr["InputValue10"] = Math.Round(Convert.ToDouble(dKc), 4);
-                            dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                            dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " " + GetDisplayUnitValue(drHSPRVServiceCondition[0]["InletPressUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure") : "");
                             dr["InputValue12"] = (drHSPRVServiceCondition[0]["PreliminaryArea"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["PreliminaryArea"]), 4).ToString() + " " : "") + GetDisplayUnitValue(drHSPRVServiceCondition[0]["RequiredAreaUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
 
@@ -464,7 +464,7 @@ namespace SmartSelect.Classes
                             dr["EquationValue8"] = "1.0";
                             dr["EquationValue9"] = "";
                             dr["EquationValue10"] = Math.Round(Convert.ToDouble(dKc), 4);
-                            dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                            dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(Psia_P1), 4).ToString() + " psia" : "");
                             dr["EquationValue12"] = (Math.Round(Convert.ToDouble(sRequiredAreaInch2), 4).ToString()) + " " + GetDisplayUnitValue("in2", drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
                             binReader = new BinaryReader(new FileStream(Application.StartupPath + "\\Images\\Formula1.jpg", FileMode.Open, FileAccess.Read));
@@ -515,7 +515,7 @@ namespace SmartSelect.Classes
                             dr["InputValue8"] = (drHSPRVServiceCondition[0]["TotalBackPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["TotalBackPress"]), 4).ToString() : "") + " " + GetDisplayUnitValue(Convert.ToString(drHSPRVServiceCondition[0]["TotalBackPressUOM"]).Trim(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure");
                             dr["InputValue9"] = "";
                             dr["InputValue10"] = "";
-                            dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                            dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " " + GetDisplayUnitValue(drHSPRVServiceCondition[0]["InletPressUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure") : "");
                             dr["InputValue12"] = (drHSPRVServiceCondition[0]["PreliminaryArea"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["PreliminaryArea"]), 4).ToString() + " " : "") + GetDisplayUnitValue(drHSPRVServiceCondition[0]["RequiredAreaUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
 
@@ -531,7 +531,7 @@ namespace SmartSelect.Classes
                             dr["EquationValue8"] = (Math.Round(Convert.ToDouble(Psig_Bs), 4).ToString()) + " psig";
                             dr["EquationValue9"] = "";
                             dr["EquationValue10"] = "";
-                            dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                            dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(Psia_P1), 4).ToString() + " psia" : "");
                             dr["EquationValue12"] = (Math.Round(Convert.ToDouble(sRequiredAreaInch2), 4).ToString()) + " " + GetDisplayUnitValue("in2", drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
                             binReader = new BinaryReader(new FileStream(Application.StartupPath + "\\Images\\LiquidArea.jpg", FileMode.Open, FileAccess.Read));
@@ -585,7 +585,7 @@ namespace SmartSelect.Classes
                                 dr["InputValue8"] = "";
                                 dr["InputValue9"] = "";
                                 dr["InputValue10"] = "";
-                                dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                                dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " " + GetDisplayUnitValue(drHSPRVServiceCondition[0]["InletPressUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure") : "");
                                 dr["InputValue12"] = (drHSPRVServiceCondition[0]["PreliminaryArea"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["PreliminaryArea"]), 4).ToString() + " " : "") + GetDisplayUnitValue(drHSPRVServiceCondition[0]["RequiredAreaUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
 
@@ -601,7 +601,7 @@ namespace SmartSelect.Classes
                                 dr["EquationValue8"] = "";
                                 dr["EquationValue9"] = "";
                                 dr["EquationValue10"] = "";
-                                dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                                dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(Psia_P1), 4).ToString() + " psia" : "");
                                 dr["EquationValue12"] = (Math.Round(Convert.ToDouble(sRequiredAreaInch2), 4).ToString()) + " " + GetDisplayUnitValue("in2", drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
                                 binReader = new BinaryReader(new FileStream(Application.StartupPath + "\\Images\\TwoPhase_MassFluxDirectIntegratArea.jpg", FileMode.Open, FileAccess.Read));
@@ -665,7 +665,7 @@ namespace SmartSelect.Classes
                                 dr["InputValue8"] = "";
                                 dr["InputValue9"] = "";
                                 dr["InputValue10"] = "";
-                                dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                                dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " " + GetDisplayUnitValue(drHSPRVServiceCondition[0]["InletPressUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure") : "");
                                 dr["InputValue12"] = (drHSPRVServiceCondition[0]["PreliminaryArea"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["PreliminaryArea"]), 4).ToString() + " " : "") + GetDisplayUnitValue(drHSPRVServiceCondition[0]["RequiredAreaUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
                                 dr["EquationValue1"] = (Math.Round(Convert.ToDouble(dWreq), 4).ToString()) + " lb/hr";
@@ -682,7 +682,7 @@ namespace SmartSelect.Classes
                                 dr["EquationValue8"] = Math.Round(Convert.ToDouble(dNAllowed), 4);
                                 dr["EquationValue9"] = Math.Round(Convert.ToDouble(dSubcooled_D), 4);
                                 dr["EquationValue10"] = "";
-                                dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                                dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(Psia_P1), 4).ToString() + " psia" : "");
                                 dr["EquationValue12"] = (Math.Round(Convert.ToDouble(sRequiredAreaInch2), 4).ToString()) + " " + GetDisplayUnitValue("in2", drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
                                 binReader = new BinaryReader(new FileStream(Application.StartupPath + "\\Images\\TwoPhase_FlashingNonFlashingG.jpg", FileMode.Open, FileAccess.Read));
@@ -739,12 +739,12 @@ namespace SmartSelect.Classes
                                 dr["InputValue8"] = "";
                                 dr["InputValue9"] = "";
                                 dr["InputValue10"] = "";
-                                dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                                dr["InputValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " " + GetDisplayUnitValue(drHSPRVServiceCondition[0]["InletPressUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure") : "");
                                 dr["InputValue12"] = (drHSPRVServiceCondition[0]["PreliminaryArea"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["PreliminaryArea"]), 4).ToString() + " " : "") + GetDisplayUnitValue(drHSPRVServiceCondition[0]["RequiredAreaUOM"].ToString(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
 
 
-                                dr["EquationValue1"] = (Math.Round(Convert.ToDouble(dWreq), 4).ToString()) + " gpm";
+                                dr["EquationValue1"] = (Math.Round(Convert.ToDouble(dWreq), 4).ToString()) + " lb/hr";
                                 dr["EquationValue2"] = (Math.Round(Convert.ToDouble(Psig_Set), 4).ToString()) + " psig";
                                 dr["EquationValue3"] = (drHSPRVServiceCondition[0]["Kd"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["Kd"]), 4).ToString() : ""); 
                                 dr["EquationValue4"] = "1.0";
@@ -756,7 +756,7 @@ namespace SmartSelect.Classes
                                 dr["EquationValue8"] = "";
                                 dr["EquationValue9"] = "";
                                 dr["EquationValue10"] = "";
-                                dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["InletPress"]), 4).ToString() + " psia" : "");
+                                dr["EquationValue11"] = (drHSPRVServiceCondition[0]["InletPress"].ToString() != "" ? Math.Round(Convert.ToDouble(Psia_P1), 4).ToString() + " psia" : "");
                                 dr["EquationValue12"] = (Math.Round(Convert.ToDouble(sRequiredAreaInch2), 4).ToString()) + " " + GetDisplayUnitValue("in2", drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Area");
 
                                 binReader = new BinaryReader(new FileStream(Application.StartupPath + "\\Images\\TwoPhase_SubcooledSatLiqG.jpg", FileMode.Open, FileAccess.Read));
