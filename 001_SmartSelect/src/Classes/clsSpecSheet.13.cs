@@ -276,7 +276,7 @@ namespace SmartSelect.Classes
                 dr["ConstSuperimposedPress"] = (drHSPRVServiceCondition[0]["ConstSuperimposedPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["ConstSuperimposedPress"]), 4).ToString() : "") + " " + GetDisplayUnitValue(Convert.ToString(drHSPRVServiceCondition[0]["ConstSuperimposedPressUOM"]).Trim(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure");
                 dr["VariableSuperimposedPress"] = (drHSPRVServiceCondition[0]["VarSuperimposedPress"].ToString() != "" ? Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["VarSuperimposedPress"]), 4).ToString() : "") + " " + GetDisplayUnitValue(Convert.ToString(drHSPRVServiceCondition[0]["VarSuperimposedPressUOM"]).Trim(), drHSPRVServiceCondition[0]["UOMSelected"].ToString(), "Pressure");
                 dr["ColdDiffTestPressure"] = ""; // Cold Differential Test Pressure (ASME)
-                if (Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["SetPress"]), 4) > 0 && Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["ConstSuperimposedPress"]), 4) > 0)
+                if (drHSPRVServiceCondition[0]["SetPress"].ToString() != "" && drHSPRVServiceCondition[0]["ConstSuperimposedPress"].ToString() != "" && Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["SetPress"]), 4) > 0 && Math.Round(Convert.ToDouble(drHSPRVServiceCondition[0]["ConstSuperimposedPress"]), 4) > 0)
                 {
                     // The unit label comes from the variable superimposed pressure's unit field,
                     // not the set pressure's.
@@ -394,16 +394,19 @@ namespace SmartSelect.Classes
                     }
                 }
                 FileStream fsLogo = null;
-                // A logo file is opened only for brand 4. For any other brand the reader is built
-                // over null and throws, which sends the row to the catch.
+                // A logo file is opened only for brand 4. For any other brand no logo is read
+                // here.
                 if ((int)drHSPRVSelection[0]["ProductBrand"] == 4)
                 {
                     fsLogo = new FileStream(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\HydrosealLogo.png", FileMode.Open, FileAccess.Read);
                 }
-                var brLogo = new BinaryReader(fsLogo);
-                dr["ImageVal"] = brLogo.ReadBytes((Int32)brLogo.BaseStream.Length);
-                fsLogo = null;
-                brLogo = null;
+                if (fsLogo != null)
+                {
+                    var brLogo = new BinaryReader(fsLogo);
+                    dr["ImageVal"] = brLogo.ReadBytes((Int32)brLogo.BaseStream.Length);
+                    fsLogo = null;
+                    brLogo = null;
+                }
 
                 // Use the logo stored in the project when the logo is overridden
                 if (Convert.ToString(dtProjectInfo.Rows[0]["LogoName"]) == "100")
