@@ -620,17 +620,16 @@ namespace SmartSelect.Classes
                                 }
                                 else if (drSelection[0][objAttributes.UOM].ToString().ToLower() == "metric")
                                 {
-                                    dValue = Convert.ToDouble(sValue);
-                                    dValue = objClsUnitsConversion.convertPressureToBarA(dValue, "psig");
-                                    dValue = objClsUnitsConversion.convertPressureFromBarA(dValue, "bar g");
-                                    dValue = dValue * 1.5;
+                                    dValue = Convert.ToDouble(sValue) * 1.5;
 
-                                    // In this branch the bar value is also rounded up to a
-                                    // multiple of 25 before the 2-decimal rounding.
+                                    // In this branch the psig value is also rounded up to a
+                                    // multiple of 25 before conversion to bar g and the 2-decimal rounding.
                                     if (dValue % 25 != 0)
                                     {
                                         dValue = dValue - dValue % 25 + 25;
                                     }
+                                    dValue = objClsUnitsConversion.convertPressureToBarA(dValue, "psig");
+                                    dValue = objClsUnitsConversion.convertPressureFromBarA(dValue, "bar g");
                                     sValue = Convert.ToString(Math.Round(dValue, 2));
                                     if (sValue != "")
                                     {
