@@ -394,7 +394,7 @@ namespace SmartSelect
                         }
                         else
                         {
-                            strWt = Convert.ToString(drWt.Rows[0][0]);
+                            strWt = Convert.ToString(drWt.Rows[0][0]) + "\r\n[0]";
                         }
                     }
                     drWt.Dispose();

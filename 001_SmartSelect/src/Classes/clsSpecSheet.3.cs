@@ -601,17 +601,18 @@ namespace SmartSelect.Classes
                 {
                     for (index = 0; index < dtAccessory.Rows.Count; index++)
                     {
-                        // A matching positioner replaces the running total instead of adding to
-                        // it. It therefore has to be checked first, before the airset and the
-                        // controller add their amounts.
+                        // A matching positioner adds its weight to the running total, like the
+                        // airset and the controller below.
                         if (dtAccessory.Rows[index]["Positioner_MfrModel"].ToString() == "2" || dtAccessory.Rows[index]["Positioner_MfrModel"].ToString() == "3" || dtAccessory.Rows[index]["Positioner_MfrModel"].ToString() == "4")
                         {
-                            sTotal = "10" + "\r\n" + "[4.53]";
+                            if (sTotal == "")
+                            {
+                                sTotal = "0" + "\r\n" + "[0]";
+                            }
+                            sTotal = Convert.ToString(10 + Convert.ToInt32(sTotal.Substring(0, sTotal.IndexOf("\r\n")))) + "\r\n" + "[" + Convert.ToString(4.53 + Convert.ToDouble(sTotal.Substring(sTotal.IndexOf("[") + 1).Replace("]", ""))) + "]";
                         }
-                        // Only the positioner check uses the current row. The airset and pressure
-                        // controller checks always read row 0. With several accessory rows, row
-                        // 0's airset and controller weights are added again on every pass.
-                        if (dtAccessory.Rows[0]["Airset_MfrModel"].ToString() == "5" || dtAccessory.Rows[0]["Airset_MfrModel"].ToString() == "6" || dtAccessory.Rows[0]["Airset_MfrModel"].ToString() == "7")
+                        // The airset and pressure controller checks read the current row.
+                        if (dtAccessory.Rows[index]["Airset_MfrModel"].ToString() == "5" || dtAccessory.Rows[index]["Airset_MfrModel"].ToString() == "6" || dtAccessory.Rows[index]["Airset_MfrModel"].ToString() == "7")
                         {
                             // An empty total is seeded as "0\r\n[0]" so that the Substring and
                             // IndexOf parsing always finds a line break and a bracket.
@@ -624,7 +625,7 @@ namespace SmartSelect.Classes
                             // "12\r\n[5.43]".
                             sTotal = Convert.ToString(Convert.ToInt32(sALairset.Substring(0, sALairset.IndexOf("\r\n"))) + Convert.ToInt32(sTotal.Substring(0, sTotal.IndexOf("\r\n")))) + "\r\n" + "[" + Convert.ToString(Convert.ToDouble(sALairset.Substring(sALairset.IndexOf("[") + 1).Replace("]", "")) + Convert.ToDouble(sTotal.Substring(sTotal.IndexOf("[") + 1).Replace("]", ""))) + "]";
                         }
-                        if (dtAccessory.Rows[0]["PressController_MfrModel"].ToString() == "2" || dtAccessory.Rows[0]["PressController_MfrModel"].ToString() == "3" || dtAccessory.Rows[0]["PressController_MfrModel"].ToString() == "4")
+                        if (dtAccessory.Rows[index]["PressController_MfrModel"].ToString() == "2" || dtAccessory.Rows[index]["PressController_MfrModel"].ToString() == "3" || dtAccessory.Rows[index]["PressController_MfrModel"].ToString() == "4")
                         {
                             if (sTotal == "")
                             {
@@ -798,16 +799,15 @@ namespace SmartSelect.Classes
                     System.Data.DataTable dtPressValue = clsObjectClass.objCommon.FillDataTable(sSQLQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
                     if (dtPressValue.Rows.Count != 0)
                     {
-                        // The kilogram part is added only when the kg column is non-empty. Without
-                        // it, the result has no "\r\n" and no brackets, and the parsing in
-                        // GetDrawingWeight will throw.
+                        // When the kg column is empty, the kilogram part is written as [0] so
+                        // that the parsing in GetDrawingWeight still finds "\r\n" and brackets.
                         if (Convert.ToString(dtPressValue.Rows[0][1]) != string.Empty)
                         {
                             sValue = Convert.ToString(dtPressValue.Rows[0][0]) + "\r\n" + "[" + Convert.ToString(dtPressValue.Rows[0][1]) + "]";
                         }
                         else
                         {
-                            sValue = Convert.ToString(dtPressValue.Rows[0][0]);
+                            sValue = Convert.ToString(dtPressValue.Rows[0][0]) + "\r\n" + "[0]";
                         }
                     }
                     dtPressValue.Dispose();
