@@ -89,7 +89,7 @@ namespace SmartSelect.Classes
                     else if (sAttriColName == "GasPropertiesType")
                     {
                         sQuery = " SELECT " + sAttriColName + 
-                                    " FROM " + "GasPropertiesType_Ref" + " WHERE GasPropertiesTypeID = " + (dtSelection.Rows[0][0].ToString() != "" ? dtSelection.Rows[0][0].ToString() : "0") + "";
+                                    " FROM " + "GasPropertiesType_Ref" + " WHERE GasPropertiesTypeID = " + (dtSelection.Rows.Count > 0 ? (dtSelection.Rows[0][0].ToString() != "" ? dtSelection.Rows[0][0].ToString() : "0") : (sAttributeId.Trim() != "" ? sAttributeId.Trim() : "0")) + "";
                     }
                     else if (sAttriColName == objAttributes.PipeLineInsulation)
                     {
@@ -114,7 +114,7 @@ namespace SmartSelect.Classes
                     {
 
                         sQuery = " SELECT SpringRangePrintDesc " +
-                                    " FROM " + "ActSpringRange_Ref" + " WHERE SpringRangeID = " + (dtSelection.Rows[0][0].ToString().Trim() != "" ? dtSelection.Rows[0][0].ToString() : "0") + "";
+                                    " FROM " + "ActSpringRange_Ref" + " WHERE SpringRangeID = " + (dtSelection.Rows.Count > 0 ? (dtSelection.Rows[0][0].ToString().Trim() != "" ? dtSelection.Rows[0][0].ToString() : "0") : (sAttributeId.Trim() != "" ? sAttributeId.Trim() : "0")) + "";
 
                     }
 
