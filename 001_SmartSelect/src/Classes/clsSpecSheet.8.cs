@@ -337,7 +337,7 @@ namespace SmartSelect.Classes
                     sExcessVelocity = "Excessive";
                     for (int i1 = 0; i1 < 5; i1++)
                     {
-                        if (drDSHServiceCond[0][arrColHeaders[i1] + "SteamVelocitywithLiner"] != DBNull.Value || drDSHServiceCond[0][arrColHeaders[i1] + "SteamVelocitywithLiner"].ToString() != "")
+                        if (drDSHServiceCond[0][arrColHeaders[i1] + "SteamVelocitywithLiner"] != DBNull.Value && drDSHServiceCond[0][arrColHeaders[i1] + "SteamVelocitywithLiner"].ToString() != "" && drDSHServiceCond[0][arrColHeaders[i1] + "SteamVelocitywithLiner"].ToString() != "NA")
                         {
                             if (drDSHServiceCond[0][arrColHeaders[i1] + "SteamVelocitywithLiner"].ToString() != "0")
                             {
@@ -392,7 +392,7 @@ namespace SmartSelect.Classes
                                 dr[arrColHeaders[i1] + "SteamInVel"] = sStndVelocity;
                             }
                         }
-                        else if (drDSHServiceCond[0][arrColHeaders[i1] + "SteamInletVelocity"] != DBNull.Value || drDSHServiceCond[0][arrColHeaders[i1] + "SteamInletVelocity"].ToString() != "")
+                        else if (drDSHServiceCond[0][arrColHeaders[i1] + "SteamInletVelocity"] != DBNull.Value && drDSHServiceCond[0][arrColHeaders[i1] + "SteamInletVelocity"].ToString() != "" && drDSHServiceCond[0][arrColHeaders[i1] + "SteamInletVelocity"].ToString() != "NA")
                         {
                             dVelocity = 0;
                             sStndVelocity = "";
