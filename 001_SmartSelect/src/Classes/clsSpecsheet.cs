@@ -78,9 +78,8 @@ namespace SmartSelect.Classes
                                     " AND ValveSizeID = " + iValveSizeID.ToString() +
                                     " AND EquivalentID = " + iEqTrimSizeID.ToString() + ")";
                 }
-                // ToString on the lookup result means a row that is not found fails here, and the
-                // message box reports it. The method then returns whatever sValue held before.
-                sValue = clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString).ToString();
+                // A row that is not found gives an empty string.
+                sValue = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString));
             }
             catch (Exception ex)
             {
