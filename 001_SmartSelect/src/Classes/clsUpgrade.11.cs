@@ -521,9 +521,9 @@ namespace SmartSelect.Classes
                         InvalidateSelectnbefor250(ref dtSELECTION, i);
                     }
 
-                    // Convert.ToInt16 throws on an empty or non-numeric ValveModel or ValveSize.
-                    // That ends the whole upgrade at this row through the catch below.
-                    if (Convert.ToInt16(dtSELECTION.Rows[i]["ValveModel"].ToString()) == 9 && Convert.ToInt16(dtSELECTION.Rows[i]["ValveSize"].ToString()) < 110)
+                    // An empty or non-numeric ValveModel or ValveSize matches neither rule below,
+                    // so the upgrade goes on with the next row.
+                    if (ToNullableInt16(dtSELECTION.Rows[i]["ValveModel"].ToString()) == 9 && ToNullableInt16(dtSELECTION.Rows[i]["ValveSize"].ToString()) < 110)
                     {
                         if (dtACTUATOR.Rows[i]["ActSpringNo"].ToString() == "95" || dtACTUATOR.Rows[i]["ActSpringNo"].ToString() == "96"
                             || dtACTUATOR.Rows[i]["ActSpringNo"].ToString() == "97")
@@ -531,7 +531,7 @@ namespace SmartSelect.Classes
                             InvalidateActuatorFor223(ref dtACTUATOR, i);
                         }
                     }
-                    if (Convert.ToInt16(dtSELECTION.Rows[i]["ValveModel"].ToString()) == 9 && Convert.ToInt16(dtSELECTION.Rows[i]["ValveSize"].ToString()) == 109
+                    if (ToNullableInt16(dtSELECTION.Rows[i]["ValveModel"].ToString()) == 9 && ToNullableInt16(dtSELECTION.Rows[i]["ValveSize"].ToString()) == 109
                         && dtACTUATOR.Rows[i]["ActSize"].ToString() == "44")
                     {
                         InvalidateActuatorFor223(ref dtACTUATOR, i);
@@ -542,11 +542,10 @@ namespace SmartSelect.Classes
                     if (dtDSHSELECTION.Rows[i]["SteamInSize"].ToString() == "115" || dtDSHSELECTION.Rows[i]["SWInSize"].ToString() == "115" || dtDSHSELECTION.Rows[i]["SteamOutSize"].ToString() == "115"
                         || dtDSHSELECTION.Rows[i]["SteamInSch"].ToString() == "115" || dtDSHSELECTION.Rows[i]["SWInSch"].ToString() == "115" || dtDSHSELECTION.Rows[i]["SteamOutSch"].ToString() == "115")
                     {
-                        // A desuperheater match invalidates the SELECTION row with the same index,
-                        // not the DSHSELECTION row.
-                        InvalidateSelectnbefor250(ref dtSELECTION, i);
+                        // A desuperheater match invalidates the DSHSELECTION row itself.
+                        InvalidateDshSelectnbefor250(ref dtDSHSELECTION, i);
                     }
-                    if (Convert.ToInt16(dtDSHSELECTION.Rows[i]["ValveModel"].ToString()) == 9 && Convert.ToInt16(dtDSHSELECTION.Rows[i]["ValveSize"].ToString()) < 110)
+                    if (ToNullableInt16(dtDSHSELECTION.Rows[i]["ValveModel"].ToString()) == 9 && ToNullableInt16(dtDSHSELECTION.Rows[i]["ValveSize"].ToString()) < 110)
                     {
                         if (dtDSHACTUATOR.Rows[i]["ActSpringNo"].ToString() == "95" || dtDSHACTUATOR.Rows[i]["ActSpringNo"].ToString() == "96"
                             || dtDSHACTUATOR.Rows[i]["ActSpringNo"].ToString() == "97" )
@@ -788,6 +787,12 @@ namespace SmartSelect.Classes
         {
             long lValue;
             return long.TryParse(sValue, out lValue) ? lValue.ToString() : "NULL";
+        }
+
+        private static short? ToNullableInt16(string sValue)
+        {
+            short iValue;
+            return short.TryParse(sValue, out iValue) ? iValue : (short?)null;
         }
     }
 }
