@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using MelvoLin;
 namespace SmartSelect.Classes
@@ -64,6 +65,7 @@ namespace SmartSelect.Classes
                     double d_upl = 0.0;
                     for (int i = 0; i < dtPricing.Rows.Count; i++)
                     {
+                        d_upl = 0.0;
                         #region
                         //------Material Charge Check
                         if (Convert.ToString(dtPricing.Rows[i]["ValveModelId"]) == "9")
@@ -97,12 +99,12 @@ namespace SmartSelect.Classes
                                     // quantity 4 lower each unit field by 50 and each total by
                                     // 200. A field stored exactly as "0" is written back as 0.0,
                                     // not as a negative value.
-                                    sQuery = "Update PRICINGHDR SET ChargeTotal = " + (Convert.ToString(dtPricingHdr.Rows[0]["ChargeTotal"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["ChargeTotal"]) - d_upl : 0.0) +
-                                                                    ", TotalUnitPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["TotalUnitPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["TotalUnitPrice"]) - d_upl : 0.0) +
-                                                                    ", DiscountedUnitPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["DiscountedUnitPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["DiscountedUnitPrice"]) - d_upl : 0.0) +
-                                                                    ", TotalNetPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["TotalNetPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["TotalNetPrice"]) - d_tqty : 0.0) +
-                                                                    ", LineTotalPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["LineTotalPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["LineTotalPrice"]) - d_tqty : 0.0) +
-                                                                    ", ConvertedTotalNetPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["ConvertedTotalNetPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["ConvertedTotalNetPrice"]) - d_tqty : 0.0) +
+                                    sQuery = "Update PRICINGHDR SET ChargeTotal = " + (Convert.ToString(dtPricingHdr.Rows[0]["ChargeTotal"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["ChargeTotal"]) - d_upl : 0.0).ToString(CultureInfo.InvariantCulture) +
+                                                                    ", TotalUnitPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["TotalUnitPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["TotalUnitPrice"]) - d_upl : 0.0).ToString(CultureInfo.InvariantCulture) +
+                                                                    ", DiscountedUnitPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["DiscountedUnitPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["DiscountedUnitPrice"]) - d_upl : 0.0).ToString(CultureInfo.InvariantCulture) +
+                                                                    ", TotalNetPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["TotalNetPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["TotalNetPrice"]) - d_tqty : 0.0).ToString(CultureInfo.InvariantCulture) +
+                                                                    ", LineTotalPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["LineTotalPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["LineTotalPrice"]) - d_tqty : 0.0).ToString(CultureInfo.InvariantCulture) +
+                                                                    ", ConvertedTotalNetPrice = " + (Convert.ToString(dtPricingHdr.Rows[0]["ConvertedTotalNetPrice"]) != "0" ? Convert.ToDouble(dtPricingHdr.Rows[0]["ConvertedTotalNetPrice"]) - d_tqty : 0.0).ToString(CultureInfo.InvariantCulture) +
                                                                     " WHERE LineIndexId = " + dtPricingHdr.Rows[0]["LineIndexId"].ToString();
                                     clsObjectClass.objCommon.ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                                 }
@@ -112,7 +114,7 @@ namespace SmartSelect.Classes
                         if (Convert.ToString(dtPricing.Rows[i]["ChargeId"]) == "140")
                         {
                             // Charge 140 is set back to the CNPrice value of its row.
-                            sQuery = "Update PRICING SET NetPrice = " + dtPricing.Rows[i]["CNPrice"].ToString()
+                            sQuery = "Update PRICING SET NetPrice = " + Convert.ToString(dtPricing.Rows[i]["CNPrice"], CultureInfo.InvariantCulture)
                                    + " WHERE ChargeId=140 AND LineIndexId=" + dtPricing.Rows[i]["LineIndexId"].ToString();
                             clsObjectClass.objCommon.ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                         }
@@ -121,7 +123,7 @@ namespace SmartSelect.Classes
                         {
                             // Charge 141 is set back to the CNPrice value of its row, in the same
                             // way as charge 140.
-                            sQuery = "Update PRICING SET NetPrice = " + dtPricing.Rows[i]["CNPrice"].ToString()
+                            sQuery = "Update PRICING SET NetPrice = " + Convert.ToString(dtPricing.Rows[i]["CNPrice"], CultureInfo.InvariantCulture)
                                     + " WHERE ChargeId=141 AND LineIndexId=" + dtPricing.Rows[i]["LineIndexId"].ToString();
                             clsObjectClass.objCommon.ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                         }
