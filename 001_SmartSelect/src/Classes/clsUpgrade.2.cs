@@ -117,8 +117,8 @@ namespace SmartSelect.Classes
                                 // Each pair is written with a leading comma, so it can be appended
                                 // directly to an existing value that has no trailing comma.
                                 strBrandPreferences = strBrandPreferences + "," + Convert.ToString(dtBrands.Rows[dtBrands.Rows.Count - iNumberOfBrand]["BrandID"]) + ",1";
-                                iNumberOfBrand--;
                             }
+                            iNumberOfBrand--;
                         }
                         foreach (DataRow dr1 in dtProfileID.Rows)
                         {
@@ -329,7 +329,7 @@ namespace SmartSelect.Classes
                         sSql = "SELECT * FROM [" + table["TABLE_NAME"].ToString() + "]";
                         dtNew = clsObjectClass.objCommon.FillDataTable(sSql, sConnString);
 
-                        if ((dtNew != null) && (dtNew.Rows.Count > 0))
+                        if (dtNew != null)
                         {
                             foreach (DataRow row in dtNew.Rows)
                             {
@@ -375,7 +375,7 @@ namespace SmartSelect.Classes
                                 if (dtNew.Columns[i].DataType.ToString() == "System.Int32" || dtNew.Columns[i].DataType.ToString() == "System.Int16")
                                     sSql = sSql + " " + (row[i].ToString() == "" ? "null" : row[i].ToString());
                                 else
-                                    sSql = sSql + " " + (HttpUtility.HtmlEncode(row[i].ToString().Replace("'", "\"")));
+                                    sSql += row[i].ToString() == "" ? " " : (HttpUtility.HtmlDecode(row[i].ToString().Replace("'", "\"")));
 
                                 if (dtNew.Columns[i].DataType.ToString() == "System.String" || dtNew.Columns[i].DataType.ToString() == "System.DateTime")
                                     sSql += "'";
@@ -423,6 +423,8 @@ namespace SmartSelect.Classes
                                     {
                                         // The group link is restored only when the FN_Group_L
                                         // table is reached in the loop.
+                                        if (Convert.ToString(dtGroup.Rows[iCount]["GroupId"]) == "")
+                                            continue;
                                         sSql = "INSERT INTO FN_Group_L (GroupId,FNoteId) VALUES (" + dtGroup.Rows[iCount]["GroupId"] + "," + dtFNotes.Rows[iCount]["LIBRARY_FNID"] + ")";
                                         clsObjectClass.objCommon.ExecuteQuery(sSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sLibraryConnString);
                                     }
