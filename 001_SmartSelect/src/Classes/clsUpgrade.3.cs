@@ -20,6 +20,24 @@ namespace SmartSelect.Classes
             return sValue == null ? sValue : sValue.Replace("'", "''");
         }
 
+        private static int CompareVersionParts(string sLeft, string sRight)
+        {
+            // Dot-separated parts are compared as numbers from left to right. A missing or empty
+            // part counts as 0.
+            string[] aLeft = sLeft.Split('.');
+            string[] aRight = sRight.Split('.');
+            for (int i = 0; i < Math.Max(aLeft.Length, aRight.Length); i++)
+            {
+                int iLeft = (i < aLeft.Length && aLeft[i] != "") ? Convert.ToInt32(aLeft[i]) : 0;
+                int iRight = (i < aRight.Length && aRight[i] != "") ? Convert.ToInt32(aRight[i]) : 0;
+                if (iLeft != iRight)
+                {
+                    return iLeft.CompareTo(iRight);
+                }
+            }
+            return 0;
+        }
+
         /// <summary>
         /// Stamps the current build version on the selected line items of SELECTION and, if it
         /// exists, the HSPRV selection table. sLineId "0" means all line items.
@@ -117,6 +135,10 @@ namespace SmartSelect.Classes
                     {
                         sTableName = "DSHPricingHDR";
                     }
+                    if (sTableName == "")
+                    {
+                        continue;
+                    }
                     sBrandId = dr["ProductBrand"].ToString();
                     // ProductBrand must be numeric and fit in Int16, otherwise the catch ends the
                     // whole pass.
@@ -158,6 +180,10 @@ namespace SmartSelect.Classes
                     else if (iProductId == 102)
                     {
                         sTableName = "DSHPricingHDR";
+                    }
+                    if (sTableName == "")
+                    {
+                        continue;
                     }
                     sBrandId = dr["ProductBrand"].ToString();
                     sPricingVersion = clsObjectClass.objCommon.GetBrandPricingVersion(Convert.ToInt16(sBrandId));
@@ -744,8 +770,8 @@ namespace SmartSelect.Classes
                 int iDefversion = Convert.ToInt32(sCurrPriceVersion.Replace(".", ""));
 
                 // True only when the project version is strictly greater. For example, "V2.0.1"
-                // gives 201 and "V2.0.0" gives 200, so the result is true.
-                if (icurrversion > iDefversion)
+                // is above "V2.0.0", so the result is true.
+                if (CompareVersionParts(sProjpricingVersion, sCurrPriceVersion) > 0)
                 {
                     bVersion = true;
                 }
@@ -779,7 +805,7 @@ namespace SmartSelect.Classes
                 int ifilever = Convert.ToInt32(sImportVersion.Replace(".", ""));
                 int iCurrVersion = Convert.ToInt32(sVersion.Replace(".", ""));
 
-                if (ifilever > iCurrVersion)
+                if (CompareVersionParts(sImportVersion, sVersion) > 0)
                 {
                     bRetVal = true;
                 }
