@@ -78,6 +78,9 @@ namespace SmartSelect.Classes
 
                     clsObjectClass.objCommon.ExecuteQuery(sSQL, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
 
+                    DataRow[] arrAccSel = oSelection.Select("LineID = " + (Convert.ToString(oAcc.Rows[i]["LineId"]) == "" ? "0" : Convert.ToString(oAcc.Rows[i]["LineId"])));
+                    string sAccBrand = arrAccSel.Length > 0 ? Convert.ToString(arrAccSel[0]["ProductBrand"]) : "";
+
                     // Limit-switch models 2 and 3 are not accepted with contacts rating 1.
                     if ((Convert.ToString(oAcc.Rows[i]["LImitSwitch_MfrModel"]) == "2" && Convert.ToString(oAcc.Rows[i]["LimitSwitch_ContactsRating"]) == "1") || (Convert.ToString(oAcc.Rows[i]["LImitSwitch_MfrModel"]) == "3" && Convert.ToString(oAcc.Rows[i]["LimitSwitch_ContactsRating"]) == "1"))
                     {
@@ -93,7 +96,9 @@ namespace SmartSelect.Classes
                     {
                         // Actuator types 5 and 6 accept no accessories, so each listed accessory
                         // must still be "As No".
-                        if (Convert.ToString(oAct.Rows[i]["ActType"]) == "5" || Convert.ToString(oAct.Rows[i]["ActType"]) == "6")
+                        DataRow[] arrAccAct = oAct.Select("LineID = " + (Convert.ToString(oAcc.Rows[i]["LineId"]) == "" ? "0" : Convert.ToString(oAcc.Rows[i]["LineId"])));
+                        string sAccActType = arrAccAct.Length > 0 ? Convert.ToString(arrAccAct[0]["ActType"]) : "";
+                        if (sAccActType == "5" || sAccActType == "6")
                         {
                             if (Convert.ToString(oAcc.Rows[i]["Positioner_MfrModel"]) != AS_NO || Convert.ToString(oAcc.Rows[i]["Airset_MfrModel"]) != AS_NO || Convert.ToString(oAcc.Rows[i]["Solenoid_MfrModel"]) != AS_NO || Convert.ToString(oAcc.Rows[i]["VolumeBooster_MfrModel"]) != AS_NO ||
                                 Convert.ToString(oAcc.Rows[i]["LockupValve_MfrModel"]) != AS_NO || Convert.ToString(oAcc.Rows[i]["LimitSwitch_MfrModel"]) != AS_NO || Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != AS_NO)
@@ -101,20 +106,20 @@ namespace SmartSelect.Classes
                                 SetAccessoriesAsIncomplete(ref oAcc, i);
                             }
                         }
-                        else if ((Convert.ToString(oAct.Rows[i]["ActType"]) == "0" ||
-                            Convert.ToString(oAct.Rows[i]["ActType"]) == "7" || Convert.ToString(oAct.Rows[i]["ActType"]) == "") && Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != AS_NO)
+                        else if ((sAccActType == "0" ||
+                            sAccActType == "7" || sAccActType == "") && Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != AS_NO)
                         {
                             SetAccessoriesAsIncomplete(ref oAcc, i);
                         }
                     }
-                    else if (Convert.ToString(oSelection.Rows[i]["ProductBrand"]) == "2")
+                    else if (sAccBrand == "2")
                     {
                         if (Convert.ToString(oAcc.Rows[i]["VolumeBooster_MfrModel"]) != AS_NO || Convert.ToString(oAcc.Rows[i]["LockupValve_MfrModel"]) != AS_NO ||
                             Convert.ToString(oAcc.Rows[i]["VolumeTank_MfrModel"]) != AS_NO || Convert.ToString(oAcc.Rows[i]["LimitSwitch_MfrModel"]) != AS_NO || Convert.ToString(oAcc.Rows[i]["Solenoid_MfrModel"]) == "2" ||
-                            Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != "2" ||
-                            Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != "4" ||
-                            Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != "6" ||
-                            Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != "7")
+                            (Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != "2" &&
+                            Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != "4" &&
+                            Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != "6" &&
+                            Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) != "7"))
                         {
                             SetAccessoriesAsIncomplete(ref oAcc, i);
                         }
@@ -146,7 +151,7 @@ namespace SmartSelect.Classes
                     }
                     else
                     {
-                        if (Convert.ToString(oAcc.Rows[i]["Positioner_MfrModel"]) == "5" && Convert.ToString(oSelection.Rows[i]["ProductBrand"]) == "2")
+                        if (Convert.ToString(oAcc.Rows[i]["Positioner_MfrModel"]) == "5" && sAccBrand == "2")
                         {
                             SetAccessoriesAsIncomplete(ref oAcc, i);
                         }
@@ -185,7 +190,7 @@ namespace SmartSelect.Classes
                                 oAcc.Rows[i]["Tubing_MfrModel"] = "5";
                                 oAcc.Rows[i]["Tubing_Fittings_Matl"] = "3";
                                 oAcc.Rows[i]["DataTag_Material"] = "2";
-                                sSQL = "UPDATE ACCESSORIES  SET Tubing_MfrModel = 5, Tubing_Fittings_Matl = 3, DataTag_Material = 2  WHERE Lineid = " + oSelection.Rows[i]["Lineid"].ToString();
+                                sSQL = "UPDATE ACCESSORIES  SET Tubing_MfrModel = 5, Tubing_Fittings_Matl = 3, DataTag_Material = 2  WHERE Lineid = " + oAcc.Rows[i]["LineId"].ToString();
                                 clsObjectClass.objCommon.ExecuteQuery(sSQL, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                                 // One filled accessory is enough, and the break keeps the same
                                 // UPDATE from running again for each further filled accessory.
@@ -279,9 +284,9 @@ namespace SmartSelect.Classes
                             sStatusCodes = sStatusCodes.Remove(0, 1);
                             sStatusCodes = sStatusCodes.Insert(0, "3");
 
-                            // Index 1 is also marked only when the first actuator row loaded has a
-                            // type that is set and is not 0.
-                            if (oAct.Rows[0]["ActType"] != System.DBNull.Value && oAct.Rows[0]["ActType"].ToString() != "" && oAct.Rows[0]["ActType"].ToString() != "0")
+                            // Index 1 is also marked only when the first actuator row of this line
+                            // has a type that is set and is not 0.
+                            if (arrRow.Length > 0 && arrRow[0]["ActType"] != System.DBNull.Value && arrRow[0]["ActType"].ToString() != "" && arrRow[0]["ActType"].ToString() != "0")
                             {
                                 sStatusCodes = sStatusCodes.Remove(1, 1);
                                 sStatusCodes = sStatusCodes.Insert(1, "3");
