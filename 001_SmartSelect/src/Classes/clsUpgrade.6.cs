@@ -175,7 +175,7 @@ namespace SmartSelect.Classes
                         // The loop runs over dtPROJINFO, so SELECTION needs at least as many rows,
                         // in the same line order. Otherwise the index is out of range, and the
                         // catch below ends the whole V220 upgrade.
-                        if (Convert.ToInt32(dtSELECTION.Rows[Count]["ValveModel"]) == 9)
+                        if (Convert.ToString(dtSELECTION.Rows[Count]["ValveModel"]) != string.Empty && Convert.ToInt32(dtSELECTION.Rows[Count]["ValveModel"]) == 9)
                         {
                             if (Convert.ToString(dtPROJINFO.Rows[Count]["MinFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["NormFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["MaxFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["OtherFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["ShutOffFlowRate"]) != string.Empty)
                             {
@@ -375,10 +375,9 @@ namespace SmartSelect.Classes
                                     // check above matches "Metric" exactly.
                                     if (Convert.ToString(dr[0]["UOM"]).ToLower() == "metric")
                                     {
-                                        // Only the lookup uses LineIndexId. The line that gets
-                                        // invalidated is still the selection row at the
-                                        // accessory's position.
-                                        InvalidateAccessoryFor223(ref dtSELECTION, Count);
+                                        // The line that gets invalidated is the selection row
+                                        // found by LineIndexId.
+                                        InvalidateAccessoryFor223(ref dtSELECTION, dtSELECTION.Rows.IndexOf(dr[0]));
                                     }
 
                                 }
@@ -492,10 +491,10 @@ namespace SmartSelect.Classes
                 clsObjectClass.objCommon.ExecuteQuery(strSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                 Incomplete = 0;
                 strStatusChar = Convert.ToString(clsObjectClass.objCommon.GetQueryValue("SELECT StatusChars FROM NCSELECTION WHERE LineId = " + dtNCSELECTION.Rows[iCnt]["LineId"], MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
-                // This removes the character at position 5 but inserts the new code at position 0,
-                // so the other characters shift. For example, "111111" becomes "011111".
+                // This replaces the character at position 5 with the new code and keeps the other
+                // positions. For example, "111111" becomes "111110".
                 strStatusChar = strStatusChar.Remove(5, 1);
-                strStatusChar = strStatusChar.Insert(0, Incomplete.ToString());
+                strStatusChar = strStatusChar.Insert(5, Incomplete.ToString());
                 strSql = "UPDATE NCSELECTION SET ConfigStatus = " + Incomplete + " ,StatusChars = '" + strStatusChar.Replace("'", "''") + "' WHERE LineId = " + dtNCSELECTION.Rows[iCnt]["LineId"];
                 clsObjectClass.objCommon.ExecuteQuery(strSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                 strSql = "";
