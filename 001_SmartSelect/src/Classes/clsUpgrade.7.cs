@@ -3,6 +3,7 @@ namespace SmartSelect.Classes
     using MelvoLin;    
     using System;
     using System.Data;
+    using System.Globalization;
 
     public partial class clsUpgrade
     {
@@ -283,7 +284,7 @@ namespace SmartSelect.Classes
 
                         // Anti Rotation pin is mandatory for Travel greater than 150 and 4”to 16” size
 
-                        if (Convert.ToString(dtSelection.Rows[iCnt]["ValveModel"]) == Convert.ToString(1) && (Convert.ToString(dtSelection.Rows[iCnt]["ValveSize"]) == "112" || Convert.ToString(dtSelection.Rows[iCnt]["ValveSize"]) == "113" || Convert.ToString(dtSelection.Rows[iCnt]["ValveSize"]) == "114") || (Convert.ToString(dtSelection.Rows[iCnt]["Rating"]) == "123" || Convert.ToString(dtSelection.Rows[iCnt]["Rating"]) == "124"))
+                        if (Convert.ToString(dtSelection.Rows[iCnt]["ValveModel"]) == Convert.ToString(1) && ((Convert.ToString(dtSelection.Rows[iCnt]["ValveSize"]) == "112" || Convert.ToString(dtSelection.Rows[iCnt]["ValveSize"]) == "113" || Convert.ToString(dtSelection.Rows[iCnt]["ValveSize"]) == "114") || (Convert.ToString(dtSelection.Rows[iCnt]["Rating"]) == "123" || Convert.ToString(dtSelection.Rows[iCnt]["Rating"]) == "124")))
                         {
 
                             this.InvalidateActuatorFor223(ref dtSelection, iCnt);
@@ -511,7 +512,7 @@ namespace SmartSelect.Classes
                         // LineTotalPrice. For example, a LineTotalPrice of 1250.5 gives
                         // ConvertedTotalNetPrice 1250.5. An empty or DBNull total is written as
                         // SQL null rather than an empty literal.
-                        sPricingSQL = "Update PRICINGHDR set ConvertedTotalNetPrice = " + (Convert.ToString(dtPricingHdr.Rows[PricingHdrCnt]["LineTotalPrice"]) != "" ? Convert.ToString(dtPricingHdr.Rows[PricingHdrCnt]["LineTotalPrice"]) : "null") + " " + ",ConversionFactor = 1 WHERE LineIndexId = " + dtPricingHdr.Rows[PricingHdrCnt]["LineIndexId"];
+                        sPricingSQL = "Update PRICINGHDR set ConvertedTotalNetPrice = " + (Convert.ToString(dtPricingHdr.Rows[PricingHdrCnt]["LineTotalPrice"]) != "" ? Convert.ToString(dtPricingHdr.Rows[PricingHdrCnt]["LineTotalPrice"], CultureInfo.InvariantCulture) : "null") + " " + ",ConversionFactor = 1 WHERE LineIndexId = " + dtPricingHdr.Rows[PricingHdrCnt]["LineIndexId"];
                         clsObjectClass.objCommon.ExecuteQuery(sPricingSQL, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                     }
                 }
@@ -522,7 +523,7 @@ namespace SmartSelect.Classes
                     {
                         sPricingSQL = "";
 
-                        sPricingSQL = "Update DSHPRICINGHDR set ConvertedTotalNetPrice = " + (Convert.ToString(dtDshPricingHdr.Rows[iCnt]["LineTotalPrice"]) != "" ? Convert.ToString(dtDshPricingHdr.Rows[iCnt]["LineTotalPrice"]) : "null") + " " + ",ConversionFactor = 1 WHERE LineIndexId = " + dtDshPricingHdr.Rows[iCnt]["LineIndexId"];
+                        sPricingSQL = "Update DSHPRICINGHDR set ConvertedTotalNetPrice = " + (Convert.ToString(dtDshPricingHdr.Rows[iCnt]["LineTotalPrice"]) != "" ? Convert.ToString(dtDshPricingHdr.Rows[iCnt]["LineTotalPrice"], CultureInfo.InvariantCulture) : "null") + " " + ",ConversionFactor = 1 WHERE LineIndexId = " + dtDshPricingHdr.Rows[iCnt]["LineIndexId"];
                         clsObjectClass.objCommon.ExecuteQuery(sPricingSQL, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                     }
                 }
@@ -532,7 +533,7 @@ namespace SmartSelect.Classes
                     {
                         sPricingSQL = "";
 
-                        sPricingSQL = "Update NCPRICINGHDR set ConvertedTotalNetPrice = " + (Convert.ToString(dtNcPricingHdr.Rows[iCnt]["LineTotalPrice"]) != "" ? Convert.ToString(dtNcPricingHdr.Rows[iCnt]["LineTotalPrice"]) : "null") + " " + ",ConversionFactor = 1 WHERE LineIndexId = " + dtNcPricingHdr.Rows[iCnt]["LineIndexId"];
+                        sPricingSQL = "Update NCPRICINGHDR set ConvertedTotalNetPrice = " + (Convert.ToString(dtNcPricingHdr.Rows[iCnt]["LineTotalPrice"]) != "" ? Convert.ToString(dtNcPricingHdr.Rows[iCnt]["LineTotalPrice"], CultureInfo.InvariantCulture) : "null") + " " + ",ConversionFactor = 1 WHERE LineIndexId = " + dtNcPricingHdr.Rows[iCnt]["LineIndexId"];
                         clsObjectClass.objCommon.ExecuteQuery(sPricingSQL, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                     }
                 }
