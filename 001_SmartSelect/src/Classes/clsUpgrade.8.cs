@@ -62,7 +62,7 @@ namespace SmartSelect.Classes
                 dtAccessories = clsObjectClass.objCommon.FillDataTable(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
 
                 //1.
-                for (int i = 0; i < dtLineIndex.Rows.Count; i++)
+                for (int i = 0; i < dtTable.Rows.Count; i++)
                 {
                     // A DBNull TrimType or FlowDirect becomes "0", which matches none of the codes
                     // tested below.
@@ -93,7 +93,8 @@ namespace SmartSelect.Classes
                 //2.
                 for (int i = 0; i < dtLineIndex.Rows.Count; i++)
                 {
-                    string sValveModelId = dtTable.Rows[i]["ValveModel"].ToString();
+                    DataRow[] drSelectionRow = dtTable.Select("LineIndexId = " + (dtLineIndex.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtLineIndex.Rows[i]["LineIndexId"].ToString()));
+                    string sValveModelId = drSelectionRow.Length > 0 ? drSelectionRow[0]["ValveModel"].ToString() : "";
                     if (sValveModelId == "1")
                     {
                         DataRow[] drLineIndex = dtActuator.Select("LineIndexId = " + (dtLineIndex.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtLineIndex.Rows[i]["LineIndexId"].ToString()));
@@ -124,7 +125,8 @@ namespace SmartSelect.Classes
                 //3. 
                 for (int i = 0; i < dtLineIndex.Rows.Count; i++)
                 {
-                    string sValveModelId = dtTable.Rows[i]["ValveModel"].ToString();
+                    DataRow[] drSelectionRow = dtTable.Select("LineIndexId = " + (dtLineIndex.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtLineIndex.Rows[i]["LineIndexId"].ToString()));
+                    string sValveModelId = drSelectionRow.Length > 0 ? drSelectionRow[0]["ValveModel"].ToString() : "";
                     if (sValveModelId == "1")
                     {
                         DataRow[] drLineIndex = dtTable.Select("LineIndexId = " + (dtLineIndex.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtLineIndex.Rows[i]["LineIndexId"].ToString()));
@@ -162,10 +164,11 @@ namespace SmartSelect.Classes
                 // #4
                 for (int i = 0; i < dtLineIndex.Rows.Count; i++)
                 {
-                    string sValveModelId = dtTable.Rows[i]["ValveModel"].ToString();
+                    DataRow[] drSelectionRow = dtTable.Select("LineIndexId = " + (dtLineIndex.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtLineIndex.Rows[i]["LineIndexId"].ToString()));
+                    string sValveModelId = drSelectionRow.Length > 0 ? drSelectionRow[0]["ValveModel"].ToString() : "";
                     if (sValveModelId == "1")
                     {
-                        if (dtTable.Rows[i]["RedExpRequired"].ToString() != "101")
+                        if (drSelectionRow[0]["RedExpRequired"].ToString() != "101")
                         {
                             sQuery = "SELECT StatusChars FROM SELECTION WHERE Lineid = " + SqlId(dtLineIndex.Rows[i]["LineIndexId"]);
                             sStatusChars = clsObjectClass.objCommon.GetQueryValue(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()).ToString();
@@ -373,6 +376,7 @@ namespace SmartSelect.Classes
                             }
                             sdate = dtDate.ToString("dd-MMM-yyyy");
                             sQuery = "UPDATE PROJECTINFO SET ProjectDate = '" + sdate + "'";
+                            clsObjectClass.objCommon.ExecuteQuery(sQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                         }
                         sQuery = "";
                     }
@@ -635,7 +639,7 @@ namespace SmartSelect.Classes
                                 // StatusChars is written.
                                 if (dsRef.Tables["PRICINGHDR"].Rows[0]["Version"].ToString() != clsObjectClass.objCommon.GetBrandPricingVersion(Convert.ToInt16(dr["ProductBrand"].ToString())))
                                 {
-                                    sStatusChar = sStatusChar.Remove(8, 1);
+                                    sStatusChar = sStatusChar.Length > 8 ? sStatusChar.Remove(8, 1) : sStatusChar;
                                     sStatusChar = sStatusChar.Insert(8, "0");
                                     sqry = "UPDATE PricingHDR SET Status = 0 WHERE Lineid = " + iNewLineId;
 
