@@ -529,36 +529,36 @@ namespace SmartSelect.Classes
             try
             {
                 // A DBNull Revision turns into an empty string through ToString. The empty string
-                // is replaced by the SQL word null, so the statement is never left with a blank
+                // is matched with an IS NULL test, so the statement is never left with a blank
                 // value.
-                sSQL = "UPDATE SELECTION SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE SELECTION SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sSQL = "UPDATE SERVICECONDITION SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE SERVICECONDITION SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sSQL = "UPDATE ACTUATOR SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE ACTUATOR SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sSQL = "UPDATE ACCESSORIES SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE ACCESSORIES SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sSQL = "UPDATE PRICINGHDR SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE PRICINGHDR SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sSQL = "UPDATE PRICING SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE PRICING SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sSQL = "UPDATE ITEM_TAGS_DTL SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE ITEM_TAGS_DTL SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sSQL = "UPDATE ITEM_FNotes SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE ITEM_FNotes SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sSQL = "UPDATE SERVICECONDITION_ORIFICEPLATE SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE SERVICECONDITION_ORIFICEPLATE SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sSQL = "UPDATE SERVICECONDITION_ORIFICEVALVE SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + " AND Revision = " + (dr["Revision"].ToString() != "" ? dr["Revision"].ToString() : "null");
+                sSQL = "UPDATE SERVICECONDITION_ORIFICEVALVE SET LineIndexId = " + dr["LineIndexId"].ToString() + " WHERE LineId = " + dr["LineId"].ToString() + (dr["Revision"].ToString() != "" ? " AND Revision = " + dr["Revision"].ToString() : " AND Revision IS NULL");
                 clsObjectClass.objCommon.ExecuteQuery(sSQL, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
             }
