@@ -1842,8 +1842,8 @@ namespace SmartSelect.Classes
                 objOleDbDataAdapter.InsertCommand.Parameters.Add("@description", OleDbType.VarChar, 200, "description");
                 objOleDbDataAdapter.InsertCommand.Parameters.Add("@attributeName", OleDbType.VarChar, 200, "attributeName");
                 objOleDbDataAdapter.InsertCommand.Parameters.Add("@attributevalue", OleDbType.VarChar, 200, "attributevalue");
-                objOleDbDataAdapter.InsertCommand.Parameters.Add("@fattributevalue", OleDbType.VarChar, 200, "fattributevalue");
                 objOleDbDataAdapter.InsertCommand.Parameters.Add("@attributeType", OleDbType.VarChar, 200, "attributeType");
+                objOleDbDataAdapter.InsertCommand.Parameters.Add("@fattributevalue", OleDbType.VarChar, 200, "fattributevalue");
                 objOleDbDataAdapter.InsertCommand.Parameters.Add("@user_id", OleDbType.VarChar, 200, "user_id");
                 objOleDbDataAdapter.InsertCommand.Parameters.Add("@profileId", OleDbType.VarChar, 200, "profileId");
 
@@ -2176,7 +2176,7 @@ namespace SmartSelect.Classes
                 //If the attrubute is not existing insert all the attributes for each profile
                 if ((int)objclsCommon.GetQueryValue(sSql,MelvoLin.clsGlobalVariables.objclsGlobalVariables.sLibraryConnString) == 0)
                 {
-                    sSql = "SELECT MAX(ProfileId) FROM UserPreferences";
+                    sSql = "SELECT MAX(ID) FROM UserPreferences";
                     iProfileId = (int)objclsCommon.GetQueryValue(sSql,MelvoLin.clsGlobalVariables.objclsGlobalVariables.sLibraryConnString);
                     iProfileId = iProfileId + 1;
 
