@@ -241,7 +241,7 @@ namespace SmartSelect
             {
                 if (((int)(cboElectricPower.SelectedValue == null ? 0 : cboElectricPower.SelectedValue) == 7) || ((int)(cboManufacturer.SelectedValue == null ? 0 : cboManufacturer.SelectedValue) == 7))
                 {
-                    if ((txtElectricPowerOther.Text == "") || (txtManufacturer.Text == ""))
+                    if ((((int)(cboElectricPower.SelectedValue == null ? 0 : cboElectricPower.SelectedValue) == 7) && (txtElectricPowerOther.Text == "")) || (((int)(cboManufacturer.SelectedValue == null ? 0 : cboManufacturer.SelectedValue) == 7) && (txtManufacturer.Text == "")))
                     {
                         // While saved data is loading, no message is shown, but the check still
                         // returns false.
@@ -295,7 +295,7 @@ namespace SmartSelect
                 // The combo is bound to a copy, so disposing the caller's table at the end leaves
                 // the list intact. Callers must not use that table after this call.
                 cmbBox.DataSource = dtTable.Copy();
-                cmbBox.DataMember = dtTable.Columns[0].Caption;
+                cmbBox.DisplayMember = dtTable.Columns[0].Caption;
                 cmbBox.ValueMember = dtTable.Columns[1].Caption;
                 // The first entry is selected only when the list has rows; an empty table leaves
                 // no selection.
