@@ -130,7 +130,7 @@ namespace SmartSelect
                     SmartSelect.Classes.clsObjectClass.objfrmProjectInfo.LoadExchangeRateGrid();
                     SmartSelect.Classes.clsObjectClass.objfrmProjectInfo.flxExchangeRate[1, "ExchangeRate"] = sNewValue;
 
-                    sql = "UPDATE PROJECTCURRENCY SET EXCHANGERATE = " + dRate.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE CURRENCYID =" + Convert.ToInt32(cboCurrency.SelectedValue).ToString();
+                    sql = "UPDATE PROJECTCURRENCY SET EXCHANGERATE = " + dRate.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE CURRENCYID =" + Convert.ToInt32(cboDshCurrency.SelectedValue).ToString();
                     SmartSelect.Classes.clsObjectClass.objCommon.ExecuteQuery(sql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                     if (txtCurrencyConversionFactor.Text != "" && txtDshTotalNetPrice.Text != string.Empty)
@@ -356,8 +356,9 @@ namespace SmartSelect
 
                     SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.EnableDisableMain(true);
                     // A return inside the try skips the statements after the try/catch, so the
-                    // line ID has to be recorded here as well.
+                    // line ID and the pricing tab state have to be set here as well.
                     txtHSPRVLineId.Text = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
+                    docTabPricing.Enabled = true;
                     return;
 
                 }
