@@ -189,9 +189,10 @@ namespace SmartSelect
                 return false;
             }
 
-            // The allowed sound level range is 70 to 120, with both ends included. double.Parse
-            // here throws on empty or non-numeric text.
-            if (double.Parse(txtMaxSoundLevel.Text) < 70.0 || double.Parse(txtMaxSoundLevel.Text) > 120.0)
+            // The allowed sound level range is 70 to 120, with both ends included. Empty or
+            // non-numeric text is treated as out of range.
+            double dMaxSoundLevel;
+            if (!double.TryParse(txtMaxSoundLevel.Text, out dMaxSoundLevel) || dMaxSoundLevel < 70.0 || dMaxSoundLevel > 120.0)
             {
                 sMsg = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, Resource.resPlsEnteAllowSplRange, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
                 supMandatoryTltp.Show(sMsg, txtMaxSoundLevel);
