@@ -62,10 +62,10 @@ namespace SmartSelect
 						//REQUIRED FIELD VALIDATION SHOULD BE FIRED
 						if(System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim() == "")
 						{
-							// The range is matched on the exact SelectedText of the combo. If the
+							// The range is matched on the exact Text of the combo. If the
 							// text matches none of these four literals, sMessage stays empty and a
 							// blank set pressure does not block the save.
-							if(cboLockupValve_Range.SelectedText == "30-60 psig")
+							if(cboLockupValve_Range.Text == "30-60 psig")
 							{
 								// The blank-pressure message is built from two resource strings
 								// plus fixed English range text.
@@ -78,7 +78,7 @@ namespace SmartSelect
 								txtLockupValve_SetPressure.Text = "";
 								txtLockupValve_SetPressure.Focus();
 							}
-							else if(cboLockupValve_Range.SelectedText == "15-60 psig")
+							else if(cboLockupValve_Range.Text == "15-60 psig")
 							{
 								sMessage = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resAirsetSetPress, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol) + " " + 
 									string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.rescannotbeblank, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol)
@@ -86,7 +86,7 @@ namespace SmartSelect
 								txtLockupValve_SetPressure.Text = "";
 								txtLockupValve_SetPressure.Focus();
 							}
-							else if (cboLockupValve_Range.SelectedText == "40-100 psig")
+							else if (cboLockupValve_Range.Text == "40-100 psig")
 							{
 								sMessage = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resAirsetSetPress, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol) + " " + 
 									string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.rescannotbeblank, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol)
@@ -94,7 +94,7 @@ namespace SmartSelect
 								txtLockupValve_SetPressure.Text = "";
 								txtLockupValve_SetPressure.Focus();
 							}
-							else if (cboLockupValve_Range.SelectedText == "1.4-7 barg")
+							else if (cboLockupValve_Range.Text == "1.4-7 barg")
 							{
 								sMessage = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resAirsetSetPress, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol) + " " + 
 									string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.rescannotbeblank, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol)
@@ -117,15 +117,15 @@ namespace SmartSelect
 								{
                                     // Only a message assigned in one of these inner branches
                                     // reaches the check at the end of the lock-up block. An
-                                    // English value that fails the 30-60 test without satisfying
-                                    // either branch leaves sMessage empty.
-                                    if ((System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim().Equals("-")) && (System.Convert.ToDouble(System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim()) >= System.Convert.ToDouble(30)) && (System.Convert.ToDouble(System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim()) <= System.Convert.ToDouble(60))) 
+                                    // English value that fails the 30-60 test is rejected for a
+                                    // dash or by the chosen range, as the set pressure box checks it.
+                                    if ((System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim().Equals("-")) || cboLockupValve_Range.Text == "30-60 psig") 
                                         {
 										sMessage = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resSetPressureIsLimitedForRange30To60, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
 										txtLockupValve_SetPressure.Text = "";
 										txtLockupValve_SetPressure.Focus();
 									}
-									else if ((System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim().Equals("-")) && (System.Convert.ToDouble(System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim()) >= System.Convert.ToDouble(40)) && (System.Convert.ToDouble(System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim()) <= System.Convert.ToDouble(100))) 
+									else if (cboLockupValve_Range.Text == "40-100 psig" && !((System.Convert.ToDouble(System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim()) >= System.Convert.ToDouble(40)) && (System.Convert.ToDouble(System.Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.LockupValve_SetPressure]).Trim()) <= System.Convert.ToDouble(100)))) 
 									{
 										sMessage = string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resSetPressureIsLimitedForRange40To100, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
 										txtLockupValve_SetPressure.Text = "";
@@ -354,6 +354,7 @@ namespace SmartSelect
 				// The method name is appended to the error text so the user can tell which
 				// validation failed.
 				frmMsgBox.Show(fx.Message + " : Accessories - ValidateAccesssoriesOnSave", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+				return false;
 			}
 			return true;
 		}
