@@ -103,10 +103,9 @@ namespace SmartSelect
                                         }
                                         else
                                         {
-                                            // The stored tubing is kept as it is. Convert.ToInt32
-                                            // throws on a blank cell, and the catch below reports
-                                            // that as a message box.
-                                            cboTubing_MfrModel.SelectedValue = Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.Tubing_MfrModel]);
+                                            // The stored tubing is kept as it is. A blank cell
+                                            // falls back to brass, as in the branch above.
+                                            cboTubing_MfrModel.SelectedValue = (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.Tubing_MfrModel]) == "") ? (int)EnumList.Accessories_Material.Brass : Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.Tubing_MfrModel]);
                                             return;
                                         }
                                     }
@@ -183,7 +182,7 @@ namespace SmartSelect
                                         // falls through to the next check and then to None.
                                         if ((Convert.ToString(clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0][objAccAttributes.ValveModel]) == Convert.ToString((int)EnumList.CV_Valve_Model.EWM)) || (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0][objAccAttributes.ValveModel]) == Convert.ToString((int)EnumList.CV_Valve_Model.EWMP)))
                                         {
-                                            if ((Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"]) == Convert.ToInt32(SmartSelect.Classes.clsActuator.e_ActType.RTK_ST_6100_Multi_Spring_Diaphragm) || (Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"]) == Convert.ToInt32(SmartSelect.Classes.clsActuator.e_ActType.RTK_REAct_Electric))))
+                                            if ((Convert.ToString(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"]) == Convert.ToString(Convert.ToInt32(SmartSelect.Classes.clsActuator.e_ActType.RTK_ST_6100_Multi_Spring_Diaphragm)) || (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"]) == Convert.ToString(Convert.ToInt32(SmartSelect.Classes.clsActuator.e_ActType.RTK_REAct_Electric)))))
                                             {
                                                 cboTubing_MfrModel.SelectedValue = (int)EnumList.Accessories_Material.Brass;
                                                 return;
@@ -192,7 +191,7 @@ namespace SmartSelect
 
                                         if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0][objAccAttributes.ValveModel]) == Convert.ToString((int)EnumList.CV_Valve_Model.EWC) || Convert.ToString(clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0][objAccAttributes.ValveModel]) == Convert.ToString((int)EnumList.CV_Valve_Model.EWCP) || Convert.ToString(clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0][objAccAttributes.ValveModel]) == Convert.ToString((int)EnumList.CV_Valve_Model.ET))
                                         {
-                                            if (Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"]) == Convert.ToInt32(SmartSelect.Classes.clsActuator.e_ActType.RTK_REAct_Electric))
+                                            if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"]) == Convert.ToString(Convert.ToInt32(SmartSelect.Classes.clsActuator.e_ActType.RTK_REAct_Electric)))
                                             {
                                                 cboTubing_MfrModel.SelectedValue = (int)EnumList.Accessories_Material.Brass;
                                                 return;
@@ -267,7 +266,7 @@ namespace SmartSelect
                                 }
                                 else
                                 {
-                                    cboTubing_MfrModel.SelectedValue = Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.Tubing_MfrModel]);
+                                    cboTubing_MfrModel.SelectedValue = (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.Tubing_MfrModel]) == "") ? (int)EnumList.Accessories_Material.Brass : Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.Tubing_MfrModel]);
                                 }
                             }
                             else
