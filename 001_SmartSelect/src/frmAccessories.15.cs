@@ -51,6 +51,9 @@ namespace SmartSelect
                     {
                         if (failPos == 1 || failPos == 2)
                         {
+                            if (objfrmActuator == null)
+                                frmActuar_Instance(); //Create Object
+
                             // Index 0 is the "None" entry and -1 is no selection; both count as no
                             // volume tank, which shows the lock-up note on the actuator form.
                             if (cboVolumeTank_MfrModel.SelectedIndex == -1 || cboVolumeTank_MfrModel.SelectedIndex == 0) //None
