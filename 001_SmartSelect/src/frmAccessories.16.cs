@@ -28,6 +28,7 @@ namespace SmartSelect
             try
             {                
                 C1.Win.C1List.C1Combo cbo = null;
+                object oOldModelValue = null;
 
                 // Index 0 is the "no model" entry. Choosing it clears the order code, empties
                 // every dependent combo and greys out the quantity box.
@@ -56,6 +57,7 @@ namespace SmartSelect
                         // The new model ID is written straight into the accessories row before the
                         // dependency loop. PopulateCombo can then read the current model while
                         // dependent lists are rebuilt.
+                        oOldModelValue = MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.PressController_MfrModel];
                         MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.PressController_MfrModel] = iSelectedValue;
 
                         txtPressControllerQty.Enabled = true;
@@ -159,6 +161,10 @@ namespace SmartSelect
                     // The model must be saved before the order code so that both columns reflect
                     // the same selection. Both saves are skipped while data loads, so reloading a
                     // line item does not mark it changed.
+                    if (oOldModelValue != null)
+                    {
+                        MelvoLin.clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0][objAccAttributes.PressController_MfrModel] = oOldModelValue;
+                    }
                     SaveAccessoriesAttributes(ref cboPressController_MfrModel, objAccAttributes.PressController_MfrModel);
                     SaveAccessoriesAttributes(ref txtPressContrOrderCode, "PressControllerOrderCode");
                 }                
