@@ -249,7 +249,8 @@ namespace SmartSelect
             {
                 // When the actuation points selection has the value 1, the quantity is raised to
                 // at least 2. For example, entering 1 becomes 2, while 3 stays 3.
-                if (Convert.ToInt32(cboLimitSwitch_ActuationPoints.SelectedValue) == 1 && Convert.ToInt32(txtLimitSwitchQty.Text) < 2)
+                int iLimitSwitchQty;
+                if (Convert.ToInt32(cboLimitSwitch_ActuationPoints.SelectedValue) == 1 && int.TryParse(txtLimitSwitchQty.Text, out iLimitSwitchQty) && iLimitSwitchQty < 2)
                 {
                     txtLimitSwitchQty.Text = "2";
                 }
