@@ -540,12 +540,12 @@ namespace SmartSelect
                                 {
                                     if (clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString() != Convert.ToInt32(clsGlobalVariables.e_ValveModels.MINI).ToString())
                                     {
-                                        if (clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"].ToString() != string.Empty)
+                                        if (clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"].ToString() != string.Empty && Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0]["Airset_MfrModel"]) != "")
                                         {
                                             if (Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"]) == Convert.ToInt32(clsActuator.e_ActType.QuarterTurn) || Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsActuator.sActuatorTableName].Rows[0]["ActType"]) == Convert.ToInt32(clsActuator.e_ActType.FailSafe))
                                             {
-                                                // Airset_MfrModel is converted without an empty
-                                                // check, so an empty saved airset model throws here.
+                                                // Airset_MfrModel has been checked for an empty
+                                                // value above before it is converted here.
                                                 if (Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0]["Airset_MfrModel"]) == Convert.ToInt32(clsAirset.e_Set.PRESET))
                                                 {
                                                     // Quarter-turn and fail-safe actuators get Value2
@@ -577,7 +577,7 @@ namespace SmartSelect
                                             }
                                         }
                                     }
-                                    else if (clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString() == Convert.ToInt32(clsGlobalVariables.e_ValveModels.MINI).ToString() && Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0]["Airset_MfrModel"]) == Convert.ToInt32(clsAirset.e_Set.AIRSETLOCK))
+                                    else if (clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ValveModel"].ToString() == Convert.ToInt32(clsGlobalVariables.e_ValveModels.MINI).ToString() && Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0]["Airset_MfrModel"]) != "" && Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sAccessoriesTableName].Rows[0]["Airset_MfrModel"]) == Convert.ToInt32(clsAirset.e_Set.AIRSETLOCK))
                                     {
                                         // For the MINI valve model only the airset lock gets a
                                         // range (the common range); other airset models keep the
