@@ -92,7 +92,7 @@ namespace SmartSelect
                 FillDependentAccessories("BrandName");
 
                 // These brands need no data tag material
-                if (Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ProductBrand"]) != 3 && Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ProductBrand"]) != 5 && Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ProductBrand"]) != 6)
+                if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ProductBrand"]) != Convert.ToString(3) && Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ProductBrand"]) != Convert.ToString(5) && Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ProductBrand"]) != Convert.ToString(6))
                 {
                     FillDataTagMatl();
                 }
@@ -104,7 +104,7 @@ namespace SmartSelect
                 {
                     // The fourth character of StatusChars decides whether an unmatched stored
                     // value is painted red. '3' turns on the red marking in the checks below.
-                    strStatusChars = Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["StatusChars"]);
+                    strStatusChars = Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["StatusChars"]).PadRight(4);
                     txtLineId.Text = dtAccessory.Rows[0]["LineIndexId"].ToString();
                     strValue = dtAccessory.Rows[0][objAccAttributes.Pos_MfrModel].ToString();
                     strCustValue = dtAccessory.Rows[0]["Custom" + objAccAttributes.Pos_MfrModel].ToString();
@@ -287,7 +287,7 @@ namespace SmartSelect
 
                     strValue = dtAccessory.Rows[0][objAccAttributes.Pos_LesliPartNo].ToString();
                     // Brand 2 never shows a stored part number.
-                    if (strValue == "" || strValue == "0" || Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ProductBrand"]) == 2)
+                    if (strValue == "" || strValue == "0" || Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ProductBrand"]) == Convert.ToString(2))
                     {
                         txtPartNo.Text = "";
                     }
@@ -1059,7 +1059,7 @@ namespace SmartSelect
                     }
                     // On valve model 25, a non-empty custom value forces the material to 100, the
                     // custom-text entry.
-                    if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]) == Convert.ToString(25) && !String.IsNullOrEmpty(strCustValue) && (cboDataTag_Material.SelectedValue != null && strValue != null) )
+                    if (Convert.ToString(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ValveModel"]) == Convert.ToString(25) && !String.IsNullOrEmpty(dtAccessory.Rows[0][objAccAttributes.CustomDataTag_Material].ToString()) && (cboDataTag_Material.SelectedValue != null && strValue != null) )
                     {
                         cboDataTag_Material.SelectedValue = 100;
                     }
