@@ -522,7 +522,10 @@ namespace SmartSelect
                                 if (i == position)
                                 {
                                     strCode = strCode + strGen_Code;
-                                    frmSizingSelection.str_orderCode[i] = strGen_Code;
+                                    if (i < (frmSizingSelection.str_orderCode?.Length ?? 0))
+                                    {
+                                        frmSizingSelection.str_orderCode[i] = strGen_Code;
+                                    }
                                 }
                                 else
                                 {
