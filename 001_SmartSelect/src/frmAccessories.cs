@@ -692,11 +692,11 @@ namespace SmartSelect
                     if (dtOld != null && dtOld.Rows.Count > 0)
                     {
                         // Model numbers and special notes are restored only for the Switchcomm
-                        // brand, and the brand is compared as text against the enum name, so the
-                        // column must hold that name.
+                        // brand, and the brand is compared as text against the enum's numeric
+                        // value, so the column must hold that ID.
                         if (clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["ProductBrand"].ToString()
                             ==
-                            clsGlobalVariables.e_Brand.Switchcomm.ToString())
+                            ((int)clsGlobalVariables.e_Brand.Switchcomm).ToString())
                         {
                             txtPositionerModeNumber.Text = Convert.ToString(dtOld.Rows[0]["PositionerModeNumber"]);
                             txtAirsetModeNumber.Text = Convert.ToString(dtOld.Rows[0]["AirsetModeNumber"]);
