@@ -194,7 +194,7 @@ namespace SmartSelect
                 #endregion PressureBalanceRotaryGlobe
 
                 #region AeroFlow
-                if (this.iValveModelID == 1)
+                if (this.iValveModelID == 1 || ((this.iValveModelID == 9) && (Convert.ToInt32(this.cboActuatorType.SelectedValue) == 4 || Convert.ToInt32(this.cboActuatorType.SelectedValue) == 2 || Convert.ToInt32(this.cboActuatorType.SelectedValue) == 3)))
                 {
                     // The AeroFlow query filters on actuator type and adds the service and
                     // AeroFlow conditions, which the other models do not use.
