@@ -123,10 +123,10 @@ namespace SmartSelect
 
                         }
 
-                        // This repeats the outer type-0 test, so it is always true here. Positions
-                        // 11 to 13 are written without a length check, so they need a code of at
-                        // least 14 characters.
-                        if ((cboActuatorType.SelectedValue != null) && ((int)cboActuatorType.SelectedValue) == 0)
+                        // The type test repeats the outer type-0 test, so it is always true here.
+                        // Positions 11 to 13 are only written when the code has at least 14
+                        // characters.
+                        if (chrOrderCode.Length >= 14 && (cboActuatorType.SelectedValue != null) && ((int)cboActuatorType.SelectedValue) == 0)
                         {
                             chrOrderCode[11] = '0';
                             chrOrderCode[12] = '0';
@@ -160,12 +160,13 @@ namespace SmartSelect
                     else if (iValveModelID == 1)
                     {
                         // The check allows a 14-character code, but position 14 is the fifteenth
-                        // character. A code of exactly 14 throws IndexOutOfRange, which the catch
-                        // below reports.
+                        // character, so it is only written when the code has at least 15
+                        // characters.
                         if (chrOrderCode.Length >= 14)
                         {
                             chrOrderCode[13] = 'Y';
-                            chrOrderCode[14] = '0';
+                            if (chrOrderCode.Length >= 15)
+                                chrOrderCode[14] = '0';
                         }
                         strOrderCode = new string(chrOrderCode);
                     }
@@ -604,8 +605,8 @@ namespace SmartSelect
                     else if (iValveModelID == 1)
                     {
                         // Model 1 patches position 13 with the value from GetAeroOrderValue and
-                        // position 14 with the position indicator. The length check of 14 does not
-                        // cover index 14, so a code of exactly 14 characters throws.
+                        // position 14 with the position indicator. Position 14 is only written
+                        // when the code has at least 15 characters.
                         if (chrOrderCode.Length >= 14)
                         {
                             char chrORValueBCD = ' ';
@@ -648,7 +649,7 @@ namespace SmartSelect
 
                             #region Position Indictor Change
                                 
-                                if(cboHODRequired.SelectedValue != null)
+                                if(cboHODRequired.SelectedValue != null && chrOrderCode.Length >= 15)
                                 {
                                   
                                   // Handwheel options 2, 4 and 6 to 13 give '1'. Options 5 and 14
@@ -694,10 +695,10 @@ namespace SmartSelect
                     // as 0 here.
                     iActValue = System.Convert.ToInt16(cboActuatorType.SelectedValue);
 
-                    if (iValveModelID == 25)
+                    if (iValveModelID == 25 && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 6)
                     {
-                        // Positions 15 and 16 are only set for brand 6. For any other brand they
-                        // stay 0, and the writes below land on positions 0 and 1.
+                        // Positions 15 and 16 are only set for brand 6. Other brands skip the
+                        // writes below, so the stored code is kept.
                         if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 6)
                         {
                             ActTypecharPOS = 15;
@@ -1767,15 +1768,14 @@ namespace SmartSelect
                                 chrOrderCode[ActModelcharPOS] = 'X';
                                 chrOrderCode[FailPOScharPOS] = 'X';
                             }
-                            // cboFailPosition is read without a null check. It is only known to be
-                            // non-null when the guarded block above ran.
-                            if ((cboActuatorType.SelectedValue != null && (int)cboActuatorType.SelectedValue == 4) && cboFailPosition.SelectedValue.ToString() == "4")//Manual
+                            // cboFailPosition is checked for a selection before it is read.
+                            if ((cboActuatorType.SelectedValue != null && (int)cboActuatorType.SelectedValue == 4) && cboFailPosition.SelectedValue != null && cboFailPosition.SelectedValue.ToString() == "4")//Manual
                             {
                                 chrOrderCode[ActTypecharPOS] = 'X';
                                 chrOrderCode[ActModelcharPOS] = 'X';
                                 chrOrderCode[FailPOScharPOS] = 'X';
                             }
-                            if ((cboActuatorType.SelectedValue != null && (int)cboActuatorType.SelectedValue == 4) && cboFailPosition.SelectedValue.ToString() != "4" && Convert.ToInt16(cboActSize.SelectedValue) == 33)//Manual
+                            if ((cboActuatorType.SelectedValue != null && (int)cboActuatorType.SelectedValue == 4) && cboFailPosition.SelectedValue != null && cboFailPosition.SelectedValue.ToString() != "4" && Convert.ToInt16(cboActSize.SelectedValue) == 33)//Manual
                             {
                                 chrOrderCode[ActTypecharPOS] = 'X';
                                 chrOrderCode[ActModelcharPOS] = 'X';
