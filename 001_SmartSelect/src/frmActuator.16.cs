@@ -555,9 +555,9 @@ namespace SmartSelect
                             }
                             else
                             {
-                                // The second test unboxes SelectedValue without a null guard. It
-                                // is reached only when the first test has already passed.
-                                if (((int)(cboActuatorType.SelectedValue == null ? 0 : cboActuatorType.SelectedValue) != 22) && ((int)cboActuatorType.SelectedValue != 23))
+                                // The second test treats a null SelectedValue as 0, like the
+                                // first. It is reached only when the first test has already passed.
+                                if (((int)(cboActuatorType.SelectedValue == null ? 0 : cboActuatorType.SelectedValue) != 22) && ((int)(cboActuatorType.SelectedValue == null ? 0 : cboActuatorType.SelectedValue) != 23))
                                 {
                                     objActuator.popIncrInputSignal(ref cboOnIncrSignal, iValveModelID, SetInitialCondition() + GetFailPositionCondition());
                                     cboOnIncrSignal.Enabled = true;
@@ -567,7 +567,7 @@ namespace SmartSelect
                         else if (iValveModelID == (int)ObjectClass.Valve.OVT.JACIR1 || iValveModelID == (int)ObjectClass.Valve.OVT.KACE || iValveModelID == (int)ObjectClass.Valve.OVT.KAIRAK || iValveModelID == (int)ObjectClass.Valve.OVT.KIMAX
                                 || iValveModelID == (int)ObjectClass.Valve.OVT.SVEJ || iValveModelID == (int)ObjectClass.Valve.OVT.SVDI)
                         {
-                            if ((int)cboActuatorType.SelectedValue == 0 || (int)cboActuatorType.SelectedValue == 5 || cboActuatorType.Text == "Other")
+                            if ((int)(cboActuatorType.SelectedValue == null ? 0 : cboActuatorType.SelectedValue) == 0 || (int)(cboActuatorType.SelectedValue == null ? 0 : cboActuatorType.SelectedValue) == 5 || cboActuatorType.Text == "Other")
                             {
                                 cboOnIncrSignal.SelectedIndex = -1;
                                 objActuator.DisableCombo(ref cboOnIncrSignal);
@@ -853,8 +853,8 @@ namespace SmartSelect
                         }
                         else if (iValveModelID == (int)ObjectClass.Valve.OVT.EJ || iValveModelID == (int)ObjectClass.Valve.OVT.SVCE || iValveModelID == (int)ObjectClass.Valve.OVT.SVIN || iValveModelID == (int)ObjectClass.Valve.OVT.SVPU)
                         {
-                            // This unboxes SelectedValue without a null guard.
-                            if ((int)cboActuatorType.SelectedValue == 0)
+                            // This unboxes SelectedValue only after a null check.
+                            if (cboActuatorType.SelectedValue != null && (int)cboActuatorType.SelectedValue == 0)
                             {
                                 txtStemThrust.Text = System.Math.Round(Convert.ToDouble(CalMinimumThrust(iValveModelID)), 0).ToString();
                                 if (txtStemThrust.Text != "" && txtStemThrust.Text != "0")
