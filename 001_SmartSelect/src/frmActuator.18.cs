@@ -90,7 +90,7 @@ namespace SmartSelect
                                     C1.Win.C1List.C1Combo cboTemp = (C1.Win.C1List.C1Combo)SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.Controls.Find(strComboBox1, true)[0];
 
                                     //changing combobox2 text
-                                    if (cboShutOffClass.SelectedValue != cboTemp.SelectedValue && !objActuator.bIsDataLoad)
+                                    if (!object.Equals(cboShutOffClass.SelectedValue, cboTemp.SelectedValue) && !objActuator.bIsDataLoad)
                                     {
                                         if (!objActuator.bIsDataLoad)
                                         {
@@ -248,6 +248,7 @@ namespace SmartSelect
                         txtCF.Visible = true;
                         this.txtStemThrust.Text = "CF";
                         SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusForForm(2, 2);
+                        status = 2;
                         txtInvalidSelection.Visible = false;
                     }
                     else
@@ -267,7 +268,7 @@ namespace SmartSelect
                     clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator = clsAttributeInfo.dsLineItem.Tables[objActuator.sActuatorTableName].Copy();
                 }
                 // The status captured or re-read above overrides any status set earlier in this
-                // handler, including the value 2 set for "CF".
+                // handler; a "CF" result has already set it to 2.
                 SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusForForm(2, status);
 
                 //To call size change twice- if leakage is changed
