@@ -320,9 +320,9 @@ namespace SmartSelect
                                     // Red flags a spring whose minimum required air pressure
                                     // exceeds the maximum allowed. This is shown only after at
                                     // least one earlier message check and only when springs exist.
-                                    // "N/A" and "CF" count as 0. An empty text is not mapped here
-                                    // and will throw, while the next test maps it.
-                                    if (cntmsgChk >= 1 && cboSpringNo.ListCount > 0 && (float)Convert.ToDouble(txtMinReqAirPress.Text == "N/A" || txtMinReqAirPress.Text == "CF" ? "0" : txtMinReqAirPress.Text) > (float)Convert.ToDouble(txtMaxAllowAirPress.Text == "N/A" || txtMaxAllowAirPress.Text == "CF" ? "0" : txtMaxAllowAirPress.Text))
+                                    // "N/A" and "CF" count as 0. An empty text also counts as 0,
+                                    // as in the next test.
+                                    if (cntmsgChk >= 1 && cboSpringNo.ListCount > 0 && (float)Convert.ToDouble(txtMinReqAirPress.Text == "N/A" || txtMinReqAirPress.Text == "CF" || txtMinReqAirPress.Text == "" ? "0" : txtMinReqAirPress.Text) > (float)Convert.ToDouble(txtMaxAllowAirPress.Text == "N/A" || txtMaxAllowAirPress.Text == "CF" || txtMaxAllowAirPress.Text == "" ? "0" : txtMaxAllowAirPress.Text))
                                     {
                                         cboSpringNo.EditorBackColor = Color.Red;
                                         Classes.clsObjectClass.objfrmSizingSelection.cboSpringNo_Sizing.EditorBackColor = Color.Red;

@@ -129,7 +129,7 @@ namespace SmartSelect
                                 // when the minimum required air pressure is above the maximum
                                 // allowed. For example, 60 required against 45 allowed turns it
                                 // red, and "CF" against 45 does not.
-                                if ((float)Convert.ToDouble(txtMinReqAirPress.Text == "N/A" || txtMinReqAirPress.Text == "CF" ? "0" : txtMinReqAirPress.Text) > (float)Convert.ToDouble(txtMaxAllowAirPress.Text == "N/A" || txtMaxAllowAirPress.Text == "CF" ? "0" : txtMaxAllowAirPress.Text))
+                                if ((float)Convert.ToDouble(txtMinReqAirPress.Text == "N/A" || txtMinReqAirPress.Text == "CF" || txtMinReqAirPress.Text == "" ? "0" : txtMinReqAirPress.Text) > (float)Convert.ToDouble(txtMaxAllowAirPress.Text == "N/A" || txtMaxAllowAirPress.Text == "CF" || txtMaxAllowAirPress.Text == "" ? "0" : txtMaxAllowAirPress.Text))
                                 {
                                     cboSpringNo.EditorBackColor = System.Drawing.Color.Red;
                                     clsObjectClass.objfrmSizingSelection.cboSpringNo_Sizing.EditorBackColor = System.Drawing.Color.Red;
