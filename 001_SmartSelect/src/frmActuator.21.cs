@@ -120,7 +120,7 @@ namespace SmartSelect
 							SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.txt_OtherSpringPnu_Sizng.SendToBack();
 							SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.cboActSrokeTime_Sizing.BringToFront();
 						}
-						else if ((int)(cboActuatorType.SelectedValue ?? 0) == 23 || (int)(cboActuatorType.SelectedValue ?? 0) == 6)
+						else if ((int)(cboActuatorType.SelectedValue ?? 0) == 23)
 						{
 							// Pneumatic and Electrical makes refresh different sets of Other
 							// fields. Any other make value refreshes nothing in this branch.
