@@ -17,10 +17,9 @@ namespace SmartSelect
         {
             try
             {
-                // The spring text is read from cboSpringNo's column 1 at the row index of the span
-                // row being drawn, so each span row is styled by the spring group at the same
-                // position in the spring list.
-                string sSpring = cboSpringNo.Columns[1].CellText(e.Row);
+                // The spring text is read from cboSpringNo's column 1 for the selected spring, so
+                // each span row is styled by the group of the chosen spring.
+                string sSpring = cboSpringNo.Columns[1].Text;
                 // The group ID comes from the sizing form's lookup for 68, this valve model and
                 // the spring text, and QDAttributs then sets the style of this span row.
                 string sGroupID = clsObjectClass.objfrmSizingSelection.CheckGroupIdForSD(68, iValveModelID, sSpring);
