@@ -165,8 +165,8 @@ namespace SmartSelect
 
                         // Slot 13 of sQDAttributes takes "2" or "1" for a matching group, or "0"
                         // otherwise. With HOD "Yes", only group 1 is checked, and it marks the
-                        // slot "2". If the group does not match, the slot and the colours keep
-                        // their earlier values.
+                        // slot "2". If the group does not match, the slot is set to "0" and the
+                        // plain colours are restored.
                         if (cboHODRequired.Text.Contains("Yes"))
                         {
                             if (group.Contains(Convert.ToString(1)))
@@ -176,6 +176,16 @@ namespace SmartSelect
                                 cboActuatorModel.EditorForeColor = System.Drawing.Color.DodgerBlue;
                                 clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont;
                                 clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.DodgerBlue;
+                            }
+                            else
+                            {
+                                MelvoLin.clsGlobalVariables.sQDAttributes[13] = "0";
+                                cboActuatorModel.EditorFont = myFont2;
+                                cboActuatorModel.EditorForeColor = System.Drawing.Color.Black;
+                                cboActuatorModel.EditorBackColor = System.Drawing.Color.White;
+                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont2;
+                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.Black;
+                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorBackColor = System.Drawing.Color.White;
                             }
 
                         }
@@ -199,7 +209,7 @@ namespace SmartSelect
                             }
                             else
                             {
-                                // Only this path and the outer else also reset the back colour to
+                                // Only the uncoloured paths and the outer else also reset the back colour to
                                 // White. The coloured paths change the font and fore colour alone.
                                 MelvoLin.clsGlobalVariables.sQDAttributes[13] = "0";
                                 cboActuatorModel.EditorFont = myFont2;
