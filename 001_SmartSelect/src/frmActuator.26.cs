@@ -550,7 +550,7 @@ namespace SmartSelect
                 #endregion End
 
                 // OEM speed Calc
-                if (!bIsActDataLoading && iValveModelID == (int)sizingProduct.Generic_Actuator && txtMinReqAirPress.Text != "" && clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator != null && clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator.Rows.Count > 0)
+                if (!bIsActDataLoading && iValveModelID == (int)sizingProduct.Generic_Actuator && txtMinReqAirPress.Text != "" && txtMinReqAirPress.Text != "N/A" && txtMinReqAirPress.Text != "CF" && clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator != null && clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator.Rows.Count > 0)
                 {
                     clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator.Rows[0]["MinReqAirPress"] = Convert.ToDouble(txtMinReqAirPress.Text);
                 }
