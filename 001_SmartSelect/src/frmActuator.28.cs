@@ -160,7 +160,7 @@ namespace SmartSelect
                     {
                         // Skipped during any kind of loading or class change. Text such as "0.0"
                         // passes the text checks but is stopped by the numeric zero test.
-                        if (bStopMsgForClassChange == false && bInLoadData == false && binLoadSaveData == false && bIsActDataLoading == false && !string.IsNullOrEmpty(txtMinAir.Text) && txtMinAir.Text != "0" && Convert.ToDouble(txtMinAir.Text) != 0)
+                        if (bStopMsgForClassChange == false && bInLoadData == false && binLoadSaveData == false && bIsActDataLoading == false && !string.IsNullOrEmpty(txtMinAir.Text) && txtMinAir.Text != "0" && txtMinAir.Text != "N/A" && Convert.ToDouble(txtMinAir.Text) != 0)
                         {
                             if (!string.IsNullOrEmpty(txtMinReqAirPress.Text) && txtMinReqAirPress.Text != "N/A" && txtMinReqAirPress.Text != "0")
                             {
@@ -442,7 +442,7 @@ namespace SmartSelect
                     }
 
                     //Min
-                    if (txtMinAir.Text != "" && txtMinAir.Text != "0")
+                    if (txtMinAir.Text != "" && txtMinAir.Text != "0" && txtMinAir.Text != "N/A")
                     {
 
                         dMinAir = Convert.ToDouble(txtMinAir.Text);

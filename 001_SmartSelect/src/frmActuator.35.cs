@@ -79,7 +79,7 @@ namespace SmartSelect
                     // The supply is checked both as the text "0" and as a converted zero, so
                     // entries such as "0.0" also count as no value. A supply of zero therefore
                     // never triggers the rule.
-                    if (!string.IsNullOrEmpty(txtMinAir.Text) && txtMinAir.Text != "0" && Convert.ToDouble(txtMinAir.Text) != 0 && !string.IsNullOrEmpty(txtMinReqAirPress.Text) && txtMinReqAirPress.Text != "N/A"
+                    if (!string.IsNullOrEmpty(txtMinAir.Text) && txtMinAir.Text != "0" && txtMinAir.Text != "N/A" && Convert.ToDouble(txtMinAir.Text) != 0 && !string.IsNullOrEmpty(txtMinReqAirPress.Text) && txtMinReqAirPress.Text != "N/A"
                             && txtMinReqAirPress.Text != "0" && Convert.ToDouble(txtMinAir.Text) < Convert.ToDouble(txtMinReqAirPress.Text))
                     {
                         bValReturn = true;
