@@ -31,6 +31,7 @@ namespace SmartSelect
             String sGuageTypeForVendorUOM = "";
             String sGuagePressUOM = "";
             String sGuagePressOnPrivUOM = "";
+            Boolean bActThrustConverted = false;
 
             try
             {
@@ -209,7 +210,7 @@ namespace SmartSelect
                         // Stem thrust is converted here for every model not in this list. It is
                         // rounded to a whole number, e.g. 100 lbf becomes 444.8222 and is shown as
                         // "445" N.
-                        if (txtStemThrust.Text != "" && !(txtStemThrust.Text == "0"))
+                        if (txtStemThrust.Text != "" && !(txtStemThrust.Text == "0") && txtStemThrust.Text != "N/A" && txtStemThrust.Text != "CF")
                         {
                             
                             // "Atm" is matched with a capital A here, while the gauge checks above
@@ -276,6 +277,7 @@ namespace SmartSelect
                             if (sGuageTypeForSCM != sGuageTypeForVendorUOM)
                             {
                                 txtActThrust.Text = ConvertStemThrust(sGuageTypeForSCM, sGuageTypeForVendorUOM, txtActThrust.Text.Trim() == string.Empty ? "0" : txtActThrust.Text.Trim());
+                                bActThrustConverted = true;
                             }
                         }
                         if (txtMaxAllowThrust.Text != "" && !(txtMaxAllowThrust.Text == "0"))
@@ -422,7 +424,7 @@ namespace SmartSelect
                                       iValveModelID == 16 || iValveModelID == 17 ||
                                      iValveModelID == 18)
                     {
-                        if (txtActThrust.Text.Trim() != "CF" && txtActThrust.Text.Trim() != "N/A")
+                        if (!bActThrustConverted && txtActThrust.Text.Trim() != "CF" && txtActThrust.Text.Trim() != "N/A")
                         {
                             txtActThrust.Text = ConvertStemThrust(sPressureUOMNew, sPressureUOMPriv, txtActThrust.Text.Trim() == "" ? "0" : txtActThrust.Text.Trim());
                         }
@@ -452,7 +454,7 @@ namespace SmartSelect
                                       iValveModelID == 16 || iValveModelID == 17 ||
                                       iValveModelID == 18)
                     {
-                        if (txtActThrust.Text.Trim() != "CF" && txtActThrust.Text.Trim() != "N/A")
+                        if (!bActThrustConverted && txtActThrust.Text.Trim() != "CF" && txtActThrust.Text.Trim() != "N/A")
                         {
                             txtActThrust.Text = ConvertStemThrust(sPressureUOMNew, sPressureUOMPriv, txtActThrust.Text.Trim() == "" ? "0" : txtActThrust.Text.Trim());
                         }
