@@ -59,7 +59,7 @@ namespace SmartSelect
                     else if (cboShutOffClass.Text.ToString() == "V (Metal Seat)")
                     {
                         // Blank gauge fields count as 0 so the parse does not throw. A zero in
-                        // txtMaxPressData still feeds the division below.
+                        // txtMaxPressData skips the division below.
                         fMaxPressure = (float)Convert.ToDouble(txtMaxData.Text.Trim() == "" ? "0" : txtMaxData.Text.Trim());
                         fMinPressure = (float)Convert.ToDouble(txtMinData.Text.Trim() == "" ? "0" : txtMinData.Text.Trim());
                         MaxReqAirPressure = (float)Convert.ToDouble(txtMaxPressData.Text.Trim() == "" ? "0" : txtMaxPressData.Text.Trim());
@@ -82,7 +82,7 @@ namespace SmartSelect
                             MinReqAirPressure = (float)Convert.ToDouble(objActuator.ChangeShutOffPressureOnUnit(ValDispNae, "psi g", dShutOff.ToString()));
                         }
 
-                        if (fMaxPressure > fMinPressure)
+                        if (fMaxPressure > fMinPressure && MaxReqAirPressure != 0)
                         {
                             // This is a linear interpolation between the min and max gauge
                             // pressures, in proportion to shutoff over max shutoff pressure. For
