@@ -52,12 +52,14 @@ namespace SmartSelect
                 }
 
                 // Models 3 and 4 list standard springs first; the other general models sort by
-                // rank. Models 9, 15 and 16 to 18 are excluded here so that they reach their own
-                // tables below.
+                // rank. Models 15 and 16 to 18, and model 9 other than actuator types 2 to 4, are
+                // excluded here so that they reach their own tables below.
                 if ((iValveModelID == 3 || iValveModelID == 4))
                     sQuery = "SELECT  Distinct (R.ActSpringNo),R.ActSpringNoId,StandardSpring,R.Rank FROM ActSpringNo_Ref R, Actuator_L L  " +
                         "WHERE R.ActSpringNoId = L.ActSpringNoId  " + strINicon + " ORDER BY StandardSpring DESC ";
-                else if (iValveModelID != 15 && iValveModelID != 9 && iValveModelID != 16 && iValveModelID != 17 && iValveModelID != 18)
+                else if ((iValveModelID != 15 && iValveModelID != 9 && iValveModelID != 16 && iValveModelID != 17 && iValveModelID != 18) ||
+                    (iValveModelID == 9 && (Convert.ToInt32(cboActuatorType.SelectedValue) == 4 ||
+                        Convert.ToInt32(cboActuatorType.SelectedValue) == 2 || Convert.ToInt32(cboActuatorType.SelectedValue) == 3)))
                     sQuery = "SELECT  Distinct (R.ActSpringNo),R.ActSpringNoId,StandardSpring,R.Rank FROM ActSpringNo_Ref R, Actuator_L L  " +
                         "WHERE R.ActSpringNoId = L.ActSpringNoId  " + strINicon + " ORDER BY [R.Rank] ASC ";
 
