@@ -71,7 +71,8 @@ namespace SmartSelect
 						}
 					}
 					// The display is rounded to a whole number, for example 1234.56 becomes
-					// "1235". A Metric line item overwrites it just below.
+					// "1235". A Metric line item for models other than the RTK one overwrites it
+					// just below.
 					txtStemThrust.Text = Math.Round(dblSTThrust, 0).ToString();
 
 					// UOM is read again because strUOM is set above only for the RTK model. The
@@ -85,10 +86,10 @@ namespace SmartSelect
 								ToString();
 					}
 
-					// For Metric line items the shown thrust is the result of converting
-					// dblSTThrust from "English" to the line item's unit, rounded to a whole
-					// number.
-					if (strUOM == "Metric")
+					// For Metric line items of models other than the RTK one, the shown thrust is
+					// the result of converting dblSTThrust from "English" to the line item's unit,
+					// rounded to a whole number.
+					if (strUOM == "Metric" && iValveModelID != (int)Globals.ValveTypes.VCTTypeK)
 					{
 						txtStemThrust.Text =
 							Math.Round(Convert.ToDouble(ConvertStemThrust("English", strUOM, dblSTThrust.ToString())), 0).ToString();
@@ -593,7 +594,7 @@ namespace SmartSelect
 								ToString();
 					}
 
-					if (strUOM == "Metric")
+					if (strUOM == "Metric" && iValveModelID != (int)Globals.ValveTypes.VCTTypeK)
 					{
 						txtStemThrust.Text =
 							Math.Round(Convert.ToDouble(ConvertStemThrust("English", strUOM, dblSTThrust.ToString())), 0).ToString();
