@@ -113,7 +113,7 @@ namespace SmartSelect
                     sStatusChars = clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus;
                 }
 
-                if (sStatusChars != "" && sStatusChars.IndexOf("3", 1) >= 0 && cboActSize.EditorBackColor != Color.Red && sStatusChars.IndexOf("3", 1) == -1)
+                if (sStatusChars != "" && sStatusChars.IndexOf("3", 1) >= 0 && cboActSize.EditorBackColor != Color.Red)
                 {
                     // Remove and Insert at index 1 keep the string length the same and change only
                     // the second character. For example, "13" with iStatus 2 becomes "12". A
