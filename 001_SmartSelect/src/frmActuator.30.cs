@@ -129,7 +129,7 @@ namespace SmartSelect
                     {
                         // The pieces before the literal "OR" have no trailing space, so the SQL
                         // text relies on the digit being followed directly by OR.
-                        sQuery += " AND L.ValveStroke = " + Convert.ToDouble((sStroke == string.Empty ? "0" : sStroke)).ToString() +
+                        sQuery += " AND L.ValveStroke = " + ToSqlNumber(sStroke) +
                           " AND ( ValveSizeCondID = " + _25to50.ToString() + " OR ValveSizeCondID = " + _up50to100.ToString() + " OR ValveSizeCondID = " + _up40to100.ToString() +
                           "OR ValveSizeCondID = " + _40to80.ToString() + " OR ValveSizeCondID = " + _8025.ToString() + "OR ValveSizeCondID = " + _8065.ToString() +
                           "OR ValveSizeCondID = " + _8080.ToString() + "OR ValveSizeCondID = " + _8050.ToString() + " ) ";
@@ -143,13 +143,13 @@ namespace SmartSelect
                             // final force with the thrust less 10 times the trim size. Any other
                             // combination adds no force filter.
                             if (Convert.ToInt32(cboFailPosition.SelectedValue) == 1 || (Convert.ToInt32(cboFailPosition.SelectedValue) == 5 && Convert.ToInt32(cboOnIncrSignal.SelectedValue) == 3))
-                                sQuery += " AND L.FiniMax > " + dStemThrust.ToString();
+                                sQuery += " AND L.FiniMax > " + dStemThrust.ToString(System.Globalization.CultureInfo.InvariantCulture);
                             else if (Convert.ToInt32(cboFailPosition.SelectedValue) == 2 || (Convert.ToInt32(cboFailPosition.SelectedValue) == 5 && Convert.ToInt32(cboOnIncrSignal.SelectedValue) == 4))
-                                sQuery += " AND  L.FiniMin > " + dMaxStageRange.ToString() + " AND L.FfinMin > " + (dStemThrust - 10 * dTrimSize).ToString();
+                                sQuery += " AND  L.FiniMin > " + dMaxStageRange.ToString() + " AND L.FfinMin > " + (dStemThrust - 10 * dTrimSize).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                         }
                         else
-                            sQuery += " AND L.FiniMax > " + (dStemThrust).ToString();
+                            sQuery += " AND L.FiniMax > " + (dStemThrust).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
                     }
                     sQuery += " ORDER BY R.Rank";

@@ -463,12 +463,12 @@ namespace SmartSelect
 
                         // The stroke must match exactly here. The L2A6 branch below uses >=
                         // instead.
-                        sQuery = sQuery + " AND L.ValveStroke = " + Convert.ToDouble(s1 == string.Empty ? "0" : s1);
+                        sQuery = sQuery + " AND L.ValveStroke = " + ToSqlNumber(s1);
                         //#3065 changes added
                         sQuery = sQuery + " AND ( ValveSizeCondID = " + valveSizeCondID1 + " OR ValveSizeCondID = " + valveSizeCondID2 + " OR ValveSizeCondID = " + valveSizeCondID3
                             + "OR ValveSizeCondID = " + valveSizeCondID4 + " OR ValveSizeCondID = " + valveSizeCondID5 + "OR ValveSizeCondID = " + valveSizeCondID6
                             + "OR ValveSizeCondID = " + valveSizeCondID7 + "OR ValveSizeCondID = " + valveSizeCondID8 + "  ) ";
-                        if (iValveModelID != (int)ValveModelType.Breather_Valve || iValveModelID != (int)ValveModelType.Lined_4_way_Valve || iValveModelID != (int)ValveModelType.Lined_S_Valve)
+                        if (iValveModelID != (int)ValveModelType.Breather_Valve && iValveModelID != (int)ValveModelType.Lined_4_way_Valve && iValveModelID != (int)ValveModelType.Lined_S_Valve)
                         {
                             //V2017 R5 NP-13
                             if (Convert.ToInt32(cboFailPosition.SelectedValue) == (int)FailPosition.SPDNO || Convert.ToInt32(cboFailPosition.SelectedValue) == (int)FailPosition.SPDCD && Convert.ToInt32(cboOnIncrSignal.SelectedValue) == (int)OnIncrSignalTypes.Retract)
@@ -476,20 +476,20 @@ namespace SmartSelect
                                 // Fail-open, or fail-in-place with retract on increasing signal:
                                 // the initial spring force at its maximum must cover the required
                                 // thrust.
-                                sQuery += " AND L.FiniMax >= " + sActuatorTerm;
+                                sQuery += " AND L.FiniMax >= " + sActuatorTerm.ToString(System.Globalization.CultureInfo.InvariantCulture);
                             }
                             else if (Convert.ToInt32(cboFailPosition.SelectedValue) == (int)FailPosition.SPDNC || Convert.ToInt32(cboFailPosition.SelectedValue) == (int)FailPosition.SPDCD && Convert.ToInt32(cboOnIncrSignal.SelectedValue) == (int)OnIncrSignalTypes.Out)
                             {
                                 // Fail-closed, or fail-in-place with out on increasing signal: the
                                 // initial spring force must cover the packing term, and the final
                                 // force must cover the thrust minus 10 × trim size.
-                                sQuery = sQuery + " AND  L.FiniMin >= " + Packingterm
-                                    + " AND L.FfinMin >= " + (sActuatorTerm - (10 * iTrimSizeVal));
+                                sQuery = sQuery + " AND  L.FiniMin >= " + Packingterm.ToString(System.Globalization.CultureInfo.InvariantCulture)
+                                    + " AND L.FfinMin >= " + (sActuatorTerm - (10 * iTrimSizeVal)).ToString(System.Globalization.CultureInfo.InvariantCulture);
                             }
                         }
                         else
                         {
-                            sQuery = sQuery + " AND L.FiniMax > " + sActuatorTerm;
+                            sQuery = sQuery + " AND L.FiniMax > " + sActuatorTerm.ToString(System.Globalization.CultureInfo.InvariantCulture);
                         }
                     }
 
@@ -745,7 +745,7 @@ namespace SmartSelect
                         sQuery = "SELECT DISTINCT NomActArea FROM ActFliterRTK_L L  WHERE ValveModelID = " + iValveModelID.ToString() + sCondition;
 
                         // Any row with a stroke at least the line item's stroke is accepted.
-                        sQuery = sQuery + " AND L.ValveStroke >= " + Convert.ToDouble(s1 == string.Empty ? "0" : s1);
+                        sQuery = sQuery + " AND L.ValveStroke >= " + ToSqlNumber(s1);
                         sQuery = sQuery + " AND ( ValveSizeCondID = " + valveSizeCondID1 + " OR ValveSizeCondID = " + valveSizeCondID2 + " OR ValveSizeCondID = " + valveSizeCondID3
                             + "OR ValveSizeCondID = " + valveSizeCondID4 + " OR ValveSizeCondID = " + valveSizeCondID5 + "OR ValveSizeCondID = " + valveSizeCondID6
                             + "OR ValveSizeCondID = " + valveSizeCondID7 + "OR ValveSizeCondID = " + valveSizeCondID8 + "   ) ";
