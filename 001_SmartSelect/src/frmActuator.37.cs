@@ -45,7 +45,7 @@ namespace SmartSelect
                 else
                     sAirSupply = Math.Round(Convert.ToDouble((txtMinReqAirPress.Text == "" || txtMinReqAirPress.Text == "N/A" || txtMinReqAirPress.Text == "CF") ? "0" : txtMinReqAirPress.Text), 2).ToString();
 
-                if (cboActuatorType.SelectedValue != null && cboActSize.SelectedValue != null && iValveModelID == 13 && Convert.ToInt32(cboActuatorType.SelectedValue) == 9)
+                if (cboActuatorType.SelectedValue != null && cboActSize.SelectedValue != null && (iValveModelID == 9 || iValveModelID == 13) && Convert.ToInt32(cboActuatorType.SelectedValue) == 9)
                 {
                     if (iValveModelID == 9)
                         dblThrust = Math.Round(objActuator.CalculateThrustForCGSV(iValveModelID), 2);
