@@ -543,9 +543,9 @@ namespace SmartSelect
                 dtTableNameSel = clsAttributeInfo.dsLineItem.Tables["Selection"].Copy();
                 if (iValveModelID == 26)
                 {
-                    // This needs at least one Selection row. There is no try/catch in this
-                    // handler, so a missing row or a non-numeric TrimType throws to the caller.
-                    if (Convert.ToInt32(dtTableNameSel.Rows[0]["TrimType"]) == 121)
+                    // This is skipped when there is no Selection row. There is no try/catch in this
+                    // handler, so a non-numeric TrimType throws to the caller.
+                    if (dtTableNameSel.Rows.Count > 0 && Convert.ToInt32(dtTableNameSel.Rows[0]["TrimType"]) == 121)
                     {
                         // Setting Text from code does not raise Leave, so the air pressure range
                         // check does not run on this zero.
