@@ -198,9 +198,9 @@ namespace SmartSelect
                 }
                 else
                 {
-                    // There is no null check before this cast, so a type combo with no selection
-                    // throws for models outside the list above.
-                    if ((int)cboActuatorType.SelectedValue != 23 && (int)cboActuatorType.SelectedValue != 22)
+                    // A type combo with no selection is treated as type 0 for models outside the
+                    // list above.
+                    if ((cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) != 23 && (cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) != 22)
                     {
                         objActuator.DisableCombo(ref cboActuatorAction);
                         objActuator.DisableCombo(ref clsObjectClass.objfrmSizingSelection.cboActuatorAction_Sizing);
@@ -243,11 +243,10 @@ namespace SmartSelect
                         objActuator.popIncrInputSignal(ref cboOnIncrSignal, iValveModelID, SetInitialCondition() + GetFailPositionCondition());
 
                         // Types 4 and 9 with fail positions 1, 2 or 4 leave the list filled but
-                        // lock it. These Convert calls throw if the fail position has no
-                        // selection.
+                        // lock it. A fail position with no selection leaves the list unlocked.
                         if (System.Convert.ToInt32(cboActuatorType.SelectedValue.ToString()) == 4 || System.Convert.ToInt32(cboActuatorType.SelectedValue.ToString()) == 9)
                         {
-                        if (System.Convert.ToInt32(cboFailPosition.SelectedValue.ToString()) == 1 || System.Convert.ToInt32(cboFailPosition.SelectedValue.ToString()) == 2 || System.Convert.ToInt32(cboFailPosition.SelectedValue.ToString()) == 4)
+                        if (cboFailPosition.SelectedValue != null && (System.Convert.ToInt32(cboFailPosition.SelectedValue.ToString()) == 1 || System.Convert.ToInt32(cboFailPosition.SelectedValue.ToString()) == 2 || System.Convert.ToInt32(cboFailPosition.SelectedValue.ToString()) == 4))
                         {
                             cboOnIncrSignal.Enabled = false;
                         }
@@ -338,14 +337,13 @@ namespace SmartSelect
                     }
                 }
 
-                // sTemp at this point holds the last value read before this check. That is ActSize
-                // only when the power-supply block was skipped; otherwise it holds
-                // AntiCondensationHeater.
+                // sTemp is read again here so the check below tests the saved ActSize.
+                sTemp = dtActuator1.Rows[0]["ActSize"].ToString();
                 if (cboActSize.DataSource != null && cboActSize.SelectedValue == null && !String.IsNullOrEmpty(sTemp) && sTemp != "0")
                 {
                     // Brand 3 with type 29 is excluded from the red flag. Its model and size are
                     // set again further down.
-                    if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID != 3 && ((int)cboActuatorType.SelectedValue != 29))
+                    if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID != 3 && ((cboActuatorType.SelectedValue == null ? 0 : (int)cboActuatorType.SelectedValue) != 29))
                     {
                         cboActSize.EditorBackColor = Color.Red;
                         cboActuatorModel.EditorBackColor = Color.Red;
@@ -666,7 +664,7 @@ namespace SmartSelect
                 }
 
                 // To Update Actuator Size and Model in Siznzing Selection Form
-                if ((MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3) && ((int)cboActuatorType.SelectedValue) == 29)
+                if ((MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3) && cboActuatorType.SelectedValue != null && ((int)cboActuatorType.SelectedValue) == 29)
                 {
                     sTemp = dtActuator1.Rows[0]["ActModel"].ToString();
                     if (!String.IsNullOrEmpty(sTemp) && sTemp != "")
