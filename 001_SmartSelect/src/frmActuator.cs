@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 
@@ -592,17 +593,17 @@ namespace SmartSelect
                         {
                             if (sFailPosition == "1")
                             {
-                                // dThrust and iPackingLoad are formatted with ToString() under the
-                                // current culture. The result is spliced straight into the SQL
+                                // dThrust is formatted with the invariant culture and iPackingLoad
+                                // with ToString(). The result is spliced straight into the SQL
                                 // text.
-                                sCondition = " AND L.InitialLoadMax >= " + dThrust.ToString() + " AND L.FinalLoadMax >= " + iPackingLoad.ToString() + " AND L.ValveTvl = " + sStroke;
+                                sCondition = " AND L.InitialLoadMax >= " + dThrust.ToString(CultureInfo.InvariantCulture) + " AND L.FinalLoadMax >= " + iPackingLoad.ToString() + " AND L.ValveTvl = " + sStroke;
                             }
                         }
                         if (sActType == "2" || sActType == "3")
                         {
                             if (sFailPosition == "2")
                             {
-                                sCondition = " AND L.InitialLoadMax >= " + iPackingLoad.ToString() + " AND L.FinalLoadMax  >= " + dThrust.ToString() + " AND L.ValveTvl = " + sStroke;
+                                sCondition = " AND L.InitialLoadMax >= " + iPackingLoad.ToString() + " AND L.FinalLoadMax  >= " + dThrust.ToString(CultureInfo.InvariantCulture) + " AND L.ValveTvl = " + sStroke;
                             }
                         }
 
@@ -610,17 +611,17 @@ namespace SmartSelect
                         // replaces, rather than appends to, any condition set above.
                         if (sActType == "4")
                         {
-                            sCondition = " AND (L.EffectiveArea*150) >= " + dThrust.ToString();
+                            sCondition = " AND (L.EffectiveArea*150) >= " + dThrust.ToString(CultureInfo.InvariantCulture);
                         }
                         else if (sActType == "1")
                         {
                             if (sFailPosition == "1")
                             {
-                                sCondition = " AND L.InitialLoadMax>= " + dThrust.ToString() + " AND L.FinalLoadMax>= " + iPackingLoad.ToString() + " AND L.ValveTvl = " + sStroke;
+                                sCondition = " AND L.InitialLoadMax>= " + dThrust.ToString(CultureInfo.InvariantCulture) + " AND L.FinalLoadMax>= " + iPackingLoad.ToString() + " AND L.ValveTvl = " + sStroke;
                             }
                             else if (sFailPosition == "2")
                             {
-                                sCondition = " AND L.InitialLoadMax >= " + iPackingLoad.ToString() + " AND L.FinalLoadMax>= " + dThrust.ToString() + " AND L.ValveTvl = " + sStroke;
+                                sCondition = " AND L.InitialLoadMax >= " + iPackingLoad.ToString() + " AND L.FinalLoadMax>= " + dThrust.ToString(CultureInfo.InvariantCulture) + " AND L.ValveTvl = " + sStroke;
                             }
                         }
                     }
@@ -646,12 +647,12 @@ namespace SmartSelect
                     // not 8.
                     if (sActType == 8.ToString() && sFailPosition == "1")
                     {
-                        sCondition = " AND L.ActuatorMaxThrust >= " + SmartSelect.Classes.clsObjectClass.objclsActuator.CalculateThrustForCGSV(iValveModelID).ToString();
+                        sCondition = " AND L.ActuatorMaxThrust >= " + SmartSelect.Classes.clsObjectClass.objclsActuator.CalculateThrustForCGSV(iValveModelID).ToString(CultureInfo.InvariantCulture);
 
                     }
                     else if (sActType == 8.ToString() && sFailPosition == "2")
                     {
-                        sCondition = " AND L.ActuatorMaxThrust >= " + SmartSelect.Classes.clsObjectClass.objclsActuator.CalculateThrustForCGSV(iValveModelID).ToString();
+                        sCondition = " AND L.ActuatorMaxThrust >= " + SmartSelect.Classes.clsObjectClass.objclsActuator.CalculateThrustForCGSV(iValveModelID).ToString(CultureInfo.InvariantCulture);
                     }
 
                     if (cboStroke.SelectedValue != null)
@@ -663,7 +664,7 @@ namespace SmartSelect
                     // catch. The condition built so far is still returned.
                     if (!string.IsNullOrEmpty(txtMinAir.Text) && Convert.ToDouble(txtMinAir.Text) != 0)
                     {
-                        sCondition = sCondition + " AND Supply >= " + Convert.ToDouble(txtMinAir.Text).ToString();
+                        sCondition = sCondition + " AND Supply >= " + Convert.ToDouble(txtMinAir.Text).ToString(CultureInfo.InvariantCulture);
                     }
 
                 }
