@@ -284,8 +284,9 @@ namespace SmartSelect
                             // dtCVStatus rows are read by the same index i as dtAllData, so both
                             // tables must list the lines in the same order. Substring(8, 1) needs
                             // the status text to be at least nine characters long, or it throws.
-                            sStatus = clsObjectClass.objfrmSmartSelectMain.dtCVStatus.Rows[i][1].ToString();
-                            sStatus = sStatus.Substring(8, 1);
+                            sStatus = clsObjectClass.objfrmSmartSelectMain.dtCVStatus != null ? clsObjectClass.objfrmSmartSelectMain.dtCVStatus.Rows[i][1].ToString() : string.Empty;
+                            if (clsObjectClass.objfrmSmartSelectMain.dtCVStatus != null)
+                                sStatus = sStatus.Substring(8, 1);
                             objAttrValue = clsObjectClass.objCommon.GetQueryValue("SELECT TotalNetPrice FROM PRICINGHDR " + "WHERE Lineid = " + Convert.ToInt16(dtAllData.Rows[i]["LineId"]), clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                             // An empty result, from no pricing header or a null price, is shown as
@@ -320,7 +321,7 @@ namespace SmartSelect
                             }
                             else
                             {
-                                AttributeValue = string.Format("{0:c}", Convert.ToDecimal(drTempNew[i + 1])).Replace("$", "").Trim();
+                                AttributeValue = string.Format("{0:c}", Convert.ToDecimal(AttributeValue)).Replace("$", "").Trim();
                             }
                             // Brand 3 is labelled EURO and every other brand USD. No label is
                             // added while the status is "0".
