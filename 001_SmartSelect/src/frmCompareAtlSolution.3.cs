@@ -505,10 +505,10 @@ namespace SmartSelect
         {
             SaveFileDialog objSFD = new SaveFileDialog();
             objSFD.DefaultExt = "xls";
-            objSFD.Filter = "Text file (*.txt)|*.txt|Excel file (*.xls)|*.xls|PDF file (*.pdf)|*.pdf";
-            // FilterIndex is 1-based, so 3 preselects the PDF entry even though DefaultExt is xls.
-            // Whatever type is chosen, the grid is written with SaveExcel.
-            objSFD.FilterIndex = 3;
+            objSFD.Filter = "Excel file (*.xls)|*.xls";
+            // FilterIndex is 1-based, so 1 preselects the Excel entry, matching DefaultExt.
+            // The grid is written with SaveExcel.
+            objSFD.FilterIndex = 1;
             objSFD.AddExtension = true;
             objSFD.RestoreDirectory = true;
             objSFD.Title = FormatResource(LanguageResources.Resource.resSaveFile) + "?";
