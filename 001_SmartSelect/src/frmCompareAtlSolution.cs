@@ -377,11 +377,11 @@ namespace SmartSelect
                             dr["Min"] = HttpUtility.HtmlDecode(dataTable.Rows[iTag]["Min" + sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0]].ToString()) + " ";
                             if (dr["Min"].ToString() != " ")
                             {
-                                // The Kv bracket depends on the checked position, not the list
-                                // index. It is added to whichever attribute is fourth among the
+                                // The Kv bracket depends on the list index, not the checked
+                                // position. It is added to Required Cv wherever it sits among the
                                 // ticked items. Example: value "12.3 " with MinKv "10.6" shows
                                 // "12.3 [10.6]".
-                                if (iAttrCounter == 3)
+                                if (lstAttributesToCompare.CheckedIndices[iAttrCounter] == 3)
                                 {
                                     dr["Min"] = dr["Min"] + "[" + HttpUtility.HtmlDecode(dataTable.Rows[iTag]["MinKv"].ToString()) + "]";
                                 }
@@ -390,7 +390,7 @@ namespace SmartSelect
                             dr["Norm"] = HttpUtility.HtmlDecode(dataTable.Rows[iTag]["Norm" + sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0]].ToString()) + " ";
                             if (dr["Norm"].ToString() != " ")
                             {
-                                if (iAttrCounter == 3)
+                                if (lstAttributesToCompare.CheckedIndices[iAttrCounter] == 3)
                                 {
                                     dr["Norm"] = dr["Norm"] + "[" + HttpUtility.HtmlDecode(dataTable.Rows[iTag]["NormKv"].ToString()) + "]";
                                 }
@@ -399,7 +399,7 @@ namespace SmartSelect
                             dr["Max"] = HttpUtility.HtmlDecode(dataTable.Rows[iTag]["Max" + sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0]].ToString()) + " ";
                             if (dr["Max"].ToString() != " ")
                             {
-                                if (iAttrCounter == 3)
+                                if (lstAttributesToCompare.CheckedIndices[iAttrCounter] == 3)
                                 {
                                     dr["Max"] = dr["Max"] + "[" + HttpUtility.HtmlDecode(dataTable.Rows[iTag]["MaxKv"].ToString()) + "]";
                                 }
@@ -410,7 +410,7 @@ namespace SmartSelect
                             dr["Cond4"] = HttpUtility.HtmlDecode(dataTable.Rows[iTag]["Other" + sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0]].ToString()) + " ";
                             if (dr["Cond4"].ToString() != " ")
                             {
-                                if (iAttrCounter == 3)
+                                if (lstAttributesToCompare.CheckedIndices[iAttrCounter] == 3)
                                 {
                                     dr["Cond4"] = dr["Cond4"] + "[" + HttpUtility.HtmlDecode(dataTable.Rows[iTag]["OtherKv"].ToString()) + "]";
                                 }
@@ -419,7 +419,7 @@ namespace SmartSelect
                             dr["Cond5"] = HttpUtility.HtmlDecode(dataTable.Rows[iTag]["ShutOff" + sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0]].ToString()) + " ";
                             if (dr["Cond5"].ToString() != " ")
                             {
-                                if (iAttrCounter == 3)
+                                if (lstAttributesToCompare.CheckedIndices[iAttrCounter] == 3)
                                 {
                                     dr["Cond5"] = dr["Cond5"] + "[" + HttpUtility.HtmlDecode(dataTable.Rows[iTag]["ShutOffKv"].ToString()) + "]";
                                 }
@@ -473,9 +473,9 @@ namespace SmartSelect
                         case "4":
                             // The availability flag is the ninth character (index 8) of column 1
                             // of dtCVStatus, read at the same row index as the valve. The read
-                            // throws if dtCVStatus is null, has fewer rows, or the string is
-                            // shorter than nine characters.
-                            string valveAvlblity; valveAvlblity = SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.dtCVStatus.Rows[iTag][1].ToString(); valveAvlblity = valveAvlblity.Substring(8, 1);
+                            // is skipped if dtCVStatus is null, and throws if it has fewer rows
+                            // or the string is shorter than nine characters.
+                            string valveAvlblity = ""; if (SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.dtCVStatus != null) { valveAvlblity = SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.dtCVStatus.Rows[iTag][1].ToString(); valveAvlblity = valveAvlblity.Substring(8, 1); }
                             // Line id is converted through Int16, so ids above 32767 throw here.
                             object rdr = SmartSelect.Classes.clsObjectClass.objCommon.GetQueryValue("SELECT TotalNetPrice FROM PRICINGHDR WHERE Lineid = " + Convert.ToInt16(dataTable.Rows[iTag]["LineId"]).ToString(), MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                             // No price row or a null price shows "0". Otherwise two decimals, e.g.
