@@ -134,7 +134,7 @@ namespace SmartSelect
                 }
                 sb.AppendLine(Text.Substring(startIndex, endIndex));
 
-                startIndex += endIndex + 1;
+                startIndex += endIndex + (endIndex == LineLength ? 0 : 1);
             }
             // The remainder, shorter than LineLength, goes on the last line without a line break.
             sb.Append(Text.Substring(startIndex));
