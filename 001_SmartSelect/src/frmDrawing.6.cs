@@ -702,7 +702,7 @@ namespace SmartSelect
                 }
                 else if (piModelID == 17 || piModelID == 27 || piModelID == 26)
                 {//MV-AV-TV
-                    sTempOrderCode = sTempOrderCode.Substring(0, 7);
+                    if (sTempOrderCode.Length > 7) sTempOrderCode = sTempOrderCode.Substring(0, 7);
                     sSql = " SELECT df.FileName, df.FileID " +
                             "FROM   DwgFileSelection ds, DwgFileName_Ref df " +
                             "WHERE  ds.FileID=df.FileID AND " +
@@ -716,7 +716,7 @@ namespace SmartSelect
                 }
                 else if (piModelID == 18)
                 {
-                    sTempOrderCode = sTempOrderCode.Substring(0, 7);
+                    if (sTempOrderCode.Length > 7) sTempOrderCode = sTempOrderCode.Substring(0, 7);
                     sSql = " SELECT df.FileName, df.FileID " +
                             "FROM   DwgFileSelection ds, DwgFileName_Ref df " +
                             "WHERE  ds.FileID=df.FileID AND " +

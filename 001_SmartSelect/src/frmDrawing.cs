@@ -457,8 +457,8 @@ namespace SmartSelect
                 else if (piModelID == 26 || piModelID == 27)
                 {
                     // Only the first seven characters of OrderCode are matched; a code shorter
-                    // than seven characters throws here and the catch returns an empty file name.
-                    sOrderCode = sOrderCode.Substring(0, 7);
+                    // than seven characters is matched whole.
+                    if (sOrderCode.Length > 7) sOrderCode = sOrderCode.Substring(0, 7);
                     sSQl = " SELECT df.FileName, df.FileID";
                     sSQl = sSQl + " FROM   DwgFileSelection ds, DwgFileName_Ref df";
                     sSQl = sSQl + " WHERE  ds.FileID=df.FileID";
@@ -473,8 +473,8 @@ namespace SmartSelect
                 else if (piModelID == 18)
                 {
                     // Only the first seven characters of OrderCode are matched; a code shorter
-                    // than seven characters throws here and the catch returns an empty file name.
-                    sOrderCode = sOrderCode.Substring(0, 7);
+                    // than seven characters is matched whole.
+                    if (sOrderCode.Length > 7) sOrderCode = sOrderCode.Substring(0, 7);
                     sSQl = " SELECT df.FileName, df.FileID";
                     sSQl = sSQl + " FROM   DwgFileSelection ds, DwgFileName_Ref df";
                     sSQl = sSQl + " WHERE  ds.FileID=df.FileID";
