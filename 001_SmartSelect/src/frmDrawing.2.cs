@@ -543,7 +543,7 @@ namespace SmartSelect
                     {
                         this.grpVentury.Visible = false;
                     }
-                    if (this.sValveModelID.Equals("0"))
+                    if (this.sValveModelID.Equals("0") || this.sValveModelID.Equals("null"))
                     {
                         this.MakeControlsInVisible();
                         SmartSelect.frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resConsulFactDraw + ".", new object[] { MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol }), SmartSelect.frmMsgBox.Buttons.OK, SmartSelect.frmMsgBox.Icons.Exclamation);

@@ -262,7 +262,7 @@ namespace SmartSelect
 			sValveModelID = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "int", "ValveModel");
 			// Models 11 and 12 use the venturi drawing built from dimensions A, B and C. Every
 			// other model renders its stored drawing.
-			if ((Convert.ToInt32(sValveModelID) == 11 | Convert.ToInt32(sValveModelID) == 12)) {
+			if (sValveModelID != "null" && (Convert.ToInt32(sValveModelID) == 11 | Convert.ToInt32(sValveModelID) == 12)) {
 				UnitConvert();
 				DwgVentury();
 			} else {
@@ -628,7 +628,9 @@ namespace SmartSelect
 			pbDrawing.Size = ZoomSize;
 			pbDrawing.Image = PictureBoxZoom(imgSrc, ZoomSize);
 			pbDrawing.Refresh();
+			Image imgCopy = new Bitmap(imgSrc);
 			imgSrc.Dispose();
+			imgSrc = imgCopy;
 
 		}
 
@@ -652,7 +654,9 @@ namespace SmartSelect
 			// drawing.
 			bmp.Save(Application.StartupPath + "\\temp.jpg", ImageFormat.Jpeg);
 			WindowState = FormWindowState.Normal;
-			pbDrawing.Image = Image.FromFile(Application.StartupPath + "\\temp.jpg");
+			using (Image imgTemp = Image.FromFile(Application.StartupPath + "\\temp.jpg")) {
+				pbDrawing.Image = new Bitmap(imgTemp);
+			}
 			pbDrawing.Refresh();
 
 			frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resImgcreationcompleted, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.OK, frmMsgBox.Icons.Info);

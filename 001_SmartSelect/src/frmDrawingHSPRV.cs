@@ -978,7 +978,9 @@ namespace SmartSelect
             pbDrawing.Refresh();
             // The image shown is the new Bitmap built by PictureBoxZoom, so the source can be
             // released here. Image.FromFile keeps its file open until the image is disposed.
+            Image imgCopy = new Bitmap(imgSrc);
             imgSrc.Dispose();
+            imgSrc = imgCopy;
         }
 
         public Image PictureBoxZoom(Image img, Size size)
