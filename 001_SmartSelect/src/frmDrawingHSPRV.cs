@@ -97,7 +97,7 @@ namespace SmartSelect
 
             // A model id of "0" means no valve model has been selected. The drawing panels are
             // hidden and the consult-factory message is shown instead.
-            if (sValveModelID.Equals("0"))
+            if (sValveModelID.Equals("0") || sValveModelID.Equals("null"))
             {
                 MakeControlsInVisible();
                 frmMsgBox.Show(string.Format(clsGlobalVariables.objclsGlobalVariables.myCultureInfo, LanguageResources.Resource.resConsulFactDraw + ".", clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.OK, frmMsgBox.Icons.Exclamation);
@@ -394,13 +394,13 @@ namespace SmartSelect
 
             if(SmartSelect.Classes.clsObjectClass.objfrmHSRV.chkMultiValve.Checked)
             {
-                iOrificeAreaID  = Convert.ToInt32(GetAttributeInfo("HSPRVSelection", "int", "OrificeArea"));
-                iInlet_outletPipSize  = Convert.ToInt32(GetAttributeInfo("HSPRVSelection", "int", "InletxOutletSizes"));
-                iEndConnectionFaceStyleID = Convert.ToInt32(GetAttributeInfo("HSPRVSelection", "int", "EndConnectionFacingStyle"));
-                iEndConnectionID          = Convert.ToInt32(GetAttributeInfo("HSPRVSelection", "int", "EndConnection"));
+                iOrificeAreaID  = ToAttributeID(GetAttributeInfo("HSPRVSelection", "int", "OrificeArea"));
+                iInlet_outletPipSize  = ToAttributeID(GetAttributeInfo("HSPRVSelection", "int", "InletxOutletSizes"));
+                iEndConnectionFaceStyleID = ToAttributeID(GetAttributeInfo("HSPRVSelection", "int", "EndConnectionFacingStyle"));
+                iEndConnectionID          = ToAttributeID(GetAttributeInfo("HSPRVSelection", "int", "EndConnection"));
                 if (piModelID == 21)
                 {
-                    iValveActionID = Convert.ToInt32(GetAttributeInfo("HSPRVSelection", "int", "ValveAction"));
+                    iValveActionID = ToAttributeID(GetAttributeInfo("HSPRVSelection", "int", "ValveAction"));
 
                 }
             }
@@ -437,6 +437,11 @@ namespace SmartSelect
             }
 
         }//End of function FillDrawingAttributes
+
+        private int ToAttributeID(string sValue)
+        {
+            return sValue == "null" ? 0 : Convert.ToInt32(sValue);
+        }
 
         public string getDrawingFileName(int piModelID)
         {
@@ -966,6 +971,9 @@ namespace SmartSelect
                 pbDrawing.Image = imgSrc;
             }
             
+            if (imgSrc == null)
+                return;
+
             Size s = new Size();
             // Each step adds a fifth of the source size per zoom step, working in integers. A 500
             // x 650 source at factor 2 gives 500 + 1000/5 = 700 by 650 + 1300/5 = 910. At the
@@ -1033,7 +1041,7 @@ namespace SmartSelect
                     // offered as tags.
                     sSql = " SELECT Tag, ValveModel, LineIndexID, LineID, MultivalveID  FROM   HSPRVSELECTION " +
                                " WHERE  MultivalveID = " + Convert.ToInt32(lImultivlaveid).ToString() +
-                               " AND    InletxOutletSizes <> null AND    InletxOutletSizes <> 0";
+                               " AND    InletxOutletSizes IS NOT NULL AND    InletxOutletSizes <> 0";
 
                     dtValveTagDW = clsObjectClass.objCommon.FillDataTable(sSql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
 

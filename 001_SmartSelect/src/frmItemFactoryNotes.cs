@@ -297,7 +297,7 @@ namespace SmartSelect
                     // Only valves in this group that have inlet and outlet sizes are listed. The
                     // ID is round-tripped through Convert.ToInt32, so only a number is put into
                     // the SQL text.
-                    sSQL = "SELECT Tag, ValveModel, LineIndexID, LineID, MultivalveID from HSPRVSELECTION where MultivalveID = " + Convert.ToInt32(NewID) + " AND InletxOutletSizes <> null AND InletxOutletSizes <> 0";
+                    sSQL = "SELECT Tag, ValveModel, LineIndexID, LineID, MultivalveID from HSPRVSELECTION where MultivalveID = " + Convert.ToInt32(NewID) + " AND InletxOutletSizes IS NOT NULL AND InletxOutletSizes <> 0";
 
                     DataTable dTbl = clsObjectClass.objCommon.FillDataTable(sSQL, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                     if (dTbl.Rows.Count > 0)

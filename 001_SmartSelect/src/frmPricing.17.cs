@@ -38,7 +38,7 @@ namespace SmartSelect
                     lblValveTag.Visible = true;
                     // Only valves with a non-zero InletxOutletSizes are listed. If none qualify,
                     // the current line is priced with model "0".
-                    sQuery = "SELECT Tag, ValveModel, LineIndexID, LineID, MultivalveID from HSPRVSELECTION where MultivalveID = " + Convert.ToInt32(strMultiValveID) + " AND InletxOutletSizes <> null AND InletxOutletSizes <> 0";
+                    sQuery = "SELECT Tag, ValveModel, LineIndexID, LineID, MultivalveID from HSPRVSELECTION where MultivalveID = " + Convert.ToInt32(strMultiValveID) + " AND InletxOutletSizes IS NOT NULL AND InletxOutletSizes <> 0";
                     dtMultivalvePricing = clsObjectClass.objCommon.FillDataTable(sQuery, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
 
                     if (dtMultivalvePricing == null || dtMultivalvePricing.Rows.Count <= 0)
