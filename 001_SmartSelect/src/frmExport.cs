@@ -421,6 +421,7 @@ namespace SmartSelect
                                 string strParentLineID = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(strQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                                 strQuery = "";
                                 string strProdValue = "";
+                                strData = "<LineItem LineNo=\"" + drLineIndex[i]["LineIndexId"]?.ToString() + " \" ParentLineId=\"" + strParentLineID + "\" ProductType=\"" + iProductVal + "\">";
 
                                 while (objPrirceRead.Read())
                                 {
@@ -632,11 +633,8 @@ namespace SmartSelect
 
                                 //orifice plate service
                                 strData = "<SERVICECONDITION_ORIFICEVALVE>";
-                                // grdItem.Row is still iRow here, so the key is the ticked grid
-                                // row's LineIndexId. It is the same for every member of a
-                                // multi-valve group. Convert.ToInt16 throws OverflowException for
-                                // ids above 32767.
-                                strQuery = "SELECT * FROM SERVICECONDITION_ORIFICEVALVE WHERE LineIndexId=" + Convert.ToInt16(grdItem.Columns[(int)e_LineItem.Lineid].Value).ToString();
+                                // The key is the LineIndexId of the line item being written.
+                                strQuery = "SELECT * FROM SERVICECONDITION_ORIFICEVALVE WHERE LineIndexId=" + drLineIndex[i]["LineIndexId"]?.ToString();
                                 objProjectCommand.CommandText = strQuery;
                                 objProjectCommand.Connection = objProjectConn;
                                 objProjectDataReader = objProjectCommand.ExecuteReader();
@@ -661,7 +659,7 @@ namespace SmartSelect
 
                                 //orifice
                                 strData = "<SERVICECONDITION_ORIFICEPLATE>";
-                                strQuery = "SELECT * FROM SERVICECONDITION_ORIFICEPLATE WHERE LineIndexId=" + Convert.ToInt16(grdItem.Columns[(int)e_LineItem.Lineid].Value).ToString();
+                                strQuery = "SELECT * FROM SERVICECONDITION_ORIFICEPLATE WHERE LineIndexId=" + drLineIndex[i]["LineIndexId"]?.ToString();
                                 objProjectCommand.CommandText = strQuery;
                                 objProjectCommand.Connection = objProjectConn;
                                 objProjectDataReader = objProjectCommand.ExecuteReader();
