@@ -493,6 +493,7 @@ namespace SmartSelect
                         cmdCancelGrp.Enabled = false;
                         break;
 
+                    case (byte)e_ButtonType.Delete:
                     case (byte)e_ButtonType.Save:
                         cmdAddGrp.Enabled = true;
                         cmdEditGrp.Enabled = true;
@@ -726,7 +727,7 @@ namespace SmartSelect
                 }
                 //  to check the uniqueness of Factory Note description
                 sQuery = @" SELECT COUNT(1) FROM   FactoryNotes " +
-                         @" WHERE  UCASE(title)='" + HttpUtility.HtmlEncode(txtTitle.Text.Trim().ToUpper().Replace("'","''")) +
+                         @" WHERE  UCASE(title)='" + HttpUtility.HtmlEncode(txtTitle.Text.Trim().ToUpper()).Replace("'","''") +
                          "' AND    library_fnid<>" + txtFactoryNoteID.Text;
                 // Titles are stored HTML-encoded, so the typed title is encoded before comparing.
                 // Excluding the note's own ID lets an edited note keep its title.
@@ -944,8 +945,8 @@ namespace SmartSelect
                     // Title and description are HTML-encoded for storage and decoded again in
                     // FillAvailableFactoryNotes. Remarks only has its quotes doubled. The fifth
                     // argument is 0 on insert and 1 on update.
-                    status = objclsFactoryNotes.fn_saveNote(0, HttpUtility.HtmlEncode(txtTitle.Text.Trim().Replace("'","''")), 
-                            HttpUtility.HtmlEncode(txtNoteText.Text.Trim().Replace("'", "''")), 
+                    status = objclsFactoryNotes.fn_saveNote(0, HttpUtility.HtmlEncode(txtTitle.Text.Trim()).Replace("'","''"), 
+                            HttpUtility.HtmlEncode(txtNoteText.Text.Trim()).Replace("'", "''"), 
                         Convert.ToInt32(cboGroupAssigned.SelectedValue), 0, chkAddToLibrary.Checked,txtRemarks.Text.Trim().Replace("'", "''"));
 
                     if (status == true)
@@ -958,8 +959,8 @@ namespace SmartSelect
                 else 
                 {
                     status = objclsFactoryNotes.fn_saveNote(Convert.ToInt32(txtFactoryNoteID.Text),
-                        HttpUtility.HtmlEncode(txtTitle.Text.Trim().Replace("'", "''")),
-                        HttpUtility.HtmlEncode(txtNoteText.Text.Trim().Replace("'", "''")),
+                        HttpUtility.HtmlEncode(txtTitle.Text.Trim()).Replace("'", "''"),
+                        HttpUtility.HtmlEncode(txtNoteText.Text.Trim()).Replace("'", "''"),
                         Convert.ToInt32(cboGroupAssigned.SelectedValue), 1, chkAddToLibrary.Checked,
                         txtRemarks.Text.Trim().Replace("'", "''"));
 
@@ -1089,6 +1090,7 @@ namespace SmartSelect
                             if (objclsFactoryNotes.fn_DeleteGroup(Convert.ToInt16(txtGroupID.Text)))
                             {
                                 FillGroupsCombo();
+                                txtGroupDesc.SendToBack();
                                 EnableDisableGroupButtons((int)e_OperationType.Delete);
                             }
                         }
