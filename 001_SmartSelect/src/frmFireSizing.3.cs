@@ -132,9 +132,9 @@ namespace SmartSelect
                     oldElevationUOM = cboElevationUOM.SelectedValue.ToString();
                 }
                 cboLiquidDepthUOM.SelectedIndex = FindInCombo(ref cboLiquidDepthUOM, MelvoLin.clsAttributeInfo.dsLineItem.Tables["HSRVSERVICECONDITION"].Rows[0]["LiquidDepthUOM"].ToString());
-                if (cboElevationUOM.SelectedValue != null)
+                if (cboLiquidDepthUOM.SelectedValue != null)
                 {
-                    oldElevationUOM = cboElevationUOM.SelectedValue.ToString();
+                    oldLiquidDepthUOM = cboLiquidDepthUOM.SelectedValue.ToString();
                 }
                 cboLengthLtUOM.SelectedIndex = FindInCombo(ref cboLengthLtUOM, MelvoLin.clsAttributeInfo.dsLineItem.Tables["HSRVSERVICECONDITION"].Rows[0]["EndtoendLengthUOM"].ToString());
                 if (cboLengthLtUOM.SelectedValue != null)
