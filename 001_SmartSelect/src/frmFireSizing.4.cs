@@ -710,6 +710,10 @@ namespace SmartSelect
                             oldWettedAreaUOM = (cboWettedAreaUOM.SelectedValue).ToString();
                         }
                     }
+                    else
+                    {
+                        oldWettedAreaUOM = (cboWettedAreaUOM.SelectedValue).ToString();
+                    }
                 }
             }
             catch (Exception ex)
