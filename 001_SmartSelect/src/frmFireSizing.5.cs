@@ -133,12 +133,15 @@ namespace SmartSelect
 
                         // Lengths are converted through inches, so any pair of units only needs a
                         // to-inches and a from-inches factor.
-                        double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtDiameter.Text), oldDiameterUOM);
+                        if (IsDataLoading == false)
+                        {
+                            double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtDiameter.Text), oldDiameterUOM);
 
-                        // The result is rounded to 2 decimals, so switching back and forth can
-                        // drift. For example, 10 inches into a unit of 12 inches gives 0.8333,
-                        // shown as 0.83, and converting back gives 9.96.
-                        txtDiameter.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboDiameterUOM.SelectedValue.ToString()), 2).ToString();
+                            // The result is rounded to 2 decimals, so switching back and forth can
+                            // drift. For example, 10 inches into a unit of 12 inches gives 0.8333,
+                            // shown as 0.83, and converting back gives 9.96.
+                            txtDiameter.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboDiameterUOM.SelectedValue.ToString()), 2).ToString();
+                        }
                     }
                     oldDiameterUOM = cboDiameterUOM.SelectedValue.ToString();
 
@@ -170,9 +173,12 @@ namespace SmartSelect
 
                         oldHeightValue = Convert.ToDouble(txtHeight.Text);
 
-                        double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtHeight.Text), oldHeightUOM);
+                        if (IsDataLoading == false)
+                        {
+                            double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtHeight.Text), oldHeightUOM);
 
-                        txtHeight.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboHeightUOM.SelectedValue.ToString()), 2).ToString();
+                            txtHeight.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboHeightUOM.SelectedValue.ToString()), 2).ToString();
+                        }
                     }
                     oldHeightUOM = cboHeightUOM.SelectedValue.ToString();
 
@@ -204,9 +210,12 @@ namespace SmartSelect
 
                         oldElevationValue = Convert.ToDouble(txtElevation.Text);
 
-                        double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtElevation.Text), oldElevationUOM);
+                        if (IsDataLoading == false)
+                        {
+                            double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtElevation.Text), oldElevationUOM);
 
-                        txtElevation.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboElevationUOM.SelectedValue.ToString()), 2).ToString();
+                            txtElevation.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboElevationUOM.SelectedValue.ToString()), 2).ToString();
+                        }
                     }
                     oldElevationUOM = cboElevationUOM.SelectedValue.ToString();
 
@@ -237,9 +246,12 @@ namespace SmartSelect
 
                         oldLiquidDepthValue = Convert.ToDouble(txtLiquidDepth.Text);
 
-                        double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtLiquidDepth.Text), oldLiquidDepthUOM);
+                        if (IsDataLoading == false)
+                        {
+                            double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtLiquidDepth.Text), oldLiquidDepthUOM);
 
-                        txtLiquidDepth.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboLiquidDepthUOM.SelectedValue.ToString()), 2).ToString();
+                            txtLiquidDepth.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboLiquidDepthUOM.SelectedValue.ToString()), 2).ToString();
+                        }
                     }
                     oldLiquidDepthUOM = cboLiquidDepthUOM.SelectedValue.ToString();
 
@@ -272,9 +284,12 @@ namespace SmartSelect
 
                         oldLengthLtValue = Convert.ToDouble(txtLengthEndtoEnd.Text);
 
-                        double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtLengthEndtoEnd.Text), oldLengthLtUOM);
+                        if (IsDataLoading == false)
+                        {
+                            double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtLengthEndtoEnd.Text), oldLengthLtUOM);
 
-                        txtLengthEndtoEnd.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboLengthLtUOM.SelectedValue.ToString()), 2).ToString();
+                            txtLengthEndtoEnd.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboLengthLtUOM.SelectedValue.ToString()), 2).ToString();
+                        }
                     }
                     oldLengthLtUOM = cboLengthLtUOM.SelectedValue.ToString();
 
@@ -308,9 +323,12 @@ namespace SmartSelect
 
                         oldLengthLsValue = Convert.ToDouble(txtLengthSeamToSeam.Text);
 
-                        double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtLengthSeamToSeam.Text), oldLengthLsUOM);
+                        if (IsDataLoading == false)
+                        {
+                            double valueInches = objclsUnitsConversion.ConvertLengthToInches(Convert.ToDouble(txtLengthSeamToSeam.Text), oldLengthLsUOM);
 
-                        txtLengthSeamToSeam.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboLengthLsUOM.SelectedValue.ToString()), 2).ToString();
+                            txtLengthSeamToSeam.Text = Math.Round(objclsUnitsConversion.ConvertLengthFromInches(valueInches, cboLengthLsUOM.SelectedValue.ToString()), 2).ToString();
+                        }
                     }
                     oldLengthLsUOM = cboLengthLsUOM.SelectedValue.ToString();
 
