@@ -192,6 +192,8 @@ namespace SmartSelect
                 // each combo.
                 FillAreaUOM(cboSurfaceAreaUOM);
                 FillAreaUOM(cboWettedAreaUOM);
+                txtOperatingTemp.Text = "";
+                txtOperatingPressure.Text = "";
                 if (SmartSelect.Classes.clsObjectClass.objfrmHSRV.grpPressureParams.Controls["txtOperatePress"].Text != "")
                 {
                     txtOperatingPressure.Text = SmartSelect.Classes.clsObjectClass.objfrmHSRV.grpPressureParams.Controls["txtOperatePress"].Text;
@@ -209,8 +211,6 @@ namespace SmartSelect
                 txtUnWettedEnvrFactor.Text = "1.0";
                 txtWEnvironmentFactor.Text = "1.0";
                 txtFireSizingFactor.Text = "0.045";
-                txtOperatingTemp.Text = "";
-                txtOperatingPressure.Text = "";
                 txtSurfaceArea.Text = "";
                 txtUWAdditionalCapacity.Text = "";
                 txtDiameter.Text = "";
@@ -310,15 +310,16 @@ namespace SmartSelect
             try
             {
                 // The flag is raised before any combo is filled or selected and lowered only at
-                // the end. If anything in between throws, the empty catch leaves IsDataLoading
-                // true.
+                // the end. If anything in between throws, the catch logs it and lowers
+                // IsDataLoading.
                 IsDataLoading = true;
                 InitializeForm();
                 supValvetooltip.Active = false;
-                // Rows[0] assumes the HSRVSERVICECONDITION table has at least one row once it
-                // exists. An empty table throws here, the empty catch below swallows it, and
-                // neither branch runs. A DBNull ISFireSizing falls through to the defaults branch.
+                // Rows[0] is read only when the HSRVSERVICECONDITION table has at least one row.
+                // An empty table takes the defaults branch. A DBNull ISFireSizing falls through to
+                // the defaults branch.
                 if (MelvoLin.clsAttributeInfo.dsLineItem != null && MelvoLin.clsAttributeInfo.dsLineItem.Tables.Contains("HSRVSERVICECONDITION") &&
+                    MelvoLin.clsAttributeInfo.dsLineItem.Tables["HSRVSERVICECONDITION"].Rows.Count > 0 &&
                     MelvoLin.clsAttributeInfo.dsLineItem.Tables["HSRVSERVICECONDITION"].Rows[0]["ISFireSizing"] != DBNull.Value &&
                     Convert.ToBoolean(MelvoLin.clsAttributeInfo.dsLineItem.Tables["HSRVSERVICECONDITION"].Rows[0]["ISFireSizing"]))
                 {
@@ -358,7 +359,8 @@ namespace SmartSelect
             }
             catch (Exception ex)
             {
-
+                IsDataLoading = false;
+                clsException.WriteErrorLog(ex, "frmFireSizing", "frmFireSizing_Load");
             }
         }
         private void frmFireSizing_Activated(object sender, EventArgs e)
