@@ -200,7 +200,7 @@ namespace SmartSelect
                         // The additional capacity is added after conversion. Adding it before
                         // would mix it into a lb/h value.
                         objHydroFireSizingParameters.ReqFlowRate += objHydroFireSizingParameters.AdditionalCapacity;
-                        objHydroPRVParameters.W += objHydroFireSizingParameters.AdditionalCapacity;
+                        objHydroPRVParameters.W += ConvertFlowRate(objHydroFireSizingParameters.AdditionalCapacity, objHydroFireSizingParameters.FlowRateUnit, objHydroPRVParameters.W_Unit);
 
                         txtReqPressureFlow.Text = Math.Round(objHydroFireSizingParameters.ReqFlowRate, 2).ToString();
                         txtReqPressureFlow.Text = (txtReqPressureFlow.Text == "NaN") ? "0" : txtReqPressureFlow.Text;
