@@ -540,6 +540,7 @@ namespace SmartSelect
                                     }
                                     objGarverexActuator.bIndefaultSelection = false;
                                 }
+                                bInPopActSizeForIssizChanged = false;
                                 //'Set the Values from Local Variables
                                 txtMaxAir.Text = smAxAir;
                                 txtMinAir.Text = smInAir;
@@ -698,8 +699,8 @@ namespace SmartSelect
                 #endregion LoadData
 
                 #region SetAllOtherDefaults
-                // Unlike the check at the top, this one ignores the electric power "Other" case.
-                if (cboActuatorType.SelectedValue != null && Convert.ToInt32(cboActuatorType.SelectedValue.ToString()) != 7 && cboManufacturer.Text != "Other")
+                // Like the check at the top, this one also covers the electric power "Other" case.
+                if (cboActuatorType.SelectedValue != null && Convert.ToInt32(cboActuatorType.SelectedValue.ToString()) != 7 && cboManufacturer.Text != "Other" && cboElectricPower.Text != "Other")
                 {
                     clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusForForm(2, 1);
                     sstatus = "";
