@@ -33,9 +33,9 @@ namespace SmartSelect
                 dtTempControl = objGarverexActuator.CreateTable(sWhere, "");
                 BindComboBox(ref cboTrimControl, dtTempControl);
 
-                // Convert.ToInt32 returns 0 for a DBNull EndConnection, so a missing value falls
+                // A DBNull EndConnection is taken as 0, so a missing value falls
                 // into the branch that locks the pups field.
-                int iEnd = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[objGarverexActuator.sSelectionTableName].Rows[0]["EndConnection"]);
+                int iEnd = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objGarverexActuator.sSelectionTableName].Rows[0]["EndConnection"] == DBNull.Value ? 0 : Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[objGarverexActuator.sSelectionTableName].Rows[0]["EndConnection"]);
 
                 // A value already in the field is left alone; the lock or unlock rule applies only
                 // while it is empty.
@@ -617,7 +617,7 @@ namespace SmartSelect
                     {
                         // Bonnet type limits which extended stem options are offered.
                         int iBonnetType = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[objGarverexActuator.sSelectionTableName].Rows[0]["BonnetType"]);
-                        int iEnd = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[objGarverexActuator.sSelectionTableName].Rows[0]["EndConnection"]);
+                        int iEnd = MelvoLin.clsAttributeInfo.dsLineItem.Tables[objGarverexActuator.sSelectionTableName].Rows[0]["EndConnection"] == DBNull.Value ? 0 : Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[objGarverexActuator.sSelectionTableName].Rows[0]["EndConnection"]);
                         if (iEnd == 151)
                         {
                             txtLengthofPups.Enabled = true;
