@@ -142,8 +142,8 @@ namespace SmartSelect
                 c1Chart1.ChartLabels.LabelsCollection.AddNewLabel();
 
 
-                myCurve1.X.CopyDataIn(x_val);
-                myCurve1.Y.CopyDataIn(y_val);
+                myCurve1.X.CopyDataIn(SkipMarkedPoints(x_val, y_val, x_val));
+                myCurve1.Y.CopyDataIn(SkipMarkedPoints(x_val, y_val, y_val));
 
                 myCurve1.LineStyle.Color = Color.Blue;
                 myCurve1.LineStyle.Pattern = C1.Win.C1Chart.LinePatternEnum.DashDot;
@@ -373,8 +373,8 @@ namespace SmartSelect
                 c1Chart1.ChartLabels.LabelsCollection.AddNewLabel();
                 c1Chart1.ChartLabels.LabelsCollection.AddNewLabel();
 
-                myCurve3.X.CopyDataIn(x_val);
-                myCurve3.Y.CopyDataIn(y_val);          
+                myCurve3.X.CopyDataIn(SkipMarkedPoints(x_val, y_val, x_val));
+                myCurve3.Y.CopyDataIn(SkipMarkedPoints(x_val, y_val, y_val));          
 
                 myCurve3.LineStyle.Color = Color.Blue;
                 myCurve3.LineStyle.Pattern = C1.Win.C1Chart.LinePatternEnum.DashDot;

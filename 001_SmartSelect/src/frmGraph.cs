@@ -164,10 +164,10 @@ namespace SmartSelect
                 c1Chart1.ChartLabels.LabelsCollection.AddNewLabel();
                 c1Chart1.ChartLabels.LabelsCollection.AddNewLabel();
 
-                // All five pairs are copied into the series, skip markers included. The skip test
-                // only controls the labels and legend entries.
-                dataSeries1.X.CopyDataIn(travelsA);
-                dataSeries1.Y.CopyDataIn(valuesA);
+                // Only pairs that are not skip markers are copied into the series. The skip test
+                // also controls the labels and legend entries.
+                dataSeries1.X.CopyDataIn(SkipMarkedPoints(travelsA, valuesA, travelsA));
+                dataSeries1.Y.CopyDataIn(SkipMarkedPoints(travelsA, valuesA, valuesA));
                 dataSeries1.LineStyle.Color = Color.Blue;
                 dataSeries1.LineStyle.Pattern = LinePatternEnum.DashDot;
                 dataSeries1.LineStyle.Thickness = 1;
@@ -390,8 +390,8 @@ namespace SmartSelect
                 c1Chart1.ChartLabels.LabelsCollection.AddNewLabel();
                 c1Chart1.ChartLabels.LabelsCollection.AddNewLabel();
 
-                dataSeries2.X.CopyDataIn(travelsB);
-                dataSeries2.Y.CopyDataIn(valuesB);                
+                dataSeries2.X.CopyDataIn(SkipMarkedPoints(travelsB, valuesB, travelsB));
+                dataSeries2.Y.CopyDataIn(SkipMarkedPoints(travelsB, valuesB, valuesB));                
                 dataSeries2.LineStyle.Color = Color.Blue;
                 dataSeries2.LineStyle.Pattern = LinePatternEnum.DashDot;
                 dataSeries2.LineStyle.Thickness = 1;
@@ -522,6 +522,19 @@ namespace SmartSelect
             // above.
             dtcurrent.Dispose();
             dtcurrent = null;
+        }
+
+        private static double[] SkipMarkedPoints(double[] travels, double[] values, double[] source)
+        {
+            System.Collections.Generic.List<double> kept = new System.Collections.Generic.List<double>();
+            for (int i = 0; i < source.Length; i++)
+            {
+                if (!(travels[i] == 101 && values[i] == 101))
+                {
+                    kept.Add(source[i]);
+                }
+            }
+            return kept.ToArray();
         }
 
     }
