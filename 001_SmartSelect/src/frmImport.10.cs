@@ -93,7 +93,7 @@ namespace SmartSelect
 			{
 				// A DBNull cell gives an empty string here, so database nulls stay null in the
 				// copy.
-				string v = row[name].ToString();
+				string v = Convert.ToString(row[name], CultureInfo.InvariantCulture);
 				return v != "" && IsSqlNumber(v) ? v : "null";
 			};
 			// text value with quotes doubled
