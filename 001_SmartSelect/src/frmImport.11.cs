@@ -2,6 +2,8 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using SmartSelect.Classes;
 using MelvoLin;
@@ -23,6 +25,10 @@ namespace SmartSelect
                     {
                         iNewLineId = iNewLid;
                     }
+                    CultureInfo oPrevCulture = Thread.CurrentThread.CurrentCulture;
+                    Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+                    try
+                    {
                     sInsert = "INSERT INTO DSHSERVICECONDITION (" + dtSerCond.Columns["LineIndexId"].ColumnName + "," + dtSerCond.Columns["Lineid"].ColumnName + "," + dtSerCond.Columns["Revision"].ColumnName + "," +
                        dtSerCond.Columns["MinSteamInletFlowRate"].ColumnName + "," + dtSerCond.Columns["NormSteamInletFlowRate"].ColumnName + "," + dtSerCond.Columns["MaxSteamInletFlowRate"].ColumnName + "," + dtSerCond.Columns["OtherSteamInletFlowRate"].ColumnName + "," + dtSerCond.Columns["ShutOffSteamInletFlowRate"].ColumnName + "," + dtSerCond.Columns["SteamFlowRateUOM"].ColumnName + "," +
                        dtSerCond.Columns["MinSteamInletPress"].ColumnName + "," + dtSerCond.Columns["NormSteamInletPress"].ColumnName + "," + dtSerCond.Columns["MaxSteamInletPress"].ColumnName + "," + dtSerCond.Columns["OtherSteamInletPress"].ColumnName + "," + dtSerCond.Columns["ShutOffSteamInletPress"].ColumnName + "," + dtSerCond.Columns["SteamInletPressUOM"].ColumnName + "," +
@@ -97,6 +103,11 @@ namespace SmartSelect
                        (row["MinMachNumber"].ToString() != "" ? row["MinMachNumber"].ToString().Replace("'", "''") : "") + "','" + (row["NormMachNumber"].ToString() != "" ? row["NormMachNumber"].ToString().Replace("'", "''") : "") + "','" + (row["MaxMachNumber"].ToString() != "" ? row["MaxMachNumber"].ToString().Replace("'", "''") : "") + "','" + (row["OtherMachNumber"].ToString() != "" ? row["OtherMachNumber"].ToString().Replace("'", "''") : "") + "','" + (row["ShutOffMachNumber"].ToString() != "" ? row["ShutOffMachNumber"].ToString().Replace("'", "''") : "") + "'," +
                        (row["MinSteamVelocitywithLiner"].ToString() != "" ? row["MinSteamVelocitywithLiner"].ToString() : "null") + "," + (row["NormSteamVelocitywithLiner"].ToString() != "" ? row["NormSteamVelocitywithLiner"].ToString() : "null") + "," + (row["MaxSteamVelocitywithLiner"].ToString() != "" ? row["MaxSteamVelocitywithLiner"].ToString() : "null") + "," +
                        (row["OtherSteamVelocitywithLiner"].ToString() != "" ? row["OtherSteamVelocitywithLiner"].ToString() : "null") + "," + (row["ShutOffSteamVelocitywithLiner"].ToString() != "" ? row["ShutOffSteamVelocitywithLiner"].ToString() : "null") + ")";
+                    }
+                    finally
+                    {
+                        Thread.CurrentThread.CurrentCulture = oPrevCulture;
+                    }
 
                     if (iResGuid == 0 || iResGuid == -1)
                     {
