@@ -229,7 +229,7 @@ namespace SmartSelect
                         sParentLineId + "," +
                         iLineItemCounter + ",'" +
                         (dRow["Tag"].ToString() != "" ? dRow["Tag"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["OrderCode"].ToString() != "" ? dRow["OrderCode"].ToString() : "") + "'," +
+                        (dRow["OrderCode"].ToString() != "" ? dRow["OrderCode"].ToString().Replace("'", "''") : "") + "'," +
                         iDimA + "," +
                         (dRow["Application"].ToString() != "" ? dRow["Application"].ToString() : "null") + "," +
                         (dRow["ProductBrand"].ToString() != "" ? dRow["ProductBrand"].ToString() : "null") + "," +
@@ -298,8 +298,8 @@ namespace SmartSelect
                         (dRow["CustomTrimMatl"].ToString() != "" ? dRow["CustomTrimMatl"].ToString().Replace("'", "''") : "") + "','" +
                         (dRow["CustomShutOff"].ToString() != "" ? dRow["CustomShutOff"].ToString().Replace("'", "''") : "") + "','" +
                         (dRow["CustomBodyMaterial"].ToString() != "" ? dRow["CustomBodyMaterial"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomActuator"].ToString() != "" ? dRow["CustomActuator"].ToString() : "") + "','" +
-                        (dRow["CustomAccessory"].ToString() != "" ? dRow["CustomAccessory"].ToString() : "") + "','" +
+                        (dRow["CustomActuator"].ToString() != "" ? dRow["CustomActuator"].ToString().Replace("'", "''") : "") + "','" +
+                        (dRow["CustomAccessory"].ToString() != "" ? dRow["CustomAccessory"].ToString().Replace("'", "''") : "") + "','" +
                         (dRow["CustomSWFlangeRating"].ToString() != "" ? dRow["CustomSWFlangeRating"].ToString().Replace("'", "''") : "") + "','" +
                         (dRow["CustomSWFlangeSize"].ToString() != "" ? dRow["CustomSWFlangeSize"].ToString().Replace("'", "''") : "") + "','" +
                         (dRow["CustomPipeInSize"].ToString() != "" ? dRow["CustomPipeInSize"].ToString().Replace("'", "''") : "") + "','" +
@@ -381,6 +381,7 @@ namespace SmartSelect
             catch (Exception exLoadDshSelection)
             {
                 frmMsgBox.Show(exLoadDshSelection.Message + " LoadDshSelection", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                return false;
             }
             return true;
         }
