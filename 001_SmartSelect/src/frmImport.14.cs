@@ -32,9 +32,10 @@ namespace SmartSelect
         return sValue;
       }
       decimal dValue;
-      if (decimal.TryParse(sValue, NumberStyles.Float, CultureInfo.InvariantCulture, out dValue))
+      if (decimal.TryParse(sValue, NumberStyles.Float, CultureInfo.InvariantCulture, out dValue)
+          && dValue.ToString(CultureInfo.InvariantCulture) == sValue)
       {
-        return dValue.ToString(CultureInfo.InvariantCulture);
+        return sValue;
       }
       bool bValue;
       if (bool.TryParse(sValue, out bValue))
@@ -51,7 +52,7 @@ namespace SmartSelect
 
       foreach (DataRow item in dtAccessories.Select(sWhere))
       {
-        if (iResGuid == 0)
+        if (iResGuid == 0 || iResGuid == -1)
         {
           sInsert = "INSERT INTO " + sTableName + " (" + dtAccessories.Columns["LineIndexId"].ColumnName
               + "," + dtAccessories.Columns["LineId"].ColumnName
@@ -351,16 +352,16 @@ namespace SmartSelect
               + iNewLineIndexId
               + "," + iNewLineId
               + "," + FormatSqlValue(row["FNoteID"], "null")
-                  + ",'" + ((row["FNoteTitle"].ToString() != "") ? row["FNoteTitle"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
-                      + ",'" + ((row["FNoteDesc"].ToString() != "") ? row["FNoteDesc"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                  + ",'" + ((row["FNoteTitle"].ToString() != "") ? row["FNoteTitle"].ToString().Replace("'", "''") : "") + "'"
+                      + ",'" + ((row["FNoteDesc"].ToString() != "") ? row["FNoteDesc"].ToString().Replace("'", "''") : "") + "'"
                           + "," + FormatSqlValue(row["Revision"], "null")
-                              + ",'" + ((row["GroupDesc"].ToString() != "") ? row["GroupDesc"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
-                                  + ",'" + ((row["Remarks"].ToString() != "") ? row["Remarks"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                              + ",'" + ((row["GroupDesc"].ToString() != "") ? row["GroupDesc"].ToString().Replace("'", "''") : "") + "'"
+                                  + ",'" + ((row["Remarks"].ToString() != "") ? row["Remarks"].ToString().Replace("'", "''") : "") + "'"
                                       + "," + FormatSqlValue(row["IS_DEFAULT"], "") + "," + FormatSqlValue(row["Is_From_Library"], "")
                                         + "," + FormatSqlValue(row["Is_Factory_Review"], "")
-                                          + ",'" + ((row["GroupID"].ToString() != "") ? row["GroupID"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                                          + ",'" + ((row["GroupID"].ToString() != "") ? row["GroupID"].ToString().Replace("'", "''") : "") + "'"
                                             + "," + FormatSqlValue(row["Is_Factory_Review_For_Mallard"], "")
-                                              + ",'" + ((row["Status"].ToString() != "") ? row["Status"].ToString().Replace("'", "''") : "1").Replace("'", "''") + "'"
+                                              + ",'" + ((row["Status"].ToString() != "") ? row["Status"].ToString().Replace("'", "''") : "1") + "'"
                                                 + "," + FormatSqlValue(row["Is_Factory_Review_For_RTK"], "False")
                                                   + "," + FormatSqlValue(row["Is_Factory_Review_For_Garverex"], "False")
           + ")";
@@ -404,15 +405,15 @@ namespace SmartSelect
           + ") VALUES ("
               + iNewLineIndexId + "," + iNewLineId
                   + "," + FormatSqlValue(row["FNoteID"], "null")
-                      + ",'" + ((row["FNoteTitle"].ToString() != "") ? row["FNoteTitle"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
-                          + ",'" + ((row["FNoteDesc"].ToString() != "") ? row["FNoteDesc"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                      + ",'" + ((row["FNoteTitle"].ToString() != "") ? row["FNoteTitle"].ToString().Replace("'", "''") : "") + "'"
+                          + ",'" + ((row["FNoteDesc"].ToString() != "") ? row["FNoteDesc"].ToString().Replace("'", "''") : "") + "'"
                               + "," + FormatSqlValue(row["Revision"], "null")
-                                  + ",'" + ((row["GroupDesc"].ToString() != "") ? row["GroupDesc"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
-                                      + ",'" + ((row["Remarks"].ToString() != "") ? row["Remarks"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                                  + ",'" + ((row["GroupDesc"].ToString() != "") ? row["GroupDesc"].ToString().Replace("'", "''") : "") + "'"
+                                      + ",'" + ((row["Remarks"].ToString() != "") ? row["Remarks"].ToString().Replace("'", "''") : "") + "'"
                                           + "," + FormatSqlValue(row["IS_DEFAULT"], "") + "," + FormatSqlValue(row["Is_From_Library"], "") + "," + FormatSqlValue(row["Is_Factory_Review"], "")
-                                              + ",'" + ((row["GroupID"].ToString() != "") ? row["GroupID"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                                              + ",'" + ((row["GroupID"].ToString() != "") ? row["GroupID"].ToString().Replace("'", "''") : "") + "'"
                                                   + "," + FormatSqlValue(row["Is_Factory_Review_For_Mallard"], "")
-                                                      + ",'" + ((row["Status"].ToString() != "") ? row["Status"].ToString().Replace("'", "''") : "1").Replace("'", "''") + "'"
+                                                      + ",'" + ((row["Status"].ToString() != "") ? row["Status"].ToString().Replace("'", "''") : "1") + "'"
                                                           + "," + FormatSqlValue(row["Is_Factory_Review_For_RTK"], "False")
                                                               + "," + FormatSqlValue(row["Is_Factory_Review_For_Garverex"], "False")
           + ")";
@@ -460,19 +461,19 @@ namespace SmartSelect
               + iNewLineIndexId
               + "," + iNewLineId
               + "," + FormatSqlValue(row["FNoteID"], "null")
-                  + ",'" + ((row["FNoteTitle"].ToString() != "") ? row["FNoteTitle"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
-                      + ",'" + ((row["FNoteDesc"].ToString() != "") ? row["FNoteDesc"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                  + ",'" + ((row["FNoteTitle"].ToString() != "") ? row["FNoteTitle"].ToString().Replace("'", "''") : "") + "'"
+                      + ",'" + ((row["FNoteDesc"].ToString() != "") ? row["FNoteDesc"].ToString().Replace("'", "''") : "") + "'"
                           + "," + FormatSqlValue(row["Revision"], "null")
-                              + ",'" + ((row["GroupDesc"].ToString() != "") ? row["GroupDesc"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
-                                  + ",'" + ((row["Remarks"].ToString() != "") ? row["Remarks"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                              + ",'" + ((row["GroupDesc"].ToString() != "") ? row["GroupDesc"].ToString().Replace("'", "''") : "") + "'"
+                                  + ",'" + ((row["Remarks"].ToString() != "") ? row["Remarks"].ToString().Replace("'", "''") : "") + "'"
                                       + "," + FormatSqlValue(row["IS_DEFAULT"], "") + "," + FormatSqlValue(row["Is_From_Library"], "") + "," + FormatSqlValue(row["Is_Factory_Review"], "")
-                                          + ",'" + ((row["GroupID"].ToString() != "") ? row["GroupID"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                                          + ",'" + ((row["GroupID"].ToString() != "") ? row["GroupID"].ToString().Replace("'", "''") : "") + "'"
                                               + "," + FormatSqlValue(row["Is_Factory_Review_For_Mallard"], "")
-                                                  + ",'" + ((row["Status"].ToString() != "") ? row["Status"].ToString().Replace("'", "''") : "1").Replace("'", "''") + "'"
-                                                      + ",'" + ((row["Is_Factory_Review_For_RTK"].ToString() != "") ? row["Is_Factory_Review_For_RTK"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
-                                                          + ",'" + ((row["Is_Factory_Review_For_Hydroseal"].ToString() != "") ? row["Is_Factory_Review_For_Hydroseal"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
-                                                              + ",'" + ((row["Is_Factory_Review_For_Garverex"].ToString() != "") ? row["Is_Factory_Review_For_Garverex"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
-                                                                  + ",'" + ((row["Is_Factory_Review_For_QUAMEVAN"].ToString() != "") ? row["Is_Factory_Review_For_QUAMEVAN"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'"
+                                                  + ",'" + ((row["Status"].ToString() != "") ? row["Status"].ToString().Replace("'", "''") : "1") + "'"
+                                                      + ",'" + ((row["Is_Factory_Review_For_RTK"].ToString() != "") ? row["Is_Factory_Review_For_RTK"].ToString().Replace("'", "''") : "") + "'"
+                                                          + ",'" + ((row["Is_Factory_Review_For_Hydroseal"].ToString() != "") ? row["Is_Factory_Review_For_Hydroseal"].ToString().Replace("'", "''") : "") + "'"
+                                                              + ",'" + ((row["Is_Factory_Review_For_Garverex"].ToString() != "") ? row["Is_Factory_Review_For_Garverex"].ToString().Replace("'", "''") : "") + "'"
+                                                                  + ",'" + ((row["Is_Factory_Review_For_QUAMEVAN"].ToString() != "") ? row["Is_Factory_Review_For_QUAMEVAN"].ToString().Replace("'", "''") : "") + "'"
           + ")";
 
         if (iResGuid == 0 || iResGuid == -1)
