@@ -112,5 +112,43 @@ namespace SmartSelect.Tests
             Assert.Empty(Unexpected(lstDialogs));
             Assert.Equal(1, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE FNoteTitle = '" + sTitle + "' AND Is_Default = False AND LineIndexId = " + sLineId).Rows.Count);
         }
+
+        /// <summary>
+        /// M55: a note whose title has an apostrophe is listed in the library as typed (its quotes were doubled before the
+        /// HTML encoding, so the library listed "owner''s").
+        /// </summary>
+        [Fact]
+        public void LibraryKeepsAnApostropheInANotesTitle()
+        {
+            string sTitle = "Witnessed by the owner's inspector " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            List<string> lstLibrary = null;
+            AddAeroflow(fx, out _);
+            fx.ModalAnswer = f =>
+            {
+                if (!(f is frmFactoryNotes) || f.Tag != null)
+                    return f is frmFactoryNotes;
+                f.Tag = "answered";
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    ConfigurationFixture.Click(f, "cmdAdd");
+                    Type(f, "txtTitle", sTitle);
+                    Type(f, "txtNoteText", "The owner's inspector signs the report.");
+                    ConfigurationFixture.Click(f, "cmdSave");
+                    lstLibrary = Titles(Field<DataGridView>(f, "tdbAvailableNotes"), "title");
+                    ConfigurationFixture.Click(f, "cmdClose");
+                }));
+                return true;
+            };
+            try
+            {
+                fx.Run(() =>
+                {
+                    Press("mnuItemFactoryNotes");
+                    ConfigurationFixture.Click(Obj("objfrmItemFactoryNotes"), "cmdManageFN");
+                }, null, ("Factory note added successfully", DialogResult.OK));
+            }
+            finally { fx.ModalAnswer = null; }
+            Assert.Contains(sTitle, lstLibrary);
+        }
     }
 }
