@@ -159,5 +159,25 @@ namespace SmartSelect.Tests
             Assert.True(bEnabled, "window enabled");
             Assert.Equal(2, lstDialogs.Count(d => d.Contains("Profile. saved successfully")));
         }
+
+        /// <summary>The preferences page's Save with the maximum sound level box emptied is refused with no box (nothing saved); with the value typed back it saves.</summary>
+        [Fact]
+        public void AnEmptyMaxSoundLevelIsRefusedWithNoErrorBox()
+        {
+            string sSql = "SELECT AttributeValue FROM UserPreferences WHERE AttributeName='UP_MaxSoundLevel' AND ProfileId=" + G.G_AppliedProfileId;
+            string sStored = Library(sSql);
+            List<string> lstDialogs = fx.Run(() =>
+            {
+                var frm = OpenPreferences();
+                string sKept = MainWindowFixture.Field<TextBox>(frm, "txtMaxSoundLevel").Text;
+                UserSteps.Type(frm, "txtMaxSoundLevel", "");
+                ConfigurationFixture.Click(frm, "btnSave");
+                Application.DoEvents();
+                UserSteps.Type(frm, "txtMaxSoundLevel", sKept);
+                ConfigurationFixture.Click(frm, "btnSave");
+            }, null, UserSteps.ProfileSaved, UserSteps.LetGo);
+            Assert.Equal(new[] { "Profile. saved successfully" }, lstDialogs.Where(d => !d.Contains("save the new line item")).Select(d => d.Contains("Profile. saved successfully") ? "Profile. saved successfully" : d));
+            Assert.Equal(sStored, Library(sSql));
+        }
     }
 }
