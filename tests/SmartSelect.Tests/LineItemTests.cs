@@ -304,7 +304,7 @@ namespace SmartSelect.Tests
             }));
             lstDialogs.AddRange(SizeAndSave());
 
-            DataTable dtCompared = null;
+            DataTable dtCompared = null, dtAll = null;
             string sService = null;
             fx.ModalAnswer = f =>
             {
@@ -312,6 +312,13 @@ namespace SmartSelect.Tests
                     return false;
                 dtCompared = (DataTable)MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(f, "flxSingleDataView").DataSource;
                 sService = string.Join("|", new[] { "cboFluidType", "cboFluidName", "cboPipeInSize", "cboPipeInSch" }.Select(c => MainWindowFixture.Field<Control>(f, c).Text));
+                // All conditions shown and "Body Material" unticked: the Kv bracket stays on Required Cv.
+                UserSteps.Choose(f, "cboViewType", "All Service Conditions");
+                CheckedListBox lst = MainWindowFixture.Field<CheckedListBox>(f, "lstAttributesToCompare");
+                UserSteps.Reachable(lst);
+                lst.SetItemChecked(0, false);
+                lst.SelectedIndex = 0;
+                dtAll = (DataTable)MainWindowFixture.Field<C1.Win.C1FlexGrid.C1FlexGrid>(f, "flxAllDataView").DataSource;
                 UserSteps.CloseBox(f);
                 return true;
             };
@@ -333,6 +340,9 @@ namespace SmartSelect.Tests
             Func<string, string[]> row = s => dtCompared.Rows.Cast<DataRow>().First(r => r[0].ToString() == s).ItemArray.Skip(1).Select(Convert.ToString).ToArray();
             Assert.All(row("Required Cv"), s => Assert.StartsWith("14.1", s));
             Assert.Equal(new[] { "66", "66", "66" }, row("Rated Cv"));
+            Func<string, string> sMaxOf = s => Convert.ToString(dtAll.Rows[dtAll.Rows.IndexOf(dtAll.Rows.Cast<DataRow>().First(r => r["Attributes"].ToString() == s)) + 1][1]);
+            Assert.Contains("[", sMaxOf("Required Cv"));
+            Assert.DoesNotContain("[", sMaxOf("Rated Cv"));
         }
 
         /// <summary>Row iRow of the first condition on the sizing page's grid (0 required Cv or Kv, 2 % opening).</summary>
