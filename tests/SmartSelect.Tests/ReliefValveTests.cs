@@ -145,9 +145,12 @@ namespace SmartSelect.Tests
 
         /// <summary>D3b fire sizing, from the page's button for the fire case: a wetted vessel, API 521 heat input
         /// Q = 34500 F A^0.82 = 34500 x 1 x 100^0.82 = 1505979 Btu/h for 100 ft2, relieved as vapour of latent heat
-        /// 144 Btu/lb: W = Q/L = 10458.19 lb/h, accepted as the page's required flow.</summary>
-        [Fact]
-        public void ReliefValveFireSizing()
+        /// 144 Btu/lb: W = Q/L = 10458.19 lb/h, accepted as the page's required flow. An additional capacity of 1000 kg/h
+        /// with the dialog's flow in kg/h adds 2204.62 lb/h to the page's lb/h flow (not 1000).</summary>
+        [Theory]
+        [InlineData("lb/h", null, "10458.19")]
+        [InlineData("kg/h", "1000", "12662.81")]
+        public void ReliefValveFireSizing(string sDialogFlowUOM, string sAddedKgh, string sExpected)
         {
             AddReliefValve();
             UiRunner.Run(() =>
@@ -163,14 +166,15 @@ namespace SmartSelect.Tests
                 {
                     T Fire<T>(string sName) => OutputFixture.Field<T>(frm, sName);
                     UserSteps.Choose(frm, "cboWettedAreaUOM", "ft2");
-                    UserSteps.Choose(frm, "cboReqPressureFlowUOM", "lb/h");
+                    UserSteps.Choose(frm, "cboReqPressureFlowUOM", sDialogFlowUOM);
                     foreach (var (sBox, sText) in new[] { ("txtLatentHeat", "144"), ("txtWEnvironmentFactor", "1"), ("txtWettedArea", "100") })
                         UserSteps.Type(frm, sBox, sText);
+                    if (sAddedKgh != null) { UserSteps.Choose(frm, "cboWCapacityUOM", "kg/h"); UserSteps.Type(frm, "txtWAdditionalCapacity", sAddedKgh); }
                     ConfigurationFixture.Click(frm, "btnCalculate");
                     sFlow = Fire<TextBox>("txtFlowRate").Text;
                     ConfigurationFixture.Click(frm, "btnAccept");
                 })));
-            Assert.Equal(("10458.19", "10458.19"), (sFlow, Ctl<TextBox>("txtPreliminaryFlow").Text));
+            Assert.Equal((sExpected, sExpected), (sFlow, Ctl<TextBox>("txtPreliminaryFlow").Text));
             DataRow drSvc = clsAttributeInfo.dsLineItem.Tables["HSRVSERVICECONDITION"].Rows[0];
             Assert.Equal((true, 100.0), (Convert.ToBoolean(drSvc["ISFireSizing"]), Convert.ToDouble(drSvc["W_WettedArea"])));
         }
