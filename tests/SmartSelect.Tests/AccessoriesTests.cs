@@ -42,6 +42,19 @@ namespace SmartSelect.Tests
             Assert.Empty(fx.Rows("SELECT * FROM ACCESSORIES WHERE Solenoid_MfrModel = 101 AND LineIndexId = " + sItem).Rows);
         }
 
+        /// <summary>M24's check: a lock-up valve with a dash typed for its set pressure, the item's save tells the set pressure's range and does not go ahead.</summary>
+        [Fact]
+        public void AccessoriesPageRefusesADashForTheLockupSetPressure()
+        {
+            var lstDialogs = Accessories(out string sItem, a =>
+            {
+                Choose(a, "cboLockupValve_MfrModel", "Lock-up Valve");
+                Type(a, "txtLockupValve_SetPressure", "-");
+            }, ("The set pressure is limited to the range 30 to 60", DialogResult.OK));
+            Assert.Contains(lstDialogs, d => d.Contains("The set pressure is limited to the range 30 to 60"));
+            Assert.Empty(fx.Rows("SELECT * FROM ACCESSORIES WHERE LockupValve_MfrModel = 101 AND LineIndexId = " + sItem).Rows);
+        }
+
         /// <summary>M24's check: with the tubing choice left empty after a positioner change, the page asks for every accessory and the item's save does not go ahead.</summary>
         [Fact]
         public void AccessoriesPageAsksForEveryAccessory()
