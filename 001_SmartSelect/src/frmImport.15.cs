@@ -5,6 +5,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
 using System.Configuration; using MelvoLin; using QuaroDor;
 using SmartSelect.Classes;           //This will allow Application wide Static Methods
 
@@ -83,26 +84,26 @@ namespace SmartSelect
                                                                  ") VALUES (" + iNewLineIndexId.ToString() + "," + // INSERT QUERY.
                                                                                 iNewLineId.ToString() + "," +
                                                                                 0.ToString() + "," + // REVISION NO
-                                                                                (((dr["Discount"].ToString() != "") ? dr["Discount"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountType"].ToString() != "") ? dr["DiscountType"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountApplicableOn"].ToString() != "") ? dr["DiscountApplicableOn"].ToString() : "null")) + "," +
-                                                                                (((dr["ChargeTotal"].ToString() != "") ? dr["ChargeTotal"].ToString() : "null")) + "," +
-                                                                                (((dr["OtherAdderTotal"].ToString() != "") ? dr["OtherAdderTotal"].ToString() : "null")) + "," +
-                                                                                (((dr["TotalUnitPrice"].ToString() != "") ? dr["TotalUnitPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountAmount"].ToString() != "") ? dr["DiscountAmount"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountedUnitPrice"].ToString() != "") ? dr["DiscountedUnitPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["TotalNetPrice"].ToString() != "") ? dr["TotalNetPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["ItemQty"].ToString() != "") ? dr["ItemQty"].ToString() : "null")) + ",'" +
+                                                                                (((dr["Discount"].ToString() != "") ? Convert.ToString(dr["Discount"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["DiscountType"].ToString() != "") ? Convert.ToString(dr["DiscountType"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["DiscountApplicableOn"].ToString() != "") ? Convert.ToString(dr["DiscountApplicableOn"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["ChargeTotal"].ToString() != "") ? Convert.ToString(dr["ChargeTotal"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["OtherAdderTotal"].ToString() != "") ? Convert.ToString(dr["OtherAdderTotal"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["TotalUnitPrice"].ToString() != "") ? Convert.ToString(dr["TotalUnitPrice"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["DiscountAmount"].ToString() != "") ? Convert.ToString(dr["DiscountAmount"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["DiscountedUnitPrice"].ToString() != "") ? Convert.ToString(dr["DiscountedUnitPrice"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["TotalNetPrice"].ToString() != "") ? Convert.ToString(dr["TotalNetPrice"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["ItemQty"].ToString() != "") ? Convert.ToString(dr["ItemQty"], CultureInfo.InvariantCulture) : "null")) + ",'" +
                                                                                 (((dr["AuthRef"].ToString() != "") ? dr["AuthRef"].ToString().Replace("'", "''") : "")) + "','" +
                                                                                 (((dr["Version"].ToString() != "") ? dr["Version"].ToString().Replace("'", "''") : "")) + "'," +
-                                                                                 (((dr["CurrencyID"].ToString() != "") ? dr["CurrencyID"].ToString() : "null")) + "," +
-                                                                                 (((dr["CNMultiplier"].ToString() != "") ? dr["CNMultiplier"].ToString() : "null")) + ",'" +
+                                                                                 (((dr["CurrencyID"].ToString() != "") ? Convert.ToString(dr["CurrencyID"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                 (((dr["CNMultiplier"].ToString() != "") ? Convert.ToString(dr["CNMultiplier"], CultureInfo.InvariantCulture) : "null")) + ",'" +
                                                                                  (((dr["PricedBy"].ToString() != "") ? dr["PricedBy"].ToString().Replace("'", "''") : "null")) + "','" +
                                                                                  (((dr["PricedByEmailID"].ToString() != "") ? dr["PricedByEmailID"].ToString().Replace("'", "''") : "null")) + "'," +
-                                                                                  (((dr["LineTotalPrice"].ToString() != "") ? dr["LineTotalPrice"].ToString() : "null")) + ",'" +
+                                                                                  (((dr["LineTotalPrice"].ToString() != "") ? Convert.ToString(dr["LineTotalPrice"], CultureInfo.InvariantCulture) : "null")) + ",'" +
                                                                                 (((((dr["status"].ToString() != "") ? dr["status"].ToString() : "null")) == "null") ? "0" : (((dr["status"].ToString() != "") ? dr["status"].ToString() : "null"))) + "'," +
-                                                                                (((dr["ConvertedTotalNetPrice"].ToString() != "") ? dr["ConvertedTotalNetPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["ConversionFactor"].ToString() != "") ? dr["ConversionFactor"].ToString() : "null")) + ")";
+                                                                                (((dr["ConvertedTotalNetPrice"].ToString() != "") ? Convert.ToString(dr["ConvertedTotalNetPrice"], CultureInfo.InvariantCulture) : "null")) + "," +
+                                                                                (((dr["ConversionFactor"].ToString() != "") ? Convert.ToString(dr["ConversionFactor"], CultureInfo.InvariantCulture) : "null")) + ")";
 
                 if (iResGuid == 0 || iResGuid == -1)
                 {
