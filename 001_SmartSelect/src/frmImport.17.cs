@@ -43,6 +43,10 @@ namespace SmartSelect
             {
                 iNewLineId = iNewLid;
 
+                System.Globalization.CultureInfo ciPrevCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+                try
+                {
                 sInsert = "INSERT INTO SERVICECONDITION_ORIFICEVALVE " +
                 "(" + dtServCond_Oriv.Columns["LineIndexId"].ColumnName + "," + dtServCond_Oriv.Columns["Lineid"].ColumnName + "," + dtServCond_Oriv.Columns["Revision"].ColumnName + "," + dtServCond_Oriv.Columns["MinInletPress"].ColumnName + "," +
                 dtServCond_Oriv.Columns["NormInletPress"].ColumnName + "," + dtServCond_Oriv.Columns["MaxInletPress"].ColumnName + "," + dtServCond_Oriv.Columns["OtherInletPress"].ColumnName + "," + dtServCond_Oriv.Columns["ShutOffInletPress"].ColumnName + "," +
@@ -103,6 +107,11 @@ namespace SmartSelect
                 "','" + (drServCond_Oriv["ShutOffFlowCondition"].ToString() != "" ? drServCond_Oriv["ShutOffFlowCondition"].ToString().Replace("'", "''") : "") + "'," + (drServCond_Oriv["MinXT"].ToString() != "" ? drServCond_Oriv["MinXT"].ToString() : "null") + "," +
                 (drServCond_Oriv["NormXT"].ToString() != "" ? drServCond_Oriv["NormXT"].ToString() : "null") + "," + (drServCond_Oriv["MaxXT"].ToString() != "" ? drServCond_Oriv["MaxXT"].ToString() : "null") + "," +
                 (drServCond_Oriv["OtherXT"].ToString() != "" ? drServCond_Oriv["OtherXT"].ToString() : "null") + "," + (drServCond_Oriv["ShutOffXT"].ToString() != "" ? drServCond_Oriv["ShutOffXT"].ToString() : "null") + ")";
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = ciPrevCulture;
+                }
 
                 if (iResGuid == 0 || iResGuid == -1)
                 {
