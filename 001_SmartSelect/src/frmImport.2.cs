@@ -634,10 +634,10 @@ namespace SmartSelect
                             }
 
                             // Only these results decide between commit and rollback. The DSH
-                            // accessory, DSH tag, DSH note, DSH pricing, NC and leakage results
-                            // are not in this check. objTrans is cleared after commit so the catch
-                            // block cannot roll back a committed item.
-                            if (bLSelRes && bLAddSelRes && bLSerConRes && bLActRes && bLAccRes && bLITDRes && bLFNodeRes && bLPricHDR && bLPricRes && bLSerConOriPlRes && bLSerConOriValRes && bLDSHSelRes && bLDSHSerRes && bLDSHActRes && bLHSSelRes && bLHSSerConRes && bLHSPricRes && bLHSPricHDR && bLHSFNotesRes && bLHSITDRes)
+                            // accessory, DSH tag, DSH note and leakage results are not in this
+                            // check. objTrans is cleared after commit so the catch block cannot
+                            // roll back a committed item.
+                            if (bLLineItemIndex && bLSelRes && bLAddSelRes && bLSerConRes && bLActRes && bLAccRes && bLITDRes && bLFNodeRes && bLPricHDR && bLPricRes && bLSerConOriPlRes && bLSerConOriValRes && bLDSHSelRes && bLDSHSerRes && bLDSHActRes && bLDSHPricHDR && bLDSHPricRes && bLNCSelRes && bLNCITDRes && bLNCFNodeRes && bLNCPricHDR && bLNCPricRes && bLHSSelRes && bLHSSerConRes && bLHSPricRes && bLHSPricHDR && bLHSFNotesRes && bLHSITDRes)
                             {
                                 objTrans.Commit();
                                 objTrans = null;
