@@ -22,6 +22,10 @@ namespace SmartSelect
         {
             foreach (DataRow row in dtHSServiceCond.Select("LineIndexID In(" + sSelLItem + ")"))
             {
+                System.Globalization.CultureInfo ciPrev = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+                try
+                {
                 sQuery = (@"INSERT INTO HSRVSERVICECONDITION(" + dtHSServiceCond.Columns["LineIndexId"].ColumnName + "," + dtHSServiceCond.Columns["Lineid"].ColumnName + "," + dtHSServiceCond.Columns["Revision"].ColumnName + "," + dtHSServiceCond.Columns["UOMSelected"].ColumnName + "," +
                           dtHSServiceCond.Columns["SizingStandard"].ColumnName + "," + dtHSServiceCond.Columns["SizingBasis"].ColumnName + "," + dtHSServiceCond.Columns["FlowRate"].ColumnName + "," + dtHSServiceCond.Columns["FlowRateUOM"].ColumnName + "," +
                           dtHSServiceCond.Columns["InletPress"].ColumnName + "," + dtHSServiceCond.Columns["AtmPress"].ColumnName + "," + dtHSServiceCond.Columns["SystemMAWP"].ColumnName + "," + dtHSServiceCond.Columns["OperatingPress"].ColumnName + "," +
@@ -83,6 +87,11 @@ namespace SmartSelect
                           (row["SeamtoseamLength"].ToString() != "" ? row["SeamtoseamLength"].ToString() : "null") + ",'" + (row["DiameterUOM"].ToString() != "" ? (Convert.ToString(row["DiameterUOM"])).Replace("'", "''") : "") + "','" + (row["HeightUOM"].ToString() != "" ? (Convert.ToString(row["HeightUOM"])).Replace("'", "''") : "") + "','" + (row["ElevationUOM"].ToString() != "" ? (Convert.ToString(row["ElevationUOM"])).Replace("'", "''") : "") + "','" + (row["LiquidDepthUOM"].ToString() != "" ? (Convert.ToString(row["LiquidDepthUOM"])).Replace("'", "''") : "") + "','" + (row["EndtoendLengthUOM"].ToString() != "" ? (Convert.ToString(row["EndtoendLengthUOM"])).Replace("'", "''") : "") + "','" + (row["SeamtoseamLengthUOM"].ToString() != "" ? (Convert.ToString(row["SeamtoseamLengthUOM"])).Replace("'", "''") : "") + "'," + (row["UW_WallTemperature"].ToString() != "" ? row["UW_WallTemperature"].ToString() : "null") + ",'" + (row["UW_WallTemperatureUOM"].ToString() != "" ? (Convert.ToString(row["UW_WallTemperatureUOM"])).Replace("'", "''") : "") + "','" +
                           (row["Application"].ToString() != "" ? (Convert.ToString(row["Application"])).Replace("'", "''") : "") + "','" + (row["OtherApplicationName"].ToString() != "" ? (Convert.ToString(row["OtherApplicationName"])).Replace("'", "''") : "") + "','" + (row["FluidOtherName"].ToString() != "" ? (Convert.ToString(row["FluidOtherName"])).Replace("'", "''") : "") + "'," + (row["ReactionForce"].ToString() != "" ? row["ReactionForce"].ToString() : "null") + ",'" + (row["ReactionForceUOM"].ToString() != "" ? (Convert.ToString(row["ReactionForceUOM"])).Replace("'", "''") : "") + "'," + (row["Noise"].ToString() != "" ? row["Noise"].ToString() : "null") + ",'" + (row["NoiseUOM"].ToString() != "" ? (Convert.ToString(row["NoiseUOM"])).Replace("'", "''") : "") + "'," + (row["Noise100ft"].ToString() != "" ? row["Noise100ft"].ToString() : "null") + ",'" + (row["Warnings"].ToString() != "" ? (Convert.ToString(row["Warnings"])).Replace("'", "''") : "") + "')");
 
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = ciPrev;
+                }
                 if (SmartSelect.Classes.clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
                 {
                   return false;
