@@ -23,10 +23,10 @@ namespace SmartSelect
 
         private static string FormatSqlNumber(object value, string sEmpty, ref bool bValid)
         {
-            string sValue = Convert.ToString(value);
+            string sValue = Convert.ToString(value, CultureInfo.InvariantCulture);
             if (sValue == "")
             {
-                return sEmpty;
+                return sEmpty == "" ? "null" : sEmpty;
             }
             switch (Convert.GetTypeCode(value))
             {
