@@ -59,7 +59,7 @@ namespace SmartSelect
                     if (sNewDescription.Trim() != "")
                         sDesc = sNewDescription;
                     else
-                        sDesc = (drTemp["Description"].ToString() != "") ? drTemp["Description"].ToString().Replace("'", "''") : "";
+                        sDesc = (drTemp["Description"].ToString() != "") ? drTemp["Description"].ToString() : "";
                     // iNewLineId is a field, not a local, so this assignment is still in place
                     // after the method returns.
                     iNewLineId = iNewLid;
