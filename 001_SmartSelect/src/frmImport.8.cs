@@ -160,9 +160,10 @@ namespace SmartSelect
             }
             catch (Exception ex)
             {
-                // An exception inside this method still reports success to the caller, and nothing
-                // is shown to the user.
-                return true;
+                // An exception inside this method is shown to the user and reported as failure to
+                // the caller.
+                frmMsgBox.Show(ex.Message + "frmImport:LoadAdditionalSelection", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                return false;
             }
         }
 
@@ -391,7 +392,7 @@ namespace SmartSelect
 
                 string grSub = "0";
                 // This assumes the line item exists; if it does not, indexing [0] throws and the
-                // method reports the error and returns true. A blank ProductType is treated as
+                // method reports the error and returns false. A blank ProductType is treated as
                 // 101.
                 if (Convert.ToString(ProductCurrentRows[0]["ProductType"]) != "")
                 {
@@ -544,6 +545,7 @@ namespace SmartSelect
             catch (Exception exp)
             {
                 frmMsgBox.Show(exp.Message + "frmImport:LoadLineItemIndex", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                return false;
             }
             return true;
         }
