@@ -247,7 +247,7 @@ namespace SmartSelect
 
                 foreach (System.Data.DataColumn s in tSchema.Columns)
                 {
-                    if (s.Caption != tbXml.Columns[i].Caption && (!tbXml.Columns.Contains(s.Caption)))
+                    if ((i >= tbXml.Columns.Count || s.Caption != tbXml.Columns[i].Caption) && (!tbXml.Columns.Contains(s.Caption)))
                     {
                         dc = new DataColumn();
                         dc.Caption = s.Caption;
