@@ -297,10 +297,9 @@ namespace SmartSelect
                     // A product with no note rows falls back to status 1.
                     if(clsAttributeInfo.dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows.Count > 0)
                         iProdOverrideStatus = Convert.ToInt16(clsAttributeInfo.dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sITEM_FNotes].Rows[0]["Status"]);
-                    // Unlike the product table, the DSH table is read without a row-count check,
-                    // so it must hold at least one row. Otherwise the exception is caught below
-                    // and the tab statuses are not set.
-                    iDSHOverrideStatus = Convert.ToInt16(clsAttributeInfo.dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sDSHITEM_FNotes].Rows[0]["Status"]);
+                    // Likewise, a DSH table with no note rows falls back to status 1.
+                    if(clsAttributeInfo.dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sDSHITEM_FNotes].Rows.Count > 0)
+                        iDSHOverrideStatus = Convert.ToInt16(clsAttributeInfo.dsItemNotes.Tables[clsGlobalVariables.objclsGlobalVariables.sDSHITEM_FNotes].Rows[0]["Status"]);
 
                     // Setting Tab Status Value on Tab
                     Classes.clsObjectClass.objfrmSmartSelectMain.SetDocTabStatus(7, iDSHOverrideStatus, this.TabLineItem.Name);
