@@ -50,11 +50,12 @@ namespace SmartSelect
                     // It becomes the default of the new Status column, so every merged row gets
                     // that one value.
                     byte byStatus = 1;
-                    byStatus = Convert.ToByte(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[0]["Status"]);
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Contains(sITEM_FNote) && MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count > 0)
+                        byStatus = Convert.ToByte(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[0]["Status"]);
                     dTblNotes = SmartSelect.Classes.clsObjectClass.objCommon.GetDefaultItemFNFromLibrary(iValveModel);
                     dTblNotes.TableName = sITEM_FNote;
 
-                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Count > 0)
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Contains(sITEM_FNote))
                     {
                         for (int i = 0; i < MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count; i++)
                         {
