@@ -33,13 +33,13 @@ namespace SmartSelect
 
                 String vFNote = "";
 
-                // The note title and ID are read from lstAvailableNotes, but the new row and the
-                // Bookmark check use the tdbAvailableNotes argument. The title comes from column 3
+                // The note title and ID are read from the tdbAvailableNotes argument, as are the
+                // new row and the Bookmark check. The title comes from column 3
                 // and the ID from column 1.
-                vFNote = lstAvailableNotes.Columns[3].Text;
+                vFNote = tdbAvailableNotes.Columns[3].Text;
                 // ToInt16 throws on a non-numeric ID or one outside -32768..32767. The catch below
                 // then reports the error and nothing is moved.
-                int ID = System.Convert.ToInt16(lstAvailableNotes.Columns[1].Text);
+                int ID = System.Convert.ToInt16(tdbAvailableNotes.Columns[1].Text);
 
                 // Commit any pending cell edit before reading and adding rows, so the duplicate
                 // check sees the current text.
@@ -153,7 +153,7 @@ namespace SmartSelect
             try
             {
                 // An empty list is a no-op. No flags are set and the item is not repriced.
-                if (lstAvailableNotes.ListCount == 0)
+                if (tdbAvailableNotes.RowCount == 0)
                 {
                     return;
                 }
@@ -164,11 +164,14 @@ namespace SmartSelect
                 String vFNote = "";
 
                 DataTable _dtFactoryNotes = (DataTable)grdProjectNotes.DataSource;
-                for (int iCurrentRow = 0; iCurrentRow < lstAvailableNotes.ListCount; iCurrentRow++)
+                for (int iCurrentRow = 0; iCurrentRow < tdbAvailableNotes.RowCount; iCurrentRow++)
                 {
-                    // Moving the list's row also keeps the list in step with the grid. The values
-                    // themselves are read by index from tdbAvailableNotes.
-                    lstAvailableNotes.Row = iCurrentRow;
+                    // Moving the list's row also keeps the list in step with the grid while it has
+                    // that row. The values themselves are read by index from tdbAvailableNotes.
+                    if (iCurrentRow < lstAvailableNotes.ListCount)
+                    {
+                        lstAvailableNotes.Row = iCurrentRow;
+                    }
 
                     vFNote = tdbAvailableNotes[iCurrentRow, 3].ToString();
 
@@ -223,14 +226,13 @@ namespace SmartSelect
                 _dtF = (DataTable)grdProjectNotes.DataSource;
                 _dtF.TableName = sITEM_FNote;
                 _dtF.DefaultView.Sort = "GroupId,ID";
-                // When the item note set has no table under sITEM_FNote yet, nothing is added
-                // here. The Tables[sITEM_FNote] lookup on the next line then fails, and the catch
-                // reports the error after the rows are already in the grid's table.
+                // Remove any existing table under sITEM_FNote, then add the grid's own table so
+                // the lookup on the following line always finds it.
                 if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Contains(sITEM_FNote))
                 {
                     MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Remove(sITEM_FNote);
-                    MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Add(_dtF);
                 }
+                MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Add(_dtF);
                 MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].DefaultView.Sort = "GroupId,ID";
 
                 // Clear the selection so that a following single move shows the "please select"
