@@ -85,7 +85,7 @@ namespace SmartSelect
                 objCmd.Parameters.AddWithValue("@ExistingRatingStd", GetComboParameter(cboCompRatingStandard));
                 objCmd.Parameters.AddWithValue("@ExistingPressureRating", GetComboParameter(cboCompPressureRating));
                 objCmd.Parameters.AddWithValue("@ExistingCv", GetNumberParameter(txtCompCv.Text));
-                objCmd.Parameters.AddWithValue("@ExistingFlowCvType", Convert.ToString(cboFlowCvType.Text) == string.Empty ? " " : Convert.ToString(cboFlowCvType.SelectedText));
+                objCmd.Parameters.AddWithValue("@ExistingFlowCvType", Convert.ToString(cboFlowCvType.Text) == string.Empty ? " " : Convert.ToString(cboFlowCvType.Text));
                 objCmd.Parameters.AddWithValue("@ExistingLeakageClass", GetComboParameter(cboCompLeakageClass));
                 objCmd.Parameters.AddWithValue("@ExistingSeatRingDiameter", GetNumberParameter(txtCompSeatDiameter.Text));
                 objCmd.Parameters.AddWithValue("@ExistingShutoffPressure", GetNumberParameter(txtCompPressureDrop.Text));
@@ -277,10 +277,13 @@ namespace SmartSelect
             {
                 if (rdbExistingValve.Checked)
                 {
-                    // Requires txtCompCv to hold a number readable in the current culture.
+                    // Converts only when txtCompCv holds a number readable in the current culture.
                     // Switching to "Cv" multiplies by 1.15622 and switching back divides: 10
                     // becomes 11.562, or 8.649.
-                    dCompCv = Convert.ToDouble(txtCompCv.Text);
+                    double dParsedCv;
+                    if (!double.TryParse(txtCompCv.Text, out dParsedCv))
+                        return;
+                    dCompCv = dParsedCv;
 
                     if (cboFlowCvType.Text == "Cv")
                         dCompCv = Convert.ToDouble(((1.15622) * dCompCv));
