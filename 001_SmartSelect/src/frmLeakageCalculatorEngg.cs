@@ -105,7 +105,7 @@ namespace SmartSelect
             {
                 sPressUOM = sShutOffPressUOM.Replace(" g", " a");
                 dPressOut = objUnitconv.convertPressureToBarA(ShutOffPress, sShutOffPressUOM);
-                dPressOut = objUnitconv.convertPressureFromBarA(dPressOut, sShutOffPressUOM);
+                dPressOut = objUnitconv.convertPressureFromBarA(dPressOut, sPressUOM);
             }
             else
             {
@@ -300,6 +300,7 @@ namespace SmartSelect
 
             if (segGrav == 0)
             {
+                dCompMW = _sizingParameters.Mw;
                 double dGasSpGravity = dCompMW / 28.97;
                 segGrav = 3.484484002886697 * (dGasSpGravity * (dInPress * 100) / (dInTemp * dCompCompressibility));
             }
