@@ -84,8 +84,6 @@ namespace SmartSelect
         /// </summary>
         private void grdLineItem_FetchCellStyle(object sender, C1.Win.C1TrueDBGrid.FetchCellStyleEventArgs e)
         {
-            grdLineItem.Col = 0;
-            grdLineItem.Row = 0;
             try
             {
                 if (e.Col == (int)GrdColName.ConfigStatusImage)
