@@ -555,6 +555,8 @@ namespace SmartSelect
                     fpSpreadCosts.Sheets[0].Cells[e.Row, e.Column].BackColor = Color.Yellow;
                 }
                 //Then we need to determine if any red cells exist in whole block now for the summary page.
+                if (e.Row < 53)
+                    return;
                 int iLineIndex = (e.Row - 53) / 17;
                 bool bComplete = true;
                 
