@@ -302,7 +302,7 @@ namespace SmartSelect
                     {
                         // "null" from GetAttributeInfo means no model is stored and maps to 0.
                         // With 0 the query below is skipped and the combos stay cleared.
-                        this.iValveModelID =  (MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelectionTableName, "int", "ValveModel") == "null") ? 0 : Convert.ToInt16(MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelectionTableName, "int", "ValveModel"));
+                        this.iValveModelID =  (MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelectionTableName, "int", "ValveModel") == "null" || MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelectionTableName, "int", "ValveModel") == "") ? 0 : Convert.ToInt16(MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelectionTableName, "int", "ValveModel"));
                         ClearAllCombo();
                         this.docTabPageMaterial.Text = SmartSelect.Classes.clsObjectClass.objCommon.GetValveModel(iValveModelID) + " " + string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, LanguageResources.Resource.resMaterials, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol);
 
@@ -359,7 +359,7 @@ namespace SmartSelect
                                     // This is an inclusive range check in Fahrenheit. For example,
                                     // 300 passes a row with MinTemp 0 and MaxTemp 300 but fails
                                     // one with MaxTemp 299.
-                                    sql = sql + " AND  " + SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " + SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.dTemperatureInF.ToString() + " <= Temperature.MaxTemp";
+                                    sql = sql + " AND  " + SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp";
                                     // The temperature-filtered list always uses languageid 1,
                                     // whereas the branch below uses the current G_LanguageID.
                                     sql = sql + " AND languageid= 1 ORDER BY Rank";
