@@ -164,7 +164,7 @@ namespace SmartSelect
                                 sReferenceTableName = sReferenceTableName + " AND ValveModelID =" + iValveModel1.ToString() + ") AND languageid= 1";
                                 sReferenceTableName = sReferenceTableName + " AND  Temperature.AttributeValueid = " + strTableName + "." + sIDAttribColumnName;
                                 sReferenceTableName = sReferenceTableName + " AND  Temperature.ValveModelid =" + iValveModel1.ToString() + " AND  Temperature.AttributeID = " + AttributeId.ToString();
-                                sReferenceTableName = sReferenceTableName + " AND  " + dFluidTemperatureInFile.ToString() + ">=Temperature.MinTemp AND " + dFluidTemperatureInFile.ToString() + " <= Temperature.MaxTemp";
+                                sReferenceTableName = sReferenceTableName + " AND  " + dFluidTemperatureInFile.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dFluidTemperatureInFile.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp";
                             }
                             else
                             {
@@ -517,9 +517,10 @@ namespace SmartSelect
                             {
                                 sDependentValueID = clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelectionTableName, "int", dtMaterialDependency.Rows[iDependencyRow][2].ToString());
                                 // For attribute 267 on Ball, the dependent value comes from
-                                // ComboBox4 on the sizing form when it is bound and has a
-                                // selection. This takes the place of the saved line item value.
-                                if (attid == 267 && sAttributeColumn == "Ball" && clsObjectClass.objfrmSizingSelection.ComboBox4.DataSource != null && clsObjectClass.objfrmSizingSelection.ComboBox4.SelectedValue != null)
+                                // ComboBox4 on the sizing form when it is bound, has a
+                                // selection and shows this dependency's attribute. This takes the
+                                // place of the saved line item value.
+                                if (attid == 267 && sAttributeColumn == "Ball" && clsObjectClass.objfrmSizingSelection.ComboBox4.DataSource != null && clsObjectClass.objfrmSizingSelection.ComboBox4.SelectedValue != null && clsObjectClass.objfrmSizingSelection.ComboBox4.DisplayMember == dtMaterialDependency.Rows[iDependencyRow][2].ToString())
                                     sDependentValueID = Convert.ToString(clsObjectClass.objfrmSizingSelection.ComboBox4.SelectedValue);
                                 if (sDependentValueID == "" || sDependentValueID == "null")
                                     sDependentValueID = "0";
