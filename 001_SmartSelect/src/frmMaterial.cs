@@ -144,7 +144,7 @@ namespace SmartSelect
                         {
                             if (ctInner.HasChildren)
                             {
-                                foreach (Control Control_Loop in ctXProc.Controls)
+                                foreach (Control Control_Loop in ctXProc.Controls.Cast<Control>().Concat(ctInner.Controls.Cast<Control>()))
                                 {
                                     string ControlName = Convert.ToString(Control_Loop.Name);
                                     // Controls are told apart by name only: any name holding "CBO"
@@ -208,7 +208,7 @@ namespace SmartSelect
                         {
                             if (ctInner.HasChildren)
                             {
-                                foreach (Control Control_Loop in ctXProc.Controls)
+                                foreach (Control Control_Loop in ctXProc.Controls.Cast<Control>().Concat(ctInner.Controls.Cast<Control>()))
                                 {
                                     string ControlName = Control_Loop.Name.ToString();
                                     if (ControlName.ToUpper().Contains("CBO"))
@@ -407,17 +407,16 @@ namespace SmartSelect
             try
             {
                 SetTableName();
-                // Each "Other" choice must have text in its paired box. A few pairs check a
-                // different text box than their own combo, so those rules follow the box named
-                // here.
+                // Each "Other" choice must have text in its paired box. Every combo is checked
+                // against its own text box.
                 if ((cboBearingMaterial.Text == "Other" && txtBearingMaterial.Text == "") ||
                     (cboBodyGasket.Text == "Other" && txtBodyGasket.Text == "") ||
                     (cboBodyMaterial.Text == "Other" && txtBodyMaterial.Text == "") ||
                     (cboBodyNuts.Text == "Other" && txtBodyNuts.Text == "") ||
                     (cboBodyStuds.Text == "Other" && txtBodyStuds.Text == "") ||
-                    (cboBonnetGasket.Text == "Other" && txtBodyGasket.Text == "") ||
-                    (cboBonnetNuts.Text == "Other" && txtBodyNuts.Text == "") ||
-                    (cboBonnetStuds.Text == "Other" && txtBonnetNuts.Text == "") ||
+                    (cboBonnetGasket.Text == "Other" && txtBonnetGaset.Text == "") ||
+                    (cboBonnetNuts.Text == "Other" && txtBonnetNuts.Text == "") ||
+                    (cboBonnetStuds.Text == "Other" && txtBonnetStuds.Text == "") ||
                     (cboCageMaterial.Text == "Other" && txtCageMaterial.Text == "") ||
                     (cboGuideBushing.Text == "Other" && txtGuideBushing.Text == "") ||
                     (cboLoadRing.Text == "Other" && txtLoadRing.Text == "") ||
