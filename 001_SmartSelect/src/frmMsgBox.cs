@@ -108,7 +108,7 @@ namespace SmartSelect
                     {
                         break;
                     }
-                    if (indx < 38)
+                    if (indx >= 0 && indx < 38)
                     {
                         i++;
                         cnt = cnt + indx + 2;
