@@ -43,9 +43,9 @@ namespace SmartSelect
                     SmartSelect.Classes.clsObjectClass.frmActuar_Instance();
                 }
                 QuaroDor.clsUnitsConversion objunit = new QuaroDor.clsGetObjectsClass().clsUnitsConversion_Instance();
-                if (((sActPressure != "psi g") || (sActPressure != "psig")))
+                if (sPressure != "" && ((sActPressure != "psi g") || (sActPressure != "psig")))
                 {
-                    sPressure = objunit.ConvertPressureToPSIG(Convert.ToDouble(sPressure), sActPressure).ToString();
+                    sPressure = objunit.ConvertPressureToPSIG(Convert.ToDouble(sPressure), sActPressure).ToString(System.Globalization.CultureInfo.InvariantCulture);
                 }
                 try
                 {// *---** Actuator Size-CV
