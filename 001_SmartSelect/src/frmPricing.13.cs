@@ -297,9 +297,9 @@ namespace SmartSelect
                 {
                     for (int iRow = 0; iRow < dtPriceData.Rows.Count; iRow++)
                     {
-                        if (dtPricing.Rows[iRow][ePricingGrid.ListPrice.ToString()].ToString() == "0.00")
+                        if (dtPriceData.Rows[iRow][ePricingGrid.ListPrice.ToString()].ToString() == "0.00")
                         {
-                            dtPriceData.Rows.Remove(dtPricing.Rows[iRow]);
+                            dtPriceData.Rows.Remove(dtPriceData.Rows[iRow]);
                             iRow--;
 
                         }
@@ -322,9 +322,9 @@ namespace SmartSelect
                 {
                     for (int iRow = 0; iRow < dtPriceData.Rows.Count; iRow++)
                     {
-                        if (dtPricing.Rows[iRow][ePricingGrid.ListPrice.ToString()].ToString() == "0.00")
+                        if (dtPriceData.Rows[iRow][ePricingGrid.ListPrice.ToString()].ToString() == "0.00")
                         {
-                            dtPriceData.Rows.Remove(dtPricing.Rows[iRow]);
+                            dtPriceData.Rows.Remove(dtPriceData.Rows[iRow]);
                             iRow--;
 
                         }
