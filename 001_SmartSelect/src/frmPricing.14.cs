@@ -423,7 +423,7 @@ namespace SmartSelect
                     // The quote-currency value is the conversion factor times the displayed total.
                     // For example, 1.2 × 1300.00 = 1560.00. A factor that is empty or "0" leaves
                     // the old converted value in place, but it is still saved.
-                    if (txtCurrencyConversionFactor.Text != "" && txtCurrencyConversionFactor.Text != "0" && txtDshTotalNetPrice.Text != string.Empty)
+                    if (txtCurrencyConversionFactor.Text != "" && txtCurrencyConversionFactor.Text != "0" && txtDshTotalPrice.Text != string.Empty)
                     {
                         txtCurrencyForQuote.Text = (Convert.ToDouble(Convert.ToDouble(txtCurrencyConversionFactor.Text) * Convert.ToDouble(txtDshTotalPrice.Text))).ToString("0.00");
                     }
