@@ -637,8 +637,10 @@ namespace SmartSelect
                     txtHSPRVDiscountAmt.Text = "0.00";
                 }
             }
-            catch (Exception)
+            catch (Exception oExp)
             {
+                frmMsgBox.Show(getErrMsg(oExp.Message, this.Name, "CalculateHSPRVDisctAmt"), frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                clsException.WriteErrorLog(oExp, this.Name, "CalculateHSPRVDisctAmt");
             }
         }
 
