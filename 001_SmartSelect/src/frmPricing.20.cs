@@ -416,9 +416,10 @@ namespace SmartSelect
             if (cboHSPRVCurrency.Text.ToString() != sCurrency)
             {
                 string sExchangeRate = txtHSPRVCurrencyConversionFactor.Text;
+                double dExchangeRate;
                 if (MelvoLin.clsCommon.InputBoxForPricing("Currency Exchange Rate", "NOTE: Changing the Currency Exchange Rate affects all applicable line items in the project file.", ref sExchangeRate, cboHSPRVCurrency.Text, sCurrency) == DialogResult.OK)
                 {
-                    if (sExchangeRate.Trim() == string.Empty)
+                    if (sExchangeRate.Trim() == string.Empty || !double.TryParse(sExchangeRate, out dExchangeRate))
                     {
                         frmMsgBox.Show("Please enter Currency Exchange Rate.", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
                         // The handler calls itself to reopen the input box, so the user is
@@ -435,10 +436,9 @@ namespace SmartSelect
                         clsObjectClass.objfrmProjectInfo.UpdateLineTotalPrice1(sExchangeRate);
                         clsObjectClass.objfrmProjectInfo.LoadExchangeRateGrid();
                         clsObjectClass.objfrmProjectInfo.flxExchangeRate[1, "ExchangeRate"] = sExchangeRate;
-                        double dExchangeRate;
                         // Only a rate that parses as a double is written to PROJECTCURRENCY. The
-                        // text box and the project's line totals above have already taken the raw
-                        // string by this point.
+                        // text box and the project's line totals above take the string only once
+                        // it has parsed.
                         if (double.TryParse(sExchangeRate, out dExchangeRate))
                         {
                             // The rate is formatted with the invariant culture so the SQL text
