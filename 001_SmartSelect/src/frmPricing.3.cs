@@ -187,12 +187,15 @@ namespace SmartSelect
                     {
                         docTabPagePricing.Text = clsObjectClass.objCommon.GetValveModel(Convert.ToInt32(sValveModelID)) + " Pricing ";
                     }
+                    clsObjectClass.objfrmSmartSelectMain.EnableDisableMain(true);
                     
                     return;
                 }
                 else if (clsGlobalVariables.objclsGlobalVariables.G_iProductType == 102)
                 {
                     sValveModelID = clsAttributeInfo.objAttributeInfo.GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHSelection, "int", "ValveModel");
+                    if (sValveModelID == "null")
+                        sValveModelID = "0";
 
                     if (clsObjectClass.objfrmSmartSelectMain.GetLineItemStatusForForm(9) == 0 && sValveModelID != "0")
                     {
@@ -308,7 +311,7 @@ namespace SmartSelect
                     }
                 // When the grid still shows a different line, the old data is dropped so stale
                 // charges are not shown or saved against the new line.
-                if (clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() != txtDshLineId.Text.ToString().Trim())
+                if (clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() != txtDshLineId.Text.ToString().Trim())
                 {
                     grdDshPricing.DataSource = null;
                     if (grdDshCustomPricing.DataSource != null)
@@ -340,7 +343,7 @@ namespace SmartSelect
                 // Discount type and where it applies are reset to their first entries for a newly
                 // shown line. IsDataLoading keeps the combo change handlers from acting on this
                 // reset.
-                if (txtDshLineId.Text != clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString())
+                if (txtDshLineId.Text != clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString())
                 {
                     IsDataLoading = true;
                     cboDshDiscountType.SelectedIndex = 0;
@@ -422,7 +425,7 @@ namespace SmartSelect
                 {
                     // Same line as last shown: the saved pricing is merged back into the freshly
                     // priced charges.
-                    if (txtDshLineId.Text != "0" && clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() == txtDshLineId.Text.ToString().Trim())
+                    if (txtDshLineId.Text != "0" && clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() == txtDshLineId.Text.ToString().Trim())
                     {
                         DisplayCombo();
                         DisplayDiscount();
@@ -517,7 +520,7 @@ namespace SmartSelect
                 frmMsgBox.Show("FrmPricing:LoadPriceDSH:-" + ex.Message, frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
             // Runs on both success and error, so the next load sees this line as already shown.
-            // This uses LineIndexId, while the checks above compare against G_iLineID.
+            // This uses LineIndexId, the same id the checks above compare against.
             txtDshLineId.Text = clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
             docTabPricing.Enabled = true;
         }
