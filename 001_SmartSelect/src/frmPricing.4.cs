@@ -176,6 +176,7 @@ using System;
 					{
 						docTabPageDshPricing.Text = Classes.clsObjectClass.objCommon.GetValveModel(Convert.ToInt32(sValveModelID)) + " Pricing ";
 					}
+					Classes.clsObjectClass.objfrmSmartSelectMain.EnableDisableMain(true);
 					return;
 				}
 
