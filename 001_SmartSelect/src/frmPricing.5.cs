@@ -127,7 +127,7 @@ namespace SmartSelect
 				}
 				// When the loaded line differs from the line shown last, both grids are cleared so
 				// the previous line's charges are not reused.
-				if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() != txtDshLineId.Text.ToString().Trim())
+				if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() != txtDshLineId.Text.ToString().Trim())
 				{
 					grdDshPricing.DataSource = null;
 					if (grdDshCustomPricing.DataSource != null)
@@ -162,7 +162,7 @@ namespace SmartSelect
 				SavePricingAttributes(sValue, sColName);
 				sValue = "";
 				// Discount combos reset to their first entry only when switching to another line.
-				if (txtDshLineId.Text != MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString())
+				if (txtDshLineId.Text != MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString())
 				{
 					IsDataLoading = true;
 					cboDshDiscountType.SelectedIndex = 0;
@@ -255,7 +255,7 @@ namespace SmartSelect
 				else if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID != 0)
 				{
 					//Committed in the view mode, Pricing is not changed.
-					if (txtDshLineId.Text != "0" && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() == txtDshLineId.Text.ToString().Trim())
+					if (txtDshLineId.Text != "0" && MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() == txtDshLineId.Text.ToString().Trim())
 					{
 						DisplayCombo();
 						DisplayDiscount();
@@ -302,8 +302,8 @@ namespace SmartSelect
 				sql = "SELECT COUNT(1) FROM NCPRICING WHERE LineIndexId = " + MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId;
 				nRcdsCount = Convert.ToInt32(Classes.clsObjectClass.objCommon.GetQueryValue(sql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
 				// Prices are recalculated unless the line was loaded from the database with more
-				// than one stored NCPRICING row and a non-zero txtChargeTotal.
-				if (!IsDataLoading || nRcdsCount == 0 || nRcdsCount <= 1 || txtChargeTotal.Text == "0" || txtChargeTotal.Text == "0.00")
+				// than one stored NCPRICING row and a non-zero txtDshChargeTotal.
+				if (!IsDataLoading || nRcdsCount == 0 || nRcdsCount <= 1 || txtDshChargeTotal.Text == "0" || txtDshChargeTotal.Text == "0.00")
 				{
 					CalculatePrice((DataTable)grdDshPricing.DataSource, ref grdDshPricing, ref cboDshDiscountType, ref cboDshDiscAppOn, ref txtDshChargeTotal, ref txtDshDiscount);
 				}
@@ -351,7 +351,7 @@ namespace SmartSelect
 				frmMsgBox.Show("FrmPricing:LoadPriceNC:-" + ex.Message, frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
 			}
 			// Runs after success or failure. It stores G_iLineIndexId in txtDshLineId, which the
-			// next load compares against G_iLineID.
+			// next load compares against G_iLineIndexId.
 			txtDshLineId.Text = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
 			docTabPricing.Enabled = true;
 		}
