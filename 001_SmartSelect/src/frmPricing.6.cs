@@ -497,7 +497,7 @@ namespace SmartSelect
                                     // Unlike the saved-row branch, the discount here is applied
                                     // after the accessory quantity, so it works on the extended
                                     // price.
-                                    if (pricingHDR.Rows[0]["DiscountType"].ToString() != "" && pricingHDR.Rows[0]["DiscountApplicableOn"].ToString() != "" && Convert.ToInt32(pricingHDR.Rows[0]["DiscountType"].ToString()) == 101)
+                                    if (pricingHDR != null && pricingHDR.Rows.Count > 0 && pricingHDR.Rows[0]["DiscountType"].ToString() != "" && pricingHDR.Rows[0]["DiscountApplicableOn"].ToString() != "" && Convert.ToInt32(pricingHDR.Rows[0]["DiscountType"].ToString()) == 101)
                                     {
                                         if (Convert.ToInt32(pricingHDR.Rows[0]["DiscountApplicableOn"].ToString()) == 101 || Convert.ToInt32(pricingHDR.Rows[0]["DiscountApplicableOn"].ToString()) == 103)
                                         {
