@@ -565,7 +565,7 @@ namespace SmartSelect
                 foreach (DataRow adderRow in MelvoLin.clsAttributeInfo.dsLineItem.Tables[PricingTableName].Select("ChargeID = 0", "Rank ASC"))
                 {
                     DataRow newAdderRow = customAdders.NewRow();
-                    newAdderRow[2] = adderRow[9];
+                    newAdderRow[2] = HttpUtility.HtmlDecode(adderRow[9].ToString());
                     newAdderRow[1] = adderRow[4];
                     newAdderRow[4] = adderRow[6];
                     newAdderRow[0] = adderRow[3];
