@@ -493,6 +493,7 @@ namespace SmartSelect
                     }
                     else if (sDependencyAttrName.ToUpper() == "ORDERCODE")
                     {
+                        sAttributeOptionId = "";
                         string sOrdercode = Convert.ToString(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sAttributeTable, "string", "OrderCode"));
                         if (sOrdercode != "")
                         {
@@ -511,7 +512,7 @@ namespace SmartSelect
                             // For actuator type 5, the first two characters of the code are
                             // replaced with PV. Other models keep an empty option, which becomes
                             // -1 below.
-                            if (clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuatorTableName, "string", "ACTTYPE") == "5")
+                            if (!string.IsNullOrEmpty(sAttributeOptionId) && clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuatorTableName, "string", "ACTTYPE") == "5")
                                 sAttributeOptionId = sAttributeOptionId.Remove(0, 2).Insert(0, "PV");
                         }
                     }
@@ -520,7 +521,7 @@ namespace SmartSelect
                         sAttributeOptionId = clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sAttributeTable, "string", sDependencyAttrName);
                     }
                     // A missing or NULL option becomes -1, so only catch-all price rows can match.
-                    if (sAttributeOptionId.ToUpper() == "NULL" || sAttributeOptionId.Trim() == string.Empty)
+                    if (string.IsNullOrWhiteSpace(sAttributeOptionId) || sAttributeOptionId.ToUpper() == "NULL")
                     {
                         sAttributeOptionId = "-1";
                     }
