@@ -191,6 +191,8 @@ namespace SmartSelect
             }
 
             string BrandType = Convert.ToString(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(this.sSelectionTableName, "int", "ProductBrand"));
+            if (BrandType == Convert.ToString(4))
+                BrandType = Convert.ToString(1);
             clsObjectClass.objclsPricing.SetCurrency(ref cboCurrency, BrandType);
             clsObjectClass.objclsPricing.SetCurrency(ref cboDshCurrency, BrandType);
             if (clsGlobalVariables.objclsGlobalVariables.G_iProductType == 101 || clsGlobalVariables.objclsGlobalVariables.G_iProductType == 108)
