@@ -7,6 +7,7 @@ namespace SmartSelect
     public partial class frmPricingReCalculate : C1.Win.C1Ribbon.C1RibbonForm
     {
         string sQuery = "";
+        bool bReCalcFailed = false;
         public frmPricingReCalculate()
         {
             InitializeComponent();
@@ -18,6 +19,7 @@ namespace SmartSelect
         /// </summary>
         public void ReCalculate()
         {
+            bReCalcFailed = false;
             try
             {
                 if (Classes.clsObjectClass.objfrmProjectInfo == null)
@@ -42,8 +44,10 @@ namespace SmartSelect
                     Classes.clsObjectClass.objfrmProjectInfo.InvalidateLineOnCNMult(strRateCNMult, ItemKey, Classes.clsObjectClass.objfrmProjectInfo.flxPricingGrid[i, 5].ToString());
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                bReCalcFailed = true;
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -57,6 +61,11 @@ namespace SmartSelect
             btnOk.Visible = false;
             lblUpdaionComplet.Visible = false;
             ReCalculate();
+            if (bReCalcFailed)
+            {
+                this.Close();
+                return;
+            }
             btnOk.Visible = true;
             lblUpdaionComplet.Visible = true;
         }
