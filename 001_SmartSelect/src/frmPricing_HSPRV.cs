@@ -54,10 +54,11 @@ namespace SmartSelect
                                         else
                                         {
                                             // This only ever lowers the status to 0. The currency
-                                            // check below then sets the final status, so a 0 set
-                                            // here can still be replaced by 1.
+                                            // check below then sets the final status, and a 0 set
+                                            // here keeps it at 0.
                                             clsObjectClass.objfrmSmartSelectMain.SetDocTabStatus((int)eFormStatusEnum.Pricing, 0, docTabPageHSPRVPricing.Name);
                                             clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusForForm((int)eFormStatusEnum.Pricing, 0);
+                                            sStatus = Convert.ToString(0);
                                         }
                                     }
                                 }
@@ -76,11 +77,12 @@ namespace SmartSelect
                                     {
                                         clsObjectClass.objfrmSmartSelectMain.SetDocTabStatus((int)eFormStatusEnum.Pricing, 0, docTabPageHSPRVPricing.Name);
                                         clsObjectClass.objfrmSmartSelectMain.SetLineItemStatusForForm((int)eFormStatusEnum.Pricing, 0);
+                                        sStatus = Convert.ToString(0);
                                     }
                                 }
                             }
                         }
-                        if (txtHSPRVCurrencyConversionFactor.Text != string.Empty && Convert.ToDouble(txtHSPRVCurrencyConversionFactor.Text) > 0
+                        if (sStatus != Convert.ToString(0) && txtHSPRVCurrencyConversionFactor.Text != string.Empty && Convert.ToDouble(txtHSPRVCurrencyConversionFactor.Text) > 0
                             && txtHSPRVQuoteForCurrency.Text.Trim() != string.Empty && Convert.ToDouble(txtHSPRVQuoteForCurrency.Text) > 0)
                         {
                             clsObjectClass.objfrmSmartSelectMain.SetDocTabStatus((int)eFormStatusEnum.Pricing, 1, docTabPageHSPRVPricing.Name);
@@ -548,10 +550,10 @@ namespace SmartSelect
         /// <param name="e"></param>
         private void grdHSPRVPricing_KeyPress(object sender, KeyPressEventArgs e)
         {
-            string sFormat = grdHSPRVPricing.Columns[ePricingGrid.CNPrice.ToString()].Text;
+            string sFormat = grdHSPRVPricing.Columns[ePricingGrid.Discount.ToString()].Text;
 
             // Keystrokes in the Discount column are limited to a decimal of at most 8 digits and 2
-            // decimals, using the current CNPrice text. A returned 0 cancels the key.
+            // decimals, using the current Discount text. A returned 0 cancels the key.
             if (grdHSPRVPricing.Col == (int)ePricingGrid.Discount)
             {
                 int KeyChar = Convert.ToInt32(e.KeyChar);
