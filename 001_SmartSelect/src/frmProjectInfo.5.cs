@@ -201,9 +201,10 @@ namespace SmartSelect
                             sSql = "SELECT IsDSHWithCV FROM DSHSELECTION WHERE LineIndexId = " + Convert.ToString(dtblTemp.Rows[iCounter]["LineIndexId"]);
                             if (Convert.ToBoolean(clsObjectClass.objCommon.GetQueryValue(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString)))
                             {
-                                // This DSH-with-CV branch does not read CurrencyID itself. It
-                                // reuses whatever sPriceCurrencyId the previous processed item
-                                // left, and an empty string when this is the first one.
+                                // This DSH-with-CV branch reads CurrencyID from the standard
+                                // pricing header for this item.
+                                sSql = "SELECT CurrencyID FROM PRICINGHDR WHERE LineIndexId = " + Convert.ToString(dtblTemp.Rows[iCounter]["LineIndexId"]);
+                                sPriceCurrencyId = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                                 if (sPriceCurrencyId != "")
                                     sSql = "SELECT ExchangeRate FROM PROJECTCURRENCY WHERE CurrencyID =" + sPriceCurrencyId;
                                 else
@@ -233,9 +234,8 @@ namespace SmartSelect
                                     sSql = "UPDATE SELECTION SET StatusChars = '" + StatusChar.Replace("'", "''") + "' WHERE LineIndexId = " + Convert.ToString(dtblTemp.Rows[iCounter]["LineIndexId"]);
                                     clsObjectClass.objCommon.ExecuteQuery(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                                 }
-                                // The expected rate is recomputed without the brand override, so
-                                // for the DSH tables a brand-pair item is compared against the raw
-                                // exchange rate.
+                                // The expected rate is recomputed for the DSH tables, and the
+                                // brand override is applied to it again.
                                 if (sPriceCurrencyId != "")
                                     sSql = "SELECT ExchangeRate FROM PROJECTCURRENCY WHERE CurrencyID =" + sPriceCurrencyId;
                                 else
@@ -244,6 +244,10 @@ namespace SmartSelect
                                     sSql = "SELECT ExchangeRate FROM ProjectCurrency WHERE Rank = " + iRank.ToString();
                                 }
                                 sRank1ConversionFactor = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
+                                if ((sQuoteCurrency == Convert.ToString(GSP_CONST.PROJECT_CURRENCY.EURO) && sPricedBrand == Convert.ToString(GSP_CONST.BRAND.LANNEVIO__BRAND))
+                                || (sQuoteCurrency == Convert.ToString(GSP_CONST.PROJECT_CURRENCY.EURO) && sPricedBrand == Convert.ToString(GSP_CONST.BRAND.DALBEVIK__BRAND))
+                                || (sQuoteCurrency == Convert.ToString(GSP_CONST.CURRENCY.GBP) && sPricedBrand == Convert.ToString(GSP_CONST.BRAND.QUAMEVAN__BRAND)))
+                                    sRank1ConversionFactor = "1";
                                 sSql = "SELECT ConversionFactor FROM DSHPRICINGHDR where LineIndexId = " + Convert.ToString(dtblTemp.Rows[iCounter]["LineIndexId"]);
                                 iPriceConversionFactor = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(sSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                                 if ((sQuoteCurrency != sPriceCurrencyId) || (sQuoteCurrency == sPriceCurrencyId && iPriceConversionFactor != sRank1ConversionFactor))
