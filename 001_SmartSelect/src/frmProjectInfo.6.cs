@@ -24,8 +24,8 @@ namespace SmartSelect
         /// <summary>
         /// Runs every check in turn rather than stopping at the first failure, so each error marker
         /// and label colour is refreshed on every call. Returns true only if no check cleared the
-        /// flag. If any step throws, the error is shown and the flag is returned as it stood at
-        /// that point, and the later checks are skipped.
+        /// flag. If any step throws, the error is shown, false is returned, and the later checks
+        /// are skipped.
         /// </summary>
         public bool ValidateProjectInfoData()
         {
@@ -935,9 +935,10 @@ namespace SmartSelect
             }
             catch (Exception er)
             {
-                // The flag is returned as it stood when the exception was raised. All checks after
+                // Validation fails when an exception is raised. All checks after
                 // the throwing one are skipped, and their markers keep their previous state.
                 frmMsgBox.Show("ProjectInfo:ValidateProjectInfoData " + er.Message, frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                flag = false;
             }
             return flag;
         }
