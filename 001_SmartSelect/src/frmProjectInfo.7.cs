@@ -635,6 +635,7 @@ namespace SmartSelect
 
                 // The totals of one pricing table must not carry into the next table's header.
                 dTotalPrice = 0;
+                iDiscount = 0;
                 sPricingTableName = "DSHPRICING";
                 sPricingHDRTableName = "DSHPRICINGHDR";
 
@@ -726,6 +727,7 @@ namespace SmartSelect
 
                 }
                 dTotalPrice = 0;
+                iDiscount = 0;
                 sPricingTableName = "NCPRICING";
                 sPricingHDRTableName = "NCPRICINGHDR";
 
@@ -821,6 +823,8 @@ namespace SmartSelect
 
                 }
 
+                dTotalPrice = 0;
+                iDiscount = 0;
                 // The HSRVP table names come from global settings rather than fixed strings.
                 sPricingTableName = clsGlobalVariables.objclsGlobalVariables.sHSRVPPricing;
                 sPricingHDRTableName = clsGlobalVariables.objclsGlobalVariables.sHSRVPPRICINGHDR;
