@@ -36,18 +36,18 @@ namespace SmartSelect
 
                 // The same combined total goes to both headers, so either one can show the full
                 // line price.
-                sQuery = "UPDATE PRICINGHDR SET LineTotalPrice = " + dTotalNetPrice + " WHERE LineIndexId = " + sLineId;
+                sQuery = "UPDATE PRICINGHDR SET LineTotalPrice = " + dTotalNetPrice.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE LineIndexId = " + sLineId;
                 clsObjectClass.objCommon.ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                sQuery = "UPDATE DSHPRICINGHDR SET LineTotalPrice = " + dTotalNetPrice + " WHERE LineIndexId = " + sLineId;
+                sQuery = "UPDATE DSHPRICINGHDR SET LineTotalPrice = " + dTotalNetPrice.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE LineIndexId = " + sLineId;
                 clsObjectClass.objCommon.ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                if (clsAttributeInfo.dsLineItem.Tables.Contains("PRICINGHDR"))
+                if (clsAttributeInfo.dsLineItem.Tables.Contains("PRICINGHDR") && sLineId == clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString())
                 {
-                    // The cached table is assumed to hold the current line in its first row.
+                    // The cached row is updated only when the line item set holds this same line.
                     clsAttributeInfo.dsLineItem.Tables["PRICINGHDR"].Rows[0]["LineTotalPrice"] = dTotalNetPrice.ToString();
                 }
-                if (clsAttributeInfo.dsLineItem.Tables.Contains("DSHPRICINGHDR"))
+                if (clsAttributeInfo.dsLineItem.Tables.Contains("DSHPRICINGHDR") && sLineId == clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString())
                 {
                     clsAttributeInfo.dsLineItem.Tables["DSHPRICINGHDR"].Rows[0]["LineTotalPrice"] = dTotalNetPrice.ToString();
                 }
@@ -64,7 +64,10 @@ namespace SmartSelect
                     sQuery = "UPDATE NCPRICINGHDR SET LineTotalPrice = " + dTotalNetPrice + " WHERE LineIndexId = " + sLineId;
                     clsObjectClass.objCommon.ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                    clsAttributeInfo.dsLineItem.Tables["NCPRICINGHDR"].Rows[0]["LineTotalPrice"] = dTotalNetPrice.ToString();
+                    if (sLineId == clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString())
+                    {
+                        clsAttributeInfo.dsLineItem.Tables["NCPRICINGHDR"].Rows[0]["LineTotalPrice"] = dTotalNetPrice.ToString();
+                    }
                 }
 
                 // The header table name comes from a global setting, so it is built into the query
