@@ -315,10 +315,10 @@ namespace SmartSelect
                     sQuery = "UPDATE " + sPricingHdrTName + " SET DiscountAmount = " + Convert.ToDouble(sDiscount).ToString() + ", DiscountedUnitPrice = " + discountUnitPriceTotal + ", TotalUnitPrice = " + sOtherAdderTotalPrice + " , ChargeTotal = " + stempChargeTotal + " , TotalNetPrice = " + totalNetPrice + " , CNMultiplier = " + Convert.ToDouble(sCnMultiPlierValue).ToString() + " , ModifiedBy = '" + clsGlobalVariables.G_sRegisteredUserName.ToString().Replace("'", "''") + "' WHERE LineId = " + Convert.ToInt32(sLineId).ToString();
                     clsObjectClass.objCommon.ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-                    // The cache is only updated when its table holds more than one row and its
-                    // first row belongs to this line. A table with a single row is never
+                    // The cache is only updated when its table holds at least one row and its
+                    // first row belongs to this line. Only that first row is
                     // refreshed.
-                    if (clsAttributeInfo.dsLineItem != null && clsAttributeInfo.dsLineItem.Tables[sPricingHdrTName] != null && clsAttributeInfo.dsLineItem.Tables[sPricingHdrTName].Rows.Count > 1 && clsAttributeInfo.dsLineItem.Tables[sPricingHdrTName].Rows[0]["LineId"].ToString() == sLineId)
+                    if (clsAttributeInfo.dsLineItem != null && clsAttributeInfo.dsLineItem.Tables[sPricingHdrTName] != null && clsAttributeInfo.dsLineItem.Tables[sPricingHdrTName].Rows.Count > 0 && clsAttributeInfo.dsLineItem.Tables[sPricingHdrTName].Rows[0]["LineId"].ToString() == sLineId)
                     {
                         clsAttributeInfo.dsLineItem.Tables[sPricingHdrTName].Rows[0]["DiscountAmount"] = sDiscount.ToString();
                         clsAttributeInfo.dsLineItem.Tables[sPricingHdrTName].Rows[0]["DiscountedUnitPrice"] = discountUnitPriceTotal.ToString();
@@ -345,7 +345,7 @@ namespace SmartSelect
         {
             try
             {
-                if (clsAttributeInfo.dsLineItem.Tables.Contains(sPricingTableName))
+                if (clsAttributeInfo.dsLineItem != null && clsAttributeInfo.dsLineItem.Tables.Contains(sPricingTableName))
                 {
                     // The cache is cleared before the loop, so it ends up holding only the rows
                     // passed in, whether or not their database update succeeds.
