@@ -110,21 +110,18 @@ namespace SmartSelect
 
                 //change for getting the rank of LineIndex.
                 DataTable dtRank = new DataTable();
-                string strSql = "select Rank from Lineindex where ParentLineId=0";
+                string strSql = "select LineIndexId, Rank from Lineindex where ParentLineId=0";
                 dtRank = SmartSelect.Classes.clsObjectClass.objCommon.FillDataTable(strSql, sProjectPath);
 
-                // Sorting by LineIndexId first lines the merged rows up with the rank rows read
-                // just above.
+                // Sorting by LineIndexId first puts the merged rows in line order.
                 DataView dv = dtrColumns.DefaultView;
                 dv.Sort = "LineIndexId";
                 dtrColumns = dv.ToTable();
-                // Ranks are copied by position, so this assumes row i of dtRank belongs to the
-                // same line as row i of the LineIndexId-sorted table. Both must cover the same
-                // top-level lines (ParentLineId=0), or the index goes out of range or ranks land
-                // on the wrong lines.
+                // Ranks are matched to each merged row by its LineIndexId.
                 for (int i = 0; i < dtrColumns.Rows.Count; i++)
                 {
-                    dtrColumns.Rows[i]["Rank"] = dtRank.Rows[i][0];
+                    DataRow[] rankRows = dtRank.Select("LineIndexId = " + Convert.ToInt32(dtrColumns.Rows[i]["LineIndexId"]).ToString());
+                    dtrColumns.Rows[i]["Rank"] = rankRows[0]["Rank"];
                 }
 
                 // The final display order is by Rank, not by LineIndexId. Serial numbers are given
