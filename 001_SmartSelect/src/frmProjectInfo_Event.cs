@@ -183,10 +183,13 @@ namespace SmartSelect
                     docTabPageLineItem.TabVisible = true;
                     btnSaveNow.Visible = false;
                     btnDiscard.Visible = false;
-                    // This also sets cboUserCurrency.Enabled to true, which overrides the brand
-                    // rule applied in Load. Every activation in the full layout leaves the
-                    // currency list editable whatever the registered brand is.
+                    // This also sets cboUserCurrency.Enabled to true, so the brand rule from
+                    // Load is applied again straight after it.
                     EnableDisable(true);
+                    if (clsGlobalVariables.objclsGlobalVariables.G_sRegisteredBrand == Convert.ToString(1))
+                    {
+                        this.cboUserCurrency.Enabled = false;
+                    }
                 }
             }
             catch (Exception ex)
