@@ -285,7 +285,7 @@ namespace SmartSelect
         private void btnGenProposal_Click(object sender, EventArgs e)
         {
             // Only Final assigns a quotation number; Draft does nothing here.
-            if (cboProposalType.SelectedText == "Final")
+            if (cboProposalType.Text == "Final")
             {
                GenerateQuotationNumber();
             }  
