@@ -124,12 +124,11 @@ namespace SmartSelect
                 // without a trailing comma.
                 for (i = 0; i < dtAdd.Columns.Count - 1; i++)
                 {
-                    // A length of 0 is passed, so string columns created here are always String,
-                    // never Memo.
-                    sSql = sSql + "[" + dtAdd.Columns[i].Caption + "] " + GetDataType(dtAdd.Columns[i].DataType.ToString(), 0) + " , ";
+                    // The template column length is passed, so memo columns are created as Memo.
+                    sSql = sSql + "[" + dtAdd.Columns[i].Caption + "] " + GetDataType(dtAdd.Columns[i].DataType.ToString(), dtAdd.Columns[i].MaxLength) + " , ";
                 }
 
-                sSql = sSql + "[" + dtAdd.Columns[i].Caption + "] " + GetDataType(dtAdd.Columns[i].DataType.ToString(), 0);
+                sSql = sSql + "[" + dtAdd.Columns[i].Caption + "] " + GetDataType(dtAdd.Columns[i].DataType.ToString(), dtAdd.Columns[i].MaxLength);
                 sSql = sSql + ");";
                 Classes.clsObjectClass.objCommon.ExecuteQuery(sSql, sConString);
             }
