@@ -202,11 +202,11 @@ namespace SmartSelect
                 {
                     if (strText != "")
                     {
-                        strText = "[" + strText + "]";
+                        strText = txtTag.Text.Trim().Replace("'", "''").Replace("[", "[[]").Replace("%", "[%]").Replace("_", "[_]");
                     }
                     if (txtTag.Text.Trim().Equals("]["))
                     {
-                        strText = txtTag.Text.Trim();
+                        strText = txtTag.Text.Trim().Replace("[", "[[]");
                     }
                 }
 
@@ -429,7 +429,7 @@ namespace SmartSelect
                     Help.ShowHelp(this, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sHelpFilePath, HelpNavigator.TopicId, ((int)CommonHelp.SearchTag).ToString());
                 }
             }
-            else
+            else if (e.KeyCode == Keys.F1)
             {
                 frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, LanguageResources.Resource.resHelpnotavailable + ".", MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.OK, frmMsgBox.Icons.Info);
             }
