@@ -24,7 +24,7 @@ namespace SmartSelect
         /// Checks the entered sizing data before it is used and returns false when something must
         /// be fixed. Blank optional fields are filled with defaults first. A message is shown for
         /// each failed rule, and focus moves to the field to correct. Any exception is shown and
-        /// logged, and the method then returns the flag as it stood when the exception was thrown.
+        /// logged, and the method then returns false.
         /// </summary>
         private bool ValidateEntry()
         {
@@ -747,6 +747,7 @@ namespace SmartSelect
                 // written to the error log, and the method does not rethrow.
                 frmMsgBox.Show(err.Message+"ValidateEntry", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
                 clsException.WriteErrorLog(err, "SizingSelectionHSRV", "ValidateEntry");
+                bIsValid = false;
             }
 
             return bIsValid;
