@@ -143,12 +143,11 @@ namespace SmartSelect
                 MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["VarSuperimposedPressUOM"] = this.cboVarSuper.SelectedValue;
                 MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["TotalBackPressUOM"] = this.cboTotalBackP.SelectedValue;
                 MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["InletLossUOM"] = this.cboInletLossPer.SelectedValue;
-                // Required and preliminary areas are written only when their boxes hold text.
-                // After ClearRequiredArea empties them, the row keeps the previous results.
-                if (!string.IsNullOrEmpty(this.txtRequiredArea.Text)) MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["RequiredArea"] = Convert.ToDouble(txtRequiredArea.Text);
+                // Required and preliminary areas are written from their boxes. After
+                // ClearRequiredArea empties them, the row stores DBNull for them.
+                MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["RequiredArea"] = string.IsNullOrEmpty(this.txtRequiredArea.Text) ? (object)DBNull.Value : Convert.ToDouble(txtRequiredArea.Text);
                
-                if (!string.IsNullOrEmpty(txtPreliminaryArea.Text))
-                    MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["PreliminaryArea"] = Convert.ToDouble(txtPreliminaryArea.Text);
+                MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["PreliminaryArea"] = string.IsNullOrEmpty(txtPreliminaryArea.Text) ? (object)DBNull.Value : Convert.ToDouble(txtPreliminaryArea.Text);
 
                 MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["RequiredAreaUOM"] = this.cboRequiredArea.SelectedValue;
                 if (!string.IsNullOrEmpty(this.txtPreliminaryFlow.Text))
