@@ -547,7 +547,7 @@ namespace SmartSelect
                         cboDensityUnit.Location = new Point(220, 120);
 
                         txtLiquidSpecifiVolumeTPSC.Enabled = false;
-                        cboLiquidDensityAt90PerSat.Enabled = false;
+                        cboSoVolAt90PerSat.Enabled = false;
                         rdoLiquidSpecificVolume.Visible = true;
                         rdoLiquidSpecificVolume.Enabled = false;
                         txtLiquidSpecifiVolumeTPSC.Visible = true;
