@@ -224,10 +224,9 @@ namespace SmartSelect
                         txtSatSteam.Text = Math.Round(GetSatTemp(cboSatSteamUOM.SelectedValue.ToString()), 3).ToString();
 
                         // The relieving temperature is raised to saturation when the box is
-                        // checked, or when the entered value is below the saturation value just
-                        // written, so both are compared in the same unit only if the two UOM
-                        // combos match.
-                        if (chkSaturatedSteam.Checked || (txtRelievTemp.Text.Trim() != "" && Convert.ToDouble(txtRelievTemp.Text) < Convert.ToDouble(txtSatSteam.Text)))
+                        // checked, or when the entered value is below the saturation value
+                        // expressed in the relieving temperature unit.
+                        if (chkSaturatedSteam.Checked || (txtRelievTemp.Text.Trim() != "" && Convert.ToDouble(txtRelievTemp.Text) < Math.Round(GetSatTemp(cboRelievUOM.SelectedValue.ToString()), 3)))
                         {
                             txtRelievTemp.Text = Math.Round(GetSatTemp(cboRelievUOM.SelectedValue.ToString()), 3).ToString();                            
                         }
