@@ -343,11 +343,13 @@ namespace SmartSelect
                             string sValve = dtLine.Rows[0][objAttributes.ValveModel].ToString();
 
                             // A line with no saved model selects the first entry and returns
-                            // early. Warnings, parent line id, material list and IsDataLoading =
-                            // false are all skipped in that case.
+                            // early. Warnings, parent line id and material list are all skipped
+                            // in that case; IsDataLoading and the cursor are reset first.
                             if (String.IsNullOrEmpty(sValve))
                             {
                                 c1Combo1.SelectedIndex = 0;
+                                IsDataLoading = false;
+                                this.Cursor = Cursors.Default;
                                 return;
                             }
                             // Convert.ToInt16 throws on a value that is not numeric or lies
