@@ -843,9 +843,9 @@ namespace SmartSelect
                                     int attributeOrder = Convert.ToInt32(clsAttributeInfo.dsRef.Tables[0].Select("AttributeIDColName='" + colName + "'")[0].ItemArray.GetValue(0)) + 1;
                                     TempCntrl = (C1.Win.C1List.C1Combo)pnlSelectionHSRV.Controls.Find("c1Combo" + attributeOrder, true)[0];
 
-                                    // IsEqual reflects only the last constraining column checked,
-                                    // so a row is chosen when its final non-zero column matches
-                                    // the current combo, not when all of them do.
+                                    // A mismatch in any constraining column ends the check for
+                                    // this row, so a row is chosen only when all of its non-zero
+                                    // columns match the current combos.
                                     if (TempCntrl.SelectedValue != null || TempCntrl.SelectedIndex != -1)
                                     {
                                         if (Convert.ToInt32(TempCntrl.SelectedValue.ToString()) == Convert.ToInt32(result[i].ItemArray.GetValue(j).ToString()))
@@ -859,6 +859,7 @@ namespace SmartSelect
                                         else
                                         {
                                             IsEqual = false;
+                                            break;
                                         }
                                     }
                                 }
