@@ -841,8 +841,9 @@ namespace SmartSelect
                             }
                             else if (txtRelievTemp.Text.Trim() != "")
                             {
-                                // A relieving temperature below the saturation value computed
-                                // above is raised to that value.
+                                // A relieving temperature below the saturation value, in the
+                                // relieving unit, is raised to that value.
+                                dCalcSaturatedTemp = objclsUnitsConversion.convertTemperatureFromDegK(dSaturatedTemp, cboRelievUOM.SelectedValue.ToString());
                                 if (Convert.ToDouble(txtRelievTemp.Text) < dCalcSaturatedTemp)
                                 {
                                     txtRelievTemp.Text = Math.Round(dCalcSaturatedTemp, 3).ToString();
