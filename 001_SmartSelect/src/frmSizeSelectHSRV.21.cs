@@ -234,9 +234,10 @@ namespace SmartSelect
 
                     if (rows.Length != 0)
                     {
-                        // The ")" closes the IN subquery opened above; the temperature range test
+                        // The ")" closes the IN subquery opened above, when one was opened; the temperature range test
                         // then keeps only values valid at the relieving temperature in degrees F.
-                        sql = sql + " AND ValveModelID =" + iValveModelID + ")" +
+                        sql = sql + " AND ValveModelID =" + iValveModelID +
+                           ((sendconnection == objAttributes.EndConnection || sendconnection == objAttributes.InletxOutletSizes || sendconnection == objAttributes.EndConnectionFacingStyle) ? "" : ")") +
                            " AND languageid= 1";
                         sql = sql + " AND  Temperature.AttributeValueid = " + attributeTableName + "." +
                         attributeIDColname;
@@ -257,7 +258,7 @@ namespace SmartSelect
                         if (txtSetPress.Text != string.Empty)
                         {
                             iSetPressure = Convert.ToDouble(txtSetPress.Text);
-                            dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(iSetPressure, cboSetPUOM.SelectedText);
+                            dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(iSetPressure, Convert.ToString(cboSetPUOM.SelectedValue));
                             dPressureInPSIG = Math.Round(dPressureInPSIG, 3);
                         }
                         else
@@ -688,7 +689,7 @@ namespace SmartSelect
                             if (txtSetPress.Text != string.Empty && !bFromClearServiceConditions)
                             {
                                 double setPressure = Convert.ToDouble(txtSetPress.Text);
-                                dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(setPressure, cboSetPUOM.SelectedText);
+                                dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(setPressure, Convert.ToString(cboSetPUOM.SelectedValue));
                                 // Limits are checked on the psig value rounded to a whole number,
                                 // so 14.6 psig rounds to 15 and passes.
                                 double iSetPressure = Math.Round(dPressureInPSIG);
@@ -723,9 +724,9 @@ namespace SmartSelect
                             if (txtRelievTemp.Text != string.Empty && !bFromClearServiceConditions)
                             {
                                 double relTemp = Convert.ToDouble(txtRelievTemp.Text);
-                                // Temperature is converted with the pressure conversion routine
+                                // Temperature is converted to degrees F
                                 // and then checked against -450 to 1000 F.
-                                dTemperatureInF = objUnitsConversion.ConvertPressureToPSIG(relTemp, cboRelievUOM.SelectedText);
+                                dTemperatureInF = objUnitsConversion.ConvertTemperatureToDegF(relTemp, Convert.ToString(cboRelievUOM.SelectedValue));
                                 double iRelTemp = Math.Round(dTemperatureInF);
                                 if (iRelTemp < -450)
                                 {
