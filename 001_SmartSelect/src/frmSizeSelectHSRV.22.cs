@@ -134,7 +134,7 @@ namespace SmartSelect
                             return Convert.ToString(numerator / denominator);
                         }
                         else
-                            return input.Substring(0, input.Length - 2).TrimEnd();
+                            return input.Substring(0, input.Length - 1).TrimEnd();
                     }
                     else
                     {
@@ -567,11 +567,10 @@ namespace SmartSelect
 
                         objHydroPRVParameters.P1_BarA = objUnitsConversion.convertPressureToBarA(objHydroPRVParameters.P1, "psia");
                         objHydroPRVParameters.T_RelievingK = objUnitsConversion.convertTemperatureToDegK(Convert.ToDouble(txtRelievTemp.Text), cboRelievUOM.SelectedValue.ToString());
-                        // Gg and Z below are taken from the text boxes, not from the looked-up
-                        // values.
-                        objHydroPRVParameters.Gg = Convert.ToDouble(txtMolWeight.Text) / m;
+                        // Gg and Z below are taken from the resolved Mw and Z values above.
+                        objHydroPRVParameters.Gg = Mw / m;
 
-                        objHydroPRVParameters.Z = Convert.ToDouble(txtCompress.Text);
+                        objHydroPRVParameters.Z = Z;
 
                         // Ideal-gas density is used only when the lookup gave none: rho =
                         // Mw*P/(8.314*T*Z), with P in kPa (bar times 100). For Gg 1, P1 10 bar, T
