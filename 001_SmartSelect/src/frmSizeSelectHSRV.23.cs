@@ -156,10 +156,10 @@ namespace SmartSelect
                             warnings[Convert.ToInt32(ConfigWarningIndex.BkPressGT25)] = '0';
                             warnings[Convert.ToInt32(ConfigWarningIndex.BkPressGT45)] = '0';
                         }
-                        // Inlet pressure loss is parsed without an empty check. A blank or
-                        // non-numeric value throws here, and the empty catch then skips every
-                        // later check and the Warnings write.
-                        if (Convert.ToDouble(txtInletLossPer.Text) > 3)
+                        // An empty inlet pressure loss reads as 0. A non-numeric value throws
+                        // here, and the catch then logs it and skips every later check and the
+                        // Warnings write.
+                        if (Convert.ToDouble(txtInletLossPer.Text.Trim() == "" ? "0" : txtInletLossPer.Text) > 3)
                         {
                             clsObjectClass.objfrmHSRV.SetFormStatus(Convert.ToInt32(clsConstants.FormStatus.Warning));
                             warnings[Convert.ToInt32(ConfigWarningIndex.InletPressDropGt3)] = '1';
@@ -191,7 +191,10 @@ namespace SmartSelect
                         // Otherwise the Warning status set just above remains.
                         if (lblNonCode.Visible == true || chkCodeCase2203.Visible == true)
                         {
-                            clsObjectClass.objfrmHSRV.SetFormStatus(Convert.ToInt32(clsConstants.FormStatus.Warning));
+                            if (warnings[Convert.ToInt32(ConfigWarningIndex.BkPressGT45)] != '1')
+                            {
+                                clsObjectClass.objfrmHSRV.SetFormStatus(Convert.ToInt32(clsConstants.FormStatus.Warning));
+                            }
                             if (chkCodeCase2203.Checked == true)
                             {
                                 warnings[Convert.ToInt32(ConfigWarningIndex.Code2203)] = '0';
@@ -204,7 +207,10 @@ namespace SmartSelect
                             }
                             else
                             {
-                                clsObjectClass.objfrmHSRV.SetFormStatus(Convert.ToInt32(clsConstants.FormStatus.Warning));
+                                if (warnings[Convert.ToInt32(ConfigWarningIndex.BkPressGT45)] != '1')
+                                {
+                                    clsObjectClass.objfrmHSRV.SetFormStatus(Convert.ToInt32(clsConstants.FormStatus.Warning));
+                                }
                                 warnings[Convert.ToInt32(ConfigWarningIndex.Code2203)] = '1';
                                 noOfWarnings++;
                                 lblNonCode.Visible = true;
@@ -431,8 +437,9 @@ namespace SmartSelect
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                SmartSelect.Classes.clsException.WriteErrorLog(ex, "SizingSelectionHSRV", "ChangeFormStatus");
             }
         }
 
