@@ -199,7 +199,7 @@ namespace SmartSelect
                     MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["SetPressUOM"] = cboVaporPressureTwoPhase.SelectedValue;
                 }
 
-                if (cboVaporPressureTwoPhase.SelectedValue != null && objHydroPRVParameters.PcfUnit != null && oldPressureUnit[4] != null && txtVaporPressure.Text != string.Empty)
+                if (cboVaporPressureTwoPhase.SelectedValue != null && objHydroPRVParameters.PcfUnit != null && oldPressureUnit[5] != null && txtVaporPressure.Text != string.Empty)
                 {
                     // Slot 5 of oldPressureValue and oldPressureUnit holds the vapor pressure's
                     // previous value and unit. The conversion reads the unit before it is replaced
