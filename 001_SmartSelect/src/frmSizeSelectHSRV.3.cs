@@ -89,18 +89,18 @@ namespace SmartSelect
                             double dTemperature = Convert.ToDouble(txtRelievTemp.Text);
                             // The model lookup works in °F and psig whatever units are on screen,
                             // and both values are rounded to 3 decimals.
-                            dTemperatureInF = objUnitsConversion.ConvertTemperatureToDegF(dTemperature, cboRelievUOM.SelectedText);
+                            dTemperatureInF = objUnitsConversion.ConvertTemperatureToDegF(dTemperature, cboRelievUOM.SelectedValue.ToString());
 
                             dTemperatureInF = Math.Round(dTemperatureInF, 3);
 
                             double dPressure = Convert.ToDouble(txtSetPress.Text);
-                            dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(dPressure, cboSetPUOM.SelectedText);
+                            dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(dPressure, cboSetPUOM.SelectedValue.ToString());
                             dPressureInPSIG = Math.Round(dPressureInPSIG, 3);
 
                             if (this.txtPreliminaryArea.Text != "")
                             {
                                 // If the area box is empty, CalculatedOrificeArea keeps its
-                                // previous value, and that value is still converted and passed to
+                                // previous value, already in inches, and that value is passed to
                                 // PopValveModel below.
                                 CalculatedOrificeArea = Convert.ToDouble(this.txtPreliminaryArea.Text);
                             }
@@ -115,7 +115,10 @@ namespace SmartSelect
                             // The area box holds in2 or mm2 depending on cboRequiredArea. It is
                             // brought to inches here so that it matches the °F and psig inputs of
                             // the model lookup.
-                            CalculatedOrificeArea = objUnitsConversion.ConvertAreaToInches(this.CalculatedOrificeArea, this.cboRequiredArea.SelectedValue.ToString());
+                            if (this.txtPreliminaryArea.Text != "")
+                            {
+                                CalculatedOrificeArea = objUnitsConversion.ConvertAreaToInches(this.CalculatedOrificeArea, this.cboRequiredArea.SelectedValue.ToString());
+                            }
 
                             if (this.txtPreliminaryArea.Text != "")
                             {
