@@ -221,6 +221,7 @@ namespace SmartSelect
                         {
                             // Otherwise a relieving temperature below the saturation figure is
                             // raised to that figure.
+                            dSat = objclsUnitsConversion.convertTemperatureFromDegK(TBP, cboRelievUOM.SelectedValue.ToString());
                             if (txtRelievTemp.Text.Trim() != "" && Convert.ToDouble(txtRelievTemp.Text) < dSat)
                             {                              
                                 txtRelievTemp.Text = Math.Round(dSat, 3).ToString();
@@ -229,7 +230,7 @@ namespace SmartSelect
                     }
 
                     double dNewValue = Convert.ToDouble(txtSetPress.Text);
-                    dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(dNewValue, cboSetPUOM.SelectedText);
+                    dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(dNewValue, cboSetPUOM.SelectedValue.ToString());
                     dPressureInPSIG = Math.Round(dPressureInPSIG, 3);
                 }
                 // The valve model list is refreshed only in no-service-conditions mode, after the
@@ -338,9 +339,12 @@ namespace SmartSelect
         {
             try
             {
-                if (cboSatSteamUOM.Text != string.Empty && !IsDataLoading)
+                if (cboSatSteamUOM.Text != string.Empty)
                 {
                     s_tempNewUnit = cboSatSteamUOM.SelectedValue.ToString();
+                }
+                if (cboSatSteamUOM.Text != string.Empty && !IsDataLoading)
+                {
                     // The new unit is written to the line item's service condition row before the
                     // displayed value is converted.
                     clsAttributeInfo.dsLineItem.Tables[(clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName)].Rows[(int)(ServiceConditions.DataStructure)]["SatTempUOM"] = cboSatSteamUOM.SelectedValue;
@@ -684,7 +688,7 @@ namespace SmartSelect
                 
                 double newvalue;
                 newvalue = Convert.ToDouble(txtRelievTemp.Text);
-                dTemperatureInF = objUnitsConversion.ConvertTemperatureToDegF(newvalue, cboRelievUOM.SelectedText);
+                dTemperatureInF = objUnitsConversion.ConvertTemperatureToDegF(newvalue, cboRelievUOM.SelectedValue.ToString());
                 dTemperatureInF = Math.Round(dTemperatureInF, 3);
                 if (!string.IsNullOrEmpty(txtSetPress.Text))
                 {
