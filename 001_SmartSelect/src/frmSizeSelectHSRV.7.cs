@@ -92,7 +92,7 @@ namespace SmartSelect
                                 // required area.
                                 oldFlowRateValue[1] = Convert.ToDouble(txtReqPressFlow2.Text);
 
-                                if (cboReqPFlowUOM2.SelectedValue != null) txtReqPressFlow2.Text = ConvertFlowRate(oldFlowRateUnit[0], Convert.ToDouble(txtReqPressFlow2.Text), cboReqPFlowUOM2.SelectedValue.ToString()).ToString();
+                                if (cboReqPFlowUOM2.SelectedValue != null) txtReqPressFlow2.Text = ConvertFlowRate(oldFlowRateUnit[1], Convert.ToDouble(txtReqPressFlow2.Text), cboReqPFlowUOM2.SelectedValue.ToString()).ToString();
                             }
                             // The stored unit is updated only after the text has been converted.
                             // This keeps the comparison in the text handler in step with the value
@@ -175,6 +175,9 @@ namespace SmartSelect
                         else
                         {
                             txtReqPressFlow3.Text = "";
+                            lblFlowCapacity3.Text = " * Liquid Flow Capacity";
+                            lblFlowCapacity3.ForeColor = System.Drawing.Color.Red;
+                            InsertTxtValueToServiceCondition((txtReqPressFlow3.Text), "LiquidFlowRate");
                         }
                     }
                     else
@@ -205,12 +208,12 @@ namespace SmartSelect
             {
                 if (cboReqPFlowUOM3.Text != string.Empty)
                 {
-                    objHydroPRVParameters.Q_Unit = cboReqPFlowUOM2.SelectedValue.ToString();
-                    objHydroPRVParameters.W_Unit = cboReqPFlowUOM2.SelectedValue.ToString();
+                    objHydroPRVParameters.Q_Unit = cboReqPFlowUOM3.SelectedValue.ToString();
+                    objHydroPRVParameters.W_Unit = cboReqPFlowUOM3.SelectedValue.ToString();
                     if (txtReqPressFlow3.Text.Trim() != "" && cboReqPFlowUOM3.SelectedValue != null)
                     {
                         oldFlowRateValue[2] = Convert.ToDouble(txtReqPressFlow3.Text);
-                        txtReqPressFlow3.Text = ConvertFlowRate(oldFlowRateUnit[0], Convert.ToDouble(txtReqPressFlow3.Text), cboReqPFlowUOM3.SelectedValue.ToString()).ToString();
+                        txtReqPressFlow3.Text = ConvertFlowRate(oldFlowRateUnit[2], Convert.ToDouble(txtReqPressFlow3.Text), cboReqPFlowUOM3.SelectedValue.ToString()).ToString();
                     }
                     if (objHydroPRVParameters.Q_Unit == "")
                     {
