@@ -90,7 +90,7 @@ namespace SmartSelect
                     txtReqPressFlow.Text = clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["FlowRate"].ToString();
                     if (txtReqPressFlow.Text.Trim() != "")
                     {
-                        oldFlowRateValue[2] = Convert.ToDouble(txtReqPressFlow.Text);
+                        oldFlowRateValue[0] = Convert.ToDouble(txtReqPressFlow.Text);
                     }
                     /// Preliminary Flow
                     txtPreliminaryFlow.Text = clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["Preliminaryflow"].ToString();
@@ -105,8 +105,8 @@ namespace SmartSelect
                         oldFlowRateValue[1] = Convert.ToDouble(txtReqPressFlow2.Text);
                     }
                     txtReqPressFlow3.Text = clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["LiquidFlowRate"].ToString();
-                    // This writes the same slot as the required-flow value above. When both fields
-                    // are filled, the liquid flow value is the one kept.
+                    // The liquid flow value is kept in slot 2, apart from the required-flow value
+                    // in slot 0.
                     if (txtReqPressFlow3.Text.Trim() != "")
                     {
                         oldFlowRateValue[2] = Convert.ToDouble(txtReqPressFlow3.Text);
