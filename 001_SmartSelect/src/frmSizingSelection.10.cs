@@ -527,9 +527,9 @@ namespace SmartSelect
             catch (Exception ex)
             {
                 clsException.catchErr(ex);
+                isValid = false;
             }
-            // Returns false if any check failed. After an exception it returns whatever value
-            // isValid had reached.
+            // Returns false if any check failed. After an exception it returns false.
             return isValid;
         }
     }
