@@ -25,8 +25,7 @@ namespace SmartSelect
         /// Checks the two-phase service conditions on the form and returns true only if every check
         /// passes. The common checks run in order and the first failure stops them. After that,
         /// each of the five condition columns is checked for missing fields, flow rate limits and
-        /// the pressure relationship. Any exception is logged and the method returns whatever the
-        /// flag held at that moment.
+        /// the pressure relationship. Any exception is logged and the method returns false.
         /// </summary>
         private bool ValidateTwoPhaseInput()
         {
@@ -581,6 +580,7 @@ namespace SmartSelect
             catch (Exception err)
             {
                 Classes.clsException.catchErr(err);
+                bTwoPhaseValidation = false;
             }
             return bTwoPhaseValidation;
         }
