@@ -536,11 +536,12 @@ namespace SmartSelect
 
 			// An empty box or a lone minus sign means no value yet and maps to 0 rather than
 			// failing to parse.
+			double dMinTempValue;
 			if (txtMinTemperature.Text == "" || txtMinTemperature.Text == "-")
 			{
 				dTemperatureInF_Min = 0;
 			}
-			else if (txtMinTemperature.Text != "" && txtMinTemperature.Text != "." && Convert.ToDouble(txtMinTemperature.Text) != 0)
+			else if (txtMinTemperature.Text != "" && txtMinTemperature.Text != "." && double.TryParse(txtMinTemperature.Text, out dMinTempValue) && dMinTempValue != 0)
 			{
 				clsUnitsConversion objclsUnitsConversion = new clsUnitsConversion();
 
@@ -552,6 +553,10 @@ namespace SmartSelect
 				{
 					dTemperatureInF_Min = objclsUnitsConversion.ConvertTemperatureToDegF(dTemperatureInF_Min, cboTempUnit.SelectedValue.ToString());
 				}
+			}
+			else
+			{
+				dTemperatureInF_Min = 0;
 			}
 
 			SaveSelectionAttributes(ref txtMinTemperature, objAttributes.MinTemp);
