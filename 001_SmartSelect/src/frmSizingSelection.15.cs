@@ -251,7 +251,7 @@ namespace SmartSelect
                                 " WHERE AttributeID= 3 AND valvemodelid =  18)" +
                                 " AND  Temperature.AttributeValueid = ValveType_Ref.ValveTypeID " +
                                 " AND  Temperature.ValveModelid =18 " +
-                                " AND Temperature.AttributeID = 3 AND  " + System.Math.Round(dTemperatureInF, 2).ToString() + " >=Temperature.MinTemp AND " + System.Math.Round(dTemperatureInF, 2).ToString() + " <= Temperature.MaxTemp " + " " +
+                                " AND Temperature.AttributeID = 3 AND  " + System.Math.Round(dTemperatureInF, 2).ToString(System.Globalization.CultureInfo.InvariantCulture) + " >=Temperature.MinTemp AND " + System.Math.Round(dTemperatureInF, 2).ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp " + " " +
                                 " AND languageid= 1 ORDER BY Rank";
 
                             DataTable dtValvetype = clsObjectClass.objCommon.FillDataTable(valveTypeQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
@@ -311,7 +311,7 @@ namespace SmartSelect
                                     " WHERE (RatingStdID = " + iRtgStdID.ToString() + " OR RatingStdID = -1) " +
                                     " AND ValveModelID =" + cmb1Value.ToString() + ") " +
                                     " AND languageid= 1 " +
-                                    " AND   Temperature.AttributeValueid = BodyMaterial_Ref.BodyMaterialID AND  Temperature.ValveModelid =" + cmb1Value.ToString() + " AND  Temperature.AttributeID = 45 AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <= Temperature.MaxTemp ORDER BY Rank";
+                                    " AND   Temperature.AttributeValueid = BodyMaterial_Ref.BodyMaterialID AND  Temperature.ValveModelid =" + cmb1Value.ToString() + " AND  Temperature.AttributeID = 45 AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp ORDER BY Rank";
                                 sAttr = objAttributes.BodyMaterial;
                             }
 
@@ -376,10 +376,9 @@ namespace SmartSelect
                         if (cmbBoxModel != null && RatingQuery != "" && cmbBoxModel.Visible == true)
                         {
                             dt = clsObjectClass.objCommon.FillDataTable(RatingQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
-                            // Ratings depend on the selected body material. cmbBoxBodyMaterial is
-                            // used without a null check, so a missing body material combo throws
-                            // and the catch ends the method.
-                            if (cmbBoxBodyMaterial.SelectedValue != null)
+                            // Ratings depend on the selected body material. Without a body
+                            // material combo the rating list is left as it is.
+                            if (cmbBoxBodyMaterial != null && cmbBoxBodyMaterial.SelectedValue != null)
                             {
                                 dt = clsObjectClass.objclquaroDorSelection.AvailableANSI(dt, cmb1Value, iRtgStdID, System.Convert.ToInt32(cmbBoxBodyMaterial.SelectedValue), dTemperatureInF, dPressureInPSI);
 
@@ -475,7 +474,12 @@ namespace SmartSelect
             catch (Exception ex)
             {
                 // Any exception ends the method without a message. The cursor and
-                // isFromTemperaturePressure are then left as they were when the error happened.
+                // isFromTemperaturePressure are then reset.
+                if (this.Cursor != Cursors.Default)
+                {
+                    this.Cursor = Cursors.Default;
+                }
+                isFromTemperaturePressure = false;
                 return;
             }
             finally
