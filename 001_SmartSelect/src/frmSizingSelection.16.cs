@@ -272,7 +272,7 @@ namespace SmartSelect
                         // Materials are re-filtered only when the temperature is at or above the
                         // shut-off temperature. Below that, the current material list is left as
                         // it is.
-                        if (ddMaterials != null && ddMaterials.Visible && dTemperatureInF >= Convert.ToDouble(txtShuttOffTemp.Text))
+                        if (ddMaterials != null && ddMaterials.Visible && dTemperatureInF >= Convert.ToDouble(this.txtShuttOffTemp.Text.Trim() == "" ? "0" : this.txtShuttOffTemp.Text.Trim()))
                         {
                             string sPropertyName = "";
                             if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1 ||
@@ -311,8 +311,8 @@ namespace SmartSelect
                                           + " AND  Temperature.AttributeValueid = BodyMaterial_Ref.BodyMaterialID "
                                           + " AND  Temperature.ValveModelid =" + cmb1Value.ToString()
                                           + " AND  Temperature.AttributeID = 45 "
-                                          + " AND  " + dTemperatureInF_Min.ToString() + ">=Temperature.MinTemp"
-                                          + " AND " + dTemperatureInF.ToString() + " <= Temperature.MaxTemp ORDER BY Rank";
+                                          + " AND  " + dTemperatureInF_Min.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp"
+                                          + " AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp ORDER BY Rank";
                                 }
                                 else
                                 {
@@ -326,8 +326,8 @@ namespace SmartSelect
                                           + " AND  Temperature.AttributeValueid = BodyMaterial_Ref.BodyMaterialID "
                                           + " AND  Temperature.ValveModelid =" + cmb1Value.ToString()
                                           + " AND  Temperature.AttributeID = 45 "
-                                          + " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp"
-                                          + " AND " + dTemperatureInF.ToString() + " <= Temperature.MaxTemp ORDER BY Rank";
+                                          + " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp"
+                                          + " AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp ORDER BY Rank";
                                 }
                                 sPropertyName = objAttributes.BodyMaterial;
                             }
@@ -369,7 +369,7 @@ namespace SmartSelect
                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
                             // Ratings depend on the selected material, so nothing is refreshed
                             // until a material is selected.
-                            if (ddMaterials.SelectedValue != null)
+                            if (ddMaterials != null && ddMaterials.SelectedValue != null)
                             {
                                 dt = SmartSelect.Classes.clsObjectClass.objclquaroDorSelection.AvailableANSI(
                                     dt,
