@@ -244,8 +244,8 @@ namespace SmartSelect
                                          " AND   Temperature.AttributeValueid = BodyMaterial_Ref.BodyMaterialID" +
                                          " AND  Temperature.ValveModelid =" + cmb1Value.ToString() +
                                          " AND  Temperature.AttributeID = 45" +
-                                         " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp" +
-                                         " AND " + dTemperatureInF.ToString() + " <= Temperature.MaxTemp" +
+                                         " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp" +
+                                         " AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp" +
                                          " ORDER BY Rank";
 
                             materialCol = objAttributes.BodyMaterial;
@@ -261,8 +261,8 @@ namespace SmartSelect
                                         " AND   Temperature.AttributeValueid = BodyMaterial_Ref.BodyMaterialID" +
                                         " AND  Temperature.ValveModelid =" + cmb1Value.ToString() +
                                         " AND  Temperature.AttributeID = 45" +
-                                        " AND  " + dTemperatureInF_Min.ToString() + ">=Temperature.MinTemp" +
-                                        " AND " + dTemperatureInF.ToString() + " <= Temperature.MaxTemp" +
+                                        " AND  " + dTemperatureInF_Min.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp" +
+                                        " AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp" +
                                         " ORDER BY Rank";
 
                             materialCol = objAttributes.BodyMaterial;
@@ -306,7 +306,7 @@ namespace SmartSelect
                                     FindInCombo(ref ComboBox3, iMaterialID);
                             }
                             else
-                                clsObjectClass.objclquaroDorSelection.PopValveModel(3, ref ComboBox1, dTemperatureInF, dPressureInPSI, CalculatedCV, dTemperatureInF_Min);
+                                clsObjectClass.objclquaroDorSelection.PopValveModel(Convert.ToInt32(cboBrand.SelectedValue), ref ComboBox1, dTemperatureInF, dPressureInPSI, CalculatedCV, dTemperatureInF_Min);
                         }
                     }
                     #endregion
