@@ -241,6 +241,7 @@ namespace SmartSelect
                                                 {
                                                     frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resEnter, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol) + " " + sDesc + " " + string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resValue, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.OK, frmMsgBox.Icons.Info);
                                                     SetOtherValue(ref cmbBox, txtBox, iComboCnt);
+                                                    return;
                                                 }
                                                 else if (cmbBox.DisplayMember == objAttributes.RatedCV && Convert.ToInt16(ComboBox1.SelectedValue) == 1)
                                                 {
