@@ -94,15 +94,18 @@ namespace SmartSelect
                 string controlName = "";
 
                 System.Data.DataTable dt = SmartSelect.Classes.clsObjectClass.objCommon.FillDataTable(this.sql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
-                // Row 0 is read here before the dt.Rows.Count check further down. If the query
-                // returns no rows, this line throws and the outer catch ends the load.
-                this.chkNoServiceConditions.Checked = Convert.ToBoolean(dt.Rows[0]["bNoServiceData"].ToString());
-                // The dataset copy is kept in step with the check box and the flow-rate type,
-                // because code elsewhere reads the dataset rather than the controls.
-                MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sServiceCondition].Rows[0]["bNoServiceData"] = Convert.ToBoolean(dt.Rows[0]["bNoServiceData"]);
+                // Row 0 is read here only when the query returned rows. With no rows, the check
+                // box and the flow-rate type are left as they were.
+                if (dt.Rows.Count != 0)
+                {
+                    this.chkNoServiceConditions.Checked = Convert.ToBoolean(dt.Rows[0]["bNoServiceData"].ToString());
+                    // The dataset copy is kept in step with the check box and the flow-rate type,
+                    // because code elsewhere reads the dataset rather than the controls.
+                    MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sServiceCondition].Rows[0]["bNoServiceData"] = Convert.ToBoolean(dt.Rows[0]["bNoServiceData"]);
 
-                this.cboFlowRateType.Text = dt.Rows[0]["FlowRateType"].ToString();
-                MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sServiceCondition].Rows[0]["FlowRateType"] = dt.Rows[0]["FlowRateType"].ToString();
+                    this.cboFlowRateType.Text = dt.Rows[0]["FlowRateType"].ToString();
+                    MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sServiceCondition].Rows[0]["FlowRateType"] = dt.Rows[0]["FlowRateType"].ToString();
+                }
 
                 #region LabelSetting forKvCv related to RatingStd
                 // A bad or missing RatingStd must not stop the load. Any failure here only leaves
@@ -568,7 +571,17 @@ namespace SmartSelect
                                 // number.
                                 if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA))
                                 {
-                                    if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.MaxInletVelocity].ToString()))
+                                    if (this.cboSizeUOM.SelectedIndex == 0)
+                                    {
+                                        if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.MaxInletVelocity].ToString()))
+                                        {
+                                            double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MaxInletVelocity]), "ft/s");
+                                            double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MaxOutletVelocity]), "ft/s");
+                                            double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MaxVelocityLimit]), "ft/s");
+                                            this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                        }
+                                    }
+                                    else if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.MaxInletVelocity].ToString()))
                                     {
                                         this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                     }
@@ -590,7 +603,17 @@ namespace SmartSelect
                                 getMachValues(ref xx, ref xxx, ref xxxN);
                                 if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA))
                                 {
-                                    if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.NormInletVelocity].ToString()))
+                                    if (this.cboSizeUOM.SelectedIndex == 0)
+                                    {
+                                        if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.NormInletVelocity].ToString()))
+                                        {
+                                            double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.NormInletVelocity]), "ft/s");
+                                            double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.NormOutletVelocity]), "ft/s");
+                                            double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.NormVelocityLimit]), "ft/s");
+                                            this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                        }
+                                    }
+                                    else if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.NormInletVelocity].ToString()))
                                     {
                                         this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.NormVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                     }
@@ -613,8 +636,7 @@ namespace SmartSelect
                                     // With cboSizeUOM at index 0, the SOLRERIA path converts the
                                     // stored metric velocities to ft/s before showing them. The
                                     // unit label still comes from the VelocityUOM column. The Max
-                                    // and Norm cases in this gas branch show the stored values
-                                    // without converting them.
+                                    // and Norm cases in this gas branch do the same.
                                     if (this.cboSizeUOM.SelectedIndex == 0)
                                     {
                                         if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.MinInletVelocity].ToString()))
@@ -1225,8 +1247,7 @@ namespace SmartSelect
                 pnlOrificeImgBorder.Visible = false;
 
                 // The cursor is reset a second time because the steps after the first reset can be
-                // slow. The catch below does not reset it, so after an error the wait cursor
-                // stays.
+                // slow. The catch below also resets it after an error.
                 if (this.Cursor != Cursors.Default)
                 {
                     this.Cursor = Cursors.Default;
@@ -1234,6 +1255,11 @@ namespace SmartSelect
             }
             catch (Exception ex)
             {
+                IsDataLoading = false;
+                if (this.Cursor != Cursors.Default)
+                {
+                    this.Cursor = Cursors.Default;
+                }
                 // All errors end up here. The message names the method, and the same exception is
                 // written to the error log.
                 frmMsgBox.Show(ex.Message + "frmSizingSelection - PopServiceConditions", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
