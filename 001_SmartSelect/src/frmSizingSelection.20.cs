@@ -177,11 +177,14 @@ namespace SmartSelect
                         double dViscosity = 0;
                         if ((txtTemp.Text.Trim() != ""))
                         {
-                            // Without a pressure unit or fluid selection the library is not
+                            double dInletPress;
+                            double dTemp;
+                            // Without a pressure unit, temperature unit or fluid selection, or with
+                            // non-numeric pressure or temperature text, the library is not
                             // called, and every result stays 0.
-                            if (cboInletPressureUnit.SelectedValue != null & cboFluidName.SelectedValue != null)
+                            if (cboInletPressureUnit.SelectedValue != null & cboFluidName.SelectedValue != null & cboTempUnit.SelectedValue != null & double.TryParse(txtInletPress.Text, out dInletPress) & double.TryParse(txtTemp.Text, out dTemp))
                             {
-                                objLib.Calculate_ThermoDynamicProperties(cboFluidName.Text, Convert.ToDouble((cboFluidName.SelectedValue).ToString()), ((cboTempUnit.SelectedValue).ToString()), ((cboInletPressureUnit.SelectedValue).ToString()), Convert.ToDouble(cboFluidType.SelectedValue), Convert.ToDouble(txtInletPress.Text), Convert.ToDouble(txtTemp.Text), ref dVapourPressure, ref dCriticalPressure, ref dLiquidGF, ref dViscosity, this.isSat);
+                                objLib.Calculate_ThermoDynamicProperties(cboFluidName.Text, Convert.ToDouble((cboFluidName.SelectedValue).ToString()), ((cboTempUnit.SelectedValue).ToString()), ((cboInletPressureUnit.SelectedValue).ToString()), Convert.ToDouble(cboFluidType.SelectedValue), dInletPress, dTemp, ref dVapourPressure, ref dCriticalPressure, ref dLiquidGF, ref dViscosity, this.isSat);
                             }
                             // A zero result leaves the existing text unchanged, so a zero can
                             // never overwrite a value the user entered. Results are rounded to
