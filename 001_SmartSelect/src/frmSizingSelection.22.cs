@@ -43,10 +43,10 @@ namespace SmartSelect
                         // SAVE CRITICAL PRESSURE ONLY IF FLUID IS VAPOUR OR GAS AND FLUID NAME IS OTHER
                         if (System.Convert.ToInt32(cboFluidType.SelectedValue) == 1 || System.Convert.ToInt32(cboFluidType.SelectedValue) == 4)
                         {
-                            // SelectedText is the highlighted text in the combo's edit box, not
-                            // the selected item. This test depends on that text being exactly
+                            // Text is the combo's current text, that is the selected item. This
+                            // test depends on that text being exactly
                             // "Other".
-                            if (cboFluidName.SelectedText == "Other")
+                            if (cboFluidName.Text == "Other")
                             {
                                 // MAXIMUM FLOW CONDITION
                                 sAttributeName = "";
@@ -298,7 +298,7 @@ namespace SmartSelect
                         // SAVE CRITICAL PRESSURE ONLY IF FLUID IS VAPOUR OR GAS AND FLUID NAME IS OTHER
                         if (System.Convert.ToInt32(cboFluidType.SelectedValue) == 1 || System.Convert.ToInt32(cboFluidType.SelectedValue) == 4)
                         {
-                            if (cboFluidName.SelectedText == "Other")
+                            if (cboFluidName.Text == "Other")
                             {
                                 // NORMAL FLOW CONDITION
                                 sAttributeName = "";
@@ -411,8 +411,7 @@ namespace SmartSelect
                         sAttributeName = "";
                         sAttributeName = objAttributes.NormFlowCondition;
                         // Same warning-count wording as row 1. With no warnings, grid column 9 is
-                        // converted with ToString directly, so a null cell throws and is reported
-                        // by the catch.
+                        // converted with ToString, and a null cell is saved as an empty string.
                         if (noOfWarnings != 0)
                         {
                             if (noOfWarnings == 1)
@@ -428,7 +427,7 @@ namespace SmartSelect
                         }
                         else
                         {
-                            SaveCalculatedValues(strarrGridvalues[i - 1, 9].ToString(), sAttributeName, objclsGlobalVariables.sServiceCondition);
+                            SaveCalculatedValues((strarrGridvalues[i - 1, 9] ?? "").ToString(), sAttributeName, objclsGlobalVariables.sServiceCondition);
                         }
 
                         // RECOMMENDATION
@@ -513,7 +512,7 @@ namespace SmartSelect
                         // SAVE CRITICAL PRESSURE ONLY IF FLUID IS VAPOUR OR GAS AND FLUID NAME IS OTHER
                         if (System.Convert.ToInt32(cboFluidType.SelectedValue) == 1 || System.Convert.ToInt32(cboFluidType.SelectedValue) == 4)
                         {
-                            if (cboFluidName.SelectedText == "Other")
+                            if (cboFluidName.Text == "Other")
                             {
                                 // MINIMUM FLOW CONDITION
                                 sAttributeName = "";
@@ -642,7 +641,7 @@ namespace SmartSelect
                         }
                         else
                         {
-                            SaveCalculatedValues(strarrGridvalues[i - 1, 9].ToString(), sAttributeName, objclsGlobalVariables.sServiceCondition);
+                            SaveCalculatedValues((strarrGridvalues[i - 1, 9] ?? "").ToString(), sAttributeName, objclsGlobalVariables.sServiceCondition);
                         }
 
                         // RECOMMENDATION
@@ -725,7 +724,7 @@ namespace SmartSelect
                         // SAVE CRITICAL PRESSURE ONLY IF FLUID IS VAPOUR OR GAS AND FLUID NAME IS OTHER
                         if (System.Convert.ToInt32(cboFluidType.SelectedValue) == 1 || System.Convert.ToInt32(cboFluidType.SelectedValue) == 4)
                         {
-                            if (cboFluidName.SelectedText == "Other")
+                            if (cboFluidName.Text == "Other")
                             {
                                 // OTHER FLOW CONDITION
                                 sAttributeName = "";
@@ -852,7 +851,7 @@ namespace SmartSelect
                         }
                         else
                         {
-                            SaveCalculatedValues(strarrGridvalues[i - 1, 9].ToString(), sAttributeName, objclsGlobalVariables.sServiceCondition);
+                            SaveCalculatedValues((strarrGridvalues[i - 1, 9] ?? "").ToString(), sAttributeName, objclsGlobalVariables.sServiceCondition);
                         }
 
                         // RECOMMENDATION
@@ -933,7 +932,7 @@ namespace SmartSelect
                         // SAVE CRITICAL PRESSURE ONLY IF FLUID IS VAPOUR OR GAS AND FLUID NAME IS OTHER
                         if (System.Convert.ToInt32(cboFluidType.SelectedValue) == 1 || System.Convert.ToInt32(cboFluidType.SelectedValue) == 4)
                         {
-                            if (cboFluidName.SelectedText == "Other")
+                            if (cboFluidName.Text == "Other")
                             {
                                 // SHUT OFF CONDITION
                                 sAttributeName = "";
@@ -1061,7 +1060,7 @@ namespace SmartSelect
                         }
                         else
                         {
-                            SaveCalculatedValues(strarrGridvalues[i - 1, 9].ToString(), sAttributeName, objclsGlobalVariables.sServiceCondition);
+                            SaveCalculatedValues((strarrGridvalues[i - 1, 9] ?? "").ToString(), sAttributeName, objclsGlobalVariables.sServiceCondition);
                         }
 
                         // RECOMMENDATION
