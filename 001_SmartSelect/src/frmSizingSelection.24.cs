@@ -230,9 +230,12 @@ namespace SmartSelect
                                                 frmMsgBox.Show(String.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, "Enter Critical Pressure"), frmMsgBox.Buttons.OK, frmMsgBox.Icons.Exclamation);
                                                 txtCriticalPressure.BackColor = System.Drawing.Color.Red;
                                                 txtCriticalPressure.Focus();
-                                                // This early return skips the outer finally-free
-                                                // tail, so the main form stays disabled and the
-                                                // grid-refill and warning steps do not run.
+                                                // This early return skips the outer tail, so the
+                                                // main form is re-enabled here and the grid-refill
+                                                // and warning steps do not run.
+                                                IsFromCalculation = false;
+                                                objfrmSmartSelectMain.EnableDisableMain(true);
+                                                btnCalculate.Enabled = true;
                                                 return;
                                             }
 
