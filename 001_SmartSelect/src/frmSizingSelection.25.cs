@@ -92,12 +92,13 @@ namespace SmartSelect
                             {
                                 MaxDeltaP = this._sizingParameters.DeltaP;
                             }
-                            // The test uses the ratio in the parameter units, but the stored value
-                            // is converted drop in psi a divided by P1 in psia, so the stored
-                            // maximum can differ in unit from what the test compares against.
-                            if ((double)(this._sizingParameters.DeltaP / this._sizingParameters.P1) > MaxDeltaPbyP1)
+                            // The test and the stored value both use the drop converted to psi a
+                            // divided by P1 in psia, so the stored maximum is in the same unit
+                            // as what the test compares against.
+                            double dDeltaPbyP1 = (double)(objUnitconv.convertPressureFromBarA(this._sizingParameters.DeltaP_InStandardUnit, "psi a") / this._sizingParameters.P1_Inpsia);
+                            if (dDeltaPbyP1 > MaxDeltaPbyP1)
                             {
-                                MaxDeltaPbyP1 = (objUnitconv.convertPressureFromBarA(this._sizingParameters.DeltaP_InStandardUnit, "psi a") / this._sizingParameters.P1_Inpsia);
+                                MaxDeltaPbyP1 = dDeltaPbyP1;
                             }
 
                             if (this._sizingParameters.Cv > CalculatedCV)
