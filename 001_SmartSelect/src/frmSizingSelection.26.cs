@@ -301,7 +301,7 @@ namespace SmartSelect
                 }
 
                 // Seat ring diameter is looked up only for valve model ID 1. Any failure in the
-                // travel or seat lookup is swallowed, and SeatRingDia keeps its previous value.
+                // travel or seat lookup leaves SeatRingDia at 0, as a lookup that finds no seat does.
                 if (_sizingDataFromUserInput.valveModelID == 1)
                 {
                     string strRatedCv = clsAttributeInfo.objAttributeInfo.GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "int", "RatedCV");
@@ -313,6 +313,7 @@ namespace SmartSelect
                     }
                     catch
                     {
+                        _sizingParameters.SeatRingDia = 0;
                     }
                 }
 
