@@ -358,7 +358,7 @@ namespace SmartSelect
                         }
                         else
                         {
-                            comboEndConnType.BackColor = System.Drawing.Color.Red;
+                            comboEndConnType.BackColor = System.Drawing.SystemColors.Window;
                         }
                     }
                     else
