@@ -225,8 +225,8 @@ namespace SmartSelect
                                     // below.
                                     return;
                                 }
-                                // blnTrueValue is overwritten for each condition, so only the last
-                                // condition checked in a row decides whether that row matches.
+                                // A failed condition ends the check of that row, so a row matches
+                                // only when every condition checked in it matches.
                                 if (cmbOrderCode.SelectedValue != null || cmbOrderCode.SelectedIndex != -1)
                                 {
                                     // This dereferences SelectedValue even when only SelectedIndex
@@ -238,6 +238,7 @@ namespace SmartSelect
                                     else
                                     {
                                         blnTrueValue = false;
+                                        break;
                                     }
                                 }
                             }
