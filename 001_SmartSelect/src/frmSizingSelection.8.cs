@@ -401,10 +401,11 @@ namespace SmartSelect
                                         if (sMaxInletPres.Trim().ToUpper() != "NULL")
                                         {
                                             // Cuts the text to two decimals without rounding when
-                                            // it has a point and more than four characters.
+                                            // it has a point, more than four characters and more
+                                            // than two decimals.
                                             // "12.3456" and "12.349" both become "12.34"; "1.23"
                                             // stays unchanged.
-                                            if (sMaxInletPres.Contains(".") && sMaxInletPres.Length > 4)
+                                            if (sMaxInletPres.Contains(".") && sMaxInletPres.Length > 4 && sMaxInletPres.Length > sMaxInletPres.LastIndexOf(".") + 3)
                                             {
                                                 sMaxInletPres = sMaxInletPres.Remove(sMaxInletPres.LastIndexOf(".") + 3);
                                             }
@@ -1416,9 +1417,11 @@ namespace SmartSelect
                     string sTable = clsAttributeInfo.dsRef.Tables[0].Rows[intRef][5].ToString();
                     string sLTable = sTable.Substring(0, sTable.Length - 3) + "L";
                     int iFluidType = 0;
-                    // This branch has no "null" check. An unset fluid type makes Convert.ToInt32
-                    // throw, and the catch block reports it.
-                    iFluidType = Convert.ToInt32(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "int", objAttributes.FLUID_TYPE));
+                    // An unset fluid type comes back as the text "null" and leaves iFluidType at 0.
+                    if (clsAttributeInfo.objAttributeInfo.GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "int", objAttributes.FLUID_TYPE) != "null")
+                    {
+                        iFluidType = Convert.ToInt32(clsAttributeInfo.objAttributeInfo.GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "int", objAttributes.FLUID_TYPE));
+                    }
                     if (!string.IsNullOrEmpty(txtMaxDesignPressure.Text))
                     {
                         Pressure = Convert.ToDouble(txtMaxDesignPressure.Text);
@@ -1728,7 +1731,7 @@ namespace SmartSelect
                                         }
                                         if (sMaxInletPres.Trim().ToUpper() != "NULL")
                                         {
-                                            if (sMaxInletPres.Contains(".") && sMaxInletPres.Length > 4)
+                                            if (sMaxInletPres.Contains(".") && sMaxInletPres.Length > 4 && sMaxInletPres.Length > sMaxInletPres.LastIndexOf(".") + 3)
                                             {
                                                 sMaxInletPres = sMaxInletPres.Remove(sMaxInletPres.LastIndexOf(".") + 3);
                                             }
@@ -1921,7 +1924,7 @@ namespace SmartSelect
                                 }
                             }
                         }
-                        else if (sAttrCol.Equals("TRIMTYPE", StringComparison.InvariantCultureIgnoreCase))
+                        else if (sAttrCol.Equals("TRIMTYPE", StringComparison.InvariantCultureIgnoreCase) && (iValveModelID == (int)clsGlobalVariables.e_ValveModels.Globe_Style_3 || iValveModelID == (int)clsGlobalVariables.e_ValveModels.control_valve))
                         {
                             if (iValveModelID == (int)clsGlobalVariables.e_ValveModels.Globe_Style_3 || iValveModelID == (int)clsGlobalVariables.e_ValveModels.control_valve)
                             {
@@ -1946,10 +1949,9 @@ namespace SmartSelect
                                 }
                             }
                         }
-                        // This starts a new if chain. RedExpRequired and TRIMTYPE attributes
-                        // handled just above therefore also pass through it and end in the final
-                        // else.
-                        if (sAttrCol.Equals(objAttributes.RatingStd, StringComparison.InvariantCultureIgnoreCase) && (iValveModelID == (int)clsGlobalVariables.e_ValveModels.FusionSeries || iValveModelID == (int)clsGlobalVariables.e_ValveModels.Aeroflow_1000 || iValveModelID == (int)clsGlobalVariables.e_ValveModels.C_SSeries || iValveModelID == (int)clsGlobalVariables.e_ValveModels.Rotary_Plug || iValveModelID == (int)clsGlobalVariables.e_ValveModels.TwoWayGlobe || iValveModelID == (int)clsGlobalVariables.e_ValveModels.TwoWayAngleGlobe))
+                        // This continues the chain above, so RedExpRequired and TRIMTYPE
+                        // attributes handled just above skip it.
+                        else if (sAttrCol.Equals(objAttributes.RatingStd, StringComparison.InvariantCultureIgnoreCase) && (iValveModelID == (int)clsGlobalVariables.e_ValveModels.FusionSeries || iValveModelID == (int)clsGlobalVariables.e_ValveModels.Aeroflow_1000 || iValveModelID == (int)clsGlobalVariables.e_ValveModels.C_SSeries || iValveModelID == (int)clsGlobalVariables.e_ValveModels.Rotary_Plug || iValveModelID == (int)clsGlobalVariables.e_ValveModels.TwoWayGlobe || iValveModelID == (int)clsGlobalVariables.e_ValveModels.TwoWayAngleGlobe))
                         {
                             // The query is stored before ValidateRatingStd runs, because that call
                             // receives no query argument. The rating standard list is always
