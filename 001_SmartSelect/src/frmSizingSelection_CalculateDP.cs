@@ -69,6 +69,7 @@ namespace SmartSelect
                     else
                     {
                         txtDP.Text = string.Empty;
+                        this.arrDeltaP[txtNo - 1] = 0;
                     }
                 }
                 else if (this.rbPressureDrop.Checked)
@@ -107,6 +108,7 @@ namespace SmartSelect
                     else
                     {
                         txtOutletPres.Text = string.Empty;
+                        this.arrDeltaP[txtNo - 1] = 0;
                     }
                 }
             }
@@ -168,9 +170,8 @@ namespace SmartSelect
             // If rating = 400# or 27.6 Barg then disable Les-Cav and Les-cav II
             if ((maxDeltaP == 400 & lblDiffPressureUOM.Text.StartsWith("psi")) | (maxDeltaP == 27.6 & lblDiffPressureUOM.Text.StartsWith("bar")))
             {
-                // LIKE with no wildcard matches only the exact text 'Les-Cav', so 'Les-Cav II' and
-                // other variants are kept.
-                dvBall.RowFilter = "TrimType not like 'Les-Cav'";
+                // Both 'Les-Cav' and 'Les-Cav II' are removed; other variants are kept.
+                dvBall.RowFilter = "TrimType <> 'Les-Cav' and TrimType <> 'Les-Cav II'";
             }
             // If rating = 750# or 51.7 Barg then disable Les-cav II
             else if ((maxDeltaP == 750 & lblDiffPressureUOM.Text.StartsWith("psi")) | (maxDeltaP == 51.7 & lblDiffPressureUOM.Text.StartsWith("bar")))
@@ -305,9 +306,8 @@ namespace SmartSelect
                 int lstCount = cmb.ListCount;
                 if (cmb.DataSource != null && cmb.ListCount > 0)
                 {
-                    // The byte counter wraps after 255, so a list longer than 255 rows never ends
-                    // this loop.
-                    for (byte i = 0; (i < lstCount); i++)
+                    // The counter walks every row of the list.
+                    for (int i = 0; (i < lstCount); i++)
                     {
                         int iValue = 0;
                         if (cmb.Columns.Count > 0)
