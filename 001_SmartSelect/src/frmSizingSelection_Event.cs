@@ -505,16 +505,16 @@ namespace SmartSelect
                                         break;
                                     case 3:
                                         dNum = objUnitconv.convertGasFlowRateToKgh(dFlowrate, this.strOldcboFlowUnit, 0, dTemp,dPres, 0);
-                                        dFlowrate=objUnitconv.convertGasFlowRateFromKgh(dNum, this.cboFlowRateUnit.SelectedValue.ToString(), 0, dTemp,dTemp, 0);
+                                        dFlowrate=objUnitconv.convertGasFlowRateFromKgh(dNum, this.cboFlowRateUnit.SelectedValue.ToString(), 0, dTemp,dPres, 0);
                                         break;
                                     case 4:
                                         //txtTotalFlowrate
                                         if (this.cboTotalFlowRateUOM.SelectedValue != null)
                                         {
                                             //--------------Calculation to Convert Flowrate and Total Flowrates-----------------
-                                            dTotalNum = objUnitconv.convertGasFlowRateFromKgh(objUnitconv.convertGasFlowRateToKgh(dTotalNum, this.strOldcboTotalFlowUnit, 0, dTemp, dPres, 0), this.cboTotalFlowRateUOM.SelectedValue.ToString(), 0, dTemp, dTemp, 0);
+                                            dTotalNum = objUnitconv.convertGasFlowRateFromKgh(objUnitconv.convertGasFlowRateToKgh(dTotalNum, this.strOldcboTotalFlowUnit, 0, dTemp, dPres, 0), this.cboTotalFlowRateUOM.SelectedValue.ToString(), 0, dTemp, dPres, 0);
 
-                                            dFlowrate = objUnitconv.convertGasFlowRateFromKgh(objUnitconv.convertGasFlowRateToKgh(dFlowrate, strOldcboTotalFlowUnit, 0, dTemp, dPres, 0), this.cboTotalFlowRateUOM.SelectedValue.ToString(), 0, dTemp, dTemp, 0);
+                                            dFlowrate = objUnitconv.convertGasFlowRateFromKgh(objUnitconv.convertGasFlowRateToKgh(dFlowrate, this.strOldcboFlowUnit, 0, dTemp, dPres, 0), this.cboFlowRateUnit.SelectedValue.ToString(), 0, dTemp, dPres, 0);
                                             // An infinite or NaN result falls back to the text
                                             // already in the box, so the box keeps its previous
                                             // value.
