@@ -309,10 +309,9 @@ namespace SmartSelect
                 1;
             // Get ComboBox
             C1Combo valveSizeCombo = (C1Combo)this.pnlSelection.Controls.Find("ComboBox" + valveSizeId, true)[0];
-            // SelectedValue.ToString() throws when nothing is selected, so this method needs a
-            // size to be selected. The value is saved before any rebuild, so the FillSizingGrid
-            // checks below see the size the user had chosen.
-            iPreviousValveSize = Convert.ToInt32(valveSizeCombo.SelectedValue.ToString());
+            // Convert.ToInt32 gives 0 when nothing is selected. The value is saved before any
+            // rebuild, so the FillSizingGrid checks below see the size the user had chosen.
+            iPreviousValveSize = Convert.ToInt32(valveSizeCombo.SelectedValue);
             // Only model value 9 is handled. For this model, sizes 111, 112 and 114 are treated
             // the same way as 109 is treated for model 5.
             if (cmb1Value == 9)
