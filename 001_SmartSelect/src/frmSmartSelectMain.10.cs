@@ -52,7 +52,7 @@ namespace SmartSelect
             if (decimal.TryParse(s, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out d))
                 return d.ToString(CultureInfo.InvariantCulture);
             // The caught exception in SaveNode shows this message, and the save then returns
-            // whatever bSave held before.
+            // false.
             throw new FormatException("Invalid numeric value: " + s);
         }
 
@@ -85,8 +85,8 @@ namespace SmartSelect
                     // The notes are replaced as a whole set. Old rows for this LineIndexId are
                     // removed first so that reinserting them does not duplicate them.
                     Classes.clsObjectClass.objCommon.ExecuteQuery(DeleteSql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
-                    // With zero note rows nothing is inserted, but Rows[0] is still read below
-                    // when the status is worked out.
+                    // With zero note rows nothing is inserted, and the status character below
+                    // keeps its previous value.
                     for (int i = 0; i < clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows.Count; i++)
                     {
                         // Text columns have single quotes doubled. Numeric and flag columns go
@@ -114,14 +114,16 @@ namespace SmartSelect
                     clsGlobalVariables.objclsGlobalVariables.G_bItemNotesChanged = false;
                     string SelectedChar = Convert.ToString(clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus);
                     // Replaces the status character at index 6 with the status from the first note
-                    // row. It stays removed when that status is neither "1" nor "2", which
-                    // shortens the string by one. Example: "11111111101" with status 2 becomes
+                    // row. When there is no note row, or that status is neither "1" nor "2", the
+                    // previous character is put back. Example: "11111111101" with status 2 becomes
                     // "11111121101".
                     SelectedChar = SelectedChar.Remove(6, 1);//index 6 for RTK Hydroseal
-                    if (clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows[0]["Status"].ToString() == "1")
+                    if (clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows.Count > 0 && clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows[0]["Status"].ToString() == "1")
                         SelectedChar = SelectedChar.Insert(6, "1");
-                    else if (clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows[0]["Status"].ToString() == "2")
+                    else if (clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows.Count > 0 && clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows[0]["Status"].ToString() == "2")
                         SelectedChar = SelectedChar.Insert(6, "2");
+                    else
+                        SelectedChar = SelectedChar.Insert(6, Convert.ToString(clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus).Substring(6, 1));
                     clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus = SelectedChar;
                     // Recomputes G_iLineItemStatus from the updated status string before it is
                     // stored in LineIndex.
@@ -351,7 +353,7 @@ namespace SmartSelect
                             {
                                 clsGlobalVariables.objclsGlobalVariables.G_sSCVFilePath = "";
                                 Classes.clsObjectClass.objfrmSteamConditioningValve.fpSpread3.ActiveSheetIndex = 0;
-                                Classes.clsObjectClass.objfrmSteamConditioningValve.fpSpread3.ActiveSheet.Save(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath + ClickedNode.Text + clsGlobalVariables.objclsGlobalVariables.G_sBuildVersion, false);
+                                Classes.clsObjectClass.objfrmSteamConditioningValve.fpSpread3.ActiveSheet.Save(clsGlobalVariables.objclsGlobalVariables.sProjectFilePath + ClickedNode.Text + Convert.ToString(clsAttributeInfo.dsLineItem.Tables["LineIndex"].Rows[0]["Description"]) + clsGlobalVariables.objclsGlobalVariables.G_sBuildVersion, false);
 
                                 clsGlobalVariables.objclsGlobalVariables.G_sSCVFilePath = Classes.clsObjectClass.objfrmMain.SelectedFileName.ToString() + ClickedNode.Text + Convert.ToString(clsAttributeInfo.dsLineItem.Tables["LineIndex"].Rows[0]["Description"]) + clsGlobalVariables.objclsGlobalVariables.G_sBuildVersion;
                             }
@@ -593,7 +595,8 @@ namespace SmartSelect
             catch (Exception ex)
             {
                 // Any exception is shown to the user and not rethrown. The return value is then
-                // whatever bSave held at that moment.
+                // false.
+                bSave = false;
                 frmMsgBox.Show("frmSmartSelectMain:SaveNode " + ex.Message, frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
             return bSave;
