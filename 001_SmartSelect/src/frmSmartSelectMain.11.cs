@@ -227,13 +227,13 @@ namespace SmartSelect
         {
             try
             {
-                // sParenNode is taken from the grandparent when the clicked node has a parent, and
+                // sParenNode is taken from the grandparent when the clicked node has one, and
                 // from the parent otherwise. It becomes the parent key for SaveToDataBase.
                 if (clickedNode.ToString() != "")
                 {
-                    if (clickedNode.Parent != null)
+                    if (clickedNode.Parent != null && clickedNode.Parent.Parent != null)
                     { MelvoLin.clsGlobalVariables.objclsGlobalVariables.sParenNode = clickedNode.Parent.Parent.ToString(); }
-                    else
+                    else if (clickedNode.Parent != null)
                     { MelvoLin.clsGlobalVariables.objclsGlobalVariables.sParenNode = clickedNode.Parent.ToString(); }
                 }
                 // Focus moves off the edit forms first, so any pending edits are committed before
@@ -259,6 +259,7 @@ namespace SmartSelect
 
                 //Calculate Status of the Line Item
                 String sStatus = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus;
+                String sTempFormStatus = MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus;
                 int iStatus = 0;
 
                 // Drops the character just before the last one, so that position never affects the
@@ -322,7 +323,7 @@ namespace SmartSelect
                         }
                         else if (!bSave && clsAttributeInfo.objAttributeInfo.iFailedMessage == 1)
                         {
-                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus = sStatus;
+                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus = sTempFormStatus;
                             MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineItemStatus = iStatus;
                             MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sParentLineId = sTempParentLineID;
 
@@ -347,7 +348,7 @@ namespace SmartSelect
                         // Show Save Failure Message to user
                         else if (!bSave && clsAttributeInfo.objAttributeInfo.iFailedMessage == 0)
                         {
-                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus = sStatus;
+                            MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus = sTempFormStatus;
                             MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineItemStatus = iStatus;
                             MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sParentLineId = sTempParentLineID;
 
@@ -444,6 +445,7 @@ namespace SmartSelect
                         clsObjectClass.objfrmSizingSelection.Focus();
                         clsObjectClass.objfrmSizingSelection.BringToFront();
                         bSave = false;
+                        return bSave;
                     }
                     else if (iFlag > 0 || clsObjectClass.objfrmSizingSelection.txtDescription.Text != "")
                     {
@@ -460,6 +462,10 @@ namespace SmartSelect
                                 clsObjectClass.objfrmSizingSelection.BringToFront();
                                 return bSave;
                             }
+                        }
+                        else
+                        {
+                            return bSave;
                         }
                     }
                 }
