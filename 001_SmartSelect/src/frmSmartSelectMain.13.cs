@@ -848,7 +848,10 @@ namespace SmartSelect
             catch (Exception ex)
             {
                 // Errors are shown but not rethrown. On this path the initializing flag, the main
-                // enable state and the cursor are not restored.
+                // enable state and the cursor are restored.
+                clsGlobalVariables.objclsGlobalVariables.bIsInitializingActiveForms = false;
+                EnableDisableMain(true);
+                this.Cursor = Cursors.Default;
                 frmMsgBox.Show(ex.Message + "InitializeActiveForms", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
 
             }
