@@ -303,6 +303,7 @@ namespace SmartSelect
                     // When the user answers No, the item counts as saved and all change flags are
                     // cleared. Without this, the next navigation would ask the same question again
                     // for changes that were deliberately discarded.
+                    bool bWasItemSaved = clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved;
                     if (!clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved)
                     {
                         clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
@@ -402,7 +403,7 @@ namespace SmartSelect
                             clsGlobalVariables.objclsGlobalVariables.bNeedsToValidated = false;
                             // An item that has never been saved exists only as a tree node.
                             // Discarding its changes removes that node completely.
-                            if (!clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved)
+                            if (!bWasItemSaved)
                             {
                                 trvProject.Nodes.Remove(tnCurrentNode);
                             }
@@ -427,7 +428,7 @@ namespace SmartSelect
                             break;
                         case (int) ContextMenuTag.CancelChanges:
                             clsGlobalVariables.objclsGlobalVariables.bNeedsToValidated = false;
-                            if (!clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved)
+                            if (!bWasItemSaved)
                             {
                                 trvProject.Nodes.Remove(tnCurrentNode);
                             }
@@ -505,6 +506,20 @@ namespace SmartSelect
                         case (int)ContextMenuTag.AddNewChildHSRV:
                             RefreshTree();
                             AddNewHSRV();
+                            break;
+                        case (int)ContextMenuTag.AddNewChildBallValve:
+                            trvProject.SelectedNode = trvProject.Nodes["tvwitemProject"];
+                            AddNewBallValve();
+                            break;
+                        case (int)ContextMenuTag.ShowMarginAnalysis:
+                            trvProject.SelectedNode = trvProject.Nodes["tvwitemProject"];
+                            ShowMarginAnalysis();
+                            break;
+                        case (int)ContextMenuTag.FlowCurve:
+                            clsObjectClass.objfrmGraph = new frmGraph();
+                            if (clsObjectClass.objfrmGraph.IsGraphFormLoaded)
+                                trvProject.SelectedNode = trvProject.Nodes["tvwitemProject"];
+                            ShowFlowCurve();
                             break;
                     }
                 }
