@@ -132,11 +132,11 @@ namespace SmartSelect
                             }
                             else if (dr == DialogResult.Cancel)
                             {
-                                // Cancel here also clears the project-info flags, unlike the other
-                                // Cancel branches. Closing again will therefore not ask about
+                                // Cancel here keeps the project-info change flagged, like the other
+                                // Cancel branches. Closing again will therefore ask about
                                 // these changes.
                                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
-                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bProjectInfoChanged = false;
+                                MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bProjectInfoChanged = true;
                                 IsAppClosing = false;
                                 e.Cancel = true;
                             }
@@ -236,8 +236,8 @@ namespace SmartSelect
         {
             try
             {
-                // If the Help folder under sDBPath is missing, any key sends the "help not
-                // available" message, not only F1.
+                // If the Help folder under sDBPath is missing, F1 sends the "help not
+                // available" message.
                 if (System.IO.Directory.Exists(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\Help"))
                 {
 
@@ -288,7 +288,7 @@ namespace SmartSelect
                         }
                     }
                 }
-                else
+                else if (e.KeyCode == Keys.F1)
                 {
                     frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resHelpnotavailable, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol),  frmMsgBox.Buttons.OK, frmMsgBox.Icons.Info);
                 }
