@@ -435,13 +435,16 @@ namespace SmartSelect
                 // A changed HSRV selection is written to the database after the materials screen
                 // opens. This is skipped for multivalve entry and for locked line items. Line ID
                 // and line index are passed by ref, so the save can update the global ids. The
-                // flags are cleared afterwards so the same change is not saved twice.
+                // flags are cleared after a successful save so the same change is not saved twice.
                 if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iProductType == 107 && SmartSelect.Classes.clsObjectClass.objfrmHSRV.isSelectionChanged && !MelvoLin.clsGlobalVariables.isFromMultivalve && !MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked)
                 {
                     bSave = SaveToDataBaseHSPRVSelection(ref MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID, ref MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sParenNode);
-                    MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
-                    SmartSelect.Classes.clsObjectClass.objfrmHSRV.isSelectionChanged = false;
-                    MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = false;
+                    if (bSave)
+                    {
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
+                        SmartSelect.Classes.clsObjectClass.objfrmHSRV.isSelectionChanged = false;
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = false;
+                    }
                 }
             }
             catch (Exception ex)
@@ -483,7 +486,9 @@ namespace SmartSelect
 
                 EnableDisableMain(false);
                 // bIsActuatorLoaded is false while the screen is being switched. It is set back to
-                // true only at the end of a completed switch.
+                // true at the end of a completed switch, and back to its earlier value when the
+                // switch is turned down.
+                bool? bActuatorLoadedBefore = bIsActuatorLoaded;
                 bIsActuatorLoaded = false;
                 // Must run before the selection table name is used to read ProductBrand below.
                 SmartSelect.Classes.clsObjectClass.objclsSmartSelectMain.SetTableName();
@@ -502,6 +507,7 @@ namespace SmartSelect
                         if (!SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.IsActPopulates || SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.btnCalculate.Text == sReCalc)
                         {
                             frmMsgBox.Show("Please click on Calculate/Re-Cal to validate Actuator", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Exclamation);
+                            bIsActuatorLoaded = bActuatorLoadedBefore;
                             return;
                         }
                     }
