@@ -436,6 +436,7 @@ namespace SmartSelect
                         || clsGlobalVariables.objclsGlobalVariables.G_IsTagChanged
                         || clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged)
                     {
+                        bIsSaveSuccessful = false;
                         DisplaySaveConfirmationMessage();
                         // The dragged node is replaced with the current selection when their
                         // indexes match, after the confirmation dialog.
