@@ -204,9 +204,9 @@ namespace SmartSelect
             {
                 int startindex = 0;
                 DataView dv = dt.DefaultView;
-                dv.Sort = "Rank";
-                // The sorted copy replaces dt, so the loop runs in Rank order; the caller's table
-                // is not reordered.
+                dv.Sort = "[" + dt.Columns[2].ColumnName + "], Rank";
+                // The sorted copy replaces dt, so top-level rows come first and each group runs in
+                // Rank order; the caller's table is not reordered.
                 dt = dv.ToTable();
                 conn.Open();
                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -224,8 +224,8 @@ namespace SmartSelect
                     }
 
                     // A child row takes whatever Rank its parent holds in the database at this
-                    // moment. Because rows are walked in old-rank order, a child sorted ahead of
-                    // its parent copies the parent's rank from before the renumbering.
+                    // moment. Because top-level rows are walked first, the parent already holds
+                    // its new rank.
                     if (dt.Rows[i][2].ToString() != "0")
                     {
                         string sqlString = "Select Rank From LINEINDEX WHERE LineIndexId = " + dt.Rows[i][2];
@@ -300,14 +300,8 @@ namespace SmartSelect
                                 }
                             }
                             // This steps back from the first row that did not match, so the outer
-                            // loop's i++ lands on that row. If that row is itself a visible
-                            // multi-valve row, i is moved forward once more.
+                            // loop's i++ lands on that row.
                             i = i - 1;
-                            if (i < dt.Rows.Count)
-                            {
-                                if (dt.Rows[i]["IsMultiValve"].ToString() == "True" && dt.Rows[i]["IsHiddenForTree"].ToString() == "False")
-                                    i = i + 1;
-                            }
                         }
                         else
                         {
