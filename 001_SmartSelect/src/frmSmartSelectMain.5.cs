@@ -42,7 +42,7 @@ namespace SmartSelect
                 {
                     clsObjectClass.objMaterial.ClearAllCombo();
                 }
-                else if (Convert.ToInt16(clsObjectClass.objMaterial.txtLineId.Text) != iCurrentLineidIndex)
+                else if (Convert.ToInt16(clsObjectClass.objMaterial.txtLineId.Text == "" ? "-1" : clsObjectClass.objMaterial.txtLineId.Text) != iCurrentLineidIndex)
                 {
                     // When the page was not opened from the menu, the materials are reloaded
                     // without being cleared first.
