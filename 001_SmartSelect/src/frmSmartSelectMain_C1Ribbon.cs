@@ -330,6 +330,7 @@ namespace SmartSelect
                     if (clickedNode.Text != "tvwitemProject" && clickedNode.Text != "tvwitemLibrary")
                     {
                         DialogResult diaRes = DialogResult.Yes;
+                        bool bSCVDeleted = false;
                         // When the confirmation setting is off, the item is deleted straight away
                         // with no prompt.
                         if (clsGlobalVariables.objclsGlobalVariables.G_bDelItemTemplateConfirmMsg)
@@ -370,16 +371,18 @@ namespace SmartSelect
                                 }
 
                                 RefreshTree();
+                                bSCVDeleted = true;
                                 #endregion
                             }
-                            // After the SCV branch, the flow still reaches this second check and
-                            // deletion. For a 109 item, DeleteChildLineItem therefore runs twice.
+                            // After the SCV branch, the flow still reaches this second check. The
+                            // deletion here is skipped when that branch has already deleted the item.
                             if (diaRes == DialogResult.No || diaRes == DialogResult.Cancel)
                             {
                                 IsModalFormInvoked = false;
                                 return;
                             }
-                            DeleteChildLineItem(iContextMenuSelected);
+                            if (!bSCVDeleted)
+                                DeleteChildLineItem(iContextMenuSelected);
                         }
                         else
                         {
@@ -489,7 +492,7 @@ namespace SmartSelect
                 EnableDisableMain(true);
                 EnableDisableMain(true);
                 EnableDisableMenuItems();
-                clsGlobalVariables.isLineItemDeleting = true;
+                clsGlobalVariables.isLineItemDeleting = false;
             }
         }
 
