@@ -618,8 +618,8 @@ namespace SmartSelect
                     if (Convert.ToInt16(drSelection[0]["ValveModel"]) == (Int16)ValveModel.Globe_GP)
                     {
                         // On Globe_GP valves, only actuator types 8 and 9 get a settings row. This
-                        // block reads drActuator[0] without checking its length first.
-                        if (drActuator[0]["ActType"].ToString() == "8" || drActuator[0]["ActType"].ToString() == "9")
+                        // block reads drActuator[0] only after checking its length.
+                        if (drActuator.Length != 0 && (drActuator[0]["ActType"].ToString() == "8" || drActuator[0]["ActType"].ToString() == "9"))
                         {
                             dr = dtFactoryNote.NewRow();
                             iLine = iLine + 1;
