@@ -387,9 +387,9 @@ namespace SmartSelect
                         }
                         else
                         {
-                            // The net area is ActAs minus AStem. Convert.ToInt32 rounds fractional
-                            // numeric values first, so 12.6 − 3.4 gives 13 − 3 = 10.
-                            dr["UnbalanceArea"] = Convert.ToInt32(drActuator[0]["ActAs"]) - Convert.ToInt32(drActuator[0]["AStem"]);
+                            // The net area is ActAs minus AStem. Fractional values are kept, so
+                            // 12.6 − 3.4 gives 9.2.
+                            dr["UnbalanceArea"] = Convert.ToDecimal(drActuator[0]["ActAs"]) - Convert.ToDecimal(drActuator[0]["AStem"]);
                         }
                     }
                     dr["PackingFriction"] = objclsSpecSheet.GetAttributeValue(iLineItemID, "Packing", "", "", "SELECTION");
