@@ -314,7 +314,7 @@ namespace SmartSelect
 
                 // The comparison is exact and case-sensitive. Any UOM value other than "English",
                 // including an empty one, gets the metric labels.
-                if(dt.Rows[0]["UOM"].ToString() == "English")
+                if(dt.Rows.Count > 0 && dt.Rows[0]["UOM"].ToString() == "English")
                 {
                     sheet.Cells[13, 7] = "psig";
                     // The unbalance area unit is the same in both branches.
