@@ -554,7 +554,7 @@ namespace SmartSelect
                         }
 
                         //|Calculate Total Net Price
-                        dCalcNetPrice = dCalcNetPrice + Convert.ToDouble(dr["NetPrice"]== DBNull.Value ? "0.00" : Convert.ToDouble(dr["NetPrice"]).ToString("0.00"));
+                        dCalcNetPrice = dCalcNetPrice + Convert.ToDouble(drPricingVal["TotalNetPrice"] == DBNull.Value ? "0.00" : Convert.ToDouble(drPricingVal["TotalNetPrice"]).ToString("0.00"));
 
                         //|-Add line id to the first column as hidden Line Id
                         dr["LineId"] = drPricingVal["LineIndexId"];
@@ -572,9 +572,8 @@ namespace SmartSelect
                 dtPriceSummarySheet = dvViewPriceSummery.ToTable();
                 dtPriceSummarySheet.AcceptChanges();
                 dvViewPriceSummery = null;
-                // Clears the two column headings when neither header table exists, since no row
-                // loop would have set them.
-                if (dtCVHDR == null && dtDSHCVHDR == null)
+                // Clears the two column headings when no row loop has set them.
+                if (rptParameters[18] == null)
                 {
                     rptParameters[18] = new ReportParameter("param_lblCNMulti", "");
                     rptParameters[19] = new ReportParameter("param_lblDiscount", "");
