@@ -73,6 +73,10 @@ namespace SmartSelect
                 sQuery = sQuery + " LineIndexId = " + Convert.ToInt32(drLineItem[j]["LineIndexId"]).ToString();
 
                 oTable = clsObjectClass.objCommon.FillDataTable(sQuery, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
+                if (oTable == null || oTable.Rows.Count == 0)
+                {
+                    return;
+                }
 
                 dtRFPITEMINFO_HSRV = objclsSpecSheet.dtHSPRVSelection;
                 dtRFPSERVICECONDITION_HSRV = objclsSpecSheet.dtHSPRVServiceCondition;
