@@ -1023,9 +1023,9 @@ namespace SmartSelect
                     }
                     #endregion
 
-                    // In this branch, Max is matched against the localized Normal label. Norm,
-                    // Min, Other and ShutOff are matched against the literal "normal".
-                    if (drOrifice[0]["MaxFlowCondition"].ToString().ToLower() == sVelocityNormalLabel.ToLower())
+                    // In this branch, all five cases are matched against the literal "normal",
+                    // ignoring case.
+                    if (drOrifice[0]["MaxFlowCondition"].ToString().ToLower() == "normal")
                     {
                         dr["MaxFlowCondition"] = sVelocityNormalLabel;
                     }
@@ -1207,13 +1207,14 @@ namespace SmartSelect
                     }
 
                     #region Sound Level
+                    double dSoundLVL;
                     // The orifice branch skips both DBNull and empty. The service-condition branch
                     // further down checks only for empty text.
                     if (drOrifice[0]["MaxSoundLVL"] != DBNull.Value && drOrifice[0]["MaxSoundLVL"].ToString() != string.Empty)
                     {
                         // Levels under 70 are shown as "< 70", for example "85 / < 70". Otherwise
                         // the stored text is shown with "&lt;" decoded to "<".
-                        if (Convert.ToString(drOrifice[0]["MaxSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["MaxSoundLVL"]) < 70)
+                        if (Convert.ToString(drOrifice[0]["MaxSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["MaxSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                             dr["MaxSPL"] = drSelection[0]["AllowableSPL"] + " / " + ("< 70");
                         else
                             dr["MaxSPL"] = drSelection[0]["AllowableSPL"] + " / " + Convert.ToString(drOrifice[0]["MaxSoundLVL"]).Replace("&lt;", "<");
@@ -1246,7 +1247,7 @@ namespace SmartSelect
 
                     if (drOrifice[0]["NormSoundLVL"] != DBNull.Value && drOrifice[0]["NormSoundLVL"].ToString() != string.Empty)
                     {
-                        if (Convert.ToString(drOrifice[0]["NormSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["NormSoundLVL"]) < 70)
+                        if (Convert.ToString(drOrifice[0]["NormSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["NormSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                             dr["NormSPL"] = drSelection[0]["AllowableSPL"] + " / " + ("< 70");
                         else
                             dr["NormSPL"] = drSelection[0]["AllowableSPL"] + " / " + Convert.ToString(drOrifice[0]["NormSoundLVL"]).Replace("&lt;", "<");
@@ -1278,7 +1279,7 @@ namespace SmartSelect
 
                     if (drOrifice[0]["MinSoundLVL"] != DBNull.Value && drOrifice[0]["MinSoundLVL"].ToString() != string.Empty)
                     {
-                        if (Convert.ToString(drOrifice[0]["MinSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["MinSoundLVL"]) < 70)
+                        if (Convert.ToString(drOrifice[0]["MinSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["MinSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                             dr["MinSPL"] = drSelection[0]["AllowableSPL"] + " / " + ("< 70");
                         else
                             dr["MinSPL"] = drSelection[0]["AllowableSPL"] + " / " + Convert.ToString(drOrifice[0]["MinSoundLVL"]).Replace("&lt;", "<");
@@ -1309,7 +1310,7 @@ namespace SmartSelect
 
                     if (drOrifice[0]["OtherSoundLVL"] != DBNull.Value && drOrifice[0]["OtherSoundLVL"].ToString() != string.Empty)
                     {
-                        if (Convert.ToString(drOrifice[0]["OtherSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["OtherSoundLVL"]) < 70)
+                        if (Convert.ToString(drOrifice[0]["OtherSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["OtherSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                             dr["OtherSPL"] = drSelection[0]["AllowableSPL"] + " / " + ("< 70");
                         else
                             dr["OtherSPL"] = drSelection[0]["AllowableSPL"] + " / " + Convert.ToString(drOrifice[0]["OtherSoundLVL"]).Replace("&lt;", "<");
@@ -1340,7 +1341,7 @@ namespace SmartSelect
 
                     if (drOrifice[0]["ShutOffSoundLVL"] != DBNull.Value && drOrifice[0]["ShutOffSoundLVL"].ToString() != string.Empty)
                     {
-                        if (Convert.ToString(drOrifice[0]["ShutOffSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["ShutOffSoundLVL"]) < 70)
+                        if (Convert.ToString(drOrifice[0]["ShutOffSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["ShutOffSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                             dr["ShutOffSPL"] = drSelection[0]["AllowableSPL"] + " / " + ("< 70");
                         else
                             dr["ShutOffSPL"] = drSelection[0]["AllowableSPL"] + " / " + Convert.ToString(drOrifice[0]["ShutOffSoundLVL"]).Replace("&lt;", "<");
