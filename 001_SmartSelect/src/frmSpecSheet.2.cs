@@ -478,12 +478,14 @@ namespace SmartSelect
         /// <param rdName="sWorksheetName">Sheet rdName</param>
         public void PageSetUp(string ExcelFilePath, string sWorksheetName)
         {
+            Excel.Application oXL = null;
+            Excel._Workbook wb = null;
             try
             {
                 // Excel is started hidden and quit at the end; each COM object is released so no
                 // Excel process remains after a normal run.
-                Excel.Application oXL = new Excel.Application();
-                Excel._Workbook wb = oXL.Workbooks.Open(ExcelFilePath, Missing.Value, Missing.Value, Missing.Value,
+                oXL = new Excel.Application();
+                wb = oXL.Workbooks.Open(ExcelFilePath, Missing.Value, Missing.Value, Missing.Value,
                                             Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value, Missing.Value);
 
                 // Only the first worksheet is renamed and set up; other sheets keep their
@@ -535,6 +537,18 @@ namespace SmartSelect
             catch (Exception Ex)
             {
                 frmMsgBox.Show("frmSpecSheet:PageSetUp " + Ex.Message, frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                if (wb != null)
+                {
+                    try { wb.Close(false); } catch { }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(wb)) System.Runtime.InteropServices.Marshal.ReleaseComObject(wb);
+                    wb = null;
+                }
+                if (oXL != null)
+                {
+                    try { oXL.Quit(); } catch { }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(oXL)) System.Runtime.InteropServices.Marshal.ReleaseComObject(oXL);
+                    oXL = null;
+                }
             }
             finally
             {
