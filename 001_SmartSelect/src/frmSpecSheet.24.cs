@@ -430,12 +430,13 @@ namespace SmartSelect
                         // The total is formatted to two decimals first. It is then turned into
                         // currency text the same way as the unit price above.
                         dr["valTotNetPrice"] = ((drPriceItem["TotalNetPrice"] != DBNull.Value ? Convert.ToDouble(drPriceItem["TotalNetPrice"]) : 0) * (drPriceItem["ConversionFactor"] != DBNull.Value ? Convert.ToDouble(drPriceItem["ConversionFactor"]) : 0)).ToString("0.00");
+                        dblTotBudgetPrice = dblTotBudgetPrice + Convert.ToDouble(dr["valTotNetPrice"]);
 
                         strValue = dr["valTotNetPrice"].ToString().Replace("-", "").Trim();
                         if (Convert.ToString(dr["valTotNetPrice"]).Contains("-"))
-                            dr["valTotNetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                            dr["valTotNetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         else
-                            dr["valTotNetPrice"] = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                            dr["valTotNetPrice"] = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
 
 
                         // Unit price is the discounted price times ConversionFactor. A null
@@ -446,14 +447,10 @@ namespace SmartSelect
 
                         strTempValUnitPrice = dr["valUnitPrice"].ToString().Replace("-", "").Trim();
                         if (Convert.ToString(dr["valUnitPrice"]).Contains("-"))
-                            dr["valUnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace("$", "").Trim();
+                            dr["valUnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         else
-                            dr["valUnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace("$", "").Trim();
+                            dr["valUnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
 
-
-                        // The cell was just filled with text, so the DBNull test never matches
-                        // here. The formatted text is parsed back and added to the running sum.
-                        dblTotBudgetPrice = dblTotBudgetPrice + Convert.ToDouble((dr["valTotNetPrice"] == DBNull.Value ? "0.00" : Convert.ToDouble(dr["valTotNetPrice"]).ToString("0.00")));
 
                         dtCoverLetter.Rows.Add(dr);
                     }
