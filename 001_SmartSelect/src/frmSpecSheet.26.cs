@@ -190,8 +190,8 @@ namespace SmartSelect
                 dr["BuildVersion"] = clsGlobalVariables.G_sAppTitle + " " + drSelection[0]["BuildVersion"].ToString();
 
                 // Without a leakage calculator row, every comparison field stays unset and only
-                // the header and labels are filled. The IsCostofPlantAuto read further down still
-                // indexes drLeakageCalculator[0].
+                // the header and labels are filled. The annual cost label further down then uses
+                // the user-defined text.
                 if (drLeakageCalculator.Length > 0)
                 {
                     //FuelType
@@ -393,7 +393,7 @@ namespace SmartSelect
                 // unit columns above are always "$/lb".
                 string sCostCheck = clsAttributeInfo.objAttributeInfo.GetAttributeInfo("Selection", "string", "UOM").ToLower() == "english" ? "lb" : "kg";
 
-                if (Convert.ToBoolean(drLeakageCalculator[0]["IsCostofPlantAuto"]))
+                if (drLeakageCalculator.Length > 0 && Convert.ToBoolean(drLeakageCalculator[0]["IsCostofPlantAuto"]))
                 {
                     dr["lblAnnualCost"] = "Annual Plant Cost¹($/" + sCostCheck + ") [Auto]";
                 }
