@@ -73,7 +73,7 @@ namespace SmartSelect
                     // "NoiseReport.pdf" gives "NoiseReport" + ".pdf", and a bare "NoiseReport"
                     // also gives "NoiseReport.pdf". Replace removes every occurrence, so
                     // "a.pdf.pdf" becomes "a.pdf".
-                    SelectedFileName = fileInfo.Name.ToString().Replace(sDefaultExt, "") + sDefaultExt;
+                    SelectedFileName = (sDefaultExt.Length > 0 ? fileInfo.Name.ToString().Replace(sDefaultExt, "") : fileInfo.Name.ToString()) + sDefaultExt;
                     SelectedFilePath = fileInfo.Directory.ToString();
                     // Full output path, rebuilt from the directory and the normalised file name.
                     sNoiseReportLocation = SelectedFilePath + "\\" + SelectedFileName;
@@ -113,6 +113,7 @@ namespace SmartSelect
                     //Let user try again. NO imapct on program.
                     frmMsgBox.Show("An error occured during report generation." + "\n" + 
                         "Please try again.", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                    return;
                 }
             }
 
@@ -133,7 +134,8 @@ namespace SmartSelect
             System.Windows.Forms.Application.DoEvents();
 
 
-            // This is outside the try, so it runs after every path that got past the dialog. It
+            // This is outside the try, so it runs after every path that got past the dialog and
+            // built the report without error. It
             // opens whatever sReportNameToOpen holds at this point, using the shell's default
             // handler for that file type.
             Classes.clsObjectClass.objCommon.OpenDocument(sReportNameToOpen);
@@ -170,7 +172,7 @@ namespace SmartSelect
                     fileInfo = new FileInfo(mySaveFileDialog.FileName);
                     // Same extension normalisation as in GenerateNoiseReport. A name typed without
                     // ".pdf" still ends up with it, and repeated ".pdf" parts collapse to one.
-                    SelectedFileName = fileInfo.Name.ToString().Replace(sDefaultExt, "") + sDefaultExt;
+                    SelectedFileName = (sDefaultExt.Length > 0 ? fileInfo.Name.ToString().Replace(sDefaultExt, "") : fileInfo.Name.ToString()) + sDefaultExt;
                     SelectedFilePath = fileInfo.Directory.ToString();
                     sNoiseReportLocation = SelectedFilePath + "\\" + SelectedFileName;
 
