@@ -250,6 +250,7 @@ namespace SmartSelect
                         // The whole file is read into the row as bytes. The cast to int limits
                         // this to files under 2 GB.
                         dr["DrawingVal"] = binaryReader.ReadBytes((int)binaryReader.BaseStream.Length);
+                        binaryReader.Close();
                         iImgCnt += 1;
                     }
                     else
@@ -259,6 +260,7 @@ namespace SmartSelect
                         fileStream = new FileStream(Application.StartupPath + "\\Drawings\\CF.jpg", FileMode.Open, FileAccess.Read);
                         binaryReader = new BinaryReader(fileStream);
                         dr["DrawingVal"] = binaryReader.ReadBytes((int)binaryReader.BaseStream.Length);
+                        binaryReader.Close();
                     }
                 }
                 dr["CFDimension"] = sCFDimension;
@@ -665,8 +667,8 @@ namespace SmartSelect
                         // With a control valve attached, the actuator rows come from the
                         // control-valve actuator table. sly first holds the table name used for
                         // attribute lookups and is then replaced by the looked-up actuator type
-                        // text. From then on that text is used as both the lookup table argument
-                        // and the display suffix.
+                        // text. From then on that text is used as the display suffix, while the
+                        // table name is kept for the lookups.
                         drActuator = dtActuator.Select("LineIndexId = " + iLineItemID.ToString());
                         sly = "ACTUATOR";
                         // A desuperheater built with a control valve produces more than one
@@ -693,16 +695,16 @@ namespace SmartSelect
                         sActType = drActuator[0]["ActType"].ToString();
                         if (sActType.ToUpper() == "NULL")
                             sActType = "0";
-                        // From here on sly holds the actuator-type display text. It is passed as
-                        // the table name in the lookups below, so those lookups use the type text
-                        // and not "ACTUATOR" or "DSHACTUATOR".
-                        sly = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActType", drSelection[0]["ProductBrand"].ToString(), "CustomActType", sly, "ActType_Ref", sActType);
+                        // From here on sly holds the actuator-type display text. The table name
+                        // ("ACTUATOR" or "DSHACTUATOR") is kept in sActTable for the lookups below.
+                        string sActTable = sly;
+                        sly = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActType", drSelection[0]["ProductBrand"].ToString(), "CustomActType", sActTable, "ActType_Ref", sActType);
                         if (sActType != "0")
                         {
                             if (iValveModelSelID == (int)enumStoppingValveModel.GMCC3WA || iValveModelSelID == (int)enumStoppingValveModel.GMCD || iValveModelSelID == (int)enumStoppingValveModel.GMCC2WA)
                             {
-                                sActModel = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sly, "ActModel_Ref", Convert.ToString(drActuator[0]["ActModel"]));
-                                sActHODReq = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", sly, "ActHODReq_Ref", Convert.ToString(drActuator[0]["ActHODReq"]));
+                                sActModel = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sActTable, "ActModel_Ref", Convert.ToString(drActuator[0]["ActModel"]));
+                                sActHODReq = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", sActTable, "ActHODReq_Ref", Convert.ToString(drActuator[0]["ActHODReq"]));
                                 if ((int)drSelection[0]["ProductBrand"] == (int)enumProductModel.GMKP && sActHODReq.ToLower() != "none" && sActHODReq.ToLower() != "no" && sActHODReq.ToLower() != string.Empty)
                                 {
                                     sActModel += " HOD ";
@@ -723,8 +725,8 @@ namespace SmartSelect
                                 }
                                 else
                                 {
-                                    sActModel = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sly, "ActModel_Ref", Convert.ToString(drActuator[0]["ActModel"]));
-                                    sActHODReq = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", sly, "ActHODReq_Ref", Convert.ToString(drActuator[0]["ActHODReq"]));
+                                    sActModel = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sActTable, "ActModel_Ref", Convert.ToString(drActuator[0]["ActModel"]));
+                                    sActHODReq = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", sActTable, "ActHODReq_Ref", Convert.ToString(drActuator[0]["ActHODReq"]));
                                     if (sActHODReq.ToLower() != "none" && sActHODReq.ToLower() != "no" && sActHODReq != string.Empty)
                                     {
                                         sActModel += " HOD ";
@@ -734,7 +736,7 @@ namespace SmartSelect
                             }
                             else if (iValveModel == (int)enumStoppingValveModel.GME)
                             {
-                                sActModel = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sly, "ActModel_Ref", Convert.ToString(drActuator[0]["ActModel"]));
+                                sActModel = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sActTable, "ActModel_Ref", Convert.ToString(drActuator[0]["ActModel"]));
                                 sActHODReq = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", "ACTUATOR", "ActHODReq_Ref", Convert.ToString(drActuator[0]["ActHODReq"]));
                                 if (sActHODReq.ToLower() != "none" && sActHODReq.ToLower() != "no" && sActHODReq != string.Empty)
                                 {
@@ -744,7 +746,7 @@ namespace SmartSelect
                             }
                             else
                             {
-                                dr["Actuator"] = "Model " + objclsSpecSheet.GetAttributeValue(iLineItemID, "ActSize", "", "", sly, "ActSize_Ref", Convert.ToString(drActuator[0]["ActSize"])) + " " + sly;
+                                dr["Actuator"] = "Model " + objclsSpecSheet.GetAttributeValue(iLineItemID, "ActSize", "", "", sActTable, "ActSize_Ref", Convert.ToString(drActuator[0]["ActSize"])) + " " + sly;
                             }
                             dr["Actuator"] = dr["Actuator"].ToString() + " " + string.Format(myCultureInfo, Resource.resActuator, sCultureSymbol);
                         }
@@ -1095,6 +1097,10 @@ namespace SmartSelect
                 drSelection = null;
                 drActuator = null;
                 drOrifice = null;
+                if (binaryReader != null)
+                    binaryReader.Close();
+                if (fileStream != null)
+                    fileStream.Close();
                 fileStream = null;
                 binaryReader = null;
             }
