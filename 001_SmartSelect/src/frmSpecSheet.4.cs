@@ -390,11 +390,9 @@ namespace SmartSelect
                 }
                 dr["CFDimension"] = sCFDimension;
 
-                // Drawings chosen by model and cap type replace the DrawingVal set above. For
-                // models other than 19, 20 and 21, the CF.jpg placeholder overwrites whatever the
-                // temp folder provided. That means the temp image only survives in the row when
-                // ValveModel is 19, 20 or 21 but no file name gets picked, and even then CF.jpg is
-                // loaded, so the temp image is always replaced.
+                // Drawings chosen by model and cap type replace the DrawingVal set above. When no
+                // file name gets picked, the CF.jpg placeholder is loaded only if the temp folder
+                // provided no drawing.
                 string cfDwgFilePath = string.Empty;
                 if (System.Convert.ToString(drSelection[0]["ValveModel"]) == "19")
                 {
@@ -475,7 +473,7 @@ namespace SmartSelect
                     binImgData = new BinaryReader(fsImage);
                     dr["DrawingVal"] = binImgData.ReadBytes((int)binImgData.BaseStream.Length);
                 }
-                else
+                else if (dwgCnt == 0)
                 {
                     fsImage = new FileStream(Application.StartupPath + "\\Drawings\\CF.jpg", FileMode.Open, FileAccess.Read);
                     binImgData = new BinaryReader(fsImage);
@@ -892,11 +890,10 @@ namespace SmartSelect
                         sActTyp = drActuator[0]["ActType"].ToString();
                         if (sActTyp.ToUpper() == "NULL")
                         { sActTyp = "0"; }
-                        // The table name held in sActDesc is passed to the lookup, and then
-                        // sActDesc is overwritten with the result text. The later lookups that
-                        // pass sActDesc therefore receive the actuator description as the table
-                        // name, not a table name.
-                        sActDesc = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActType", drSelection[0]["ProductBrand"].ToString(), "CustomActType", sActDesc, "ActType_Ref", sActTyp);
+                        // The table name held in sActDesc is kept in sActTable for the later
+                        // lookups, and then sActDesc is overwritten with the result text.
+                        string sActTable = sActDesc;
+                        sActDesc = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActType", drSelection[0]["ProductBrand"].ToString(), "CustomActType", sActTable, "ActType_Ref", sActTyp);
 
                         if (sActTyp != "0")
                         {
@@ -905,8 +902,8 @@ namespace SmartSelect
                                 case 4:
                                 case 3:
                                 case 2:
-                                    sSize = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sActDesc, "ActModel_Ref", drActuator[0]["ActModel"].ToString());
-                                    sHod = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", sActDesc, "ActHODReq_Ref", drActuator[0]["ActHODReq"].ToString());
+                                    sSize = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sActTable, "ActModel_Ref", drActuator[0]["ActModel"].ToString());
+                                    sHod = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", sActTable, "ActHODReq_Ref", drActuator[0]["ActHODReq"].ToString());
                                     if ((int)drSelection[0]["ProductBrand"] == 1 && sHod.ToLower() != "none" && sHod.ToLower() != "no" && sHod.ToLower() != string.Empty)
                                     {
                                         sSize = sSize + " HOD ";
@@ -929,8 +926,8 @@ namespace SmartSelect
                                     }
                                     else
                                     {
-                                        sSize = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sActDesc, "ActModel_Ref", drActuator[0]["ActModel"].ToString());
-                                        sHod = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", sActDesc, "ActHODReq_Ref", drActuator[0]["ActHODReq"].ToString());
+                                        sSize = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sActTable, "ActModel_Ref", drActuator[0]["ActModel"].ToString());
+                                        sHod = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", sActTable, "ActHODReq_Ref", drActuator[0]["ActHODReq"].ToString());
                                         if (sHod.ToLower() != "none" && sHod.ToLower() != "no" && sHod != string.Empty)
                                         {
                                             sSize = sSize + " HOD ";
@@ -942,7 +939,7 @@ namespace SmartSelect
                                 default:
                                     if (iValveModel == 10)
                                     {
-                                        sSize = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sActDesc, "ActModel_Ref", drActuator[0]["ActModel"].ToString());
+                                        sSize = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActModel", "", "", sActTable, "ActModel_Ref", drActuator[0]["ActModel"].ToString());
                                         sHod = objclsSpecSheet.GetAttributeValue(iLineItemID, "ActHODReq", "", "", "ACTUATOR", "ActHODReq_Ref", System.Convert.ToString(drActuator[0]["ActHODReq"]));
                                         if (sHod.ToLower() != "none" && sHod.ToLower() != "no" && sHod != string.Empty)
                                         {
@@ -952,7 +949,7 @@ namespace SmartSelect
                                     }
                                     else
                                     {
-                                        dr["Actuator"] = "Model " + objclsSpecSheet.GetAttributeValue(iLineItemID, "ActSize", "", "", sActDesc, "ActSize_Ref", drActuator[0]["ActSize"].ToString()) + " " + sActDesc;
+                                        dr["Actuator"] = "Model " + objclsSpecSheet.GetAttributeValue(iLineItemID, "ActSize", "", "", sActTable, "ActSize_Ref", drActuator[0]["ActSize"].ToString()) + " " + sActDesc;
                                     }
                                     break;
                             }
