@@ -241,7 +241,7 @@ namespace SmartSelect
                     if (txtSetPress.Text != string.Empty)
                     {
                         double dNewValue = Convert.ToDouble(txtSetPress.Text);
-                        dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(dNewValue, cboSetPUOM.SelectedText);
+                        dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(dNewValue, cboSetPUOM.SelectedValue.ToString());
                         dPressureInPSIG = Math.Round(dPressureInPSIG, 3);
                     }
                     else
@@ -252,7 +252,7 @@ namespace SmartSelect
                     if (txtRelievTemp.Text.Trim() != string.Empty)
                     {
                         double dNewValue = Convert.ToDouble(txtRelievTemp.Text);
-                        dTemperatureInF = objUnitsConversion.ConvertTemperatureToDegF(dNewValue, cboRelievUOM.SelectedText);
+                        dTemperatureInF = objUnitsConversion.ConvertTemperatureToDegF(dNewValue, cboRelievUOM.SelectedValue.ToString());
                         dTemperatureInF = Math.Round(dTemperatureInF, 3);
                     }
                     else
@@ -380,9 +380,12 @@ namespace SmartSelect
                     // unit and value are updated.
                     SetTemperatureUOM(cboRelievUOM.SelectedValue.ToString());
                 }
-                if (cboRelievUOM.Text != string.Empty && !IsDataLoading)
+                if (cboRelievUOM.Text != string.Empty)
                 {
                     s_tempNewUnit = cboRelievUOM.SelectedValue.ToString();
+                }
+                if (cboRelievUOM.Text != string.Empty && !IsDataLoading)
+                {
                     clsAttributeInfo.dsLineItem.Tables[(clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName)].Rows[(int)(ServiceConditions.DataStructure)]["RelievingTempUOM"] = cboRelievUOM.SelectedValue;
                 }
                 if (s_tempNewUnit != null && s_tempOldUnit[(int)Units.RelievTemp] != null && txtRelievTemp.Text.Trim() != string.Empty)
