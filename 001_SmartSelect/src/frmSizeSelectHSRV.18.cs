@@ -696,7 +696,7 @@ namespace SmartSelect
                     if (txtSetPress.Text != string.Empty)
                     {
                         double setPressure = Convert.ToDouble(txtSetPress.Text);
-                        setPressurePSIG = objUnitsConversion.ConvertPressureToPSIG(setPressure, cboSetPUOM.SelectedText);
+                        setPressurePSIG = objUnitsConversion.ConvertPressureToPSIG(setPressure, Convert.ToString(cboSetPUOM.SelectedValue));
                     }
 
                     // Truncation drops the fraction, so 99.9 PSIG selects the range that contains
@@ -742,7 +742,7 @@ namespace SmartSelect
                     if (txtSetPress.Text != string.Empty)
                     {
                         double setPressure = Convert.ToDouble(txtSetPress.Text);
-                        setPressurePSIG = objUnitsConversion.ConvertPressureToPSIG(setPressure, cboSetPUOM.SelectedText);                        
+                        setPressurePSIG = objUnitsConversion.ConvertPressureToPSIG(setPressure, Convert.ToString(cboSetPUOM.SelectedValue));                        
                         setPressurePSIG = Math.Truncate(setPressurePSIG);
                     }
 
@@ -796,7 +796,7 @@ namespace SmartSelect
                         double setPressure = Convert.ToDouble(txtSetPress.Text);
                         // The converted pressure is also kept in the dPressureInPSIG field, not
                         // only in the local.
-                        dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(setPressure, cboSetPUOM.SelectedText);
+                        dPressureInPSIG = objUnitsConversion.ConvertPressureToPSIG(setPressure, Convert.ToString(cboSetPUOM.SelectedValue));
                         setPressurePSIG = Math.Truncate(dPressureInPSIG);
                     }
 
