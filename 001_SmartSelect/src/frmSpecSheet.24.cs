@@ -230,16 +230,16 @@ namespace SmartSelect
                         // string fails the conversion and the catch reports it.
                         dr["valUnitPrice"] = (Convert.ToDouble(dr["valUnitPrice"]) * Convert.ToDouble(Convert.ToString(drPriceItem["ConversionFactor"])));
 
-                        // Prices are formatted with {0:c} in the current culture and then the "$"
-                        // is removed, leaving only the grouped number. The minus sign is taken off
+                        // Prices are formatted with {0:c} in the current culture and then its
+                        // currency symbol is removed, leaving only the grouped number. The minus sign is taken off
                         // before formatting and put back after, so negatives always show a leading
                         // "-" and not the culture's negative-currency pattern. Example: -1234.5
                         // becomes "1234.5", then "$1,234.50" under en-US, then "-1,234.50".
                         strTempValUnitPrice = dr["valUnitPrice"].ToString().Replace("-", "").Trim();
                         if (Convert.ToString(dr["valUnitPrice"]).Contains("-"))
-                            strTempValUnitPrice = "-" + string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace("$", "").Trim();
+                            strTempValUnitPrice = "-" + string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         else
-                            strTempValUnitPrice = string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace("$", "").Trim();
+                            strTempValUnitPrice = string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
 
                         dr["valUnitPrice"] = strTempValUnitPrice;
                         strTempValUnitPrice = null;
@@ -253,16 +253,14 @@ namespace SmartSelect
 
                         strValue = dblDataRepo.ToString().Replace("-", "").Trim();
                         if (Convert.ToString(dblDataRepo).Contains("-"))
-                            strValue = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                            strValue = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         else
-                            strValue = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                            strValue = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
 
                         dr["valTotNetPrice"] = strValue;
 
-                        // The formatted total is parsed back with the current culture. "1,234.50"
-                        // becomes 1234.50, rounded to two decimals, and is then added to the
-                        // running sum.
-                        dblTotBudgetPrice = dblTotBudgetPrice + Convert.ToDouble(Convert.ToString(dr["valTotNetPrice"]) == "" ? "0.00" : Convert.ToDouble(dr["valTotNetPrice"]).ToString("0.00"));
+                        // The total, rounded to two decimals, is added to the running sum.
+                        dblTotBudgetPrice = dblTotBudgetPrice + Convert.ToDouble(dblDataRepo.ToString("0.00"));
 
                         strValue = null;
 
@@ -492,12 +490,13 @@ namespace SmartSelect
                         // NC totals use ConvertedTotalNetPrice directly, with no ConversionFactor.
                         // Their unit price below is still multiplied by ConversionFactor.
                         dr["valTotNetPrice"] = (drPriceItem["ConvertedTotalNetPrice"] != DBNull.Value ? Convert.ToDouble(drPriceItem["ConvertedTotalNetPrice"]).ToString("0.00") : "0.00");
+                        dblTotBudgetPrice = dblTotBudgetPrice + Convert.ToDouble(dr["valTotNetPrice"]);
 
                         strValue = dr["valTotNetPrice"].ToString().Replace("-", "").Trim();
                         if (Convert.ToString(dr["valTotNetPrice"]).Contains("-"))
-                            dr["valTotNetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                            dr["valTotNetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         else
-                            dr["valTotNetPrice"] = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                            dr["valTotNetPrice"] = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
 
 
 
@@ -508,12 +507,11 @@ namespace SmartSelect
 
                         strTempValUnitPrice = dr["valUnitPrice"].ToString().Replace("-", "").Trim();
                         if (Convert.ToString(dr["valUnitPrice"]).Contains("-"))
-                            dr["valUnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace("$", "").Trim();
+                            dr["valUnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         else
-                            dr["valUnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace("$", "").Trim();
+                            dr["valUnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
 
 
-                        dblTotBudgetPrice = dblTotBudgetPrice + Convert.ToDouble((dr["valTotNetPrice"] == DBNull.Value ? "0.00" : Convert.ToDouble(dr["valTotNetPrice"]).ToString("0.00")));
 
 
                         dtCoverLetter.Rows.Add(dr);
@@ -567,12 +565,13 @@ namespace SmartSelect
                         // As with NC items, the total is the pre-converted price. The unit price
                         // is multiplied by ConversionFactor below.
                         dr["valTotNetPrice"] = (drPriceItem["ConvertedTotalNetPrice"] != DBNull.Value ? Convert.ToDouble(drPriceItem["ConvertedTotalNetPrice"]).ToString("0.00") : "0.00");
+                        dblTotBudgetPrice = dblTotBudgetPrice + Convert.ToDouble(dr["valTotNetPrice"]);
 
                         strValue = dr["valTotNetPrice"].ToString().Replace("-", "").Trim();
                         if (Convert.ToString(dr["valTotNetPrice"]).Contains("-"))
-                            dr["valTotNetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                            dr["valTotNetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         else
-                            dr["valTotNetPrice"] = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                            dr["valTotNetPrice"] = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
 
 
 
@@ -585,12 +584,11 @@ namespace SmartSelect
 
                         strTempValUnitPrice = dr["valUnitPrice"].ToString().Replace("-", "").Trim();
                         if (Convert.ToString(dr["valUnitPrice"]).Contains("-"))
-                            dr["valUnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace("$", "").Trim();
+                            dr["valUnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         else
-                            dr["valUnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace("$", "").Trim();
+                            dr["valUnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(strTempValUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
 
 
-                        dblTotBudgetPrice = dblTotBudgetPrice + Convert.ToDouble((dr["valTotNetPrice"] == DBNull.Value ? "0.00" : Convert.ToDouble(dr["valTotNetPrice"]).ToString("0.00")));
 
 
                         dtCoverLetter.Rows.Add(dr);
@@ -718,11 +716,11 @@ namespace SmartSelect
                 if (strValue.Contains("-"))
                 {
                     strValue = strValue.ToString().Replace("-", "").Trim();
-                    strValue = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                    strValue = "-" + string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                 }
                 else
                 {
-                    strValue = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace("$", "").Trim();
+                    strValue = string.Format("{0:c}", Convert.ToDecimal(strValue)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                 }
 
                 MyParam[17] = new ReportParameter("lblTotalAmt", strValue);
