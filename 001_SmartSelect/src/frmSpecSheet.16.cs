@@ -395,7 +395,7 @@ namespace SmartSelect
                         sNetPrice = null;
                         //|Calculate Total Net Price
                         
-                          dCalcNetPrice = dCalcNetPrice + Convert.ToDouble(Convert.ToString(dr["NetPrice"]) == "" ? "0.00": Convert.ToDouble(dr["NetPrice"]).ToString("0.00"));  
+                          dCalcNetPrice = dCalcNetPrice + Convert.ToDouble(dTotalNetPrice.ToString("0.00"));  
                         
                         //|-Add line id to the first column as hidden Line Id
                         dr["LineId"] = drPricingVal["LineIndexId"];
