@@ -359,16 +359,16 @@ namespace SmartSelect
                         dr["UnitPrice"] = dblTempUP.ToString();
                         // The sign is removed before formatting and added back by hand. The result
                         // is "-1,234.50" for -1234.5. The "{0:c}" format uses the current culture,
-                        // and only a "$" symbol is stripped from it.
+                        // and its currency symbol is stripped from it.
                         sUnitPrice = dr["UnitPrice"].ToString().Replace("-", "").Trim();
                         //|---check for Minus - Sign after format
                         if (Convert.ToString(dr["UnitPrice"]).Contains("-"))
                         {
-                            dr["UnitPrice"] = "-" + String.Format("{0:c}", Convert.ToDecimal(sUnitPrice)).Replace("$", "").Trim();
+                            dr["UnitPrice"] = "-" + String.Format("{0:c}", Convert.ToDecimal(sUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         else
                         {
-                            dr["UnitPrice"] = String.Format("{0:c}", Convert.ToDecimal(sUnitPrice)).Replace("$", "").Trim();
+                            dr["UnitPrice"] = String.Format("{0:c}", Convert.ToDecimal(sUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         sUnitPrice = null;
                         // The reset keeps this row's price from being added into the next row.
@@ -386,11 +386,11 @@ namespace SmartSelect
                         //|---check for Minus - Sign after format
                         if (Convert.ToString(dr["NetPrice"]).Contains("-"))
                         {
-                            dr["NetPrice"] = "-" + String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace("$", "").Trim();
+                            dr["NetPrice"] = "-" + String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         else
                         {
-                            dr["NetPrice"] = String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace("$", "").Trim();
+                            dr["NetPrice"] = String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         sNetPrice = null;
                         //|Calculate Total Net Price
@@ -526,16 +526,16 @@ namespace SmartSelect
                         //|--Unit Price   
                         dr["UnitPrice"] = (drPricingVal["DiscountedUnitPrice"] == DBNull.Value) ? "0.00" : Convert.ToDouble(drPricingVal["DiscountedUnitPrice"]).ToString("0.00");
                         // The same sign handling as in the first pass: strip the minus, format as
-                        // currency, drop "$", and put the minus back in front.
+                        // currency, drop the currency symbol, and put the minus back in front.
                         sUnitPrice = dr["UnitPrice"].ToString().Replace("-", "").Trim();
                         //|---check for Minus - Sign after format
                         if (Convert.ToString(dr["UnitPrice"]).Contains("-"))
                         {
-                            dr["UnitPrice"] = "-" + String.Format("{0:c}", Convert.ToDecimal(sUnitPrice)).Replace("$", "").Trim();
+                            dr["UnitPrice"] = "-" + String.Format("{0:c}", Convert.ToDecimal(sUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         else
                         {
-                            dr["UnitPrice"] = String.Format("{0:c}", Convert.ToDecimal(sUnitPrice)).Replace("$", "").Trim();
+                            dr["UnitPrice"] = String.Format("{0:c}", Convert.ToDecimal(sUnitPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
 
                         //|--Net price    
@@ -546,11 +546,11 @@ namespace SmartSelect
                         //|---check for Minus - Sign after format
                         if (Convert.ToString(dr["NetPrice"]).Contains("-"))
                         {
-                            dr["NetPrice"] = "-" + String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace("$", "").Trim();
+                            dr["NetPrice"] = "-" + String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         else
                         {
-                            dr["NetPrice"] = String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace("$", "").Trim();
+                            dr["NetPrice"] = String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
 
                         //|Calculate Total Net Price
@@ -588,11 +588,11 @@ namespace SmartSelect
                 if (sNetPrice.Contains("-"))
                 {
                     sNetPrice = sNetPrice.ToString().Replace("-", "").Trim();
-                    sNetPrice = "-" + String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace("$", "").Trim();
+                    sNetPrice = "-" + String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                 }
                 else
                 {
-                    sNetPrice = String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace("$", "").Trim();
+                    sNetPrice = String.Format("{0:c}", Convert.ToDecimal(sNetPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                 }
 
                 rptParameters[31] = new ReportParameter("param_Total", sNetPrice);

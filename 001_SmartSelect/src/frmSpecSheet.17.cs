@@ -170,14 +170,14 @@ namespace SmartSelect
                         if (Convert.ToString(dr["UnitPrice"]).Contains("-"))
                         {
                             // The sign is taken off before currency formatting and added back by
-                            // hand, and "$" is then removed. For example, -1234.5 is formatted
-                            // from "1234.5" and comes out as "-1,234.50" under an en-US culture.
-                            // Symbols other than "$" are left in.
-                            dr["UnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(sProjectCurrency)).Replace("$", "").Trim();
+                            // hand, and the culture's currency symbol is then removed. For example,
+                            // -1234.5 is formatted from "1234.5" and comes out as "-1,234.50" under
+                            // an en-US culture.
+                            dr["UnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(sProjectCurrency)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         else
                         {
-                            dr["UnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(sProjectCurrency)).Replace("$", "").Trim();
+                            dr["UnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(sProjectCurrency)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         sProjectCurrency = null;
                         UnitPrice = 0;
@@ -188,11 +188,11 @@ namespace SmartSelect
                         netPrice = dr["NetPrice"].ToString().Replace("-", "").Trim();
                         if (Convert.ToString(dr["NetPrice"]).Contains("-"))
                         {
-                            dr["NetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(netPrice)).Replace("$", "").Trim();
+                            dr["NetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(netPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         else
                         {
-                            dr["NetPrice"] = string.Format("{0:c}", Convert.ToDecimal(netPrice)).Replace("$", "").Trim();
+                            dr["NetPrice"] = string.Format("{0:c}", Convert.ToDecimal(netPrice)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                         }
                         dtPriceSheet_Hydroseal.Rows.Add(dr);
                     }

@@ -450,11 +450,11 @@ namespace SmartSelect
                     string dblPriceVal = dr["UnitPrice"].ToString().Replace("-", "").Trim();
                     if ( Convert.ToString( dr["UnitPrice"]).Contains("-") )
                     {
-                        dr["UnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(dblPriceVal)).Replace("$", "").Trim();
+                        dr["UnitPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(dblPriceVal)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                     }
                     else
                     {
-                        dr["UnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(dblPriceVal)).Replace("$", "").Trim();
+                        dr["UnitPrice"] = string.Format("{0:c}", Convert.ToDecimal(dblPriceVal)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                     }
 
                     dblPriceVal = null;
@@ -465,11 +465,11 @@ namespace SmartSelect
                     string dblNetPriceVal = dr["NetPrice"].ToString().Replace("-", "").Trim();
                     if (Convert.ToString(dr["NetPrice"]).Contains("-"))
                     {
-                        dr["NetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(dblNetPriceVal)).Replace("$", "").Trim();
+                        dr["NetPrice"] = "-" + string.Format("{0:c}", Convert.ToDecimal(dblNetPriceVal)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                     }
                     else
                     {
-                        dr["NetPrice"] = string.Format("{0:c}", Convert.ToDecimal(dblNetPriceVal)).Replace("$", "").Trim();
+                        dr["NetPrice"] = string.Format("{0:c}", Convert.ToDecimal(dblNetPriceVal)).Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencySymbol, "").Trim();
                     }
 
                     if (chkDiscount.Checked && Convert.ToDouble(Convert.ToString(drPricingData[0]["Discount"])) > 0)
