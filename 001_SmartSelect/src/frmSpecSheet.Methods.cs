@@ -393,13 +393,13 @@ namespace SmartSelect
                     // Each SPL cell reads "allowable / predicted", e.g. "85 / 78". The cell is
                     // written only when the service condition holds a sound level for that case.
                     // An empty case leaves the cell unset.
+                    double dSoundLVL;
                     if (drServiceCond[0]["MaxSoundLVL"].ToString() != "")
                     {
                         // In the orifice branch a predicted level below 70 prints as "< 70"
-                        // instead of the number. The check uses Convert.ToInt32 on the stored
-                        // text, so a non-empty level must be a whole number. A value such as
-                        // "69.5" would throw into the catch.
-                        if (Convert.ToString(drOrifice[0]["MaxSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["MaxSoundLVL"]) < 70)
+                        // instead of the number. Text that is not a number, such as "XX", is
+                        // printed as stored.
+                        if (Convert.ToString(drOrifice[0]["MaxSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["MaxSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                         {
                             dr["MaxSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / < 70";
                         }
@@ -412,7 +412,7 @@ namespace SmartSelect
                     }
                     if (drServiceCond[0]["NormSoundLVL"].ToString() != "")
                     {
-                        if (Convert.ToString(drOrifice[0]["NormSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["NormSoundLVL"]) < 70)
+                        if (Convert.ToString(drOrifice[0]["NormSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["NormSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                         {
                             dr["NormSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / < 70";
                         }
@@ -423,7 +423,7 @@ namespace SmartSelect
                     }
                     if (drServiceCond[0]["MinSoundLVL"].ToString() != "")
                     {
-                        if (Convert.ToString(drOrifice[0]["MinSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["MinSoundLVL"]) < 70)
+                        if (Convert.ToString(drOrifice[0]["MinSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["MinSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                         {
                             dr["MinSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / < 70";
                         }
@@ -434,7 +434,7 @@ namespace SmartSelect
                     }
                     if (drServiceCond[0]["OtherSoundLVL"].ToString() != "")
                     {
-                        if (Convert.ToString(drOrifice[0]["OtherSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["OtherSoundLVL"]) < 70)
+                        if (Convert.ToString(drOrifice[0]["OtherSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["OtherSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                         {
                             dr["OtherSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / < 70";
                         }
@@ -445,7 +445,7 @@ namespace SmartSelect
                     }
                     if (drServiceCond[0]["ShutOffSoundLVL"].ToString() != "")
                     {
-                        if (Convert.ToString(drOrifice[0]["ShutOffSoundLVL"]) != "" && Convert.ToInt32(drOrifice[0]["ShutOffSoundLVL"]) < 70)
+                        if (Convert.ToString(drOrifice[0]["ShutOffSoundLVL"]) != "" && double.TryParse(Convert.ToString(drOrifice[0]["ShutOffSoundLVL"]), out dSoundLVL) && dSoundLVL < 70)
                         {
                             dr["ShuttOffSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / < 70";
                         }
