@@ -61,7 +61,7 @@ namespace SmartSelect
                     // not the line and dash sum.
                     dTotalNetPrice = Convert.ToDouble(sNetPrice == "" ? "0" : sNetPrice);
 
-                    sQuery = "UPDATE NCPRICINGHDR SET LineTotalPrice = " + dTotalNetPrice + " WHERE LineIndexId = " + sLineId;
+                    sQuery = "UPDATE NCPRICINGHDR SET LineTotalPrice = " + dTotalNetPrice.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE LineIndexId = " + sLineId;
                     clsObjectClass.objCommon.ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                     if (sLineId == clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["LineIndexId"].ToString())
@@ -79,7 +79,7 @@ namespace SmartSelect
 
                     dTotalNetPrice = Convert.ToDouble(sNetPrice == "" ? "0" : sNetPrice);
 
-                    sQuery = "UPDATE " + clsGlobalVariables.objclsGlobalVariables.sHSRVPPRICINGHDR + " SET LineTotalPrice = " + dTotalNetPrice + " WHERE LineIndexId = " + sLineId;
+                    sQuery = "UPDATE " + clsGlobalVariables.objclsGlobalVariables.sHSRVPPRICINGHDR + " SET LineTotalPrice = " + dTotalNetPrice.ToString(System.Globalization.CultureInfo.InvariantCulture) + " WHERE LineIndexId = " + sLineId;
                     clsObjectClass.objCommon.ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                     // The cached row is updated only when the line item set holds this same line;
