@@ -55,11 +55,12 @@ namespace SmartSelect
                     byte byteStatus = 1;
                     // Status is captured before the table is replaced, because the replacement
                     // table's Status column is later dropped and rebuilt from this value.
-                    byteStatus = Convert.ToByte(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[0]["Status"]);
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Contains(sITEM_FNote) && MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count > 0)
+                        byteStatus = Convert.ToByte(MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows[0]["Status"]);
 
                     dTblNotes = (DataTable)SmartSelect.Classes.clsObjectClass.objCommon.GetDefaultItemFNFromLibrary(ValveModelId);
                     dTblNotes.TableName = sITEM_FNote;
-                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Count > 0)
+                    if (MelvoLin.clsAttributeInfo.dsItemNotes.Tables.Contains(sITEM_FNote))
                     {
                         for (int i = 0; i < MelvoLin.clsAttributeInfo.dsItemNotes.Tables[sITEM_FNote].Rows.Count; i++)
                         {
