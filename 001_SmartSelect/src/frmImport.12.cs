@@ -46,7 +46,7 @@ namespace SmartSelect
                         }
                         else
                         {
-                            sDescription = dRow["Description"].ToString() != "" ? dRow["Description"].ToString().Replace("'", "''") : "";
+                            sDescription = dRow["Description"].ToString() != "" ? dRow["Description"].ToString() : "";
                         }
                         iNewLineId = iNewLid;
                     }

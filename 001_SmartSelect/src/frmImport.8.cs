@@ -45,10 +45,9 @@ namespace SmartSelect
                             }
                             else
                             {
-                                // Quotes are doubled here and doubled again after HtmlEncode
-                                // below. HtmlEncode also turns a single quote into &#39;, so a
+                                // HtmlEncode below turns a single quote into &#39;, so a
                                 // source quote does not reach the SQL as a bare quote.
-                                sDescr = dr["Description"].ToString() !="" ? dr["Description"].ToString().Replace("'", "''") : "";
+                                sDescr = dr["Description"].ToString() !="" ? dr["Description"].ToString() : "";
                             }
                             iNewLineId = iNewLid;
                         }
@@ -191,7 +190,7 @@ namespace SmartSelect
                     }
                     else
                     {
-                        sDescr = dr["Description"].ToString() != "" ? dr["Description"].ToString().Replace("'", "''") : "";
+                        sDescr = dr["Description"].ToString() != "" ? dr["Description"].ToString() : "";
                     }
                     iNewLineId = iNewLid;
                 }
@@ -428,7 +427,7 @@ namespace SmartSelect
 
                 if (sNewDescription.Trim() == "")
                 {
-                    sNewDescription = (CurrentRow[0]["Description"].ToString() != "" ? CurrentRow[0]["Description"].ToString().Replace("'", "''") : "");
+                    sNewDescription = (CurrentRow[0]["Description"].ToString() != "" ? CurrentRow[0]["Description"].ToString() : "");
                 }
                 string iParentID = "0";
                 if (CurrentRow[0]["ParentLineId"].ToString() == "0")
