@@ -471,9 +471,8 @@ namespace SmartSelect
                 sql = "SELECT COUNT(1) FROM DSHPRICING WHERE LineIndexId = " + clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
                 Int32 iDSHPRICINGCount = Convert.ToInt32(clsObjectClass.objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                 // Charges are recalculated unless saved data was just loaded with more than one
-                // stored row and a non-zero total. The total checked is txtChargeTotal from the CV
-                // tab, not the DSH total.
-                if (IsDataLoading == false || iDSHPRICINGCount == 0 || iDSHPRICINGCount <= 1 || txtChargeTotal.Text == "0" || txtChargeTotal.Text == "0.00")
+                // stored row and a non-zero DSH total.
+                if (IsDataLoading == false || iDSHPRICINGCount == 0 || iDSHPRICINGCount <= 1 || txtDshChargeTotal.Text == "0" || txtDshChargeTotal.Text == "0.00")
                     CalculatePrice((grdDshPricing.DataSource as DataTable), ref grdDshPricing, ref cboDshDiscountType, ref cboDshDiscAppOn, ref txtDshChargeTotal, ref txtDshDiscount);
                 bool boolValidate = false;
                 // Saved pricing that loads with a zero DSH total is flagged for validation and as
