@@ -365,7 +365,7 @@ namespace SmartSelect
                 foreach (DataRow drChanged in clsAttributeInfo.dsLineItem.Tables[sPriceTab].Select("ChargeID = 0", "Rank ASC"))
                 {
                     DataRow drCharge = dtChanged.NewRow();
-                    drCharge[2] = drChanged[9];
+                    drCharge[2] = HttpUtility.HtmlDecode(drChanged[9].ToString());
                     drCharge[1] = drChanged[4];
                     drCharge[4] = drChanged[6];
                     drCharge[0] = drChanged[3];

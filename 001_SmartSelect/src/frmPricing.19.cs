@@ -296,7 +296,7 @@ namespace SmartSelect
                 foreach (DataRow dr in drCustRows)
                 {
                     DataRow drCust = dtCustom.NewRow();
-                    drCust[2] = dr[9];
+                    drCust[2] = HttpUtility.HtmlDecode(dr[9].ToString());
                     drCust[1] = dr[4];
                     drCust[4] = dr[6];
                     drCust[0] = dr[3];

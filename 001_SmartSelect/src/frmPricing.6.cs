@@ -624,7 +624,7 @@ namespace SmartSelect
                 foreach (DataRow dr in dtPricingGrid.Select("ChargeID = 0", "Rank ASC"))
                 {
                     DataRow dtrNew = dtCustomPricing.NewRow();
-                    dtrNew[2] = dr["CustomAdders"];
+                    dtrNew[2] = System.Web.HttpUtility.HtmlDecode(dr["CustomAdders"].ToString());
                     dtrNew[1] = dr["ChargeId"];
                     dtrNew[4] = dr["CNPrice"];
                     dtrNew[0] = dr["ValveModelId"];

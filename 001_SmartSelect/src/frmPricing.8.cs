@@ -118,7 +118,7 @@ namespace SmartSelect
                         // the labelled copy in LoadCustomData). Reordering either table's columns
                         // breaks this mapping silently.
                         DataRow drTemp = dtTemp.NewRow();
-                        drTemp[2] = drCustPrice[9];
+                        drTemp[2] = System.Web.HttpUtility.HtmlDecode(drCustPrice[9].ToString());
                         drTemp[1] = drCustPrice[4];
                         drTemp[4] = drCustPrice[6];
                         drTemp[0] = drCustPrice[3];
@@ -137,7 +137,7 @@ namespace SmartSelect
                         // Same positional mapping as the multi-valve branch above; the two loops
                         // must be kept in step.
                         DataRow drTemp = dtTemp.NewRow();
-                        drTemp[2] = drCustPrice[9];
+                        drTemp[2] = System.Web.HttpUtility.HtmlDecode(drCustPrice[9].ToString());
                         drTemp[1] = drCustPrice[4];
                         drTemp[4] = drCustPrice[6];
                         drTemp[0] = drCustPrice[3];
@@ -317,7 +317,7 @@ namespace SmartSelect
             {
                 //New Row in Custom Pricing Grid
                 DataRow drTemp = dtCustPrice.NewRow();
-                drTemp[2] = drCustPrice[9]; //CNPrice
+                drTemp[2] = System.Web.HttpUtility.HtmlDecode(drCustPrice[9].ToString()); //CNPrice
                 drTemp[1] = drCustPrice[4]; //ListPrice
                 drTemp[4] = drCustPrice[6]; //NetPrice
                 drTemp[0] = drCustPrice[3]; //Description
