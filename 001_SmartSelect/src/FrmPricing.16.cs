@@ -259,14 +259,14 @@ namespace SmartSelect
                 // Text is cleared only when all three tabs hold a nonzero line ID that differs
                 // from the current line. A tab that shows "0" or the current line prevents the
                 // clear.
-                if ((txtLineId.Text != "0") && (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() != txtLineId.Text.ToString().Trim()) && (txtDshLineId.Text != "0") && (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() != txtDshLineId.Text.ToString().Trim()) && (txtHSPRVLineId.Text != "0") && (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() != txtHSPRVLineId.Text.ToString().Trim()))
+                if ((txtLineId.Text != "0") && (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() != txtLineId.Text.ToString().Trim()) && (txtDshLineId.Text != "0") && (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() != txtDshLineId.Text.ToString().Trim()) && (txtHSPRVLineId.Text != "0") && (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() != txtHSPRVLineId.Text.ToString().Trim()))
                 {
                     ClearText();
                 }
                 bInFrmActivate = false;
                 // The HSPRV grids are unbound whenever they belong to a different line, so stale
                 // rows are never merged with the new line's prices.
-                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() != txtHSPRVLineId.Text.ToString().Trim())
+                if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() != txtHSPRVLineId.Text.ToString().Trim())
                 {
                     grdHSPRVPricing.DataSource = null;
                     if (grdHSPRVCustomPricing.DataSource != null)
@@ -301,7 +301,7 @@ namespace SmartSelect
                 // Defaults are applied only when the tab moves to a different line. IsDataLoading
                 // is raised around these selection changes, so code that reads it sees them as
                 // loading rather than as user edits.
-                if (txtHSPRVLineId.Text != MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString())
+                if (txtHSPRVLineId.Text != MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString())
                 {
                     IsDataLoading = true;
                     cboHSPRVDiscountType.SelectedIndex = (int)eDiscountType.Percentage;
@@ -398,7 +398,7 @@ namespace SmartSelect
                     // The same line shown again is merged with CompareData1. A different line
                     // whose saved model differs is merged with CompareData. A different line with
                     // the same saved model is loaded from the database.
-                    if ((txtHSPRVLineId.Text != "0") && (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() == txtHSPRVLineId.Text.ToString().Trim()))
+                    if ((txtHSPRVLineId.Text != "0") && (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() == txtHSPRVLineId.Text.ToString().Trim()))
                     {
                         DisplayCombo();
                         DisplayDiscount();

@@ -192,7 +192,7 @@ using System;
 
 				// Grids bound to an earlier line item are cleared so its rows are not shown for
 				// the new one.
-				if (clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() != txtLineId.Text.ToString().Trim())
+				if (clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() != txtLineId.Text.ToString().Trim())
 				{
 					grdPricing.DataSource = null;
 					if (grdCustomPricing.DataSource != null)
@@ -321,7 +321,7 @@ using System;
 					// Stored prices are used only when the valve model is unchanged since the line
 					// was saved; a changed model or a new line rebuilds pricing through
 					// CompareData.
-					if (txtLineId.Text != "0" && clsGlobalVariables.objclsGlobalVariables.G_iLineID.ToString() == txtLineId.Text.ToString().Trim())
+					if (txtLineId.Text != "0" && clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString() == txtLineId.Text.ToString().Trim())
 					{
 						DisplayCombo();
 						DisplayDiscount();
