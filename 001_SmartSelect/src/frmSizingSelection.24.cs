@@ -218,7 +218,7 @@ namespace SmartSelect
                                     Array.Clear(strarrGridvalues, 0, 75);
                                     if (Convert.ToInt32(cboFluidType.SelectedValue) == (int)FluidType.LIQUID || Convert.ToInt32(cboFluidType.SelectedValue) == (int)FluidType.FLASHING)
                                     {
-                                        if (cboFluidName.SelectedText == "Other")
+                                        if (cboFluidName.Text == "Other")
                                         {
                                             // For a user-defined fluid, a blank or zero critical
                                             // pressure stops the calculation here. "0", "0.0" and
