@@ -72,7 +72,7 @@ namespace SmartSelect
                         IsCav = true;
                     if (_sizingParameters.DeltaP > MaxDeltaP)
                         MaxDeltaP = _sizingParameters.DeltaP;
-                    if (_sizingParameters.P1 != 0 && _sizingParameters.P1_Inpsia != 0 && _sizingParameters.DeltaP / _sizingParameters.P1 > MaxDeltaPbyP1)
+                    if (_sizingParameters.P1 != 0 && _sizingParameters.P1_Inpsia != 0 && objUnitconv.convertPressureFromBarA(_sizingParameters.DeltaP_InStandardUnit, "psi a") / _sizingParameters.P1_Inpsia > MaxDeltaPbyP1)
                         MaxDeltaPbyP1 = objUnitconv.convertPressureFromBarA(_sizingParameters.DeltaP_InStandardUnit, "psi a") / _sizingParameters.P1_Inpsia;
                     if (_sizingParameters.Cv > CalculatedCV)
                         CalculatedCV = _sizingParameters.Cv;
