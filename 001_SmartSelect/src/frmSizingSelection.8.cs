@@ -354,7 +354,7 @@ namespace SmartSelect
                             sql = sql + " AND  Temperature.AttributeValueid = " + sTable + "." + sAttrTable;
 
                             sql = sql + " AND  Temperature.ValveModelid =" + iValveModelID.ToString() + " AND  Temperature.AttributeID = " + iAttribID.ToString();
-                            sql = sql + " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <= Temperature.MaxTemp";
+                            sql = sql + " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp";
                         }
                         else
                         {
@@ -1670,11 +1670,11 @@ namespace SmartSelect
                                     && (Convert.ToInt16(ComboBox1.SelectedValue) == (int)clsGlobalVariables.e_ValveModels.TwoWayAngleGlobe || Convert.ToInt16(ComboBox1.SelectedValue) == (int)clsGlobalVariables.e_ValveModels.TwoWayGlobe);
                                 if (isTwoWayTemperature)
                                 {
-                                    sql = sql + " AND  " + shttOffTempF.ToString() + ">=Temperature.MinTemp AND " + maxTempF.ToString() + " <= Temperature.MaxTemp";
+                                    sql = sql + " AND  " + shttOffTempF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + maxTempF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp";
                                 }
                                 else
                                 {
-                                    sql = sql + " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <= Temperature.MaxTemp";
+                                    sql = sql + " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp";
                                 }
                             }
                             else
@@ -1692,11 +1692,11 @@ namespace SmartSelect
                                 {
                                     // Here the lower bound is dTemperatureInF_Min instead of
                                     // dTemperatureInF.
-                                    sql = sql + " AND  " + dTemperatureInF_Min.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <= Temperature.MaxTemp";
+                                    sql = sql + " AND  " + dTemperatureInF_Min.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp";
                                 }
                                 else
                                 {
-                                    sql = sql + " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <= Temperature.MaxTemp";
+                                    sql = sql + " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp";
                                 }
                             }
                         }
