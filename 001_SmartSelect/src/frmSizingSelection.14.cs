@@ -351,11 +351,11 @@ namespace SmartSelect
                                                     // temperature: MinTemp <= shut-off and max <=
                                                     // MaxTemp. For example, shut-off 50 °F and max 400
                                                     // °F pass a row of 32–450.
-                                                    sSQL = sSQL + " AND  " + dShutOffTemp.ToString() + ">=Temperature.MinTemp AND " + dMaxTemp.ToString() + " <=" +
+                                                    sSQL = sSQL + " AND  " + dShutOffTemp.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dMaxTemp.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <=" +
                                                    " Temperature.MaxTemp";
                                                 }
                                                 else
-                                                    sSQL = sSQL + " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <=" +
+                                                    sSQL = sSQL + " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <=" +
                                                         " Temperature.MaxTemp";
                                             }
                                             else
@@ -380,11 +380,11 @@ namespace SmartSelect
                                                     // 27 use the design minimum temperature for the
                                                     // lower bound. Everything else tests the single
                                                     // operating temperature in °F against both bounds.
-                                                    sSQL = sSQL + " AND  " + dTemperatureInF_Min.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <=" +
+                                                    sSQL = sSQL + " AND  " + dTemperatureInF_Min.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <=" +
                                                     " Temperature.MaxTemp";
                                                 }
                                                 else
-                                                    sSQL = sSQL + " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <=" +
+                                                    sSQL = sSQL + " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <=" +
                                                     " Temperature.MaxTemp";
                                             }
 
@@ -1138,7 +1138,7 @@ namespace SmartSelect
 
                                         sSQL = sSQL + " AND  Temperature.AttributeValueid = " + sCurrentTable + "." + sAttributeIDColName;
                                         sSQL = sSQL + " AND  Temperature.ValveModelid =" + iValveModelID1.ToString() + " AND  Temperature.AttributeID = " + iAttr.ToString();
-                                        sSQL = sSQL + " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <=" +
+                                        sSQL = sSQL + " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <=" +
                                         " Temperature.MaxTemp";
 
                                         sSQL += " AND languageid=1 ";
@@ -1194,7 +1194,7 @@ namespace SmartSelect
 
                                     sSQL = sSQL + " AND  Temperature.AttributeValueid = " + sCurrentTable + "." + sAttributeIDColName;
                                     sSQL = sSQL + " AND  Temperature.ValveModelid =" + iValveModelID1.ToString() + " AND  Temperature.AttributeID = " + iAttr.ToString();
-                                    sSQL = sSQL + " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString() + " <=" +
+                                    sSQL = sSQL + " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <=" +
                                   " Temperature.MaxTemp";
                                     sSQL += " AND languageid= 1 ORDER BY Rank";
                                     if (sAttributeColName.Equals("TrimForm", StringComparison.InvariantCultureIgnoreCase))
@@ -1279,7 +1279,7 @@ namespace SmartSelect
 
                                                             "AND  Temperature.AttributeValueid = ValveType_Ref.ValveTypeID " +
                                               "AND  Temperature.ValveModelid =18 AND Temperature.AttributeID = 3 " +
-                                              "AND  " + Math.Round(dTemperatureInF, 2).ToString() + " >=Temperature.MinTemp AND " + Math.Round(dTemperatureInF, 2).ToString() + " <= Temperature.MaxTemp " +
+                                              "AND  " + Math.Round(dTemperatureInF, 2).ToString(System.Globalization.CultureInfo.InvariantCulture) + " >=Temperature.MinTemp AND " + Math.Round(dTemperatureInF, 2).ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp " +
                                               " AND languageid= 1 ORDER BY Rank";
                                             DataTable dtTemp = clsObjectClass.objCommon.FillDataTable(strSQL, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
                                             dtTemp = ValidateValveType(dtTemp);
