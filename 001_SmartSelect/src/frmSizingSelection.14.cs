@@ -831,7 +831,7 @@ namespace SmartSelect
 
                                                 C1.Win.C1List.C1Combo objValveCombo = (C1.Win.C1List.C1Combo)pnlSelection.Controls.Find("ComboBox" + iValveSizeId.ToString(), true)[0];
 
-                                                iPreviousValveSize = Convert.ToInt32(objValveCombo.SelectedValue.ToString());
+                                                iPreviousValveSize = Convert.ToInt32(objValveCombo.SelectedValue);
                                                 DataTable dtbl = ((DataTable)objValveCombo.DataSource).Copy();
 
                                                 if (dt.Rows.Count != 0)
