@@ -323,15 +323,19 @@ namespace SmartSelect
 						// Requires G_sLineItemFormStatus to be at least seven characters long; a
 						// shorter value throws, and the exception is rethrown to the caller.
 						// Position 6 holds the factory-note state. A first-row Status of "1" or
-						// "2" is written back into that position.
+						// "2" is written back into that position; otherwise the previous character stays.
 						tempStatus = tempStatus.Remove(6, 1);
-						if (clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows[0]["Status"].ToString() == "1")
+						if (clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows.Count > 0 && clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows[0]["Status"].ToString() == "1")
 						{
 							tempStatus = tempStatus.Insert(6, "1");
 						}
-						else if (clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows[0]["Status"].ToString() == "2")
+						else if (clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows.Count > 0 && clsAttributeInfo.dsItemNotes.Tables["HSRVITEM_FNotes"].Rows[0]["Status"].ToString() == "2")
 						{
 							tempStatus = tempStatus.Insert(6, "2");
+						}
+						else
+						{
+							tempStatus = tempStatus.Insert(6, Convert.ToString(clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus).Substring(6, 1));
 						}
 						clsGlobalVariables.objclsGlobalVariables.G_sLineItemFormStatus = tempStatus;
 						SetLineItemStatus();
