@@ -757,14 +757,17 @@ namespace SmartSelect
                         }
                     }
                     // A changed selection on a multivalve line item of type 107 is saved before
-                    // pricing, and the saved and changed flags are reset so no save prompt appears
-                    // afterwards.
+                    // pricing; after a successful save the saved and changed flags are reset so no
+                    // save prompt appears afterwards.
                     if (clsGlobalVariables.objclsGlobalVariables.G_iProductType == 107 && clsObjectClass.objfrmHSRV.isSelectionChanged && !clsGlobalVariables.isFromMultivalve && !clsGlobalVariables.objclsGlobalVariables.G_bIsLineItemLocked && clsObjectClass.objCommon.IsMultivalveLineItem())
                     {
                         bSave = SaveToDataBaseHSPRVSelection(ref clsGlobalVariables.objclsGlobalVariables.G_iLineID, ref clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId, clsGlobalVariables.objclsGlobalVariables.sParenNode);
-                        clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
-                        clsObjectClass.objfrmHSRV.isSelectionChanged = false;
-                        clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = false;
+                        if (bSave)
+                        {
+                            clsGlobalVariables.objclsGlobalVariables.G_bIsItemSaved = true;
+                            clsObjectClass.objfrmHSRV.isSelectionChanged = false;
+                            clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = false;
+                        }
                     }
 
                     clsGlobalVariables.objclsGlobalVariables.G_iCurrentActiveForm = 11;
