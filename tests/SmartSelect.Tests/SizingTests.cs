@@ -108,17 +108,25 @@ namespace SmartSelect.Tests
         /// <summary>
         /// M31/M35: the item saves its fluid, brand, valve and values into the project file and,
         /// picked again in the tree after the project, shows them (the required Cv as calculated and
-        /// stored, 14.1276) without an error.
+        /// stored, 14.1276) without an error. An allowable sound level above 150 dBA is refused at the save first.
         /// </summary>
         [Fact]
         public void SizingItemSavesAndReopensWithItsFluidBrandAndValues()
         {
             List<string> lstDialogs = NewValve("Liquid", "Water", "gpm");
-            lstDialogs.AddRange(fx.Run(() =>
+            List<string> lstRefused = fx.Run(() =>
             {
                 Type("txtTag", "FV-611");
                 Condition(1, "100", "100", "50", "70");
                 Click("btnCalculate");
+                Type("txtAllowableSPL", "200");
+                UserSteps.Press("mnuSaveItems");
+            }, null, ("Please enter a value", DialogResult.OK));
+            Assert.Contains(lstRefused, d => d.Contains("Please enter a value"));
+            Assert.Equal(0, fx.Rows("SELECT * FROM SELECTION WHERE Tag = 'FV-611'").Rows.Count);
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Type("txtAllowableSPL", "85");
                 UserSteps.Press("mnuSaveItems");
             }));
             var dt = fx.Rows("SELECT FLUID_TYPE, FluidName, ProductBrand, ValveModel, ValveSize FROM SELECTION WHERE Tag = 'FV-611'");
