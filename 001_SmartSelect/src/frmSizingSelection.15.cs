@@ -282,7 +282,7 @@ namespace SmartSelect
                         }
 
                         //Temperature Range ok done here
-                        if (cmbBoxBodyMaterial != null && cmbBoxBodyMaterial.Visible == true && dTemperatureInF >= Convert.ToDouble(txtShuttOffTemp.Text))
+                        if (cmbBoxBodyMaterial != null && cmbBoxBodyMaterial.Visible == true && dTemperatureInF >= Convert.ToDouble(txtShuttOffTemp.Text.Trim() == "" ? "0" : txtShuttOffTemp.Text.Trim()))
                         {
                             string sAttr = "";
                             // Brands 1 and 5, brand 2 with model 9, and brand 3 with models 9 or
