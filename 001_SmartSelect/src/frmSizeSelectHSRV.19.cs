@@ -533,7 +533,7 @@ namespace SmartSelect
                                 dTemperatureInF = Math.Round(dTemperatureInF, 3);
                                 sql = sql + " AND  Temperature.AttributeValueid = " + tableName + "." + attrColumnName;
                                 sql = sql + " AND  Temperature.ValveModelid =" + cmb1Value + " AND  Temperature.AttributeID = " + AttributeID;
-                                sql = sql + " AND  " + Math.Round(dTemperatureInF, 3) + ">=Temperature.MinTemp AND " + Math.Round(dTemperatureInF, 3) + " <= Temperature.MaxTemp";
+                                sql = sql + " AND  " + Math.Round(dTemperatureInF, 3).ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " + Math.Round(dTemperatureInF, 3).ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp";
                             }
                             // Only language 1 rows are listed, ordered by Rank. This clause is
                             // appended after the optional temperature join conditions.
