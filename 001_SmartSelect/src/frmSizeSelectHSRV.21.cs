@@ -243,8 +243,8 @@ namespace SmartSelect
                         attributeIDColname;
                         sql = sql + " AND  Temperature.ValveModelid =" + iValveModelID + " AND  Temperature.AttributeID = " +
                              attributeID;
-                        sql = sql + " AND  " + dTemperatureInF.ToString() + ">=Temperature.MinTemp AND " +
-                            dTemperatureInF.ToString() + " <= Temperature.MaxTemp";
+                        sql = sql + " AND  " + dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + ">=Temperature.MinTemp AND " +
+                            dTemperatureInF.ToString(System.Globalization.CultureInfo.InvariantCulture) + " <= Temperature.MaxTemp";
                     }
                     else if ((sendconnection == objAttributes.EndConnection) || sendconnection == objAttributes.InletxOutletSizes || sendconnection == objAttributes.EndConnectionFacingStyle)
                     {
