@@ -239,6 +239,32 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "0.2928", "0.79" }, arrGrid);
         }
 
+        /// <summary>
+        /// D2: an outlet pressure typed (300 to 100 psig, a drop of 200 psi) and then cleared, the box left empty, no longer
+        /// counts as the item's maximum pressure drop: Mallard, chosen then, still offers its Three Way General Purpose valve
+        /// (drops up to 145 psi), which sized at 300 to 250 psig is saved with its brand, model and a maximum drop of 50 psi
+        /// (before: the cleared drop of 200 psi stayed the maximum and took the Three Way off the model list).
+        /// </summary>
+        [Fact]
+        public void SizingClearedOutletPressureNoLongerLimitsTheModels()
+        {
+            List<string> lstDialogs = NewValve("Water", "Water", "gpm");
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                Type("txtTag", "PV-77");
+                Condition(1, "100", "300", "100", "70");
+                Type("txtOutletPressure1", "");
+                UserSteps.Choose(Sizing, "cboBrand", "Mallard");
+                UserSteps.Choose(Sizing, "ComboBox1", "Three Way General Purpose");
+                Type("txtOutletPressure1", "250");
+                Click("btnCalculate");
+                UserSteps.Press("mnuSaveItems");
+            }));
+            var dt = fx.Rows("SELECT ProductBrand, ValveModel, MaxDeltaP FROM SELECTION WHERE Tag = 'PV-77'");
+            NewItemForTheOtherTests();
+            Assert.Equal(new[] { "2", "18", "50" }, dt.Rows[0].ItemArray.Select(Convert.ToString));
+        }
+
         /// <summary>A two-phase Water/Steam valve (units as a new item offers them), the critical pressure of water.</summary>
         private List<string> NewTwoPhaseValve()
         {
