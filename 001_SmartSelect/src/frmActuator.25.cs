@@ -166,59 +166,34 @@ namespace SmartSelect
                         // Slot 13 of sQDAttributes takes "2" or "1" for a matching group, or "0"
                         // otherwise. With HOD "Yes", only group 1 is checked, and it marks the
                         // slot "2". If the group does not match, the slot is set to "0" and the
-                        // plain colours are restored.
-                        if (cboHODRequired.Text.Contains("Yes"))
+                        // plain colours are restored; only these and the outer else also reset the
+                        // back colour to White.
+                        bool bHODRequired = cboHODRequired.Text.Contains("Yes");
+                        if (!bHODRequired && group.Contains(Convert.ToString(1)))
                         {
-                            if (group.Contains(Convert.ToString(1)))
-                            {
-                                MelvoLin.clsGlobalVariables.sQDAttributes[13] = "2";
-                                cboActuatorModel.EditorFont = myFont;
-                                cboActuatorModel.EditorForeColor = System.Drawing.Color.DodgerBlue;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.DodgerBlue;
-                            }
-                            else
-                            {
-                                MelvoLin.clsGlobalVariables.sQDAttributes[13] = "0";
-                                cboActuatorModel.EditorFont = myFont2;
-                                cboActuatorModel.EditorForeColor = System.Drawing.Color.Black;
-                                cboActuatorModel.EditorBackColor = System.Drawing.Color.White;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont2;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.Black;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorBackColor = System.Drawing.Color.White;
-                            }
-
+                            MelvoLin.clsGlobalVariables.sQDAttributes[13] = "1";
+                            cboActuatorModel.EditorFont = myFont;
+                            cboActuatorModel.EditorForeColor = System.Drawing.Color.Blue;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.Blue;
+                        }
+                        else if (group.Contains(Convert.ToString(bHODRequired ? 1 : 2)))
+                        {
+                            MelvoLin.clsGlobalVariables.sQDAttributes[13] = "2";
+                            cboActuatorModel.EditorFont = myFont;
+                            cboActuatorModel.EditorForeColor = System.Drawing.Color.DodgerBlue;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.DodgerBlue;
                         }
                         else
                         {
-                            if (group.Contains(Convert.ToString(1)))
-                            {
-                                MelvoLin.clsGlobalVariables.sQDAttributes[13] = "1";
-                                cboActuatorModel.EditorFont = myFont;
-                                cboActuatorModel.EditorForeColor = System.Drawing.Color.Blue;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.Blue;
-                            }
-                            else if (group.Contains(Convert.ToString(2)))
-                            {
-                                MelvoLin.clsGlobalVariables.sQDAttributes[13] = "2";
-                                cboActuatorModel.EditorFont = myFont;
-                                cboActuatorModel.EditorForeColor = System.Drawing.Color.DodgerBlue;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.DodgerBlue;
-                            }
-                            else
-                            {
-                                // Only the uncoloured paths and the outer else also reset the back colour to
-                                // White. The coloured paths change the font and fore colour alone.
-                                MelvoLin.clsGlobalVariables.sQDAttributes[13] = "0";
-                                cboActuatorModel.EditorFont = myFont2;
-                                cboActuatorModel.EditorForeColor = System.Drawing.Color.Black;
-                                cboActuatorModel.EditorBackColor = System.Drawing.Color.White;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont2;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.Black;
-                                clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorBackColor = System.Drawing.Color.White;
-                            }
+                            MelvoLin.clsGlobalVariables.sQDAttributes[13] = "0";
+                            cboActuatorModel.EditorFont = myFont2;
+                            cboActuatorModel.EditorForeColor = System.Drawing.Color.Black;
+                            cboActuatorModel.EditorBackColor = System.Drawing.Color.White;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorFont = myFont2;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorForeColor = System.Drawing.Color.Black;
+                            clsObjectClass.objfrmSizingSelection.cboActuatorModel_Sizing.EditorBackColor = System.Drawing.Color.White;
                         }
                     }
                     else
