@@ -756,8 +756,7 @@ namespace SmartSelect.Classes
             return bVersion;
         }
         /// <summary>
-        /// Returns true when the project pricing version parses to a larger number than the current
-        /// one.
+        /// Returns true when the project pricing version is above the current one.
         /// </summary>
         public bool CompareVersion(string sProjpricingVersion, string sCurrPriceVersion)
         {
@@ -766,9 +765,6 @@ namespace SmartSelect.Classes
             {
                 sProjpricingVersion = sProjpricingVersion.ToUpper().Remove(0, 1);
                 sCurrPriceVersion = sCurrPriceVersion.ToUpper().Remove(0, 1);
-                int icurrversion = Convert.ToInt32(sProjpricingVersion.Replace(".", ""));
-                int iDefversion = Convert.ToInt32(sCurrPriceVersion.Replace(".", ""));
-
                 // True only when the project version is strictly greater. For example, "V2.0.1"
                 // is above "V2.0.0", so the result is true.
                 if (CompareVersionParts(sProjpricingVersion, sCurrPriceVersion) > 0)
@@ -797,14 +793,11 @@ namespace SmartSelect.Classes
             try
             {
                 string sVersion = GetCurrentVersion();
-                // This uses the same parsing as CompareVersion. The first character is dropped and
-                // the dots removed, so "V3.1.0" gives 310. A parse failure shows the message and
-                // returns false.
+                // This uses the same comparison as CompareVersion. The first character is dropped and
+                // the dot-separated parts are compared as numbers. A parse failure shows the message
+                // and returns false.
                 sImportVersion = sImportVersion.ToUpper().Remove(0, 1);
                 sVersion = sVersion.ToUpper().Remove(0, 1);
-                int ifilever = Convert.ToInt32(sImportVersion.Replace(".", ""));
-                int iCurrVersion = Convert.ToInt32(sVersion.Replace(".", ""));
-
                 if (CompareVersionParts(sImportVersion, sVersion) > 0)
                 {
                     bRetVal = true;
