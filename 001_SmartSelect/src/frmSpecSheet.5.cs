@@ -858,6 +858,7 @@ namespace SmartSelect
                         dr["CustomerRFQ"] = sRfqNo.Length > 22 ? sRfqNo.Substring(0, 21) : sRfqNo;
                         string sProjName = HttpUtility.HtmlDecode(drProject["Name"].ToString());
                         dr["ProjName"] = sProjName.Length > 22 ? sProjName.Substring(0, 21) : sProjName;
+                        sPlantSite = objclsSpecSheet.GetAttributeValue(0, "PlantSite", "", "CustomPlantSite", "PROJECTINFO", "RepLocation_Ref", Convert.ToString(drProject["PlantSite"]));
                         if (drProject["PlantSite"].ToString() == "1")
                             dr["Site"] = "-";
                         else
@@ -1227,7 +1228,7 @@ namespace SmartSelect
                         string sConditionTravel = drTravels[0][arrTravelColumns[iCondition]].ToString();
                         if (sConditionTravel != "")
                         {
-                            dTravelValue = Convert.ToDouble(sConditionTravel);
+                            dTravelValue = Convert.ToDouble(sConditionTravel.Contains("CF") ? "0" : sConditionTravel);
                             // The condition's Cv comes from the plotted curve at that travel and
                             // is rounded to 2 decimals below.
                             dCvValue = InterPolateCV(dTravelValue.ToString());
