@@ -178,12 +178,12 @@ namespace SmartSelect
 
                     if (regExp.Match(drOrifice[0]["ShutOffTravel"].ToString()).Success)
                     {
-                        dr["ShutOffTravel"] = drOrifice[0]["ShutOffTravel"].ToString() != ""
+                        dr["ShuttOffTravel"] = drOrifice[0]["ShutOffTravel"].ToString() != ""
                             ? Math.Round(Convert.ToDouble(drOrifice[0]["ShutOffTravel"]), 1).ToString() : "";
                     }
                     else
                     {
-                        dr["ShutOffTravel"] = drOrifice[0]["ShutOffTravel"].ToString();
+                        dr["ShuttOffTravel"] = drOrifice[0]["ShutOffTravel"].ToString();
                     }
                 }
                 else
@@ -1475,7 +1475,7 @@ namespace SmartSelect
                 // user typed a custom value for that field. For example, a custom body material
                 // gives "22*" and none gives "22".
                 dr["CustomPressClass"] = drSelection[0]["CustomRating"].ToString() != "" ? 18 + "*" : 18 + "";
-                dr["CustomPressClass"] = drSelection[0]["CustomRatingStd"].ToString() != "" ? 18 + "*" : 18 + "";
+                dr["CustomPressClass"] = drSelection[0]["CustomRating"].ToString() != "" || drSelection[0]["CustomRatingStd"].ToString() != "" ? 18 + "*" : 18 + "";
                 dr["CustomBodyBntMatl"] = drSelection[0]["CustomBodyMaterial"].ToString() != "" ? 22 + "*" : 22 + "";
                 // End connection code 114 is marked custom even when no custom end connection text
                 // was entered.
