@@ -78,13 +78,14 @@ namespace SmartSelect
                     dr["OtherRequiredCV"] = (drOrifice[0]["OtherRequiredCV"].ToString() != "" ? Math.Round(Convert.ToDouble(drOrifice[0]["OtherRequiredCV"]), 4).ToString() : "");
                     dr["ShutOffRequiredCV"] = (drOrifice[0]["ShutOffRequiredCV"].ToString() != "" ? Math.Round(Convert.ToDouble(drOrifice[0]["ShutOffRequiredCV"]), 4).ToString() : "");
 
+                    double dSoundLVL;
                     if (Convert.ToString(drOrifice[0]["MaxSoundLVL"]) != string.Empty)
                     {
                         // The SPL cell reads "allowable / predicted". A predicted level of 70 or
                         // less prints as "< 70", e.g. allowable 85 and level 64.2 give "85 / <
-                        // 70". The level is converted to a number here, before the inner try, so
-                        // text that is not a number fails this line.
-                        dr["MaxSPL"] = drSelection[0]["AllowableSPL"] + " / " + (Convert.ToDouble(drOrifice[0]["MaxSoundLVL"]) <= 70 ? "< 70" : drOrifice[0]["MaxSoundLVL"].ToString().Replace("&lt;", "<"));
+                        // 70". Text that is not a number is printed as stored, with "&lt;" shown
+                        // as "<".
+                        dr["MaxSPL"] = drSelection[0]["AllowableSPL"] + " / " + (double.TryParse(drOrifice[0]["MaxSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70 ? "< 70" : drOrifice[0]["MaxSoundLVL"].ToString().Replace("&lt;", "<"));
 
                         try
                         {
@@ -107,7 +108,7 @@ namespace SmartSelect
                     }
                     if (drOrifice[0]["NormSoundLVL"].ToString() != "")
                     {
-                        dr["NormSPL"] = drSelection[0]["AllowableSPL"] + " / " + (Convert.ToDouble(drOrifice[0]["NormSoundLVL"]) <= 70 ? "< 70" : drOrifice[0]["NormSoundLVL"].ToString().Replace("&lt;", "<"));
+                        dr["NormSPL"] = drSelection[0]["AllowableSPL"] + " / " + (double.TryParse(drOrifice[0]["NormSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70 ? "< 70" : drOrifice[0]["NormSoundLVL"].ToString().Replace("&lt;", "<"));
 
                         try
                         {
@@ -126,7 +127,7 @@ namespace SmartSelect
                     }
                     if (drOrifice[0]["MinSoundLVL"].ToString() != "")
                     {
-                        dr["MinSPL"] = drSelection[0]["AllowableSPL"] + " / " + (Convert.ToDouble(drOrifice[0]["MinSoundLVL"]) <= 70 ? "< 70" : drOrifice[0]["MinSoundLVL"].ToString().Replace("&lt;", "<"));
+                        dr["MinSPL"] = drSelection[0]["AllowableSPL"] + " / " + (double.TryParse(drOrifice[0]["MinSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70 ? "< 70" : drOrifice[0]["MinSoundLVL"].ToString().Replace("&lt;", "<"));
 
                         try
                         {
@@ -145,7 +146,7 @@ namespace SmartSelect
                     }
                     if (drOrifice[0]["OtherSoundLVL"].ToString() != "")
                     {
-                        dr["OtherSPL"] = drSelection[0]["AllowableSPL"] + " / " + (Convert.ToDouble(drOrifice[0]["OtherSoundLVL"].ToString()) <= 70 ? "< 70" : drOrifice[0]["OtherSoundLVL"].ToString().Replace("&lt;", "<"));
+                        dr["OtherSPL"] = drSelection[0]["AllowableSPL"] + " / " + (double.TryParse(drOrifice[0]["OtherSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70 ? "< 70" : drOrifice[0]["OtherSoundLVL"].ToString().Replace("&lt;", "<"));
 
                         try
                         {
@@ -164,7 +165,7 @@ namespace SmartSelect
                     }
                     if (drOrifice[0]["ShutOffSoundLVL"].ToString() != "")
                     {
-                        dr["ShutOffSPL"] = drSelection[0]["AllowableSPL"] + " / " + (Convert.ToDouble(drOrifice[0]["ShutOffSoundLVL"]) <= 70 ? "< 70" : drOrifice[0]["ShutOffSoundLVL"].ToString().Replace("&lt;", "<"));
+                        dr["ShutOffSPL"] = drSelection[0]["AllowableSPL"] + " / " + (double.TryParse(drOrifice[0]["ShutOffSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70 ? "< 70" : drOrifice[0]["ShutOffSoundLVL"].ToString().Replace("&lt;", "<"));
 
                         try
                         {
