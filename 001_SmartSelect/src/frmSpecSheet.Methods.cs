@@ -1106,7 +1106,7 @@ namespace SmartSelect
                     dr["IdfyRegimeMin"] = GetValueForNoise("Regime", sServiceLabel3, dtNoiseData);
                     dr["PeakFreqMin"] = GetValueForNoise("PeakFrequency", sServiceLabel3, dtNoiseData);
                     dr["MoMin"] = GetValueForNoise("Mo", sServiceLabel3, dtNoiseData);
-                    dr["Clause7Min"] = GetValueForNoise("CLAUSE 7", sServiceLabel3, dtNoiseData);
+                    dr["Clause7Min"] = GetValueForNoise("CLAUSE", sServiceLabel3, dtNoiseData);
                     dr["PredSPLMin"] = GetValueForNoise("DeltaTL", sServiceLabel3, dtNoiseData);
                     dr["ReductionMin"] = GetValueForNoise("Reduction", sServiceLabel3, dtNoiseData);
                     dr["PredNoiseMin"] = GetValueForNoise("Predicted Noise Level", sServiceLabel3, dtNoiseData);
