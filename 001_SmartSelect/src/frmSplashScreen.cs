@@ -375,7 +375,7 @@ namespace SmartSelect
                     _sProductQuery = "SELECT BrandId FROM Brands_Ref";
                     objDTBrand = clsObjectClass.objCommon.FillDataTable(_sProductQuery, clsGlobalVariables.objclsGlobalVariables.sInputConnString);
 
-                    for (int i = 0; i < objDTBrand.Rows.Count - 1; i++)
+                    for (int i = 0; i < objDTBrand.Rows.Count; i++)
                     {
                         if (i != objDTBrand.Rows.Count - 1)
                         {
@@ -383,7 +383,7 @@ namespace SmartSelect
                         }
                         else
                         {
-                            sProfileId += objDTBrand.Rows[i]["BrandId"].ToString() + ",1";
+                            sProfileId += objDTBrand.Rows[i]["BrandId"].ToString() + ",1,";
                         }
                     }
                     if (sProfileId.Length > 0)
