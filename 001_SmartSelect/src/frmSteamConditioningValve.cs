@@ -888,7 +888,7 @@ namespace SmartSelect
                         array[0] = "";
                     }
 					
-					ii = 1;
+					ii = 0;
 
 					for (; ii < dtPipeSizes.Rows.Count; ii++)
 					{   
@@ -1774,7 +1774,7 @@ namespace SmartSelect
 
                 else if (e.Column == FLOW_CONDITION && e.Row == 2)
                 {
-                    clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["Description"] = fpSpread3.Sheets[0].Cells[FLOW_CONDITION, 2].Value;
+                    clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sLINEINDEX].Rows[0]["Description"] = fpSpread3.Sheets[0].Cells[2, FLOW_CONDITION].Value;
                 }
                 else if (e.Column == ANSI_B3 && e.Row == ANSI_A105)
                 {
@@ -2347,7 +2347,7 @@ namespace SmartSelect
 						dvz = distance2;
 					}
 
-					if (dvz > 0 && dvz != _SSGVLU[ii - 1])
+					if (dvz > 0 && dvz != _SSGVLU[ii - 1] && ii < 9)
 					{
 						if (bbbb)
 						{
