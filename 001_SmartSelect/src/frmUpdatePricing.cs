@@ -1327,7 +1327,7 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Runs only when the live file exists. The live file is replaced by the backup and the
+        /// Runs only when the live file and its backup exist. The live file is replaced by the backup and the
         /// backup is then removed, so a second restore finds nothing to copy.
         /// </summary>
         private void RestorePricingDB()
@@ -1335,7 +1335,7 @@ namespace SmartSelect
             try
             {
                 Application.DoEvents();
-                if (File.Exists(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\CIRCORPRBK.lib"))
+                if (File.Exists(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\CIRCORPRBK.lib") && File.Exists(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\PricingBackup\\CIRCORPRBK.lib"))
                 {
                     File.Delete(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\CIRCORPRBK.lib");
                     File.Copy(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\PricingBackup\\CIRCORPRBK.lib", clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\CIRCORPRBK.lib");
@@ -1445,8 +1445,8 @@ namespace SmartSelect
         private bool UpgradePricingTable()
         {
 
-            // Stays false unless at least one row is copied. UpdatePricing treats false as a
-            // failed update and restores the backup.
+            // Stays false unless at least one row is copied; a row that fails to insert returns
+            // false at once. UpdatePricing treats false as a failed update and restores the backup.
             bool bUpdated = false;
 
             string sSql = "";
@@ -1480,6 +1480,7 @@ namespace SmartSelect
                     // copying them from the installed copy would overwrite the data just loaded.
                     if (dr["TABLE_NAME"].ToString() != "Pricing_Leslie_L" && dr["TABLE_NAME"].ToString() != "Pricing_Mallard_L"
                         && dr["TABLE_NAME"].ToString() != "Pricing_RTK_L"
+                        && dr["TABLE_NAME"].ToString() != "Pricing_QUAMEVAN_L"
                         && dr["TABLE_NAME"].ToString() != "Version"
                         && dr["TABLE_NAME"].ToString() != "Hydroseal_BaseCharge"
                         && dr["TABLE_NAME"].ToString() != "Hydroseal_1500_OpenLiftCharge"
@@ -1539,7 +1540,7 @@ namespace SmartSelect
                             sSql += ")";
                             if (clsObjectClass.objCommon.ExecuteQuery(sSql, clsGlobalVariables.objclsGlobalVariables.sPricingConnString) == -1)
                             {
-                                bUpdated = false;
+                                return false;
                             }
                             bUpdated = true;
                         }
