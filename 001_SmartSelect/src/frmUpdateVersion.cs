@@ -483,6 +483,7 @@ namespace SmartSelect
                             upgrade.UpdateForVersionV240("0");
                             upgrade.UpdateForVersionV250("0");
                             upgrade.UpdateForVersionV251("0");
+                            upgrade.UpdateForVersionV252("0");
                             upgrade.UpdateForVersionV1530("0");
                         }
                         break;
@@ -632,7 +633,7 @@ namespace SmartSelect
                     string Value = dtSelection.Rows[RowCount]["LineId"].ToString();
                     // The filter picks every row sharing this row's LineId, not just the current
                     // row.
-                    string Expression = "LineId in("+Value+")";
+                    string Expression = Value == "" ? "LineId IS NULL" : "LineId in("+Value+")";
                     DataRow[] dr = dtSelection.Select(Expression);
                     objclsUpgrade.UpgradesStatusChar(dr, Convert.ToInt32(Value == "" ? "0" : Value));
                 }
