@@ -225,8 +225,10 @@ namespace SmartSelect
         private void cboUnitType_TextChanged(object sender, EventArgs e)
         {
             // Repopulating the unit lists fires each combo's TextChanged. The flag stays set while
-            // that happens, and it is cleared at the end so that loading the lists alone does not
-            // count as a user edit.
+            // that happens. At the end it keeps its earlier value, and is also set for a unit change
+            // made outside a profile switch, so that loading the lists alone does not count as a
+            // user edit.
+            bool bDataChangedBefore = IsDataChanged;
             IsDataChanged = true;
             GetButtonStatus();
             clsGlobalVariables.objclsGlobalVariables.G_sUOMType = cboUnitType.Text;
@@ -283,7 +285,7 @@ namespace SmartSelect
                     cboViscosity.SelectedIndex = 0;
                     cboTwoPhasePartialFR.SelectedIndex = 0;
                 }
-                IsDataChanged = false;
+                IsDataChanged = bDataChangedBefore || !IsProfileChanged;
             }
             catch (Exception ers)
             {
@@ -327,12 +329,13 @@ namespace SmartSelect
                                 string sValue = "1,0,2,0";
                                 string uq = "UPDATE UserPreferences SET AttributeValue = '" + sValue + "' WHERE ID = 73 AND ProfileId =" + Convert.ToInt32(cboProfile.SelectedValue).ToString();
                                 clsObjectClass.objCommon.ExecuteQuery(uq, clsGlobalVariables.objclsGlobalVariables.sLibraryConnString);
-                                // The flag is set and then cleared around the programmatic
-                                // currency change, so that change does not remain marked as an
-                                // unsaved user edit.
+                                // The flag is set and then restored to its earlier value around
+                                // the programmatic currency change, so that change does not remain
+                                // marked as an unsaved user edit.
+                                bool bDataChangedBefore = IsDataChanged;
                                 IsDataChanged = true;
                                 cboCurrency.SelectedValue = iCurrencyId;
-                                IsDataChanged = false;
+                                IsDataChanged = bDataChangedBefore;
                             }
                         }
                     }
