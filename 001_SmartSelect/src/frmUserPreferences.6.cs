@@ -71,15 +71,15 @@ namespace SmartSelect
                 dtconval = (System.Data.DataTable)this.flxExchangeRate.DataSource;
                 if (i == ilRank)
                 {
-                    // irRect is 0 only on the first pass, so a comma follows the inserted "rank,0"
-                    // pair only when it is written before grid row 1.
+                    // A comma always follows the inserted "rank,0" pair, because a grid pair is
+                    // written after it in the same pass.
                     if (irRect==0)
                     {
                         CF = CF + i.ToString() + "," + "0" +",";
                     }
                     else
                     {
-                        CF = CF + i.ToString() + "," + "0";
+                        CF = CF + i.ToString() + "," + "0" + ",";
                     }
                 }
                 // The last pair is found by comparing i with the table's row count, not the
