@@ -467,16 +467,16 @@ namespace SmartSelect
                                 {
                                     if (j == iRank)
                                     {
-                                        // The counter i is 0 only on the first pass. So a rank
-                                        // inserted before any grid row is followed by a comma, and
-                                        // one inserted later is not.
+                                        // The counter i is 0 only on the first pass. A rank
+                                        // inserted at any position is followed by a comma, since
+                                        // the row's own pair comes after it.
                                         if (i == 0)
                                         {
                                             strValue = strValue + j.ToString() + ",0,";
                                         }
                                         else
                                         {
-                                            strValue = strValue + j.ToString() + ",0";
+                                            strValue = strValue + j.ToString() + ",0,";
                                         }
                                     }
                                     // The last data row gets no trailing comma, so the list ends
@@ -610,8 +610,8 @@ namespace SmartSelect
 
                         DataTable dtData = (DataTable)flxExchangeRate.DataSource;
                         // Builds the same "rank,rate" pair list as the currency change handler.
-                        // Here the rate just typed (sVal) is written for every grid row, not each
-                        // row's own ExchangeRate cell. The inserted rank is that of the currency
+                        // Here the rate just typed (sVal) is written for the edited row, and every
+                        // other row keeps its own ExchangeRate cell. The inserted rank is that of the currency
                         // now selected in cboCurrency.
                         for (int j = 1; j < flxExchangeRate.Rows.Count; j++)
                         {
@@ -623,16 +623,16 @@ namespace SmartSelect
                                 }
                                 else
                                 {
-                                    strValue = strValue + j.ToString() + ",0";
+                                    strValue = strValue + j.ToString() + ",0,";
                                 }
                             }
                             if (j != dtData.Rows.Count)
                             {
-                                strValue = strValue + Convert.ToString(flxExchangeRate[j, "Rank"]) + "," + sVal + ",";
+                                strValue = strValue + Convert.ToString(flxExchangeRate[j, "Rank"]) + "," + (j == e.Row ? sVal : Convert.ToString(flxExchangeRate[j, "ExchangeRate"])) + ",";
                             }
                             else
                             {
-                                strValue = strValue + Convert.ToString(flxExchangeRate[j, "Rank"]) + "," + sVal;
+                                strValue = strValue + Convert.ToString(flxExchangeRate[j, "Rank"]) + "," + (j == e.Row ? sVal : Convert.ToString(flxExchangeRate[j, "ExchangeRate"]));
                             }
 
                             i++;
