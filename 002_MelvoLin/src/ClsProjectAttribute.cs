@@ -38,7 +38,8 @@ namespace MelvoLin
                 clsGlobalVariables.GetclsGlobalVariablesInstance();
         }
         /// <summary>
-        /// Returns the path passed in, even when the copy or the updates stop part way.
+        /// Returns the path passed in once the copy and the updates have completed, or an empty
+        /// string when they stop part way (or no path was chosen).
         /// </summary>
         public string SaveAsToDataBase(string sPath)
         {
@@ -132,6 +133,7 @@ namespace MelvoLin
             }
             catch (Exception)
             {
+                sProjectPath = "";
             }
             finally
             {
