@@ -165,7 +165,7 @@ namespace MelvoLin
         else
           bSave = false;
       }
-      catch (Exception) { }
+      catch (Exception) { bSave = false; }
       return bSave;
     }
   }
