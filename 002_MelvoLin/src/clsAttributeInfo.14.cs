@@ -263,7 +263,12 @@ namespace MelvoLin
                 {
                     if (dtSelection.Rows[0][iCount].ToString().Trim() != dtChildSevice.Rows[0][iCount].ToString().Trim())
                     {
-                        UpdateChildSelection(ref dtSelection, ref dtChildSevice, ref iLineIndexID);
+                        if (!UpdateChildSelection(ref dtSelection, ref dtChildSevice, ref iLineIndexID))
+                        {
+                            objDAL.Rollback();
+                            objDAL = null;
+                            return false;
+                        }
                         UpdateChildService(ref dtParentSelection, ref dtChildSevice, ref iLineIndexID, ref bIsServiceChanged);
                         break;
                     }
@@ -326,8 +331,8 @@ namespace MelvoLin
 
         /// <summary>
         /// Copies the parent's selection data to all of its children. It runs inside the caller's
-        /// transaction through the shared cmd. Errors are shown here and reported as false, so the
-        /// caller's transaction is not rolled back by them.
+        /// transaction through the shared cmd. Errors are shown here and reported as false, and the
+        /// caller must roll back its transaction when false is returned.
         /// </summary>
         private bool UpdateChildSelection(ref DataTable dtParentSelection, ref DataTable dtChildSelection, ref int iLineIndexID)
         {
