@@ -31,6 +31,7 @@ namespace MelvoLin
                         cmd.Parameters.AddWithValue("@Rank", NCPricingValue(GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCPRICING, "int", "Rank", dr1)));
                         sql = "UPDATE NCPRICING SET ChargeId = ?, ListPrice = ?, CNPrice = ?, Discount = ?, NetPrice = ?, CustomAdders = ? WHERE LineIndexId = ? AND ChargeId = ? AND Rank = ?";
                     }
+                    else continue;
                     int _iResult = -1;
                     cmd.CommandText = sql;
                     _iResult = cmd.ExecuteNonQuery();
