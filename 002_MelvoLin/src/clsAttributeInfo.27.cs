@@ -43,7 +43,8 @@ namespace MelvoLin
                       ", status = '" + GetAttributeInfo_Multivalve("HSRVPRICINGHDR", "string", "status") +
                       "'  WHERE LineIndexId = " + iLineIndexID.ToString();
 
-                int iRes = Convert.ToInt32(objCommon.ExecuteQuery(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
+                cmd.CommandText = sql;
+                int iRes = cmd.ExecuteNonQuery();
                 if (iRes == 1)
                     bSave = true;
                 else
@@ -80,7 +81,8 @@ namespace MelvoLin
 
                     int c = -1;
 
-                    c = Convert.ToInt32(objCommon.ExecuteQuery(sql, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
+                    cmd.CommandText = sql;
+                    c = cmd.ExecuteNonQuery();
                     if (c == 1 || c == 0)
                         b = true;
                     else
@@ -106,7 +108,7 @@ namespace MelvoLin
             bool b = true;
             try
             {
-                sql = " DELETE * FROM HSRVPRICING WHERE lineid = " + iLineIndexId.ToString();
+                sql = " DELETE * FROM HSRVPRICING WHERE LineIndexId = " + iLineIndexId.ToString();
                 cmd.CommandText = sql;
                 cmd.ExecuteNonQuery();
                 foreach (DataRow dr in dsHSPRVPricing.Tables["HSRVPRICING"].Rows)
