@@ -297,6 +297,7 @@ namespace MelvoLin
             }
             catch (Exception ex)
             {
+                bSave = false;
                 clsCommon.Show(ex.Message + "SaveHSPRVPricingData_Multivalve", clsCommon.Buttons.OK, clsCommon.Icons.Error);
                 clsException.WriteErrorLog(ex, "clsAttributeInfo", "SaveHSPRVPricingData_Multivalve");
                 return bSave;
@@ -413,8 +414,13 @@ namespace MelvoLin
             }
             catch (Exception ex)
             {
+                bSave = false;
                 if (myTransaction != null)
+                {
                     myTransaction.Rollback();
+                    myTransaction.Dispose();
+                    myTransaction = null;
+                }
                 clsCommon.Show(ex.Message + "SaveCv", clsCommon.Buttons.OK, clsCommon.Icons.Error);
                 clsException.WriteErrorLog(ex, "clsAttributeInfo", "SaveCv");
                 return false;
