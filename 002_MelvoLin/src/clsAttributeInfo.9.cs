@@ -204,7 +204,7 @@ namespace MelvoLin
                             "  IsDSHWithCV=" + clsGlobalVariables.objclsGlobalVariables.G_bIsControlValveWithProduct + " , DesignPressure=" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHSelection, "int", "DesignPressure") + " , ItemStatus=" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHSelection, "int", "ItemStatus") + " "
                             + " , MinAmbTemp = '" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHSelection, "string", "MinAmbTemp") + "', " +
                             "  EndConnection= " + (dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sDSHSelection].Rows[0]["EndConnection"].ToString() == string.Empty ? "null" : dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sDSHSelection].Rows[0]["EndConnection"].ToString()) + "," +
-                            "  CustomEndConnection= '" + dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sDSHSelection].Rows[0]["CustomEndConnection"].ToString() + "'," +
+                            "  CustomEndConnection= '" + dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sDSHSelection].Rows[0]["CustomEndConnection"].ToString().Replace("'", "''") + "'," +
                             "  LinerSize=" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHSelection, "int", "LinerSize") + " , " +
                             "LinerSch=" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHSelection, "int", "LinerSch") + " , " +
                             "ID_CustPartNo = '" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sDSHSelection, "string", "ID_CustPartNo") + "', " +
