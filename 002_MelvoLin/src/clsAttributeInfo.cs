@@ -81,12 +81,12 @@ namespace MelvoLin
         {
             dsLineItem = new DataSet();
             string sConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dbPath + "\\database\\template.mdb;User Id=;Password=;";
-            //fill the structure
-            LineItem(ref sConn);
             // Create the global settings object if it does not exist yet, because later calls read
             // table names and line ids from it.
             if (clsGlobalVariables.objclsGlobalVariables == null)
                 clsGlobalVariables.GetclsGlobalVariablesInstance();
+            //fill the structure
+            LineItem(ref sConn);
 
             //HSRV pricing dsAutoForm ds for Input
             dsHSPRVPricing = new DataSet();
@@ -755,6 +755,7 @@ namespace MelvoLin
             {
                 clsCommon.Show(ex.Message + "DeleteLineItem", clsCommon.Buttons.OK, clsCommon.Icons.Error);
                 clsException.WriteErrorLog(ex, this.GetType().Name, MethodBase.GetCurrentMethod().Name);
+                bDelete = false;
             }
             finally
             {
