@@ -518,7 +518,7 @@ namespace MelvoLin
                     DataRow[] drActFilter = dtActuator.Select("LineIndexId=" + iLineID.ToString());
                     // This variable holds the actuator type, not a valve model. Types 0 and 7
                     // select the spring and diaphragm settings below.
-                    iValveModel = Convert.ToInt32(drActFilter[0]["ActType"].ToString());
+                    iValveModel = Convert.ToString(drActFilter[0]["ActType"]) != string.Empty ? Convert.ToInt32(drActFilter[0]["ActType"].ToString()) : 0;
                     dStemThrust = Convert.ToDouble(drActFilter[0]["StemThrust"].ToString());
 
                     // Splitting Order Code
@@ -645,8 +645,9 @@ namespace MelvoLin
             }
             finally
             {
-                // The shared objOledbCon is closed here, not the connection passed in.
-                objOledbCon.Close();
+                // The shared objOledbCon is closed here unless it is the connection passed in.
+                if (objOledbCon != objConnection)
+                    objOledbCon.Close();
                 cmd.Dispose();
             }
             return iRowCnt;
@@ -769,8 +770,10 @@ namespace MelvoLin
                 // filled.
                 DisposeFillDataTable();
                 dataTable = new DataTable();
-                objOledbCon.Open();
-                    cmd.Connection = objOledbCon;
+                cmd = new OleDbCommand();
+                dataAdapter = new OleDbDataAdapter();
+                objLocOledbConn.Open();
+                    cmd.Connection = objLocOledbConn;
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = sql;
                     cmd.Transaction = oleTrans;
@@ -785,7 +788,8 @@ namespace MelvoLin
             {
                 cmd.Dispose();
                 dataAdapter.Dispose();
-                objOledbCon.Close();
+                objLocOledbConn.Close();
+                objLocOledbConn.Dispose();
             }
 
             // A copy is returned so the caller keeps its data when the next fill disposes the
@@ -839,7 +843,7 @@ namespace MelvoLin
                
             }
 
-            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            return null;
          }
 
          public OleDbDataReader GetDataReaderValue(string query, string ConnectionString)
@@ -862,6 +866,7 @@ namespace MelvoLin
              catch (Exception ex)
              {
                  clsException.catchErr(ex);
+                 return null;
              }
              return cmd.ExecuteReader();
          }
