@@ -427,7 +427,7 @@ namespace MelvoLin
             // User-entered remarks on default notes are captured before the table is replaced, so
             // reloading the library defaults does not lose them. Only rows with Is_Default true
             // and a non-empty Remarks are kept.
-            for (int lnRowCnt = 0; lnRowCnt < clsAttributeInfo.dsItemNotes.Tables[sFNTableName].Rows.Count; lnRowCnt++)
+            for (int lnRowCnt = 0; clsAttributeInfo.dsItemNotes != null && clsAttributeInfo.dsItemNotes.Tables.Contains(sFNTableName) && lnRowCnt < clsAttributeInfo.dsItemNotes.Tables[sFNTableName].Rows.Count; lnRowCnt++)
             {
                 if (Convert.ToBoolean(clsAttributeInfo.dsItemNotes.Tables[sFNTableName].Rows[lnRowCnt]["Is_Default"].ToString()))
                 {
@@ -441,7 +441,7 @@ namespace MelvoLin
                 }
             }
 
-            // This null check runs after the loop above has already read dsItemNotes.
+            // This null check runs after the loop above, which skips a missing dataset or table.
             if (clsAttributeInfo.dsItemNotes == null)
                 clsAttributeInfo.dsItemNotes = new DataSet();
             //to fetch all values from FN Library
@@ -449,15 +449,18 @@ namespace MelvoLin
             DataTable dtDefaultData = GetDefaultItemFNFromLibrary(sValveModelId);
             // The table is renamed so that it replaces the existing notes table of the same name
             // in dsItemNotes.
-            dtDefaultData.TableName = sFNTableName;
-            if (clsAttributeInfo.dsItemNotes.Tables.Contains(sFNTableName))
+            if (dtDefaultData != null)
             {
-                clsAttributeInfo.dsItemNotes.Tables.Remove(sFNTableName);
+                dtDefaultData.TableName = sFNTableName;
+                if (clsAttributeInfo.dsItemNotes.Tables.Contains(sFNTableName))
+                {
+                    clsAttributeInfo.dsItemNotes.Tables.Remove(sFNTableName);
+                }
+                clsAttributeInfo.dsItemNotes.Tables.Add(dtDefaultData);
             }
-            clsAttributeInfo.dsItemNotes.Tables.Add(dtDefaultData);
             //Bug Fix: 21891 
             //For Tags Table
-            if (dtInsert.Rows.Count != 0)
+            if (dtInsert.Rows.Count != 0 && clsAttributeInfo.dsItemNotes.Tables.Contains(sFNTableName))
             {
                 // Saved remarks are written back onto default rows whose ID matches. Rows that are
                 // no longer defaults keep the library text.
