@@ -529,10 +529,9 @@ namespace MelvoLin
                 {
                     if (sData.Contains('.'))
                     {
-                        // Text no longer than iPreLength passes without splitting. Example:
-                        // iPreLength 5 lets "1.2345" be split and checked, and "1.23" passes
-                        // unchecked.
-                        if (sData.Length > iPreLength)
+                        // Text is split and checked when it is longer than iPreLength or has
+                        // more than iPostLength digits after the point.
+                        if (sData.Length > iPreLength || sData.Length - (sData.IndexOf('.') + 1) > iPostLength)
                         {
                             int iIndex = sData.IndexOf('.');
                             splitPre = sData.Substring(0, iIndex);
