@@ -195,7 +195,7 @@ namespace MelvoLin
                         sValveModel = "2-Way (Heavy Duty)";
                 }
                 else
-                    sValveModelId = "SCV";
+                    sValveModel = "SCV";
             }
             catch (Exception)
             {
