@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Resources ;
 using System.Data ;
 using System.Text ;
+using System.Globalization;
 using System.Xml.Serialization ;
 using C1.Win.C1List;
 using C1.Win.C1TrueDBGrid   ;
@@ -112,7 +113,7 @@ namespace MelvoLin
                 WrappedText.AppendLine(Text.Substring(StartIndex, Index));
                 // The +1 steps past the delimiter, so the space or comma at the break is not
                 // carried to the start of the next line.
-                StartIndex += (Index + 1);
+                StartIndex += Index + (Index == LineLength ? 0 : 1);
             }
             // Whatever is shorter than one full line is appended without a trailing line break.
             WrappedText.Append(Text.Substring(StartIndex));
@@ -293,7 +294,7 @@ namespace MelvoLin
                         // and odd indexes are multipliers.
                         for (int rCnt = 0; rCnt < sCNMultiplierArray.Length; rCnt = rCnt + 1 + 1)
                         {
-                            sQuery = "INSERT INTO BRAND_CNMULTIPLIER (CompanyID,CNMultiplier) VALUES (" + Convert.ToInt32(sCNMultiplierArray[rCnt]).ToString() + "," + Convert.ToDouble(sCNMultiplierArray[rCnt + 1]).ToString() + ")";
+                            sQuery = "INSERT INTO BRAND_CNMULTIPLIER (CompanyID,CNMultiplier) VALUES (" + Convert.ToInt32(sCNMultiplierArray[rCnt]).ToString() + "," + Convert.ToDouble(sCNMultiplierArray[rCnt + 1], CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture) + ")";
                             ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                         }
                     }
@@ -306,7 +307,7 @@ namespace MelvoLin
                     {
                         if (sCNMultiplierArray[rCnt] != null)
                         {
-                            sQuery = "INSERT INTO BRAND_CNMULTIPLIER (CompanyID,CNMultiplier) VALUES (" + Convert.ToInt32(sCNMultiplierArray[rCnt]).ToString() + "," + Convert.ToDouble(sCNMultiplierArray[rCnt + 1]).ToString() + ")";
+                            sQuery = "INSERT INTO BRAND_CNMULTIPLIER (CompanyID,CNMultiplier) VALUES (" + Convert.ToInt32(sCNMultiplierArray[rCnt]).ToString() + "," + Convert.ToDouble(sCNMultiplierArray[rCnt + 1], CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture) + ")";
                             ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                         }
                     }
@@ -370,7 +371,7 @@ namespace MelvoLin
                         {
                             // The row must be inserted before the two updates below, because they
                             // find it by Rank.
-                            sQuery = "INSERT INTO PROJECTCURRENCY(Rank,ExchangeRate) VALUES (" + Convert.ToInt32(sConversionFactorArray[rCnt]).ToString() + "," + Convert.ToDouble(sConversionFactorArray[rCnt + 1]).ToString() + ")";
+                            sQuery = "INSERT INTO PROJECTCURRENCY(Rank,ExchangeRate) VALUES (" + Convert.ToInt32(sConversionFactorArray[rCnt]).ToString() + "," + Convert.ToDouble(sConversionFactorArray[rCnt + 1], CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture) + ")";
                             ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
 
