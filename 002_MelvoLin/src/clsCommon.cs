@@ -65,8 +65,7 @@ namespace MelvoLin
         }
         /// <summary>
         /// Returns 0 when LINEINDEX has no rows, because MAX then yields an empty value. On an
-        /// error the message is shown and the return converts whatever sCount held, which is empty
-        /// if the query threw.
+        /// error the message is shown and 0 is returned.
         /// </summary>
         public int GetMaxLineIndexRank()
         {
@@ -82,6 +81,7 @@ namespace MelvoLin
             catch (Exception E)
             {
                 System.Windows.Forms.MessageBox.Show("clsCommom:GetMaxLineIndex " + E.Message);
+                sCount = "0";
             }
             return Convert.ToInt32(sCount);
         }
