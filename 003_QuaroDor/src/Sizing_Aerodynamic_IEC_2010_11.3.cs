@@ -414,8 +414,7 @@ namespace QuaroDor
 				SPLInternal1 = Calculate_InternalSPL(Wa, OutletDensity, C2, Di, pipeVeloCorrecndB);
                 // Above an outlet Mach of 0.3, the high-Mach Clause 7 path is used only when the
                 // database Mach limit for the model is exactly 0.2 or 0.3, compared as doubles.
-                // With any other limit, neither branch runs. The band arrays then keep their zero
-                // values and no CLAUSE 7 row is written for this condition.
+                // With any other limit, the standard path is used and CLAUSE 7 is reported as No.
                 if (Mo > 0.3)
                 {
 					double x = 0;
@@ -481,6 +480,14 @@ namespace QuaroDor
 						                       "War", Convert.ToString(objSizingCommon.SignificantDigit(WAR)), "W");
 						SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 						                       "LpiR", Convert.ToString(objSizingCommon.SignificantDigit(Lpi)), "dB");
+					} else {
+						Calculate_ValveInternalSoundPressure_And_TransmissionLoss(C2, OutletDensity, Di, 
+						                                                          OutletPipeWallThickness_m, PaPa, PeakFrequency, ValveOutletDia_m, 
+						                                                          SPLInternal1, octaveBand, 101325, 8000, 1, ref Fr, ref Fo, ref Fg, 
+						                                                          ref deltaTl, ref Lpi_freq, ref etaS_freq, ref TL_freq, ref freq_GX, 
+						                                                          ref gY_freq, ref LpE1m_freq);
+						SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
+						                       "CLAUSE 7", "No", "---");
 					}
 				} else {
 					// This is the standard path without the high-Mach correction. It does not fill
