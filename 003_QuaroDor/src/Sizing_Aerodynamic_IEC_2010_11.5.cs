@@ -179,10 +179,10 @@ namespace QuaroDor
                     Calculate_Regime5(Ma, T1, InletDensity, Flp, Fp, Dj, k, MW, MassFlowRate, An, Stp, out Wm, out Ws, out Wa, out N1, out Uo, out Uj, out Ue, out Tau, RofElev);
                 }
                 double outletdiameter = ValveOutletDia_m;
-                // This reassigns the same value, so a zero outlet diameter stays zero and the Mach
-                // number below is computed with a zero diameter.
+                // A zero valve outlet diameter falls back to the outlet pipe diameter for the Mach
+                // number below.
                 if (outletdiameter == 0)
-                    outletdiameter = ValveOutletDia_m;
+                    outletdiameter = OutletPipeDia_m;
                 Duj = Calculate_OutletSonicVelocity(k, T2, MW);
                 Mo = Calculate_MachNo(MassFlowRate, outletdiameter, OutletDensity, Duj);
                 // Valve outlet Mach is capped at 1, so any Mo above 0.3 still enters the high
