@@ -81,8 +81,8 @@ namespace QuaroDor
             // HMC
             double Up_HMC = 0; double Ur_HMC = 0; double Wmr_HMC = 0; double War_HMC = 0; double Fpr_HMC = 0; double Mr_HMC = 0; double Nr_HMC = 0;
 
-            // A new workbook wrapper is created for every call. It is saved and disposed only at
-            // the end of the try block, so an exception leaves the Excel objects undisposed.
+            // A new workbook wrapper is created for every call. It is saved and disposed at the end
+            // of the try block; after an exception it is closed unsaved and disposed in the catch block.
             excel = new clsExcel.clsExcelBase();
             // R3 is the current worksheet row. Each ExportData call pre-increments it, so a row is
             // written once per call.
@@ -334,14 +334,20 @@ namespace QuaroDor
                 }
 
                 // Vena Contracta Calculations
+                // As in the chart and report routines, both ratios are held just below 1 so that
+                // 1 - x stays positive in the fractional powers below.
+                double xi = D_X / Math.Pow(Flp / Fp, 2);
+                if (xi > 1) xi = 0.9999999;
+                double xiStar = D_X / Math.Pow(FL, 2);
+                if (xiStar > 1) xiStar = 0.9999999;
                 if (Cvc == 0)
                 {
-                    Cvc = Math.Sqrt(k * (Pn / density_multistage) * Math.Pow(1 - (D_X / Math.Pow(Flp / Fp, 2)), (k - 1) / k));
+                    Cvc = Math.Sqrt(k * (Pn / density_multistage) * Math.Pow(1 - xi, (k - 1) / k));
                     ExportData(R3 = R3 + 1, "Cvc", "Sqrt(k * (Pn / density_multistage) * ((1 - (X / (((Flp / Fp)^2))))^(k - 1) / k))", Cvc);
                 }
 
                 // Mach number at the point of maximum vena contracta velocity
-                Mjn = Math.Sqrt((2 / (k - 1)) * (Math.Pow((1 - (D_X / Math.Pow(FL, 2))), ((1 - k) / k)) - 1));
+                Mjn = Math.Sqrt((2 / (k - 1)) * (Math.Pow((1 - xiStar), ((1 - k) / k)) - 1));
                 ExportData(R3 = R3 + 1, "Mjn", "Sqrt((2 / (k - 1)) * (Math.Pow((1 - (X / Math.Pow(FL, 2))), ((1 - k) / k)) - 1))", Mjn);
 
                 // This overwrites the peak frequency returned by the regime routines, so every
@@ -513,9 +519,12 @@ namespace QuaroDor
             }
             catch (Exception e)
             {
-                // Every failure, including Excel and database errors, is reported only as a
-                // message box. The out values keep whatever was assigned before the failure.
+                // Every failure, including Excel and database errors, is reported as a message
+                // box, and the workbook is closed unsaved. The out values keep whatever was
+                // assigned before the failure.
                 MessageBox.Show("AerodynamicNoise_MultiStage" + e.Message);
+                try { excel.workbook.Close(false, Type.Missing, Type.Missing); } catch (Exception) { }
+                try { excel.DisposeObjects(); } catch (Exception) { }
             }
         }
 
