@@ -219,7 +219,7 @@ namespace QuaroDor
                 }
 
                 // W computed here replaces the value returned by the regime routine.
-                Fs = Math.Sqrt((2 / (k - 1)) * (Math.Pow(1 - (xj / Math.Pow(FL, 2)), (1 - k) / k) - 1));
+                Fs = Math.Sqrt((2 / (k - 1)) * (Math.Pow(1 - xR_1, (1 - k) / k) - 1));
                 W = (STP * Fs * Vp) / (A2);// equation 8a
 
                 Vx = Calculate_OutletSonicVelocity(k, T2, MW);
