@@ -404,10 +404,10 @@ namespace QuaroDor
                         }
                         else if (_sizingDataFromUserInput.fluidType == "Gas" || _sizingDataFromUserInput.fluidType == "Steam")
                         {
-                            // For gas and steam the Xt lookup goes into Xt, not FLXt_Mid. FLXt_Mid
-                            // keeps whatever value it held before, and that value is what feeds
-                            // the Fp/FLp/XTp call and Calculate_XChoked below.
-                            _sizingParameters.Xt = objGetDataFromDatabase.GetXt_FromDatabase(_sizingDataFromUserInput.valveLine, _sizingDataFromUserInput.valveModelID, _sizingDataFromDatabase.XtDataID, _sizingDataFromDatabase.cvCurveID, _sizingDataFromUserInput.ratedCV, _sizingParameters.C_Mid);
+                            // For gas and steam the Xt lookup goes into both Xt and FLXt_Mid, and
+                            // FLXt_Mid is what feeds the Fp/FLp/XTp call and Calculate_XChoked
+                            // below.
+                            _sizingParameters.FLXt_Mid = _sizingParameters.Xt = objGetDataFromDatabase.GetXt_FromDatabase(_sizingDataFromUserInput.valveLine, _sizingDataFromUserInput.valveModelID, _sizingDataFromDatabase.XtDataID, _sizingDataFromDatabase.cvCurveID, _sizingDataFromUserInput.ratedCV, _sizingParameters.C_Mid);
                             _sizingParameters.FL = objGetDataFromDatabase.GetFL_FromDatabase(_sizingDataFromUserInput.valveLine, _sizingDataFromUserInput.valveModelID, _sizingDataFromDatabase.FLDataID, _sizingDataFromDatabase.cvCurveID, _sizingDataFromUserInput.ratedCV, _sizingParameters.C_Mid);
 
                             if (_sizingParameters.FL_Overridden > 0)
@@ -543,10 +543,9 @@ namespace QuaroDor
                             _sizingParameters.FlowStateCondition = 1;
                         }
 
-                        // Choked when the actual pressure-drop ratio reaches the final sizing
-                        // ratio. Since XSizing = min(X, XChoked), this is true whenever X >=
-                        // XChoked.
-                        if (_sizingParameters.X_2012 < _sizingParameters.XSizing_Mid)
+                        // Choked when the actual pressure-drop ratio reaches the choked ratio of
+                        // the final midpoint, that is whenever X >= XChoked.
+                        if (_sizingParameters.X_2012 < _sizingParameters.XChoked_Mid)
                         {
                             _sizingParameters.IsChoked = false;
                         }
