@@ -142,8 +142,8 @@ namespace QuaroDor
             double dbl_V1_Ft3_by_Lb = 0;
             double dbl_V2_Ft3_by_Lb = 0;
 
-            // Any exception is discarded, so fields assigned before the failure keep their new
-            // values and later ones keep their old values.
+            // Any exception is passed on to the caller; fields assigned before the failure keep
+            // their new values and later ones keep their old values.
             try
             {
                 dbl_Temperature = Convert.ToDouble(_sizingParameters.Temperature_InStandardUnit);
@@ -189,7 +189,9 @@ namespace QuaroDor
 
             }
             catch (Exception)
-            { }
+            {
+                throw;
+            }
         }
     }
 }
