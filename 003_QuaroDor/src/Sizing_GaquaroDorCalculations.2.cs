@@ -139,9 +139,9 @@ namespace QuaroDor
                 //Calculates for a predefined value of CV/KV and gets corresponding P2 value
                 else if (_sizingDataFromUserInput.calculationType.ToUpper() == "P2")
                 {
-                    // This keeps the Cv/Kv exactly as entered, before GetCvKvValue converts it, so
-                    // the loop below compares against the user's number and not the converted one.
-                    double dblRatedCV_TempVar = _sizingParameters.Cv;
+                    // This keeps the entered Cv/Kv expressed as Cv, so the loop below compares
+                    // the recomputed Cv against a value in the same unit.
+                    double dblRatedCV_TempVar = GetCvKvValue(_sizingParameters.IsKv, _sizingParameters.Cv);
                     _sizingParameters.P2 = 0;
                     _sizingParameters.P2_InStandardUnit = 0;
                     _sizingParameters.P2_InPa = 0;
@@ -212,10 +212,10 @@ namespace QuaroDor
                     if ((_sizingDataFromUserInput.valveModelID == 25) && ((_sizingDataFromDatabase.cageTypeID == 110) || (_sizingDataFromDatabase.cageTypeID == 109)))
                     {
                         // For this model and these two cage types, rho2 is rho1 scaled by the
-                        // pressure ratio P2/P1 in user units. The ratio has no unit, so any
-                        // pressure unit works as long as both values share it. All other steam
+                        // pressure ratio P2/P1 in bar a. The ratio must use absolute pressures,
+                        // so the standard-unit values are used. All other steam
                         // cases take rho2 as the reciprocal of the specific volume V2.
-                        _sizingParameters.rho2 = _sizingParameters.rho1 * (_sizingParameters.P2 / _sizingParameters.P1);
+                        _sizingParameters.rho2 = _sizingParameters.rho1 * (_sizingParameters.P2_InStandardUnit / _sizingParameters.P1_InStandardUnit);
                     }
                     else _sizingParameters.rho2 = 1 / _sizingParameters.V2;
                 }
