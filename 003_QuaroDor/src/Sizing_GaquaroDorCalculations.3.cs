@@ -255,6 +255,7 @@ namespace QuaroDor
                         _sizingParameters.BodyVelocity = tempBodyVelocity;
                         _sizingParameters.InletMach = tempInletMach;
                         _sizingParameters.BodyMach = tempBodyMach;
+                        _sizingParameters.FlowRate_InStandardUnit = tempFlowRate;
 
 
                     }
@@ -406,7 +407,7 @@ namespace QuaroDor
 
                 _sizingParameters.Pc_InStandardUnit =
                     objUnitsConversion.convertPressureToBarA(_sizingParameters.Pc,
-                                                             _sizingDataFromUserInput.vaporPressureUnit);
+                                                             _sizingDataFromUserInput.pressureUnit);
 
                 _sizingParameters.Temperature_InStandardUnit =
                     objUnitsConversion.convertTemperatureToDegK(_sizingParameters.T1,
