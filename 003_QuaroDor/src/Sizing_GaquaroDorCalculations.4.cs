@@ -91,10 +91,10 @@ namespace QuaroDor
             double Z = 1d;
             try
             {
-                // Mw is computed from rho1 before rho1 is refreshed on the next line, so it uses
-                // whatever rho1 held on entry. The 0.08314 factor expects bar and kelvin.
-                _sizingParameters.Mw = 0.08314 * _sizingParameters.rho1 * _sizingParameters.Temperature_InStandardUnit / _sizingParameters.P1_InStandardUnit;
+                // rho1 is refreshed first, and Mw is then computed from it. The 0.08314 factor
+                // expects bar and kelvin.
                 _sizingParameters.rho1 = objUnitsConversion.convertDensityToKgM3AtInlet(_sizingParameters.rho, densityUnit, _sizingParameters.Temperature_InStandardUnit, _sizingParameters.P1_InStandardUnit);
+                _sizingParameters.Mw = 0.08314 * _sizingParameters.rho1 * _sizingParameters.Temperature_InStandardUnit / _sizingParameters.P1_InStandardUnit;
                 // Z is fixed at 1 here, so the mass-flow conversion assumes ideal-gas behaviour
                 // for this unit set.
                 _sizingParameters.W_InStandardUnit = objUnitsConversion.convertGasFlowRateToKgh(_sizingParameters.W, _sizingParameters.WUnit, _sizingParameters.rho1, _sizingParameters.Temperature_InStandardUnit, _sizingParameters.P1_InStandardUnit, Z);
@@ -370,9 +370,9 @@ namespace QuaroDor
             try
             {
                 _sizingParameters.rho1 = objUnitsConversion.convertDensityToKgM3AtInlet(_sizingParameters.rho, DensityUOM, _sizingParameters.Temperature_InStandardUnit, _sizingParameters.P1_InStandardUnit);
-                // Unlike CvCalculation_Set1, this uses T1 in the user's unit rather than the
-                // temperature in kelvin, and it runs after rho1 is refreshed.
-                _sizingParameters.Mw = 0.08314 * _sizingParameters.rho1 * _sizingParameters.T1 / _sizingParameters.P1_InStandardUnit;
+                // As in CvCalculation_Set1, this uses the temperature in kelvin, and it runs
+                // after rho1 is refreshed.
+                _sizingParameters.Mw = 0.08314 * _sizingParameters.rho1 * _sizingParameters.Temperature_InStandardUnit / _sizingParameters.P1_InStandardUnit;
             }
             catch (Exception ex)
             {
