@@ -85,10 +85,11 @@ namespace QuaroDor
 
                 _sizingParameters.P1_InPa = objUnitsConversion.convertPressureToPaA(_sizingParameters.P1_InStandardUnit, "bar a");
                 _sizingParameters.P2_InPa = objUnitsConversion.convertPressureToPaA(_sizingParameters.P2_InStandardUnit, "bar a");
-                // A missing ambient pressure defaults to standard atmosphere, 101325.
+                // A missing ambient pressure defaults to standard atmosphere, 101325 Pa. Pa is held
+                // in pascals, as CalculateSizingParameters reads it for its own noise step.
                 if (_sizingParameters.Pa == 0)
                     _sizingParameters.Pa = 101325;
-                pe = objUnitsConversion.convertPressureToPaA(_sizingParameters.Pa, "bar a");
+                pe = _sizingParameters.Pa;
                 // The noise routines take flow in kg/s. When W_InStandardUnit is 0, the Q result
                 // is used instead.
                 W = objUnitsConversion.convertGasFlowRateFromKgh(_sizingParameters.W_InStandardUnit == 0 ? _sizingParameters.Q_InStandardUnit : _sizingParameters.W_InStandardUnit, "kg/s", _sizingParameters.rho1, _sizingParameters.Temperature_InStandardUnit, _sizingParameters.P1_InStandardUnit, _sizingParameters.Z);
@@ -214,10 +215,10 @@ namespace QuaroDor
                     }
                 }
 
-                // Downstream density from the ideal-gas relation with Z. P1 in bar is multiplied
+                // Downstream density from the ideal-gas relation with Z. P2 in bar is multiplied
                 // by 100 to give kPa, which pairs with 8.314 as the gas constant. This runs last,
                 // so the noise calls above receive the rho2 value as it stood on entry.
-                _sizingParameters.rho2 = (airMw / 8.314) * (_sizingParameters.Gg * _sizingParameters.P1_InStandardUnit * 100 / (_sizingParameters.Temperature_InStandardUnit * _sizingParameters.Z));
+                _sizingParameters.rho2 = (airMw / 8.314) * (_sizingParameters.Gg * _sizingParameters.P2_InStandardUnit * 100 / (_sizingParameters.Temperature_InStandardUnit * _sizingParameters.Z));
             }
             catch (Exception ex)
             {
