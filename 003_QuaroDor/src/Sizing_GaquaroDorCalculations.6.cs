@@ -184,7 +184,7 @@ namespace QuaroDor
 				}
 				double dOutlet = ValveOutletDia_m;
 				if (dOutlet == 0)
-					dOutlet = ValveOutletDia_m;
+					dOutlet = OutletPipeDia_m;
 
 				// The outlet sonic velocity arrives in ft/s and is converted to m/s before any
 				// Mach number or level uses it.
