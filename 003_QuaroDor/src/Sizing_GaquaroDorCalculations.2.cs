@@ -188,8 +188,9 @@ namespace QuaroDor
                 else
                 {
                     // Mass flow is passed when it is set. Volumetric flow is used only when W is
-                    // exactly zero.
-                    Calculate_Velocities(_sizingParameters.W_InStandardUnit == 0 ? _sizingParameters.Q_InStandardUnit : _sizingParameters.W_InStandardUnit, ref _sizingDataFromUserInput, ref _sizingDataFromDatabase, ref _sizingParameters, ref _defaultData, IsFromOrifice);
+                    // exactly zero. After a back-pressure pass the condition is sized, and its noise
+                    // is already in the noise tables.
+                    if (Calculate_Velocities(_sizingParameters.W_InStandardUnit == 0 ? _sizingParameters.Q_InStandardUnit : _sizingParameters.W_InStandardUnit, ref _sizingDataFromUserInput, ref _sizingDataFromDatabase, ref _sizingParameters, ref _defaultData, IsFromOrifice)) return;
                 }
 
                 //Noise Calculations

@@ -200,9 +200,10 @@ namespace QuaroDor
         }
 
         /// <summary>
-        /// Calculates Inlet and Outlet Mach.
+        /// Calculates Inlet and Outlet Mach. Returns true when the back pressure has sized the
+        /// condition again, noise included.
         /// </summary>
-        public void Calculate_Velocities(double W, ref Sizing_DataStructures.sizingDataFromUserInput _sizingDataFromUserInput, ref Sizing_DataStructures.sizingDataFromDatabase _sizingDataFromDatabase, ref Sizing_DataStructures.sizingParameters _sizingParameters, ref Sizing_DataStructures.defaultData _defaultData, bool IsFromOrifice)
+        public bool Calculate_Velocities(double W, ref Sizing_DataStructures.sizingDataFromUserInput _sizingDataFromUserInput, ref Sizing_DataStructures.sizingDataFromDatabase _sizingDataFromDatabase, ref Sizing_DataStructures.sizingParameters _sizingParameters, ref Sizing_DataStructures.defaultData _defaultData, bool IsFromOrifice)
         {
             // specConstant is the universal gas constant in ft·lbf/(lbmol·°R). Dividing it by Mw
             // gives the specific gas constant used below.
@@ -282,10 +283,10 @@ namespace QuaroDor
                 }
                 // Sound speed is sqrt(g·k·R·T) with g = 32.17 ft/s², giving ft/s. The multiply and
                 // divide by 60 cancel.
-                _sizingParameters.VSonic = 60 * Math.Sqrt(32.17 * _sizingParameters.k * d3 * C2Ground) / 60;
+                _sizingParameters.VSonic = 60 * Math.Sqrt(32.17 * _sizingParameters.k * d3 * objUnitsConversion.convertTemperatureFromDegK(C2Ground, "deg r")) / 60;
                 // The inlet Mach number uses the inlet temperature rather than the outlet
                 // temperature from C2Ground.
-                _sizingParameters.InletMach = _sizingParameters.InletVelocity / (60 * Math.Sqrt(32.17 * _sizingParameters.k * d3 * _sizingParameters.Temperature_InStandardUnit) / 60);
+                _sizingParameters.InletMach = _sizingParameters.InletVelocity / (60 * Math.Sqrt(32.17 * _sizingParameters.k * d3 * d5) / 60);
                 _sizingParameters.BodyMach = _sizingParameters.BodyVelocity / _sizingParameters.VSonic;
                 _sizingParameters.OutletMach = _sizingParameters.OutletVelocity / _sizingParameters.VSonic;
 
@@ -303,7 +304,7 @@ namespace QuaroDor
                     // outlet at sonic speed, using the same isentropic relation as the
                     // outlet-density line.
                     double p2psia = P1 / (Math.Pow(d5 / dbl1, _sizingParameters.k));
-                    double p2Pa = objUnitsConversion.convertPressureToBarA(p2psia, "MPa a");
+                    double p2Pa = objUnitsConversion.convertPressureToBarA(p2psia, "psi a");
                     //For Backtracking Pressure has to be Low and SubCritical
                     if (!IsFromOrifice && p2Pa < _sizingParameters.P1_InStandardUnit && !(p2psia == -99999))
                     {
@@ -322,6 +323,7 @@ namespace QuaroDor
                         // recursive, the velocities it produces replace the ones converted just
                         // above.
                         CalculateSizingParameters(ref  _sizingDataFromUserInput, ref  _sizingDataFromDatabase, ref  _sizingParameters, ref  _defaultData, IsFromOrifice);
+                        return true;
                     }
                     else
                     {
@@ -357,7 +359,7 @@ namespace QuaroDor
                 objclsGlobalVariables2.ExceptionMessage = (objclsGlobalVariables2.ExceptionMessage + ex.Message) + "  Calculate_LiquidVelocities()";
                 clsException.catchErr(ex);
             }
-
+            return false;
         }
 
        
