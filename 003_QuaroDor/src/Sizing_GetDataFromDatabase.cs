@@ -1000,12 +1000,12 @@ namespace QuaroDor
                     while (objDR.Read())
                     {
                         string strFd1 = objDR[0].ToString();
-                        if (strFd1 == null)
+                        if (string.IsNullOrEmpty(strFd1))
                         {
                             strFd1 = 0.ToString();
                         }
                         string strFd2 = objDR[1].ToString();
-                        if (strFd2 == null)
+                        if (string.IsNullOrEmpty(strFd2))
                         {
                             strFd2 = 0.ToString();
                         }
@@ -1840,6 +1840,7 @@ namespace QuaroDor
                         }
                     }
                     objDR.Close();
+                    if (Rank == 0) break;
                 }
                 // Maps the chosen inside-diameter text back to its size id. If nothing was chosen,
                 // the original id is returned.
@@ -2000,6 +2001,7 @@ namespace QuaroDor
                         if (Rank >= 23 && !objDR.HasRows)
                         {
                             tempHigherPipeSize = -1;
+                            objDR.Close();
                             return tempHigherPipeSize;
                         }
                     }
@@ -2211,7 +2213,7 @@ namespace QuaroDor
             finally
             {
                 // Always closes the reader, but the shared connection stays open for reuse.
-                oleDbDataReader.Close();
+                if (oleDbDataReader != null) oleDbDataReader.Close();
             }
         }
 
@@ -2247,7 +2249,7 @@ namespace QuaroDor
             }
             finally
             {
-                oleDbDataReader.Close();
+                if (oleDbDataReader != null) oleDbDataReader.Close();
             }
         }
 
@@ -2283,7 +2285,7 @@ namespace QuaroDor
             }
             finally
             {
-                oleDbDataReader.Close();
+                if (oleDbDataReader != null) oleDbDataReader.Close();
             }
         }
 
@@ -2763,9 +2765,11 @@ namespace QuaroDor
                     else if (Rank >= 23 && !objDR.HasRows)
                     {
                         outletPipeSizeID = outletPipeSchID = -1;
+                        objDR.Close();
                         return;
                     }
                     objDR.Close();
+                    if (Rank == 0) break;
                 }
                 // Maps the chosen inside diameter and wall thickness back to a size id and
                 // schedule id.
