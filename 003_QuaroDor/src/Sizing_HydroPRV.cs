@@ -211,9 +211,13 @@ namespace QuaroDor
                     _hydroPRVParameters.isCritical = true;
                     _hydroPRVParameters.P1_psia = GaquaroDor_P1(_hydroPRVParameters.isCritical, _hydroPRVParameters.Ps_psig, _hydroPRVParameters.atmpressure_psia, _hydroPRVParameters.overPressure_psig, _hydroPRVParameters.isOverPressurePercent, _hydroPRVParameters.inletLossPressure_psig, _hydroPRVParameters.isInletLossPressurePercent, _hydroPRVParameters.BackPressure_psig, ref _hydroPRVParameters.ActualOverPressure, ref _hydroPRVParameters.ActualInletLoss);
                 }
-                // P1_psia is absolute here for both liquid and gas. Fluid types that skip both
-                // branches, such as steam and two-phase, convert whatever P1_psia already held.
-                _hydroPRVParameters.P1_BarA = objUnitsConversion.convertPressureToBarA(_hydroPRVParameters.P1_psia, "psi a");
+                else
+                {
+                    _hydroPRVParameters.P1_psia = GaquaroDor_P1(true, _hydroPRVParameters.Ps_psig, _hydroPRVParameters.atmpressure_psia, _hydroPRVParameters.overPressure_psig, _hydroPRVParameters.isOverPressurePercent, _hydroPRVParameters.inletLossPressure_psig, _hydroPRVParameters.isInletLossPressurePercent, _hydroPRVParameters.BackPressure_psig, ref _hydroPRVParameters.ActualOverPressure, ref _hydroPRVParameters.ActualInletLoss);
+                }
+                // P1_psia holds a gauge value for liquid and an absolute value for the other
+                // fluid types, so the conversion below reads it with the matching unit.
+                _hydroPRVParameters.P1_BarA = objUnitsConversion.convertPressureToBarA(_hydroPRVParameters.P1_psia, _hydroPRVParameters.fluidType.ToUpper() == "LIQUID" ? "psi g" : "psi a");
                 _hydroPRVParameters.P1_kPa = objUnitsConversion.convertPressureFromBarA(_hydroPRVParameters.P1_BarA, "kPa a");
                 _hydroPRVParameters.P1_kPag = objUnitsConversion.convertPressureFromBarA(_hydroPRVParameters.P1_BarA, "kPa g");
                 _hydroPRVParameters.P1 = objUnitsConversion.convertPressureFromBarA(_hydroPRVParameters.P1_BarA, _hydroPRVParameters.P1Unit);
@@ -743,6 +747,7 @@ namespace QuaroDor
             }
             // P1 is computed without atmospheric pressure, so it is stored in P1_psig.
             _hydroPRVParameters.P1_psig = GaquaroDor_P1(false, _hydroPRVParameters.Ps_psig, _hydroPRVParameters.atmpressure_psia, _hydroPRVParameters.overPressure_psig, _hydroPRVParameters.isOverPressurePercent, _hydroPRVParameters.inletLossPressure_psig, _hydroPRVParameters.isInletLossPressurePercent, _hydroPRVParameters.BackPressure_psig, ref _hydroPRVParameters.ActualOverPressure, ref _hydroPRVParameters.ActualInletLoss);
+            _hydroPRVParameters.P1_psia = objUnitsConversion.convertPressureFromBarA(objUnitsConversion.convertPressureToBarA(_hydroPRVParameters.P1_psig, "psi g"), "psi a");
         }
 
         /// <summary>
@@ -886,9 +891,9 @@ namespace QuaroDor
 
             double Diameter_ft = _hydroFireSizingParameters.Diameter_ft;
             double EndtoEndLength_ft = _hydroFireSizingParameters.EndtoEndLength_ft;
-            // SeamToSeamLength_ft is recomputed here from diameter minus end-to-end length, which
+            // SeamToSeamLength_ft is recomputed here from end-to-end length minus diameter, which
             // replaces the converted input.
-            _hydroFireSizingParameters.SeamToSeamLength_ft = _hydroFireSizingParameters.Diameter_ft - _hydroFireSizingParameters.EndtoEndLength_ft;
+            _hydroFireSizingParameters.SeamToSeamLength_ft = _hydroFireSizingParameters.EndtoEndLength_ft - _hydroFireSizingParameters.Diameter_ft;
             double SeamToSeamLength_ft = _hydroFireSizingParameters.SeamToSeamLength_ft;
             double Height_ft = _hydroFireSizingParameters.LiquidDepth_ft;
             double Elevation_ft = _hydroFireSizingParameters.Elevation_ft;
@@ -913,7 +918,7 @@ namespace QuaroDor
                     { Height_ft = FilledLevel_ft; }
                     else { Height_ft = 25; }
 
-                    YaxesDistance = Elevation_ft - LiquidDepth_ft;
+                    YaxesDistance = Height_ft - Elevation_ft;
                     if (YaxesDistance > 0)
                     { EffectiveDepth_ft = YaxesDistance; }
                     else { EffectiveDepth_ft = 0; }
@@ -924,9 +929,9 @@ namespace QuaroDor
                         else { FluidSubmergedDepth = Diameter_ft / 2; }
                     }
               
-                    // Temp2 is the reciprocal of a cosine taken in radians, and the
-                    // horizontal-vessel formulas below divide by 180 as if degrees were used.
-                    double Temp2 = Math.Pow(Math.Cos(1 - (2 * EffectiveDepth_ft / Diameter_ft)), -1);
+                    // Temp2 is the arc cosine expressed in degrees, and the
+                    // horizontal-vessel formulas below divide by 180 accordingly.
+                    double Temp2 = Math.Acos(1 - (2 * EffectiveDepth_ft / Diameter_ft)) * 180 / Math.PI;
                     if (_hydroFireSizingParameters.TankShape == 1)
                     { WettedArea = Math.PI * FluidSubmergedDepth * Diameter_ft; }
                     else if (_hydroFireSizingParameters.TankShape == 2)
@@ -934,7 +939,7 @@ namespace QuaroDor
                         if (_hydroFireSizingParameters.isOrientationHorizontal)
                         {
                             if (_hydroFireSizingParameters.isFlatends)
-                            { WettedArea = ((Math.PI * (Diameter_ft * Temp2) / 180) * (EndtoEndLength_ft + Diameter_ft / 2)) - ((Diameter_ft / 2 - EffectiveDepth_ft) * Math.Sin(Temp2)); }
+                            { WettedArea = ((Math.PI * (Diameter_ft * Temp2) / 180) * (EndtoEndLength_ft + Diameter_ft / 2)) - ((Diameter_ft / 2 - EffectiveDepth_ft) * Math.Sin(Temp2 * Math.PI / 180)); }
                             else if (_hydroFireSizingParameters.isHemisphericalends)
                             { WettedArea = ((Math.PI * Diameter_ft) * (EffectiveDepth_ft + (EndtoEndLength_ft - Diameter_ft) * Temp2)) / 180; }
                         }
