@@ -237,10 +237,12 @@ namespace QuaroDor
                     { "Required Cv", _sizingParameters.Cv, "---" } });
 
                 // The steam-table routines take MPa a. HBPT and TBPH give an outlet temperature
-                // for an enthalpy held constant across the valve.
+                // for an enthalpy held constant across the valve. The tables are water's, so any
+                // other liquid takes its enthalpy at P2 and keeps its inlet temperature.
                 double P1_InBarA = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
                 double P2_InBarA = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P2_InStandardUnit, "MPa a");
-                double HBPT_BackPressureSpecEnthalpy = clsGlobalVariables.HBPT(ref P2_InBarA, ref _sizingParameters.Temperature_InStandardUnit);
+                double PH_InBarA = _sizingDataFromUserInput.fluidName.ToLower() == "water" ? P1_InBarA : P2_InBarA;
+                double HBPT_BackPressureSpecEnthalpy = clsGlobalVariables.HBPT(ref PH_InBarA, ref _sizingParameters.Temperature_InStandardUnit);
                 _sizingParameters.T2_StandardUnit = clsGlobalVariables.TBPH(ref P2_InBarA, ref HBPT_BackPressureSpecEnthalpy);
             }
             catch (Exception ex)
@@ -588,7 +590,7 @@ namespace QuaroDor
                     _sizingDataFromDatabase.inletPipeDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.inletPipeSize);
                     _sizingDataFromDatabase.outletPipeDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.outletPipeSize);
                     _sizingDataFromDatabase.valveDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.valveSize == 0 ? _sizingDataFromUserInput.inletPipeSize : _sizingDataFromUserInput.valveSize);
-                    _sizingDataFromDatabase.valveDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.valveSize == 0 ? _sizingDataFromUserInput.outletPipeSize : _sizingDataFromUserInput.valveSize);
+                    _sizingDataFromDatabase.valveDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.valveSize == 0 ? _sizingDataFromUserInput.inletPipeSize : _sizingDataFromUserInput.valveSize);
                 }
                 else
                 {
@@ -669,13 +671,15 @@ namespace QuaroDor
                     _sizingDataFromDatabase.sizingDataCodeID = objGetLiquidDataFromDatabase.GetSizingDataCodeID_FromDatabase(_sizingDataFromUserInput.valveLineID, _sizingDataFromUserInput.trimTypeID, _sizingDataFromUserInput.flowDirectionID, _sizingDataFromUserInput.valveSizeID, _sizingDataFromDatabase.trimCharID, _sizingDataFromDatabase.trimFormID, _sizingDataFromDatabase.trimSizeID, _sizingDataFromDatabase.cageTypeID, _sizingDataFromDatabase.valveTypeId, _sizingDataFromUserInput.ratingClassID, _sizingDataFromUserInput.plugTypeID, _sizingDataFromUserInput.ratingStandardID, _sizingDataFromUserInput.strokeID);
 
                     // A second code set is read with cage type 103 to supply the FLn data. The
-                    // trimTypeID and KcLimitID it also writes overwrite those from the first read.
+                    // trimTypeID and KcLimitID it also carries are kept apart from the first read.
                     _sizingDataFromDatabase.sizingDataCodeID_FLn = objGetLiquidDataFromDatabase.GetSizingDataCodeID_FromDatabase(_sizingDataFromUserInput.valveLineID, _sizingDataFromUserInput.trimTypeID, _sizingDataFromUserInput.flowDirectionID, _sizingDataFromUserInput.valveSizeID, _sizingDataFromDatabase.trimCharID, _sizingDataFromDatabase.trimFormID, _sizingDataFromDatabase.trimSizeID, 103, _sizingDataFromDatabase.valveTypeId, _sizingDataFromUserInput.ratingClassID, _sizingDataFromUserInput.plugTypeID, _sizingDataFromUserInput.ratingStandardID, _sizingDataFromUserInput.strokeID);
                     _sizingDataFromDatabase.ratingClass = objGetLiquidDataFromDatabase.GetRatingClass_FromDatabase(_sizingDataFromUserInput.ratingClassID);
                 }
 
                 objGetLiquidDataFromDatabase.GetSizingDataCodes_FromDatabase(_sizingDataFromDatabase.sizingDataCodeID, ref _sizingDataFromDatabase.cvCurveID, ref _sizingDataFromDatabase.FLDataID, ref _sizingDataFromDatabase.FDDataID, ref _sizingDataFromDatabase.XtDataID, ref _sizingDataFromDatabase.RW, ref _sizingDataFromDatabase.trimTypeID, ref _sizingDataFromDatabase.KcLimitID);
-                objGetLiquidDataFromDatabase.GetSizingDataCodes_FromDatabase(_sizingDataFromDatabase.sizingDataCodeID_FLn, ref _sizingDataFromDatabase.cvCurveID_FLn, ref _sizingDataFromDatabase.FLDataID_FLn, ref _sizingDataFromDatabase.FDDataID_FLn, ref _sizingDataFromDatabase.XtDataID_FLn, ref _sizingDataFromDatabase.RW_FLn, ref _sizingDataFromDatabase.trimTypeID, ref _sizingDataFromDatabase.KcLimitID);
+                var trimTypeID_FLn = _sizingDataFromDatabase.trimTypeID;
+                var KcLimitID_FLn = _sizingDataFromDatabase.KcLimitID;
+                objGetLiquidDataFromDatabase.GetSizingDataCodes_FromDatabase(_sizingDataFromDatabase.sizingDataCodeID_FLn, ref _sizingDataFromDatabase.cvCurveID_FLn, ref _sizingDataFromDatabase.FLDataID_FLn, ref _sizingDataFromDatabase.FDDataID_FLn, ref _sizingDataFromDatabase.XtDataID_FLn, ref _sizingDataFromDatabase.RW_FLn, ref trimTypeID_FLn, ref KcLimitID_FLn);
 
                 if (_sizingDataFromUserInput.valveLine == "Initial Calculation")
                 {
@@ -941,11 +945,14 @@ namespace QuaroDor
                 {
                     // Flow is nudged by ±1% per pass toward the flow whose Cv matches the given Cv
                     // within 0.01. The sign term is +1 or −1, so the step is a fixed 1%: with a
-                    // computed Cv of 12 against a target of 10, Q becomes 0.99·Q. There is no
-                    // iteration cap. A zero starting flow or a target outside the curve can keep
-                    // this loop running.
+                    // computed Cv of 12 against a target of 10, Q becomes 0.99·Q. The loop is
+                    // capped at 2001 passes.
+                    long iterate = 0;
                     while (!(Math.Abs(_sizingParameters.UnCorrectedCv - _sizingParameters.Cv) < 0.01))
                     {
+                        if (iterate > 2000)
+                            break;
+                        iterate++;
 
                         if (_sizingParameters.WUnit == "")
                         {
@@ -1242,7 +1249,7 @@ namespace QuaroDor
                 {
                     // For mass flow, a volume estimate is made from W and Gf so the same equations
                     // serve both input forms.
-                    Q = _sizingParameters.W_InKgh * Gf / 1000 /*density in g/cc*/;
+                    Q = _sizingParameters.W_InKgh / Gf / 1000 /*density in g/cc*/;
                 }
                 else
                 {
@@ -2447,14 +2454,14 @@ namespace QuaroDor
                 double massFlowRate = Q * x1BP;
                 double V1BP_InFt3_per_lb = objUnitsConversion.convertSpecVolFromMetric(V1BP, "ft3/lb");
                 // With back pressure set, outlet velocity is 90% of the stored sonic value. That
-                // value is the one from the previous call, since VSonic is recomputed only
-                // afterwards.
+                // value is computed from the current outlet state first.
                 if(!_sizingParameters.IsBackPressure)
                 {
                     _sizingParameters.OutletVelocity = (3.0557749073643903) * ((massFlowRate * V1BP_InFt3_per_lb) / Math.Pow(pipedo, 2.0)) / 60;
                 }
                 else
                 {
+                    _sizingParameters.VSonic = 4650 * Math.Sqrt(_sizingParameters.P2_Inpsia * V1BP_InFt3_per_lb) / 60;
                     _sizingParameters.OutletVelocity = _sizingParameters.VSonic * 0.9;
                 }
                 // Sonic velocity comes from P2 in psia and the vapour specific volume in ft³/lb.
