@@ -97,10 +97,12 @@ namespace QuaroDor
 				double p1InMPa = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
 				double p2InMPa = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P2_InStandardUnit, "MPa a");
 				// Downstream temperature assumes an isenthalpic drop: enthalpy is taken at inlet
-				// temperature and outlet pressure, then temperature is solved back at that same
-				// pressure and enthalpy. Both helpers take pressure in MPa a and temperature in
-				// kelvin, hence the conversions above.
-				double enthalpy = MelvoLin.clsGlobalVariables.HBPT(ref p2InMPa, ref _sizingParameters.Temperature_InStandardUnit);
+				// temperature and inlet pressure, then temperature is solved back at outlet
+				// pressure and that enthalpy. Both helpers take pressure in MPa a and temperature in
+				// kelvin, hence the conversions above. The tables are water's, so any other liquid
+				// takes its enthalpy at the outlet pressure and keeps its inlet temperature.
+				double phInMPa = _sizingDataFromUserInput.fluidName.ToLower() == "water" ? p1InMPa : p2InMPa;
+				double enthalpy = MelvoLin.clsGlobalVariables.HBPT(ref phInMPa, ref _sizingParameters.Temperature_InStandardUnit);
 				_sizingParameters.T2_StandardUnit = MelvoLin.clsGlobalVariables.TBPH(ref p2InMPa, ref enthalpy);
 			}
 			catch (Exception ex) {
@@ -234,7 +236,7 @@ namespace QuaroDor
 					_sizingDataFromDatabase.inletPipeDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.inletPipeSize);
 					_sizingDataFromDatabase.outletPipeDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.outletPipeSize);
 					_sizingDataFromDatabase.valveDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.valveSize == 0d ? _sizingDataFromUserInput.inletPipeSize : _sizingDataFromUserInput.valveSize);
-					_sizingDataFromDatabase.valveDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.valveSize == 0d ? _sizingDataFromUserInput.outletPipeSize : _sizingDataFromUserInput.valveSize);
+					_sizingDataFromDatabase.valveDiameterStandardUnit = objGetLiquidDataFromDatabase.convertValveSizeToMM(_sizingDataFromUserInput.valveSize == 0d ? _sizingDataFromUserInput.inletPipeSize : _sizingDataFromUserInput.valveSize);
 				}
 				else {
 					_sizingDataFromDatabase.inletPipeDiameterStandardUnit = _sizingDataFromUserInput.inletPipeSize;
