@@ -140,7 +140,7 @@ namespace QuaroDor
                             _orificeParameters.sysP1 = _sizingParameters.P1;
                             // For example, with P1 = 100, P2 = 20 and a multiplier of 0.95, Pi =
                             // 100 - 0.95*80 = 24. After one reduction, 0.90 gives Pi = 28.
-                            _orificeParameters.Pi = _sizingParameters.P1 - PiMultiplier * (_sizingParameters.P1 - _sizingParameters.P2);
+                            _orificeParameters.Pi = _sizingParameters.P1 - PiMultiplier * (_sizingParameters.P1 - _orificeParameters.sysP2);
                             // The valve is recalculated as if it discharged at Pi, so its noise
                             // covers only the valve's share of the total drop.
                             _sizingParameters.P2 = _orificeParameters.Pi;
@@ -262,8 +262,9 @@ namespace QuaroDor
                                 }
                                 _sizingDataFromUserInput.outletPipeScheduleId = getDataFromDatabase.GetAlternatePipeSch_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId, _sizingDataFromUserInput.outletPipeScheduleId);
                                 _sizingDataFromUserInput.outletPipeSize = getDataFromDatabase.GetValveSizeFromID_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId, _sizingDataFromUserInput.valveSizeUnit);
-                                // These values are copied before being reloaded for the new size,
-                                // so they still hold the previous pipe's OD and wall thickness.
+                                getDataFromDatabase.GetPipeODWallThickness_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId, _sizingDataFromUserInput.outletPipeScheduleId, _sizingDataFromUserInput.valveSizeUnit, ref _sizingDataFromUserInput.outletPipeOD, ref _sizingDataFromUserInput.outletPipeWallThickness);
+                                // These values are copied after being reloaded for the new size,
+                                // so they hold the new pipe's OD and wall thickness.
                                 _orificeParameters.outletPipeOD = _sizingDataFromUserInput.outletPipeOD;
                                 _orificeParameters.outletPipeWallThickness = _sizingDataFromUserInput.outletPipeWallThickness;
                                 _orificeParameters.MaxPlateCv = getDataFromDatabase.GetOrificeMaxCv_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId, ref _sizingDataFromUserInput.outletPipeScheduleId, deltaPbyP1);
@@ -398,6 +399,10 @@ namespace QuaroDor
                             _gaquaroDor.CalculateSizingParameters(ref _sizingDataFromUserInput, ref _sizingDataFromDatabase, ref _sizingParameters, ref _defaultData, true);
                         }
                         _orificeParameters.Pi = _sizingParameters.P1;
+                        // The plate's own state (Pi to P2, plate Cv) is kept for its noise. The P1
+                        // solve leaves DeltaP at the system drop, so the plate's drop is set here.
+                        Sizing_DataStructures.sizingParameters plateParameters = _sizingParameters;
+                        plateParameters.DeltaP = plateParameters.P1 - plateParameters.P2;
                         // Pi becomes the valve's outlet pressure, and the original system P1 is
                         // restored as the valve inlet.
                         _sizingParameters.P2 = _sizingParameters.P1;
@@ -423,13 +428,13 @@ namespace QuaroDor
                         if (_sizingDataFromUserInput.fluidType.ToLower() == "liquid")
                         {
                             _liqSizing.CalculateSizingParameters(ref _sizingDataFromUserInput, ref _sizingDataFromDatabase, ref _sizingParameters, ref _defaultData);
-                            _orificeParameters.PlateNoise = calcOrificeNoise(_sizingParameters, _sizingDataFromUserInput);
+                            _orificeParameters.PlateNoise = calcOrificeNoise(plateParameters, _sizingDataFromUserInput);
                         }
                         else if (_sizingDataFromUserInput.fluidType.ToLower() == "gas" || _sizingDataFromUserInput.fluidType.ToLower() == "steam")
                         {
                             _sizingParameters.Pa = 0;
                             _gaquaroDor.CalculateSizingParameters(ref _sizingDataFromUserInput, ref _sizingDataFromDatabase, ref _sizingParameters, ref _defaultData, true);
-                            _orificeParameters.PlateNoise = calcOrificeNoise(_sizingParameters, _sizingDataFromUserInput);
+                            _orificeParameters.PlateNoise = calcOrificeNoise(plateParameters, _sizingDataFromUserInput);
                         }
 
                         if (_sizingDataFromUserInput.fluidType.ToLower() == "liquid")
