@@ -204,6 +204,16 @@ namespace SmartSelect.Tests
                 Assert.Equal(dtOld.Rows[0][1].ToString(), fx.Rows("SELECT LineItemGUID FROM LINEINDEX ORDER BY LineIndexId", sOld).Rows[0][0].ToString());
             }
 
+            /// <summary>D22: Save As left by the file dialog's Cancel keeps the project open, with no box.</summary>
+            [Fact]
+            public void SaveAs_Cancelled_KeepsTheProjectWithNoBox()
+            {
+                string sOpen = G.sProjectFilePath;
+                UiRunner.Run(() => UserSteps.Press("mnuSaveAsProj"), new Modal(null, f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm"
+                    && Modal.Later(f, () => ConfigurationFixture.Field<Button>(ConfigurationFixture.Field<object>(f, "owner"), "cancelButton").PerformClick())));
+                Assert.Equal(sOpen, G.sProjectFilePath);
+            }
+
             /// <summary>An older project file (v15.3.0, without the desuperheater, relief-valve and other tables added since) opened from the ribbon.</summary>
             [Fact]
             public void OpenOlderProject_UpgradesItToCurrentVersion()
