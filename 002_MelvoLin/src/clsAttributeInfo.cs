@@ -804,6 +804,7 @@ namespace MelvoLin
             {
                 clsCommon.Show(ex.Message + "DeleteChildLineItem", clsCommon.Buttons.OK, clsCommon.Icons.Error);
                 clsException.WriteErrorLog(ex, this.GetType().Name, MethodBase.GetCurrentMethod().Name);
+                bDelete = false;
             }
             finally
             {
