@@ -204,7 +204,12 @@ namespace MelvoLin
                 {
                     if ((dtParentSelection.Rows[0][iCount].ToString().Trim() != dtService.Rows[0][iCount].ToString().Trim()) && (!((dtParentSelection.Rows[0][iCount].ToString() == "0" && dtService.Rows[0][iCount].ToString() == ""))))
                     {
-                        UpdateChildService(ref dtParentSelection, ref dtChildSevice, ref iLineIndexID, ref bIsServiceChanged);
+                        if (!UpdateChildService(ref dtParentSelection, ref dtChildSevice, ref iLineIndexID, ref bIsServiceChanged))
+                        {
+                            objDAL.Rollback();
+                            objDAL = null;
+                            return false;
+                        }
                         break;
                     }
                 }
@@ -269,7 +274,12 @@ namespace MelvoLin
                             objDAL = null;
                             return false;
                         }
-                        UpdateChildService(ref dtParentSelection, ref dtChildSevice, ref iLineIndexID, ref bIsServiceChanged);
+                        if (!UpdateChildService(ref dtParentSelection, ref dtChildSevice, ref iLineIndexID, ref bIsServiceChanged))
+                        {
+                            objDAL.Rollback();
+                            objDAL = null;
+                            return false;
+                        }
                         break;
                     }
                 }
