@@ -424,6 +424,7 @@ namespace MelvoLin
             catch (Exception er)
             {
              MessageBox.Show("clsCommom:GetMaxLineIndex " + er.Message);   
+             sMaxLineID = "0";
             }
             return Convert.ToInt32(sMaxLineID);
         }
