@@ -335,9 +335,9 @@ namespace MelvoLin
                 // With no separator in the window the line is cut hard at LineLength characters.
                 if (marker == -1) marker = LineLength;
                 output.AppendLine(Text.Substring(counter, marker));
-                // Skipping one extra character drops the separator the line ended on; when no
-                // separator was found, the character at position LineLength is dropped instead.
-                counter += marker + 1;//1for the character when text isnot wrapped at end
+                // Skipping one extra character drops the separator the line ended on; a hard cut
+                // skips nothing.
+                counter += marker + (marker == LineLength ? 0 : 1);//1for the character when text isnot wrapped at end
             }
             output.Append(Text.Substring(counter));
             return output.ToString();
