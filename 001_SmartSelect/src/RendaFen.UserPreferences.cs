@@ -492,13 +492,14 @@ namespace SmartSelect
             while ((MaxLength - iPos) / LineLength >= 1)
             {
                 // This is the break point: the last comma, space or colon within the next
-                // LineLength characters, relative to iPos. If the chunk has none, the result is -1
-                // and the Substring call below throws.
+                // LineLength characters, relative to iPos. If the chunk has none, it is cut at
+                // LineLength.
                 int iSplitPos = Text.Substring(iPos, LineLength).LastIndexOfAny(new char[] { ',', ' ', ':' });
+                if (iSplitPos == -1) iSplitPos = LineLength;
                 Buffer.AppendLine(Text.Substring(iPos, iSplitPos));
                 // Skipping iSplitPos + 1 drops the break character itself, so a wrapped line never
-                // starts with the space or comma it was split on.
-                iPos += iSplitPos + 1;
+                // starts with the space or comma it was split on. A cut skips nothing.
+                iPos += iSplitPos + (iSplitPos == LineLength ? 0 : 1);
             }
             // Whatever is shorter than LineLength after the last break goes on the final line
             // without a trailing newline.
@@ -522,11 +523,12 @@ namespace SmartSelect
                 // Uses the same break-point rule as GetWrappedText, so the same input wraps at the
                 // same places in a label and in a tooltip.
                 int iSplitPos = Text.Substring(iPos, LineLength).LastIndexOfAny(new char[] { ',', ' ', ':' });
+                if (iSplitPos == -1) iSplitPos = LineLength;
                 Buffer.AppendLine(Text.Substring(iPos, iSplitPos));
                 // The tooltip text carries a "<br />" after each line in addition to the newline,
                 // so the break shows up in the tooltip's rendered content.
                 Buffer.AppendLine("<br />");
-                iPos += iSplitPos + 1;
+                iPos += iSplitPos + (iSplitPos == LineLength ? 0 : 1);
             }
             Buffer.Append(Text.Substring(iPos));
             return Buffer.ToString();
