@@ -199,8 +199,8 @@ namespace QuaroDor
                 // LpInlet is built from Wa, so a regime branch must have set Wa first.
                 LpInlet = Calculate_InternalSPL(Wa, OutletDensity, Duj, Di, Wk);
                 // Above outlet Mach 0.3 the clause 7 high velocity path is used, but only when the
-                // database limit is exactly 0.2 or 0.3; any other stored limit leaves Lw all
-                // zeros.
+                // database limit is exactly 0.2 or 0.3; with any other stored limit the standard
+                // path is used.
                 if (Mo > 0.3)
                 {
                     double novalue = 0;
@@ -223,6 +223,8 @@ namespace QuaroDor
                         Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Duj, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, Ws, Fpr, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw, Lpir, ref Lpi, ref Lpj);
 
                     }
+                    else
+                        Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Duj, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, Ws, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw);
                 }
                 else
                 {
