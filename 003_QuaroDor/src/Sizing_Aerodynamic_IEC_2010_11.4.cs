@@ -273,8 +273,7 @@ namespace QuaroDor
 
                 // Above Mach 0.3 at the valve outlet, a correction for the valve outlet region is
                 // added. It depends on the Mach limit stored for the model. If that limit is
-                // anything other than 0.2 or 0.3, neither branch runs, no spectrum is filled, and
-                // the level at 1 m comes from arrays of zeros.
+                // anything other than 0.2 or 0.3, the normal path below is used.
                 if (Mo > 0.30)
                 {
                     double dblM = 0;
@@ -318,6 +317,11 @@ namespace QuaroDor
                         ExportData(++row, "War", "Nr * Wmr", War);
                         ExportData(++row, "LpiR", "10 * Math.Log10(((3200000000.0) * War * OutletDensity * C2) / (Math.Pow(Di, 2)))+Lg", LpiR);
                     }
+                    else
+                        Calculate_ValveInternalSoundPressure_And_TransmissionLoss(
+                        VC, OutletDensity, dvcp, OutletPipeWallThickness_m, PaPa, PeakFrequency, ValveOutletDia_m,
+                        Lpi, Frequency_fi, 101325, rhos, fs, ref fr, ref fo, ref fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi,
+                        ref TL_fi, ref Gx_fi, ref Gy_fi, ref Lpe1m_fi);
                 }
                 else
                 {
