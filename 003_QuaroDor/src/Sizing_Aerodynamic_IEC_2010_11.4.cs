@@ -448,9 +448,12 @@ namespace QuaroDor
             catch (Exception ex)
             {
                 // Errors are not rethrown. The message is appended to the global exception text,
-                // and the out values keep whatever had been assigned before the failure.
+                // the workbook is closed unsaved, and the out values keep whatever had been
+                // assigned before the failure.
                 clsException.catchErr(ex);
                 clsGlobalVariables.objclsGlobalVariables.ExceptionMessage += ex.Message + "  aerodynamicNoise()";
+                try { excel.workbook.Close(false, Type.Missing, Type.Missing); } catch (Exception) { }
+                try { excel.DisposeObjects(); } catch (Exception) { }
             }
             finally
             {
