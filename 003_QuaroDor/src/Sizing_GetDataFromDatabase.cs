@@ -1075,12 +1075,12 @@ namespace QuaroDor
                     while (objDR.Read())
                     {
                         string strFd1 = objDR[0].ToString();
-                        if (strFd1 == null)
+                        if (string.IsNullOrEmpty(strFd1))
                         {
                             strFd1 = 0.ToString();
                         }
                         string strFd2 = objDR[1].ToString();
-                        if (strFd2 == null)
+                        if (string.IsNullOrEmpty(strFd2))
                         {
                             strFd2 = 0.ToString();
                         }
