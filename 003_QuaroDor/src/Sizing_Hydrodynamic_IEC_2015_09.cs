@@ -596,9 +596,9 @@ namespace QuaroDor
             double[] LpaiN2mCurve = new double[centerFrequencyCount];
             double[] LpaiN3mCurve = new double[centerFrequencyCount];
             double sum = 0;
-            double[,] ValueToExport_A = new double[33, 1];
-            double[,] ValueToExport_E = new double[33, 1];
-            double[,] ValueToExport_G = new double[33, 1];
+            double[,] ValueToExport_A = new double[33, cond + 1];
+            double[,] ValueToExport_E = new double[33, cond + 1];
+            double[,] ValueToExport_G = new double[33, cond + 1];
 
             double[] centerFrequency_fi = new double[] { 12.5, 16, 20, 25, 31.5, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000, 6300, 8000, 10000, 12500, 16000, 20000 };
             double[] correction_ca = new double[] { -63.4, -56.7, -50.5, -44.7, -39.4, -34.6, -30.2, -26.2, -22.5, -19.1, -16.1, -13.4, -10.9, -8.6, -6.6, -4.8, -3.2, -1.9, -0.8, 0, 0.6, 1, 1.2, 1.3, 1.2, 1, 0.5, -0.1, -1.1, -2.5, -4.3, -6.6, -9.3 };
