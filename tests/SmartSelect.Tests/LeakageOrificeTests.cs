@@ -103,5 +103,35 @@ namespace SmartSelect.Tests
             Assert.InRange(Convert.ToDouble(drValve["MaxRequiredCV"]) / (100 * Math.Sqrt(dGf / 47.5)), 0.995, 1.005);
             Assert.True(Convert.ToBoolean(fx.Rows("SELECT IsOrificePlate FROM SERVICECONDITION WHERE LineIndexId = " + sItem).Rows[0][0]));
         }
+
+        /// <summary>
+        /// M28 on a valve too loud for the page's allowable level (70 dBA): water 200 gpm 400 -> 50 psi g, and a second
+        /// condition the same as the first. Each pass of the noise search moves Pi 5 % of the system drop toward P1,
+        /// and the second condition, back-sized through the plate, gets the same plate noise as the first.
+        /// </summary>
+        [Fact]
+        public void OrificePlateOfALoudValveStepsPiAndBackSizesTheNextCondition()
+        {
+            var dialogs = UserSteps.AddSizedValve(fx, "Vellatra Controls", "Aeroflow", out string sItem, f =>
+            {
+                foreach (var (sBox, sText) in new[] { ("txtMaxTemperature", "70"), ("txtShuttOffPress", "400"), ("txtAllowableSPL", "70"),
+                    ("txtInletPressure1", "400"), ("txtFlowrate1", "200"), ("txtFlowrate2", "200"), ("txtInletPressure2", "400"),
+                    ("txtOutletPressure2", "50"), ("txtTemperature2", "70") })
+                    UserSteps.Type(f, sBox, sText);
+                Click(f, "btnCalculate");
+            });
+            dialogs.AddRange(fx.Run(() =>
+            {
+                UserSteps.Press("mnuOrifice");
+                Click(Obj("objfrmOrifice"), "btnSizeOrifice");
+            }));
+            DataRow drPlate = fx.Rows("SELECT * FROM SERVICECONDITION_ORIFICEPLATE WHERE LineIndexId = " + sItem).Rows.Cast<DataRow>().Single();
+            DataRow drValve = fx.Rows("SELECT * FROM SERVICECONDITION_ORIFICEVALVE WHERE LineIndexId = " + sItem).Rows.Cast<DataRow>().Single();
+            // Pi = P1 - m (P1 - P2), m = 0.95, 0.90, ... until the valve meets 70 dBA.
+            double dMultiplier = (400 - Convert.ToDouble(drPlate["MaxInletPress"])) / (400 - 50);
+            Assert.True(dMultiplier < 0.9 && Math.Abs(dMultiplier * 20 - Math.Round(dMultiplier * 20)) < 1e-6, "Pi multiplier " + dMultiplier);
+            Assert.InRange(Convert.ToDouble(drValve["MaxSoundLVL"]), 0, 70);
+            Assert.Equal(Convert.ToString(drPlate["MaxSoundLVL"]), Convert.ToString(drPlate["NormSoundLVL"]));
+        }
     }
 }
