@@ -817,7 +817,7 @@ namespace QuaroDor
             try
             {
                 _sizingParameters.rho1 = objUnitsConversion.convertDensityToKgM3AtInlet(_sizingParameters.rho, DensityUOM, _sizingParameters.Temperature_InStandardUnit, _sizingParameters.P1_InStandardUnit);
-                _sizingParameters.Mw = 0.08314 * _sizingParameters.rho1 * _sizingParameters.T1 / _sizingParameters.P1_InStandardUnit;
+                _sizingParameters.Mw = 0.08314 * _sizingParameters.rho1 * _sizingParameters.Temperature_InStandardUnit / _sizingParameters.P1_InStandardUnit;
             }
             catch (Exception ex)
             {
