@@ -221,22 +221,32 @@ namespace SmartSelect.Tests
         /// x = 40 / 114.7 = 0.3488, rho1 = 7.908 x 100 x 28.96 / (8.314 x 294.26 x 0.996) = 9.398
         /// kg/m3, xT of the valve 0.79, Y = 1 - x / (3 x 0.79) = 0.853,
         /// Cv = W / (27.3 Y sqrt(x P1 rho1)) = 34.62 / (27.3 x 0.853 x 5.091) = 0.29.
+        /// The second condition 400000 scfh (13879 kg/h = 30598 lb/h) 200 to 0 psig at 100 F into the 3" outlet pipe (ID 3.068 in):
+        /// Z 0.995, v1 = 16.0185 / 16.664 kg/m3 = 0.9613 ft3/lb, at 14.696 psi a v2 = 0.9613 x (214.696 / 14.696)^(1/1.4) = 6.527 ft3/lb,
+        /// T2 = 258.8 R, sound speed sqrt(32.17 x 1.4 x 1545.4 / 28.96 x 258.8) = 788.7 ft/s; the outlet velocity, 1080.6 ft/s,
+        /// is above 0.9 of it, so the outlet pressure is taken back to where it is 709.9 ft/s (v2 = 4.2877 ft3/lb):
+        /// 214.696 x (0.9613 / 4.2877)^1.4 = 26.466 psi a = 11.77 psig, shown in the outlet pressure box, and the condition
+        /// is sized at it with its noise (before: its second noise pass for the same condition threw, sound level 0).
         /// </summary>
         [Fact]
         public void SizingAirGivesTheGasCv()
         {
             List<string> lstDialogs = NewValve("Gas", "Air", "scfh");
-            string[] arrBoxes = null;
+            string[] arrBoxes = null, arrBack = null;
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Condition(1, "1000", "100", "60", "70");
+                Condition(2, "400000", "200", "0", "100");
                 arrBoxes = new[] { F<TextBox>("txtLiquidGF1").Text, F<TextBox>("txtSpecificHeat1").Text };
                 Click("btnCalculate");
+                arrBack = new[] { F<TextBox>("txtOutletPressure2").Text, Grid(3, 1) };
             }));
             string[] arrGrid = { Grid(0), Grid(4) };
             NewItemForTheOtherTests();
             Assert.Equal(new[] { "28.96", "1.4" }, arrBoxes);
             Assert.Equal(new[] { "0.2928", "0.79" }, arrGrid);
+            Assert.Equal("11.77", arrBack[0]);
+            Assert.InRange(Convert.ToDouble(arrBack[1]), 90, 110);
         }
 
         /// <summary>
