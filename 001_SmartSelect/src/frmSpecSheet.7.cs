@@ -106,30 +106,31 @@ namespace SmartSelect
                     // insulation is followed by a trailing space.
                     dr["PipeLineSpec"] = objclsSpecSheet.GetAttributeValue(iLineItemID, "PipeLineInsulation", "", "", "SELECTION") + " " + (objclsSpecSheet.GetAttributeValue(iLineItemID, "Thickness", "", "", "SELECTION").ToString() != "" ? objclsSpecSheet.GetAttributeValue(iLineItemID, "Thickness", "", "", "SELECTION").ToString() + " Thck." : "");
 
+                    double dSoundLVL;
                     if (drServiceCond[0]["MaxSoundLVL"].ToString() != "")
                     {
                         // In the orifice branch, a predicted level of 70 or below prints as "<
                         // 70". For example, 65.2 gives "85 / < 70" when the allowable SPL is 85.
-                        // Higher values print as stored, with "&lt;" decoded to "<". The service
-                        // condition column only decides whether the line is shown; the value
-                        // itself comes from the orifice row.
-                        dr["MaxSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((Convert.ToDouble(drOrifice[0]["MaxSoundLVL"]) <= 70) ? "< 70" : drOrifice[0]["MaxSoundLVL"].ToString().Replace("&lt;", "<"));
+                        // Higher values and text that is not a number print as stored, with "&lt;"
+                        // decoded to "<". The service condition column only decides whether the
+                        // line is shown; the value itself comes from the orifice row.
+                        dr["MaxSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((double.TryParse(drOrifice[0]["MaxSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70) ? "< 70" : drOrifice[0]["MaxSoundLVL"].ToString().Replace("&lt;", "<"));
                     }
                     if (drServiceCond[0]["NormSoundLVL"].ToString() != "")
                     {
-                        dr["NormSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((Convert.ToDouble(drOrifice[0]["NormSoundLVL"]) <= 70) ? "< 70" : drOrifice[0]["NormSoundLVL"].ToString().Replace("&lt;", "<"));
+                        dr["NormSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((double.TryParse(drOrifice[0]["NormSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70) ? "< 70" : drOrifice[0]["NormSoundLVL"].ToString().Replace("&lt;", "<"));
                     }
                     if (drServiceCond[0]["MinSoundLVL"].ToString() != "")
                     {
-                        dr["MinSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((Convert.ToDouble(drOrifice[0]["MinSoundLVL"]) <= 70) ? "< 70" : drOrifice[0]["MinSoundLVL"].ToString().Replace("&lt;", "<"));
+                        dr["MinSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((double.TryParse(drOrifice[0]["MinSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70) ? "< 70" : drOrifice[0]["MinSoundLVL"].ToString().Replace("&lt;", "<"));
                     }
                     if (drServiceCond[0]["OtherSoundLVL"].ToString() != "")
                     {
-                        dr["OtherSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((Convert.ToDouble(drOrifice[0]["OtherSoundLVL"]) <= 70) ? "< 70" : drOrifice[0]["OtherSoundLVL"].ToString().Replace("&lt;", "<"));
+                        dr["OtherSPL"] = drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((double.TryParse(drOrifice[0]["OtherSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70) ? "< 70" : drOrifice[0]["OtherSoundLVL"].ToString().Replace("&lt;", "<"));
                     }
                     if (drServiceCond[0]["ShutOffSoundLVL"].ToString() != "")
                     {
-                        dr["ShuttOffSPL"] =  drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((Convert.ToDouble(drOrifice[0]["ShutOffSoundLVL"]) <= 70) ? "< 70" : drOrifice[0]["ShutOffSoundLVL"].ToString().Replace("&lt;", "<"));
+                        dr["ShuttOffSPL"] =  drSelection[0]["AllowableSPL"]?.ToString() + " / " + ((double.TryParse(drOrifice[0]["ShutOffSoundLVL"].ToString(), out dSoundLVL) && dSoundLVL <= 70) ? "< 70" : drOrifice[0]["ShutOffSoundLVL"].ToString().Replace("&lt;", "<"));
                     }
 
                     // Any value containing at least one digit or "." goes through rounding to 1
