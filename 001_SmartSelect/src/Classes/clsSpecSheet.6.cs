@@ -592,7 +592,7 @@ namespace SmartSelect.Classes
                 // Each Custom* column holds the report's field number as text. A "*" is appended
                 // when the item has a custom entry, so 21 becomes "21*".
                 dr["CustomPressClass"] = drDSHSelection[0]["CustomRating"].ToString() != "" ? 21 + "*" : 21.ToString();
-                dr["CustomPressClass"] = drDSHSelection[0]["CustomRatingStd"].ToString() != "" ? 21 + "*" : 21.ToString();
+                dr["CustomPressClass"] = drDSHSelection[0]["CustomRating"].ToString() != "" || drDSHSelection[0]["CustomRatingStd"].ToString() != "" ? 21 + "*" : 21.ToString();
                 // A custom inlet or outlet pipe size or a custom end connection marks field 30.
                 if (drDSHSelection[0]["CustomPipeInSize"].ToString() != "" || drDSHSelection[0]["CustomPipeOutSize"].ToString() != "" || drDSHSelection[0]["CustomEndConnection"].ToString() != "")
                     dr["CustomEndConnection"] = 30 + "*";
