@@ -518,6 +518,8 @@ namespace JetOleDb
         // SQLite as the table declares it ("title"): take the spelling of the statement.
         private string NameAsWritten(string sName)
         {
+            // SQLite names a column of a parenthesised join that another table of the join also has "Name:1"; Jet, "Name".
+            sName = System.Text.RegularExpressions.Regex.Replace(sName, @":\d+$", "");
             System.Text.RegularExpressions.Match m = sSql == null ? null
                 : System.Text.RegularExpressions.Regex.Match(sSql, @"(?<!\w)" + System.Text.RegularExpressions.Regex.Escape(sName) + @"(?!\w)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             return m != null && m.Success ? m.Value : sName;
