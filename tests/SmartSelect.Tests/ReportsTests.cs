@@ -129,6 +129,29 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
+        /// M47/D17 for an Aeroflow sized as UserSteps.AddAeroflow sizes it whose orifice plate is sized from the main window's
+        /// Orifice command and kept: the spec sheet shows the item, its flow and the valve's predicted noise with the plate
+        /// (49 dBA, so "&lt; 70"), with no error box (before: "Column 'ShutOffTravel' does not belong to table", no spec sheet row).
+        /// </summary>
+        [Fact]
+        public void SpecSheet_OfAnItemWithItsOrificePlate_ShowsTheItem()
+        {
+            var lstDialogs = NewProject("Orifice");
+            lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out string sItem));
+            lstDialogs.AddRange(fx.Run(() =>
+            {
+                UserSteps.Press("mnuOrifice");
+                ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmOrifice"), "btnSizeOrifice");
+            }));
+            string sPdf = Path.Combine(fx.Dir, "Orifice.pdf");
+            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkSpecSheet"));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
+            string sPage = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
+            foreach (string s in new[] { "(SpecSheet_Language_dtSpecSheet)", "(MaxFlowRate: 100)", "(MaxSPL: 85 / < 70)" })
+                Assert.Contains(s, sPage);
+        }
+
+        /// <summary>
         /// Report output on the output fixture's project (no pricing privilege), for its saved non-configured item: every
         /// price report is hidden, and such an item has no other sheet, so nothing is written.
         /// </summary>
