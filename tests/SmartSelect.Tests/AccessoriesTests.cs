@@ -8,7 +8,7 @@ using static SmartSelect.Tests.UserSteps;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M24/D4d, the accessories page of Aeroflows and a KAMX sized on a new project of its own (start page New).</summary>
+    /// <summary>The accessories page of Aeroflows and a KAMX sized on a new project of its own (start page New).</summary>
     [Collection("Start and main window: accessories")]
     public class AccessoriesTests : IClassFixture<MainWindowFixture>
     {
@@ -29,7 +29,7 @@ namespace SmartSelect.Tests
             return lstDialogs;
         }
 
-        /// <summary>M24's check: a solenoid valve chosen with a quantity of 0 in its box, the item's save asks for the solenoid's quantity and does not go ahead.</summary>
+        /// <summary>The page's check: a solenoid valve chosen with a quantity of 0 in its box, the item's save asks for the solenoid's quantity and does not go ahead.</summary>
         [Fact]
         public void AccessoriesPageRefusesASolenoidQuantityOfZero()
         {
@@ -42,7 +42,7 @@ namespace SmartSelect.Tests
             Assert.Empty(fx.Rows("SELECT * FROM ACCESSORIES WHERE Solenoid_MfrModel = 101 AND LineIndexId = " + sItem).Rows);
         }
 
-        /// <summary>M24's check: a lock-up valve with a dash typed for its set pressure, the item's save tells the set pressure's range and does not go ahead.</summary>
+        /// <summary>The page's check: a lock-up valve with a dash typed for its set pressure, the item's save tells the set pressure's range and does not go ahead.</summary>
         [Fact]
         public void AccessoriesPageRefusesADashForTheLockupSetPressure()
         {
@@ -55,7 +55,7 @@ namespace SmartSelect.Tests
             Assert.Empty(fx.Rows("SELECT * FROM ACCESSORIES WHERE LockupValve_MfrModel = 101 AND LineIndexId = " + sItem).Rows);
         }
 
-        /// <summary>M24's check: with the tubing choice left empty after a positioner change, the page asks for every accessory and the item's save does not go ahead.</summary>
+        /// <summary>The page's check: with the tubing choice left empty after a positioner change, the page asks for every accessory and the item's save does not go ahead.</summary>
         [Fact]
         public void AccessoriesPageAsksForEveryAccessory()
         {
@@ -71,7 +71,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M24/D4d for a Mallard M5500 (brand 2, the one whose page shows the pressure controller): the pressure controller chosen
+        /// For a Mallard M5500 (brand 2, the one whose page shows the pressure controller): the pressure controller chosen
         /// in its list fills its action, input signal, mode, mounting, options and output lists and builds its order code (the
         /// page looked its dependent lists up under Accessories_Ref's 'PressureController', and its list offered only the none
         /// entry, 1), saved in ACCESSORIES. Then a desuperheater added and its own accessories page's positioner saved in DSHACCESSORIES
@@ -106,7 +106,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M24/D4d for a KAMX (model 2; the DLO and DBOY, 3 and 4, take the same path), sized through the sizing page's lists
+        /// For a KAMX (model 2; the DLO and DBOY, 3 and 4, take the same path), sized through the sizing page's lists
         /// and its actuator through the actuator page's: each accessory chosen in its list, the limit switch's contacts rating
         /// among the lists its choice fills, is saved with no box (ReopenedProjectTests shows such choices again after a reopen; the page read
         /// five order-code tables Input.lib lacked, 'Cannot find column [Positioner_MfrModelID]', and its limit switch and

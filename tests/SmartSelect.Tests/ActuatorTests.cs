@@ -12,7 +12,7 @@ using static SmartSelect.Tests.UserSteps;
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// M23/D4a, the actuator page, each case on a new project of its own (start page New): valves sized and chosen through the
+    /// The actuator page, each case on a new project of its own (start page New): valves sized and chosen through the
     /// sizing page's lists, their actuator chosen through the actuator page's lists and saved.
     /// </summary>
     [Collection("Start and main window: actuator")]
@@ -236,7 +236,7 @@ namespace SmartSelect.Tests
             }
         }
 
-        /// <summary>M23 for the DLO, whose leakage class sizes it, on a project of its own (new, as the main-window fixture makes it).</summary>
+        /// <summary>The actuator page for the DLO, whose leakage class sizes it, on a project of its own (new, as the main-window fixture makes it).</summary>
         [Collection("Start and main window: actuator models")]
         public class Models : IClassFixture<MainWindowFixture>
         {

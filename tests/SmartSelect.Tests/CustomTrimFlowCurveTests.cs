@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M51/D19 for a custom trim, on a project of its own (new, as the main-window fixture makes it).</summary>
+    /// <summary>The flow curve for a custom trim, on a project of its own (new, as the main-window fixture makes it).</summary>
     [Collection("Start and main window: custom trim")]
     public class CustomTrimFlowCurveTests : IClassFixture<MainWindowFixture>
     {

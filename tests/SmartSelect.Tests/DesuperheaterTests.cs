@@ -11,7 +11,7 @@ using Xunit;
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// M15/M49 desuperheater items on the main window's new project, behind the registration gate: added
+    /// Desuperheater items on the main window's new project, behind the registration gate: added
     /// from the project's context menu, their page filled as a user fills it, then the page's and the
     /// ribbon's commands. (The main window's fixture keeps every form on one UI thread: Mono waits for a
     /// window's X events on the thread that made it, so a form hidden from another thread never returns.)
@@ -64,7 +64,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M15/M49: a new desuperheater calculates two cases by an enthalpy balance, spray = steam x (h1 - h2) / (h2 - hw):
+        /// A new desuperheater calculates two cases by an enthalpy balance, spray = steam x (h1 - h2) / (h2 - hw):
         /// 1000 kg/h at 10 bar a 300 C (h1 3051.7 kJ/kg) to 200 C (h2 2828.3) with water at 20 bar a 50 C (hw 211.1)
         /// needs 1000 x 223.4 / 2617.2 = 85.37 kg/h; 800 kg/h at 280 C (h1 3008.7, cp 2.15 below 300 C) needs
         /// 800 x 180.4 / 2617.2 = 55.14 kg/h. The Venturi model, its 2" stub and steam pipes picked in the lists, it saves both
@@ -106,7 +106,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M15: an outlet set temperature above the steam inlet temperature gets no spray water: the condition shows why, in
+        /// An outlet set temperature above the steam inlet temperature gets no spray water: the condition shows why, in
         /// red, and the item cannot be saved before a calculation that works.
         /// </summary>
         [Fact]

@@ -7,7 +7,7 @@ using static SmartSelect.Tests.UserSteps;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M48 on a project of its own (new, as the main-window fixture makes it).</summary>
+    /// <summary>Drawings, on a project of its own (new, as the main-window fixture makes it).</summary>
     [Collection("Start and main window: drawing")]
     public class DrawingTests : IClassFixture<MainWindowFixture>
     {
@@ -64,7 +64,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M48 on the user's path: the Aeroflow's drawing (AeroflowGlobe, DwgFileSelection: globe body, spring-diaphragm
+        /// On the user's path: the Aeroflow's drawing (AeroflowGlobe, DwgFileSelection: globe body, spring-diaphragm
         /// actuator, butt-weld outlet) with its 3" class 150 dimensions (A 11.75 in face to face, C 24.25 in high), the
         /// ends chosen, 3" as the valve (the connection-size lists offer the valve's size, Dependency on attribute 6;
         /// they had offered every size and kept the first, so a 3" valve was drawn with 1" ends), its body material and
@@ -85,7 +85,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M48 for other models, on the user's path: a KAMX (Vellatra Controls) or an MV5200 (RTK, model 26) chosen in the
+        /// For other models, on the user's path: a KAMX (Vellatra Controls) or an MV5200 (RTK, model 26) chosen in the
         /// sizing page's lists, water 100 gpm 100 to 50 psig at 70 F, 3", its valve type chosen, calculated with the enabled
         /// Calculate button and saved, no actuator chosen yet; the ribbon's Drawing shows its drawing (DwgFileSelection: no
         /// actuator, RF flanged, 3"; the MV5200's by the first seven characters of its order code) with the valve's size,

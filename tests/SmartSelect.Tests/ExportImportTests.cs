@@ -8,7 +8,7 @@ using Xunit;
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// Export and import of a project holding a valve and its alternate (M9/M10, its own main window and project).
+    /// Export and import of a project holding a valve and its alternate (its own main window and project).
     /// </summary>
     [Collection("Start and main window: export and import")]
     public class ExportImportTests : IClassFixture<MainWindowFixture>
@@ -17,7 +17,7 @@ namespace SmartSelect.Tests
         public ExportImportTests(MainWindowFixture fx) { this.fx = fx; }
 
         /// <summary>
-        /// M9/M10 on a reopened project (whose upgrade keeps the template's columns, CustomBall among them): the valve and its
+        /// On a reopened project (whose upgrade keeps the template's columns, CustomBall among them): the valve and its
         /// alternate, exported to XML, come into another new project, both, with no error box.
         /// </summary>
         [Fact]

@@ -7,7 +7,7 @@ using static SmartSelect.Tests.UserSteps;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M26/D7b the QA plan (item factory notes) and M55/D7a the factory-note library, on a new project of its own.</summary>
+    /// <summary>The QA plan (item factory notes) and the factory-note library, on a new project of its own.</summary>
     [Collection("Start and main window: factory notes")]
     public class FactoryNotesTests : IClassFixture<MainWindowFixture>
     {
@@ -20,7 +20,7 @@ namespace SmartSelect.Tests
         private static List<string> Unexpected(List<string> lst) => lst.Where(d => !d.Contains("save the new line item")).ToList();
 
         /// <summary>
-        /// M26: a sized Aeroflow's QA plan from the ribbon lists the valve's default notes by title, shows the current note's text,
+        /// A sized Aeroflow's QA plan from the ribbon lists the valve's default notes by title, shows the current note's text,
         /// and the item's save keeps them in ITEM_FNOTES, with no box (the QA plan's grid reads its Yes/No columns on every row change).
         /// It opens with no box on a Garverex valve too, whose model has no default notes: the empty notes of the library keep
         /// their LineIndexId a whole number, as the item's notes they are merged into.
@@ -54,7 +54,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M55 then M26: a note added in the factory-note library (opened from the QA plan's button) is saved in Defaults.lib and
+        /// A note added in the factory-note library (opened from the QA plan's button) is saved in Defaults.lib and
         /// shown in the library's list at once; a second note of the same title is refused. Back on the QA plan the note is
         /// offered and, moved to the item, saved in ITEM_FNOTES.
         /// </summary>
@@ -114,7 +114,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M55: a note whose title has an apostrophe is listed in the library as typed (its quotes were doubled before the
+        /// A note whose title has an apostrophe is listed in the library as typed (its quotes were doubled before the
         /// HTML encoding, so the library listed "owner''s").
         /// </summary>
         [Fact]

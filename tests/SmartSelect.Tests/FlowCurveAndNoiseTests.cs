@@ -7,7 +7,7 @@ using static SmartSelect.Tests.ConfigurationFixture;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M29/D16 on a project of its own (new, as the main-window fixture makes it), valves sized through the sizing page's lists.</summary>
+    /// <summary>Flow curves and noise, on a project of its own (new, as the main-window fixture makes it), valves sized through the sizing page's lists.</summary>
     [Collection("Start and main window: engineering details")]
     public class FlowCurveAndNoiseTests : IClassFixture<MainWindowFixture>
     {
@@ -99,7 +99,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D16's noise report for a Mallard M5500 (brand 2) sized through the sizing page's lists on air, 10000 lb/h 100 to 50 psig
+        /// The noise report for a Mallard M5500 (brand 2) sized through the sizing page's lists on air, 10000 lb/h 100 to 50 psig
         /// at 100 F, 3": Engineering Details (saved by its question) and Generate Noise Report, typed NoiseReport.pdf, write the
         /// noise sheet with brand 2's logo row (before: "Value cannot be null", no logo for brand 2), its model and trim.
         /// </summary>

@@ -5,7 +5,7 @@ using static SmartSelect.Tests.UserSteps;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>D4b, the Garverex actuator page of a Garverex valve (Type Cage Ball) sized on a new project of its own.</summary>
+    /// <summary>The Garverex actuator page of a Garverex valve (Type Cage Ball) sized on a new project of its own.</summary>
     [Collection("Start and main window: Garverex actuator")]
     public class GarverexActuatorTests : IClassFixture<MainWindowFixture>
     {
@@ -26,7 +26,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D4b for a Garverex valve (Type Cage Ball, 3", water as UserSteps.SizeOnPage sizes it) on the user's
+        /// For a Garverex valve (Type Cage Ball, 3", water as UserSteps.SizeOnPage sizes it) on the user's
         /// path: its electro-hydraulic actuator, a positioner and two solenoid valves, and a 17-4 PH SS plug chosen through
         /// the pages' lists and saved, each page from the ribbon's enabled command. Its drawing is refused by the drawing
         /// check (no Garverex drawings). The sizing page keeps showing the Garverex after each save, and the accessories
@@ -79,7 +79,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D4b's rules: an air actuator takes the air supply but no hydraulic pressure or electric power; no actuator clears
+        /// The page's rules: an air actuator takes the air supply but no hydraulic pressure or electric power; no actuator clears
         /// and locks every option but the torque, and is saved so.
         /// </summary>
         [Fact]

@@ -11,7 +11,7 @@ namespace SmartSelect.Tests
 {
     /// <summary>
     /// From the sizing page of a control valve on a project of its own (new, as the main-window fixture makes it): the
-    /// leakage calculator (D13) and the orifice plate (M28), checked in the project file.
+    /// leakage calculator and the orifice plate, checked in the project file.
     /// </summary>
     [Collection("Start and main window: leakage and orifice")]
     public class LeakageOrificeTests : IClassFixture<MainWindowFixture>
@@ -31,7 +31,7 @@ namespace SmartSelect.Tests
         });
 
         /// <summary>
-        /// D13: the sizing page's Leakage button opens the calculator on the chosen valve; the
+        /// The sizing page's Leakage button opens the calculator on the chosen valve; the
         /// existing valve is the same valve in Class III; Calculate, then Save &amp; Close.
         /// </summary>
         [Fact]
@@ -73,7 +73,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M28: the main window's Orifice command on the saved, sized item opens the orifice page;
+        /// The main window's Orifice command on the saved, sized item opens the orifice page;
         /// its Size Orifice Plate runs QuaroDor's orifice sizing (Excel, a host program, is found
         /// through the App Paths entry the build registers for its stand-in) and keeps the plate.
         /// </summary>
@@ -105,7 +105,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M28 on a valve too loud for the page's allowable level (70 dBA): water 200 gpm 400 -> 50 psi g, and a second
+        /// On a valve too loud for the page's allowable level (70 dBA): water 200 gpm 400 -> 50 psi g, and a second
         /// condition the same as the first. Each pass of the noise search moves Pi 5 % of the system drop toward P1,
         /// and the second condition, back-sized through the plate, gets the same plate noise as the first.
         /// </summary>

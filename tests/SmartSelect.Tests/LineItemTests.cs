@@ -50,7 +50,7 @@ namespace SmartSelect.Tests
         private string[] Column(string sSql) => fx.Rows(sSql).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
 
         /// <summary>
-        /// D6: tags, quantity and ambient temperatures typed on a control valve's item information page are saved into the project
+        /// Tags, quantity and ambient temperatures typed on a control valve's item information page are saved into the project
         /// file; the tag is not given to the next new control valve, saved with no tag.
         /// </summary>
         [Fact]
@@ -80,7 +80,7 @@ namespace SmartSelect.Tests
             Assert.NotEqual("TV-101", UserSteps.Item(iNew.ToString()).Text);
         }
 
-        /// <summary>D6's checks on save: a minimum ambient temperature above the maximum, and a tag given twice, are refused with a message and nothing is saved.</summary>
+        /// <summary>The page's checks on save: a minimum ambient temperature above the maximum, and a tag given twice, are refused with a message and nothing is saved.</summary>
         [Fact]
         public void ItemInformationRefusesMinAboveMaxAndADuplicateTag()
         {
@@ -106,7 +106,7 @@ namespace SmartSelect.Tests
             Assert.Empty(Column("SELECT Tag FROM SELECTION WHERE Tag = 'TV-201'"));
         }
 
-        /// <summary>M16: a non-configured item added by the ribbon keeps the quantity, notes, part number and tag typed on its page.</summary>
+        /// <summary>A non-configured item added by the ribbon keeps the quantity, notes, part number and tag typed on its page.</summary>
         [Fact]
         public void NonConfiguredItemIsSavedWithItsPage()
         {
@@ -125,7 +125,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "NC-1" }, Column("SELECT Description FROM NCITEM_TAGS_DTL WHERE LineIndexId = " + iId));
         }
 
-        /// <summary>M33: deleting a saved item from its context menu leaves no row of it in the project's item tables.</summary>
+        /// <summary>Deleting a saved item from its context menu leaves no row of it in the project's item tables.</summary>
         [Fact]
         public void DeleteLeavesNoRowOfTheItem()
         {
@@ -152,7 +152,7 @@ namespace SmartSelect.Tests
         private string[] Ranked() => Column("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = 0 AND IsHiddenForTree = 0 ORDER BY Rank");
 
         /// <summary>
-        /// M36/M33/M34: an alternate of the first of three items set as parent and the old parent deleted from its context
+        /// An alternate of the first of three items set as parent and the old parent deleted from its context
         /// menu: the tree shows the items in their ranks. A drop swaps the dragged item with the one it is dropped on, also
         /// once the ranks no longer follow the ids; a drop on the project node is refused.
         /// </summary>
@@ -200,7 +200,7 @@ namespace SmartSelect.Tests
 
         private string[] Children(int iParent) => Column("SELECT LineIndexId FROM LINEINDEX WHERE ParentLineId = " + iParent + " ORDER BY LineIndexId");
 
-        /// <summary>M36, M38: an alternate added to a saved item is saved under it, and "Delete Alternate Soln." removes the alternates but keeps the item.</summary>
+        /// <summary>An alternate added to a saved item is saved under it, and "Delete Alternate Soln." removes the alternates but keeps the item.</summary>
         [Fact]
         public void AlternateIsAddedAndDeletedAlone()
         {
@@ -237,7 +237,7 @@ namespace SmartSelect.Tests
             UserSteps.Press("mnuSaveItems");
         });
 
-        /// <summary>Copy as alternate (M37) of item iCopied under item iParent, chosen on the "Select Primary Line" dialog, with the description typed.</summary>
+        /// <summary>Copy as alternate of item iCopied under item iParent, chosen on the "Select Primary Line" dialog, with the description typed.</summary>
         private List<string> CopyAsAlternate(int iCopied, int iParent, string sDescription)
         {
             fx.ModalAnswer = f =>
@@ -271,12 +271,12 @@ namespace SmartSelect.Tests
         private TreeNode Node(int iId) => Tree.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).First(n => Convert.ToString(n.Tag) == iId.ToString());
 
         /// <summary>
-        /// M37 and M40: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow (Cv 100 x sqrt(0.998 / 50) = 14.13 of the
+        /// Water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow (Cv 100 x sqrt(0.998 / 50) = 14.13 of the
         /// first trim's 66) copied as alternate of another such valve (parent chosen on the "Select Primary Line" dialog,
         /// description typed), which passes the model's range check at the parent's design temperature and is saved under it
         /// with the parent's design temperature and unit and the typed description. Awaiting recalculation (status 3) the alternate
         /// is not valid and the item's Compare refuses; recalculated and saved, and with a second alternate added and
-        /// sized on its page (M36), the comparison shows the item and both alternates side by side.
+        /// sized on its page, the comparison shows the item and both alternates side by side.
         /// </summary>
         [Fact]
         public void CompareShowsTheItemAndItsAlternatesSideBySide()
@@ -296,7 +296,7 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmSizingSelection"), "btnCalculate");
                 UserSteps.Press("mnuSaveItems");
             }));
-            // M36: an alternate added to the item and sized on its page.
+            // An alternate added to the item and sized on its page.
             lstDialogs.AddRange(fx.Run(() =>
             {
                 Tree.SelectedNode = Node(iParent);

@@ -34,7 +34,7 @@ namespace SmartSelect.Tests
             Assert.True(Tree.Visible && Tree.FindForm() == Main && Tree.Nodes.Count == 1, "project tree");
         }
 
-        /// <summary>M1: the start page's "Create New Project file" makes the chosen *.csp a copy of Template.mdb, records it in the recent list and shows it with a first control-valve item.</summary>
+        /// <summary>The start page's "Create New Project file" makes the chosen *.csp a copy of Template.mdb, records it in the recent list and shows it with a first control-valve item.</summary>
         [Fact]
         public void NewProjectLinkCreatesTheProjectFileAndTheWindowShowsIt()
         {
@@ -48,7 +48,7 @@ namespace SmartSelect.Tests
                 Assert.Contains(fx.Project, key.GetValueNames().Select(n => key.GetValue(n).ToString()));
         }
 
-        /// <summary>M14: the ribbon's "Add control valve" (the unsaved item before let go) adds and selects a tree node for the new item and shows its sizing form (no endless MDI resize).</summary>
+        /// <summary>The ribbon's "Add control valve" (the unsaved item before let go) adds and selects a tree node for the new item and shows its sizing form (no endless MDI resize).</summary>
         [Fact]
         public void AddControlValveAddsLineIndexRowAndTreeNode()
         {
@@ -64,7 +64,7 @@ namespace SmartSelect.Tests
             Assert.True(frmSizing.Visible && frmSizing.MdiParent == Main, "sizing form shown in the main window");
         }
 
-        /// <summary>M5: project information, changed and saved, is read back from PROJECTINFO; the page shows no error box.</summary>
+        /// <summary>Project information, changed and saved, is read back from PROJECTINFO; the page shows no error box.</summary>
         [Fact]
         public void ProjectInformationIsSavedAndReadBack()
         {
@@ -81,7 +81,7 @@ namespace SmartSelect.Tests
             Assert.Equal("Boiler feed", fx.Rows("SELECT Name FROM PROJECTINFO").Rows[0][0]);
         }
 
-        /// <summary>M57: the help folder ships under sDBPath, so a key typed in the main window is left alone and F1 goes to help, with no "help is not available" box.</summary>
+        /// <summary>The help folder ships under sDBPath, so a key typed in the main window is left alone and F1 goes to help, with no "help is not available" box.</summary>
         [Fact]
         public void OnlyF1GoesToHelp()
         {
@@ -93,7 +93,7 @@ namespace SmartSelect.Tests
             Assert.Equal(new string[0], lstDialogs);
         }
 
-        /// <summary>M10's checks: Import with no file chosen asks for one, and an XML file without the project's line items is refused as not valid; nothing comes in.</summary>
+        /// <summary>The page's checks: Import with no file chosen asks for one, and an XML file without the project's line items is refused as not valid; nothing comes in.</summary>
         [Fact]
         public void ImportRefusesNoFileAndAnXmlWithoutTheProject()
         {

@@ -10,14 +10,14 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M53/D21, margin analysis from the main window of the registered pricing session.</summary>
+    /// <summary>Margin analysis from the main window of the registered pricing session.</summary>
     [Collection("Start and main window: pricing session")]
     public class MarginAnalysisTests : PricingSessionPages, IClassFixture<MainWindowFixture>
     {
         public MarginAnalysisTests(MainWindowFixture fx) : base(fx) { }
 
         /// <summary>
-        /// M53: a control valve configured and priced through its pages; margin analysis from the ribbon lists it;
+        /// A control valve configured and priced through its pages; margin analysis from the ribbon lists it;
         /// Process with no item ticked is refused; with it ticked, the item is handed on to the cost workbook
         /// (frmMargins, whose encrypted template is not shipped, so it reports that it cannot open it).
         /// </summary>

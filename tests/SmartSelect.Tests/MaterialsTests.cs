@@ -11,7 +11,7 @@ using static SmartSelect.Tests.UserSteps;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M22 on a project of its own (new, as the main-window fixture makes it).</summary>
+    /// <summary>The materials page, on a project of its own (new, as the main-window fixture makes it).</summary>
     [Collection("Start and main window: materials")]
     public class MaterialsTests : IClassFixture<MainWindowFixture>
     {
@@ -19,7 +19,7 @@ namespace SmartSelect.Tests
         public MaterialsTests(MainWindowFixture fx) { this.fx = fx; }
 
         /// <summary>
-        /// M22 on the user's path: the materials page of a valve sized and saved fills its lists (Input.lib) from the
+        /// On the user's path: the materials page of a valve sized and saved fills its lists (Input.lib) from the
         /// valve; plug, seat ring and stem chosen as the second of each list are saved in SELECTION by id (102).
         /// </summary>
         [Fact]

@@ -34,10 +34,10 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M3 with an alternate: a sized valve (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and its alternate,
+        /// New Project after changes, with an alternate: a sized valve (brand 1, Aeroflow, water 100 gpm 100 to 50 psig at 70 F, 3") and its alternate,
         /// saved; the project opened again (recent list) and the alternate chosen in the tree shows its sizing page with the
         /// profile's brand (RTK, id 3) it was saved with, with no error box (the brand is read as a number on opening).
-        /// Then M1 after that alternate (RTK without a model, shown in Kv): the new project comes with no error
+        /// Then New Project after that alternate (RTK without a model, shown in Kv): the new project comes with no error
         /// box, and a valve sized in it is sized in Cv: water 100 gpm 100 to 50 psig at 70 F in a 3" Aeroflow needs
         /// Cv 100 x sqrt(0.998 / 50) = 14.13, 21 % of the trim's 66 (in Kv, 12.22, it would read 19 %).
         /// </summary>
@@ -72,7 +72,7 @@ namespace SmartSelect.Tests
             public PricingSession(MainWindowFixture fx) { this.fx = fx; }
 
             /// <summary>
-            /// M1 with the project information marked changed while another page is shown, as a key typed in the rate column
+            /// New Project with the project information marked changed while another page is shown, as a key typed in the rate column
             /// of the preferences' exchange-rate grid (shown to a pricing session) marks it: New Project makes the new project
             /// (it did nothing).
             /// </summary>

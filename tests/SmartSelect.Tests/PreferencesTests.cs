@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>Preferences and profiles (M56/D23) and the project-information page's checks, on the main window of MainWindowTests' fixture.</summary>
+    /// <summary>Preferences and profiles and the project-information page's checks, on the main window of MainWindowTests' fixture.</summary>
     [Collection("Start and main window: preferences")]
     public class PreferencesTests : IClassFixture<MainWindowFixture>
     {
@@ -31,7 +31,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M56/D23 by the page's enabled buttons: metric units saved as a new profile (an empty name refused first) and
+        /// By the page's enabled buttons: metric units saved as a new profile (an empty name refused first) and
         /// applied make a new control valve's sizing page show bar g, deg C, a pressure drop in bar and m3/h; with the Default
         /// profile picked in the list Delete is off, with the new one picked again it deletes it and applies Default again.
         /// </summary>
@@ -134,7 +134,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M56: the preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back); after
+        /// The preferences page, opened from the main window, saves a changed unit system into Defaults.lib (and back); after
         /// the "Profile. saved successfully." box answered with OK the window and the page take the next change and Save.
         /// </summary>
         [Fact]

@@ -47,7 +47,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M27/D12: two control valves configured through their pages (3 in, smart positioner; 2 in, the other
+        /// Two control valves configured through their pages (3 in, smart positioner; 2 in, the other
         /// positioner, 3 valves on the item information page), each priced on the pricing page from the shipped price
         /// book: valve by size (5600, 4200), actuator by the smallest size offered for the valve's thrust (16 in: 3100,
         /// 13 in: 2400), positioner by model (1450, 950), times the project's CN multiplier; the charge priced on request
@@ -151,7 +151,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M27/D12 for the other products the pages configure, each priced on the pricing page from the book, saved and read
+        /// For the other products the pages configure, each priced on the pricing page from the book, saved and read
         /// back from the project file: a KAMX (model 2) of 3 in with its 20 in actuator chosen in the lists (no accessories):
         /// 5600 + 4000 = 9600 at the CN multiplier 1, a percentage discount of 2.5 typed (on the sub total: the nets at once 9600 * 0.975 = 9360) and saved; a relief valve of the gas case
         /// chosen as an HS 1500: 2850. Then at the CN multiplier 0.9 (the KAMX repriced to 9600 * 0.9 * (1 - 0.025) = 8424) a new 1 in Aeroflow, its 10 in actuator, no positioner, priced on the page

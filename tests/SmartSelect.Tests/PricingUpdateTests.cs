@@ -7,7 +7,7 @@ using static SmartSelect.Tests.OutputFixture;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>D12 and D26 on the output fixture's project (no pricing privilege): pricing hidden, and the pricing update refused by the server.</summary>
+    /// <summary>Pricing, on the output fixture's project (no pricing privilege): pricing hidden, and the pricing update refused by the server.</summary>
     [Collection("Output")]
     public class PricingUpdateTests
     {

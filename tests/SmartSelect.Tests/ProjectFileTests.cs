@@ -12,7 +12,7 @@ using Xunit;
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// Opening and making projects (M1/M2/M3) and items in them: a project holding a control valve, a relief valve and a desuperheater
+    /// Opening and making projects and items in them: a project holding a control valve, a relief valve and a desuperheater
     /// opened from the ribbon, the start page and its recent link; the first Add after the start page's
     /// New; open of the project already open, then New. Each test on its own main window and project.
     /// </summary>
@@ -70,7 +70,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M2/M3: a project holding a control valve, a relief valve and a desuperheater, opened by the ribbon's
+        /// A project holding a control valve, a relief valve and a desuperheater, opened by the ribbon's
         /// Open Project (a copy of it, the unsaved item before let go), and by the start
         /// page's "Open..." and its recent link on a new start, where nothing is unsaved to ask about: each item chosen in the tree
         /// shows its page, with no error box; the relief valve shows its description, tag and model and saves again (no "Please
@@ -135,7 +135,7 @@ namespace SmartSelect.Tests
             }));
         }
 
-        /// <summary>M1/M14: on a new start the start page's New makes a project whose information nobody changed; its first item saved, the first Add control valve adds the second item.</summary>
+        /// <summary>On a new start the start page's New makes a project whose information nobody changed; its first item saved, the first Add control valve adds the second item.</summary>
         [Fact]
         public void FirstAddAfterStartPageNewAdds()
         {
@@ -160,7 +160,7 @@ namespace SmartSelect.Tests
             return lst;
         }
 
-        /// <summary>M2/M1: Open Project of the project already open says so; New then makes the new project with its first item and no error box.</summary>
+        /// <summary>Open Project of the project already open says so; New then makes the new project with its first item and no error box.</summary>
         [Fact]
         public void OpenOfTheOpenProjectThenNew()
         {
@@ -178,7 +178,7 @@ namespace SmartSelect.Tests
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
         }
 
-        /// <summary>D22 and D27 on the output fixture's project: save as, and an older project file upgraded on opening.</summary>
+        /// <summary>Project files, on the output fixture's project: save as, and an older project file upgraded on opening.</summary>
         [Collection("Output")]
         public class OutputProject
         {
@@ -204,7 +204,7 @@ namespace SmartSelect.Tests
                 Assert.Equal(dtOld.Rows[0][1].ToString(), fx.Rows("SELECT LineItemGUID FROM LINEINDEX ORDER BY LineIndexId", sOld).Rows[0][0].ToString());
             }
 
-            /// <summary>D22: Save As left by the file dialog's Cancel keeps the project open, with no box.</summary>
+            /// <summary>Save As left by the file dialog's Cancel keeps the project open, with no box.</summary>
             [Fact]
             public void SaveAs_Cancelled_KeepsTheProjectWithNoBox()
             {

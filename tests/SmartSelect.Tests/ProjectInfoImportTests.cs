@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>D10: an inquiry's project information imported from its XML file, on the output fixture's project.</summary>
+    /// <summary>An inquiry's project information imported from its XML file, on the output fixture's project.</summary>
     [Collection("Output")]
     public class ProjectInfoImportTests
     {

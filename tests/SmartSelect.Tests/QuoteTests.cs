@@ -16,7 +16,7 @@ namespace SmartSelect.Tests
         public QuoteTests(MainWindowFixture fx) : base(fx) { }
 
         /// <summary>
-        /// M54 with M27 and M47: a Hydroseal relief valve sized on its page (air 10000 lb/h, set 100 psig,
+        /// A Hydroseal relief valve sized on its page (air 10000 lb/h, set 100 psig,
         /// 100 F) and chosen as an HS 1000, priced from the price book (its base charge 2150, multiplier 1);
         /// the project information filled; the spec sheet's
         /// Final proposal (cover letter, with its drawing pages: the body of the parts list ASME SA216 WCB) of the item writes the quote into the quote database and locks the
@@ -77,7 +77,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D28: an older quote database (the user's, without the QuoteLine table and the Quote's Uploaded column) is brought up to the shipped template when the
+        /// An older quote database (the user's, without the QuoteLine table and the Quote's Uploaded column) is brought up to the shipped template when the
         /// user opens a project from the ribbon: the update dialog opens, adds them, and closes on Finish.
         /// </summary>
         [Fact]

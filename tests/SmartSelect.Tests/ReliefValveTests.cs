@@ -11,7 +11,7 @@ using Xunit;
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// M16b/D3 safety relief valve (Hydroseal) items past sizing: choosing the model, saving and reopening,
+    /// Safety relief valve (Hydroseal) items past sizing: choosing the model, saving and reopening,
     /// the steam and liquid cases, multivalve, materials, fire sizing, drawing and the page's checks.
     /// </summary>
     [Collection("Relief valve")]
@@ -57,7 +57,7 @@ namespace SmartSelect.Tests
             return dt.Rows[0];
         }
 
-        /// <summary>M16b/D3/M31: the Hydroseal brand lists its models for the sized gas case (air M 28.96, k 1.4, C 356.06, 10000 lb/h, set
+        /// <summary>The Hydroseal brand lists its models for the sized gas case (air M 28.96, k 1.4, C 356.06, 10000 lb/h, set
         /// 100 psig + 10 % + 14.696 = P1 124.696 psia, 100 F, Z 1, Kd 0.878: A = W/(C Kd P1) sqrt(T Z/M) = 1.128 in2 required): HS 1000 offers the orifices from J (1.287 in2, the first not smaller) up, whose rated
         /// capacity is W = A C Kd P1 sqrt(M/(T Z)) = 1.287 x 356.06 x 0.975 x 124.696 x sqrt(28.96/559.67) = 12672 lb/h.
         /// Saved, the item's HSPRVSELECTION and HSRVSERVICECONDITION rows hold them; selected again from the tree, the page shows them.</summary>
@@ -88,7 +88,7 @@ namespace SmartSelect.Tests
                 Ctl<C1Combo>("c1Combo2").Text, Ctl<TextBox>("txtSetPress").Text, Ctl<TextBox>("txtPreliminaryArea").Text));
         }
 
-        /// <summary>D3: the steam and liquid cases' required areas by API 520 (English units, no back pressure, no rupture disk,
+        /// <summary>The steam and liquid cases' required areas by API 520 (English units, no back pressure, no rupture disk,
         /// overpressure 10 %, the page's preliminary Kd).
         /// Saturated steam, 20000 lb/h, set 150 psig: P1 = 150 + 15 + 14.696 = 179.696 psia, Kd 0.878, Kb = Kc = Kn = Ksh = 1:
         /// A = W/(51.5 P1 Kd Kb Kc Kn Ksh) = 20000/(51.5 x 179.696 x 0.878) = 2.461 in2.
@@ -110,7 +110,7 @@ namespace SmartSelect.Tests
             Assert.Equal(("1", "0.315"), (Ctl<TextBox>("txtSpecificGravity").Text, Ctl<TextBox>("txtPreliminaryArea").Text));
         }
 
-        /// <summary>D3 multivalve: 300000 lb/h of the gas case needs 30 x 1.128 = 33.834 in2, more than the largest (T, 26 in2)
+        /// <summary>Multivalve: 300000 lb/h of the gas case needs 30 x 1.128 = 33.834 in2, more than the largest (T, 26 in2)
         /// orifice, so the page offers multivalve; two HS 1000 valves with T orifices are chosen. With several valves API 520
         /// allows 16 % overpressure: P1 = 100 + 16 + 14.696 = 130.696 psia, and each relieves
         /// W = A C Kd P1 sqrt(M/(T Z)) = 26 x 356.06 x 0.975 x 130.696 x sqrt(28.96/559.76) = 268326 lb/h (T = 310.978 K).
@@ -143,7 +143,7 @@ namespace SmartSelect.Tests
             Assert.Equal(("HS 1000", "T", true), (Ctl<C1Combo>("c1Combo1").Text, Ctl<C1Combo>("c1Combo2").Text, Ctl<CheckBox>("chkMultiValve").Checked));
         }
 
-        /// <summary>D3b fire sizing, from the page's button for the fire case: a wetted vessel, API 521 heat input
+        /// <summary>Fire sizing, from the page's button for the fire case: a wetted vessel, API 521 heat input
         /// Q = 34500 F A^0.82 = 34500 x 1 x 100^0.82 = 1505979 Btu/h for 100 ft2, relieved as vapour of latent heat
         /// 144 Btu/lb: W = Q/L = 10458.19 lb/h, accepted as the page's required flow. An additional capacity of 1000 kg/h
         /// with the dialog's flow in kg/h adds 2204.62 lb/h to the page's lb/h flow (not 1000).</summary>
@@ -179,7 +179,7 @@ namespace SmartSelect.Tests
             Assert.Equal((true, 100.0), (Convert.ToBoolean(drSvc["ISFireSizing"]), Convert.ToDouble(drSvc["W_WettedArea"])));
         }
 
-        /// <summary>M50/D18b: the SRV drawing of a saved HS 1000 with the 1 x 2 in inlet x outlet size: its picture and
+        /// <summary>The SRV drawing of a saved HS 1000 with the 1 x 2 in inlet x outlet size: its picture and
         /// dimension A (4.50 in [114 mm]).</summary>
         [Fact]
         public void ReliefValveDrawing()
@@ -200,7 +200,7 @@ namespace SmartSelect.Tests
             Assert.Equal("4.50\r\n[114]", dtDimensions.Rows[0]["A"]);
         }
 
-        /// <summary>D3's checks: Calculate with the set pressure left empty names it and computes nothing; a set pressure
+        /// <summary>The page's checks: Calculate with the set pressure left empty names it and computes nothing; a set pressure
         /// under 15 psig is refused and offers no model; saving before a model is chosen is refused.</summary>
         [Fact]
         public void ReliefValveChecks()
@@ -225,7 +225,7 @@ namespace SmartSelect.Tests
             Assert.Contains("Please Select Valve Model before saving the Hydroseal Configuration.", Assert.Single(lst));
         }
 
-        /// <summary>M22/D3: the Hydroseal materials page of a chosen HS 1000 in carbon steel lists the body and disc materials the
+        /// <summary>The Hydroseal materials page of a chosen HS 1000 in carbon steel lists the body and disc materials the
         /// model offers (the body only in the carbon steel of the materials of construction); the body it shows and the disc
         /// chosen there are saved with the item.</summary>
         [Fact]

@@ -9,7 +9,7 @@ using static SmartSelect.Tests.UserSteps;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M2/M3 on a project of its own: two valves chosen through their pages' lists, the project opened again.</summary>
+    /// <summary>A project reopened, on a project of its own: two valves chosen through their pages' lists, the project opened again.</summary>
     [Collection("Start and main window: reopened project")]
     public class ReopenedProjectTests : IClassFixture<MainWindowFixture>
     {
@@ -76,7 +76,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M2/M3: an Aeroflow with the sizing page's default trim type (104), its actuator, accessories and
+        /// An Aeroflow with the sizing page's default trim type (104), its actuator, accessories and
         /// plug material chosen through the lists and saved; the project opened again from the start page shows it selected
         /// and its choices on every page (every accessory list of its brand) without choosing it again (the start page emptied the item dataset after the tree
         /// had loaded the item selected before, and the sizing page then failed: 'Input string was not in a correct format').

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>M47/D17, the spec sheet's reports and checks, from the main window of the registered pricing session.</summary>
+    /// <summary>The spec sheet's reports and checks, from the main window of the registered pricing session.</summary>
     [Collection("Start and main window: pricing session")]
     public class ReportsTests : PricingSessionPages, IClassFixture<MainWindowFixture>
     {
@@ -53,7 +53,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M47/D17: the preferences saved from their page (the quote currency of a brand 1 registration, USD); a valve
+        /// The preferences saved from their page (the quote currency of a brand 1 registration, USD); a valve
         /// configured through its sizing, actuator (16 in spring diaphragm) and accessories (smart positioner) pages
         /// and priced (10650, its net price in USD on the price sheet), and one only sized on the sizing page (no
         /// actuator or accessories chosen); the ribbon's spec sheet with both ticked: the spec, analysis, price and factory-notes sheets in
@@ -101,7 +101,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M47/D17 for a Mallard M5500 (model 5: its own branch of the spec sheet) sized through the sizing page's lists (3 in,
+        /// For a Mallard M5500 (model 5: its own branch of the spec sheet) sized through the sizing page's lists (3 in,
         /// trim size 60%), its actuator chosen (spring diaphragm, 10 in) and saved: the spec sheet shows its actual trim size, the
         /// seat diameter of that valve and trim size (1.859 in); with Drawing ticked, its drawing page (brand 2's logo) from its
         /// stamped drawing; no error box.
@@ -129,7 +129,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M47/D17 for an Aeroflow sized as UserSteps.AddAeroflow sizes it whose orifice plate is sized from the main window's
+        /// For an Aeroflow sized as UserSteps.AddAeroflow sizes it whose orifice plate is sized from the main window's
         /// Orifice command and kept: the spec sheet shows the item, its flow and the valve's predicted noise with the plate
         /// (49 dBA, so "&lt; 70"), with no error box (before: "Column 'ShutOffTravel' does not belong to table", no spec sheet row).
         /// </summary>

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>D2 for the brands whose lists the sizing page fills its own way, on a project of its own (new, as the main-window fixture makes it).</summary>
+    /// <summary>The sizing page for the brands whose lists the sizing page fills its own way, on a project of its own (new, as the main-window fixture makes it).</summary>
     [Collection("Start and main window: sizing brands")]
     public class SizingBrandsTests : IClassFixture<MainWindowFixture>
     {
@@ -37,7 +37,7 @@ namespace SmartSelect.Tests
         private string Saved(string sLineId) => string.Join(" ", fx.Rows("SELECT s.ProductBrand, s.ValveModel, s.Rating, s.BodyMaterial, s.TrimSize, s.Travel, c.MaxRequiredCV, c.MaxRatedCv, c.MaxTravel FROM SELECTION s, SERVICECONDITION c WHERE s.LineIndexId = c.LineIndexId AND s.LineIndexId = " + sLineId).Rows[0].ItemArray);
 
         /// <summary>
-        /// D2 on the user's path for an RTK D Series (brand 3: PopulateCombo's own branch, its body material chosen on the
+        /// On the user's path for an RTK D Series (brand 3: PopulateCombo's own branch, its body material chosen on the
         /// sizing page, which limits its pressure classes) and a QUAMEVAN 3100 (brand 6: its material of construction list,
         /// attribute 101, limits them): the pressure class, body material, trim size, rated Cv, leakage and travel lists are
         /// filled, Calculate gives Cv = 100 x sqrt(0.998 / 50) = 14.13, and no box but the save question appears (before:

@@ -9,7 +9,7 @@ using Xunit;
 namespace SmartSelect.Tests
 {
     /// <summary>
-    /// D2/M21 and the jobs that hang on a chosen control valve, on a new project behind the
+    /// The sizing page and the jobs that hang on a chosen control valve, on a new project behind the
     /// registration gate: a control valve added from the ribbon, its sizing page filled as a user
     /// fills it (lists chosen, boxes typed and left), then the page's and the ribbon's commands.
     /// </summary>
@@ -64,11 +64,11 @@ namespace SmartSelect.Tests
         private static IEnumerable<string> Unexpected(IEnumerable<string> lst) => lst.Where(d => !d.Contains("save the new line item"));
 
         /// <summary>
-        /// D2: a new control valve gets the profile's brand and its models; brand 1 offers
+        /// A new control valve gets the profile's brand and its models; brand 1 offers
         /// Aeroflow, whose attribute lists all fill from the library (labels in words); water
         /// 100 gpm 100 to 50 psig at 70 F in a 3" valve gives Cv = 100 x sqrt(0.998 / 50) = 14.13
         /// (SG of water at 70 F 0.998), the rated Cv of the first 3" trim (66) and 14.13 / 66 =
-        /// 21 % opening of the linear trim. M51/D19 then: the flow curve shows the chosen valve and the condition's point at
+        /// 21 % opening of the linear trim. Then the flow curve shows the chosen valve and the condition's point at
         /// 21 % of Cv and 21 % of travel.
         /// </summary>
         [Fact]
@@ -106,7 +106,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// M31/M35: the item saves its fluid, brand, valve and values into the project file and,
+        /// The item saves its fluid, brand, valve and values into the project file and,
         /// picked again in the tree after the project, shows them (the required Cv as calculated and
         /// stored, 14.1276) without an error. An allowable sound level above 150 dBA is refused at the save first.
         /// </summary>
@@ -141,7 +141,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D2 checks: an outlet pressure not below the inlet pressure, and no flow in any
+        /// Checks: an outlet pressure not below the inlet pressure, and no flow in any
         /// condition, each stop Calculate with their message and give no Cv.
         /// </summary>
         [Fact]
@@ -166,7 +166,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D20 and M61: water 100 gpm 150 to 10 psig at 200 F (Pv 11.5 psi a, far above P2) is choked and cavitating, sent
+        /// Water 100 gpm 150 to 10 psig at 200 F (Pv 11.5 psi a, far above P2) is choked and cavitating, sent
         /// to factory review by its choked flow, in the cage high-recovery trim with flow over the seat: double-clicking the
         /// flow-condition row of the sizing grid lists the warnings; Calculate keeps the factory-review reason (flow direction
         /// against trim type) in SELECTION.Warnings, and the status bar's line-status command shows it.
@@ -195,7 +195,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D2: with a brand chosen and the model still "Initial Calculation" (no service chosen),
+        /// With a brand chosen and the model still "Initial Calculation" (no service chosen),
         /// water 100 gpm 100 to 50 psig at 70 F gives Cv = 100 x sqrt(0.998 / 50) = 14.13 without
         /// an error box.
         /// </summary>
@@ -215,7 +215,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D2 gas: air (library fluid 3) 1000 scfh 100 to 60 psig at 70 F. The page shows the
+        /// Gas: air (library fluid 3) 1000 scfh 100 to 60 psig at 70 F. The page shows the
         /// molecular weight (28.96) and k (1.4) of air and Z 0.996; by hand (IEC 60534-2-1):
         /// W = 1000 scfh x 1.2225 kg/m3 (air at 14.696 psi a, 60 F) = 34.62 kg/h, P1 = 7.908 bar a,
         /// x = 40 / 114.7 = 0.3488, rho1 = 7.908 x 100 x 28.96 / (8.314 x 294.26 x 0.996) = 9.398
@@ -250,7 +250,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D2: an outlet pressure typed (300 to 100 psig, a drop of 200 psi) and then cleared, the box left empty, no longer
+        /// An outlet pressure typed (300 to 100 psig, a drop of 200 psi) and then cleared, the box left empty, no longer
         /// counts as the item's maximum pressure drop: Mallard, chosen then, still offers its Three Way General Purpose valve
         /// (drops up to 145 psi), which sized at 300 to 250 psig is saved with its brand, model and a maximum drop of 50 psi
         /// (before: the cleared drop of 200 psi stayed the maximum and took the Three Way off the model list).
@@ -284,7 +284,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D2 two-phase checks: a condition with its flow but without k, gas and liquid density is
+        /// Two-phase checks: a condition with its flow but without k, gas and liquid density is
         /// missing data; with k 1.33 and liquid 0.917 typed and a gas density of four decimals (0.0475), which the
         /// box empties on leaving (three decimals at most), Calculate names the gas density missing (before: no
         /// message and no Cv, the conditions locked by the first Calculate went unchecked); a flow above the total
@@ -341,7 +341,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D2 two-phase: propane, chosen after the condition was typed under Water/Steam (whose vapour pressure the page fills
+        /// Two-phase: propane, chosen after the condition was typed under Water/Steam (whose vapour pressure the page fills
         /// from the steam tables and locks): 10000 lb/h in all, 1000 lb/h of it vapour, 173.9 to 120 psig at 100 F
         /// (propane's saturation pressure at 100 F), Pc 601.4 psig, k 1.13, gas 0.116 lb/ft3 at 14.7 psi a, 60 F, liquid
         /// 0.479. Propane's vapour pressure is the user's: without it Calculate names it missing; given (173.9) in the
@@ -385,7 +385,7 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// D2 two-phase: Water/Steam 8000 lb/h in all, 2000 lb/h of it vapour, 200 to 150 psig in the
+        /// Two-phase: Water/Steam 8000 lb/h in all, 2000 lb/h of it vapour, 200 to 150 psig in the
         /// 3" Aeroflow (3" pipe, Fp = 1; k 1.33, gas 0.048 lb/ft3 (the box takes three decimals) at 14.7 psi a, 60 F, liquid 0.89),
         /// at 350 F and, in the second condition, 388 F. By hand (IEC 60534-2-1, phases apart):
         /// W = 3628.7 kg/h, fL = 0.75, fG = 0.25; P1 = 14.803 bar a, P2 = 11.355, dP = 3.447, x = 0.2329;

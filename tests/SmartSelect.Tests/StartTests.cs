@@ -141,7 +141,7 @@ namespace SmartSelect.Tests
             return true;
         }
 
-        /// <summary>M4: the start page's Close ends the program: its forms are gone, with no exception box.</summary>
+        /// <summary>The start page's Close ends the program: its forms are gone, with no exception box.</summary>
         [Fact]
         public void StartPageCloseEndsTheProgram()
         {

@@ -6,7 +6,7 @@ using static SmartSelect.Tests.OutputFixture;
 
 namespace SmartSelect.Tests
 {
-    /// <summary>D11: a line item found by its tag and selected in the tree, on the output fixture's project.</summary>
+    /// <summary>A line item found by its tag and selected in the tree, on the output fixture's project.</summary>
     [Collection("Output")]
     public class TagSearchTests
     {
