@@ -855,7 +855,7 @@ namespace MelvoLin
             }
         }
 
-        /// <summary>ValveModel_Ref ids: 1 the control valve (Aeroflow), 25 QUAMEVAN 3100 (Axioline: the model whose actuator page has a make list and the 3100 sizing forces); 3 to 9, 14, 26 and 27 as frmSizingSelection.14.cs, the literal twin of frmSizingSelection.8.cs, numbers them. Members valued 9001 and up have no known id; they match no stored row.</summary>
+        /// <summary>ValveModel_Ref ids: 1 the control valve (Aeroflow), 25 QUAMEVAN 3100 (Axioline: the model whose actuator page has a make list and the 3100 sizing forces); 3 to 9, 14, 26 and 27 as frmSizingSelection.TemperatureCombos.cs, the literal twin of frmSizingSelection.AttributeComboFill.cs, numbers them. Members valued 9001 and up have no known id; they match no stored row.</summary>
         public enum e_ValveModels
         {
             InitialCalculation = 0,
