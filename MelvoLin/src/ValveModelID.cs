@@ -2,7 +2,7 @@ namespace MelvoLin
 {
     /// <summary>
     /// Valve model ids (ValveModel_Ref): 14 to 18, 26 and 27 the models whose stem thrust is the
-    /// RTK actuators' (frmActuator.18.cs). No caller gives the number for the members valued 9001
+    /// RTK actuators' (frmActuator.ShutOffClassChange.cs). No caller gives the number for the members valued 9001
     /// and up; they are kept out of the id ranges the code uses, so they match no stored row.
     /// </summary>
     public enum ValveModelID

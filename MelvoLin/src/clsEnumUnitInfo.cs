@@ -6,7 +6,7 @@ namespace MelvoLin
     public static class clsEnumUnitInfo
     {
         /// <summary>
-        /// ActHODReq ids (as clsActuator.e_Hod: 1 no, 2 yes; 3 the value frmActuator.31.cs's twin
+        /// ActHODReq ids (as clsActuator.e_Hod: 1 no, 2 yes; 3 the value frmActuator.DloClassChange.cs's twin
         /// HOD test leaves out for model 1).
         /// </summary>
         public enum emHOD

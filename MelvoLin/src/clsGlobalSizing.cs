@@ -7,7 +7,7 @@ namespace MelvoLin
     {
         /// <summary>
         /// Brand ids: 3 the brand whose actuator type goes to the sizing page's CmbActType and
-        /// txtOtherActType (frmActuator.5.cs, frmActuator.9.cs).
+        /// txtOtherActType (frmActuator.ValveCombosAndSavedChoices.cs, frmActuator.DatabaseValueLoad.cs).
         /// </summary>
         public enum Brand
         {

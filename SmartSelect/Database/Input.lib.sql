@@ -3806,7 +3806,7 @@ INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCode
 INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT column1, 32, -1 FROM (VALUES (7), (8));
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT column1, 32, 101 FROM (VALUES (7), (8));
 -- the M5500 and M5520 (models 5 and 6) have a trim control list (Control, attribute 23), which their actuator page
--- filters by (frmActuator.2.cs SetInitialCondition)
+-- filters by (frmActuator.FilterAndSizingCalculation.cs SetInitialCondition)
 INSERT INTO "ModelConfig" ("ValveModelID", "AttributeID", "sequence", "OrderCodePosition", "IsMaterial", "IsVisible", "BrandID") SELECT column1, 23, 23, 23, 0, -1, 2 FROM (VALUES (5), (6));
 INSERT INTO "Dependency" ("valvemodelid", "attributeid", "DependentAttrID") SELECT column1, 23, -1 FROM (VALUES (5), (6));
 INSERT INTO "NondependentAttr" ("valvemodelid", "AttributeID", "AttrValueid") SELECT m.column1, 23, c."ControlID" FROM (VALUES (5), (6)) m, "Control_Ref" c;
@@ -3924,7 +3924,7 @@ INSERT INTO "Actuator_L" ("ValveModelID", "ActTypeID", "ActSizeID", "ActSpringNo
   FROM ValveModel_Ref m, "valvesize_Ref" s, (VALUES (30, 46.0), (31, 69.0), (32, 105.0), (33, 165.0)) AS a, (VALUES (1), (2)) AS f
   WHERE m.ProductTypeId = 101;
 -- KAMX, DLO and the Mallard valves (models 2, 3 and 5 to 8) choose their actuator by the trim size and the trim
--- control (Control_Ref) or flow direction too (frmActuator.2.cs SetInitialCondition): their rows for each of these
+-- control (Control_Ref) or flow direction too (frmActuator.FilterAndSizingCalculation.cs SetInitialCondition): their rows for each of these
 INSERT INTO "Actuator_L" ("ActCode", "ActFailPositionID", "ActModelId", "ActServiceID", "ActSizeID", "ActSpringNoID", "ActTypeID", "Bench", "EffectiveArea", "FinalBench", "FlowDirect", "InitialBench", "InitialLoadMin", "MaxAir", "MaxPressure", "MinAir", "ShutOffID", "Span", "SpringRangID", "StandardSpring", "TrimControlID", "TrimSizeID", "Trust", "ValveModelID", "ValveSizeID", "InitialLoadMax", "FinalLoadMax", "ValveTvl")
   SELECT a."ActCode", a."ActFailPositionID", a."ActModelId", a."ActServiceID", a."ActSizeID", a."ActSpringNoID", a."ActTypeID", a."Bench", a."EffectiveArea", a."FinalBench", d."FlowDirectID", a."InitialBench", a."InitialLoadMin", a."MaxAir", a."MaxPressure", a."MinAir", a."ShutOffID", a."Span", a."SpringRangID", a."StandardSpring", c."ControlID", t."TrimSizeID", a."Trust", a."ValveModelID", a."ValveSizeID", a."InitialLoadMax", a."FinalLoadMax", a."ValveTvl"
   FROM "Actuator_L" a, "TrimSize_Ref" t, "Control_Ref" c, "FlowDirect_Ref" d WHERE a."ValveModelID" IN (2, 3, 5, 6, 7, 8);
@@ -3960,8 +3960,8 @@ INSERT INTO "ActFliterRTK_L" ("ValveModelID", "ActTypeId", "ActSizeID", "ActSpri
 -- the DLO's and DBOY's actuators need 15 psig of air at no shut-off pressure and 30 psig at their largest (MaxPressure),
 -- the initial bench set the air over the span (CalcMinReqAirPres, CalcInitialBenchset); the KAMX's torque by valve size
 UPDATE "Actuator_L" SET "MinAir" = 15, "MaxAir" = 30 WHERE "ValveModelID" IN (3, 4);
--- the DLO's leakage classes are the ones its actuator page sizes for (frmActuator.2.cs CalculateValues; 109, V (Metal Seat),
--- rebuilds its size and spring lists: frmActuator.5.cs), by name; its actuators are listed for them (Actuator_L.ShutOffID)
+-- the DLO's leakage classes are the ones its actuator page sizes for (frmActuator.FilterAndSizingCalculation.cs CalculateValues; 109, V (Metal Seat),
+-- rebuilds its size and spring lists: frmActuator.ValveCombosAndSavedChoices.cs), by name; its actuators are listed for them (Actuator_L.ShutOffID)
 INSERT INTO "ShutOff_Ref" ("ShutOffID", "ShutOff", "ShutOffPrintDesc", "languageid", "Rank") VALUES
   (105, 'IV (Metal Seat)', 'IV (Metal Seat)', 1, 6),
   (109, 'V (Metal Seat)', 'V (Metal Seat)', 1, 7),

@@ -1,4 +1,4 @@
-// Designer fields of frmActuator that InitializeComponent (frmActuator.40.cs) creates but no piece declared.
+// Designer fields of frmActuator that InitializeComponent (frmActuator.Layout.Designer.cs) creates but no piece declared.
 namespace SmartSelect
 {
     public partial class frmActuator

@@ -30,7 +30,7 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// The ribbon's Actuator; a spring-diaphragm actuator of the given size chosen in the lists, class IV shut-off, 40/50 psig air; saved.
-        /// The page lists every class for the Aeroflow, only the sizing page's for a KAMX (frmActuator.35.cs PopShutOffClass): class IV is chosen there.
+        /// The page lists every class for the Aeroflow, only the sizing page's for a KAMX (frmActuator.SelectionChecksAndLabels.cs PopShutOffClass): class IV is chosen there.
         /// </summary>
         internal static List<string> ChooseActuator(MainWindowFixture fx, int iActSize) =>
             fx.Run(() => { Press("mnuActuator"); Aeroflow(iActSize); Press("mnuSaveItems"); });
@@ -139,10 +139,10 @@ namespace SmartSelect.Tests
             /// S300: 100 psi x 2.4 in orifice^2 x 0.785 + 50 lbf seat load + packing 0.15 x 3.1429 x 0.5 in x (0.5 + 0.5905) in x 1000
             /// psi = 452 + 50 + 257 = 759 lbf (ActCGSVActSize_L by its thrust, which leaves out the 10 in). D Series: ActCgsvThrust_L's
             /// 644 lbf; its 20 in piston needs 644 / 165 sq in + 5 = 8.9 psig. Its type 4 failing closed on model 9 asks, when its actuator
-            /// is chosen (not when the item loads again), for a volume tank in Accessories (frmActuator.19.cs, as frmAccessories.TankBoosterTubingChanges.cs): OK.
+            /// is chosen (not when the item loads again), for a volume tank in Accessories (frmActuator.FailPositionChange.cs, as frmAccessories.TankBoosterTubingChanges.cs): OK.
             /// DLO and DBOY (Actuator_L: air 15-30 psig up to 1500 psi, span 12, 165 sq in): min required (30 - 15) / 1500 x 100 psi
             /// + 15 = 16 psig, bench 16 - 12 = 4 psig, thrust 4 x 165 = 660 lbf; the DLO only for the leakage classes its page names.
-            /// KAMX: a torque, not a stem thrust (frmActuator.2.cs CalculateValues), ActTorque_L's 400 for the 3" valve at 100 psi; its
+            /// KAMX: a torque, not a stem thrust (frmActuator.FilterAndSizingCalculation.cs CalculateValues), ActTorque_L's 400 for the 3" valve at 100 psi; its
             /// order code's 12th to 15th are N, Z, Z, Z (no DR model, spring, handwheel or orientation letter).
             /// QUAMEVAN 3100 (QUAMEVANActuatorSizing): 20 in, 1 spring: 0.9 x 100000 mm2 x 0.06 MPa g = 5400 N (1214 lbf) against
             /// the closing force 1.3 x (seat 60 mm: 2827 mm2 x 0.69 MPa + pi x 60 mm x 7 N/mm + packing) = 4284 N (963 lbf); its

@@ -1,7 +1,7 @@
 namespace SmartSelect
 {
     /// <summary>
-    /// OnIncrSignal ids, as the spring-range query (frmActuator.30.cs) numbers them.
+    /// OnIncrSignal ids, as the spring-range query (frmActuator.SpanSpringList.cs) numbers them.
     /// </summary>
     public enum OnIncrSignalTypes
     {

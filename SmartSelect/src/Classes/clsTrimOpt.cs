@@ -16,7 +16,7 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// Packing ids, as the spring-range query (frmActuator.30.cs) numbers them.
+        /// Packing ids, as the spring-range query (frmActuator.SpanSpringList.cs) numbers them.
         /// </summary>
         public enum clsMoreOptPacking
         {
