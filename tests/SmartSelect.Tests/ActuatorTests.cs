@@ -270,7 +270,7 @@ namespace SmartSelect.Tests
                 ChooseItem(fx, sLast, "mnuActuator", Read, lstDialogs);
                 ChooseItem(fx, sDlo, "mnuActuator", Read, lstDialogs);
                 // A class change does not keep the size: it lists the sizes again and selects the first, 10 in (popActSize,
-                // clsActuator.6.cs), so the user chooses 20 in again after V and after IV. V then IV marks the sizing to validate
+                // clsActuator.ActuatorSizeList.cs), so the user chooses 20 in again after V and after IV. V then IV marks the sizing to validate
                 // (the class is a sizing input), so the sizing page's Calculate comes before IV's save.
                 lstDialogs.AddRange(fx.Run(() => { Choose(Page, "cboShutOffClass", "V (Metal Seat)"); Choose(Page, "cboActSize", "20 in"); lstShown.Add(Read()); Press("mnuSaveItems"); lstShown.Add(Row(sDlo)); }));
                 lstDialogs.AddRange(fx.Run(() =>
