@@ -21,30 +21,30 @@ namespace QuaroDor
             double An = 0;
             double Stp = 0;
             double LpInlet = 0;
-            double Mi = 0;
-            double Ma = 0;
+            double X = 0;
+            double P1 = 0;
             double Wa = 0;
-            double W = 0;
-            double N1 = 0;
-            double N = 0;
-            double Duj = 0;
-            double Ue = 0;
-            double Uj = 0;
-            double Uo = 0;
-            double Tau = 0;
+            double Tvc = 0;
+            double Lwi = 0;
+            double Mvc = 0;
+            double C2 = 0;
+            double Cvcc = 0;
+            double Tvcc = 0;
+            double Eta = 0;
+            double Mj5 = 0;
             double Wm = 0;
-            double Wmi = 0;
-            double Ws = 0;
-            double Ma1 = 0;
-            double Md = 0;
-            double MSubZero = 0;
-            double Ma2 = 0;
-            double Ft = 0;
+            double Mj = 0;
+            double PeakFrequency = 0;
+            double Xvcc = 0;
+            double XB = 0;
+            double Xc = 0;
+            double Alpha = 0;
+            double XCE = 0;
             double Dj = 0;
-            double Du = 0;
-            double Ds = 0;
+            double ValveInsideDia_m = 0;
+            double Cvc = 0;
             double Di = 0;
-            double M1 = 0;
+            double Pvc = 0;
             double LpAe1m = 1;
             const double Pref = 8000;
             double[] f = { 12.5, 16, 20, 25, 31.5, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000, 6300, 8000, 10000, 12500, 16000, 20000 };
@@ -58,9 +58,9 @@ namespace QuaroDor
             double[,] Lw = new double[33, 1];
             double[] Aw = { -63.4, -56.7, -50.5, -44.7, -39.4, -34.6, -30.2, -26.2, -22.5, -19.1, -16.1, -13.4, -10.9, -8.6, -6.6, -4.8, -3.2, -1.9, -0.8, 0, 0.6, 1.0, 1.2, 1.3, 1.2, 1.0, 0.5, -0.1, -1.1, -2.5, -4.3, -6.6, -9.3 };
             double A = 0;
-            double RofElev = System.Math.Pow(10, -12);
+            double Wo = System.Math.Pow(10, -12);
             double Power = 0;
-            double Wk = 0;
+            double Lg = 0;
             double Lwcorr = 0;
             double LwCalc = 0;
             double CageMd = 0;
@@ -119,10 +119,10 @@ namespace QuaroDor
                 Di = OutletPipeOD_m - 2 * OutletPipeWallThickness_m;
                 double SigP1Pa = P1Pa;
                 double SigP2Pa = P2Pa;
-                Ma = SigP1Pa;
-                // Ma is the upstream pressure passed as P1; the outputs are the regime limit
-                // ratios that the chain below compares Mi against.
-                Calculate_PressureRatios(Ma, SigP2Pa, Flp, Fp, k, out Mi, out M1, out Ma1, out MSubZero, out Ma2, out Md, out Ft);
+                P1 = SigP1Pa;
+                // P1 is the upstream pressure passed as P1; the outputs are the regime limit
+                // ratios that the chain below compares X against.
+                Calculate_PressureRatios(P1, SigP2Pa, Flp, Fp, k, out X, out Pvc, out Xvcc, out Xc, out Alpha, out XB, out XCE);
                 if (lValveModel_ID == 1 && cageTypeID == 102)
                 {
                     CageMd = 1;
@@ -146,58 +146,58 @@ namespace QuaroDor
                 }
                 else
                     Dj = Calculate_StdJetDia(Fd, calculatedCv, Flp, Fp);
-                // The regimes are tested in rising order of Mi, so each band is (lower, upper]; if
-                // Mi is NaN no branch runs and Ws, Wa and Uo stay 0.
-                if (Mi <= MSubZero)
+                // The regimes are tested in rising order of X, so each band is (lower, upper]; if
+                // X is NaN no branch runs and PeakFrequency, Wa and Eta stay 0.
+                if (X <= Xc)
                 {
                     aerodynamictType = "Regime I";
-                    Calculate_Regime1(Ma, T1, k, Mi, M1, InletDensity, MassFlowRate, Dj, MW, Flp, Fp, An, Stp, out Wm, out W, out Ds, out N, out Uo, out Ws, out Wa, out N1, RofElev);
+                    Calculate_Regime1(P1, T1, k, X, Pvc, InletDensity, MassFlowRate, Dj, MW, Flp, Fp, An, Stp, out Wm, out Tvc, out Cvc, out Mvc, out Eta, out PeakFrequency, out Wa, out Lwi, Wo);
                 }
-                else if (MSubZero < Mi && Mi <= Ma1)
+                else if (Xc < X && X <= Xvcc)
                 {
                     aerodynamictType = "Regime II";
                     // Regimes II to IV share the jet velocity, effective velocity and stream power
                     // from this call, which must run before the regime-specific call.
-                    Calculate_CommonRegime2thru4(Ma, SigP2Pa, T1, k, MassFlowRate, MW, Mi, Ma2, InletDensity, out Uj, out Ue, out Wm, out Wmi);
-                    Calculate_Regime2(Ma, SigP2Pa, Mi, Ma1, Dj, Ue, Wm, Wmi, Flp, Fp, An, Stp, out Ws, out Wa, out N1, out Uo, RofElev);
+                    Calculate_CommonRegime2thru4(P1, SigP2Pa, T1, k, MassFlowRate, MW, X, Alpha, InletDensity, out Tvcc, out Cvcc, out Wm, out Mj);
+                    Calculate_Regime2(P1, SigP2Pa, X, Xvcc, Dj, Cvcc, Wm, Mj, Flp, Fp, An, Stp, out PeakFrequency, out Wa, out Lwi, out Eta, Wo);
                 }
-                else if (Ma1 < Mi && Mi <= Md)
+                else if (Xvcc < X && X <= XB)
                 {
                     aerodynamictType = "Regime III";
-                    Calculate_CommonRegime2thru4(Ma, SigP2Pa, T1, k, MassFlowRate, MW, Mi, Ma2, InletDensity, out Uj, out Ue, out Wm, out Wmi);
-                    Calculate_Regime3(Wmi, Flp, Fp, Wm, Dj, Ue, An, Stp, out Ws, FL, out Wa, out N1, out Uo, RofElev);
+                    Calculate_CommonRegime2thru4(P1, SigP2Pa, T1, k, MassFlowRate, MW, X, Alpha, InletDensity, out Tvcc, out Cvcc, out Wm, out Mj);
+                    Calculate_Regime3(Mj, Flp, Fp, Wm, Dj, Cvcc, An, Stp, out PeakFrequency, FL, out Wa, out Lwi, out Eta, Wo);
                 }
-                else if (Md < Mi && Mi <= Ft)
+                else if (XB < X && X <= XCE)
                 {
                     aerodynamictType = "Regime IV";
-                    Calculate_CommonRegime2thru4(Ma, SigP2Pa, T1, k, MassFlowRate, MW, Mi, Ma2, InletDensity, out Uj, out Ue, out Wm, out Wmi);
-                    Calculate_Regime4(Wmi, Flp, Fp, Wm, Dj, Ue, An, Stp, out Ws, out Wa, out N1, out Uo, RofElev);
+                    Calculate_CommonRegime2thru4(P1, SigP2Pa, T1, k, MassFlowRate, MW, X, Alpha, InletDensity, out Tvcc, out Cvcc, out Wm, out Mj);
+                    Calculate_Regime4(Mj, Flp, Fp, Wm, Dj, Cvcc, An, Stp, out PeakFrequency, out Wa, out Lwi, out Eta, Wo);
                 }
-                else if (Ft < Mi)
+                else if (XCE < X)
                 {
                     aerodynamictType = "Regime V";
-                    Calculate_Regime5(Ma, T1, InletDensity, Flp, Fp, Dj, k, MW, MassFlowRate, An, Stp, out Wm, out Ws, out Wa, out N1, out Uo, out Uj, out Ue, out Tau, RofElev);
+                    Calculate_Regime5(P1, T1, InletDensity, Flp, Fp, Dj, k, MW, MassFlowRate, An, Stp, out Wm, out PeakFrequency, out Wa, out Lwi, out Eta, out Tvcc, out Cvcc, out Mj5, Wo);
                 }
                 double outletdiameter = ValveOutletDia_m;
                 // A zero valve outlet diameter falls back to the outlet pipe diameter for the Mach
                 // number below.
                 if (outletdiameter == 0)
                     outletdiameter = OutletPipeDia_m;
-                Duj = Calculate_OutletSonicVelocity(k, T2, MW);
-                Mo = Calculate_MachNo(MassFlowRate, outletdiameter, OutletDensity, Duj);
+                C2 = Calculate_OutletSonicVelocity(k, T2, MW);
+                Mo = Calculate_MachNo(MassFlowRate, outletdiameter, OutletDensity, C2);
                 // Valve outlet Mach is capped at 1, so any Mo above 0.3 still enters the high
                 // velocity branch.
                 if (Mo > 1)
                     Mo = 1;
-                MseatDia = Calculate_MachNo(MassFlowRate, SeatRingDia, OutletDensity, Duj);
-                M2 = Calculate_MachNo(MassFlowRate, Di, OutletDensity, Duj);
-                // Pipe Mach M2 is reported capped at 0.3; Wk below is computed independently of
+                MseatDia = Calculate_MachNo(MassFlowRate, SeatRingDia, OutletDensity, C2);
+                M2 = Calculate_MachNo(MassFlowRate, Di, OutletDensity, C2);
+                // Pipe Mach M2 is reported capped at 0.3; Lg below is computed independently of
                 // this cap.
                 if (M2 > 0.3)
                     M2 = 0.3;
-                Wk = Calculate_PipeVelocityCorrection(MassFlowRate, Di, OutletDensity, Duj);
+                Lg = Calculate_PipeVelocityCorrection(MassFlowRate, Di, OutletDensity, C2);
                 // LpInlet is built from Wa, so a regime branch must have set Wa first.
-                LpInlet = Calculate_InternalSPL(Wa, OutletDensity, Duj, Di, Wk);
+                LpInlet = Calculate_InternalSPL(Wa, OutletDensity, C2, Di, Lg);
                 // Above outlet Mach 0.3 the clause 7 high velocity path is used, but only when the
                 // database limit is exactly 0.2 or 0.3; with any other stored limit the standard
                 // path is used.
@@ -210,25 +210,25 @@ namespace QuaroDor
 
                     if (novalue == 0.2)//Iec 60534-8-3 clause 7
                     {
-                        // Du is still 0 at this point, so the correction falls back to
+                        // ValveInsideDia_m is still 0 at this point, so the correction falls back to
                         // outletdiameter for the valve inside diameter. LpAero is also still 0
                         // here and is passed as the Lg correction.
-                        Clause7_HighMachCorrection(Du, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m, OutletPipeWallThickness_m, outletdiameter, Duj, Wk, LpAero, An, Stp, Di, 0.93, out Up, out Ur, out Wmr, out War, out Fpr, out Mr, out Nr, out Lpir);
-                        Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Duj, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, Ws, Fpr, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw, Lpir, ref Lpi, ref Lpj);
+                        Clause7_HighMachCorrection(ValveInsideDia_m, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m, OutletPipeWallThickness_m, outletdiameter, C2, Lg, LpAero, An, Stp, Di, 0.93, out Up, out Ur, out Wmr, out War, out Fpr, out Mr, out Nr, out Lpir);
+                        Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, Fpr, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw, Lpir, ref Lpi, ref Lpj);
 
                     }
                     else if (novalue == 0.3)//Iec 60534-8-3 clause 7
                     {
-                        Clause7_HighMachCorrection(Du, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m, OutletPipeWallThickness_m, outletdiameter, Duj, Wk, LpAero, An, Stp, Di, 0.93, out Up, out Ur, out Wmr, out War, out Fpr, out Mr, out Nr, out Lpir);
-                        Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Duj, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, Ws, Fpr, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw, Lpir, ref Lpi, ref Lpj);
+                        Clause7_HighMachCorrection(ValveInsideDia_m, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m, OutletPipeWallThickness_m, outletdiameter, C2, Lg, LpAero, An, Stp, Di, 0.93, out Up, out Ur, out Wmr, out War, out Fpr, out Mr, out Nr, out Lpir);
+                        Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, Fpr, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw, Lpir, ref Lpi, ref Lpj);
 
                     }
                     else
-                        Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Duj, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, Ws, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw);
+                        Calculate_ValveInternalSoundPressure_And_TransmissionLoss(C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw);
                 }
                 else
                 {
-                    Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Duj, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, Ws, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw);
+                    Calculate_ValveInternalSoundPressure_And_TransmissionLoss(C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, ValveOutletDia_m, LpInlet, f, 101325, Pref, LpAe1m, ref Lwcorr, ref A, ref Power, ref LwCalc, ref Lp1, ref Lt, ref LpOut, ref Lpe, ref Tl, ref Lw);
                 }
                 // The A-weighted level combines the 33 third-octave bands of Lw with the Aw
                 // weights by index, so f, Aw and the arrays must stay at 33 entries in the same
