@@ -29,7 +29,7 @@ namespace QuaroDor
             MseatDia = 0;
             SLInitial = 0;
             double R = 0, xF = 0, P = 0;
-            double Fs = 0;
+            double Mjn = 0;
             if ((InletDensity < 0) ||
                 (PaPa < 0) ||
                 (P1Pa < 0) ||
@@ -56,31 +56,31 @@ namespace QuaroDor
             }
 
             // Literals
-            double Tvc = 0, Tvu = 0, An_Tu = 0, STP = 0, x1 = 0, x2 = 0, x3 = 0, W = 0, L = 0,
-                Vb = 0, Ve = 0, Vp = 0, Vx = 0, M1 = 0, M1Cj = 0, Pb = 0, Pe = 0, Pvc = 0, RM = 0, Pi3Cj = 0;
+            double Fr = 0, Fo = 0, An_Tu = 0, STP = 0, x1 = 0, x2 = 0, x3 = 0, W = 0, L = 0,
+                Vb = 0, Mj5 = 0, Vp = 0, Vx = 0, Wmr = 0, LpAe1m = 0, Pb = 0, Pe = 0, Pvc = 0, ValveInsideDia_m = 0, DeltaTL = 0;
             double xj = 0, x1_4 = 0, Li = 0, LDiff = 0;
 
             // There are 33 one-third-octave centre frequencies from 12.5 Hz to 20 kHz. Every
             // 33-row array below holds one row per band in this order.
-            double[] ay = { 12.5, 16, 20, 25, 31.5, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000, 6300, 8000, 10000, 12500, 16000, 20000};
-            double[,] Pvc1 = new double[33, 1];
-            double[,] Tvc_Transformed = new double[33, 1];
-            double[,] Tvu_Transformed = new double[33, 1];
-            double[,] TL = new double[33, 1];
-            double[,] TL1c = new double[33, 1];
-            double[,] Pijc = new double[33, 1];
-            double[,] Pij = new double[33, 1];
-            double[,] PTij = new double[33, 1];
+            double[] fi = { 12.5, 16, 20, 25, 31.5, 40, 50, 63, 80, 100, 125, 160, 200, 250, 315, 400, 500, 630, 800, 1000, 1250, 1600, 2000, 2500, 3150, 4000, 5000, 6300, 8000, 10000, 12500, 16000, 20000};
+            double[,] Lpi_fi = new double[33, 1];
+            double[,] LpiR_fi = new double[33, 1];
+            double[,] LpiS_fi = new double[33, 1];
+            double[,] Gx_fi = new double[33, 1];
+            double[,] Gy_fi = new double[33, 1];
+            double[,] TL_fi = new double[33, 1];
+            double[,] EtaS_fi = new double[33, 1];
+            double[,] LpAe1m_fi = new double[33, 1];
             // These are the A-weighting corrections in dB for the same 33 bands, with 0 at 1000
-            // Hz. Their order must match ay.
-            double[] am2 = { -63.4, -56.7, -50.5, -44.7, -39.4, -34.6, -30.2, -26.2, -22.5, -19.1, -16.1, -13.4, -10.9, -8.6, -6.6, -4.8, -3.2, -1.9, -0.8, 0, 0.6, 1, 1.2, 1.3, 1.2, 1, 0.5, -0.1, -1.1, -2.5, -4.3, -6.6, -9.3 };
+            // Hz. Their order must match fi.
+            double[] AWeighting = { -63.4, -56.7, -50.5, -44.7, -39.4, -34.6, -30.2, -26.2, -22.5, -19.1, -16.1, -13.4, -10.9, -8.6, -6.6, -4.8, -3.2, -1.9, -0.8, 0, 0.6, 1, 1.2, 1.3, 1.2, 1, 0.5, -0.1, -1.1, -2.5, -4.3, -6.6, -9.3 };
 
             // This is the reference sound power of 1e-12 W used for the level calculations.
-            double m1Refn2 = Math.Pow(10, -12), M = 0;
+            double m1Refn2 = Math.Pow(10, -12), War = 0;
             double Tvc1 = 0, Tvu1 = 0, Vp2 = 0;
             string Reg = string.Empty; double Z2 = 0;
-            double Mo_Corrected = 0, M2Cj = 0, M1Cj_1 = 0, Mc = 0, M2Cj_1 = 0, Status_M = 0;
-            double A2 = 0, Vp_Transform = 0;
+            double Up = 0, Ur = 0, Fpr = 0, Mr = 0, Nr = 0, LpiR = 0;
+            double A2 = 0, Fg = 0;
 
             double Et = 0;
             excel = new clsExcelBase();
@@ -204,7 +204,7 @@ namespace QuaroDor
                 {
                     Reg = "Regime V";
                     Calculate_Regime5(P, T1, R, Flp, Fp, A2, k, MW, MassFlowRate, An_Tu, STP, out Z2, out W, out L, out Et, out Vp2, 
-                        out Pvc, out Pe, out Ve, m1Refn2);
+                        out Pvc, out Pe, out Mj5, m1Refn2);
                 }
 
                 // The ratios are held just below 1 so that 1 - x stays positive in the fractional
@@ -219,8 +219,8 @@ namespace QuaroDor
                 }
 
                 // W computed here replaces the value returned by the regime routine.
-                Fs = Math.Sqrt((2 / (k - 1)) * (Math.Pow(1 - xR_1, (1 - k) / k) - 1));
-                W = (STP * Fs * Vp) / (A2);// equation 8a
+                Mjn = Math.Sqrt((2 / (k - 1)) * (Math.Pow(1 - xR_1, (1 - k) / k) - 1));
+                W = (STP * Mjn * Vp) / (A2);// equation 8a
 
                 Vx = Calculate_OutletSonicVelocity(k, T2, MW);
                 Mo = Calculate_MachNo(MassFlowRate, ValveOutletDia_m, OutletDensity, Vx);
@@ -241,17 +241,17 @@ namespace QuaroDor
                 if (Mo > 0.2)
                 {
                     // Clause 7: High velocity correction
-                    Clause7_HighMachCorrection(RM, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m, OutletPipeWallThickness_m, ValveOutletDia_m, Vx, Pvc, M1Cj, An_Tu, STP, OPipeDia_mInclThck, 0.93, out Mo_Corrected, out M2Cj, out M1, out M, out M1Cj_1, out Mc, out M2Cj_1, out Status_M);
-                    Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Vx, OutletDensity, OPipeDia_mInclThck, OutletPipeWallThickness_m, PaPa, W, M1Cj_1, ValveOutletDia_m, Pb, ay, 101325, 8000, 1, ref Tvc, ref Tvu, ref Vp_Transform, ref Pi3Cj, ref Pvc1, ref Pij, ref Pijc, ref TL, ref TL1c, ref PTij, Status_M, ref Tvc_Transformed, ref Tvu_Transformed);
+                    Clause7_HighMachCorrection(ValveInsideDia_m, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m, OutletPipeWallThickness_m, ValveOutletDia_m, Vx, Pvc, LpAe1m, An_Tu, STP, OPipeDia_mInclThck, 0.93, out Up, out Ur, out Wmr, out War, out Fpr, out Mr, out Nr, out LpiR);
+                    Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Vx, OutletDensity, OPipeDia_mInclThck, OutletPipeWallThickness_m, PaPa, W, Fpr, ValveOutletDia_m, Pb, fi, 101325, 8000, 1, ref Fr, ref Fo, ref Fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi, ref TL_fi, ref Gx_fi, ref Gy_fi, ref LpAe1m_fi, LpiR, ref LpiR_fi, ref LpiS_fi);
                 }
                 else
                 {
-                    Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Vx, OutletDensity, OPipeDia_mInclThck, OutletPipeWallThickness_m, PaPa, W, ValveOutletDia_m, Pb, ay, 101325, 8000, 1, ref Tvc, ref Tvu, ref Vp_Transform, ref Pi3Cj, ref Pvc1, ref Pij, ref Pijc, ref TL, ref TL1c, ref PTij);
+                    Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Vx, OutletDensity, OPipeDia_mInclThck, OutletPipeWallThickness_m, PaPa, W, ValveOutletDia_m, Pb, fi, 101325, 8000, 1, ref Fr, ref Fo, ref Fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi, ref TL_fi, ref Gx_fi, ref Gy_fi, ref LpAe1m_fi);
                 }
 
                 // SLInitial keeps the level before insulation, and SL adds the database reduction
                 // for the chosen insulation and thickness.
-                Pvc = Calculate_SPL(PTij, am2);
+                Pvc = Calculate_SPL(LpAe1m_fi, AWeighting);
                 SL = Pvc;
                 double sinsulartionOut = objGetGasDataFromDatabase.GetDBAReduction(insulationID, thicknessID);
                 SLInitial = SL;
