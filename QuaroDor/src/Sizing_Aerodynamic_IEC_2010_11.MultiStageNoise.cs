@@ -28,7 +28,7 @@ namespace QuaroDor
             SL = 0;
             MseatDia = 0;
             SLInitial = 0;
-            double R = 0, xF = 0, P = 0;
+            double rhoLastStage = 0, xF = 0, PLastStage = 0;
             double Mjn = 0;
             if ((InletDensity < 0) ||
                 (PaPa < 0) ||
@@ -56,9 +56,9 @@ namespace QuaroDor
             }
 
             // Literals
-            double Fr = 0, Fo = 0, An_Tu = 0, STP = 0, x1 = 0, x2 = 0, x3 = 0, W = 0, L = 0,
-                Vb = 0, Mj5 = 0, Vp = 0, Vx = 0, Wmr = 0, LpAe1m = 0, Pb = 0, Pe = 0, Pvc = 0, ValveInsideDia_m = 0, DeltaTL = 0;
-            double xj = 0, x1_4 = 0, Li = 0, LDiff = 0;
+            double Fr = 0, Fo = 0, An = 0, STP = 0, Alpha = 0, XB = 0, XCE = 0, PeakFrequency = 0, Wa = 0,
+                Mj = 0, Mj5 = 0, Cvc = 0, C2 = 0, Wmr = 0, LpAe1m = 0, Lpi = 0, Cvcc = 0, Pvc = 0, ValveInsideDia_m = 0, DeltaTL = 0;
+            double X = 0, PvcPa = 0, Xvcc = 0, Xc = 0;
 
             // There are 33 one-third-octave centre frequencies from 12.5 Hz to 20 kHz. Every
             // 33-row array below holds one row per band in this order.
@@ -76,13 +76,13 @@ namespace QuaroDor
             double[] AWeighting = { -63.4, -56.7, -50.5, -44.7, -39.4, -34.6, -30.2, -26.2, -22.5, -19.1, -16.1, -13.4, -10.9, -8.6, -6.6, -4.8, -3.2, -1.9, -0.8, 0, 0.6, 1, 1.2, 1.3, 1.2, 1, 0.5, -0.1, -1.1, -2.5, -4.3, -6.6, -9.3 };
 
             // This is the reference sound power of 1e-12 W used for the level calculations.
-            double m1Refn2 = Math.Pow(10, -12), War = 0;
-            double Tvc1 = 0, Tvu1 = 0, Vp2 = 0;
-            string Reg = string.Empty; double Z2 = 0;
+            double Wo = Math.Pow(10, -12), War = 0;
+            double Tvc = 0, Mvc = 0, Eta = 0;
+            string Reg = string.Empty; double Wm = 0;
             double Up = 0, Ur = 0, Fpr = 0, Mr = 0, Nr = 0, LpiR = 0;
-            double A2 = 0, Fg = 0;
+            double Dj = 0, Fg = 0;
 
-            double Et = 0;
+            double Lwi = 0;
             excel = new clsExcelBase();
             try
             {
@@ -94,12 +94,12 @@ namespace QuaroDor
                     ValveOutletDia_m = OutletPipeDia_m;
                 }
 
-                double OPipeDia_mInclThck = 0;
+                double Di = 0;
                 double iValveProp = 0;
 
                 // The inside diameter is the outside diameter minus two walls, e.g. 0.1683 m OD
                 // with 0.0071 m wall gives 0.1541 m.
-                OPipeDia_mInclThck = (OutletPipeOD_m - 2 * OutletPipeWallThickness_m);
+                Di = (OutletPipeOD_m - 2 * OutletPipeWallThickness_m);
 
                 double[] arrDSeriesStageMultiplier = new double[5];
                 // For cage type 110, model 25 uses the rated Cv. Other models take element 3 of
@@ -134,11 +134,11 @@ namespace QuaroDor
                     OutletDensity = 3.484484002886697 * (Gg * (P2Pa * 0.001) / (T2 * Z));
                 }
 
-                GetAnAndStpValues_AerodynamicNoise_FromDatabase(lValveModel_ID, ref An_Tu, ref STP);
+                GetAnAndStpValues_AerodynamicNoise_FromDatabase(lValveModel_ID, ref An, ref STP);
                 // Model 999 overrides the database An and STP with the trim size ID and 0.2.
                 if (lValveModel_ID == 999)
                 {
-                    An_Tu = trimSizeID;
+                    An = trimSizeID;
                     STP = 0.2;
                 }
 
@@ -156,97 +156,97 @@ namespace QuaroDor
                     // + 4e10), about 229,000 Pa.
                     xF = Math.Sqrt(Math.Pow(calculatedCv / iValveProp, 2) * (Math.Pow(P1Pa, 2) - Math.Pow(P2Pa, 2)) + Math.Pow(P2Pa, 2));
                 }
-                P = xF;
+                PLastStage = xF;
 
-                // R and A2 are set only for cage types 110 and 900. Otherwise they stay zero, and
-                // the divisions by A2 and R below depend on that.
+                // rhoLastStage and Dj are set only for cage types 110 and 900. Otherwise they stay zero, and
+                // the divisions by Dj and rhoLastStage below depend on that.
                 if (cageTypeID == 110 || cageTypeID == 900)
-                    R = (InletDensity) * ((P) / P1Pa);
+                    rhoLastStage = (InletDensity) * ((PLastStage) / P1Pa);
 
                 if (cageTypeID == 110 || cageTypeID == 900)
-                    A2 = (0.0046 * Fd) * Math.Sqrt(iValveProp * FL);
+                    Dj = (0.0046 * Fd) * Math.Sqrt(iValveProp * FL);
 
-                Calculate_PressureRatios(P, P2Pa, Flp, Fp, k, out xj, out x1_4, out Li, out LDiff, out x1, out x2, out x3);
+                Calculate_PressureRatios(PLastStage, P2Pa, Flp, Fp, k, out X, out PvcPa, out Xvcc, out Xc, out Alpha, out XB, out XCE);
 
                 // Only the first matching regime runs. Each range includes its upper limit, and if
-                // xj fits none (e.g. NaN), no regime values are computed.
-                if (xj <= LDiff) //Regime I
+                // X fits none (e.g. NaN), no regime values are computed.
+                if (X <= Xc) //Regime I
                 {
                     Reg = "Regime I";
-                    Calculate_Regime1(P, T1, k, xj, x1_4, R, MassFlowRate, A2, MW, Flp, Fp, An_Tu, STP, out Z2, out Tvc1, out Vp, out Tvu1, out Vp2, out W, out L, out Et, m1Refn2);
+                    Calculate_Regime1(PLastStage, T1, k, X, PvcPa, rhoLastStage, MassFlowRate, Dj, MW, Flp, Fp, An, STP, out Wm, out Tvc, out Cvc, out Mvc, out Eta, out PeakFrequency, out Wa, out Lwi, Wo);
                 }
 
-                else if (LDiff < xj & xj <= Li)//Regime II
+                else if (Xc < X & X <= Xvcc)//Regime II
                 {
                     Reg = "Regime II";
                     // Common 3 regimes
-                    Calculate_CommonRegime2thru4(P, P2Pa, T1, k, MassFlowRate, MW, xj, x1, R, out Pvc, out Pe, out Z2, out Vb);
+                    Calculate_CommonRegime2thru4(PLastStage, P2Pa, T1, k, MassFlowRate, MW, X, Alpha, rhoLastStage, out Pvc, out Cvcc, out Wm, out Mj);
 
-                    Calculate_Regime2(P, P2Pa, xj, Li, A2, Pe, Z2, Vb, Flp, Fp, An_Tu, STP, out W, out L, out Et, out Vp2, m1Refn2);
+                    Calculate_Regime2(PLastStage, P2Pa, X, Xvcc, Dj, Cvcc, Wm, Mj, Flp, Fp, An, STP, out PeakFrequency, out Wa, out Lwi, out Eta, Wo);
                 }
-                else if (Li < xj & xj <= x2)//Regime III
+                else if (Xvcc < X & X <= XB)//Regime III
                 {
                     Reg = "Regime III";
                     // Common 3 regimes
-                    Calculate_CommonRegime2thru4(P, P2Pa, T1, k, MassFlowRate, MW, xj, x1, R, out Pvc, out Pe, out Z2, out Vb);
+                    Calculate_CommonRegime2thru4(PLastStage, P2Pa, T1, k, MassFlowRate, MW, X, Alpha, rhoLastStage, out Pvc, out Cvcc, out Wm, out Mj);
 
-                    Calculate_Regime3(Vb, Flp, Fp, Z2, A2, Pe, An_Tu, STP, out W, FL, out L, out Et, out Vp2, m1Refn2);
+                    Calculate_Regime3(Mj, Flp, Fp, Wm, Dj, Cvcc, An, STP, out PeakFrequency, FL, out Wa, out Lwi, out Eta, Wo);
                 }
-                else if (x2 < xj & xj <= x3)//Regime IV
+                else if (XB < X & X <= XCE)//Regime IV
                 {
                     Reg = "Regime IV";
                     // Common 3 regimes
-                    Calculate_CommonRegime2thru4(P, P2Pa, T1, k, MassFlowRate, MW, xj, x1, R, out Pvc, out Pe, out Z2, out Vb);
+                    Calculate_CommonRegime2thru4(PLastStage, P2Pa, T1, k, MassFlowRate, MW, X, Alpha, rhoLastStage, out Pvc, out Cvcc, out Wm, out Mj);
 
-                    Calculate_Regime4(Vb, Flp, Fp, Z2, A2, Pe, An_Tu, STP, out W, out L, out Et, out Vp2, m1Refn2);
+                    Calculate_Regime4(Mj, Flp, Fp, Wm, Dj, Cvcc, An, STP, out PeakFrequency, out Wa, out Lwi, out Eta, Wo);
                 }
-                else if (x3 < xj)//Regime V
+                else if (XCE < X)//Regime V
                 {
                     Reg = "Regime V";
-                    Calculate_Regime5(P, T1, R, Flp, Fp, A2, k, MW, MassFlowRate, An_Tu, STP, out Z2, out W, out L, out Et, out Vp2, 
-                        out Pvc, out Pe, out Mj5, m1Refn2);
+                    Calculate_Regime5(PLastStage, T1, rhoLastStage, Flp, Fp, Dj, k, MW, MassFlowRate, An, STP, out Wm, out PeakFrequency, out Wa, out Lwi, out Eta, 
+                        out Pvc, out Cvcc, out Mj5, Wo);
                 }
 
                 // The ratios are held just below 1 so that 1 - x stays positive in the fractional
                 // powers below.
-                double xR_1 = xj / Math.Pow(FL, 2);
+                double xR_1 = X / Math.Pow(FL, 2);
                 if (xR_1 > 1) xR_1 = 0.9999999;
-                double xxR_1 = xj / Math.Pow((Flp / Fp), 2);
+                double xxR_1 = X / Math.Pow((Flp / Fp), 2);
                 if (xxR_1 > 1) xxR_1 = 0.9999999;
-                if (Vp == 0)
+                if (Cvc == 0)
                 {
-                    Vp = Math.Sqrt(k * ((P / R) * (Math.Pow(1 - xxR_1, (k - 1) / k)))); // equation 9a
+                    Cvc = Math.Sqrt(k * ((PLastStage / rhoLastStage) * (Math.Pow(1 - xxR_1, (k - 1) / k)))); // equation 9a
                 }
 
-                // W computed here replaces the value returned by the regime routine.
+                // PeakFrequency computed here replaces the value returned by the regime routine.
                 Mjn = Math.Sqrt((2 / (k - 1)) * (Math.Pow(1 - xR_1, (1 - k) / k) - 1));
-                W = (STP * Mjn * Vp) / (A2);// equation 8a
+                PeakFrequency = (STP * Mjn * Cvc) / (Dj);// equation 8a
 
-                Vx = Calculate_OutletSonicVelocity(k, T2, MW);
-                Mo = Calculate_MachNo(MassFlowRate, ValveOutletDia_m, OutletDensity, Vx);
-                MseatDia = Calculate_MachNo(MassFlowRate, SeatRingDia, OutletDensity, Vx);
-                M2 = Calculate_MachNo(MassFlowRate, OPipeDia_mInclThck, OutletDensity, Vx);
+                C2 = Calculate_OutletSonicVelocity(k, T2, MW);
+                Mo = Calculate_MachNo(MassFlowRate, ValveOutletDia_m, OutletDensity, C2);
+                MseatDia = Calculate_MachNo(MassFlowRate, SeatRingDia, OutletDensity, C2);
+                M2 = Calculate_MachNo(MassFlowRate, Di, OutletDensity, C2);
                 // M2 is limited to 0.3 before the internal level is computed.
                 if (M2 > 0.3)
                     M2 = 0.3;
 
                 // Pvc is reused here for the pipe velocity correction and later for the A-weighted
                 // level.
-                Pvc = Calculate_PipeVelocityCorrection(MassFlowRate, OPipeDia_mInclThck, OutletDensity, Vx);
+                Pvc = Calculate_PipeVelocityCorrection(MassFlowRate, Di, OutletDensity, C2);
 
-                Pb = Calculate_InternalSPL(L, OutletDensity, Vx, OPipeDia_mInclThck, Pvc);
+                Lpi = Calculate_InternalSPL(Wa, OutletDensity, C2, Di, Pvc);
 
                 // An outlet Mach number above 0.2 takes the Clause 7 path. The other constant
                 // arguments are the same in both branches.
                 if (Mo > 0.2)
                 {
                     // Clause 7: High velocity correction
-                    Clause7_HighMachCorrection(ValveInsideDia_m, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m, OutletPipeWallThickness_m, ValveOutletDia_m, Vx, Pvc, LpAe1m, An_Tu, STP, OPipeDia_mInclThck, 0.93, out Up, out Ur, out Wmr, out War, out Fpr, out Mr, out Nr, out LpiR);
-                    Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Vx, OutletDensity, OPipeDia_mInclThck, OutletPipeWallThickness_m, PaPa, W, Fpr, ValveOutletDia_m, Pb, fi, 101325, 8000, 1, ref Fr, ref Fo, ref Fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi, ref TL_fi, ref Gx_fi, ref Gy_fi, ref LpAe1m_fi, LpiR, ref LpiR_fi, ref LpiS_fi);
+                    Clause7_HighMachCorrection(ValveInsideDia_m, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m, OutletPipeWallThickness_m, ValveOutletDia_m, C2, Pvc, LpAe1m, An, STP, Di, 0.93, out Up, out Ur, out Wmr, out War, out Fpr, out Mr, out Nr, out LpiR);
+                    Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, Fpr, ValveOutletDia_m, Lpi, fi, 101325, 8000, 1, ref Fr, ref Fo, ref Fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi, ref TL_fi, ref Gx_fi, ref Gy_fi, ref LpAe1m_fi, LpiR, ref LpiR_fi, ref LpiS_fi);
                 }
                 else
                 {
-                    Calculate_ValveInternalSoundPressure_And_TransmissionLoss(Vx, OutletDensity, OPipeDia_mInclThck, OutletPipeWallThickness_m, PaPa, W, ValveOutletDia_m, Pb, fi, 101325, 8000, 1, ref Fr, ref Fo, ref Fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi, ref TL_fi, ref Gx_fi, ref Gy_fi, ref LpAe1m_fi);
+                    Calculate_ValveInternalSoundPressure_And_TransmissionLoss(C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, ValveOutletDia_m, Lpi, fi, 101325, 8000, 1, ref Fr, ref Fo, ref Fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi, ref TL_fi, ref Gx_fi, ref Gy_fi, ref LpAe1m_fi);
                 }
 
                 // SLInitial keeps the level before insulation, and SL adds the database reduction
