@@ -25,7 +25,7 @@ namespace QuaroDor
 			double Di = 0;
 			double Alpha = 0;
 			double Mvc = 0;
-			double Mvcc = 0;
+			double Eta = 0;
 			double Mj = 0;
 			double Mj5 = 0;
 			double Cvc = 0;
@@ -37,8 +37,8 @@ namespace QuaroDor
 			double Wa = 0;
 			double deltaTl = 0;
 			double Xvcc = 0;
+			double X = 0;
 			double Xc = 0;
-			double Xcrit = 0;
 			double XB = 0;
 			double XCE = 0;
 			double Fr = 0;
@@ -51,7 +51,7 @@ namespace QuaroDor
 			double PeakFrequency = 0;
 			double Lwi = 0;
 			double fs = 1;
-			double delta = System.Math.Pow(10, -12);
+			double Wo = System.Math.Pow(10, -12);
 			double Lpi = 0;
 			double LpiR = 0;
 			double[] octaveBand = new double[]
@@ -187,8 +187,8 @@ namespace QuaroDor
 				// Inner diameter of the outlet pipe. For example, OD 0.1683 m with a 0.00711 m
 				// wall gives Di = 0.1541 m.
 				Di = OutletPipeOD_m - (2 * OutletPipeWallThickness_m);
-				Calculate_PressureRatios(P1Pa, P2Pa, Flp, Fp, k, out Xc, out Pvc,
-				                         out Xvcc, out Xcrit, out Alpha, out XB, out XCE);
+				Calculate_PressureRatios(P1Pa, P2Pa, Flp, Fp, k, out X, out Pvc,
+				                         out Xvcc, out Xc, out Alpha, out XB, out XCE);
 				// The shared row counter is reset before this condition's values are written.
 				clsGlobalVariables.objclsGlobalVariables.iRowCount = 0;
 				// The first condition builds the table with Name and UOM columns plus its own
@@ -243,11 +243,11 @@ namespace QuaroDor
 				SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 				                       "Alpha", Convert.ToString(objSizingCommon.SignificantDigit(Alpha)), "---");
 				SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
-				                       "X", Convert.ToString(objSizingCommon.SignificantDigit(Xc)), "---");
+				                       "X", Convert.ToString(objSizingCommon.SignificantDigit(X)), "---");
 				SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 				                       "Xvcc", Convert.ToString(objSizingCommon.SignificantDigit(Xvcc)), "---");
 				SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
-				                       "Xc", Convert.ToString(objSizingCommon.SignificantDigit(Xcrit)), "---");
+				                       "Xc", Convert.ToString(objSizingCommon.SignificantDigit(Xc)), "---");
 				SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 				                       "XB", Convert.ToString(objSizingCommon.SignificantDigit(XB)), "---");
 				SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
@@ -277,15 +277,15 @@ namespace QuaroDor
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "Dj", Convert.ToString(objSizingCommon.SignificantDigit(Dj)), "m");
 				}
-				// The regime is chosen by where Xc falls among Xcrit, Xvcc, XB and XCE, checked in
-				// that order, and the branches are mutually exclusive. If Xc satisfies none of
+				// The regime is chosen by where X falls among Xc, Xvcc, XB and XCE, checked in
+				// that order, and the branches are mutually exclusive. If X satisfies none of
 				// them, for example when it is NaN, no regime is computed. Wa, Lwi and
 				// PeakFrequency then stay 0 for the steps after.
-				if (Xc <= Xcrit) {
+				if (X <= Xc) {
 					oldRegimeN = "Regime I";
-					Calculate_Regime1(P1Pa, T1, k, Xc, Pvc, InletDensity, MassFlowRate, Dj, 
-					                  MW, Flp, Fp, An, Stp, out Wm, out Tvc, out Cvc, out Mvc, out Mvcc, 
-					                  out PeakFrequency, out Wa, out Lwi, delta);
+					Calculate_Regime1(P1Pa, T1, k, X, Pvc, InletDensity, MassFlowRate, Dj, 
+					                  MW, Flp, Fp, An, Stp, out Wm, out Tvc, out Cvc, out Mvc, out Eta, 
+					                  out PeakFrequency, out Wa, out Lwi, Wo);
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "Regime", "Regime I", "---");
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
@@ -302,15 +302,15 @@ namespace QuaroDor
 					                       "Mvc", Convert.ToString(objSizingCommon.SignificantDigit(Mvc)), "---");
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "PeakFrequency", Convert.ToString(objSizingCommon.SignificantDigit(PeakFrequency)), "db");
-				} else if ((Xcrit < Xc && Xc <= Xvcc)) {
+				} else if ((Xc < X && X <= Xvcc)) {
 					oldRegimeN = "Regime II";
 					// Regimes II to IV share the vena contracta temperature, sonic speed,
 					// mechanical power and jet Mach number computed here. The regime-specific call
 					// that follows consumes these values, so this call must come first.
-					Calculate_CommonRegime2thru4(P1Pa, P2Pa, T1, k, MassFlowRate, MW, Xc, Alpha, 
+					Calculate_CommonRegime2thru4(P1Pa, P2Pa, T1, k, MassFlowRate, MW, X, Alpha, 
 					                             InletDensity, out Tvcc, out Cvcc, out Wm, out Mj);
-					Calculate_Regime2(P1Pa, P2Pa, Xc, Xvcc, Dj, Cvcc, Wm, Mj, Flp, Fp, An, Stp, 
-					                  out PeakFrequency, out Wa, out Lwi, out Mvcc, delta);
+					Calculate_Regime2(P1Pa, P2Pa, X, Xvcc, Dj, Cvcc, Wm, Mj, Flp, Fp, An, Stp, 
+					                  out PeakFrequency, out Wa, out Lwi, out Eta, Wo);
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "Regime", "Regime II", "---");
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
@@ -327,12 +327,12 @@ namespace QuaroDor
 					                       "Mj", Convert.ToString(objSizingCommon.SignificantDigit(Mj)), "---");
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "PeakFrequency", Convert.ToString(objSizingCommon.SignificantDigit(PeakFrequency)), "db");
-				} else if ((Xvcc < Xc && Xc <= XB)) {
+				} else if ((Xvcc < X && X <= XB)) {
 					oldRegimeN = "Regime III";
-					Calculate_CommonRegime2thru4(P1Pa, P2Pa, T1, k, MassFlowRate, MW, Xc, Alpha, 
+					Calculate_CommonRegime2thru4(P1Pa, P2Pa, T1, k, MassFlowRate, MW, X, Alpha, 
 					                             InletDensity, out Tvcc, out Cvcc, out Wm, out Mj);
 					Calculate_Regime3(Mj, Flp, Fp, Wm, Dj, Cvcc, An, Stp, out PeakFrequency, FL, 
-					                  out Wa, out Lwi, out Mvcc, delta);
+					                  out Wa, out Lwi, out Eta, Wo);
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "Regime", "Regime III", "---");
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
@@ -349,12 +349,12 @@ namespace QuaroDor
 					                       "Mj", Convert.ToString(objSizingCommon.SignificantDigit(Mj)), "---");
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "PeakFrequency", Convert.ToString(objSizingCommon.SignificantDigit(PeakFrequency)), "db");
-				} else if ((XB < Xc && Xc <= XCE)) {
+				} else if ((XB < X && X <= XCE)) {
 					oldRegimeN = "Regime IV";
-					Calculate_CommonRegime2thru4(P1Pa, P2Pa, T1, k, MassFlowRate, MW, Xc, Alpha, 
+					Calculate_CommonRegime2thru4(P1Pa, P2Pa, T1, k, MassFlowRate, MW, X, Alpha, 
 					                             InletDensity, out Tvcc, out Cvcc, out Wm, out Mj);
 					Calculate_Regime4(Mj, Flp, Fp, Wm, Dj, Cvcc, An, Stp, out PeakFrequency, out Wa, 
-					                  out Lwi, out Mvcc, delta);
+					                  out Lwi, out Eta, Wo);
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "Regime", "Regime IV", "---");
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
@@ -371,13 +371,13 @@ namespace QuaroDor
 					                       "Mj", Convert.ToString(objSizingCommon.SignificantDigit(Mj)), "---");
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "PeakFrequency", Convert.ToString(objSizingCommon.SignificantDigit(PeakFrequency)), "db");
-				} else if ((XCE < Xc)) {
+				} else if ((XCE < X)) {
 					oldRegimeN = "Regime V";
 					// Regime V computes its own vena contracta values and reports Mj5 rather than
 					// Mj.
 					Calculate_Regime5(P1Pa, T1, InletDensity, Flp, Fp, Dj, k, MW, MassFlowRate, An, 
-					                  Stp, out Wm, out PeakFrequency, out Wa, out Lwi, out Mvcc, out Tvcc, 
-					                  out Cvcc, out Mj5, delta);
+					                  Stp, out Wm, out PeakFrequency, out Wa, out Lwi, out Eta, out Tvcc, 
+					                  out Cvcc, out Mj5, Wo);
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
 					                       "Regime", "Regime V", "---");
 					SetValueForNoiseDialog(clsGlobalVariables.objclsGlobalVariables.iConditionCount, 
