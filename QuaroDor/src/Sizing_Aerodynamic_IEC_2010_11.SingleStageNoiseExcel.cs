@@ -36,7 +36,7 @@ namespace QuaroDor
             double Pvc = 0, X = 0, Xvcc = 0, Xc = 0, Xb = 0, Xce = 0;
             double P0 = 0, alpha = 0, Dj = 0, Wa = 0, PeakFrequency = 0;
             double Tvcc = 0, Cvcc = 0, Wm = 0, Mj = 0, Mj5 = 0;
-            double VC = 0, Lpi = 0, LpiR = 0, Lg_fi = 0, LpAeVM = 0, dvcp = 0, ud = 0, Devalue = 0;
+            double C2 = 0, Lpi = 0, LpiR = 0, Lg = 0, LpAeVM = 0, Di = 0, ud = 0, Devalue = 0;
             double DeltaTL = 0, fr = 0, fo = 0, fg = 0;
             // fs and rhos are passed into the transmission loss step and written to the sheet
             // unchanged.
@@ -95,7 +95,7 @@ namespace QuaroDor
                 // A zero valve style modifier would make the jet diameter zero and the peak
                 // frequency divide by zero, so 1.0 is used.
                 if (Fd == 0) Fd = 1.0;//default
-                dvcp = OutletPipeOD_m - 2 * OutletPipeWallThickness_m;// Downstream Internal pipe Diameter in metres
+                Di = OutletPipeOD_m - 2 * OutletPipeWallThickness_m;// Downstream Internal pipe Diameter in metres
                 P0 = P1Pa;
                 // All regime limits (Xc, Xvcc, Xb, Xce) come from this call. The if/else chain
                 // below depends on them rising in that order.
@@ -120,7 +120,7 @@ namespace QuaroDor
                 ExportData(++row, "OutletDensity", "(28.97 / 8.314) * ((Gg * (P2_pa * 0.001))/ (T2 * Z))", OutletDensity);
                 ExportData(++row, "Fd", "", Fd);
 
-                ExportData(++row, "Di", "OutletPipeOD_m - 2 * OutletPipeWallThickness_m", dvcp);
+                ExportData(++row, "Di", "OutletPipeOD_m - 2 * OutletPipeWallThickness_m", Di);
 
                 ExportData(++row, "Alpha", "(1 - Xvcc) / (1 - Xc)", alpha);
                 ExportData(++row, "X", "X = (P1 - P2) / P1", X);
@@ -259,17 +259,17 @@ namespace QuaroDor
                     ud = ValveOutletDia_m;
                 // The speed of sound at the outlet depends on T2, so T2 must already hold its
                 // estimated value from the start of the method.
-                VC = Calculate_OutletSonicVelocity(k, T2, MW);
-                Mo = Calculate_MachNo(MassFlowRate, ud, OutletDensity, VC);
+                C2 = Calculate_OutletSonicVelocity(k, T2, MW);
+                Mo = Calculate_MachNo(MassFlowRate, ud, OutletDensity, C2);
                 // Mo is capped at 1 for the caller. The uncapped value is not kept.
                 if (Mo > 1) Mo = 1;
-                MseatDia = Calculate_MachNo(MassFlowRate, SeatRingDia, OutletDensity, VC);
-                M2 = Calculate_MachNo(MassFlowRate, dvcp, OutletDensity, VC);
-                // The downstream pipe Mach number reported to the caller is capped at 0.3. Lg_fi
+                MseatDia = Calculate_MachNo(MassFlowRate, SeatRingDia, OutletDensity, C2);
+                M2 = Calculate_MachNo(MassFlowRate, Di, OutletDensity, C2);
+                // The downstream pipe Mach number reported to the caller is capped at 0.3. Lg
                 // below is computed from the mass flow directly, not from this capped M2.
                 if (M2 > 0.30) M2 = 0.30;
-                Lg_fi = Calculate_PipeVelocityCorrection(MassFlowRate, dvcp, OutletDensity, VC);
-                Lpi = Calculate_InternalSPL(Wa, OutletDensity, VC, dvcp, Lg_fi);
+                Lg = Calculate_PipeVelocityCorrection(MassFlowRate, Di, OutletDensity, C2);
+                Lpi = Calculate_InternalSPL(Wa, OutletDensity, C2, Di, Lg);
 
                 // Above Mach 0.3 at the valve outlet, a correction for the valve outlet region is
                 // added. It depends on the Mach limit stored for the model. If that limit is
@@ -284,10 +284,10 @@ namespace QuaroDor
                         // Devalue and LpAeVM are still 0 at this point, so they are passed in as
                         // zero.
                         Clause7_HighMachCorrection(Devalue, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m,
-                                                OutletPipeWallThickness_m, ud, VC, Lg_fi, LpAeVM, An, Stp, dvcp, 0.93,
+                                                OutletPipeWallThickness_m, ud, C2, Lg, LpAeVM, An, Stp, Di, 0.93,
                                                 out Up, out ur, out Wmr, out War, out Fpr, out Mr, out Nr, out LpiR);
                         Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(
-                        VC, OutletDensity, dvcp, OutletPipeWallThickness_m, PaPa, PeakFrequency, Fpr, ValveOutletDia_m,
+                        C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, Fpr, ValveOutletDia_m,
                         Lpi, Frequency_fi, 101325, rhos, fs, ref fr, ref fo, ref fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi,
                         ref TL_fi, ref Gx_fi, ref Gy_fi, ref Lpe1m_fi, LpiR, ref LpiR_fi, ref LpiS_fi);
                         ExportData(++row, "Up", "(4 * MassFlowRate) / (PI * OutletDensity * ((Di^ 2)))", Up);
@@ -302,10 +302,10 @@ namespace QuaroDor
                     else if (dblM == 0.3)
                     {
                         Clause7_HighMachCorrection(Devalue, MassFlowRate, OutletDensity, PaPa, OutletPipeOD_m,
-                                                OutletPipeWallThickness_m, ud, VC, Lg_fi, LpAeVM, An, Stp, dvcp, 0.93,
+                                                OutletPipeWallThickness_m, ud, C2, Lg, LpAeVM, An, Stp, Di, 0.93,
                                                 out Up, out ur, out Wmr, out War, out Fpr, out Mr, out Nr, out LpiR);
                         Clause7_Calculate_ValveInternalSoundPressure_And_TransmissionLoss(
-                        VC, OutletDensity, dvcp, OutletPipeWallThickness_m, PaPa, PeakFrequency, Fpr, ValveOutletDia_m,
+                        C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, Fpr, ValveOutletDia_m,
                         Lpi, Frequency_fi, 101325, rhos, fs, ref fr, ref fo, ref fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi,
                         ref TL_fi, ref Gx_fi, ref Gy_fi, ref Lpe1m_fi, LpiR, ref LpiR_fi, ref LpiS_fi);
                         ExportData(++row, "Up", "(4 * MassFlowRate) / (PI * OutletDensity * ((Di^ 2)))", Up);
@@ -319,7 +319,7 @@ namespace QuaroDor
                     }
                     else
                         Calculate_ValveInternalSoundPressure_And_TransmissionLoss(
-                        VC, OutletDensity, dvcp, OutletPipeWallThickness_m, PaPa, PeakFrequency, ValveOutletDia_m,
+                        C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, ValveOutletDia_m,
                         Lpi, Frequency_fi, 101325, rhos, fs, ref fr, ref fo, ref fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi,
                         ref TL_fi, ref Gx_fi, ref Gy_fi, ref Lpe1m_fi);
                 }
@@ -328,7 +328,7 @@ namespace QuaroDor
                     // In the normal path, LpiR_fi and LpiS_fi are not filled, and their columns
                     // are exported as zeros.
                     Calculate_ValveInternalSoundPressure_And_TransmissionLoss(
-                    VC, OutletDensity, dvcp, OutletPipeWallThickness_m, PaPa, PeakFrequency, ValveOutletDia_m,
+                    C2, OutletDensity, Di, OutletPipeWallThickness_m, PaPa, PeakFrequency, ValveOutletDia_m,
                     Lpi, Frequency_fi, 101325, rhos, fs, ref fr, ref fo, ref fg, ref DeltaTL, ref Lpi_fi, ref EtaS_fi,
                     ref TL_fi, ref Gx_fi, ref Gy_fi, ref Lpe1m_fi);
                 }
@@ -349,10 +349,10 @@ namespace QuaroDor
 
                 // These outlet values are exported after the regime block, so they appear below
                 // the regime rows on the sheet.
-                ExportData(++row, "C2", "(((8314 * k * T2) / MW)^0.5)", VC);
+                ExportData(++row, "C2", "(((8314 * k * T2) / MW)^0.5)", C2);
                 ExportData(++row, "Mo", "(4 * MassFlowRate) / (PI * ((ValveOutletDia_m)^2) * OutletDensity * C2)", Mo);
                 ExportData(++row, "M2", "(4 * MassFlowRate) / (PI * ((Di^2)) * OutletDensity * C2)", M2);
-                ExportData(++row, "Lg", "16 * Log10(1 / (1 - M2))", Lg_fi);
+                ExportData(++row, "Lg", "16 * Log10(1 / (1 - M2))", Lg);
                 ExportData(++row, "Lpi", "10 *Log10(((3200000000.0) * Wa * OutletDensity * C2) / ((Di^2))) + Lg", Lpi);
                 ExportData(++row, "Ps", "", 101325);
                 ExportData(++row, "fs", "", fs);
