@@ -207,36 +207,36 @@ namespace QuaroDor
         {
             // specConstant is the universal gas constant in ft·lbf/(lbmol·°R). Dividing it by Mw
             // gives the specific gas constant used below.
-            double dbl1 = 0, d = 0, d2 = 0, d3 = 0, specConstant = 1545.4,
-                C2Ground = 0, P1 = 0, P2 = 0, d5 = 0;
+            double InletSpcVolumeInFt3Lb = 0, OutletSpcVolumeInFt3Lb = 0, WflowRateinLbPerH = 0, specificGasConstant = 0, specConstant = 1545.4,
+                T2Outlet = 0, P1 = 0, P2 = 0, d5 = 0;
             try
             {
                 d5 = objUnitsConversion.convertTemperatureFromDegK(_sizingParameters.Temperature_InStandardUnit, "deg r");
                 P1 = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "psi a");
                 P2 = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P2_InStandardUnit, "psi a");
-                d3 = specConstant / _sizingParameters.Mw;
-                // dbl1 is the inlet density in lb/ft³, the inverse of the specific volume.
-                dbl1 = 1 / objUnitsConversion.convertSpecVolToMetric(_sizingParameters.rho1, "ft3/lb");
+                specificGasConstant = specConstant / _sizingParameters.Mw;
+                // InletSpcVolumeInFt3Lb is the inlet density in lb/ft³, the inverse of the specific volume.
+                InletSpcVolumeInFt3Lb = 1 / objUnitsConversion.convertSpecVolToMetric(_sizingParameters.rho1, "ft3/lb");
                 // The outlet density assumes isentropic expansion: ρ2 = ρ1·(P1/P2)^(1/k). For
                 // example, with P1/P2 = 2 and k = 1.4 the density falls to about 0.61 of the inlet
                 // value.
-                d = dbl1 * Math.Pow(P1 / P2, 1 / ((double)_sizingParameters.k));
+                OutletSpcVolumeInFt3Lb = InletSpcVolumeInFt3Lb * Math.Pow(P1 / P2, 1 / ((double)_sizingParameters.k));
                 // The ideal-gas temperature is recovered from the outlet density and P2. 144
                 // converts psi to lbf/ft². The unit conversion after this line turns the result
                 // from °R into K.
-                C2Ground = d * 144 * P2 / d3;
-                C2Ground = objUnitsConversion.convertTemperatureToDegK(C2Ground, "deg r");
+                T2Outlet = OutletSpcVolumeInFt3Lb * 144 * P2 / specificGasConstant;
+                T2Outlet = objUnitsConversion.convertTemperatureToDegK(T2Outlet, "deg r");
 
-                d2 = objUnitsConversion.convertFlowRateFromKgh(W, "lb/h", _sizingParameters.rho);
+                WflowRateinLbPerH = objUnitsConversion.convertFlowRateFromKgh(W, "lb/h", _sizingParameters.rho);
 
                 if (_sizingDataFromUserInput.brandID == 3)
                 {
                     // Brand 3 takes pipe diameters in mm and divides by 25.4 to get inches. Other
                     // brands already hold pipe IDs in inches.
-                    _sizingParameters.InletVelocity = 3.0557749073643903 * (d2 * dbl1 / Math.Pow(_sizingParameters.InletPipeDia_InStandardUnit / 25.4, 2.0f)) / 60;
+                    _sizingParameters.InletVelocity = 3.0557749073643903 * (WflowRateinLbPerH * InletSpcVolumeInFt3Lb / Math.Pow(_sizingParameters.InletPipeDia_InStandardUnit / 25.4, 2.0f)) / 60;
                     if (!_sizingParameters.IsBackPressure)
                     {
-                        _sizingParameters.OutletVelocity = 3.0557749073643903 * (d2 * d / Math.Pow(_sizingParameters.OutletPipeDia_InStandardUnit / 25.4, 2.0f)) / 60;
+                        _sizingParameters.OutletVelocity = 3.0557749073643903 * (WflowRateinLbPerH * OutletSpcVolumeInFt3Lb / Math.Pow(_sizingParameters.OutletPipeDia_InStandardUnit / 25.4, 2.0f)) / 60;
                     }
                     else
                     {
@@ -254,16 +254,16 @@ namespace QuaroDor
                     else
                     {
                         if (_sizingParameters.ValveInletDiaForVelocity_InInch == -1)
-                            _sizingParameters.BodyVelocity = 3.0557749073643903 * (d2 * d / Math.Pow(_sizingParameters.ValveSize_InMM / 25.4, 2.0f)) / 60;
-                        else _sizingParameters.BodyVelocity = 3.0557749073643903 * (d2 * d / Math.Pow(_sizingParameters.ValveSize_InMM / 25.4, 2.0f)) / 60;
+                            _sizingParameters.BodyVelocity = 3.0557749073643903 * (WflowRateinLbPerH * OutletSpcVolumeInFt3Lb / Math.Pow(_sizingParameters.ValveSize_InMM / 25.4, 2.0f)) / 60;
+                        else _sizingParameters.BodyVelocity = 3.0557749073643903 * (WflowRateinLbPerH * OutletSpcVolumeInFt3Lb / Math.Pow(_sizingParameters.ValveSize_InMM / 25.4, 2.0f)) / 60;
                     }
                 }
                 else
                 {
-                    _sizingParameters.InletVelocity = 3.0557749073643903 * (d2 * dbl1 / Math.Pow(_sizingParameters.InletPipeID_IN, 2.0f)) / 60;
+                    _sizingParameters.InletVelocity = 3.0557749073643903 * (WflowRateinLbPerH * InletSpcVolumeInFt3Lb / Math.Pow(_sizingParameters.InletPipeID_IN, 2.0f)) / 60;
                     if (!_sizingParameters.IsBackPressure)
                     {
-                        _sizingParameters.OutletVelocity = 3.0557749073643903 * (d2 * d / Math.Pow(_sizingParameters.OutletPipeID_IN, 2.0f)) / 60;
+                        _sizingParameters.OutletVelocity = 3.0557749073643903 * (WflowRateinLbPerH * OutletSpcVolumeInFt3Lb / Math.Pow(_sizingParameters.OutletPipeID_IN, 2.0f)) / 60;
                     }
                     else
                     {
@@ -276,17 +276,17 @@ namespace QuaroDor
                     else
                     {
                         if (_sizingParameters.ValveInletDiaForVelocity_InInch == -1)
-                            _sizingParameters.BodyVelocity = 3.0557749073643903 * (d2 * d / Math.Pow(_sizingParameters.ValveInletDia_InInch, 2.0f)) / 60;
-                        else _sizingParameters.BodyVelocity = 3.0557749073643903 * (d2 * d / Math.Pow(_sizingParameters.ValveInletDiaForVelocity_InInch, 2.0f)) / 60;
+                            _sizingParameters.BodyVelocity = 3.0557749073643903 * (WflowRateinLbPerH * OutletSpcVolumeInFt3Lb / Math.Pow(_sizingParameters.ValveInletDia_InInch, 2.0f)) / 60;
+                        else _sizingParameters.BodyVelocity = 3.0557749073643903 * (WflowRateinLbPerH * OutletSpcVolumeInFt3Lb / Math.Pow(_sizingParameters.ValveInletDiaForVelocity_InInch, 2.0f)) / 60;
                     }
 
                 }
                 // Sound speed is sqrt(g·k·R·T) with g = 32.17 ft/s², giving ft/s. The multiply and
                 // divide by 60 cancel.
-                _sizingParameters.VSonic = 60 * Math.Sqrt(32.17 * _sizingParameters.k * d3 * objUnitsConversion.convertTemperatureFromDegK(C2Ground, "deg r")) / 60;
+                _sizingParameters.VSonic = 60 * Math.Sqrt(32.17 * _sizingParameters.k * specificGasConstant * objUnitsConversion.convertTemperatureFromDegK(T2Outlet, "deg r")) / 60;
                 // The inlet Mach number uses the inlet temperature rather than the outlet
-                // temperature from C2Ground.
-                _sizingParameters.InletMach = _sizingParameters.InletVelocity / (60 * Math.Sqrt(32.17 * _sizingParameters.k * d3 * d5) / 60);
+                // temperature from T2Outlet.
+                _sizingParameters.InletMach = _sizingParameters.InletVelocity / (60 * Math.Sqrt(32.17 * _sizingParameters.k * specificGasConstant * d5) / 60);
                 _sizingParameters.BodyMach = _sizingParameters.BodyVelocity / _sizingParameters.VSonic;
                 _sizingParameters.OutletMach = _sizingParameters.OutletVelocity / _sizingParameters.VSonic;
 
@@ -298,15 +298,15 @@ namespace QuaroDor
                     // velocity at 0.9·VSonic instead of recomputing it.
                     _sizingParameters.IsBackPressure = true;
 
-                    d5 = 2.827433388230814 * (_sizingParameters.VSonic * 60) * Math.Pow(_sizingParameters.OutletPipeID_IN, 2.0f) / (9.6 * d2);
+                    d5 = 2.827433388230814 * (_sizingParameters.VSonic * 60) * Math.Pow(_sizingParameters.OutletPipeID_IN, 2.0f) / (9.6 * WflowRateinLbPerH);
 
                     // The outlet pressure is solved back from the density needed to keep the
                     // outlet at sonic speed, using the same isentropic relation as the
                     // outlet-density line.
-                    double p2psia = P1 / (Math.Pow(d5 / dbl1, _sizingParameters.k));
-                    double p2Pa = objUnitsConversion.convertPressureToBarA(p2psia, "psi a");
+                    double p2psia = P1 / (Math.Pow(d5 / InletSpcVolumeInFt3Lb, _sizingParameters.k));
+                    double p2BarA = objUnitsConversion.convertPressureToBarA(p2psia, "psi a");
                     //For Backtracking Pressure has to be Low and SubCritical
-                    if (!IsFromOrifice && p2Pa < _sizingParameters.P1_InStandardUnit && !(p2psia == -99999))
+                    if (!IsFromOrifice && p2BarA < _sizingParameters.P1_InStandardUnit && !(p2psia == -99999))
                     {
                         _sizingParameters.P2_InStandardUnit = objUnitsConversion.convertPressureToBarA(p2psia, "psi a");
                         _sizingParameters.P2 = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P2_InStandardUnit, _sizingDataFromUserInput.pressureUnit);
