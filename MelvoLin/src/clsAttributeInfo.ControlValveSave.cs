@@ -716,7 +716,7 @@ namespace MelvoLin
             {
                 // The total cost is recalculated only after the commit and after the connection is
                 // closed, so it reads the saved data.
-                UpdatePojectTotalCost();
+                UpdateProjectTotalCost();
             }
             return bSave;
 

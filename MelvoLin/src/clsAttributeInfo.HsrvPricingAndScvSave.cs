@@ -447,7 +447,7 @@ namespace MelvoLin
             }
             if (bSave)
             {
-                UpdatePojectTotalCost();
+                UpdateProjectTotalCost();
             }
             return bSave;
         }

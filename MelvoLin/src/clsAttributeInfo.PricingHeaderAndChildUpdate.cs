@@ -99,7 +99,7 @@ namespace MelvoLin
             return bSave;
         }
 
-        public void UpdatePojectTotalCost()
+        public void UpdateProjectTotalCost()
         {
             DataTable dataTableUDspec = new DataTable();
             DataTable dataTableDSHspec = new DataTable();

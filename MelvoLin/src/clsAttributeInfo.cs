@@ -734,7 +734,7 @@ namespace MelvoLin
                             cmd.CommandText = sql;
                             cmd.ExecuteNonQuery();
                             bDelete = true;
-                            UpdatePojectTotalCost();
+                            UpdateProjectTotalCost();
                         }
                         else
                         {
