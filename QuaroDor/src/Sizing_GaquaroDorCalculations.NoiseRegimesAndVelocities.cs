@@ -215,13 +215,13 @@ namespace QuaroDor
                 P1 = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "psi a");
                 P2 = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P2_InStandardUnit, "psi a");
                 specificGasConstant = specConstant / _sizingParameters.Mw;
-                // InletSpcVolumeInFt3Lb is the inlet density in lb/ft³, the inverse of the specific volume.
+                // InletSpcVolumeInFt3Lb is the inlet specific volume in ft³/lb, the inverse of the density.
                 InletSpcVolumeInFt3Lb = 1 / objUnitsConversion.convertSpecVolToMetric(_sizingParameters.rho1, "ft3/lb");
-                // The outlet density assumes isentropic expansion: ρ2 = ρ1·(P1/P2)^(1/k). For
-                // example, with P1/P2 = 2 and k = 1.4 the density falls to about 0.61 of the inlet
+                // The outlet specific volume assumes isentropic expansion: v2 = v1·(P1/P2)^(1/k). For
+                // example, with P1/P2 = 2 and k = 1.4 the specific volume grows to about 1.64 times the inlet
                 // value.
                 OutletSpcVolumeInFt3Lb = InletSpcVolumeInFt3Lb * Math.Pow(P1 / P2, 1 / ((double)_sizingParameters.k));
-                // The ideal-gas temperature is recovered from the outlet density and P2. 144
+                // The ideal-gas temperature is recovered from the outlet specific volume and P2. 144
                 // converts psi to lbf/ft². The unit conversion after this line turns the result
                 // from °R into K.
                 T2Outlet = OutletSpcVolumeInFt3Lb * 144 * P2 / specificGasConstant;
