@@ -540,9 +540,9 @@ namespace SmartSelect
                     this.strarrGridvalues[4, 1] = Convert.ToString(dt.Rows[0][objAttributes.ShutOffRatedCv]);
 
                     string[] split = new string[3];
-                    string xx = "";
-                    string xxx = "";
-                    string xxxN = "";
+                    string sInletMach = "";
+                    string sBodyMach = "";
+                    string sOutletMach = "";
 
                     //Fill Inlet velocity and Outlet Velocity
                     try
@@ -551,20 +551,20 @@ namespace SmartSelect
                         {
 
                             // The Mach text is expected as three ';'-separated parts, in the order
-                            // inlet, body, outlet: split[0] goes to xx, split[1] to xxx and
-                            // split[2] to xxxN. For example, "0.2;0.3;0.25" gives xx = "0.2", xxx
-                            // = "0.3" and xxxN = "0.25". With fewer than three parts, that case's
+                            // inlet, body, outlet: split[0] goes to sInletMach, split[1] to sBodyMach and
+                            // split[2] to sOutletMach. For example, "0.2;0.3;0.25" gives sInletMach = "0.2", sBodyMach
+                            // = "0.3" and sOutletMach = "0.25". With fewer than three parts, that case's
                             // velocity cell is left unchanged.
                             split = dt.Rows[0][objAttributes.MaxMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
                                 // getMachValues may rewrite all three strings by reference. They
                                 // are HTML-encoded afterwards, because the cell text is rendered
                                 // as markup with <br> breaks.
-                                getMachValues(ref xx, ref xxx, ref xxxN);
+                                getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                 // The brand SOLRERIA layout shows inlet and outlet velocity but no
                                 // body velocity, and its limit is given in velocity units. The
                                 // other layout adds a body line and gives the limit as a Mach
@@ -578,17 +578,17 @@ namespace SmartSelect
                                             double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MaxInletVelocity]), "ft/s");
                                             double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MaxOutletVelocity]), "ft/s");
                                             double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MaxVelocityLimit]), "ft/s");
-                                            this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                            this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.MaxInletVelocity].ToString()))
                                     {
-                                        this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                        this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                     }
                                 }
                                 else
                                 {
-                                    this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit]);
+                                    this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sBodyMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit]);
 
                                 }
                             }
@@ -597,10 +597,10 @@ namespace SmartSelect
                             split = dt.Rows[0][objAttributes.NormMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
-                                getMachValues(ref xx, ref xxx, ref xxxN);
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
+                                getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                 if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA))
                                 {
                                     if (this.cboSizeUOM.SelectedIndex == 0)
@@ -610,27 +610,27 @@ namespace SmartSelect
                                             double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.NormInletVelocity]), "ft/s");
                                             double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.NormOutletVelocity]), "ft/s");
                                             double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.NormVelocityLimit]), "ft/s");
-                                            this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                            this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.NormInletVelocity].ToString()))
                                     {
-                                        this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.NormVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                        this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.NormVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                     }
                                 }
                                 else
                                 {
-                                    this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.NormVelocityLimit]);
+                                    this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sBodyMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.NormVelocityLimit]);
                                 }
                             }
 
                             split = dt.Rows[0][objAttributes.MinMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
-                                getMachValues(ref xx, ref xxx, ref xxxN);
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
+                                getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                 if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA))
                                 {
                                     // With cboSizeUOM at index 0, the SOLRERIA path converts the
@@ -644,30 +644,30 @@ namespace SmartSelect
                                             double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MinInletVelocity]), "ft/s");
                                             double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MinOutletVelocity]), "ft/s");
                                             double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MinVelocityLimit]), "ft/s");
-                                            this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                            this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                         }
                                     }
                                     else
                                     {
                                         if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.MinInletVelocity].ToString()))
                                         {
-                                            this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MinVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                            this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MinVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.MinVelocityLimit]);
+                                    this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sBodyMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.MinVelocityLimit]);
                                 }
                             }
 
                             split = dt.Rows[0][objAttributes.OtherMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
-                                getMachValues(ref xx, ref xxx, ref xxxN);
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
+                                getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                 if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA))
                                 {
                                     if (this.cboSizeUOM.SelectedIndex == 0)
@@ -678,30 +678,30 @@ namespace SmartSelect
                                             double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.OtherOutletVelocity]), "ft/s");
                                             double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.OtherVelocityLimit]), "ft/s");
 
-                                            this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                            this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                         }
                                     }
                                     else
                                     {
                                         if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.OtherInletVelocity].ToString()))
                                         {
-                                            this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.OtherVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                            this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.OtherVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.OtherVelocityLimit]);
+                                    this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sBodyMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.OtherVelocityLimit]);
                                 }
                             }
 
                             split = dt.Rows[0][objAttributes.ShutOffMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
-                                getMachValues(ref xx, ref xxx, ref xxxN);
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
+                                getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                 if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA))
                                 {
                                     if (this.cboSizeUOM.SelectedIndex == 0)
@@ -711,20 +711,20 @@ namespace SmartSelect
                                             double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.ShutOffInletVelocity]), "ft/s");
                                             double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.ShutOffOutletVelocity]), "ft/s");
                                             double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.ShutOffVelocityLimit]), "ft/s");
-                                            this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                            this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                         }
                                     }
                                     else
                                     {
                                         if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.ShutOffInletVelocity].ToString()))
                                         {
-                                            this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
+                                            this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffVelocityLimit]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]);
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xx) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxx) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffVelocityLimit]);
+                                    this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sInletMach) + "]" + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sBodyMach) + "]" + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: Mach " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffVelocityLimit]);
                                 }
                             }
                         }
@@ -733,15 +733,15 @@ namespace SmartSelect
                             split = dt.Rows[0][objAttributes.MaxMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
                                 // For fluid 5, a zero outlet Mach (the third part) means the Mach
                                 // tag is left out of the line. A non-numeric third part throws
                                 // here and ends all remaining velocity cells through the catch.
-                                if (Convert.ToDouble(xxxN.Trim()) != 0)
+                                if (Convert.ToDouble(sOutletMach.Trim()) != 0)
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA))
                                     {
                                         if (this.cboSizeUOM.SelectedIndex == 0)
@@ -751,26 +751,26 @@ namespace SmartSelect
                                                 double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MaxInletVelocity]), "ft/s");
                                                 double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MaxOutletVelocity]), "ft/s");
                                                 double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MaxVelocityLimit]), "ft/s");
-                                                this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                                this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
                                             }
                                         }
                                         else
                                         {
                                             if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.MaxInletVelocity].ToString()))
                                             {
-                                                this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                                this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
                                             }
                                         }
                                     }
                                     else
                                     {
-                                        this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                        this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
                                     }
 
                                 }
                                 else
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     this.strarrGridvalues[0, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MaxOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MaxVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
 
                                 }
@@ -781,12 +781,12 @@ namespace SmartSelect
                             split = dt.Rows[0][objAttributes.NormMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
-                                if (Convert.ToDouble(xxxN.Trim()) != 0)
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
+                                if (Convert.ToDouble(sOutletMach.Trim()) != 0)
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     // Norm, Min, Other and ShutOff combine the brand and unit
                                     // tests in a single condition. A non-SOLRERIA brand, or
                                     // another size unit, falls to the layout that includes a body
@@ -798,17 +798,17 @@ namespace SmartSelect
                                             double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.NormInletVelocity]), "ft/s");
                                             double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.NormOutletVelocity]), "ft/s");
                                             double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.NormVelocityLimit]), "ft/s");
-                                            this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                            this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
                                         }
                                     }
                                     else if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.NormInletVelocity].ToString()))
                                     {
-                                        this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.NormVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                        this.strarrGridvalues[1, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.NormOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.NormVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
                                     }
                                 }
                                 else
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA))
                                     {
                                         if (this.cboSizeUOM.SelectedIndex == 0)
@@ -853,12 +853,12 @@ namespace SmartSelect
                             split = dt.Rows[0][objAttributes.MinMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
-                                if (Convert.ToDouble(xxxN.Trim()) != 0)
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
+                                if (Convert.ToDouble(sOutletMach.Trim()) != 0)
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA) && this.cboSizeUOM.SelectedIndex == 0)
                                     {
                                         if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.MinInletVelocity].ToString()))
@@ -866,18 +866,18 @@ namespace SmartSelect
                                             double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MinInletVelocity]), "ft/s");
                                             double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MinOutletVelocity]), "ft/s");
                                             double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.MinVelocityLimit]), "ft/s");
-                                            this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                            this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
                                         }
                                     }
                                     else
                                     {
-                                        this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MinVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                        this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MinVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
                                     }
 
                                 }
                                 else
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     this.strarrGridvalues[2, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.MinOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.MinVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
 
                                 }
@@ -888,12 +888,12 @@ namespace SmartSelect
                             split = dt.Rows[0][objAttributes.OtherMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
-                                if (Convert.ToDouble(xxxN.Trim()) != 0)
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
+                                if (Convert.ToDouble(sOutletMach.Trim()) != 0)
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA) && this.cboSizeUOM.SelectedIndex == 0)
                                     {
                                         if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.OtherInletVelocity].ToString()))
@@ -901,19 +901,19 @@ namespace SmartSelect
                                             double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.OtherInletVelocity]), "ft/s");
                                             double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.OtherOutletVelocity]), "ft/s");
                                             double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.OtherVelocityLimit]), "ft/s");
-                                            this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                            this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
 
                                         }
                                     }
                                     else
                                     {
-                                        this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.OtherVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                        this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.OtherVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
                                     }
 
                                 }
                                 else
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     this.strarrGridvalues[3, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.OtherOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.OtherVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
 
                                 }
@@ -923,12 +923,12 @@ namespace SmartSelect
                             split = dt.Rows[0][objAttributes.ShutOffMachNo].ToString().Split(';');
                             if (split.Count() >= 3)
                             {
-                                xx = split[0];
-                                xxx = split[1];
-                                xxxN = split[2];
-                                if (Convert.ToDouble(xxxN.Trim()) != 0)
+                                sInletMach = split[0];
+                                sBodyMach = split[1];
+                                sOutletMach = split[2];
+                                if (Convert.ToDouble(sOutletMach.Trim()) != 0)
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA) && this.cboSizeUOM.SelectedIndex == 0)
                                     {
                                         if (!string.IsNullOrEmpty(dt.Rows[0][objAttributes.ShutOffInletVelocity].ToString()))
@@ -936,19 +936,19 @@ namespace SmartSelect
                                             double x = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.ShutOffInletVelocity]), "ft/s");
                                             double y = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.ShutOffOutletVelocity]), "ft/s");
                                             double z = objclsUnitsConversion.convertVelocityFromMetric(Convert.ToDouble(dt.Rows[0][objAttributes.ShutOffVelocityLimit]), "ft/s");
-                                            this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                            this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(x) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(y) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(z.ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
                                         }
                                     }
                                     else
                                     {
-                                        this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(xxxN) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
+                                        this.strarrGridvalues[4, 10] = "Inlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffInletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Body Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffBodyVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + "<br>" + "Outlet Velocty: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffOutletVelocity]) + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]) + " [Mach " + HttpUtility.HtmlEncode(sOutletMach) + "]" + "<br>" + "Velocty Limit: " + Convert.ToString(dt.Rows[0][objAttributes.ShutOffVelocityLimit].ToString() + " " + Convert.ToString(dt.Rows[0][objAttributes.VelocityUOM]));
 
                                     }
 
                                 }
                                 else
                                 {
-                                    getMachValues(ref xx, ref xxx, ref xxxN);
+                                    getMachValues(ref sInletMach, ref sBodyMach, ref sOutletMach);
                                     if (Convert.ToInt32(this.cboBrand.SelectedValue) == Convert.ToInt32(MelvoLin.clsGlobalVariables.e_Brand.SOLRERIA) && this.cboSizeUOM.SelectedIndex == 0)
                                     {
 
