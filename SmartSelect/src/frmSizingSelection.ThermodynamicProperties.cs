@@ -228,13 +228,13 @@ namespace SmartSelect
                     clsGetObjectsClass objClsGetObjectsClass = new clsGetObjectsClass();
                     Sizing_CalculateThermoDynamicProperties objThermo = objClsGetObjectsClass.clsPvCalculation_Instance();
                     clsUnitsConversion unitconv = objClsGetObjectsClass.clsUnitsConversion_Instance();
-                    double h_fgCalculated = 0.00;
+                    double VapourPressure = 0.00;
                     double CriticalPressure = 0.00;
                     double liquidSp = 0.00;
                     double CalculatedGAMMA = 0.00;
                     double CalculatedZ = 0.00;
                     double CalculatedvisK = 0.00;
-                    double LiquidKv = 0.00;
+                    double ViscosityCp = 0.00;
                     double vap_density = 0.00;
                     if (((TextBox)(pnlServiceCondition.Controls["txtTemperature" + txtNo.ToString()])).Text.Trim() != "" && cboInletPressureUnit.SelectedIndex >= 0
                         && cboTempUnit.SelectedIndex >= 0)
@@ -247,21 +247,21 @@ namespace SmartSelect
                             (Convert.ToString(cboFluidType.Text) == "Water" ||
                             (Convert.ToString(cboFluidType.Text) == "Two-Phase" && Convert.ToString(cboFluidName.Text).ToLower() != clsGlobalVariables.G_sOtherDesc.ToLower())))
                         {
-                            // One call fills vapour pressure (h_fgCalculated), critical pressure,
+                            // One call fills vapour pressure (VapourPressure), critical pressure,
                             // specific gravity and viscosity in centipoise through the ref
                             // arguments. isSat comes from the last temperature Leave handler,
                             // which set it from the "(Sat)" suffix.
-                            objThermo.Calculate_ThermoDynamicProperties(Convert.ToString(cboFluidName.Text), Convert.ToDouble(cboFluidName.SelectedValue), cboTempUnit.SelectedValue.ToString(), cboInletPressureUnit.SelectedValue.ToString(), Convert.ToDouble(cboFluidType.SelectedValue), Convert.ToDouble(((TextBox)(pnlServiceCondition.Controls["txtInletPressure" + txtNo.ToString()])).Text), Convert.ToDouble(Temp), ref h_fgCalculated, ref CriticalPressure, ref liquidSp, ref LiquidKv, isSat);
+                            objThermo.Calculate_ThermoDynamicProperties(Convert.ToString(cboFluidName.Text), Convert.ToDouble(cboFluidName.SelectedValue), cboTempUnit.SelectedValue.ToString(), cboInletPressureUnit.SelectedValue.ToString(), Convert.ToDouble(cboFluidType.SelectedValue), Convert.ToDouble(((TextBox)(pnlServiceCondition.Controls["txtInletPressure" + txtNo.ToString()])).Text), Convert.ToDouble(Temp), ref VapourPressure, ref CriticalPressure, ref liquidSp, ref ViscosityCp, isSat);
                             if (Convert.ToString(cboFluidType.Text) != "Water" && Convert.ToString(cboFluidName.Text).ToLower() != clsGlobalVariables.G_sOtherDesc.ToLower())
                             {
                                 // Slot 0 of arrServicePara holds the calculated value: index 0 is
                                 // vapour pressure, 1 viscosity, 2 gravity. txtNo - 1 maps case 1-4
                                 // to 0-3.
-                                arrServicePara[0, txtNo - 1, 0] = Math.Round(h_fgCalculated, 2);
+                                arrServicePara[0, txtNo - 1, 0] = Math.Round(VapourPressure, 2);
                             }
                             if (Convert.ToString(cboFluidType.Text) == "Liquid" && Convert.ToString(cboFluidName.Text).ToLower() != clsGlobalVariables.G_sOtherDesc.ToLower())
                             {
-                                arrServicePara[1, txtNo - 1, 0] = Math.Round(LiquidKv, 3);
+                                arrServicePara[1, txtNo - 1, 0] = Math.Round(ViscosityCp, 3);
                                 arrServicePara[2, txtNo - 1, 0] = Math.Round(liquidSp, 3);
                             }
                             if (Convert.ToString(cboFluidType.Text) != "Water" & Convert.ToString(cboFluidType.Text) != "Two-Phase" && Convert.ToString(cboFluidName.Text).ToLower() != clsGlobalVariables.G_sOtherDesc.ToLower())
@@ -271,7 +271,7 @@ namespace SmartSelect
                                 // a filled box keeps what the user typed.
                                 if (arrServicePara[0, txtNo - 1, 1] == -1 || ((TextBox)(pnlServiceCondition.Controls["txtVapourPressure" + txtNo.ToString()])).Text == string.Empty)
                                 {
-                                    if (h_fgCalculated != 0 && !double.IsInfinity(h_fgCalculated) && !double.IsNaN(h_fgCalculated))
+                                    if (VapourPressure != 0 && !double.IsInfinity(VapourPressure) && !double.IsNaN(VapourPressure))
                                     {
                                         // Fluid name value 43 always leaves vapour pressure blank,
                                         // even when the calculation returned a usable value.
@@ -281,11 +281,11 @@ namespace SmartSelect
                                         }
                                         else
                                         {
-                                            objVPressure.Text = Math.Round(h_fgCalculated, 2).ToString();
+                                            objVPressure.Text = Math.Round(VapourPressure, 2).ToString();
                                             // The local copy is rounded to the same two decimals
-                                            // as the text shown, so later use of h_fgCalculated
+                                            // as the text shown, so later use of VapourPressure
                                             // matches the screen.
-                                            h_fgCalculated = Math.Round(h_fgCalculated, 2);
+                                            VapourPressure = Math.Round(VapourPressure, 2);
                                         }
                                     }
                                     else
@@ -297,7 +297,7 @@ namespace SmartSelect
                                 }
                                 if (arrServicePara[1, txtNo - 1, 1] == -1 || ((TextBox)(pnlServiceCondition.Controls["txtViscosity" + txtNo.ToString()])).Text == string.Empty)
                                 {
-                                    if (LiquidKv != 0 && !double.IsInfinity(LiquidKv) && !double.IsNaN(LiquidKv))
+                                    if (ViscosityCp != 0 && !double.IsInfinity(ViscosityCp) && !double.IsNaN(ViscosityCp))
                                     {
                                         double visK = 0;
                                         if (cboViscosityUOM.SelectedValue != null)
@@ -305,7 +305,7 @@ namespace SmartSelect
                                             // Converting viscosity out of centipoise needs
                                             // gravity, so liquidSp must already be calculated.
                                             // With no unit selected, visK stays 0 and 0 is shown.
-                                            visK = unitconv.convertViscosityFromCentipoise(LiquidKv, cboViscosityUOM.SelectedValue.ToString(), Math.Round(liquidSp, 3));
+                                            visK = unitconv.convertViscosityFromCentipoise(ViscosityCp, cboViscosityUOM.SelectedValue.ToString(), Math.Round(liquidSp, 3));
                                         }
                                         if (Convert.ToString(cboFluidType.Text) == "Liquid" && Convert.ToString(cboFluidName.Text).ToLower() != clsGlobalVariables.G_sOtherDesc.ToLower())
                                         {
@@ -341,7 +341,7 @@ namespace SmartSelect
                             }
                             else
                             {
-                                if (h_fgCalculated != 0 && !double.IsInfinity(h_fgCalculated) && !double.IsNaN(h_fgCalculated))
+                                if (VapourPressure != 0 && !double.IsInfinity(VapourPressure) && !double.IsNaN(VapourPressure))
                                 {
                                     if ((String.Equals(cboFluidType.Text.ToLower(), "two-phase") && String.Equals(cboFluidName.Text.ToLower(), "water/steam")) || String.Equals(cboFluidType.Text.ToLower(), "water"))
                                     {
@@ -359,7 +359,7 @@ namespace SmartSelect
                                     // gets a blank, editable box.
                                     if (objVPressure.BackColor == Color.Gainsboro)
                                     {
-                                        objVPressure.Text = Math.Round(h_fgCalculated, 2).ToString();
+                                        objVPressure.Text = Math.Round(VapourPressure, 2).ToString();
                                     }
                                     else
                                     {
@@ -389,14 +389,14 @@ namespace SmartSelect
                                 {
                                     if (cboViscosityUOM.SelectedValue != null)
                                     {
-                                        if (LiquidKv != 0 && !double.IsInfinity(LiquidKv) && !double.IsNaN(LiquidKv))
+                                        if (ViscosityCp != 0 && !double.IsInfinity(ViscosityCp) && !double.IsNaN(ViscosityCp))
                                         {
                                             objViscosity.BackColor = Color.Gainsboro;
                                             double visK = 0;
                                             // Here gravity is rounded to four places for
                                             // conversion, while the other branch passes three, so
                                             // results may differ slightly.
-                                            visK = unitconv.convertViscosityFromCentipoise(LiquidKv, cboViscosityUOM.SelectedValue.ToString(), Math.Round(liquidSp, 4));
+                                            visK = unitconv.convertViscosityFromCentipoise(ViscosityCp, cboViscosityUOM.SelectedValue.ToString(), Math.Round(liquidSp, 4));
                                             if (Convert.ToString(cboFluidType.Text) == "Liquid")
                                             {
                                                 arrServicePara[1, txtNo - 1, 0] = Math.Round(visK, 3);
