@@ -135,31 +135,31 @@ namespace SmartSelect
                             // reloading the panel.
                             string offpress = "0";
                             offpress = objfrmActuator.GetShutOfPressVal();
-                            double calcTorque = 0;
+                            double dStemThrust = 0;
                             objclsActuator.SetTableName();
 
                             // The thrust routine depends on the valve model id. An id not listed
-                            // here leaves calcTorque at 0 (the KAMX has a torque, no stem thrust).
+                            // here leaves dStemThrust at 0 (the KAMX has a torque, no stem thrust).
                             if (iCurrentValveModelId == 1)//143
                             {
-                                calcTorque = Math.Round(objclsActuator.CallToCalThrust(MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection], offpress));
+                                dStemThrust = Math.Round(objclsActuator.CallToCalThrust(MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection], offpress));
                             }
                             else if (iCurrentValveModelId == 9) //8800
                             {
                                 //For 8800 Stem Thrust will come from ActuatorSelection screen
-                                calcTorque = Math.Round(objclsActuator.CalculateThrustForCGSV(iCurrentValveModelId));
+                                dStemThrust = Math.Round(objclsActuator.CalculateThrustForCGSV(iCurrentValveModelId));
                             }
                             else if (iCurrentValveModelId == 25) //RTZ
                             {
-                                calcTorque = Math.Round(objclsActuator.CalculateThrustForCGSV(iCurrentValveModelId));
+                                dStemThrust = Math.Round(objclsActuator.CalculateThrustForCGSV(iCurrentValveModelId));
                             }
                             else if (iCurrentValveModelId == 13)
                             {
-                                calcTorque = Math.Round(objclsActuator.CalculateThrustFor300(iCurrentValveModelId));
+                                dStemThrust = Math.Round(objclsActuator.CalculateThrustFor300(iCurrentValveModelId));
                             }
                             else if (iCurrentValveModelId == 27 || iCurrentValveModelId == 26 || iCurrentValveModelId == 18 || iCurrentValveModelId == 14 || iCurrentValveModelId == 16)//Butterfly Valve
                             {
-                                calcTorque = Math.Round(objclsActuator.CalStemThrustForRTK(iCurrentValveModelId));
+                                dStemThrust = Math.Round(objclsActuator.CalStemThrustForRTK(iCurrentValveModelId));
 
                             }
                             string pressureUnits = MelvoLin.clsAttributeInfo.dsLineItem.Tables[MelvoLin.clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["PressureUOM"].ToString();
@@ -183,14 +183,14 @@ namespace SmartSelect
                             // A zero thrust skips the conversion and stays 0.
                             if ((MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust =="N" && uom.ToUpper() == "ENGLISH") || (MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sUomForActStemThrust == "lbf" && uom.ToUpper() == "METRIC"))
                             {
-                                calcTorque = (calcTorque!=0)?Math.Round(Convert.ToDouble(objfrmActuator.ConvertStemThrust("English",units,calcTorque.ToString()))):0;
+                                dStemThrust = (dStemThrust!=0)?Math.Round(Convert.ToDouble(objfrmActuator.ConvertStemThrust("English",units,dStemThrust.ToString()))):0;
                             }
                             // The thrust text box is written only for brand ids 6 and 1. For other
                             // brands the value is computed but not shown. The DLO and DBOY (3, 4) keep
                             // the thrust their spring gives on the actuator page (CalculateValues).
                             if ((MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 6 || MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1) && iCurrentValveModelId != 3 && iCurrentValveModelId != 4)
                             {
-                                objfrmActuator.txtStemThrust.Text = Convert.ToString(calcTorque);
+                                objfrmActuator.txtStemThrust.Text = Convert.ToString(dStemThrust);
                             }
                         }
 
@@ -746,7 +746,7 @@ namespace SmartSelect
                 }
                 // If no pressure unit is selected, all five drops stay 0, so D_MaxDeltaP is 0 and
                 // none of the drop warnings fire.
-                double[] SAdvString = new double[5];
+                double[] arrPressureDropPsi = new double[5];
 
                 if (cboInletPressureUnit.SelectedValue != null)
                 {
@@ -759,13 +759,13 @@ namespace SmartSelect
                     var temp4 = Convert.ToDouble(objUnitconv.ConvertPressure(Convert.ToDouble(string.IsNullOrEmpty(txtPressureDrop4.Text) ? "0" : txtPressureDrop4.Text), Convert.ToString(cboInletPressureUnit.SelectedValue), "psi a"));
                     var temp5 = Convert.ToDouble(objUnitconv.ConvertPressure(Convert.ToDouble(string.IsNullOrEmpty(txtPressureDrop5.Text) ? "0" : txtPressureDrop5.Text), Convert.ToString(cboInletPressureUnit.SelectedValue), "psi a"));
 
-                    SAdvString[0] = temp1;
-                    SAdvString[1] = temp2;
-                    SAdvString[2] = temp3;
-                    SAdvString[3] = temp4;
-                    SAdvString[4] = temp5;
+                    arrPressureDropPsi[0] = temp1;
+                    arrPressureDropPsi[1] = temp2;
+                    arrPressureDropPsi[2] = temp3;
+                    arrPressureDropPsi[3] = temp4;
+                    arrPressureDropPsi[4] = temp5;
                 }
-                double D_MaxDeltaP = Convert.ToDouble(Math.Round(SAdvString.Max(), 2));
+                double D_MaxDeltaP = Convert.ToDouble(Math.Round(arrPressureDropPsi.Max(), 2));
 
 
                 if (cboBrand.SelectedText == "QUAMEVAN")
