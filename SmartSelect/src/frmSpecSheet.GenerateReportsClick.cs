@@ -52,8 +52,8 @@ namespace SmartSelect
 			bool bIsSummarySheetUpdate = false;
 			bool bIsPriceSummaryOnlySelected = false;
 			bool bIsConfigurationStateFilled = true;
-			bool bIsNotAllCimirelec = true;
-			bool bIsHydrosealLineItem = true;
+			bool bIsAllCimirelec = true;
+			bool bIsAllHydroseal = true;
 			bIsPriceSheet_Hydroseal = true;
 			// sLineItem follows the same "0"-prefixed pattern. It collects only primary line items
 			// (ParentLineId 0) for the quote data write.
@@ -62,7 +62,7 @@ namespace SmartSelect
 			iImgCnt = 0;
 			FileCount = 0;
 			btnExit.Enabled = false;
-			bool bIsPrimaryHydroseal = false;
+			bool bIsAnyPrimaryItem = false;
 			bool bIsNotApplicable = false;
 			bool bIsLineItemsAvailable = false;
 			// A Final Proposal (watermark index 1 with the cover letter) is refused when the
@@ -97,11 +97,11 @@ namespace SmartSelect
                     // every one is 107.
                     if (Convert.ToInt32(dtLineItems.Rows[0][10]) != 106)
                     {
-                        bIsNotAllCimirelec = false;
+                        bIsAllCimirelec = false;
                     }
                     if (Convert.ToInt32(dtLineItems.Rows[0][10]) != 107)
                     {
-                        bIsHydrosealLineItem = false;
+                        bIsAllHydroseal = false;
                     }
                     if (dtLineItems.Rows[0]["ParentLineId"].ToString() == "0")
                     {
@@ -111,7 +111,7 @@ namespace SmartSelect
                     // (ParentLineId 0). The cover letter rules below depend on it.
                     if (Convert.ToInt32(dtLineItems.Rows[0]["ParentLineId"]) == 0)
                     {
-                        bIsPrimaryHydroseal = true;
+                        bIsAnyPrimaryItem = true;
                     }
                 }
 				else
@@ -131,17 +131,17 @@ namespace SmartSelect
 
                         if (Convert.ToInt32(dr["ProductId"]) != 106)
                         {
-                            bIsNotAllCimirelec = false;
+                            bIsAllCimirelec = false;
                         }
 
                         if (Convert.ToInt32(dr["ProductId"]) != 107)
                         {
-                            bIsHydrosealLineItem = false;
+                            bIsAllHydroseal = false;
                         }
 
                         if (Convert.ToInt32(dr["ParentLineId"]) == 0)
                         {
-                            bIsPrimaryHydroseal = true;
+                            bIsAnyPrimaryItem = true;
                         }
                     }
 				}
@@ -252,7 +252,7 @@ namespace SmartSelect
 					chkCvCurve.Checked = false;
 					ToggleSelectAllReport();
 				}
-				if (bIsNotAllCimirelec)
+				if (bIsAllCimirelec)
 				{
 					// Product 106 items support only the cover letter and the item price sheet.
 					// Every other report option is cleared when all selected items are 106.
@@ -273,7 +273,7 @@ namespace SmartSelect
 
                 // All-107 selections drop the analysis, CV curve, orifice and leakage reports
                 // without a message. The spec sheet and drawings stay selectable.
-                if (bIsHydrosealLineItem)
+                if (bIsAllHydroseal)
 				{
 					if (chkAnalysisSheet.Checked || chkCvCurve.Checked || chkOrifice.Checked || chkLeakageCalculator.Checked)
 					{
@@ -312,14 +312,14 @@ namespace SmartSelect
 
 				// For a draft, the cover letter is dropped and generation goes on. For a final
 				// proposal, generation stops until a primary item is selected.
-				if (!bIsPrimaryHydroseal && chkPriceSummarySheet.Checked && cboWatermark.SelectedIndex==0)
+				if (!bIsAnyPrimaryItem && chkPriceSummarySheet.Checked && cboWatermark.SelectedIndex==0)
 				{
 					frmMsgBox.Show("Cover Letter is not applicable for alternate solutions.", 
 						frmMsgBox.Buttons.OK, 
 						frmMsgBox.Icons.Exclamation);
 					chkPriceSummarySheet.Checked = false;
 				}
-				else if (!bIsPrimaryHydroseal && chkPriceSummarySheet.Checked && cboWatermark.SelectedIndex==1)
+				else if (!bIsAnyPrimaryItem && chkPriceSummarySheet.Checked && cboWatermark.SelectedIndex==1)
 				{
 					frmMsgBox.Show("Cover Letter is not applicable for alternate solutions. Please select at least one Primary Line Item.",
 						frmMsgBox.Buttons.OK, 
