@@ -92,8 +92,8 @@ namespace SmartSelect
                         if (System.DateTime.TryParse(row["QuoteRefDate"].ToString(), out dtRefdate) == true)
                         {
                             dtRefdate = Convert.ToDateTime(row["QuoteRefDate"].ToString());
-                            string Abc = dtRefdate.ToString("dd-MMM-yyyy");
-                            this.dtpQutRefDt.Value = Convert.ToDateTime(Abc);
+                            string sQuoteRefDate = dtRefdate.ToString("dd-MMM-yyyy");
+                            this.dtpQutRefDt.Value = Convert.ToDateTime(sQuoteRefDate);
                         }
                         else
                         {
