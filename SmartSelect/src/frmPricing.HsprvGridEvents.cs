@@ -433,7 +433,7 @@ namespace SmartSelect
                         // Order matters here. Line totals are updated first, then the exchange
                         // rate grid is reloaded, and only then is row 1 set, so the reload does
                         // not overwrite the new rate.
-                        clsObjectClass.objfrmProjectInfo.UpdateLineTotalPrice1(sExchangeRate);
+                        clsObjectClass.objfrmProjectInfo.UpdateUnlockedLinePrices(sExchangeRate);
                         clsObjectClass.objfrmProjectInfo.LoadExchangeRateGrid();
                         clsObjectClass.objfrmProjectInfo.flxExchangeRate[1, "ExchangeRate"] = sExchangeRate;
                         // Only a rate that parses as a double is written to PROJECTCURRENCY. The

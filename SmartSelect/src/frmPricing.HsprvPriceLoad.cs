@@ -43,7 +43,7 @@ namespace SmartSelect
                     {
                         txtCurrencyForQuote.Text = sNewValue;
                     }
-                    SmartSelect.Classes.clsObjectClass.objfrmProjectInfo.UpdateLineTotalPrice1(sNewValue);
+                    SmartSelect.Classes.clsObjectClass.objfrmProjectInfo.UpdateUnlockedLinePrices(sNewValue);
                     SmartSelect.Classes.clsObjectClass.objfrmProjectInfo.LoadExchangeRateGrid();
                     // Row 1 of the exchange rate grid receives the new rate after the grid is
                     // reloaded. Setting it before the reload would be overwritten.
@@ -126,7 +126,7 @@ namespace SmartSelect
                     }
                     string sql = string.Empty;
                     txtCurrencyConversionFactor.Text = sNewValue;
-                    SmartSelect.Classes.clsObjectClass.objfrmProjectInfo.UpdateLineTotalPrice1(sNewValue);
+                    SmartSelect.Classes.clsObjectClass.objfrmProjectInfo.UpdateUnlockedLinePrices(sNewValue);
                     SmartSelect.Classes.clsObjectClass.objfrmProjectInfo.LoadExchangeRateGrid();
                     SmartSelect.Classes.clsObjectClass.objfrmProjectInfo.flxExchangeRate[1, "ExchangeRate"] = sNewValue;
 

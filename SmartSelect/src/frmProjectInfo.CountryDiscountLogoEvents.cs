@@ -330,7 +330,7 @@ namespace SmartSelect
                         {
                             flxExchangeRate.Update();
                             string objExchRate = flxExchangeRate[1, "ExchangeRate"].ToString();
-                            UpdateLineTotalPrice1(objExchRate);
+                            UpdateUnlockedLinePrices(objExchRate);
                         }
                         // The three total boxes must show the same figure, formatted to two
                         // decimals. The grid reload returns that figure.

@@ -751,7 +751,7 @@ namespace SmartSelect
                 if (flxExchangeRate.DataSource != null && flxExchangeRate.Rows.Count > 1)
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    UpdateLineTotalPrice1(Convert.ToString(flxExchangeRate[1, "ExchangeRate"]));
+                    UpdateUnlockedLinePrices(Convert.ToString(flxExchangeRate[1, "ExchangeRate"]));
                     this.Cursor = Cursors.Default;
                     this.txttotProjectCost.Text = this.txtTotNetPrice.Text = this.txtTotalNetPrice.Text = Convert.ToDouble(LoadLineItemGrid()).ToString("0.00");
                 }

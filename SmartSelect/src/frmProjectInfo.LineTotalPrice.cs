@@ -100,7 +100,7 @@ namespace SmartSelect
         /// Recomputes converted prices for every unlocked line at the given exchange rate; locked
         /// lines keep their stored prices.
         /// </summary>
-        public void UpdateLineTotalPrice1(string sExchangeRate)
+        public void UpdateUnlockedLinePrices(string sExchangeRate)
         {
             try
             {

@@ -80,7 +80,7 @@ namespace SmartSelect.Classes
                         }
                         // "0" asks for the totals of every line, in keeping with the whole-project
                         // meaning of "0" above.
-                        clsObjectClass.objfrmProjectInfo.UpdateLineTotalPrice1("0");
+                        clsObjectClass.objfrmProjectInfo.UpdateUnlockedLinePrices("0");
                     }
 
                 }
