@@ -221,20 +221,20 @@ namespace SmartSelect
                         sStatusChar = clsObjectClass.objCommon.GetQueryValue(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString).ToString().ToCharArray();
 
                         sQuery = "";
-                        object objDummy = null;
+                        object objOldCNMultiplier = null;
                         if (iProductId != (int)clsGlobalVariables.ProductTypes.Steam_Pressure_Reducing)
                         {
                             sQuery = "SELECT CNMultiplier FROM PRICINGHDR WHERE LineIndexId = " + sLineIndexId;
-                            objDummy = clsObjectClass.objCommon.GetQueryValue(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
+                            objOldCNMultiplier = clsObjectClass.objCommon.GetQueryValue(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                         }
                         else
                         {
                             sQuery = "SELECT CNMultiplier FROM HSRVPRICINGHDR WHERE LineIndexId = " + sLineIndexId;
-                            objDummy = clsObjectClass.objCommon.GetQueryValue(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
+                            objOldCNMultiplier = clsObjectClass.objCommon.GetQueryValue(sQuery, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                         }
-                        if (objDummy != null)
+                        if (objOldCNMultiplier != null)
                         {
-                            sOldCNM = objDummy.ToString();
+                            sOldCNM = objOldCNMultiplier.ToString();
                         }
                         else
                         {
