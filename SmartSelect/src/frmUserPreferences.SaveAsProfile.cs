@@ -109,7 +109,7 @@ namespace SmartSelect
                 if ((this.ValidateBeforeSave()))
                 {
                     string strNewProfileName = string.Empty;
-                    bool chkbool = true;
+                    bool bNameRejected = true;
                     bool bApply = false;
                     // Repeats the prompt until a name passes all three checks or the user cancels.
                     // Only the success branch sets bApply, so cancelling saves nothing.
@@ -122,7 +122,7 @@ namespace SmartSelect
                             // leading or trailing spaces and a name of only spaces counts as
                             // empty.
                             strNewProfileName = strNewProfileName.Trim();
-                            // chkbool is still true here, and the length is 0, so an empty entry
+                            // bNameRejected is still true here, and the length is 0, so an empty entry
                             // always prompts again.
                             if (strNewProfileName == string.Empty)
                             {
@@ -133,19 +133,19 @@ namespace SmartSelect
                                 // Apostrophes are rejected on top of the
                                 // ValidateForSpecialCharacters result.
                                 frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resCantentercharacters, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol) + " !,#,$,%,&&,*,>,<,?,',^", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Exclamation);
-                                chkbool = true;
+                                bNameRejected = true;
                             }
                             else if (Classes.clsObjectClass.objclsUserPreferences.CheckProfileExistance(strNewProfileName) != 0)
                             {
 
                                 frmMsgBox.Show(string.Format(MelvoLin.clsGlobalVariables.objclsGlobalVariables.myCultureInfo, SmartSelect.LanguageResources.Resource.resProfile + ".", MelvoLin.clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.OK, frmMsgBox.MsgFor.Duplicate);
-                                chkbool = true;
+                                bNameRejected = true;
                             }
                             else
                             {
                                 // This is the only way out of the loop except cancel. bApply tells
                                 // the code below that a valid name was accepted.
-                                chkbool = false;
+                                bNameRejected = false;
                                 bApply = true;
                             }
                         }
@@ -153,7 +153,7 @@ namespace SmartSelect
                         {
                             break;
                         }
-                    } while (strNewProfileName.Length == 0 || chkbool);
+                    } while (strNewProfileName.Length == 0 || bNameRejected);
                     if (bApply)
                     {
                         // The new id is fetched before any rows are built because every attribute
