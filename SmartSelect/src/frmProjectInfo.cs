@@ -332,20 +332,20 @@ namespace SmartSelect
         {
             string strQuery = "";
             string strValue = "";
-            string strInt = "";
-            string strProb = "";
+            string strPricingHdrValue = "";
+            string strDSHPricingHdrValue = "";
             try
             {
                 strQuery = "SELECT " + sField + " FROM PRICINGHDR WHERE LineIndexId = " + iLineIndexId.ToString();
-                strInt = Convert.ToString(SmartSelect.Classes.clsObjectClass.objCommon.GetQueryValue(strQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
+                strPricingHdrValue = Convert.ToString(SmartSelect.Classes.clsObjectClass.objCommon.GetQueryValue(strQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                 // An empty result means no header row exists, and it is counted as 0.
-                strInt = Convert.ToDouble(strInt == "" ? "0" : strInt).ToString("0.00");
+                strPricingHdrValue = Convert.ToDouble(strPricingHdrValue == "" ? "0" : strPricingHdrValue).ToString("0.00");
                 strQuery = "SELECT " + sField + " FROM DSHPRICINGHDR WHERE LineIndexId = " + iLineIndexId.ToString();
-                strProb = Convert.ToString(SmartSelect.Classes.clsObjectClass.objCommon.GetQueryValue(strQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
-                strProb = Convert.ToDouble(strProb == "" ? "0" : strProb).ToString("0.00");
+                strDSHPricingHdrValue = Convert.ToString(SmartSelect.Classes.clsObjectClass.objCommon.GetQueryValue(strQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
+                strDSHPricingHdrValue = Convert.ToDouble(strDSHPricingHdrValue == "" ? "0" : strDSHPricingHdrValue).ToString("0.00");
                 // This sum is exact only up to the two-decimal rounding already applied to each
                 // part.
-                strValue = Convert.ToString(Convert.ToDouble(strProb) + Convert.ToDouble(strInt));
+                strValue = Convert.ToString(Convert.ToDouble(strDSHPricingHdrValue) + Convert.ToDouble(strPricingHdrValue));
                 strValue = Convert.ToDouble(strValue == "" ? "0" : strValue).ToString("0.00");
             }
             catch (Exception)
