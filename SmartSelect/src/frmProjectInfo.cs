@@ -182,22 +182,22 @@ namespace SmartSelect
                     dtrColumns.Rows[i]["SrNo"] = (i + 1).ToString();
                 }
                
-                foreach (DataRow tResultSet in dtrColumns.Rows)
+                foreach (DataRow drLine in dtrColumns.Rows)
                 {
-                    iProductId = Convert.ToInt32(tResultSet["ProductId"]);
+                    iProductId = Convert.ToInt32(drLine["ProductId"]);
                     sProductName = SmartSelect.Classes.clsObjectClass.objCommon.GetProductTypeDescriptionFromId(iProductId);
-                    tResultSet["ProductType"] = sProductName;
+                    drLine["ProductType"] = sProductName;
                     // Index 12 of the item array is ProductId, the thirteenth column of every
                     // SELECT above, so any change to the column order must keep ProductId in that
                     // slot.
-                    if (Convert.ToInt32(tResultSet.ItemArray[12]) != 109)
+                    if (Convert.ToInt32(drLine.ItemArray[12]) != 109)
                     {
                         // The price is fetched a second time here, and this is the value the grids
                         // show.
-                        tResultSet["CurrencyForQuote"] = GetPrice(Convert.ToInt32(tResultSet["LineIndexId"].ToString()), Convert.ToInt32(tResultSet["ProductId"].ToString()), "ConvertedTotalNetPrice");
+                        drLine["CurrencyForQuote"] = GetPrice(Convert.ToInt32(drLine["LineIndexId"].ToString()), Convert.ToInt32(drLine["ProductId"].ToString()), "ConvertedTotalNetPrice");
                     }
                     // Descriptions are stored HTML-encoded, so "&amp;" is shown as "&".
-                    tResultSet["Description"] = HttpUtility.HtmlDecode(tResultSet["Description"].ToString());
+                    drLine["Description"] = HttpUtility.HtmlDecode(drLine["Description"].ToString());
                 }
 
                 // Committing the edits means the copied tables start with no pending row changes.
