@@ -234,23 +234,23 @@ namespace SmartSelect
                         ShutOffTemp = objUnitconv.convertTemperatureFromDegK(dTempK, ShutOffTempUOM);
                     }
                 }
-                // special is set when the rounded temperature equals the rounded boiling point,
+                // isSat is set when the rounded temperature equals the rounded boiling point,
                 // including after the clamp above.
-                bool special = false;
+                bool isSat = false;
                 if (Math.Round(dTempK, 0) == Math.Round(tbp, 0))
                 {
-                    special = true;
+                    isSat = true;
                 }
                 else
                 {
-                    special = false;
+                    isSat = false;
                 }
                 // Check for fluid type ==2 . means it is in gas and it has different way to calculate
                 if (lFluidType == 1 || lFluidType == 4 || lFluidType == 5)
                 {
                     // Vapour pressure is written straight to _sizingParameters.Pv, not to the Pv
                     // parameter.
-                    objPvCalculation.Calculate_ThermoDynamicProperties(sFluidName, lFluidId, ShutOffTempUOM, shutOffPressUOM, lFluidType, ShutOffPress, ShutOffTemp, ref _sizingParameters.Pv, ref Pc, ref Gf, ref Viscosity, special);
+                    objPvCalculation.Calculate_ThermoDynamicProperties(sFluidName, lFluidId, ShutOffTempUOM, shutOffPressUOM, lFluidType, ShutOffPress, ShutOffTemp, ref _sizingParameters.Pv, ref Pc, ref Gf, ref Viscosity, isSat);
                 }
                 else if (lFluidType == 2)
                 {
