@@ -278,8 +278,8 @@ namespace SmartSelect
             dInTemp = objUnitconv.convertTemperatureToDegK(dInTemp, MelvoLin.clsAttributeInfo.dsLineItem.Tables["ServiceCondition"].Rows[0]["TempUOM"].ToString());
             dInPress = objUnitconv.convertPressureToBarA(dShutoffPressureOut, MelvoLin.clsAttributeInfo.dsLineItem.Tables["ServiceCondition"].Rows[0]["InletPressUOM"].ToString());
 
-            double dchokepressure = Convert.ToDouble(Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ShutOffPressure"]) == "" ? "0" : MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ShutOffPressure"]);
-            double dchoketemperaure = Convert.ToDouble(Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ShutOffTemp"]) == "" ? "0" : Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ShutOffTemp"]));
+            double dShutOffPress = Convert.ToDouble(Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ShutOffPressure"]) == "" ? "0" : MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ShutOffPressure"]);
+            double dShutOffTemp = Convert.ToDouble(Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ShutOffTemp"]) == "" ? "0" : Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sSelection].Rows[0]["ShutOffTemp"]));
 
             string sTempUOM = SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.cboTempUnit.SelectedValue.ToString();
             string sShutOffPressUOM = SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.cboInletPressureUnit.SelectedValue.ToString();
@@ -296,7 +296,7 @@ namespace SmartSelect
           
             // segGrav and dCompCompressibility receive Gf and Z from the property lookup and serve
             // as the density basis below.
-            ThermodynamicProperties(ref dchoketemperaure, sTempUOM, dchokepressure, sPressUOM, ref _sizingParameters.Pv, ref _sizingParameters.Pc, ref segGrav, ref _sizingParameters.Viscosity, ref _sizingParameters.Mw, ref _sizingParameters.k, ref dCompCompressibility, ref _sizingParameters.rho1);
+            ThermodynamicProperties(ref dShutOffTemp, sTempUOM, dShutOffPress, sPressUOM, ref _sizingParameters.Pv, ref _sizingParameters.Pc, ref segGrav, ref _sizingParameters.Viscosity, ref _sizingParameters.Mw, ref _sizingParameters.k, ref dCompCompressibility, ref _sizingParameters.rho1);
 
             if (segGrav == 0)
             {
