@@ -618,9 +618,9 @@ namespace SmartSelect
                                 }
                                 if (r.Name == "ProductType")
                                 {
-                                    string handVal = r.Value;
-                                    handVal = clsObjectClass.objCommon.GetProductTypeDescriptionFromId(Convert.ToInt32(handVal == "" ? "0" : handVal));
-                                    ddlrow[8] = handVal;
+                                    string sProductType = r.Value;
+                                    sProductType = clsObjectClass.objCommon.GetProductTypeDescriptionFromId(Convert.ToInt32(sProductType == "" ? "0" : sProductType));
+                                    ddlrow[8] = sProductType;
                                     if (r.Value != "107")
                                     {
                                         ddlrow["IsHiddenForTree"] = false;
