@@ -758,17 +758,17 @@ namespace SmartSelect.Classes
                     sSql += " ORDER BY Units_S.UnitsType Desc, Units_S.OrderId;";
                 }
 
-                DataTable dtDummy = objclsCommon.FillDataTable(sSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
+                DataTable dtUnits = objclsCommon.FillDataTable(sSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
 
 
-                DataRow drDummy = dtDummy.NewRow();
+                DataRow drPercent = dtUnits.NewRow();
 
-                drDummy[0] = "2";
-                drDummy[1] = "%";
-                drDummy[2] = "%";
-                dtDummy.Rows.Add(drDummy);
+                drPercent[0] = "2";
+                drPercent[1] = "%";
+                drPercent[2] = "%";
+                dtUnits.Rows.Add(drPercent);
                 cmbBox.DataSource = null;
-                cmbBox.DataSource = dtDummy.DefaultView;
+                cmbBox.DataSource = dtUnits.DefaultView;
                 cmbBox.DisplayMember = "UnitsDisplay";
                 cmbBox.ValueMember = "UnitsValue";
                 cmbBox.Splits[0].DisplayColumns[0].Visible = false;
