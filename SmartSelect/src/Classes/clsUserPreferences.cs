@@ -2269,28 +2269,28 @@ namespace SmartSelect.Classes
                     strSql = strSql + " ORDER BY Units_S.UnitsType Desc, Units_S.OrderId";
                 }
                 DataTable dtTemp = this.objclsCommon.FillDataTable(strSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
-                DataTable dt2 = new DataTable();
-                DataTable dt3 = new DataTable();
-                dt2.Columns.Add("Display", typeof(string));
-                dt2.Columns.Add("Value", typeof(string));
-                dt3.Columns.Add("Display", typeof(string));
-                dt3.Columns.Add("Value", typeof(string));
+                DataTable dtAbsoluteUnits = new DataTable();
+                DataTable dtGaugeUnits = new DataTable();
+                dtAbsoluteUnits.Columns.Add("Display", typeof(string));
+                dtAbsoluteUnits.Columns.Add("Value", typeof(string));
+                dtGaugeUnits.Columns.Add("Display", typeof(string));
+                dtGaugeUnits.Columns.Add("Value", typeof(string));
                 foreach (DataRow drTemp in dtTemp.Rows)
                 {
                     if (drTemp[2].ToString().Substring(drTemp[2].ToString().Length - 1).Trim() == "a")
                     {
-                        dt2.Rows.Add(new object[] { drTemp[1].ToString(), drTemp[2].ToString() });
+                        dtAbsoluteUnits.Rows.Add(new object[] { drTemp[1].ToString(), drTemp[2].ToString() });
                         continue;
                     }
                     if (drTemp[2].ToString().Substring(drTemp[2].ToString().Length - 1).Trim() == "g")
                     {
-                        dt3.Rows.Add(new object[] { drTemp[1].ToString(), drTemp[2].ToString() });
+                        dtGaugeUnits.Rows.Add(new object[] { drTemp[1].ToString(), drTemp[2].ToString() });
                         continue;
                     }
                     if ((drTemp[2].ToString().Trim() == "Atm") || (drTemp[2].ToString().Trim() == "atm"))
                     {
-                        dt2.Rows.Add(new object[] { drTemp[1].ToString(), drTemp[2].ToString() });
-                        dt3.Rows.Add(new object[] { drTemp[1].ToString(), drTemp[2].ToString() });
+                        dtAbsoluteUnits.Rows.Add(new object[] { drTemp[1].ToString(), drTemp[2].ToString() });
+                        dtGaugeUnits.Rows.Add(new object[] { drTemp[1].ToString(), drTemp[2].ToString() });
                     }
                 }
                 if (cmbBox.Name.Trim() == "cboAtmPressureUnitHSPRV")
@@ -2298,7 +2298,7 @@ namespace SmartSelect.Classes
                     cmbBox.DataMode = C1.Win.C1List.DataModeEnum.Normal;
                     cmbBox.ClearItems();
                     cmbBox.ColumnHeaders = false;
-                    cmbBox.DataSource = dt2.Copy();
+                    cmbBox.DataSource = dtAbsoluteUnits.Copy();
                     cmbBox.DisplayMember = "Display";
                     cmbBox.ValueMember = "Value";
                     cmbBox.Splits[0].DisplayColumns[1].Visible = false;
@@ -2309,7 +2309,7 @@ namespace SmartSelect.Classes
                     cmbBox.DataMode = C1.Win.C1List.DataModeEnum.Normal;
                     cmbBox.ClearItems();
                     cmbBox.ColumnHeaders = false;
-                    cmbBox.DataSource = dt3.Copy();
+                    cmbBox.DataSource = dtGaugeUnits.Copy();
                     cmbBox.DisplayMember = "Display";
                     cmbBox.ValueMember = "Value";
                     cmbBox.Splits[0].DisplayColumns[1].Visible = false;
