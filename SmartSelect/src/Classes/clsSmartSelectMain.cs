@@ -163,17 +163,17 @@ namespace SmartSelect.Classes
                 sQuery = " SELECT cvcurveid " +
                              " FROM sizingdatalinks_c " +
                              " WHERE sizingdata_id = " + dSizingDataCodeId.ToString();
-                DataTable objSpecialty = clsObjectClass.objCommon.FillDataTable(sQuery, clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                DataTable dtCvCurveLink = clsObjectClass.objCommon.FillDataTable(sQuery, clsGlobalVariables.objclsGlobalVariables.sInputConnString);
                 // If several link rows share the sizing data id, only the first row's cvcurveid is
                 // used.
-                if (objSpecialty != null && objSpecialty.Rows.Count > 0)
+                if (dtCvCurveLink != null && dtCvCurveLink.Rows.Count > 0)
                 {
-                    sCvCurveId = objSpecialty.Rows[0]["cvcurveid"].ToString();
+                    sCvCurveId = dtCvCurveLink.Rows[0]["cvcurveid"].ToString();
                 }
-                // objSpecialty is disposed here on every path through the try block. If it is
+                // dtCvCurveLink is disposed here on every path through the try block. If it is
                 // null, the call throws and the method returns the default "0".
-                objSpecialty.Dispose();
-                objSpecialty = null;
+                dtCvCurveLink.Dispose();
+                dtCvCurveLink = null;
             }
             catch { }
             return sCvCurveId;
