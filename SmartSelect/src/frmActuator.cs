@@ -390,8 +390,8 @@ namespace SmartSelect
 
                     QuaroDor.clsUnitsConversion objUnitConvertion = new QuaroDor.clsGetObjectsClass().clsUnitsConversion_Instance();
 
-                    double dSize = 0;
-                    double dMSize = 0;
+                    double dMinAir = 0;
+                    double dMinAirBarA = 0;
                     double dMinAirOut = 0;
 
                     // psi g is the default when the actuator table has no pressure unit. In that
@@ -409,11 +409,11 @@ namespace SmartSelect
 
                     if (sMUnit != "psi g")
                     {
-                        dSize = Convert.ToDouble(sMinAir);
+                        dMinAir = Convert.ToDouble(sMinAir);
                         // Any gauge unit other than psi g goes through absolute bar and back out
                         // as psi g, so the value compared against the table is always in psi g.
-                        dMSize = objUnitConvertion.convertPressureToBarA(dSize, sMUnit);
-                        dMinAirOut = objUnitConvertion.convertPressureFromBarA (dMSize, "psi g");
+                        dMinAirBarA = objUnitConvertion.convertPressureToBarA(dMinAir, sMUnit);
+                        dMinAirOut = objUnitConvertion.convertPressureFromBarA (dMinAirBarA, "psi g");
                     }
                     else
                     {
