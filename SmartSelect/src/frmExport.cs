@@ -34,11 +34,11 @@ namespace SmartSelect
         private enum e_Model { AeroFlow = 1, KMAX, DLO, DBOY }
         private int cnt;
         private int iProductid;
-        private bool flagTemplate = false;
+        private bool bAnyRowTicked = false;
         private DataSet dsLineItem = new DataSet();
         private DataTable dtLineItem = new DataTable();
         private bool flagLineItem = true;
-        private bool flag = true;
+        private bool bUntickAllOnUncheck = true;
         private string sProductName = string.Empty;
         public double dTotal;
         public double dTotalPrice;
@@ -216,10 +216,10 @@ namespace SmartSelect
                 {
                     grdItem[iCount, (int)GrdColName.Check] = true;
                     // Re-arms the clear-all behaviour for the next time the box is unchecked.
-                    flag = true;
+                    bUntickAllOnUncheck = true;
                 }
             }
-            else if (flag == true && (chkSelectAll.Checked == false))
+            else if (bUntickAllOnUncheck == true && (chkSelectAll.Checked == false))
             {
                 for (int iCount = 0; iCount < grdItem.RowCount; iCount++)
                     grdItem[iCount, (int)GrdColName.Check] = false;
@@ -244,14 +244,14 @@ namespace SmartSelect
                 }
             }
 
-            // flagTemplate becomes true if at least one row is ticked. It is cleared again on
+            // bAnyRowTicked becomes true if at least one row is ticked. It is cleared again on
             // every path out of this method so the next click scans afresh.
             for (int iCount = 0; iCount < grdItem.RowCount; iCount++)
             {
                 grdItem.Row = iCount;
                 if (Convert.ToBoolean(grdItem.Columns[(int)GrdColName.Check].Value) == true)
                 {
-                    flagTemplate = true;
+                    bAnyRowTicked = true;
                     break;
                 }
             }
@@ -261,7 +261,7 @@ namespace SmartSelect
             {
                 frmMsgBox.Show(string.Format(clsGlobalVariables.objclsGlobalVariables.myCultureInfo, Resource.resGivespecificpathexpFile + ".", clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.OK, frmMsgBox.MsgFor.FilePath);
             }
-            else if (flagTemplate == false)
+            else if (bAnyRowTicked == false)
             {
                 frmMsgBox.Show(string.Format(clsGlobalVariables.objclsGlobalVariables.myCultureInfo, Resource.resLineItemexport + ".", clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.OK, frmMsgBox.MsgFor.SelectRec);
             }
@@ -709,7 +709,7 @@ namespace SmartSelect
                     pBar.Visible = false;
                     lblStatus.Text = "";
                     lblStatus.Visible = false;
-                    flagTemplate = false;
+                    bAnyRowTicked = false;
                 }
                 else
                 {
@@ -722,7 +722,7 @@ namespace SmartSelect
                 frmMsgBox.Show(string.Format(clsGlobalVariables.objclsGlobalVariables.myCultureInfo, Resource.resGivespecificpathexpFile + ".", clsGlobalVariables.objclsGlobalVariables.sCultureSymbol), frmMsgBox.Buttons.OK, frmMsgBox.MsgFor.FilePath);
             }
             // Runs on every path, including the validation failures above.
-            flagTemplate = false;
+            bAnyRowTicked = false;
         }
 
         /// <summary>
@@ -797,7 +797,7 @@ namespace SmartSelect
         {
 
             int iTotalSelectedRow = 0;
-            flag = true;
+            bUntickAllOnUncheck = true;
             for (int iCount = 0; iCount < grdItem.RowCount; iCount++)
             {
                 if ((Convert.ToBoolean(grdItem[iCount, 0])) == true)
@@ -811,9 +811,9 @@ namespace SmartSelect
                 chkSelectAll.Checked = true;
             else
             {
-                // flag must be false before Checked is cleared. Otherwise the CheckedChanged
+                // bUntickAllOnUncheck must be false before Checked is cleared. Otherwise the CheckedChanged
                 // handler would untick every row the user left ticked.
-                flag = false;
+                bUntickAllOnUncheck = false;
                 chkSelectAll.Checked = false;
             }
 
