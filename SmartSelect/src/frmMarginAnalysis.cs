@@ -29,12 +29,12 @@ namespace SmartSelect
         /// <summary>
         /// Set in btnProcess_Click when at least one row is ticked.
         /// </summary>
-        private bool flagTemplate = false;
+        private bool bAnyRowTicked = false;
         /// <summary>
         /// True lets an uncheck of Select All clear every row. grdLineItem_MouseClick sets it false
         /// before it unchecks the box itself.
         /// </summary>
-        private bool flag = true;
+        private bool bUntickAllOnUncheck = true;
         /// <summary>
         /// Looked up by LineIndexID during the load, right after GetAllAccessoryValues,
         /// GetAllSelectionValues and GetAllActuatorValues run.
@@ -138,15 +138,15 @@ namespace SmartSelect
                 for (int k = 0; k < grdLineItem.RowCount; k++)
                 {
                     grdLineItem[k, (int)GrdColName.Check] = true;
-                    flag = true;
+                    bUntickAllOnUncheck = true;
                 }
             }
             else
             {
-                // flag is false when grdLineItem_MouseClick clears this box because only some rows
+                // bUntickAllOnUncheck is false when grdLineItem_MouseClick clears this box because only some rows
                 // are ticked. Setting Checked raises this event, and without the check every row's
                 // tick would be wiped.
-                if (flag == true && chkSelectAll.Checked == false)
+                if (bUntickAllOnUncheck == true && chkSelectAll.Checked == false)
                 {
                     for (int k = 0; k < grdLineItem.RowCount; k++)
                     {
@@ -166,7 +166,7 @@ namespace SmartSelect
         {
             int Total = 0;
             bool flagCheck;
-            flag = true;
+            bUntickAllOnUncheck = true;
             for (int i = 0; i < grdLineItem.RowCount; i++)
             {
                 flagCheck = Convert.ToBoolean(grdLineItem[i, (int)GrdColName.Check]);
@@ -183,7 +183,7 @@ namespace SmartSelect
             {
                 // Must come before the Checked change below, which raises
                 // chkSelectAll_CheckedChanged.
-                flag = false;
+                bUntickAllOnUncheck = false;
                 chkSelectAll.Checked = false;
             }
         }
@@ -195,7 +195,7 @@ namespace SmartSelect
 
         private void btnProcess_Click(object sender, EventArgs e)
         {
-            flagTemplate = false;
+            bAnyRowTicked = false;
             #region Select
             // The grid is bound to a copy of dtMargineAnalysis, so a tick exists only in the grid
             // until this loop writes it back. Grid row i is taken to be table row i. This holds
@@ -207,7 +207,7 @@ namespace SmartSelect
                 // Columns[...].Value reads the current row, which is why Row is moved first.
                 if (Convert.ToBoolean(grdLineItem.Columns[(Int32)GrdColName.Check].Value))
                 {
-                    flagTemplate = true;
+                    bAnyRowTicked = true;
                     // Column 0 of the table is Select, put there by SetOrdinal(0) during the load.
                     clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[i][0] = true;
                 }
@@ -216,7 +216,7 @@ namespace SmartSelect
                     clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[i][0] = false;
                 }
             }
-            if (!flagTemplate)
+            if (!bAnyRowTicked)
             {
                 frmMsgBox.Show("Please select atleast one record", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Info);
                 return;
