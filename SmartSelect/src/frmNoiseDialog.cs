@@ -14,10 +14,10 @@ namespace SmartSelect {
         /// </summary>
         String[] sarrCount = new String[] { "40", "100", "500", "1000", "2000", "4000", "8000", "12500", "20000" };
         /// <summary>
-        /// ShowGraph reassigns hold and xDisplayMajor before each use, so these initial values
+        /// ShowGraph reassigns xLabelPosition and xDisplayMajor before each use, so these initial values
         /// never reach a chart.
         /// </summary>
-        int hold, xDisplayMajor = 500, yDisplayMajor = 500;
+        int xLabelPosition, xDisplayMajor = 500, yDisplayMajor = 500;
         Font fAxisFont = new Font("Verdana", 7.0F);
         Font fInternalLabelFont = new Font("Arial", 6.40f, System.Drawing.FontStyle.Regular);
         Size labelSize = new Size(20, 10);
@@ -244,10 +244,10 @@ namespace SmartSelect {
                 chrt.ChartArea.AxisX.ValueLabels.Clear();
                 chrt.ChartArea.AxisX.AnnoMethod = C1.Win.C1Chart.AnnotationMethodEnum.ValueLabels;
                 C1.Win.C1Chart.ValueLabelsCollection vlc = chrt.ChartArea.AxisX.ValueLabels;
-                hold = 0;
+                xLabelPosition = 0;
                 xDisplayMajor = 0;
                 chrt.ChartArea.AxisX.Min = 0.0;
-                vlc.Add(hold, Convert.ToString(hold));
+                vlc.Add(xLabelPosition, Convert.ToString(xLabelPosition));
 
                 xDisplayMajor = 500;
                 for (int rCount = 1; rCount < 9; rCount++)
@@ -255,15 +255,15 @@ namespace SmartSelect {
                     // Each value label sits on a data point's x position and shows the band text
                     // instead of the number. For example, position 4444 shows "100", taken from
                     // sarrCount[1].
-                    hold = 2222 * rCount;
-                    vlc.Add(hold, sarrCount[rCount - 1].ToString());
+                    xLabelPosition = 2222 * rCount;
+                    vlc.Add(xLabelPosition, sarrCount[rCount - 1].ToString());
                     xDisplayMajor = xDisplayMajor * 2;
                 }
                 xDisplayMajor = 20000;
                 // The last label is placed at 20700, which is also the axis maximum, so "20000"
                 // shows at the right edge past the ninth point at 19998.
-                hold = 20700;
-                vlc.Add(hold, Convert.ToString(xDisplayMajor));
+                xLabelPosition = 20700;
+                vlc.Add(xLabelPosition, Convert.ToString(xDisplayMajor));
                 chrt.ChartArea.AxisX.Max = Convert.ToDouble(xDisplayMajor + 700);
                 chrt.ChartArea.AxisY.AutoMax = true;
                 chrt.ChartArea.AxisY.AutoMin = true;
