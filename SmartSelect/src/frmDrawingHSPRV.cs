@@ -1028,19 +1028,19 @@ namespace SmartSelect
                 // A MultiValveID that is empty or "0" means the current line belongs to no
                 // multivalve set.
                 sSql = "SELECT MultiValveID From HSPRVSELECTION WHERE LineIndexID = " + clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId.ToString();
-                string lImultivlaveid = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(sSql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
+                string sMultiValveId = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(sSql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
                 clsObjectClass.objCommon.GetQueryValue(sSql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
-                if (lImultivlaveid == "")
+                if (sMultiValveId == "")
                 {
-                    lImultivlaveid = "0";
+                    sMultiValveId = "0";
                 }
-                if (lImultivlaveid != "0")
+                if (sMultiValveId != "0")
                 {
                     cboValveTagDW.Visible = true;
                     // Only valves in the same set that have an inlet/outlet size chosen are
                     // offered as tags.
                     sSql = " SELECT Tag, ValveModel, LineIndexID, LineID, MultivalveID  FROM   HSPRVSELECTION " +
-                               " WHERE  MultivalveID = " + Convert.ToInt32(lImultivlaveid).ToString() +
+                               " WHERE  MultivalveID = " + Convert.ToInt32(sMultiValveId).ToString() +
                                " AND    InletxOutletSizes IS NOT NULL AND    InletxOutletSizes <> 0";
 
                     dtValveTagDW = clsObjectClass.objCommon.FillDataTable(sSql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
