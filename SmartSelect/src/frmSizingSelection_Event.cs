@@ -444,7 +444,7 @@ namespace SmartSelect
             try
             {
                 double dNum = 0;
-                double dTotalNum=0 ;
+                double dTotalFlowrate=0 ;
                 double dFlowrate = 0;
                 double dTemp = 0;
                 double dPres = 0;
@@ -462,7 +462,7 @@ namespace SmartSelect
                                 // TryParse leaves 0 for any blank or non-numeric box, so missing
                                 // companion values enter the conversion as 0.
                                 double.TryParse(this.pnlServiceCondition.Controls["txtFlowrate" + iCntr.ToString()].Text, out dFlowrate);
-                                double.TryParse(this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text, out dTotalNum);   //for Total Flowrate existing value
+                                double.TryParse(this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text, out dTotalFlowrate);   //for Total Flowrate existing value
                                 double.TryParse(this.pnlServiceCondition.Controls["txtInletPressure" + iCntr.ToString()].Text, out dPres);
                                 // getTempfromText is applied to the temperature text before
                                 // parsing.
@@ -512,25 +512,25 @@ namespace SmartSelect
                                         if (this.cboTotalFlowRateUOM.SelectedValue != null)
                                         {
                                             //--------------Calculation to Convert Flowrate and Total Flowrates-----------------
-                                            dTotalNum = objUnitconv.convertGasFlowRateFromKgh(objUnitconv.convertGasFlowRateToKgh(dTotalNum, this.strOldcboTotalFlowUnit, 0, dTemp, dPres, 0), this.cboTotalFlowRateUOM.SelectedValue.ToString(), 0, dTemp, dPres, 0);
+                                            dTotalFlowrate = objUnitconv.convertGasFlowRateFromKgh(objUnitconv.convertGasFlowRateToKgh(dTotalFlowrate, this.strOldcboTotalFlowUnit, 0, dTemp, dPres, 0), this.cboTotalFlowRateUOM.SelectedValue.ToString(), 0, dTemp, dPres, 0);
 
                                             dFlowrate = objUnitconv.convertGasFlowRateFromKgh(objUnitconv.convertGasFlowRateToKgh(dFlowrate, this.strOldcboFlowUnit, 0, dTemp, dPres, 0), this.cboFlowRateUnit.SelectedValue.ToString(), 0, dTemp, dPres, 0);
                                             // An infinite or NaN result falls back to the text
                                             // already in the box, so the box keeps its previous
                                             // value.
-                                            dTotalNum = (double.IsInfinity(dTotalNum)) ? Convert.ToDouble(this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text) : dTotalNum;
-                                            dTotalNum = (double.IsNaN(dTotalNum)) ? Convert.ToDouble(this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text) : dTotalNum;
-                                            if (dTotalNum == 0)
+                                            dTotalFlowrate = (double.IsInfinity(dTotalFlowrate)) ? Convert.ToDouble(this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text) : dTotalFlowrate;
+                                            dTotalFlowrate = (double.IsNaN(dTotalFlowrate)) ? Convert.ToDouble(this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text) : dTotalFlowrate;
+                                            if (dTotalFlowrate == 0)
                                             {
-                                                dTotalNum = Convert.ToDouble(this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text);
+                                                dTotalFlowrate = Convert.ToDouble(this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text);
                                             }
                                             else
                                             {
-                                                dTotalNum = Math.Round(dTotalNum, 3);
-                                                if (dTotalNum == 0)
-                                                    dTotalNum = Math.Round(dTotalNum, 3);
+                                                dTotalFlowrate = Math.Round(dTotalFlowrate, 3);
+                                                if (dTotalFlowrate == 0)
+                                                    dTotalFlowrate = Math.Round(dTotalFlowrate, 3);
                                             }
-                                            this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text = dTotalNum.ToString();
+                                            this.pnlServiceCondition.Controls["txtTotalFlowrate" + iCntr.ToString()].Text = dTotalFlowrate.ToString();
                                         }                                        
                                         break;
                                 }
