@@ -254,10 +254,10 @@ namespace SmartSelect.Classes
         /// <param name="cmbBox">CmbBox Control refrence to be populated</param>
         public void PopPressureUOM(ref C1.Win.C1List.C1Combo cmbBox)
         {
-            string UbitType = "Imperial";
+            string UnitType = "Imperial";
             string Measurement = "Pressure";
             sql = "SELECT UNITS1,RANK FROM UOM_S WHERE MEASUREMENT = '" + Measurement + "'";
-            sql += " AND UNITS_TYPE = '" + UbitType + "' ORDER BY RANK;";
+            sql += " AND UNITS_TYPE = '" + UnitType + "' ORDER BY RANK;";
 
             cmbBox.DataSource = clsObjectClass.objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput).DefaultView;
             cmbBox.DataMember = "UNITS1";
@@ -270,10 +270,10 @@ namespace SmartSelect.Classes
         /// <param name="cmbBox">CmbBox Control refrence to be populated</param>
         public void PopTemperatureUOM(ref C1.Win.C1List.C1Combo cmbBox)
         {
-            string UbitType = "Imperial";
+            string UnitType = "Imperial";
             string Measurement = "Temperature";
             sql = "SELECT UNITS1, RANK FROM UOM_S WHERE MEASUREMENT = '" + Measurement + "' " +
-                  "AND UNITS_TYPE = '" + UbitType + "' ORDER BY RANK";
+                  "AND UNITS_TYPE = '" + UnitType + "' ORDER BY RANK";
 
             cmbBox.DataSource = clsObjectClass.objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput).DefaultView;
             cmbBox.DataMember = "UNITS1";
@@ -543,10 +543,10 @@ namespace SmartSelect.Classes
         /// </summary>
         private void popLiquidVelocity()
         {
-            string UbitType = "Imperial";
+            string UnitType = "Imperial";
             string Measurement = "Velocity";
             sql = "SELECT UNITS1 FROM UOM_S WHERE MEASUREMENT = '" + Measurement + "' " +
-                  "AND UNITS_TYPE = '" + UbitType + "'";
+                  "AND UNITS_TYPE = '" + UnitType + "'";
         }
 
         /// <summary>
