@@ -1600,10 +1600,10 @@ namespace SmartSelect.Classes
                         while (intANSI < alANSIField.Count)
                         {
                             sql = "SELECT Top 1 *  FROM MaterialPressureRating WHERE GroupName = '" + sMaterialTableName.Replace("'", "''") + "'";
-                            DataTable dRow1 = clsObjectClass.objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
+                            DataTable dtPressureRating = clsObjectClass.objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
                             // ANSI4000PSIG has no column of its own, so it is checked against the
                             // ANSI1600 column.
-                            if (dRow1.Columns.Contains(alANSIField[intANSI].ToString()) || (alANSIField[intANSI].ToString().ToUpper() == "ANSI4000PSIG" && dRow1.Columns.Contains("ANSI1600")))
+                            if (dtPressureRating.Columns.Contains(alANSIField[intANSI].ToString()) || (alANSIField[intANSI].ToString().ToUpper() == "ANSI4000PSIG" && dtPressureRating.Columns.Contains("ANSI1600")))
                             {
                                 string strAnsiColName = String.Empty;
                                 if (alANSIField[intANSI].ToString().ToUpper() == "ANSI4000PSIG") strAnsiColName = "ANSI1600";
@@ -1618,16 +1618,16 @@ namespace SmartSelect.Classes
                             }
 
                             intANSI++;
-                            dRow1.Dispose();
-                            dRow1 = null;
+                            dtPressureRating.Dispose();
+                            dtPressureRating = null;
                         }
                     }
                     else
                         if (alANSIField.Count == 1)
                         {
                             sql = "SELECT Top 1 *  FROM MaterialPressureRating WHERE GroupName = '" + sMaterialTableName.Replace("'", "''") + "'";
-                            DataTable dRow1 = clsObjectClass.objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
-                            if (dRow1.Columns.Contains(alANSIField[intANSI].ToString()) || (alANSIField[intANSI].ToString().ToUpper() == "ANSI4000PSIG" && dRow1.Columns.Contains("ANSI1600")))
+                            DataTable dtPressureRating = clsObjectClass.objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
+                            if (dtPressureRating.Columns.Contains(alANSIField[intANSI].ToString()) || (alANSIField[intANSI].ToString().ToUpper() == "ANSI4000PSIG" && dtPressureRating.Columns.Contains("ANSI1600")))
                             {
                                 if (alANSIField[intANSI].ToString().ToUpper() == "ANSI4000PSIG")
                                 {
