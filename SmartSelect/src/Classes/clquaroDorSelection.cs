@@ -1871,7 +1871,7 @@ namespace SmartSelect.Classes
         /// <returns></returns>
         public DataTable AvailableBodyMaterials(DataTable dtMaterial, int ValveModelID, int RatingStdID, double dTemperatureInF, double dPressureInPSI, double PressureBARG)
         {
-            DataTable dtModel1 = dtMaterial.Clone();
+            DataTable dtAvailableMaterials = dtMaterial.Clone();
             DataTable dtMC = new DataTable();
             if (dtMaterial.Rows.Count > 0)
             {
@@ -1883,11 +1883,11 @@ namespace SmartSelect.Classes
                                 "AND ValveModelID = " + ValveModelID + ") AND " +
                                 "languageid= 1 ORDER BY Rank";
 
-                    DataTable dr3 = clsObjectClass.objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
+                    DataTable dtANSI = clsObjectClass.objCommon.FillDataTable(sql, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
 
                     // A material is kept when any of its ratings passes at this temperature and
                     // pressure. Material 105 is always kept.
-                    if (AvailableANSI(dr3, ValveModelID, RatingStdID, int.Parse(dr[1].ToString()), dTemperatureInF, dPressureInPSI).Rows.Count > 0)
+                    if (AvailableANSI(dtANSI, ValveModelID, RatingStdID, int.Parse(dr[1].ToString()), dTemperatureInF, dPressureInPSI).Rows.Count > 0)
                     {
                         if (ValveModelID == 27 ||
                             ValveModelID == 26)
@@ -1900,26 +1900,26 @@ namespace SmartSelect.Classes
                                 // only at 40 barg or above.
                                 if (PressureBARG >= 40)
                                 {
-                                    dtModel1.ImportRow(dr);
+                                    dtAvailableMaterials.ImportRow(dr);
                                 }
                             }
                             else
                             {
-                                dtModel1.ImportRow(dr);
+                                dtAvailableMaterials.ImportRow(dr);
                             }
                         }
                         else
                         {
-                            dtModel1.ImportRow(dr);
+                            dtAvailableMaterials.ImportRow(dr);
                         }
                     }
                     else if (dr[1].ToString() == "105")
                     {
-                        dtModel1.ImportRow(dr);
+                        dtAvailableMaterials.ImportRow(dr);
                     }
                 }
             }
-            return dtModel1;
+            return dtAvailableMaterials;
         }
     }
 }
