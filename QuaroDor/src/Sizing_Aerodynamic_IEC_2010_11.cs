@@ -522,17 +522,17 @@ namespace QuaroDor
             if ((MassFlowRate < 0) || (Di < 0) || (OutletDensity < 0)) { }
             if (C2 < 0) { } 
 
-            double ValletVelocity = 0, val = 0;
+            double M2 = 0, val = 0;
 
             try
             {
                 //Refer standard clause 9.9. deltaLr es equation for Ma<0.3
-                ValletVelocity = (4 * MassFlowRate) / (Math.PI * Math.Pow(Di, 2) * OutletDensity * C2);
+                M2 = (4 * MassFlowRate) / (Math.PI * Math.Pow(Di, 2) * OutletDensity * C2);
                 // The Mach number is capped at 0.3 because the correction formula is for Ma < 0.3.
                 // The correction is therefore at most 16 * log10(1/0.7) = 2.48 dB.
-                if (ValletVelocity > 0.3) ValletVelocity = 0.3;
+                if (M2 > 0.3) M2 = 0.3;
                 // Ma = 0 gives exactly 0 dB.
-                val = 16 * Math.Log10(1 / (1 - ValletVelocity));
+                val = 16 * Math.Log10(1 / (1 - M2));
             }
             catch (Exception ex)
             {
