@@ -323,7 +323,7 @@ namespace QuaroDor
 			double pTrim = 0;
 			double rhoTrim = 0;
 			double multLpi = 0;
-			double LpAe_errr = 0;
+			double LpAe1m = 0;
 
 			double[] cageParamArray = new double[5];
 
@@ -448,7 +448,7 @@ namespace QuaroDor
 				Lg = Calculate_PipeVelocityCorrection(MassFlowRate, Di, rhoTrim, c2);
 				if (cageTypeID == 109)
 				{
-					LpAe_errr = Calculate_SPL(LpAe, TL, Lg, Di, OutletPipeWallThickness_m);
+					LpAe1m = Calculate_SPL(LpAe, TL, Lg, Di, OutletPipeWallThickness_m);
 				}
 				else if (cageTypeID == 110)
 				{
@@ -457,10 +457,10 @@ namespace QuaroDor
 					multLpi = 5 + LpAe + 10 * Log10(P1Pa / pTrim) + TL + Lg;
 					// This projects the level to 1 m from the pipe wall. An outside diameter of
 					// 0.2191 m gives 10·log10(2.2191/0.2191), which is about 10.06 dB subtracted.
-					LpAe_errr = multLpi - 10 * Log10(((Di + 2 + 2 * OutletPipeWallThickness_m) / (Di + 2 * OutletPipeWallThickness_m)));
+					LpAe1m = multLpi - 10 * Log10(((Di + 2 + 2 * OutletPipeWallThickness_m) / (Di + 2 * OutletPipeWallThickness_m)));
 				}
 
-				SL = LpAe_errr;
+				SL = LpAe1m;
 
 				double dblInsulationReduction = 0;
 				dblInsulationReduction = objGetGasDataFromDatabase.GetDBAReduction(insulationID, thicknessID);
