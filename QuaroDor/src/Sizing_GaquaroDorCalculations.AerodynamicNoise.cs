@@ -480,7 +480,7 @@ namespace QuaroDor
 			MelvoLin.clsGlobalVariables objclsGlobalVariables = MelvoLin.clsGlobalVariables.objclsGlobalVariables;
 			double Fd = 0;
 			double Dj_Mod = 0;
-			double An_mod_h = 0;
+			double Dh = 0;
 			double An_mod_hTotal = 0;
 			double OuterCage_h = 0;
 			OuterCageDia = 0;
@@ -525,7 +525,7 @@ namespace QuaroDor
 				OuterCage_circumference = OuterCage_circumference / 1000.0; // mm -> m
 				// Four times the area over the circumference is the hydraulic diameter. For a
 				// circular cage this is just the cage diameter.
-				An_mod_h = 4 * OuterCage_area / OuterCage_circumference;
+				Dh = 4 * OuterCage_area / OuterCage_circumference;
 
 				// calc Fd for multi-stage cage
 				if (cageTypeID == 101)
@@ -538,7 +538,7 @@ namespace QuaroDor
 				}
 				// Fd is the ratio of the hydraulic diameter to the equivalent jet diameter. An Fd
 				// of 1 means a single round jet.
-				Fd = An_mod_h / Dj_Mod;
+				Fd = Dh / Dj_Mod;
 			}
 			catch (Exception exc)
 			{
