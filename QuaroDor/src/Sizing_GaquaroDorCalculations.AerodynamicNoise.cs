@@ -555,13 +555,13 @@ namespace QuaroDor
 			double HighMachCorrection = 0;
 			double pipeDiaInMeters = 0d;
 			double Uo = 0d;
-			double Lt = 0d;
+			double Ur = 0d;
 			double MD = 0d;
 			double q = 0d;
-			double Sigma = 0d;
+			double Fpr = 0d;
 			double nu = 0d;
 			double Thetha = 0d;
-			double n7 = 0d;
+			double War = 0d;
 			double LpAe_mod = 0d;
 			double x = 0d;
 			double TL = 0d;
@@ -584,26 +584,26 @@ namespace QuaroDor
 				pipeDiaInMeters = OutletPipeOD_m - 2 * OutletPipeWallThickness_m;
 				// Uo is the mean gas velocity in the outlet pipe, from the continuity equation.
 				Uo = 4 * MassFlowRate / (Math.PI * OutletDensity * Math.Pow(pipeDiaInMeters, 2));
-				Lt = Uo * Math.Pow(pipeDiaInMeters, 2) / (0.93 * Math.Pow(valveInsideDia_m, 2));
+				Ur = Uo * Math.Pow(pipeDiaInMeters, 2) / (0.93 * Math.Pow(valveInsideDia_m, 2));
 				// The velocity is capped at the outlet sonic speed, so nu stays at or below 1.
-				if (Lt > C2)
+				if (Ur > C2)
 				{
-					Lt = C2;
+					Ur = C2;
 				}
 				// MD is zero when the valve bore equals the pipe bore and nears 1 as the bore
 				// narrows.
 				MD = 1 - Pow(valveInsideDia_m, 2) / Pow(pipeDiaInMeters, 2);
-				q = MassFlowRate * Pow(Lt, 2) / 2 * (Pow(MD, 2) + 0.2);
+				q = MassFlowRate * Pow(Ur, 2) / 2 * (Pow(MD, 2) + 0.2);
 				// This value goes to the transmission loss as its frequency, with 0.2 again used
 				// as a Strouhal number.
-				Sigma = 0.2 * Lt / valveInsideDia_m;
-				nu = Lt / C2;
+				Fpr = 0.2 * Ur / valveInsideDia_m;
+				nu = Ur / C2;
 				Thetha = 0.001 * Pow(nu, 3);
-				n7 = Thetha * q;
+				War = Thetha * q;
 
-				LpAe_mod = 10 * Log10(3200000000.0 * n7 * OutletDensity * C2 / Pow(pipeDiaInMeters, 2));
+				LpAe_mod = 10 * Log10(3200000000.0 * War * OutletDensity * C2 / Pow(pipeDiaInMeters, 2));
 
-				TL = Calculate_TransmissionLoss(C2, OutletDensity, pipeDiaInMeters, OutletPipeWallThickness_m, PaPa, Sigma);
+				TL = Calculate_TransmissionLoss(C2, OutletDensity, pipeDiaInMeters, OutletPipeWallThickness_m, PaPa, Fpr);
 
 
 				x = 5 + LpAe_mod + TL + Lg - 10 * Log10(((pipeDiaInMeters + 2 * OutletPipeWallThickness_m + 2) / (pipeDiaInMeters + 2 * OutletPipeWallThickness_m)));
