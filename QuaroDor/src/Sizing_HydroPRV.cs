@@ -929,9 +929,9 @@ namespace QuaroDor
                         else { FluidSubmergedDepth = Diameter_ft / 2; }
                     }
               
-                    // Temp2 is the arc cosine expressed in degrees, and the
+                    // WettedAngle_deg is the arc cosine expressed in degrees, and the
                     // horizontal-vessel formulas below divide by 180 accordingly.
-                    double Temp2 = Math.Acos(1 - (2 * EffectiveDepth_ft / Diameter_ft)) * 180 / Math.PI;
+                    double WettedAngle_deg = Math.Acos(1 - (2 * EffectiveDepth_ft / Diameter_ft)) * 180 / Math.PI;
                     if (_hydroFireSizingParameters.TankShape == 1)
                     { WettedArea = Math.PI * FluidSubmergedDepth * Diameter_ft; }
                     else if (_hydroFireSizingParameters.TankShape == 2)
@@ -939,9 +939,9 @@ namespace QuaroDor
                         if (_hydroFireSizingParameters.isOrientationHorizontal)
                         {
                             if (_hydroFireSizingParameters.isFlatends)
-                            { WettedArea = ((Math.PI * (Diameter_ft * Temp2) / 180) * (EndtoEndLength_ft + Diameter_ft / 2)) - ((Diameter_ft / 2 - EffectiveDepth_ft) * Math.Sin(Temp2 * Math.PI / 180)); }
+                            { WettedArea = ((Math.PI * (Diameter_ft * WettedAngle_deg) / 180) * (EndtoEndLength_ft + Diameter_ft / 2)) - ((Diameter_ft / 2 - EffectiveDepth_ft) * Math.Sin(WettedAngle_deg * Math.PI / 180)); }
                             else if (_hydroFireSizingParameters.isHemisphericalends)
-                            { WettedArea = ((Math.PI * Diameter_ft) * (EffectiveDepth_ft + (EndtoEndLength_ft - Diameter_ft) * Temp2)) / 180; }
+                            { WettedArea = ((Math.PI * Diameter_ft) * (EffectiveDepth_ft + (EndtoEndLength_ft - Diameter_ft) * WettedAngle_deg)) / 180; }
                         }
                         else
                         {
