@@ -115,29 +115,29 @@ namespace MelvoLin
             try
             {
                 DataSet dsLocal;
-                bool boolCheck = false;
+                bool bCachedModelMatches = false;
                 // Models 10, 11 and 12 read from and write to dsDSHRef. This test must match the
                 // one at the end of the method, or the loaded data will go into the wrong cache.
                 if (cmb1Value == 11 || cmb1Value == 12 || cmb1Value == 10)
                     dsLocal = dsDSHRef; //DSH Actuator
                 else
                     dsLocal = dsRef;
-                // An empty or missing cache leaves boolCheck false, which forces a reload.
+                // An empty or missing cache leaves bCachedModelMatches false, which forces a reload.
                 if (dsLocal != null && dsLocal.Tables.Count > 0 && dsLocal.Tables[0].Rows.Count > 0)
                 {
                     // Column 11 is valvemodelid in the SELECT below: sequence is 0, attributeid is
                     // 1, and so on up to valvemodelid at 11 and ResourceName at 12. For example,
-                    // if the cache holds model 9 and cmb1Value is 9, boolCheck becomes true. If
+                    // if the cache holds model 9 and cmb1Value is 9, bCachedModelMatches becomes true. If
                     // columns are added to or reordered in the SELECT, this index must change with
                     // them.
                     if (dsLocal.Tables[0].Rows[0][11].ToString() == Convert.ToString(cmb1Value))
-                        boolCheck = true;
+                        bCachedModelMatches = true;
                     else
-                        boolCheck = false;
+                        bCachedModelMatches = false;
                 }
                 // Reload when the model differs or the line has changed, even if the model is the
                 // same.
-                if (boolCheck == false || iLineid != clsGlobalVariables.objclsGlobalVariables.G_iLineID)
+                if (bCachedModelMatches == false || iLineid != clsGlobalVariables.objclsGlobalVariables.G_iLineID)
                 {
                     if (dsLocal != null)
                     {
