@@ -66,8 +66,8 @@ namespace QuaroDor
                 string outputpath = GetComponentPath(OfficeComponent.Excel);
                 if (outputpath.Length > 0)
                 {
-                    double tempOutletPipeSize = 0;
-                    double bestofBothOdOi = 0;
+                    double userOutletPipeScheduleId = 0;
+                    double previousOutletPipeSizeId = 0;
 
                     _orificeParameters.Warning = "";
                     _orificeParameters.IsError = "";
@@ -114,9 +114,9 @@ namespace QuaroDor
                                 // then warns and returns before any noise search takes place.
                                 if (_sizingDataFromUserInput.outletPipeScheduleId == -1 && _sizingDataFromUserInput.outletPipeSizeId == -1)
                                 {
-                                    // tempOutletPipeSize is still 0 at this point, so the schedule
+                                    // userOutletPipeScheduleId is still 0 at this point, so the schedule
                                     // ID is reset to 0 and not to the user's value.
-                                    _sizingDataFromUserInput.outletPipeScheduleId = tempOutletPipeSize;
+                                    _sizingDataFromUserInput.outletPipeScheduleId = userOutletPipeScheduleId;
                                     _orificeParameters.Warning = "Contoso Sizing plates maxes out at 30\" line size.  Consult Contoso Application Engineering to pursue other options for noise attenuation.The program will exit Orifice Calculations, user will not be able to accept orifice plate for this.";
                                     return;
                                 }
@@ -225,14 +225,14 @@ namespace QuaroDor
                         // gives (24-20)/24 = 0.167. It selects the maximum-capacity row and is
                         // used again when the pipe size is stepped up.
                         deltaPbyP1 = (_orificeParameters.Pi - _sizingParameters.P2) / _orificeParameters.Pi;
-                        tempOutletPipeSize = _sizingDataFromUserInput.outletPipeScheduleId; // assigned to keep the User chosen outlet pipe schedule, as this will be modified on max capacities table look up
+                        userOutletPipeScheduleId = _sizingDataFromUserInput.outletPipeScheduleId; // assigned to keep the User chosen outlet pipe schedule, as this will be modified on max capacities table look up
                         // The lookup can overwrite the schedule ID and sets it to -1 when nothing
                         // matches, so the user's schedule is saved first.
                         _orificeParameters.MaxPlateCv = getDataFromDatabase.GetOrificeMaxCv_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId, ref _sizingDataFromUserInput.outletPipeScheduleId, deltaPbyP1);
                         _sizingDataFromUserInput.outletPipeSize = getDataFromDatabase.GetValveSizeFromID_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId, _sizingDataFromUserInput.valveSizeUnit);
                         if (_sizingDataFromUserInput.outletPipeScheduleId == -1)
                         {
-                            _sizingDataFromUserInput.outletPipeScheduleId = tempOutletPipeSize; //reset the schedule ID back, if there was no match
+                            _sizingDataFromUserInput.outletPipeScheduleId = userOutletPipeScheduleId; //reset the schedule ID back, if there was no match
                             _orificeParameters.Warning = "Contoso Sizing plates maxes out at 30\" line size.Consult Contoso Application Engineering to pursue other options for noise attenuation.The program will exit Orifice Calculations, user will not be able to accept orifice plate for this.";
                         }
                         if (_orificeParameters.PlateCv > _orificeParameters.MaxPlateCv)
@@ -251,13 +251,13 @@ namespace QuaroDor
                                     _orificeParameters.Warning = "Contact Contoso application engineering with the .csp file to trouble shoot why the program is causing this error.The sizing program will not allow the user to accept this error and the orifice plate sizing sheet will close.";
                                     break;
                                 }
-                                bestofBothOdOi = _sizingDataFromUserInput.outletPipeSizeId;
+                                previousOutletPipeSizeId = _sizingDataFromUserInput.outletPipeSizeId;
                                 _sizingDataFromUserInput.outletPipeSizeId = getDataFromDatabase.GetHigherPipeSize_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId);
                                 // -1 means no larger pipe is available. The last valid size is
                                 // restored and the remaining oversized plate Cv is kept.
                                 if (_sizingDataFromUserInput.outletPipeSizeId == -1)
                                 {
-                                    _sizingDataFromUserInput.outletPipeSizeId = bestofBothOdOi;
+                                    _sizingDataFromUserInput.outletPipeSizeId = previousOutletPipeSizeId;
                                     break;
                                 }
                                 _sizingDataFromUserInput.outletPipeScheduleId = getDataFromDatabase.GetAlternatePipeSch_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId, _sizingDataFromUserInput.outletPipeScheduleId);
@@ -270,7 +270,7 @@ namespace QuaroDor
                                 _orificeParameters.MaxPlateCv = getDataFromDatabase.GetOrificeMaxCv_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId, ref _sizingDataFromUserInput.outletPipeScheduleId, deltaPbyP1);
                                 if (_sizingDataFromUserInput.outletPipeScheduleId == -1)
                                 {
-                                    _sizingDataFromUserInput.outletPipeScheduleId = tempOutletPipeSize;
+                                    _sizingDataFromUserInput.outletPipeScheduleId = userOutletPipeScheduleId;
                                     _orificeParameters.Warning = "Contoso Sizing plates maxes out at 30\" line size.  Consult Contoso Application Engineering to pursue other options for noise attenuation. The program will exit Orifice Calculations, user will not be able to accept orifice plate for this.";
                                     break;
                                 }
