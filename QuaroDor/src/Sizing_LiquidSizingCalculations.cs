@@ -1233,7 +1233,7 @@ namespace QuaroDor
             double Q = 0;
             double FL1 = 0;
             double FL2 = 0;
-            double FL = 0;
+            double P1Choked = 0;
             double ph = 0;
             double P1Prc1 = 0;
             double P1Prc2 = 0;
@@ -1267,14 +1267,14 @@ namespace QuaroDor
                 if (ph < (2 * Pv))
                 {
                     P1Prc1 = ((0.96 - 0.28 * Math.Pow(Pv / Pc, 0.5)) * Pv) + (Gf * Math.Pow(1.16 * Q / (_sizingParameters.Cv * FL2), 2));
-                    // FL here holds a candidate pressure, not a recovery factor. It is the
+                    // P1Choked here holds a candidate pressure, not a recovery factor. It is the
                     // choked-limit estimate of P1 used in the maximum below.
-                    FL = P1Prc1;
+                    P1Choked = P1Prc1;
                 }
                 else
                 {
                     ph = Pv + (Gf * Math.Pow(1.16 * Q / (_sizingParameters.Cv * FL2), 2));
-                    FL = ph;
+                    P1Choked = ph;
                 }
 
                 if (P2 > Pv)
@@ -1284,11 +1284,11 @@ namespace QuaroDor
                     // P1 is the largest non-zero of the sub-critical, choked and viscous
                     // estimates, so the most demanding case drives the starting point. When P2 ≤
                     // Pv, P1Prc2 stays 0 and only the choked estimate counts.
-                    _sizingParameters.P1_InStandardUnit = MaximumNonZero(P1Prc2, FL, P1Prc3);
+                    _sizingParameters.P1_InStandardUnit = MaximumNonZero(P1Prc2, P1Choked, P1Prc3);
                 }
                 else
                 {
-                    _sizingParameters.P1_InStandardUnit = MaximumNonZero(P1Prc2, FL);
+                    _sizingParameters.P1_InStandardUnit = MaximumNonZero(P1Prc2, P1Choked);
                 }
             }
             catch (Exception ex)
