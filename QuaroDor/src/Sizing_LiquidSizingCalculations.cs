@@ -1606,7 +1606,7 @@ namespace QuaroDor
             double Cv = 0;
             bool Flag = true;
             double ActualCv = 0;
-            double P1PrC = 0;
+            double DeltaPChoked = 0;
 
             try
             {
@@ -1623,7 +1623,7 @@ namespace QuaroDor
 
                     // This is the choked pressure-drop limit corrected for fittings. It uses
                     // (FLp/Fp)² instead of FL², so reducers change the choked/non-choked decision.
-                    P1PrC = Math.Pow((_sizingParameters.FLp / _sizingParameters.Fp), 2) * (_sizingParameters.P1_InStandardUnit - _sizingParameters.Ff * _sizingParameters.Pv_InStandardUnit);
+                    DeltaPChoked = Math.Pow((_sizingParameters.FLp / _sizingParameters.Fp), 2) * (_sizingParameters.P1_InStandardUnit - _sizingParameters.Ff * _sizingParameters.Pv_InStandardUnit);
 
                     // A flashing state, 3, is kept through the two branches below; they only set
                     // state 1 when the state is not already 3.
@@ -1631,7 +1631,7 @@ namespace QuaroDor
                     {
                         _sizingParameters.FlowStateCondition = 3;
                     }
-                    if (_sizingParameters.DeltaP_InStandardUnit >= P1PrC)
+                    if (_sizingParameters.DeltaP_InStandardUnit >= DeltaPChoked)
                     {
                         if (_sizingParameters.FlowStateCondition != 3)
                             _sizingParameters.FlowStateCondition = 1;
