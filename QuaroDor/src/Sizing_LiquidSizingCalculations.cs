@@ -1732,13 +1732,13 @@ namespace QuaroDor
             double tempWallThicknessMM = 0;
             double tempOuterDiaMM = 0;
 
-            double ri = 0;
+            double fr = 0;
             double deltaP = 0;
             double xF = 0;
             double deltaPc = 0;
 
             double uj = 0;
-            double um = 0;
+            double Wm = 0;
             double Lpi = 0;
 
             double xc = 0;
@@ -1747,7 +1747,7 @@ namespace QuaroDor
             double xFz = 0;
             double xFZ = 0;
             double eeta = 0.0046;
-            double WM = 0;
+            double Dj = 0;
             double eta = 0;
             double eta1 = 0;
             double eta2 = 0;
@@ -1838,10 +1838,10 @@ namespace QuaroDor
                 _sizingParameters.Liq_Di = Pipedi_m;
                 _sizingParameters.Liq_tp = tempWallThicknessMM;
 
-                ri = (5000) / (Math.PI * Pipedi_m);
+                fr = (5000) / (Math.PI * Pipedi_m);
                 deltaP = _sizingParameters.P1_InPa - _sizingParameters.P2_InPa;
 
-                _sizingParameters.Liq_ringFrequency = ri;
+                _sizingParameters.Liq_ringFrequency = fr;
                 _sizingParameters.Liq_DeltaP_InPa = deltaP;
 
                 if (_sizingParameters.SeatRingDia == 0)
@@ -1873,10 +1873,10 @@ namespace QuaroDor
                 _sizingParameters.Liq_XFZ = xFZ;
 
 
-                WM = eeta * _sizingParameters.Fd * Math.Sqrt(_sizingParameters.Cv * _sizingParameters.FL);
+                Dj = eeta * _sizingParameters.Fd * Math.Sqrt(_sizingParameters.Cv * _sizingParameters.FL);
                 uj = 1 / _sizingParameters.FL * Math.Sqrt(2 * deltaPc / rho);
 
-                um = Q * Math.Pow(uj, 2) * Math.Pow(_sizingParameters.FL, 2) / 2;
+                Wm = Q * Math.Pow(uj, 2) * Math.Pow(_sizingParameters.FL, 2) / 2;
                 eta = 0.0001 * (uj / c0);
                 eta1 = 0.32 * eta * Math.Sqrt((_sizingParameters.P1_InPa - _sizingParameters.P2_InPa) / deltaPc * (1 / xc)) * Math.Pow(2.71828182845904, 5 * xc) * Math.Pow((1 - xc) / (1 - xF), 0.5) * Math.Pow(xF / xc, 5) * Math.Pow(xF - xc, 1.5);
 
@@ -1886,11 +1886,11 @@ namespace QuaroDor
                 // is 0.
                 if (deltaP < (xc * (_sizingParameters.P1_InPa - _sizingParameters.Pv_InPa)))
                 {
-                    eta2 = eta * um * n;
+                    eta2 = eta * Wm * n;
                 }
                 else if (deltaP >= (xc * (_sizingParameters.P1_InPa - _sizingParameters.Pv_InPa)) && xF < 1)
                 {
-                    eta2 = (eta + eta1) * um * n;
+                    eta2 = (eta + eta1) * Wm * n;
                 }
                 else
                 {
@@ -1903,9 +1903,9 @@ namespace QuaroDor
 
                 M1 = 0.036 * Math.Pow(_sizingParameters.FL, 2) * _sizingParameters.Cv * Math.Pow(_sizingParameters.Fd, 0.75) / (a * Math.Pow(xFZ, 1.5) * Pipedi_mm * Pipedi_m0) * Math.Pow((1 / (_sizingParameters.P1_InPa - _sizingParameters.Pv_InPa)), 0.57);
 
-                N0 = (M1 * uj) / (WM);
+                N0 = (M1 * uj) / (Dj);
                 Nf = 6 * N0 * Math.Pow((1 - xF) / (1 - xFZ), 2) * Math.Pow(xFZ / xF, 2.5);
-                TE2 = Math.Log10((ri / N0) + Math.Pow(N0 / ri, 2)) * -20;
+                TE2 = Math.Log10((fr / N0) + Math.Pow(N0 / fr, 2)) * -20;
                 SPLi1 = TE1 + TE2;
                 SPLi2 = SPLi1 + Math.Log10(250 * (Math.Pow(Nf, 1.5) / Math.Pow(N0, 2)) * (eta1 / (eta + eta1))) * 10;
 
@@ -1950,13 +1950,13 @@ namespace QuaroDor
             double tempWallThicknessMM = 0;
             double tempOuterDiaMM = 0;
 
-            double ri = 0;
+            double fr = 0;
             double deltaP = 0;
             double xF = 0;
             double deltaPc = 0;
 
             double uj = 0;
-            double um = 0;
+            double Wm = 0;
             double Lpi = 0;
 
             double xc = 0;
@@ -1965,7 +1965,7 @@ namespace QuaroDor
             double xFz = 0;
             double xFZ = 0;
             double eeta = 0.0046;
-            double WM = 0;
+            double Dj = 0;
             double eta = 0;
             double eta1 = 0;
             double eta2 = 0;
@@ -2082,7 +2082,7 @@ namespace QuaroDor
                 tempWallThicknessMM = _sizingParameters.OutletPipeWallThickness_InStandardUnit / 1000;
 
 
-                ri = (5000) / (Math.PI * Pipedi_m);
+                fr = (5000) / (Math.PI * Pipedi_m);
                 deltaP = _sizingParameters.P1_InPa - _sizingParameters.P2_InPa;
 
                 if (_sizingParameters.SeatRingDia == 0)
@@ -2107,21 +2107,21 @@ namespace QuaroDor
                 xc = xFz * (Math.Pow(6 * Math.Pow(10, 5) / (_sizingParameters.P1_InPa), 0.125));
                 xFZ = xc;
 
-                WM = eeta * _sizingParameters.Fd * Math.Sqrt(_sizingParameters.Cv * _sizingParameters.FL);
+                Dj = eeta * _sizingParameters.Fd * Math.Sqrt(_sizingParameters.Cv * _sizingParameters.FL);
 
                 uj = 1 / _sizingParameters.FL * Math.Sqrt(2 * deltaPc / rho);
 
-                um = Q * Math.Pow(uj, 2) * Math.Pow(_sizingParameters.FL, 2) / 2;
+                Wm = Q * Math.Pow(uj, 2) * Math.Pow(_sizingParameters.FL, 2) / 2;
                 eta = 0.0001 * (uj / c0);
                 eta1 = 0.32 * eta * Math.Sqrt((_sizingParameters.P1_InPa - _sizingParameters.P2_InPa) / deltaPc * (1 / xc)) * Math.Pow(2.71828182845904, 5 * xc) * Math.Pow((1 - xc) / (1 - xF), 0.5) * Math.Pow(xF / xc, 5) * Math.Pow(xF - xc, 1.5);
 
                 if (deltaP < (xc * (_sizingParameters.P1_InPa - _sizingParameters.Pv_InPa)))
                 {
-                    eta2 = eta * um * n;
+                    eta2 = eta * Wm * n;
                 }
                 else if (deltaP >= (xc * (_sizingParameters.P1_InPa - _sizingParameters.Pv_InPa)) && xF < 1)
                 {
-                    eta2 = (eta + eta1) * um * n;
+                    eta2 = (eta + eta1) * Wm * n;
                 }
                 else
                 {
@@ -2134,9 +2134,9 @@ namespace QuaroDor
 
                 M1 = 0.036 * Math.Pow(_sizingParameters.FL, 2) * _sizingParameters.Cv * Math.Pow(_sizingParameters.Fd, 0.75) / (a * Math.Pow(xFZ, 1.5) * Pipedi_mm * Pipedi_m0) * Math.Pow((1 / (_sizingParameters.P1_InPa - _sizingParameters.Pv_InPa)), 0.57);
 
-                N0 = (M1 * uj) / (WM);
+                N0 = (M1 * uj) / (Dj);
                 Nf = 6 * N0 * Math.Pow((1 - xF) / (1 - xFZ), 2) * Math.Pow(xFZ / xF, 2.5);
-                TE2 = Math.Log10((ri / N0) + Math.Pow(N0 / ri, 2)) * -20;
+                TE2 = Math.Log10((fr / N0) + Math.Pow(N0 / fr, 2)) * -20;
                 SPLi1 = TE1 + TE2;
                 SPLi2 = SPLi1 + Math.Log10(250 * (Math.Pow(Nf, 1.5) / Math.Pow(N0, 2)) * (eta1 / (eta + eta1))) * 10;
                 if (deltaP < (xFZ * (_sizingParameters.P1_InPa - _sizingParameters.Pv_InPa)))
