@@ -115,13 +115,13 @@ namespace QuaroDor
             double[] Gati = new double[5];
             double[] Gn = new double[5];
             double LpaiN = 0;
-            double SpellCheckFactor10 = 1.17;
+            double N34 = 1.17;
 
             double c = 1498;
             double c_external = 343;
             double p_ext = 1.293;
-            double SpellCheckFactor11 = 0.25;
-            double SpellCheckFactor9 = Math.Pow(10, -12);
+            double rw = 0.25;
+            double W0 = Math.Pow(10, -12);
             int centerFrequencyCount = 33;
             double[] LpaiN1mCurve = new double[centerFrequencyCount];
             double[] LpaiN2mCurve = new double[centerFrequencyCount];
@@ -248,7 +248,7 @@ namespace QuaroDor
                 Ai = 10 * Math.Log10(3.2 * Math.Pow(10, 9) * Wa * fluidSpeceficGravity * c / Math.Pow(d_int_m, 2));
                 Tao = 0.036 *
                        Math.Pow(FL, 2) * calculatedCv * Math.Pow(Fd, 0.75)
-                       / (SpellCheckFactor10 * Math.Pow(pressureRatioFactor, 1.5) * d_valve_inlet_internal_dia_m * d_valve_inlet_dia_m)
+                       / (N34 * Math.Pow(pressureRatioFactor, 1.5) * d_valve_inlet_internal_dia_m * d_valve_inlet_dia_m)
                        * Math.Pow((1 / (P1Pa - PvPa)), 0.57);
 
                 // S is the peak frequency of the first spectrum shape: a time factor (Tao) times
@@ -584,13 +584,13 @@ namespace QuaroDor
             double[] Gati = new double[5];
             double[] Gn = new double[5];
             double LpaiN = 0;
-            double SpellCheckFactor10 = 1.17;
+            double N34 = 1.17;
 
             double c = 1498;
             double c_external = 343;
             double p_ext = 1.293;
-            double SpellCheckFactor11 = 0.25;
-            double SpellCheckFactor9 = Math.Pow(10, -12);
+            double rw = 0.25;
+            double W0 = Math.Pow(10, -12);
             int centerFrequencyCount = 33;
             double[] LpaiN1mCurve = new double[centerFrequencyCount];
             double[] LpaiN2mCurve = new double[centerFrequencyCount];
@@ -768,7 +768,7 @@ namespace QuaroDor
                 Ai = Math.Log10(3.2 * Math.Pow(10, 9) * Wa * fluidSpeceficGravity * c / Math.Pow(d_int_m, 2)) * 10;
                 Tao = 0.036 *
                        Math.Pow(FL, 2) * calculatedCv * Math.Pow(Fd, 0.75)
-                       / (SpellCheckFactor10 * Math.Pow(pressureRatioFactor, 1.5) * d_valve_inlet_internal_dia_m * d_valve_inlet_dia_m)
+                       / (N34 * Math.Pow(pressureRatioFactor, 1.5) * d_valve_inlet_internal_dia_m * d_valve_inlet_dia_m)
                        * Math.Pow((1 / (P1Pa - PvPa)), 0.57);
 
                 S = Tao * (Uvc / Dj);
