@@ -193,9 +193,9 @@ namespace QuaroDor
                 {
                     // The steam-table routines take MPa a, while the standard pressure unit here
                     // is bar a.
-                    double pBar = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
+                    double P1InMPaa = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
                     double pOutBar = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P2_InStandardUnit, "MPa a");
-                    _sizingParameters.V1 = clsGlobalVariables.VBPT(ref pBar, ref _sizingParameters.Temperature_InStandardUnit);
+                    _sizingParameters.V1 = clsGlobalVariables.VBPT(ref P1InMPaa, ref _sizingParameters.Temperature_InStandardUnit);
                     _sizingParameters.V2 = clsGlobalVariables.VBPT(ref pOutBar, ref _sizingParameters.Temperature_InStandardUnit);
                     double outputEnthalpy = clsGlobalVariables.HBPT(ref pOutBar, ref _sizingParameters.Temperature_InStandardUnit);
                     _sizingParameters.T2_StandardUnit = clsGlobalVariables.TBPH(ref pOutBar, ref outputEnthalpy);
@@ -485,8 +485,8 @@ namespace QuaroDor
                 {
                     if ((_sizingDataFromUserInput.brandID == 3) && (_sizingDataFromUserInput.valveModelID != 9))
                     {
-                        double pBar = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
-                        double temp1 = clsGlobalVariables.TBP(ref pBar); //Saturation temperature(c)
+                        double P1InMPaa = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
+                        double temp1 = clsGlobalVariables.TBP(ref P1InMPaa); //Saturation temperature(c)
                         double temperatureValue = 0;
                         // At or below saturation at P1, the fluid type ID is used as the lookup
                         // key. Above saturation, the key is 100.
@@ -646,9 +646,9 @@ namespace QuaroDor
             double hc_out = 0;
             try
             {
-                double pBar = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
+                double P1InMPaa = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
 
-                ts = clsGlobalVariables.TBP(ref pBar); //Saturation temperature(c)
+                ts = clsGlobalVariables.TBP(ref P1InMPaa); //Saturation temperature(c)
                 if (_sizingParameters.T1 == 0)
                 {
                     trp = ts; //trp - Required Temperature
@@ -670,7 +670,7 @@ namespace QuaroDor
                 // selection flag is off. Otherwise the existing k is kept.
                 if (!clsGlobalVariables.objclsGlobalVariables.G_IsSteamFluidSelected)
                 {
-                    _sizingParameters.k = Convert.ToDouble(clsGlobalVariables.CPBPT(ref pBar, ref _sizingParameters.Temperature_InStandardUnit)) / Convert.ToDouble(clsGlobalVariables.CVBPT(ref pBar, ref _sizingParameters.Temperature_InStandardUnit));
+                    _sizingParameters.k = Convert.ToDouble(clsGlobalVariables.CPBPT(ref P1InMPaa, ref _sizingParameters.Temperature_InStandardUnit)) / Convert.ToDouble(clsGlobalVariables.CVBPT(ref P1InMPaa, ref _sizingParameters.Temperature_InStandardUnit));
                 }
                 // Density is the reciprocal of specific volume. A V1 of 0, as for the liquid
                 // state, gives infinity.
@@ -899,8 +899,8 @@ namespace QuaroDor
                 // at P1 is written back to T1 in the user's unit.
                 if (_sizingParameters.T1 == 0)
                 {
-                    double pBar = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
-                    RequiredTemperature = clsGlobalVariables.TBP(ref pBar); //Saturation temperature(c)
+                    double P1InMPaa = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
+                    RequiredTemperature = clsGlobalVariables.TBP(ref P1InMPaa); //Saturation temperature(c)
                     _sizingParameters.T1 = objUnitsConversion.convertTemperatureFromDegK(RequiredTemperature, TemperatureUOM);
                 }
                 else
