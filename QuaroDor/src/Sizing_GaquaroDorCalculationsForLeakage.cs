@@ -640,7 +640,7 @@ namespace QuaroDor
         private void CvCalculation_Set5(ref Sizing_DataStructures.sizingParameters _sizingParameters, string tempUnit)
         {
             double ts = 0;
-            double trp = 0;
+            double T1InDegK = 0;
             double tempValue = 0.0;
             string tempStr = "";
             double hc_out = 0;
@@ -651,17 +651,17 @@ namespace QuaroDor
                 ts = clsGlobalVariables.TBP(ref P1InMPaa); //Saturation temperature(c)
                 if (_sizingParameters.T1 == 0)
                 {
-                    trp = ts; //trp - Required Temperature
+                    T1InDegK = ts; //T1InDegK - Required Temperature
 
-                    _sizingParameters.T1 = objUnitsConversion.convertTemperatureFromDegK(trp, tempUnit);
+                    _sizingParameters.T1 = objUnitsConversion.convertTemperatureFromDegK(T1InDegK, tempUnit);
                 }
                 else
                 {
-                    trp = objUnitsConversion.convertTemperatureToDegK(_sizingParameters.T1, tempUnit);
+                    T1InDegK = objUnitsConversion.convertTemperatureToDegK(_sizingParameters.T1, tempUnit);
                 }
 
                 SteamPropertyCalculation(_sizingParameters.P1_InStandardUnit, _sizingParameters.P2_InStandardUnit,
-                                            trp, out _sizingParameters.V1, out _sizingParameters.V2, out tempValue, out tempStr, out hc_out);
+                                            T1InDegK, out _sizingParameters.V1, out _sizingParameters.V2, out tempValue, out tempStr, out hc_out);
                 // The molecular weight of water is fixed for steam, and Gg is taken relative to
                 // air.
                 _sizingParameters.Mw = 18.016;
@@ -678,7 +678,7 @@ namespace QuaroDor
                 _sizingParameters.Z = objCalculateProperties.Calculate_Z(_sizingParameters.Temperature_InStandardUnit, Tc, _sizingParameters.P1_InStandardUnit, Pc);
 
                 _sizingParameters.W_InStandardUnit = objUnitsConversion.convertGasFlowRateToKgh(((_sizingParameters.W == 0) ? (_sizingParameters.Q) : (_sizingParameters.W)), _sizingParameters.WUnit,
-                                                      _sizingParameters.rho1, trp, _sizingParameters.P1_InStandardUnit, _sizingParameters.Z);
+                                                      _sizingParameters.rho1, T1InDegK, _sizingParameters.P1_InStandardUnit, _sizingParameters.Z);
                 _sizingParameters.FlowRate_InStandardUnit = _sizingParameters.W_InStandardUnit;
             }
             catch (Exception ex)
