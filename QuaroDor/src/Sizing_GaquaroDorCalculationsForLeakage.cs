@@ -996,12 +996,12 @@ namespace QuaroDor
         private void Calculate_GasFlowRate(double P1, double P2, double k, double Fp, double Xtp, double Xm, double Fm,
                                 double Ym, double Cv, double rho1, ref double W, ref int flowStateFlag)
         {
-            double flowStateFlag1 = k / 1.4;
+            double Fk = k / 1.4;
             try
             {
                 W = (27.3 * Cv * Fp * Ym * Math.Sqrt(Xm * P1 * rho1));
 
-                if (Xm < (flowStateFlag1 * Xtp))
+                if (Xm < (Fk * Xtp))
                     flowStateFlag = 1;//NonCritical
                 else
                     flowStateFlag = 13;//Critical
