@@ -1036,23 +1036,23 @@ namespace QuaroDor
         /// </summary>
         public double Calculate_Y(double X, double Xt, double k)
         {
-            double y = 0;
-            double yTemp = 0;
+            double Fk = 0;
+            double Y = 0;
             try
             {
-                y = k / 1.4;
-                yTemp = 1 - (X / (3 * y * Xt));
-                if (yTemp < 0.667)
-                    yTemp = 0.667;
-                else if (yTemp > 1.0)
-                    yTemp = 1;
+                Fk = k / 1.4;
+                Y = 1 - (X / (3 * Fk * Xt));
+                if (Y < 0.667)
+                    Y = 0.667;
+                else if (Y > 1.0)
+                    Y = 1;
             }
             catch (Exception ex)
             {
                 clsGlobalVariables.objclsGlobalVariables.ExceptionMessage += ex.Message + "  Calculate_Y()";
                 clsException.catchErr(ex);
             }
-            return yTemp;
+            return Y;
         }
         #endregion
         #region Calculate Xtp
