@@ -767,9 +767,9 @@ namespace QuaroDor
         /// <returns>Return double value</returns>
         private double Calculate_Fm(double IECTrimTypeID)
         {
-            double fR;
+            double Fm;
 
-            fR = 0.0f;
+            Fm = 0.0f;
 
             try
             {
@@ -780,7 +780,7 @@ namespace QuaroDor
                     case 1:
                     case 2:
                         {
-                            fR = 1;
+                            Fm = 1;
 
                             break;
                         }
@@ -789,14 +789,14 @@ namespace QuaroDor
                     case 4:
                         {
                             // Trim types 3 and 4 get 0.74; every other ID, including 0, gets 1.
-                            fR = 0.74;
+                            Fm = 0.74;
 
                             break;
                         }
 
                     default:
                         {
-                            fR = 1;
+                            Fm = 1;
                             break;
                         }
                 }
@@ -806,7 +806,7 @@ namespace QuaroDor
                 clsException.catchErr(ex);
             }
 
-            return fR;
+            return Fm;
         }
 
         /// <summary>
