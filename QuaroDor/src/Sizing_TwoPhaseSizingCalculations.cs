@@ -879,26 +879,26 @@ namespace QuaroDor
         public double Calculate_Y(double X, double Xt, double k)
         {
             double Fk = 0.0f;
-            double remain_Y = 0.0f;
+            double Y = 0.0f;
             try
             {
                 Fk = k / 1.4;
                 // Y = 1 - X/(3*Fk*Xt), held between 0.667 and 1. Example: X = 0.3, Xt = 0.68, Fk =
                 // 0.929 gives about 0.842.
-                remain_Y = 1 - (X / (3 * Fk * Xt));
+                Y = 1 - (X / (3 * Fk * Xt));
                 // An Xt of 0 with positive X gives -infinity, which clamps to 0.667. An X and Xt
                 // both 0 give NaN, which passes both checks and is returned.
-                if (remain_Y < 0.667)
-                    remain_Y = 0.667;
-                else if (remain_Y > 1)
-                    remain_Y = 1;
+                if (Y < 0.667)
+                    Y = 0.667;
+                else if (Y > 1)
+                    Y = 1;
             }
             catch (Exception ex)
             {
                 clsException.catchErr(ex);
             }
 
-            return remain_Y;
+            return Y;
         }
 
         /// <summary>
