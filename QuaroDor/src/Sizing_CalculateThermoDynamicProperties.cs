@@ -171,13 +171,13 @@ namespace QuaroDor
                 {
                     double WorkingPressure = objclsUnitsConversion.convertPressureToBarA(P1, pressureUnit);
                     double ReferenceP_InMPaA = objclsUnitsConversion.convertPressureFromBarA(WorkingPressure, "MPa a");
-                    double TBP_Pressure = TBP(ref ReferenceP_InMPaA);
+                    double Tsat_deg_K = TBP(ref ReferenceP_InMPaA);
 
                     // The non-short-circuit | means both sides are always evaluated. Matching the
                     // integer parts of T1 and the boiling temperature, for example 373.9 and
                     // 373.2, counts as saturation, and saturated density then comes from specific
                     // volume.
-                    if (Math.Truncate(T1_deg_K) == Math.Truncate(TBP_Pressure) | isSat)
+                    if (Math.Truncate(T1_deg_K) == Math.Truncate(Tsat_deg_K) | isSat)
                     {
 
                         double solElevation = 0;
@@ -189,11 +189,11 @@ namespace QuaroDor
                     }
                     else
                     {
-                        // This rounding changes only the local TBP_Pressure, which is not used
+                        // This rounding changes only the local Tsat_deg_K, which is not used
                         // afterwards, so DBPT still gets the unrounded T1.
-                        if (T1_deg_K > TBP_Pressure && TBP_Pressure != ERROR_ID_VAL)
+                        if (T1_deg_K > Tsat_deg_K && Tsat_deg_K != ERROR_ID_VAL)
                         {
-                            TBP_Pressure = (double)Math.Round(TBP_Pressure, 1);
+                            Tsat_deg_K = (double)Math.Round(Tsat_deg_K, 1);
                         }
                         
                         density = Convert.ToDouble(DBPT(ref ReferenceP_InMPaA, ref T1_deg_K));//KG/m3 density
@@ -239,17 +239,17 @@ namespace QuaroDor
                 if (_fluidId == NaturalGas2FluidId && _fluidTypeId != GlycolFluidTypeId)
                 {
                     double varWorkingPressure, varReferenceP_InMPaA;
-                    double varTBP_Pressure;
+                    double varTsat_deg_K;
 
                     varWorkingPressure = objclsUnitsConversion.convertPressureToBarA(P1, pressureUnit);
                     varReferenceP_InMPaA = objclsUnitsConversion.convertPressureFromBarA(varWorkingPressure, "MPa a");
-                    varTBP_Pressure = TBP(ref varReferenceP_InMPaA);
+                    varTsat_deg_K = TBP(ref varReferenceP_InMPaA);
 
                     // Above the boiling temperature, T1 is clamped to that temperature rounded to
                     // 0.1 K before the viscosity lookup, which stops VNUBPT from being evaluated
                     // past saturation.
-                    if (T1_deg_K > varTBP_Pressure && varTBP_Pressure != ERROR_ID_VAL)
-                        T1_deg_K = (double)Math.Round(varTBP_Pressure, 1);
+                    if (T1_deg_K > varTsat_deg_K && varTsat_deg_K != ERROR_ID_VAL)
+                        T1_deg_K = (double)Math.Round(varTsat_deg_K, 1);
 
 
                     viscosity = Convert.ToDouble(VNUBPT(ref varReferenceP_InMPaA, ref T1_deg_K));
