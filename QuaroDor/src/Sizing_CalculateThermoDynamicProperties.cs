@@ -180,10 +180,10 @@ namespace QuaroDor
                     if (Math.Truncate(T1_deg_K) == Math.Truncate(Tsat_deg_K) | isSat)
                     {
 
-                        double solElevation = 0;
+                        double x = 0;
                         double vbpx1 = 0;
 
-                        vbpx1 = Convert.ToDouble(VBPX(ref ReferenceP_InMPaA, ref solElevation));
+                        vbpx1 = Convert.ToDouble(VBPX(ref ReferenceP_InMPaA, ref x));
                         density = 1 / (vbpx1);//KG/cm3
 
                     }
