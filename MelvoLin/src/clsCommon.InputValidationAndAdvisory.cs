@@ -922,25 +922,25 @@ namespace MelvoLin
                 }
                 if (clsAttributeInfo.dsLineItem.Tables[sUOMType].Rows[0]["UOM"].ToString() != "Metric")
                 {
-                    double dblInverse;
-                    string sFraction1, sFraction2;
-                    double dblInverse1;
+                    double dblNumerator;
+                    string sWholeNumber, sFraction2;
+                    double dblDenominator;
                     if (input.Contains('-'))
                     {
-                        sFraction1 = input.Substring(0, input.IndexOf('-'));
+                        sWholeNumber = input.Substring(0, input.IndexOf('-'));
                         sFraction2 = input.Substring(input.IndexOf('-') + 1, input.Length - input.IndexOf('-')-1);
 
-                        dblInverse = Convert.ToDouble(sFraction2.Substring(0, sFraction2.IndexOf('/')));
-                        dblInverse1 = Convert.ToDouble(sFraction2.Substring(sFraction2.IndexOf('/') + 1, sFraction2.Length - sFraction2.IndexOf('/') - 1));
+                        dblNumerator = Convert.ToDouble(sFraction2.Substring(0, sFraction2.IndexOf('/')));
+                        dblDenominator = Convert.ToDouble(sFraction2.Substring(sFraction2.IndexOf('/') + 1, sFraction2.Length - sFraction2.IndexOf('/') - 1));
 
-                        return Convert.ToString((Convert.ToDouble(sFraction1) * dblInverse1 + dblInverse) / dblInverse1);
+                        return Convert.ToString((Convert.ToDouble(sWholeNumber) * dblDenominator + dblNumerator) / dblDenominator);
                     }
                     else if (input.Contains('/'))
                     {
-                        dblInverse = Convert.ToDouble(input.Substring(0, input.IndexOf('/')));
-                        dblInverse1 = Convert.ToDouble(input.Substring(input.IndexOf('/') + 1, input.Length - input.IndexOf('/') - 1));
+                        dblNumerator = Convert.ToDouble(input.Substring(0, input.IndexOf('/')));
+                        dblDenominator = Convert.ToDouble(input.Substring(input.IndexOf('/') + 1, input.Length - input.IndexOf('/') - 1));
 
-                        return Convert.ToString(dblInverse / dblInverse1);
+                        return Convert.ToString(dblNumerator / dblDenominator);
                     }
                     else
                     {
@@ -1050,29 +1050,29 @@ namespace MelvoLin
             {
                 if (sUOMType != "Metric")
                 {
-                    double dblInverse;
-                    string sFraction1, sFraction2;
-                    double dblInverse1;
+                    double dblNumerator;
+                    string sWholeNumber, sFraction2;
+                    double dblDenominator;
                     if (input.Contains('-'))
                     {
-                        sFraction1 = input.Substring(0, input.IndexOf('-'));
+                        sWholeNumber = input.Substring(0, input.IndexOf('-'));
                         // The length subtracts 2 instead of 1, which drops the trailing inch mark
                         // from the fraction part.
                         sFraction2 = input.Substring(input.IndexOf('-') + 1, input.Length - input.IndexOf('-') - 2);
 
-                        dblInverse = Convert.ToDouble(sFraction2.Substring(0, sFraction2.IndexOf('/')));
-                        dblInverse1 = Convert.ToDouble(sFraction2.Substring(sFraction2.IndexOf('/') + 1, sFraction2.Length - sFraction2.IndexOf('/') - 1));
+                        dblNumerator = Convert.ToDouble(sFraction2.Substring(0, sFraction2.IndexOf('/')));
+                        dblDenominator = Convert.ToDouble(sFraction2.Substring(sFraction2.IndexOf('/') + 1, sFraction2.Length - sFraction2.IndexOf('/') - 1));
 
-                        return Convert.ToString((Convert.ToDouble(sFraction1) * dblInverse1 + dblInverse) / dblInverse1);
+                        return Convert.ToString((Convert.ToDouble(sWholeNumber) * dblDenominator + dblNumerator) / dblDenominator);
                     }
                     else if (input.Contains('/'))
                     {
                         input = input.Remove(input.Length - 1, 1);
 
-                        dblInverse = Convert.ToDouble(input.Substring(0, input.IndexOf('/')));
-                        dblInverse1 = Convert.ToDouble(input.Substring(input.IndexOf('/') + 1, input.Length -input.IndexOf('/') - 1));
+                        dblNumerator = Convert.ToDouble(input.Substring(0, input.IndexOf('/')));
+                        dblDenominator = Convert.ToDouble(input.Substring(input.IndexOf('/') + 1, input.Length -input.IndexOf('/') - 1));
 
-                        return Convert.ToString(dblInverse / dblInverse1);
+                        return Convert.ToString(dblNumerator / dblDenominator);
                     }
                     else
                     {
