@@ -250,43 +250,43 @@ namespace SmartSelect
         /// </summary>
         private char GetAeroOrderValue(string sActTypeID, string sActModelID, string sActSizeID, string sActFailID)
         {
-            char chARoverde = ' ';
+            char chOrderCode = ' ';
             try
             {
 
                 if (Convert.ToInt32(sActTypeID) == 2)
                 {
                     if (Convert.ToInt32(sActSizeID) == 30)
-                        chARoverde = 'A';
+                        chOrderCode = 'A';
                     else if (Convert.ToInt32(sActSizeID) == 31)
-                        chARoverde = 'B';
+                        chOrderCode = 'B';
                     else if (Convert.ToInt32(sActSizeID) == 32)
-                        chARoverde = 'C';
+                        chOrderCode = 'C';
                     else if (Convert.ToInt32(sActSizeID) == 33)
-                        chARoverde = 'D';
+                        chOrderCode = 'D';
                 }
 
                 else if (Convert.ToInt32(sActTypeID) == 3)
                 {
                     if (Convert.ToInt32(sActSizeID) == 30)
-                        chARoverde = 'E';
+                        chOrderCode = 'E';
                     else if (Convert.ToInt32(sActSizeID) == 31)
-                        chARoverde = 'F';
+                        chOrderCode = 'F';
                     else if (Convert.ToInt32(sActSizeID) == 32)
-                        chARoverde = 'G';
+                        chOrderCode = 'G';
                     else if (Convert.ToInt32(sActSizeID) == 33)
-                        chARoverde = 'H';
+                        chOrderCode = 'H';
                 }
                 else if (Convert.ToInt32(sActTypeID) == 4)
                 {
                     if (Convert.ToInt32(sActSizeID) == 30)
-                        chARoverde = 'J';
+                        chOrderCode = 'J';
                     else if (Convert.ToInt32(sActSizeID) == 31)
-                        chARoverde = 'K';
+                        chOrderCode = 'K';
                     else if (Convert.ToInt32(sActSizeID) == 32)
-                        chARoverde = 'L';
+                        chOrderCode = 'L';
                     else if (Convert.ToInt32(sActSizeID) == 33)
-                        chARoverde = 'M';
+                        chOrderCode = 'M';
                 }
 
                 else if (Convert.ToInt32(sActTypeID) == 1)
@@ -294,37 +294,37 @@ namespace SmartSelect
                     // Type 1 is the only branch keyed on the model ID, which is compared as text,
                     // so "05" would not match "5".
                     if (sActModelID == "5")
-                        chARoverde = 'N';
+                        chOrderCode = 'N';
                     else if (sActModelID == "6")
-                        chARoverde = 'P';
+                        chOrderCode = 'P';
                     else if (sActModelID == "13")
-                        chARoverde = 'R';
+                        chOrderCode = 'R';
                     else if (sActModelID == "14")
-                        chARoverde = 'S';
+                        chOrderCode = 'S';
                     else if (sActModelID == "26")
-                        chARoverde = 'T';
+                        chOrderCode = 'T';
                     else if (sActModelID == "27")
-                        chARoverde = 'U';
+                        chOrderCode = 'U';
 
                 }
                 else if (Convert.ToInt32(sActTypeID) == 6)
-                    chARoverde = 'W';
+                    chOrderCode = 'W';
 
                 else if (Convert.ToInt32(sActTypeID) == 5)
-                    chARoverde = 'V';
+                    chOrderCode = 'V';
 
                 else if (Convert.ToInt32(sActTypeID) == 7 || Convert.ToInt32(sActTypeID) == 23 || Convert.ToInt32(sActTypeID) == 22)
-                    chARoverde = 'X';
+                    chOrderCode = 'X';
 
                 else if (Convert.ToInt32(sActTypeID) == 0)
-                    chARoverde = 'Y';
+                    chOrderCode = 'Y';
             }
 
             catch (Exception Ex)
             {
                 frmMsgBox.Show(Ex.Message + " GetAeroOrderValue", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
-            return chARoverde;
+            return chOrderCode;
         }
 
         private void SetActCode()
@@ -364,7 +364,7 @@ namespace SmartSelect
             string ActTypeName = clsObjectClass.objfrmActuator.grpReference.Controls["cboActuatorType"].Text;
             // '\0' is returned only if an exception is caught, since every path through the try
             // assigns a value.
-            char chARoverde = '\0';
+            char chOrderCode = '\0';
             try
             {
                 // Only the listed manual or absent actuator types are graded by thrust; every
@@ -373,23 +373,23 @@ namespace SmartSelect
                 if (ActTypeName == "None" || ActTypeName == "Other" || ActTypeName == "Manual (Handwheel Only)" || ActTypeName == "Manual (Lever)" || ActTypeName == "")
                 {
                     if (dActThrust <= 3000.0)
-                        chARoverde = '2';
+                        chOrderCode = '2';
                     else if (dActThrust > 3000.0 && dActThrust <= 10000.0)
-                        chARoverde = '3';
+                        chOrderCode = '3';
                     else if (dActThrust > 10000.0 && dActThrust <= 56000.0)
-                        chARoverde = '4';
+                        chOrderCode = '4';
                     else if (dActThrust >= 56000.0)
-                        chARoverde = '9';
+                        chOrderCode = '9';
                 }
 
                 else
-                    chARoverde = '2';
+                    chOrderCode = '2';
             }
             catch (Exception Ex)
             {
                 frmMsgBox.Show(Ex.Message + "OrderCodeActTypeThrustCalc", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
-            return chARoverde;
+            return chOrderCode;
         }
     }
 }
