@@ -609,11 +609,11 @@ namespace SmartSelect
                         // when the code has at least 15 characters.
                         if (chrOrderCode.Length >= 14)
                         {
-                            char chrORValueBCD = ' ';
+                            char chrAeroOrderValue = ' ';
                             // Each combo that has no selection is passed to GetAeroOrderValue as
                             // "0".
                             string strActTypeBCD = "0";
-                            string strrANGEBLACK = "0";
+                            string strActModelBCD = "0";
                             string strAcSizeBCD = "0";
                             string strFailPostionBCD = "0";
 
@@ -624,7 +624,7 @@ namespace SmartSelect
 
                             if (cboActuatorModel.SelectedValue != null)
                             {
-                                strrANGEBLACK = Convert.ToString(cboActuatorModel.SelectedValue);
+                                strActModelBCD = Convert.ToString(cboActuatorModel.SelectedValue);
                             }
 
                             if (cboActSize.SelectedValue != null)
@@ -637,13 +637,13 @@ namespace SmartSelect
                                 strFailPostionBCD = Convert.ToString(cboFailPosition.SelectedValue);
                             }
 
-                            chrORValueBCD = GetAeroOrderValue(strActTypeBCD, strrANGEBLACK, strAcSizeBCD, strFailPostionBCD);
+                            chrAeroOrderValue = GetAeroOrderValue(strActTypeBCD, strActModelBCD, strAcSizeBCD, strFailPostionBCD);
 
                             // If GetAeroOrderValue returns a space, the stored character at
                             // position 13 is kept.
-                            if (chrORValueBCD != ' ')
+                            if (chrAeroOrderValue != ' ')
                             {
-                                chrOrderCode[13] = chrORValueBCD;
+                                chrOrderCode[13] = chrAeroOrderValue;
                             }
 
 
