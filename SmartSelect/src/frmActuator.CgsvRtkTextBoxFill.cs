@@ -527,8 +527,8 @@ namespace SmartSelect
                         // maximum supply pressure of 6.
                         if (iValveModelID == (int)ValveModelType.RTK_VB)
                         {
-                            //5082-valuetemporary fix for ear on 09-Jul-18 calculation issue
-                            double ear = 3.14;
+                            //5082-valuetemporary fix for dPi on 09-Jul-18 calculation issue
+                            double dPi = 3.14;
                             string shutOffPressure = string.Empty;
                             double shutOffPres = 0;
                             double cvaluenew = 0;
@@ -541,7 +541,7 @@ namespace SmartSelect
                             shutOffPres = Convert.ToDouble(objActuator.ChangeShutOffPressureOnUnit(Convert.ToString(MelvoLin.clsAttributeInfo.dsLineItem.Tables[objActuator.sSelectionTableName].Rows[0]["PressureUOM"]), "MPa a", shutOffPres.ToString()));
                             // Example: trim 8, pressure 1 gives 0.25 × 3.14 × (144 − 64) × 1 =
                             // 62.8.
-                            cvaluenew = 0.25 * ear * (144 - trimSizeVal * trimSizeVal) * shutOffPres;
+                            cvaluenew = 0.25 * dPi * (144 - trimSizeVal * trimSizeVal) * shutOffPres;
 
                             txtInitialBenchSet.Text = dInitSet.ToString();
                             txtFinalBenchSet.Text = dFinalSet.ToString();
