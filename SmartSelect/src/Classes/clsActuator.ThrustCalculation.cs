@@ -376,18 +376,18 @@ namespace SmartSelect.Classes
                 // literal.
                 string sSafeValUnit = sValUnit == null ? null : sValUnit.Replace("'", "''");
                 string sTempQuery = "SELECT UnitsValue FROM Units_S WHERE UnitsDisplay = '" + (sValUnit == "" ? "0" : sSafeValUnit) + "'";
-                object ostrOutputVelocity = clsObjectClass.objCommon.GetQueryValue(sTempQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                object oDispUnit = clsObjectClass.objCommon.GetQueryValue(sTempQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
                 // If nothing matches the display text, the value is looked up directly as a stored
                 // unit value. This lets callers pass either form.
-                if (ostrOutputVelocity == null)
+                if (oDispUnit == null)
                 {
                     sTempQuery = "SELECT UnitsValue FROM Units_S WHERE UnitsValue = '" + (sValUnit == "" ? "0" : sSafeValUnit) + "'";
-                    ostrOutputVelocity = clsObjectClass.objCommon.GetQueryValue(sTempQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                    oDispUnit = clsObjectClass.objCommon.GetQueryValue(sTempQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sInputConnString);
                 }
                 // If neither lookup matches, an empty string is returned.
-                if (ostrOutputVelocity != null)
+                if (oDispUnit != null)
                 {
-                    sDispUnit = ostrOutputVelocity.ToString();
+                    sDispUnit = oDispUnit.ToString();
                 }
 
             }
