@@ -539,7 +539,7 @@ namespace SmartSelect.Classes
             // dStemDia is still 0 at this point, so the D-series stem field starts at 0 and is
             // only updated once a table row is found.
             dSTEMDIADseriesds = dStemDia;
-            double damtrqerr = 0;
+            double dActForce = 0;
 
             try
             {
@@ -627,11 +627,11 @@ namespace SmartSelect.Classes
                 {
                     // Flow 101 adds the stem area at the floored pressure on top of the seat/cage
                     // area difference at the real pressure. Flow 102 omits this stem term.
-                    damtrqerr = (dShutOffpres * ((dMainSeatDia * dMainSeatDia - dSeatLoad * dSeatLoad) * pie + dBalconstant)) + (dStemDia * dStemDia * pie * dtempshutoffpres) + dSeatLoadfactor1 + dPackingLoad;
+                    dActForce = (dShutOffpres * ((dMainSeatDia * dMainSeatDia - dSeatLoad * dSeatLoad) * pie + dBalconstant)) + (dStemDia * dStemDia * pie * dtempshutoffpres) + dSeatLoadfactor1 + dPackingLoad;
                 }
                 else if (flow == 102)
                 {
-                    damtrqerr = (dShutOffpres * ((dSeatLoad * dSeatLoad - DCageStemDia * DCageStemDia) * pie + dBalconstant)) + dSeatLoadfactor1 + dPackingLoad;
+                    dActForce = (dShutOffpres * ((dSeatLoad * dSeatLoad - DCageStemDia * DCageStemDia) * pie + dBalconstant)) + dSeatLoadfactor1 + dPackingLoad;
                     // The rounded D-series fields are only refreshed for flow 102. After a flow
                     // 101 calculation they keep whatever values they held before.
                     DSeriesPackingLoad = Math.Round(dPackingLoad);
@@ -649,7 +649,7 @@ namespace SmartSelect.Classes
                 frmMsgBox.Show(ex.Message + "  GetActForceForCGSV", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
 
-            return damtrqerr;
+            return dActForce;
         }
 
         /// <summary>
