@@ -517,7 +517,7 @@ namespace SmartSelect.Classes
             string StrQry = string.Empty;
             DataTable Dt = new DataTable();
             int flow = 0;
-            double pie = 0.785;
+            double dQuarterPi = 0.785;
             double dSeatLoad = 0;
             double dStemDia = 0;
             double DCageStemDia = 0;
@@ -627,11 +627,11 @@ namespace SmartSelect.Classes
                 {
                     // Flow 101 adds the stem area at the floored pressure on top of the seat/cage
                     // area difference at the real pressure. Flow 102 omits this stem term.
-                    dActForce = (dShutOffpres * ((dMainSeatDia * dMainSeatDia - dSeatLoad * dSeatLoad) * pie + dBalconstant)) + (dStemDia * dStemDia * pie * dtempshutoffpres) + dSeatLoadfactor1 + dPackingLoad;
+                    dActForce = (dShutOffpres * ((dMainSeatDia * dMainSeatDia - dSeatLoad * dSeatLoad) * dQuarterPi + dBalconstant)) + (dStemDia * dStemDia * dQuarterPi * dtempshutoffpres) + dSeatLoadfactor1 + dPackingLoad;
                 }
                 else if (flow == 102)
                 {
-                    dActForce = (dShutOffpres * ((dSeatLoad * dSeatLoad - DCageStemDia * DCageStemDia) * pie + dBalconstant)) + dSeatLoadfactor1 + dPackingLoad;
+                    dActForce = (dShutOffpres * ((dSeatLoad * dSeatLoad - DCageStemDia * DCageStemDia) * dQuarterPi + dBalconstant)) + dSeatLoadfactor1 + dPackingLoad;
                     // The rounded D-series fields are only refreshed for flow 102. After a flow
                     // 101 calculation they keep whatever values they held before.
                     DSeriesPackingLoad = Math.Round(dPackingLoad);
@@ -688,7 +688,7 @@ namespace SmartSelect.Classes
         public double CalculateThrustFor300(int iValveModelId)
         {
             double dForceBal = 0;
-            double pie = 0.785;
+            double dQuarterPi = 0.785;
             double dSeatLoad=0;
             double dStemDia = 0;
             double dMainSeatDia=0;
@@ -756,11 +756,11 @@ namespace SmartSelect.Classes
                     // Flow 101 adds the seat shut-off load to the full orifice area force. Flow
                     // 102 uses the orifice area less the stem area and no seat load. Other flow
                     // values give 0 force.
-                    dForceBal = dShutOffpres * (dMainSeatDia * dMainSeatDia) * pie + dSeatLoad + dPackingLoad;
+                    dForceBal = dShutOffpres * (dMainSeatDia * dMainSeatDia) * dQuarterPi + dSeatLoad + dPackingLoad;
                 }
                 else if (flow == 102)
                 {
-                    dForceBal = dShutOffpres * ((dMainSeatDia * dMainSeatDia - dStemDia * dStemDia) * pie) + dPackingLoad;
+                    dForceBal = dShutOffpres * ((dMainSeatDia * dMainSeatDia - dStemDia * dStemDia) * dQuarterPi) + dPackingLoad;
                 }
                 // These rounded fields are set even when no table row was found. In that case they
                 // hold 0.
