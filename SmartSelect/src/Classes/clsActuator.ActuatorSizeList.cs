@@ -225,14 +225,14 @@ namespace SmartSelect.Classes
                             {
                                 // Service codes 1, 2 and 3 are grouped as service 1, and every
                                 // other code, including an empty one read as 0, as service 2.
-                                int gser = Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["Service"].ToString() == "" ? "0" : clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["Service"].ToString());
-                                if (gser == 1 || gser == 2 || gser == 3)
+                                int iServiceGroup = Convert.ToInt32(clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["Service"].ToString() == "" ? "0" : clsAttributeInfo.dsLineItem.Tables[sSelectionTableName].Rows[0]["Service"].ToString());
+                                if (iServiceGroup == 1 || iServiceGroup == 2 || iServiceGroup == 3)
                                 {
-                                    gser = 1;
+                                    iServiceGroup = 1;
                                 }
                                 else
                                 {
-                                    gser = 2;
+                                    iServiceGroup = 2;
                                     
                                 }
                                 // This brings back fail position 6 or 7 where the remap above had
@@ -243,7 +243,7 @@ namespace SmartSelect.Classes
                                     iFailPos = iFailPostionForElectricActuator;
                                 }
                                 sQuery = "SELECT DISTINCT R.ActSize,R.ActSizeId,R.Rank FROM ActSize_Ref R, ActFliterRTK_L L  WHERE R.ActSizeId = L.ActSizeID  " + sFilterStmt;
-                                sQuery = sQuery + " AND Service = " + gser + " AND ActFailPositionID = " + iFailPos;
+                                sQuery = sQuery + " AND Service = " + iServiceGroup + " AND ActFailPositionID = " + iFailPos;
                                 // The literal before the fourth OR has no leading space. It relies
                                 // on the closing digit of cond3 being directly followed by OR in
                                 // the SQL text.
