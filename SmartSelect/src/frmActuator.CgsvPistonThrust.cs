@@ -160,9 +160,9 @@ namespace SmartSelect
 
                         dblMinAirSupply = Convert.ToDouble(sGirdMinSupply == "" ? "0" : sGirdMinSupply);
 
-                        string sCameraSwAirSupply = "";
+                        string sActSizeQuery = "";
                         //set the query for getting the max air supply by checking the actual min air supply 
-                        sCameraSwAirSupply = "SELECT EffectiveArea,InitialBenchset,FinalBenchSet,Thrust  FROM ActCGSVActSize_L L  WHERE ";
+                        sActSizeQuery = "SELECT EffectiveArea,InitialBenchset,FinalBenchSet,Thrust  FROM ActCGSVActSize_L L  WHERE ";
 
 
                         if (cboActuatorType.SelectedValue != null)
@@ -171,7 +171,7 @@ namespace SmartSelect
                             {
                                 // Only the piston cylinder types limit the rows to the current
                                 // valve model.
-                                sCameraSwAirSupply = sCameraSwAirSupply + " L.ValveModelID = " + iValveModelID + " AND ";
+                                sActSizeQuery = sActSizeQuery + " L.ValveModelID = " + iValveModelID + " AND ";
                             }
                             
 
@@ -179,25 +179,25 @@ namespace SmartSelect
                         
                         if (dblThrust > 0)
                         {
-                            sCameraSwAirSupply = sCameraSwAirSupply + " Thrust >=" + dblThrust + " AND";
+                            sActSizeQuery = sActSizeQuery + " Thrust >=" + dblThrust + " AND";
                         }
                         if (dblMinAirSupply > 0)
                         {
                             // Rows must have an air supply strictly below the user's minimum
                             // supply.
-                            sCameraSwAirSupply = sCameraSwAirSupply + " AirSupply <" + dblMinAirSupply + " AND";
+                            sActSizeQuery = sActSizeQuery + " AirSupply <" + dblMinAirSupply + " AND";
                         }
                         else
                         {
                             // With no minimum supply given, only the 87.18 air supply rows are
                             // taken.
-                            sCameraSwAirSupply = sCameraSwAirSupply + " AirSupply = " + 87.18 + " AND";
+                            sActSizeQuery = sActSizeQuery + " AirSupply = " + 87.18 + " AND";
                         }
                         if (Convert.ToInt32(cboActuatorType.SelectedValue) == 10 || Convert.ToInt32(cboActuatorType.SelectedValue) == 11)
                         {
-                            sCameraSwAirSupply = sCameraSwAirSupply + " ActTypeId = " + Convert.ToInt32(cboActuatorType.SelectedValue == null ? "0" : cboActuatorType.SelectedValue) + " AND ActModelId = " + Convert.ToInt32(cboActuatorModel.SelectedValue == null ? "0" : cboActuatorModel.SelectedValue) + " AND  ActSizeId = " + Convert.ToInt32(cboActSize.SelectedValue == null ? "0" : cboActSize.SelectedValue) + " AND  SpringRangeID = " + Convert.ToInt32(cboSpringRange.SelectedValue == null ? "0" : cboSpringRange.SelectedValue);
+                            sActSizeQuery = sActSizeQuery + " ActTypeId = " + Convert.ToInt32(cboActuatorType.SelectedValue == null ? "0" : cboActuatorType.SelectedValue) + " AND ActModelId = " + Convert.ToInt32(cboActuatorModel.SelectedValue == null ? "0" : cboActuatorModel.SelectedValue) + " AND  ActSizeId = " + Convert.ToInt32(cboActSize.SelectedValue == null ? "0" : cboActSize.SelectedValue) + " AND  SpringRangeID = " + Convert.ToInt32(cboSpringRange.SelectedValue == null ? "0" : cboSpringRange.SelectedValue);
                         }
-                        dTable = clsObjectClass.objCommon.FillDataTable(sCameraSwAirSupply, clsGlobalVariables.objclsGlobalVariables.sInputConnString);
+                        dTable = clsObjectClass.objCommon.FillDataTable(sActSizeQuery, clsGlobalVariables.objclsGlobalVariables.sInputConnString);
 
                         if (dTable != null && dTable.Rows.Count > 0)
                         {
