@@ -622,11 +622,11 @@ namespace SmartSelect
                                             {
                                                 // The default calculation prefers the snapshot and
                                                 // falls back to the row loaded from the file.
-                                                defaultCaculation1(MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator);
+                                                RestoreSavedChoices(MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator);
                                             }
                                             else
                                             {
-                                                defaultCaculation1(dtActLoad);
+                                                RestoreSavedChoices(dtActLoad);
                                             }
                                             objActuator.bIndefaultSelection = false;
                                             MsgForAeroFlowInvalidSelection();
@@ -908,7 +908,7 @@ namespace SmartSelect
                                             if (this.iValveModelID == 25)
                                             {
                                                 IsActConfigurationSaved = true;
-                                                defaultCaculation1(MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator);
+                                                RestoreSavedChoices(MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator);
                                             }
                                             SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.flag_Actuator = true;
                                         }
@@ -1567,9 +1567,9 @@ namespace SmartSelect
                                     txtMinAir.Text = strMinAir;
                                     SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.txtMinAir_Sizing.Text = strMinAir_Sizing;
                                     // The user's air values are restored before and after
-                                    // defaultCaculation1, because both the reload and the
+                                    // RestoreSavedChoices, because both the reload and the
                                     // calculation overwrite them.
-                                    defaultCaculation1(dtActuator);
+                                    RestoreSavedChoices(dtActuator);
                                     objActuator.bIndefaultSelection = false;
                                     SaveActuatorAttributes(cboActuatorType, "ActType");
                                     bIsAeroInvalidMsg = false;
@@ -1902,11 +1902,11 @@ namespace SmartSelect
                                         bInPopActSizeForIssizChanged = false;
                                         if (MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator != null && MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator.Rows.Count > 0)
                                         {
-                                            defaultCaculation1(MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator);
+                                            RestoreSavedChoices(MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtCopyDtActuator);
                                         }
                                         else
                                         {
-                                            defaultCaculation1(dtActLoad);
+                                            RestoreSavedChoices(dtActLoad);
                                         }
                                         objActuator.bIndefaultSelection = false;
                                         MsgForAeroFlowInvalidSelection();
@@ -2131,7 +2131,7 @@ namespace SmartSelect
                                     {
                                         objActuator.popActType(ref cboActuatorType, this.iValveModelID);
                                         LoadData(ref dtActLoad, sPressUnitNew, sPressUnitOld);
-                                        defaultCaculation1(dtActLoad);
+                                        RestoreSavedChoices(dtActLoad);
                                         if ((MelvoLin.clsAttributeInfo.dsLineItem.Tables["Selection"] != null) && (MelvoLin.clsAttributeInfo.dsLineItem.Tables.Contains("Selection")) && (Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables["Selection"].Copy().Rows[0]["TrimType"]) == 121 && (Convert.ToInt32(cboActuatorType.SelectedValue) == 15)))
                                         {
                                             txtMinReqAirPress.Text = "0";
@@ -2148,7 +2148,7 @@ namespace SmartSelect
                                         objActuator.popActType(ref cboActuatorType, this.iValveModelID);
                                         SmartSelect.Classes.clsObjectClass.objfrmSizingSelection.flag_Actuator = true;
                                         bInPopActSizeForIssizChanged = false;
-                                        defaultCaculation1(dtActLoad);
+                                        RestoreSavedChoices(dtActLoad);
                                         MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = currentStatus == 1;
                                         objActuator.bIndefaultSelection = false;
                                         // For valve model 10, a stored 0 falls back to 87 for

@@ -380,7 +380,7 @@ namespace SmartSelect
         /// page's combos, and for several of them into the matching combos on the sizing form. The
         /// row must exist. Empty saved values leave the combo as it is.
         /// </summary>
-        private void defaultCaculation1(DataTable dTableActuator)
+        private void RestoreSavedChoices(DataTable dTableActuator)
         {
             try
             {
