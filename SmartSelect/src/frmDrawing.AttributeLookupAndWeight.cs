@@ -269,14 +269,14 @@ namespace SmartSelect
             int i = 0, iCheckGruopId, iGroupId;
             string strWt = string.Empty;
             String sgroupid = "";
-            String sPlugow = "";
+            String sRatingStd = "";
             String sValveSize = "";
             String sEndCon = "";
             try
             {
                 string sname = string.Empty;
                 string srqst = string.Empty;
-                sPlugow = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "int", "RatingStd").ToString();
+                sRatingStd = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "int", "RatingStd").ToString();
                 sEndCon = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "int", "EndConnection").ToString();
                 sValveSize = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "string", "ValveSize");
                 dtGetWt = GetDwgWtDependency(Modelid, iAssembyType);
@@ -316,7 +316,7 @@ namespace SmartSelect
                                 // For this model, rating, size and end connection combination,
                                 // actuator models 113 and 114 keep their own id instead of the
                                 // group id.
-                                if (Modelid == 17 && sPlugow == "102" && sname == "ActModel" && sValveSize == "112" && (sEndCon == "134" || sEndCon == "133" || sEndCon == "136"))
+                                if (Modelid == 17 && sRatingStd == "102" && sname == "ActModel" && sValveSize == "112" && (sEndCon == "134" || sEndCon == "133" || sEndCon == "136"))
                                 {
                                     srqst = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "int", sname);
                                     if (srqst != "113" && srqst != "114")
