@@ -275,7 +275,7 @@ namespace SmartSelect
             try
             {
                 string sname = string.Empty;
-                string srqst = string.Empty;
+                string sAttrValue = string.Empty;
                 sRatingStd = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "int", "RatingStd").ToString();
                 sEndCon = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "int", "EndConnection").ToString();
                 sValveSize = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "string", "ValveSize");
@@ -291,11 +291,11 @@ namespace SmartSelect
                             sname = dtGetWt.Rows[i]["AttributeColName"].ToString();
                             if ((sname.ToUpper() == "ACTSIZE") || (sname.ToUpper() == "ACTACTION") || (sname.ToUpper() == "ACTMODEL") || (sname.ToUpper() == "ACTTYPE") || (sname.ToUpper() == "ACTHODREQ") || (sname.ToUpper() == "ACTFAILPOSITION"))
                             {
-                                srqst = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "string", sname);
+                                sAttrValue = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "string", sname);
                             }
                             else
                             {
-                                srqst = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "string", sname);
+                                sAttrValue = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "string", sname);
                             }
                         }
                         else
@@ -303,14 +303,14 @@ namespace SmartSelect
                             sname = dtGetWt.Rows[i]["AttributeColName"].ToString();
                             if ((sname.ToUpper() == "ACTSIZE") || (sname.ToUpper() == "ACTACTION") || (sname.ToUpper() == "ACTMODEL") || (sname.ToUpper() == "ACTTYPE") || (sname.ToUpper() == "ACTHODREQ") || (sname.ToUpper() == "ACTFAILPOSITION"))
                             {
-                                srqst = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "string", sname);
+                                sAttrValue = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "string", sname);
                             }
                             else
                             {
-                                srqst = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "string", sname);
+                                sAttrValue = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "string", sname);
                             }
                             iCheckGruopId = Convert.ToInt16(dtGetWt.Rows[i]["DepAttributeID"].ToString());
-                            iGroupId = CheckGroupId(iCheckGruopId, Modelid, srqst);
+                            iGroupId = CheckGroupId(iCheckGruopId, Modelid, sAttrValue);
                             if (iGroupId != 0)
                             {
                                 // For this model, rating, size and end connection combination,
@@ -318,35 +318,35 @@ namespace SmartSelect
                                 // group id.
                                 if (Modelid == 17 && sRatingStd == "102" && sname == "ActModel" && sValveSize == "112" && (sEndCon == "134" || sEndCon == "133" || sEndCon == "136"))
                                 {
-                                    srqst = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "int", sname);
-                                    if (srqst != "113" && srqst != "114")
-                                        srqst = System.Convert.ToString(iGroupId);
+                                    sAttrValue = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sActuator, "int", sname);
+                                    if (sAttrValue != "113" && sAttrValue != "114")
+                                        sAttrValue = System.Convert.ToString(iGroupId);
                                 }
                                 else
-                                    srqst = System.Convert.ToString(iGroupId);
+                                    sAttrValue = System.Convert.ToString(iGroupId);
 
 
                                 // sgroupid is declared outside the loop. Once set, it also applies
                                 // to the -1 substitutions of every later dependency row.
-                                sgroupid = srqst;
+                                sgroupid = sAttrValue;
                             }
                         }
                         // For groups 21 and 23, these attribute values are replaced by -1. The
                         // weight row is then matched on -1 instead.
                         if (sgroupid == "21")
                         {
-                            if (srqst == "115" || srqst == "112" || srqst == "116" || srqst == "117")
-                                srqst = "-1";
+                            if (sAttrValue == "115" || sAttrValue == "112" || sAttrValue == "116" || sAttrValue == "117")
+                                sAttrValue = "-1";
                         }
                         if (sgroupid == "23")
                         {
-                            if (srqst == "115" || srqst == "112" || srqst == "116" || srqst == "117")
-                                srqst = "-1";
+                            if (sAttrValue == "115" || sAttrValue == "112" || sAttrValue == "116" || sAttrValue == "117")
+                                sAttrValue = "-1";
                         }
                         if (sname == "Stroke")
                         {
-                            if (srqst == "126" || srqst == "118" || srqst == "117")
-                                srqst = "-1";
+                            if (sAttrValue == "126" || sAttrValue == "118" || sAttrValue == "117")
+                                sAttrValue = "-1";
                         }
                         #region Added to rule the CF for Weight- 2374596, 2374595
 
@@ -361,7 +361,7 @@ namespace SmartSelect
                                 String sorderCode = MelvoLin.clsAttributeInfo.objAttributeInfo.GetAttributeInfo(sSelection, "string", "OrderCode").ToString().Substring(0, 7);
                                 if (sorderCode == "PV 6214" || sorderCode == "PV 6314" || sorderCode == "PV 6414" || sorderCode == "PV 6224" || sorderCode == "PV 6234" || sorderCode == "PV 6324" || sorderCode == "PV 6334" || sorderCode == "PV 6424" || sorderCode == "PV 6434")
                                 {
-                                    srqst = "16";
+                                    sAttrValue = "16";
 
                                 }
 
@@ -369,7 +369,7 @@ namespace SmartSelect
                                 {
                                     if (sactType == "127" || sactType == "128" || sactType == "129" || sactType == "130")
                                     {
-                                        srqst = "16";
+                                        sAttrValue = "16";
 
                                     }
                                 }
@@ -378,9 +378,9 @@ namespace SmartSelect
                         #endregion
 
                         // An empty or "0" value is matched as -1.
-                        singlestring = singlestring + dtGetWt.Rows[i]["AttributeIDColName"].ToString() + "=" + ((srqst == "" || srqst == "0") ? "-1" : srqst) + " AND ";
+                        singlestring = singlestring + dtGetWt.Rows[i]["AttributeIDColName"].ToString() + "=" + ((sAttrValue == "" || sAttrValue == "0") ? "-1" : sAttrValue) + " AND ";
                         sname = null;
-                        srqst = null;
+                        sAttrValue = null;
                     }
                     singlestring = singlestring + "  ValveModelId=" + Modelid.ToString();
                     DataTable drWt = clsObjectClass.objCommon.FillDataTable(singlestring, clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
