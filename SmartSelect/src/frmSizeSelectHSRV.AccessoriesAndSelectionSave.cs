@@ -17,7 +17,7 @@ namespace SmartSelect
         /// An unlisted orifice area, an unlisted size, or an empty table leaves the previous
         /// tooltip in place, so it can still describe an earlier selection.
         /// </summary>
-        public void ValidateInletXOutletSizes(int iSelectedOrificeAreaID, DataTable dtInletXOutlet, int iSelectedInletXOutletSize)
+        public void SetInletXOutletSizeTooltip(int iSelectedOrificeAreaID, DataTable dtInletXOutlet, int iSelectedInletXOutletSize)
         {
             try
             {
