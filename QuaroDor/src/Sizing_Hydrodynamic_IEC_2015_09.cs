@@ -77,10 +77,8 @@ namespace QuaroDor
             #region Parameter Declaration
             double S = 0;
             double Tao = 0;
-            double Liquid_massFlowRate = 0;
             double massflow = 0;
             double fluidSpeceficGravity = 0;
-            double fluidMassDensity = 0;
             double d_ext_mm = 0;
             double d_ext_m = 0;
             double d_int_m = 0;
@@ -96,17 +94,13 @@ namespace QuaroDor
             double XFZ = 0;
             double Wm = 0;
             double eta_CavRef = 0;
-            double eta_cav = 0;
-            double eta_turbRef = 0;
             double eta_turb = 0;
             double Wa = 0;
             double RefForce_PowerFactor = -4.6;
 
             bool OneMoreFrequencyTerm_Needed = false;
-            double An = 0;
             double Ai = 0;
             double[] Fa = new double[5];
-            double A = 0;
             double[] Ra = new double[5];
             double[] Rat = new double[5];
             double[] LpaiAttenuation = new double[5];
@@ -114,13 +108,11 @@ namespace QuaroDor
             double[] Gai = new double[5];
             double[] Gati = new double[5];
             double[] Gn = new double[5];
-            double LpaiN = 0;
             double N34 = 1.17;
 
             double c = 1498;
             double c_external = 343;
             double p_ext = 1.293;
-            double rw = 0.25;
             double W0 = Math.Pow(10, -12);
             int centerFrequencyCount = 33;
             double[] LpaiN1mCurve = new double[centerFrequencyCount];
@@ -548,10 +540,8 @@ namespace QuaroDor
 
             double S = 0;
             double Tao = 0;
-            double Liquid_massFlowRate = 0;
             double massflow = 0;
             double fluidSpeceficGravity = 0;
-            double fluidMassDensity = 0;
             double d_ext_mm = 0;
             double d_ext_m = 0;
             double d_int_m = 0;
@@ -565,9 +555,7 @@ namespace QuaroDor
             double pressureRatioFactor = 0;
             double XFZ = 0;
             double Wm = 0;
-            double eta_CavRef = 0;
             double eta_cav = 0;
-            double eta_turbRef = 0;
             double eta_turb = 0;
             double Wa = 0;
 
@@ -575,7 +563,6 @@ namespace QuaroDor
             double An = 0;
             double Ai = 0;
             double[] Fa = new double[5];
-            double A = 0;
             double[] Ra = new double[5];
             double[] Rat = new double[5];
             double[] LpaiAttenuation = new double[5];
@@ -583,13 +570,11 @@ namespace QuaroDor
             double[] Gai = new double[5];
             double[] Gati = new double[5];
             double[] Gn = new double[5];
-            double LpaiN = 0;
             double N34 = 1.17;
 
             double c = 1498;
             double c_external = 343;
             double p_ext = 1.293;
-            double rw = 0.25;
             double W0 = Math.Pow(10, -12);
             int centerFrequencyCount = 33;
             double[] LpaiN1mCurve = new double[centerFrequencyCount];
