@@ -795,7 +795,6 @@ namespace QuaroDor
             {
                 double tempCv = 0;
                 double tempCv2 = 0;
-                double convCv = 0;
 
                 _sizingParameters.UnCorrectedCv = Calculate_UnCorrectedCv(ref _sizingDataFromUserInput, ref _sizingDataFromDatabase, ref _sizingParameters);
                 _sizingParameters.Cv = _sizingParameters.UnCorrectedCv;
@@ -847,7 +846,6 @@ namespace QuaroDor
                 {
                     // iterate to find Cv
                     tempCv = _sizingParameters.UnCorrectedCv;
-                    convCv = 0;
                     // At most 11 passes are made. FL, FLn, Fp and FLp are refreshed from the
                     // current trial Cv each time. There is no convergence test, so the last pass's
                     // Cv is the answer unless the state becomes 5 or 6.
@@ -1725,12 +1723,8 @@ namespace QuaroDor
 
             double rho = 0;
             double Q = 0;
-            double Pipedi_m1 = 0;
-            double Pipedo_m1 = 0;
             double Pipedi_m0 = 0;
-            double Pipedi_m2 = 0;
             double tempWallThicknessMM = 0;
-            double tempOuterDiaMM = 0;
 
             double fr = 0;
             double deltaP = 0;
@@ -1739,11 +1733,9 @@ namespace QuaroDor
 
             double uj = 0;
             double Wm = 0;
-            double Lpi = 0;
 
             double xc = 0;
 
-            double Pipedoi_mm = 0;
             double xFz = 0;
             double xFZ = 0;
             double eeta = 0.0046;
@@ -1754,16 +1746,12 @@ namespace QuaroDor
 
             double TE1 = 0;
             double TE2 = 0;
-            double TE3 = 0;
-            double Lp0 = 0;
             double M0 = 0;
 
-            double SPLi = 0;
             double N0 = 0;
             double Nf = 0;
             double M1 = 0;
 
-            double Fd = 0;
             double [] Fda = new double[5];
             double SPLi1 = 0;
 
@@ -1943,12 +1931,8 @@ namespace QuaroDor
 
             double rho = 0;
             double Q = 0;
-            double Pipedi_m1 = 0;
-            double Pipedo_m1 = 0;
             double Pipedi_m0 = 0;
-            double Pipedi_m2 = 0;
             double tempWallThicknessMM = 0;
-            double tempOuterDiaMM = 0;
 
             double fr = 0;
             double deltaP = 0;
@@ -1957,11 +1941,9 @@ namespace QuaroDor
 
             double uj = 0;
             double Wm = 0;
-            double Lpi = 0;
 
             double xc = 0;
 
-            double Pipedoi_mm = 0;
             double xFz = 0;
             double xFZ = 0;
             double eeta = 0.0046;
@@ -1972,11 +1954,8 @@ namespace QuaroDor
 
             double TE1 = 0;
             double TE2 = 0;
-            double TE3 = 0;
-            double Lp0 = 0;
             double M0 = 0;
 
-            double SPLi = 0;
             double N0 = 0;
             double Nf = 0;
             double M1 = 0;
@@ -1999,7 +1978,6 @@ namespace QuaroDor
 
             double deltaPS = 0;
             double Ks = 0;
-            double Fs = 0;
             int stage = 0;
 
             try
@@ -2417,15 +2395,10 @@ namespace QuaroDor
             double SeatRingDia = _sizingParameters.SeatRingDia;
             double hg = 0;
             double hl = 0;
-            double vl = 0;
-            double vg = 0;
-            double hvlg = 0;
             double Ts = 0;//Saturation temperature 
             double H1BP = 0;
             double V1BP = 0;
             double x1BP = 0;
-            double V = 0;
-            double VSonic = 0;
             try
             {
                 double P2Mpa = objUnitsConversion.convertPressureFromBarA(P2, "MPa a");
