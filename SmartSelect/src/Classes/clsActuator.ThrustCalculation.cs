@@ -187,7 +187,6 @@ namespace SmartSelect.Classes
         public double CallToCalThrust(DataTable dtSelection, string sShutOffPress)
         {
 
-            double dCalThrust = 0;
             double dStemDia = 0;
             double dMainSeatDia = 0;
             double dPacking = 0;
@@ -197,7 +196,6 @@ namespace SmartSelect.Classes
             double dPilotSeat = 0;
             double dSeatLoadMain = 0;
             double dSeatLoadPilot = 0;
-            double dSeatLoadPilotMain = 0;
             double dCageDia = 0;
             double dUnbalance = 0;
             double dUnbalancePilot = 0;
@@ -522,11 +520,9 @@ namespace SmartSelect.Classes
             double dStemDia = 0;
             double DCageStemDia = 0;
             double dMainSeatDia=0;
-            double dSeatLoadFactor = 0;
             double dUnbalanceForceDueToSeat = 0;
             double dPackingLoad = 0;
             double dPBSealRingFriction = 0;
-            double dActForceForCGSV=0;
             int iPacking=0;
             int iPlugSeal=0;
             double dSeatLoadfactor1=0;
