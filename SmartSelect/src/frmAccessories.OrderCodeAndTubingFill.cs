@@ -26,7 +26,6 @@ namespace SmartSelect
                 string strGen_Code = "";
 
                 int iValveSize = 0;
-                int iValveModel = 0;
                 int iActType = 0;
                 int position = 0;
 
