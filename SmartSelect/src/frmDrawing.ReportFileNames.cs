@@ -298,7 +298,6 @@ namespace SmartSelect
                                         else
                                         {
                                                 int iPipeSchedule = 0;
-                                                int iMaxSchedule = 0;
                                                 int iInletSize = 0;
                                                 int iOutletSize = 0;
                                                 string sBodySize = GetAttributeInformation(piLineId, "ValveSize", "string", 0); //Body Size
