@@ -300,7 +300,7 @@ namespace SmartSelect
                     OleDbConnection objInputConn = new OleDbConnection();
                     OleDbCommand objProjectCommand = new OleDbCommand();
                     OleDbCommand objInputCommand = new OleDbCommand();
-                    OleDbDataReader objProjectDataReader, objInputDataReader, objPrirceRead;
+                    OleDbDataReader objProjectDataReader, objPrirceRead;
 
 
                     StreamWriter _obj;
