@@ -257,7 +257,6 @@ namespace SmartSelect
         /// </summary>
         private void UpdateInPricingHDRDataBase(string sLineId, double dChargeTotal, string sCnMultiPlierValue, string sPricingHdrTName)
         {
-            string sOtherAdderTotal = "0";
             string sOtherAdderTotalPrice = "0";
             double nOtherAdderTotal = 0;
             string discountUnitPriceTotal = "0";
