@@ -209,7 +209,6 @@ namespace SmartSelect
                                         {
                                             sDesc = cmbBox.Tag.ToString();
                                         }
-                                        int iSeqNo2 = 0;
                                         int IsOtherSelectedLocal = 0;
                                         int iSeqNoLocal = -1;
                                         if (cmbBox.ValueMember != "")
