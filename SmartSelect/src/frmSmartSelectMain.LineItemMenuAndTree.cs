@@ -749,7 +749,6 @@ namespace SmartSelect
                         TreeNode tn = new TreeNode();
                         string sLineItemDesc = string.Empty;
                         string sRefreshTag1 = "";
-                        string sRefreshTag4 = "";
                         string sDSHitemtag = "";
 
 
