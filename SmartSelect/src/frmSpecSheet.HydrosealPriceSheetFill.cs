@@ -28,7 +28,6 @@ namespace SmartSelect
         {
             string sProjectCurrency = null;
             string netPrice = null;
-            string currency = null;
             string sSectionText = string.Empty;
             int j = 0;
             DataRow[] drLineItem = null;
@@ -37,7 +36,6 @@ namespace SmartSelect
             string quoteInfo = "";
             string customerInfo = "";
             string SummaryReport = "ITEM PRICE SHEET\n Safety Relief Valve";
-            DataTable dtPricingHeader = null;
             DataTable dtRFPITEMINFO_HSRV = null;
             DataTable dtRFPSERVICECONDITION_HSRV = null;
             DataTable dtRFPPRICING_HSRV = null;
