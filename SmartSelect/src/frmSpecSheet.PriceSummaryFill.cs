@@ -53,7 +53,6 @@ namespace SmartSelect
             string spricePlantSite = string.Empty;
             string sCustomerRef = "";
             string sSellerRef = "";
-            string sCurrPricVer = "";
             DataTable dtHDR = null;
             DataTable dtDSHHDR = null;
             DataTable dtCVHDR = new DataTable();
