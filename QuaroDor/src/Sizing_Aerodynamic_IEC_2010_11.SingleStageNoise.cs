@@ -120,7 +120,7 @@ namespace QuaroDor
                 double SigP1Pa = P1Pa;
                 double SigP2Pa = P2Pa;
                 P1 = SigP1Pa;
-                // P1 is the upstream pressure passed as P1; the outputs are the regime limit
+                // P1 is the upstream pressure in Pa (P1Pa); the outputs are the regime limit
                 // ratios that the chain below compares X against.
                 Calculate_PressureRatios(P1, SigP2Pa, Flp, Fp, k, out X, out Pvc, out Xvcc, out Xc, out Alpha, out XB, out XCE);
                 if (lValveModel_ID == 1 && cageTypeID == 102)
