@@ -151,7 +151,7 @@ else if (iProduct != 107)
     // uses dtDwgDouble.
     if (iModelId == 11)  //UDSH Model
     {
-        if (dtDwg == null || dtDwg.Rows.Count < 0)
+        if (dtDwg == null || dtDwg.Rows.Count < 3 || dtDwg.Rows[0]["DwgDim"].ToString() != sDimA || dtDwg.Rows[1]["DwgDim"].ToString() != sDimB)
         {
             dtDwg = new DataTable();
             dtDwg.Columns.Add("DwgDim");
@@ -194,8 +194,7 @@ else if (iProduct != 107)
         }
         else
         {
-            // The table is reused from an earlier call, so its rows keep the sDimA and sDimB from
-            // when it was built, not the values just read above.
+            // The table is reused only when it already holds the sDimA and sDimB just read above.
             for (int id = 0; id < dtDwg.Rows.Count; id++)
             {
                 PutWaterMark(dtDwg.Rows[id]["DwgDim"].ToString(),
@@ -210,7 +209,7 @@ else if (iProduct != 107)
 
     if (iModelId == 12)  //UDSH Model
     {
-        if (dtDwgDouble == null || dtDwgDouble.Rows.Count < 0)
+        if (dtDwgDouble == null || dtDwgDouble.Rows.Count < 3 || dtDwgDouble.Rows[0]["DwgDim"].ToString() != sDimA || dtDwgDouble.Rows[1]["DwgDim"].ToString() != sDimB)
         {
             dtDwgDouble = new DataTable();
             dtDwgDouble.Columns.Add("DwgDim");
