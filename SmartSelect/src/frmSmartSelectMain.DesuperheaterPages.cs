@@ -24,7 +24,6 @@ namespace SmartSelect
         {
             try
             {                
-                Classes.clsObjectClass.objfrmDeSuperHeater.Enabled = true;
                 MelvoLin.clsGlobalVariables.objclsGlobalVariables.bOrificeApplied = false;
                 
                 Cursor = Cursors.WaitCursor;
@@ -35,6 +34,7 @@ namespace SmartSelect
                 {
                     Classes.clsObjectClass.frmDeSuperHeater_Instance();
                 }
+                Classes.clsObjectClass.objfrmDeSuperHeater.Enabled = true;
 
                 Classes.clsObjectClass.objfrmDeSuperHeater.MdiParent = this;
                 Classes.clsObjectClass.objfrmDeSuperHeater.Activate();               
