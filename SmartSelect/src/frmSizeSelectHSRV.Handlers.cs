@@ -289,6 +289,9 @@ namespace SmartSelect
         /// </summary>
         private void btnFireSizing_Click(object sender, EventArgs e)
         {
+            // The dialog's lists are refilled as loading (its Load lowers the flag), so their unit
+            // handlers do not write the first units over the units saved with the line item.
+            objfrmFireSize.IsDataLoading = true;
             objfrmFireSize.InitializeForm();
             objfrmFireSize.StartPosition = FormStartPosition.CenterParent;
             objfrmFireSize.ShowDialog(this);
