@@ -476,12 +476,13 @@ namespace SmartSelect
                             MelvoLin.clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sServiceConditionTableName].Rows[0]["UW_WallTemperatureUOM"] = cboWallTempUOM.SelectedValue;
                         }
                     }
-                    // Conversion runs even while data is loading, so a value shown in the old unit
-                    // is rewritten into the newly selected one. oldWallTempUOM must hold the unit
+                    // Conversion is skipped while data is loading, because a loaded value is
+                    // already in the unit being set; otherwise a value shown in the old unit is
+                    // rewritten into the newly selected one. oldWallTempUOM must hold the unit
                     // the text is currently in before this point.
                     if (cboWallTempUOM.SelectedValue != null)
                     {
-                        if (txtFireSizingFactor.Text != string.Empty)
+                        if (txtFireSizingFactor.Text != string.Empty && IsDataLoading == false)
                         {
                             // The pre-conversion value is kept in oldWallTempValue before the text
                             // box is overwritten.
@@ -520,7 +521,7 @@ namespace SmartSelect
                 }
                 if (cboTempUOM.SelectedValue != null)
                 {
-                    if (txtOperatingTemp.Text != string.Empty)
+                    if (txtOperatingTemp.Text != string.Empty && IsDataLoading == false)
                     {
                         oldTempValue = Convert.ToDouble(txtOperatingTemp.Text);
                         // Operating temperature is converted from oldTempUOM to the new unit and
@@ -553,7 +554,7 @@ namespace SmartSelect
                 }
                 if (cboPressureUOM.SelectedValue != null)
                 {
-                    if (txtOperatingPressure.Text != string.Empty)
+                    if (txtOperatingPressure.Text != string.Empty && IsDataLoading == false)
                     {
                         // The value before conversion is kept in oldPressureValue.
                         oldPressureValue = Convert.ToDouble(txtOperatingPressure.Text);
@@ -588,7 +589,7 @@ namespace SmartSelect
                 }
                 if (cboSurfaceAreaUOM.SelectedValue != null)
                 {
-                    if (txtSurfaceArea.Text != string.Empty)
+                    if (txtSurfaceArea.Text != string.Empty && IsDataLoading == false)
                     {
                         // The value before conversion is kept in oldSurfaceAreaValue.
                         oldSurfaceAreaValue = Convert.ToDouble(txtSurfaceArea.Text);
@@ -622,9 +623,9 @@ namespace SmartSelect
                 }
                 if (cboUWCapacityUOM.SelectedValue != null)
                 {
-                    // An empty or "0" value is left as it is. The unit is still recorded below, so
-                    // later conversions start from the right unit.
-                    if (txtUWAdditionalCapacity.Text != string.Empty && txtUWAdditionalCapacity.Text != "0")
+                    // An empty or "0" value, or one being loaded, is left as it is. The unit is
+                    // still recorded below, so later conversions start from the right unit.
+                    if (txtUWAdditionalCapacity.Text != string.Empty && txtUWAdditionalCapacity.Text != "0" && IsDataLoading == false)
                     {
                         // The value before conversion is kept in oldUWCapacityValue.
                         oldUWCapacityValue = Convert.ToDouble(txtUWAdditionalCapacity.Text);
