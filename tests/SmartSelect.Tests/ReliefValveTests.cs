@@ -179,6 +179,36 @@ namespace SmartSelect.Tests
             Assert.Equal((true, 100.0), (Convert.ToBoolean(drSvc["ISFireSizing"]), Convert.ToDouble(drSvc["W_WettedArea"])));
         }
 
+        /// <summary>A fire sizing opened again shows what was accepted: the unwetted method's operating temperature,
+        /// pressure and surface area in the units chosen (50 deg C, 10 bar g, 20 m2), neither shown in the lists' first
+        /// units nor converted again.</summary>
+        [Fact]
+        public void ReliefValveFireSizingReopens()
+        {
+            AddReliefValve();
+            UiRunner.Run(() => { Pick("cboSizeBasis", "Fire Case"); Type("txtSetPress", "150"); });
+            string[] arrShown = { "cboFireSizeMethod", "txtOperatingTemp", "cboTempUOM", "txtOperatingPressure", "cboPressureUOM", "txtSurfaceArea", "cboSurfaceAreaUOM" };
+            string sAccepted = null, sReopened = null;
+            UiRunner.Run(() => ConfigurationFixture.Click(Srv, "btnFireSizing"), new Modal(null, f =>
+                f is frmFireSizing frm && Modal.Later(f, () =>
+                {
+                    UserSteps.Choose(frm, "cboFireSizeMethod", "Unwetted");
+                    foreach (var (sList, sUnit, sBox, sText) in new[] { ("cboTempUOM", "deg C", "txtOperatingTemp", "50"), ("cboPressureUOM", "bar g", "txtOperatingPressure", "10"), ("cboSurfaceAreaUOM", "m2", "txtSurfaceArea", "20") })
+                    { UserSteps.Choose(frm, sList, sUnit); UserSteps.Type(frm, sBox, sText); }
+                    ConfigurationFixture.Click(frm, "btnCalculate");
+                    sAccepted = UserSteps.Read(frm, arrShown);
+                    ConfigurationFixture.Click(frm, "btnAccept");
+                })));
+            UiRunner.Run(() => ConfigurationFixture.Click(Srv, "btnFireSizing"), new Modal(null, f =>
+                f is frmFireSizing frm && Modal.Later(f, () =>
+                {
+                    sReopened = UserSteps.Read(frm, arrShown);
+                    ConfigurationFixture.Click(frm, "btnClose");
+                })));
+            const string sExpected = "Unwetted | 50 | deg C | 10 | bar g | 20 | m2";
+            Assert.Equal((sExpected, sExpected), (sAccepted, sReopened));
+        }
+
         /// <summary>The SRV drawing of a saved HS 1000 with the 1 x 2 in inlet x outlet size: its picture and
         /// dimension A (4.50 in [114 mm]).</summary>
         [Fact]
