@@ -493,10 +493,10 @@ namespace SmartSelect.Classes
                                      Convert.ToDouble(clsAttributeInfo.dsLineItem.Tables["HSPRVSELECTION"].Rows[0]["ID_Qty"].ToString()) *
                                          Convert.ToDouble(clsAttributeInfo.dsLineItem.Tables["HSRVPRICINGHDR"].Rows[0]["DiscountedUnitPrice"].ToString());
 
-                            // For HSRV the converted price is a straight copy of TotalNetPrice,
-                            // with no conversion factor applied.
+                            // For HSRV the converted price is TotalNetPrice times the conversion factor.
                             clsAttributeInfo.dsLineItem.Tables["HSRVPRICINGHDR"].Rows[0]["ConvertedTotalNetPrice"] =
-                                     Convert.ToDouble(clsAttributeInfo.dsLineItem.Tables["HSRVPRICINGHDR"].Rows[0]["TotalNetPrice"].ToString());
+                                     Convert.ToDouble(clsAttributeInfo.dsLineItem.Tables["HSRVPRICINGHDR"].Rows[0]["TotalNetPrice"].ToString()) *
+                                     Convert.ToDouble(clsAttributeInfo.dsLineItem.Tables["HSRVPRICINGHDR"].Rows[0]["CONVERSIONFACTOR"].ToString());
                         }
                         // This runs after every family's net price is written, so the status check
                         // below sees a line total that reflects all of them.
