@@ -124,9 +124,11 @@ namespace SmartSelect.Classes
                     strQuery = "SELECT ProductId FROM LINEINDEX WHERE LineIndexId = " + dr["LineIndexId"].ToString();
                     iProductId = Convert.ToInt32(clsObjectClass.objCommon.GetQueryValue(strQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
 
-                    // Products 101 and 108 read from PricingHDR, and 102 from DSHPricingHDR. Any
-                    // other product keeps the table name from the previous row, and on the first
-                    // row that name is empty.
+                    // The version is read from and written to the header of this selection
+                    // table (SELECTION: PricingHDR), whose brand it is checked against. The
+                    // product only decides whether the row is looked at: any product other than
+                    // 101, 108 and 102 keeps the table name from the previous row, and on the
+                    // first row that name is empty.
                     if (iProductId == 101 || iProductId == 108)
                     {
                         sTableName = "PricingHDR";
@@ -143,7 +145,7 @@ namespace SmartSelect.Classes
                     // ProductBrand must be numeric and fit in Int16, otherwise the catch ends the
                     // whole pass.
                     sPricingVersion = clsObjectClass.objCommon.GetBrandPricingVersion(Convert.ToInt16(sBrandId));
-                    strQuery = "SELECT version FROM " + sTableName + " WHERE LineIndexID = " + dr["LineIndexId"].ToString();
+                    strQuery = "SELECT version FROM PricingHDR WHERE LineIndexID = " + dr["LineIndexId"].ToString();
                     sProjectPricingVersion = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(strQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
 
                     // The stored version is overwritten only when both versions are non-empty and
@@ -187,7 +189,7 @@ namespace SmartSelect.Classes
                     }
                     sBrandId = dr["ProductBrand"].ToString();
                     sPricingVersion = clsObjectClass.objCommon.GetBrandPricingVersion(Convert.ToInt16(sBrandId));
-                    strQuery = "SELECT version FROM " + sTableName + " WHERE LineIndexID = " + dr["LineIndexId"].ToString();
+                    strQuery = "SELECT version FROM DSHPricingHDR WHERE LineIndexID = " + dr["LineIndexId"].ToString();
                     sProjectPricingVersion = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(strQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
 
                     if (sProjectPricingVersion != "" && sPricingVersion != "" && sPricingVersion != sProjectPricingVersion)
