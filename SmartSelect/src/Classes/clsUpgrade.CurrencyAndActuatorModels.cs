@@ -86,9 +86,8 @@ namespace SmartSelect.Classes
                 }
                 #endregion
 
-                // ACTUATOR rows are read with the same index as SELECTION rows, so both tables
-                // must come back in the same order with at least as many actuator rows. Otherwise
-                // the indexer throws and the outer catch ends the pass.
+                // Each line's ACTUATOR (and ACCESSORIES) row is found by its LineIndexId. A line
+                // without one skips the checks that read it.
                 if (dtSelection.Rows.Count > 0)
                 {
                     // First pass: every control valve (model 1) with actuator type 2, 3 or 4 gets
@@ -97,7 +96,8 @@ namespace SmartSelect.Classes
                     {
                         if (Convert.ToString(dtSelection.Rows[ValveRowCnt]["ValveModel"]) == Convert.ToString(1)) // Control Valve
                         {
-                            if (Convert.ToString(dtactuator.Rows[ValveRowCnt]["ActType"]) == Convert.ToString(4) || Convert.ToString(dtactuator.Rows[ValveRowCnt]["ActType"]) == Convert.ToString(2) || Convert.ToString(dtactuator.Rows[ValveRowCnt]["ActType"]) == Convert.ToString(3))
+                            DataRow[] drAct = dtactuator.Select("LineIndexId = " + (dtSelection.Rows[ValveRowCnt]["LineIndexId"].ToString() == "" ? "0" : dtSelection.Rows[ValveRowCnt]["LineIndexId"].ToString()));
+                            if (drAct.Length > 0 && (Convert.ToString(drAct[0]["ActType"]) == Convert.ToString(4) || Convert.ToString(drAct[0]["ActType"]) == Convert.ToString(2) || Convert.ToString(drAct[0]["ActType"]) == Convert.ToString(3)))
                             {
                                 this.InvalidateActuatorFor223(ref dtSelection, ValveRowCnt);
                             }
@@ -109,6 +109,7 @@ namespace SmartSelect.Classes
                     // later rule sees any in-memory change an earlier rule made.
                     for (int iCnt = 0; iCnt < dtSelection.Rows.Count; iCnt++)
                     {
+                        DataRow[] drAct = dtactuator.Select("LineIndexId = " + (dtSelection.Rows[iCnt]["LineIndexId"].ToString() == "" ? "0" : dtSelection.Rows[iCnt]["LineIndexId"].ToString()));
                         // Model 17 with rating standard 102, body material 119 or 120, and plug
                         // type 102 is moved to plug type 105.
                         if (Convert.ToString(dtSelection.Rows[iCnt]["ValveModel"]) == Convert.ToString(17) && Convert.ToString(dtSelection.Rows[iCnt]["RatingStd"]) == "102")
@@ -243,7 +244,7 @@ namespace SmartSelect.Classes
 
                             if (Convert.ToString(dtSelection.Rows[iCnt]["Travel"]) == "102" || Convert.ToString(dtSelection.Rows[iCnt]["Travel"]) == "103")
                             {
-                                if (Convert.ToString(dtactuator.Rows[iCnt]["ActType"]) == Convert.ToString(4) || Convert.ToString(dtactuator.Rows[iCnt]["ActType"]) == Convert.ToString(2) || Convert.ToString(dtactuator.Rows[iCnt]["ActType"]) == Convert.ToString(3))
+                                if (drAct.Length > 0 && (Convert.ToString(drAct[0]["ActType"]) == Convert.ToString(4) || Convert.ToString(drAct[0]["ActType"]) == Convert.ToString(2) || Convert.ToString(drAct[0]["ActType"]) == Convert.ToString(3)))
                                 {
                                     this.InvalidateActuatorFor223(ref dtSelection, iCnt);
                                 }
@@ -263,9 +264,9 @@ namespace SmartSelect.Classes
 
                         // Actuator types 12 and 14 with flow direction 101 and fail position 1 are
                         // invalidated.
-                        if (Convert.ToString(dtactuator.Rows[iCnt]["ActType"]) == "12" || Convert.ToString(dtactuator.Rows[iCnt]["ActType"]) == "14")
+                        if (drAct.Length > 0 && (Convert.ToString(drAct[0]["ActType"]) == "12" || Convert.ToString(drAct[0]["ActType"]) == "14"))
                         {
-                            if (Convert.ToString(dtSelection.Rows[iCnt]["FlowDirect"]) == "101" && Convert.ToString(dtactuator.Rows[iCnt]["ActFailPosition"]) == "1") //Invalidate Multiplus I and S-M in combination with counterflow + extend
+                            if (Convert.ToString(dtSelection.Rows[iCnt]["FlowDirect"]) == "101" && Convert.ToString(drAct[0]["ActFailPosition"]) == "1") //Invalidate Multiplus I and S-M in combination with counterflow + extend
                             {
                                 this.InvalidateActuatorFor223(ref dtSelection, iCnt);
                             }
@@ -275,7 +276,7 @@ namespace SmartSelect.Classes
 
                         // If Make = "Sit factory Review" Then EmergencyClosingUnit should not be Smart solenoid
 
-                        if (Convert.ToString(dtSelection.Rows[iCnt]["ValveModel"]) == Convert.ToString(18) && Convert.ToString(dtactuator.Rows[iCnt]["EmergencyClosingUnit"]) != "101")
+                        if (Convert.ToString(dtSelection.Rows[iCnt]["ValveModel"]) == Convert.ToString(18) && drAct.Length > 0 && Convert.ToString(drAct[0]["EmergencyClosingUnit"]) != "101")
                         {
                             // Model 18 is marked 2 rather than 3 in the actuator status character,
                             // unless the emergency closing unit is 101.
@@ -297,25 +298,24 @@ namespace SmartSelect.Classes
                             // Product brand 3 lines are always marked incomplete. The actuator is
                             // also invalidated when the actuator type is anything other than "0".
                             this.InvalidLineItemFor231(ref dtSelection, iCnt);
-                            if (Convert.ToString(dtactuator.Rows[iCnt]["ActType"]) != Convert.ToString(0))
+                            if (drAct.Length > 0 && Convert.ToString(drAct[0]["ActType"]) != Convert.ToString(0))
                             {
                                 this.InvalidateActuatorFor223(ref dtSelection, iCnt);
                             }
                         }
 
                         // Model 9 follows the same rule as brand 3, and it also checks the
-                        // accessory row at the same index.
+                        // line's accessory row.
                         if (Convert.ToString(dtSelection.Rows[iCnt]["ValveModel"]) == Convert.ToString(9))
                         {
                             this.InvalidLineItemFor231(ref dtSelection, iCnt);
-                            if (Convert.ToString(dtactuator.Rows[iCnt]["ActType"]) != Convert.ToString(0))
+                            if (drAct.Length > 0 && Convert.ToString(drAct[0]["ActType"]) != Convert.ToString(0))
                             {
                                 this.InvalidateActuatorFor223(ref dtSelection, iCnt);
                             }
 
-                            // This bounds check protects only the accessories table. The actuator
-                            // tables above are indexed without one.
-                            if (iCnt < dtAccesories.Rows.Count && Convert.ToString(dtAccesories.Rows[iCnt]["DataTag_Material"]) == "3")
+                            DataRow[] drAcc = dtAccesories.Select("LineIndexId = " + (dtSelection.Rows[iCnt]["LineIndexId"].ToString() == "" ? "0" : dtSelection.Rows[iCnt]["LineIndexId"].ToString()));
+                            if (drAcc.Length > 0 && Convert.ToString(drAcc[0]["DataTag_Material"]) == "3")
                             {
                                 this.InvalidateAccessoryFor223(ref dtSelection, iCnt);
                             }
