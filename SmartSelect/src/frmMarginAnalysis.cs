@@ -507,7 +507,7 @@ namespace SmartSelect
                                     result[0].ItemArray[5].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["TrimType"] =
                                     clsObjectClass.objclsMarginAnalysis.SelectionValues("TrimType",
-                                    result[0].ItemArray[5].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[6].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
 
                                 // Joins the three values with single spaces. For example,
                                 // ValveSize 4, Rating 300 and BodyMaterial "A" give "4 300 A".
