@@ -108,9 +108,9 @@ namespace SmartSelect
             string iRank = "0";
             try
             {
-                // On an empty table MAX returns DBNull and Convert.ToInt32 throws. The catch then
-                // shows an error and "0" is returned, so the caller must handle rank "0".
-                int icnt = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[sPriceTabName].Compute("MAX(Rank)", ""));// *---*  Rank count
+                // On an empty table MAX returns DBNull, which counts as 0, so the rank is "1".
+                object oMaxRank = MelvoLin.clsAttributeInfo.dsLineItem.Tables[sPriceTabName].Compute("MAX(Rank)", "");
+                int icnt = oMaxRank == DBNull.Value ? 0 : Convert.ToInt32(oMaxRank);// *---*  Rank count
                 icnt = icnt + 1;
                 iRank = icnt.ToString();
             }

@@ -321,15 +321,16 @@ namespace SmartSelect
 
         /// <summary>
         /// Returns the next rank as MAX(Rank) + 1. Example: ranks 1, 2 and 5 give "6". On an empty
-        /// table MAX gives DBNull, Convert.ToInt32 turns that into 0, and the result is "1". Any
-        /// failure returns "0".
+        /// table MAX gives DBNull, which counts as 0, and the result is "1". Any failure returns
+        /// "0".
         /// </summary>
         private string GetRank_Multivalve(string sPriceTabName)
         {
             string iReturn = "0";
             try
             {
-                int iNextRank = Convert.ToInt32(clsAttributeInfo.dsHSPRVPricing.Tables[sPriceTabName].Compute("MAX(Rank)", ""));
+                object oMaxRank = clsAttributeInfo.dsHSPRVPricing.Tables[sPriceTabName].Compute("MAX(Rank)", "");
+                int iNextRank = oMaxRank == DBNull.Value ? 0 : Convert.ToInt32(oMaxRank);
                 iNextRank += 1;
                 iReturn = iNextRank.ToString();
             }
