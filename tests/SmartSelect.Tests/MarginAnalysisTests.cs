@@ -69,7 +69,9 @@ namespace SmartSelect.Tests
             Assert.Contains(lstDialogs, d => d.Contains("Please select atleast one record"));
             Assert.False(bShownUnticked, "nothing handed on with no item ticked");
             Assert.True(bShown, "cost workbook shown");
-            Assert.Equal(new[] { "True|" + sItem + "|101" }, G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["LineIndexId"] + "|" + r["ProductId"]));
+            // The item's cage (101) and trim (104) each by its own name.
+            Assert.Equal(new[] { "True|" + sItem + "|101|Standard Cage|Cage High Recovery" },
+                G.dtMargineAnalysis.Rows.Cast<DataRow>().Select(r => r["Select"] + "|" + r["LineIndexId"] + "|" + r["ProductId"] + "|" + r["CageType"] + "|" + r["TrimType"]));
         }
     }
 }
