@@ -96,12 +96,13 @@ namespace SmartSelect.Classes
                 {
                     for (int i = 0; i < dtAccessories.Rows.Count; i++)
                     {
-                        if (Convert.ToString(dtSelection.Rows[i]["ProductBrand"]) == "2" && Convert.ToString(dtSelection.Rows[i]["ValveModel"]) != Convert.ToString(9))
+                        DataRow[] drSel = dtSelection.Select("LineIndexId = " + (dtAccessories.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtAccessories.Rows[i]["LineIndexId"].ToString()));
+                        if (drSel.Length > 0 && Convert.ToString(drSel[0]["ProductBrand"]) == "2" && Convert.ToString(drSel[0]["ValveModel"]) != Convert.ToString(9))
                         {
                             if (Convert.ToString(dtAccessories.Rows[i]["Airset_MfrModel"]) == "5" || Convert.ToString(dtAccessories.Rows[i]["Airset_MfrModel"]) == "6" || Convert.ToString(dtAccessories.Rows[i]["Airset_MfrModel"]) == "7")
                             {
                                
-                                InvalidateAccessoryFor223(ref dtSelection, i);
+                                InvalidateAccessoryFor223(ref dtSelection, dtSelection.Rows.IndexOf(drSel[0]));
                             }
                         }
                     }
@@ -200,17 +201,19 @@ namespace SmartSelect.Classes
                             InvalidateActuatorFor223(ref dtSelection, i);
                         }
 
-                        if (System.Convert.ToString(dtServiceCondition.Rows[i]["GasPropertiesType"]) == "2" && System.Convert.ToString(dtSelection.Rows[i]["FLUID_TYPE"]) == "2" && System.Convert.ToString(dtSelection.Rows[i]["FluidName"]) == "41")
+                        DataRow[] drSvc = dtServiceCondition.Select("LineIndexId = " + (dtSelection.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSelection.Rows[i]["LineIndexId"].ToString()));
+                        DataRow[] drAct = dtActuator.Select("LineIndexId = " + (dtSelection.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSelection.Rows[i]["LineIndexId"].ToString()));
+                        if (drSvc.Length > 0 && System.Convert.ToString(drSvc[0]["GasPropertiesType"]) == "2" && System.Convert.ToString(dtSelection.Rows[i]["FLUID_TYPE"]) == "2" && System.Convert.ToString(dtSelection.Rows[i]["FluidName"]) == "41")
                         {
-                           if (System.Convert.ToString(dtServiceCondition.Rows[i]["MinFlowRate"]) != string.Empty || System.Convert.ToString(dtServiceCondition.Rows[i]["NormFlowRate"]) != string.Empty ||
-                                System.Convert.ToString(dtServiceCondition.Rows[i]["MaxFlowRate"]) != string.Empty || System.Convert.ToString(dtServiceCondition.Rows[i]["OtherFlowRate"]) != string.Empty
-                                || System.Convert.ToString(dtServiceCondition.Rows[i]["ShutOffFlowRate"]) != string.Empty)
+                           if (System.Convert.ToString(drSvc[0]["MinFlowRate"]) != string.Empty || System.Convert.ToString(drSvc[0]["NormFlowRate"]) != string.Empty ||
+                                System.Convert.ToString(drSvc[0]["MaxFlowRate"]) != string.Empty || System.Convert.ToString(drSvc[0]["OtherFlowRate"]) != string.Empty
+                                || System.Convert.ToString(drSvc[0]["ShutOffFlowRate"]) != string.Empty)
                            {
                             InvalidLineItemFor231(ref dtSelection, i);
                            }
                         }
 
-                        if (System.Convert.ToString(dtSelection.Rows[i]["ValveModel"]) == System.Convert.ToString(9) && System.Convert.ToString(dtActuator.Rows[i]["ActType"]) != Convert.ToString("0") && System.Convert.ToString(dtActuator.Rows[i]["ActType"]) != Convert.ToString("7") && System.Convert.ToString(dtSelection.Rows[i]["Accessory"])!="")
+                        if (System.Convert.ToString(dtSelection.Rows[i]["ValveModel"]) == System.Convert.ToString(9) && drAct.Length > 0 && System.Convert.ToString(drAct[0]["ActType"]) != Convert.ToString("0") && System.Convert.ToString(drAct[0]["ActType"]) != Convert.ToString("7") && System.Convert.ToString(dtSelection.Rows[i]["Accessory"])!="")
                         {
                              InvalidateActuatorFor223(ref dtSelection, i);
                             InvalidateAccessoryFor223(ref dtSelection, i);
@@ -269,16 +272,18 @@ namespace SmartSelect.Classes
                 {
                     for (int i = 0; i < dtSelection.Rows.Count; i++)
                     {
-                        if (dtSelection.Rows[i]["ValveModel"].ToString() == "2" || dtSelection.Rows[i]["ValveModel"].ToString() == "3" || dtSelection.Rows[i]["ValveModel"].ToString() == "4")
+                        DataRow[] drAct = dtActuator.Select("LineIndexId = " + (dtSelection.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSelection.Rows[i]["LineIndexId"].ToString()));
+                        DataRow[] drAcc = dtAccessories.Select("LineIndexId = " + (dtSelection.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSelection.Rows[i]["LineIndexId"].ToString()));
+                        if ((dtSelection.Rows[i]["ValveModel"].ToString() == "2" || dtSelection.Rows[i]["ValveModel"].ToString() == "3" || dtSelection.Rows[i]["ValveModel"].ToString() == "4") && drAct.Length > 0 && drAcc.Length > 0)
                         {
-                            sSQL4 = "Select ActSpringNo from Actuator where LineIndexId=" + dtAccessories.Rows[i]["LineIndexId"]?.ToString();
+                            sSQL4 = "Select ActSpringNo from Actuator where LineIndexId=" + dtSelection.Rows[i]["LineIndexId"]?.ToString();
                             DataTable dt1 = clsObjectClass.objCommon.FillDataTable(sSQL4, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                             if (dt1.Rows.Count > 0)
                             {
                                 strAttribArray[0, 0] = dt1.Columns[0].ColumnName.ToString();
                                 strAttribArray[0, 1] = (dt1.Rows[0][0].ToString() == "" ? "0" : dt1.Rows[0][0].ToString());
                             }
-                            sSQL4 = " Select Tubing_Fittings_Matl,Airset_MfrModel from ACCESSORIES where LineIndexId=" + dtActuator.Rows[i]["LineIndexId"]?.ToString();
+                            sSQL4 = " Select Tubing_Fittings_Matl,Airset_MfrModel from ACCESSORIES where LineIndexId=" + dtSelection.Rows[i]["LineIndexId"]?.ToString();
                             DataTable dt2 = clsObjectClass.objCommon.FillDataTable(sSQL4, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                             if (dt2.Rows.Count > 0)
                             {
@@ -302,17 +307,17 @@ namespace SmartSelect.Classes
                             nextchar = ' ';
                             if (dtSelection.Rows[i]["ValveModel"].ToString() == "3" || dtSelection.Rows[i]["ValveModel"].ToString() == "4")
                             {
-                                double iMinReq = Convert.ToDouble(dtActuator.Rows[i]["MinReqAirPress"].ToString() == "" ? "0.0" : dtActuator.Rows[i]["MinReqAirPress"].ToString());
+                                double iMinReq = Convert.ToDouble(drAct[0]["MinReqAirPress"].ToString() == "" ? "0.0" : drAct[0]["MinReqAirPress"].ToString());
                                 if (dtSelection.Rows[i]["PressureUOM"].ToString() != "Atm" && dtSelection.Rows[i]["PressureUOM"].ToString() != "atm" && dtSelection.Rows[i]["PressureUOM"].ToString() != "psi a" && dtSelection.Rows[i]["PressureUOM"].ToString() != "psia" && dtSelection.Rows[i]["PressureUOM"].ToString() != "psi g" && dtSelection.Rows[i]["PressureUOM"].ToString() != "psig")
                                 {
                                     if (dtSelection.Rows[i]["PressureUOM"].ToString() == "bar g" || dtSelection.Rows[i]["PressureUOM"].ToString() == "barg" || dtSelection.Rows[i]["PressureUOM"].ToString() == "bar[g]" || dtSelection.Rows[i]["PressureUOM"].ToString() == "MPag" || dtSelection.Rows[i]["PressureUOM"].ToString() == "MPa g" || dtSelection.Rows[i]["PressureUOM"].ToString() == "MPa[g]" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kPa g" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kPag" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kPa[g]" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kgf/cm2 g" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kgf/cm2g" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kg/cm²[g]")
                                     {
-                                        iMinReq = new clsGetObjectsClass().clsUnitsConversion_Instance().ConvertPressureToPSIG(Convert.ToDouble(iMinReq), dtActuator.Rows[i]["PressureUOM"].ToString());
+                                        iMinReq = new clsGetObjectsClass().clsUnitsConversion_Instance().ConvertPressureToPSIG(Convert.ToDouble(iMinReq), drAct[0]["PressureUOM"].ToString());
                                     }
                                     if (dtSelection.Rows[i]["PressureUOM"].ToString() == "bar a" || dtSelection.Rows[i]["PressureUOM"].ToString() == "bara" || dtSelection.Rows[i]["PressureUOM"].ToString() == "bar[a]" || dtSelection.Rows[i]["PressureUOM"].ToString() == "MPa a" || dtSelection.Rows[i]["PressureUOM"].ToString() == "MPaa" || dtSelection.Rows[i]["PressureUOM"].ToString() == "MPa[a]" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kPa a" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kPaa" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kPa[a]" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kgf/cm2 a" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kgf/cm2a" || dtSelection.Rows[i]["PressureUOM"].ToString() == "kg/cm²[a]")
                                     {
                                         QuaroDor.clsUnitsConversion objclsUnitsConversion = new clsGetObjectsClass().clsUnitsConversion_Instance();
-                                        iMinReq = objclsUnitsConversion.ConvertPressureToPSIG(Convert.ToDouble(iMinReq), dtActuator.Rows[i]["PressureUOM"].ToString());
+                                        iMinReq = objclsUnitsConversion.ConvertPressureToPSIG(Convert.ToDouble(iMinReq), drAct[0]["PressureUOM"].ToString());
                                         iMinReq = objclsUnitsConversion.ConvertPressureFromPSIG(Convert.ToDouble(iMinReq), "psi a");
                                     }
                                 }
@@ -337,34 +342,34 @@ namespace SmartSelect.Classes
                                     dtOrderCode.Rows.Add(dr);
                                 }
                             }
-                            if (dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "2" || dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "3" || dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "4")
+                            if (drAcc[0]["Positioner_MfrModel"].ToString() == "2" || drAcc[0]["Positioner_MfrModel"].ToString() == "3" || drAcc[0]["Positioner_MfrModel"].ToString() == "4")
                             {
-                                if (dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "2" && dtAccessories.Rows[i]["Pos_PositionFeedback"].ToString() == "1")
+                                if (drAcc[0]["Positioner_MfrModel"].ToString() == "2" && drAcc[0]["Pos_PositionFeedback"].ToString() == "1")
                                 {
                                     nextchar = 'C';
                                 }
-                                if (dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "2" && dtAccessories.Rows[i]["Pos_PositionFeedback"].ToString() == "2")
+                                if (drAcc[0]["Positioner_MfrModel"].ToString() == "2" && drAcc[0]["Pos_PositionFeedback"].ToString() == "2")
                                 {
                                     nextchar = 'A';
                                 }
-                                if (dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "3" && dtAccessories.Rows[i]["Pos_PositionFeedback"].ToString() == "1")
+                                if (drAcc[0]["Positioner_MfrModel"].ToString() == "3" && drAcc[0]["Pos_PositionFeedback"].ToString() == "1")
                                 {
                                     nextchar = 'D';
                                 }
-                                if (dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "3" && dtAccessories.Rows[i]["Pos_PositionFeedback"].ToString() == "2")
+                                if (drAcc[0]["Positioner_MfrModel"].ToString() == "3" && drAcc[0]["Pos_PositionFeedback"].ToString() == "2")
                                 {
                                     nextchar = 'B';
                                 }
-                                if (dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "4" && dtAccessories.Rows[i]["Pos_PositionFeedback"].ToString() == "1")
+                                if (drAcc[0]["Positioner_MfrModel"].ToString() == "4" && drAcc[0]["Pos_PositionFeedback"].ToString() == "1")
                                 {
                                     nextchar = 'G';
                                 }
-                                if (dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "4" && dtAccessories.Rows[i]["Pos_PositionFeedback"].ToString() == "2")
+                                if (drAcc[0]["Positioner_MfrModel"].ToString() == "4" && drAcc[0]["Pos_PositionFeedback"].ToString() == "2")
                                 {
                                     nextchar = 'E';
                                 }
                             }
-                            else if (dtAccessories.Rows[i]["Positioner_MfrModel"].ToString() == "1") { nextchar = '0'; }
+                            else if (drAcc[0]["Positioner_MfrModel"].ToString() == "1") { nextchar = '0'; }
                             else { nextchar = 'X'; }
                             if (nextchar != ' ')
                             {
@@ -375,19 +380,19 @@ namespace SmartSelect.Classes
                                 dr[1] = nextchar;
                                 dtOrderCode.Rows.Add(dr);
                             }
-                            if (dtAccessories.Rows[i]["Solenoid_MfrModel"].ToString() == "2")
+                            if (drAcc[0]["Solenoid_MfrModel"].ToString() == "2")
                             {
-                                if (dtAccessories.Rows[i]["Solenoid_MfrModel"].ToString() == "2" && dtAccessories.Rows[i]["Solenoid_Voltage"].ToString() == "3")
+                                if (drAcc[0]["Solenoid_MfrModel"].ToString() == "2" && drAcc[0]["Solenoid_Voltage"].ToString() == "3")
                                 {
                                     nextchar = 'A';
                                 }
-                                else if (dtAccessories.Rows[i]["Solenoid_MfrModel"].ToString() == "2" && dtAccessories.Rows[i]["Solenoid_Voltage"].ToString() == "1")
+                                else if (drAcc[0]["Solenoid_MfrModel"].ToString() == "2" && drAcc[0]["Solenoid_Voltage"].ToString() == "1")
                                 {
                                     nextchar = 'B';
                                 }
                                 else { nextchar = 'X'; }
                             }
-                            else if (dtAccessories.Rows[i]["Solenoid_MfrModel"].ToString() == "0" || dtAccessories.Rows[i]["Solenoid_MfrModel"].ToString() == "1") { nextchar = '0'; }
+                            else if (drAcc[0]["Solenoid_MfrModel"].ToString() == "0" || drAcc[0]["Solenoid_MfrModel"].ToString() == "1") { nextchar = '0'; }
                             else { nextchar = 'X'; }
 
                             if (nextchar != ' ')
@@ -402,76 +407,76 @@ namespace SmartSelect.Classes
 
                             if (dtSelection.Rows[i]["ValveModel"].ToString() == "3" || dtSelection.Rows[i]["ValveModel"].ToString() == "4")
                             {
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "3" || dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "2" || dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "6")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "3" || drAcc[0]["LImitSwitch_MfrModel"].ToString() == "2" || drAcc[0]["LImitSwitch_MfrModel"].ToString() == "6")
                                 {
-                                    if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "3" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "1")
+                                    if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "3" && drAcc[0]["LimitSwitch_Qty"].ToString() == "1")
                                     {
                                         nextchar = '1';
                                     }
-                                    else if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "3" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "2")
+                                    else if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "3" && drAcc[0]["LimitSwitch_Qty"].ToString() == "2")
                                     {
                                         nextchar = '2';
                                     }
-                                    else if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "2" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "1")
+                                    else if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "2" && drAcc[0]["LimitSwitch_Qty"].ToString() == "1")
                                     {
                                         nextchar = '5';
                                     }
-                                    else if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "2" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "2")
+                                    else if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "2" && drAcc[0]["LimitSwitch_Qty"].ToString() == "2")
                                     {
                                         nextchar = '6';
                                     }
-                                    else if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "6")
+                                    else if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "6")
                                     {
                                         nextchar = '9';
                                     }
                                     else { nextchar = 'X'; }
                                 }
-                                else if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "1" || dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "0")
+                                else if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "1" || drAcc[0]["LImitSwitch_MfrModel"].ToString() == "0")
                                 {
                                     nextchar = '0';
                                 }
                                 else { nextchar = 'X'; }
                             }
-                            else if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "3" || dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "5" || dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "2" || dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "4" || dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "6")
+                            else if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "3" || drAcc[0]["LImitSwitch_MfrModel"].ToString() == "5" || drAcc[0]["LImitSwitch_MfrModel"].ToString() == "2" || drAcc[0]["LImitSwitch_MfrModel"].ToString() == "4" || drAcc[0]["LImitSwitch_MfrModel"].ToString() == "6")
                             {
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "3" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "1")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "3" && drAcc[0]["LimitSwitch_Qty"].ToString() == "1")
                                 {
                                     nextchar = '1';
                                 }
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "3" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "2")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "3" && drAcc[0]["LimitSwitch_Qty"].ToString() == "2")
                                 {
                                     nextchar = '2';
                                 }
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "5" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "1")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "5" && drAcc[0]["LimitSwitch_Qty"].ToString() == "1")
                                 {
                                     nextchar = '3';
                                 }
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "5" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "2")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "5" && drAcc[0]["LimitSwitch_Qty"].ToString() == "2")
                                 {
                                     nextchar = '4';
                                 }
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "2" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "1")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "2" && drAcc[0]["LimitSwitch_Qty"].ToString() == "1")
                                 {
                                     nextchar = '5';
                                 }
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "2" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "2")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "2" && drAcc[0]["LimitSwitch_Qty"].ToString() == "2")
                                 {
                                     nextchar = '6';
                                 }
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "4" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "1")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "4" && drAcc[0]["LimitSwitch_Qty"].ToString() == "1")
                                 {
                                     nextchar = '7';
                                 }
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "4" && dtAccessories.Rows[i]["LimitSwitch_Qty"].ToString() == "2")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "4" && drAcc[0]["LimitSwitch_Qty"].ToString() == "2")
                                 {
                                     nextchar = '8';
                                 }
-                                if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "6")
+                                if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "6")
                                 {
                                     nextchar = '9';
                                 }
                             }
-                            else if (dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "1" || dtAccessories.Rows[i]["LImitSwitch_MfrModel"].ToString() == "0")
+                            else if (drAcc[0]["LImitSwitch_MfrModel"].ToString() == "1" || drAcc[0]["LImitSwitch_MfrModel"].ToString() == "0")
                             {
                                 nextchar = '0';
                             }
@@ -491,7 +496,7 @@ namespace SmartSelect.Classes
 
                             if (dtSelection.Rows[i]["ValveModel"].ToString() == "3" || dtSelection.Rows[i]["ValveModel"].ToString() == "4")
                             {
-                                if (dtAccessories.Rows[i]["LockupValve_MfrModel"].ToString() == "1" && dtAccessories.Rows[i]["VolumeBooster_MfrModel"].ToString() == "1" && dtAccessories.Rows[i]["VolumeTank_MfrModel"].ToString() == "1")
+                                if (drAcc[0]["LockupValve_MfrModel"].ToString() == "1" && drAcc[0]["VolumeBooster_MfrModel"].ToString() == "1" && drAcc[0]["VolumeTank_MfrModel"].ToString() == "1")
                                 {
                                     nextchar = '0';
                                 }
@@ -500,11 +505,11 @@ namespace SmartSelect.Classes
                                     nextchar = 'X';
                                 }
                             }
-                            else if (dtAccessories.Rows[i]["VolumeBooster_MfrModel"].ToString() == "2" && dtAccessories.Rows[i]["LockupValve_MfrModel"].ToString() == "1" && dtAccessories.Rows[i]["VolumeTank_MfrModel"].ToString() == "1")
+                            else if (drAcc[0]["VolumeBooster_MfrModel"].ToString() == "2" && drAcc[0]["LockupValve_MfrModel"].ToString() == "1" && drAcc[0]["VolumeTank_MfrModel"].ToString() == "1")
                             {
                                 nextchar = 'A';
                             }
-                            else if (dtAccessories.Rows[i]["LockupValve_MfrModel"].ToString() == "1" && dtAccessories.Rows[i]["VolumeBooster_MfrModel"].ToString() == "1" && dtAccessories.Rows[i]["VolumeTank_MfrModel"].ToString() == "1")
+                            else if (drAcc[0]["LockupValve_MfrModel"].ToString() == "1" && drAcc[0]["VolumeBooster_MfrModel"].ToString() == "1" && drAcc[0]["VolumeTank_MfrModel"].ToString() == "1")
                             {
                                 nextchar = '0';
                             }
