@@ -10,9 +10,9 @@ namespace SmartSelect.Classes
         /// <summary>
         /// Flags lines saved by older releases whose desuperheater materials, trim, sizes or
         /// actuators, valve selections or prices need recalculation. A LineId of "0" means every
-        /// line in the project. Any other value limits each table to that line. Row i of the
-        /// selection, service-condition, actuator and accessory tables is expected to describe the
-        /// same line, because each rule reads them by the same index.
+        /// line in the project. Any other value limits each table to that line. Each selection's
+        /// service-condition, actuator and accessory rows are found by its LineIndexId, and a rule
+        /// that reads a row the line does not have is skipped.
         /// </summary>
         public void UpdateForVersionV250(string sLineId)
         {
@@ -141,11 +141,14 @@ namespace SmartSelect.Classes
                 {
                     for (int i = 0; i < dtSELECTION.Rows.Count; i++)
                     {
+                        DataRow[] drAct = dtACTING.Select("LineIndexId = " + (dtSELECTION.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSELECTION.Rows[i]["LineIndexId"].ToString()));
+                        DataRow[] drAcc = dtACCESSORIES.Select("LineIndexId = " + (dtSELECTION.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSELECTION.Rows[i]["LineIndexId"].ToString()));
+                        DataRow[] drSvc = dtSERVICECONDITION.Select("LineIndexId = " + (dtSELECTION.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSELECTION.Rows[i]["LineIndexId"].ToString()));
                         if (dtSELECTION.Rows[i]["ValveModel"].ToString() == "9" || dtSELECTION.Rows[i]["ValveModel"].ToString() == "1")
                         {
-                            if (dtACTING.Rows[i]["ActType"].ToString() == "4")
+                            if (drAct.Length > 0 && drAct[0]["ActType"].ToString() == "4")
                             {
-                                if (dtACTING.Rows[i]["ActFailPosition"].ToString() == "1" || dtACTING.Rows[i]["ActFailPosition"].ToString() == "2")
+                                if (drAct[0]["ActFailPosition"].ToString() == "1" || drAct[0]["ActFailPosition"].ToString() == "2")
                                 {
                                     InvalidateActuatorFor223(ref dtSELECTION, i);
                                 }
@@ -156,8 +159,8 @@ namespace SmartSelect.Classes
                         // with no computed CV is not flagged.
                         if (dtSELECTION.Rows[i]["FLUID_TYPE"].ToString() == "2" || dtSELECTION.Rows[i]["FLUID_TYPE"].ToString() == "3")
                         {
-                            if (dtSERVICECONDITION.Rows[i]["MaxRequiredCV"].ToString() != string.Empty || dtSERVICECONDITION.Rows[i]["MinRequiredCV"].ToString() != string.Empty 
-                            || dtSERVICECONDITION.Rows[i]["NormRequiredCV"].ToString() != string.Empty || dtSERVICECONDITION.Rows[i]["OtherRequiredCV"].ToString() != string.Empty || dtSERVICECONDITION.Rows[i]["ShutOffRequiredCV"].ToString() != string.Empty)
+                            if (drSvc.Length > 0 && (drSvc[0]["MaxRequiredCV"].ToString() != string.Empty || drSvc[0]["MinRequiredCV"].ToString() != string.Empty 
+                            || drSvc[0]["NormRequiredCV"].ToString() != string.Empty || drSvc[0]["OtherRequiredCV"].ToString() != string.Empty || drSvc[0]["ShutOffRequiredCV"].ToString() != string.Empty))
                             {
                                 InvalidateSelectnbefor250(ref dtSELECTION, i);
                             }
@@ -167,7 +170,7 @@ namespace SmartSelect.Classes
                         if(dtSELECTION.Rows[i]["ProductBrand"].ToString() == "1" || (dtSELECTION.Rows[i]["ProductBrand"].ToString() == "2" && dtSELECTION.Rows[i]["ValveModel"].ToString() == "9") 
                             || (dtSELECTION.Rows[i]["ProductBrand"].ToString()== "3" && dtSELECTION.Rows[i]["ValveModel"].ToString() == "9"))
                         {
-                            if (dtACTING.Rows[i]["ActType"].ToString() != "0" && dtACCESSORIES.Rows[i]["LImitSwitch_MfrModel"].ToString() != "1")
+                            if (drAct.Length > 0 && drAcc.Length > 0 && drAct[0]["ActType"].ToString() != "0" && drAcc[0]["LImitSwitch_MfrModel"].ToString() != "1")
                             {
                                 InvalidatePricingBefore250(ref dtSELECTION, i);
                             }
@@ -177,11 +180,11 @@ namespace SmartSelect.Classes
                             if (dtSELECTION.Rows[i]["ValveSize"].ToString() == "111" || dtSELECTION.Rows[i]["ValveSize"].ToString() == "112" || 
                                 dtSELECTION.Rows[i]["ValveSize"].ToString() == "114")
                             {
-                                if (dtSERVICECONDITION.Rows[i]["MaxRequiredCV"].ToString() != string.Empty ||
-                                    dtSERVICECONDITION.Rows[i]["MinRequiredCV"].ToString() != string.Empty ||
-                                    dtSERVICECONDITION.Rows[i]["NormRequiredCV"].ToString() != string.Empty ||
-                                    dtSERVICECONDITION.Rows[i]["OtherRequiredCV"].ToString() != string.Empty ||
-                                    dtSERVICECONDITION.Rows[i]["ShutOffRequiredCV"].ToString() != string.Empty)
+                                if (drSvc.Length > 0 && (drSvc[0]["MaxRequiredCV"].ToString() != string.Empty ||
+                                    drSvc[0]["MinRequiredCV"].ToString() != string.Empty ||
+                                    drSvc[0]["NormRequiredCV"].ToString() != string.Empty ||
+                                    drSvc[0]["OtherRequiredCV"].ToString() != string.Empty ||
+                                    drSvc[0]["ShutOffRequiredCV"].ToString() != string.Empty))
                                 {
                                     InvalidateSelectnbefor250(ref dtSELECTION, i);
                                 }
@@ -506,11 +509,13 @@ namespace SmartSelect.Classes
                 }
                 for (int i = 0; i < dtSELECTION.Rows.Count; i++)
                 {
+                    DataRow[] drSvc = dtSERVICECONDITION.Select("LineIndexId = " + (dtSELECTION.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSELECTION.Rows[i]["LineIndexId"].ToString()));
+                    DataRow[] drAct = dtACTUATOR.Select("LineIndexId = " + (dtSELECTION.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSELECTION.Rows[i]["LineIndexId"].ToString()));
 
                     // Any line with a stored CV result is invalidated, whatever its model.
-                    if (dtSERVICECONDITION.Rows[i]["MaxRequiredCV"].ToString() != string.Empty || dtSERVICECONDITION.Rows[i]["MinRequiredCV"].ToString() != string.Empty
-                        || dtSERVICECONDITION.Rows[i]["NormRequiredCV"].ToString() != string.Empty || dtSERVICECONDITION.Rows[i]["OtherRequiredCV"].ToString() != string.Empty || 
-                        dtSERVICECONDITION.Rows[i]["ShutOffRequiredCV"].ToString() != string.Empty)
+                    if (drSvc.Length > 0 && (drSvc[0]["MaxRequiredCV"].ToString() != string.Empty || drSvc[0]["MinRequiredCV"].ToString() != string.Empty
+                        || drSvc[0]["NormRequiredCV"].ToString() != string.Empty || drSvc[0]["OtherRequiredCV"].ToString() != string.Empty || 
+                        drSvc[0]["ShutOffRequiredCV"].ToString() != string.Empty))
                     {
                         InvalidateSelectnbefor250(ref dtSELECTION, i);
                     }
@@ -525,20 +530,21 @@ namespace SmartSelect.Classes
                     // so the upgrade goes on with the next row.
                     if (ToNullableInt16(dtSELECTION.Rows[i]["ValveModel"].ToString()) == 9 && ToNullableInt16(dtSELECTION.Rows[i]["ValveSize"].ToString()) < 110)
                     {
-                        if (dtACTUATOR.Rows[i]["ActSpringNo"].ToString() == "95" || dtACTUATOR.Rows[i]["ActSpringNo"].ToString() == "96"
-                            || dtACTUATOR.Rows[i]["ActSpringNo"].ToString() == "97")
+                        if (drAct.Length > 0 && (drAct[0]["ActSpringNo"].ToString() == "95" || drAct[0]["ActSpringNo"].ToString() == "96"
+                            || drAct[0]["ActSpringNo"].ToString() == "97"))
                         {
-                            InvalidateActuatorFor223(ref dtACTUATOR, i);
+                            InvalidateActuatorFor223(ref dtSELECTION, i);
                         }
                     }
                     if (ToNullableInt16(dtSELECTION.Rows[i]["ValveModel"].ToString()) == 9 && ToNullableInt16(dtSELECTION.Rows[i]["ValveSize"].ToString()) == 109
-                        && dtACTUATOR.Rows[i]["ActSize"].ToString() == "44")
+                        && drAct.Length > 0 && drAct[0]["ActSize"].ToString() == "44")
                     {
-                        InvalidateActuatorFor223(ref dtACTUATOR, i);
+                        InvalidateActuatorFor223(ref dtSELECTION, i);
                     }
                 }
                 for (int i = 0; i < dtDSHSELECTION.Rows.Count; i++)
                 {
+                    DataRow[] drDshAct = dtDSHACTUATOR.Select("LineIndexId = " + (dtDSHSELECTION.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtDSHSELECTION.Rows[i]["LineIndexId"].ToString()));
                     if (dtDSHSELECTION.Rows[i]["SteamInSize"].ToString() == "115" || dtDSHSELECTION.Rows[i]["SWInSize"].ToString() == "115" || dtDSHSELECTION.Rows[i]["SteamOutSize"].ToString() == "115"
                         || dtDSHSELECTION.Rows[i]["SteamInSch"].ToString() == "115" || dtDSHSELECTION.Rows[i]["SWInSch"].ToString() == "115" || dtDSHSELECTION.Rows[i]["SteamOutSch"].ToString() == "115")
                     {
@@ -547,10 +553,10 @@ namespace SmartSelect.Classes
                     }
                     if (ToNullableInt16(dtDSHSELECTION.Rows[i]["ValveModel"].ToString()) == 9 && ToNullableInt16(dtDSHSELECTION.Rows[i]["ValveSize"].ToString()) < 110)
                     {
-                        if (dtDSHACTUATOR.Rows[i]["ActSpringNo"].ToString() == "95" || dtDSHACTUATOR.Rows[i]["ActSpringNo"].ToString() == "96"
-                            || dtDSHACTUATOR.Rows[i]["ActSpringNo"].ToString() == "97" )
+                        if (drDshAct.Length > 0 && (drDshAct[0]["ActSpringNo"].ToString() == "95" || drDshAct[0]["ActSpringNo"].ToString() == "96"
+                            || drDshAct[0]["ActSpringNo"].ToString() == "97" ))
                         {
-                            InvalidateActuatorFor223(ref dtDSHACTUATOR, i);
+                            InvalidateActuatorFor223(ref dtDSHSELECTION, i);
                         }
                     }                 
                 }
