@@ -55,11 +55,10 @@ namespace SmartSelect.Classes
                             }
                             if (Convert.ToInt32(dtACTUATOR.Rows[Count]["ValveModel"]) == 9 && Convert.ToInt32(dtACTUATOR.Rows[Count]["ActType"]) == 8)
                             {
-                                // dtSELECTION is indexed with the actuator row position, so this
-                                // check only reads the right valve size if both tables return the
-                                // same lines in the same order and SELECTION has at least as many
-                                // rows as ACTUATOR.
-                                if (Convert.ToString(dtSELECTION.Rows[Count]["ValveSize"]) == "109" || Convert.ToString(dtSELECTION.Rows[Count]["ValveSize"]) == "108" || Convert.ToString(dtSELECTION.Rows[Count]["ValveSize"]) == "107")
+                                // The valve size is read from the actuator's line, found by its
+                                // LineIndexId. An actuator without a selection row is skipped here.
+                                DataRow[] drSel = dtSELECTION.Select("LineIndexId = " + (dtACTUATOR.Rows[Count]["LineIndexId"].ToString() == "" ? "0" : dtACTUATOR.Rows[Count]["LineIndexId"].ToString()));
+                                if (drSel.Length > 0 && (Convert.ToString(drSel[0]["ValveSize"]) == "109" || Convert.ToString(drSel[0]["ValveSize"]) == "108" || Convert.ToString(drSel[0]["ValveSize"]) == "107"))
                                 {
                                     if (Convert.ToString(dtACTUATOR.Rows[Count]["ActSize"]) == "44")
                                     {
@@ -171,15 +170,14 @@ namespace SmartSelect.Classes
                     Count = 0;
                     while (Count < dtPROJINFO.Rows.Count)
                     {
-                        // Service condition rows and selection rows are paired by position here.
-                        // The loop runs over dtPROJINFO, so SELECTION needs at least as many rows,
-                        // in the same line order. Otherwise the index is out of range, and the
-                        // catch below ends the whole V220 upgrade.
-                        if (Convert.ToString(dtSELECTION.Rows[Count]["ValveModel"]) != string.Empty && Convert.ToInt32(dtSELECTION.Rows[Count]["ValveModel"]) == 9)
+                        // Each service condition row is paired with the selection row of its
+                        // LineIndexId. A service condition row without one is skipped.
+                        DataRow[] drSel = dtSELECTION.Select("LineIndexId = " + (dtPROJINFO.Rows[Count]["LineIndexId"].ToString() == "" ? "0" : dtPROJINFO.Rows[Count]["LineIndexId"].ToString()));
+                        if (drSel.Length > 0 && Convert.ToString(drSel[0]["ValveModel"]) != string.Empty && Convert.ToInt32(drSel[0]["ValveModel"]) == 9)
                         {
                             if (Convert.ToString(dtPROJINFO.Rows[Count]["MinFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["NormFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["MaxFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["OtherFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["ShutOffFlowRate"]) != string.Empty)
                             {
-                                InvalidateLineItemforV220(ref dtSELECTION, Count);
+                                InvalidateLineItemforV220(ref dtSELECTION, dtSELECTION.Rows.IndexOf(drSel[0]));
                             }
                         }
                         Count = Count + 1;
@@ -217,10 +215,9 @@ namespace SmartSelect.Classes
                         // Convert.ToInt32 can throw on a blank ValveModel.
                         if (Convert.ToString(dtSELECTION.Rows[i]["ValveModel"]) != string.Empty && Convert.ToInt32(dtSELECTION.Rows[i]["ValveModel"]) == 1 && Convert.ToString(dtSELECTION.Rows[i]["Rating"]) == "124")
                         {
-                            // The selection row index is passed as an actuator row index. Both
-                            // tables must list the same lines in the same order for the right
-                            // actuator to be flagged.
-                            SetActuatorTabAsIncomplete(ref dtACTUATOR, i);
+                            // The selection row itself is passed, so the actuator tab of this
+                            // line (by its LineId) is flagged.
+                            SetActuatorTabAsIncomplete(ref dtSELECTION, i);
                         }
                     }
                 }
@@ -339,12 +336,13 @@ namespace SmartSelect.Classes
                     Count = 0;
                     while (Count < dtACTUATOR.Rows.Count)
                     {
-                        // This compares an actuator row with the selection row at the same
-                        // position. The invalidation then marks the line identified by that
-                        // selection row, so the two tables must stay aligned.
-                        if (Convert.ToString(dtACTUATOR.Rows[Count]["ActType"]) != "0" && Convert.ToString(dtSELECTION.Rows[Count]["UOM"]) == "Metric")
+                        // This compares an actuator row with the selection row of its
+                        // LineIndexId, and the invalidation marks that line. An actuator row
+                        // without a selection row is skipped.
+                        DataRow[] drSel = dtSELECTION.Select("LineIndexId = " + (dtACTUATOR.Rows[Count]["LineIndexId"].ToString() == "" ? "0" : dtACTUATOR.Rows[Count]["LineIndexId"].ToString()));
+                        if (drSel.Length > 0 && Convert.ToString(dtACTUATOR.Rows[Count]["ActType"]) != "0" && Convert.ToString(drSel[0]["UOM"]) == "Metric")
                         {
-                            InvalidateActuatorFor223(ref dtSELECTION, Count);
+                            InvalidateActuatorFor223(ref dtSELECTION, dtSELECTION.Rows.IndexOf(drSel[0]));
                         }
                         Count = Count + 1;
                     }
@@ -354,20 +352,20 @@ namespace SmartSelect.Classes
                     Count = 0;
                     while (Count < dtACCESSORIES.Rows.Count)
                     {
-                        // The selection row is read at the accessory row position. Both this test
-                        // and InvalidateAccessoryFor223 below act on dtSELECTION.Rows[Count], not
-                        // on the selection looked up by LineIndexId.
-                        if ((Convert.ToString(dtACCESSORIES.Rows[Count]["Positioner_MfrModel"]) != "1" && Convert.ToString(dtACCESSORIES.Rows[Count]["Pos_PositionFeedback"]) == "3") || (Convert.ToString(dtSELECTION.Rows[Count]["ProductBrand"]) == "1" && Convert.ToString(dtACCESSORIES.Rows[Count]["Positioner_MfrModel"]) == "5"))
+                        // The selection row is looked up by the accessory's LineIndexId. Both
+                        // this test and InvalidateAccessoryFor223 below act on that row, and an
+                        // accessory row without one is skipped.
+                        DataRow[] drSel = dtSELECTION.Select("LineIndexId = " + (dtACCESSORIES.Rows[Count]["LineIndexId"].ToString() == "" ? "0" : dtACCESSORIES.Rows[Count]["LineIndexId"].ToString()));
+                        if (drSel.Length > 0 && ((Convert.ToString(dtACCESSORIES.Rows[Count]["Positioner_MfrModel"]) != "1" && Convert.ToString(dtACCESSORIES.Rows[Count]["Pos_PositionFeedback"]) == "3") || (Convert.ToString(drSel[0]["ProductBrand"]) == "1" && Convert.ToString(dtACCESSORIES.Rows[Count]["Positioner_MfrModel"]) == "5")))
                         {
-                            InvalidateAccessoryFor223(ref dtSELECTION, Count);
+                            InvalidateAccessoryFor223(ref dtSELECTION, dtSELECTION.Rows.IndexOf(drSel[0]));
                         }
                         if (Convert.ToString(dtACCESSORIES.Rows[Count]["LockupValve_MfrModel"]) != "1")
                         {
                             if (dtSELECTION.Rows.Count > 0)
                             {
                                 // The lockup check looks up the unit system by the accessory's
-                                // LineIndexId, unlike the positioner check above, which reads the
-                                // selection row at the same position.
+                                // LineIndexId, as the positioner check above does.
                                 DataRow[] dr = dtSELECTION.Select(" LineIndexId = " + dtACCESSORIES.Rows[Count]["LineIndexId"]);
                                 if (dr.Length > 0)
                                 {
@@ -396,10 +394,10 @@ namespace SmartSelect.Classes
                         // one of the flow rates is filled in.
                         if (Convert.ToString(dtSELECTION.Rows[Count]["ValveModel"]) == "0")
                         {
-                            // Service condition rows are read at the selection row position. This
-                            // needs at least as many service condition rows as selection rows, or
-                            // an exception ends the rest of the V223 upgrade.
-                            if (Convert.ToString(dtPROJINFO.Rows[Count]["MinFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["NormFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["MaxFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["OtherFlowRate"]) != string.Empty || Convert.ToString(dtPROJINFO.Rows[Count]["ShutOffFlowRate"]) != string.Empty)
+                            // The service condition row is found by the selection's LineIndexId.
+                            // A line without one is skipped.
+                            DataRow[] drSvc = dtPROJINFO.Select("LineIndexId = " + (dtSELECTION.Rows[Count]["LineIndexId"].ToString() == "" ? "0" : dtSELECTION.Rows[Count]["LineIndexId"].ToString()));
+                            if (drSvc.Length > 0 && (Convert.ToString(drSvc[0]["MinFlowRate"]) != string.Empty || Convert.ToString(drSvc[0]["NormFlowRate"]) != string.Empty || Convert.ToString(drSvc[0]["MaxFlowRate"]) != string.Empty || Convert.ToString(drSvc[0]["OtherFlowRate"]) != string.Empty || Convert.ToString(drSvc[0]["ShutOffFlowRate"]) != string.Empty))
                             {
                                 InvalidateSelectionFor223(ref dtSELECTION, Count);
                             }
@@ -648,9 +646,10 @@ namespace SmartSelect.Classes
                         if (Convert.ToString(dtSELECTION.Rows[i]["ValveModel"]) == Convert.ToString(1))
                         {
 
-                            // Actuator rows are read at the selection row position, so ACTUATOR
-                            // needs at least as many rows as SELECTION, in the same line order.
-                            if (Convert.ToString(dtACTUATOR.Rows[i]["ActType"]) == Convert.ToString(1))
+                            // The actuator row is found by the selection's LineIndexId. A line
+                            // without one is skipped.
+                            DataRow[] drAct = dtACTUATOR.Select("LineIndexId = " + (dtSELECTION.Rows[i]["LineIndexId"].ToString() == "" ? "0" : dtSELECTION.Rows[i]["LineIndexId"].ToString()));
+                            if (drAct.Length > 0 && Convert.ToString(drAct[0]["ActType"]) == Convert.ToString(1))
                             {
                                 InvalidateActuatorFor223(ref dtSELECTION, i);
                             }
