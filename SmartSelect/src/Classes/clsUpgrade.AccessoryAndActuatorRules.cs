@@ -125,15 +125,17 @@ namespace SmartSelect.Classes
                         }
                         else
                         {
+                            DataRow[] arrAccAct = oAct.Select("LineID = " + (Convert.ToString(oAcc.Rows[i]["LineId"]) == "" ? "0" : Convert.ToString(oAcc.Rows[i]["LineId"])));
+                            string sAccActSize = arrAccAct.Length > 0 ? Convert.ToString(arrAccAct[0]["ActSize"]) : "";
                             if ((Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) == "3" &&
-                                Convert.ToString(oAct.Rows[i]["ActSize"]) == "29") ||
+                                sAccActSize == "29") ||
                                  (Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) == "3" &&
-                                Convert.ToString(oAct.Rows[i]["ActSize"]) == "24"))
+                                sAccActSize == "24"))
                             {
                                 if (!((Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) == "5" &&
-                                     Convert.ToString(oAct.Rows[i]["ActSize"]) == "25") ||
+                                     sAccActSize == "25") ||
                                      (Convert.ToString(oAcc.Rows[i]["Tubing_MfrModel"]) == "5" &&
-                                     Convert.ToString(oAct.Rows[i]["ActSize"]) == "26")))
+                                     sAccActSize == "26")))
                                 {
                                     SetAccessoriesAsIncomplete(ref oAcc, i);
                                 }
