@@ -10,8 +10,9 @@ namespace MelvoLin
     {
         /// <summary>
         /// Rebuilds the stored order code of every selection row, one character per array slot.
-        /// Model "1" and model "9" rows get new codes; rows of any other model are left as they
-        /// are. iRowCount follows the row position in dtSelection.
+        /// Model "1" and model "9" rows get new codes; rows of any other model, and model "9" rows
+        /// without an actuator or accessory row, are left as they are. iRowCount follows the row
+        /// position in dtSelection.
         /// </summary>
         public void UpdateDSeriesOrderCode(DataTable dtSelection,DataTable  dtAccessories,DataTable dtActuator)
         {
@@ -80,7 +81,7 @@ namespace MelvoLin
                     sQuery= "UPDATE SELECTION SET OrderCode = '"+ destStr.Replace("'", "''") +"' WHERE LineId = "+ drSelection["LineId"].ToString();
                     ExecuteQuery(sQuery, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath());
                 }
-                else if (drSelection["ValveModel"].ToString() == "9")
+                else if (drSelection["ValveModel"].ToString() == "9" && dtActuator.Select("LineIndexId=" + drSelection["LineIndexId"].ToString()).Length > 0 && dtAccessories.Select("LineIndexId=" + drSelection["LineIndexId"].ToString()).Length > 0)
                 {
                     // iAccessoriesCnt is a field and is reset per row, because the count below
                     // only ever adds to it.
@@ -103,8 +104,8 @@ namespace MelvoLin
                     iLineID = Convert.ToInt32(drSelection["LineIndexId"]);
 
                     iValveSize = Convert.ToInt32(drSelection["ValveSize"]);
-                    // The actuator and accessory tables must each hold at least one row for this
-                    // LineIndexId, since only row [0] is read and an empty result throws.
+                    // The line has an actuator and an accessory row (checked above), so row [0]
+                    // of each filter is there.
                     DataRow[] drActFilter = dtActuator.Select("LineIndexId=" + iLineID.ToString());
 
                     // Blank cells are skipped so Convert.ToInt32 never sees an empty string. A
