@@ -248,7 +248,7 @@ namespace SmartSelect
                 }
 
                 // The file's values go in as parameters, in the order of the "?" marks (DBNull where
-                // the statement wrote null).
+                // the file leaves a value empty).
                 DataRow drPrj = dtPrj.Rows[0];
                 object Text(string sCol) => drPrj[sCol].ToString();
                 object OrNull(string sCol) => drPrj[sCol].ToString() != "" ? drPrj[sCol].ToString() : (object)DBNull.Value;
@@ -262,8 +262,8 @@ namespace SmartSelect
                               "EndCustomerPhone,EndCustomerFaxNo,EndCustomerEmail,EndCustomerAddress,CustomCategory, CustomMarketSegment, CustomProbOfWin,EndCustomerCountry,ProjectCurrency)" +
                               " values (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
                     arrValues = new object[] { OrNull("InquiryNo"), sInquiryDate == "null" ? (object)DBNull.Value : sInquiryDate, OrNull("Category"), sScheduleDate == "null" ? (object)DBNull.Value : sScheduleDate, Text("ProjectName"), sBidDate == "null" ? (object)DBNull.Value : sBidDate,
-                              OrNull("MarketSegment"), OrNull("CompSIC"), OrNull("ProbOfWinning"), drPrj["ReqDelWeeks"].ToString() != "" ? drPrj["ReqDelWeeks"].ToString() : "null", Text("RFQReferenceNo"), Text("CustName"), Text("CustContact"), Text("CustPhone"), Text("CustFax"), Text("CustEmail"), Text("CustAddress"),
-                              drPrj["CustCountry"].ToString() != "" ? drPrj["CustCountry"].ToString() : "null", Text("RepName"), Text("RepContact"), Text("RepPhone"), Text("RepFax"), Text("RepEmail"), Text("RepAddress"), OrNull("RepRegion"), OrNull("RepCountry"), Text("AgentID"),
+                              OrNull("MarketSegment"), OrNull("CompSIC"), OrNull("ProbOfWinning"), OrNull("ReqDelWeeks"), Text("RFQReferenceNo"), Text("CustName"), Text("CustContact"), Text("CustPhone"), Text("CustFax"), Text("CustEmail"), Text("CustAddress"),
+                              OrNull("CustCountry"), Text("RepName"), Text("RepContact"), Text("RepPhone"), Text("RepFax"), Text("RepEmail"), Text("RepAddress"), OrNull("RepRegion"), OrNull("RepCountry"), Text("AgentID"),
                               Text("EngCompName"), Text("EngCompContact"), Text("EngCompPhone"), Text("EngCompFax"), Text("EngCompEmail"), Text("EngCompAddress"), OrNull("EngComCountry"), Text("EndCustName"), Text("EndCustContact"),
                               Text("EndCustPhone"), Text("EndCustFax"), Text("EndCustEmail"), Text("EndCustAddress"), Text("CustomCategory"), Text("CustomMarketSeg"), Text("CustomProbOfWinning"), OrNull("EndCustCountry"), OrNull("CustCountry") };
                 }
@@ -277,7 +277,7 @@ namespace SmartSelect
                               + "SalesRepRegion=?,SalesRepCountry=?,SalesRepID=?,EngCompName=?,EnggCompContactName=?,"
                               + "EngCompPhone=?,EngCompFaxNumber=?,EngCompEmail=?,EngCompAddress=?,"
                               + "EngCompCountry=?,EndUser=?,EndCustomerContactName=?,EndCustomerPhone=?,EndCustomerFaxNo=?,EndCustomerEmail=?,EndCustomerAddress=?,CustomCategory=?,CustomMarketSegment=?,CustomProbOfWin=?,EndCustomerCountry=?";
-                    arrValues = new object[] { drPrj["InquiryNo"].ToString() != "" ? drPrj["InquiryNo"].ToString() : "null", sInquiryDate == "null" ? (object)DBNull.Value : sInquiryDate, OrNull("Category"), sScheduleDate == "null" ? (object)DBNull.Value : sScheduleDate,
+                    arrValues = new object[] { OrNull("InquiryNo"), sInquiryDate == "null" ? (object)DBNull.Value : sInquiryDate, OrNull("Category"), sScheduleDate == "null" ? (object)DBNull.Value : sScheduleDate,
                               Text("ProjectName"), sBidDate == "null" ? (object)DBNull.Value : sBidDate, OrNull("MarketSegment"), OrNull("CompSIC"), OrNull("ProbOfWinning"), OrNull("ReqDelWeeks"), Text("RFQReferenceNo"), Text("CustName"),
                               Text("CustContact"), Text("CustPhone"), Text("CustFax"), Text("CustEmail"),
                               Text("CustAddress"), OrNull("CustCountry"), Text("RepName"), Text("RepContact"),
