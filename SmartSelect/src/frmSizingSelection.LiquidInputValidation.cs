@@ -287,7 +287,7 @@ namespace SmartSelect
                                     }
                                 }
                             }
-                            if (ctl[1].Text != string.Empty && Convert.ToDouble(ctl[1].Text) == 0 && Convert.ToDouble(ctl[1].Text) < 0)
+                            if (ctl[1].Text != string.Empty && Convert.ToDouble(ctl[1].Text) <= 0)
                             {
                                 index = 14; ctl[1].BackColor = Color.Red;
                                 isValid = false;

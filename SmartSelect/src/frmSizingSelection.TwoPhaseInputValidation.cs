@@ -442,7 +442,7 @@ namespace SmartSelect
                                 }
 
                                 //inlert pressure
-                                if (txtOutletPressure[1].Text != String.Empty && Convert.ToDouble(txtOutletPressure[1].Text) == 0.0 && Convert.ToDouble(txtOutletPressure[1].Text) < 0)
+                                if (txtOutletPressure[1].Text != String.Empty && Convert.ToDouble(txtOutletPressure[1].Text) <= 0.0)
                                 {
 
                                     iErrorType = 15;
