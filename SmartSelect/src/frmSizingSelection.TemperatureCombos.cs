@@ -470,8 +470,9 @@ namespace SmartSelect
                                                 {
                                                     // Cuts the ΔP string to two decimals in the SQL. For
                                                     // example, "12.3456" becomes "12.34". Strings of
-                                                    // four characters or fewer are left as is.
-                                                    if (strMaxDeltap.Contains(".") && strMaxDeltap.Length > 4)
+                                                    // four characters or fewer, or with two decimals
+                                                    // or fewer, are left as is.
+                                                    if (strMaxDeltap.Contains(".") && strMaxDeltap.Length > 4 && strMaxDeltap.Length > strMaxDeltap.LastIndexOf(".") + 3)
                                                         strMaxDeltap = strMaxDeltap.Remove(strMaxDeltap.LastIndexOf(".") + 3);
                                                     sSQL = sSQL + " AND ((rl.MinPress<=" + strMaxDeltap + " AND " +
                                                                 " rl.MaxPress>=" + strMaxDeltap + ") OR " +
