@@ -27,9 +27,9 @@ namespace SmartSelect
                 {
                     if (txtDensity1.Text != string.Empty)
                     {
-                        // Specific volume is filled only while its box is empty. A value already
-                        // there is left alone, so only the first density typed populates it.
-                        if (txtSpecificVolume1.Text == "")
+                        // Specific volume follows every density typed; a lone "." is not yet a
+                        // number.
+                        if (txtDensity1.Text.Trim() != ".")
                         {
                             txtSpecificVolume1.Text = Math.Round(Calculate_Specific_Volume(Convert.ToDouble(txtDensity1.Text), cboDensityUnit.Text), 3).ToString();
                         }
@@ -81,7 +81,7 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// This is the liquid-side twin of txtDensity1_TextChanged. Unlike that handler, it
+        /// This is the liquid-side twin of txtDensity1_TextChanged. Like that handler, it
         /// overwrites specific volume on every change, and it may also derive specific gravity.
         /// </summary>
         private void txtDensity2_TextChanged(object sender, EventArgs e)
