@@ -141,8 +141,8 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// Checks: an outlet pressure not below the inlet pressure, and no flow in any
-        /// condition, each stop Calculate with their message and give no Cv.
+        /// Checks: an outlet pressure not below the inlet pressure, no flow in any
+        /// condition, and an inlet pressure of 0 psig (outlet -5 psig), each stop Calculate with their message and give no Cv.
         /// </summary>
         [Fact]
         public void SizingChecksRefuseAnOutletPressureAboveTheInletAndNoFlow()
@@ -159,9 +159,17 @@ namespace SmartSelect.Tests
                 Condition(1, "", "100", "50", "70");
                 Click("btnCalculate");
             }, null, ("Please enter the service conditions", DialogResult.OK));
+            string sCvNoFlow = Grid(0);
+            List<string> lstZero = fx.Run(() =>
+            {
+                Type("txtOutletPressure1", "-5");
+                Condition(1, "100", "0", "-5", "70");
+                Click("btnCalculate");
+            }, null, ("Please enter the inlet pressure", DialogResult.OK));
             Assert.Contains(lstHigh, d => d.Contains("The outlet pressure must be less than the inlet pressure"));
             Assert.Contains(lstNoFlow, d => d.Contains("Please enter the service conditions"));
-            Assert.Equal(new[] { "", "" }, new[] { sCvHigh, Grid(0) });
+            Assert.Contains(lstZero, d => d.Contains("Please enter the inlet pressure"));
+            Assert.Equal(new[] { "", "", "" }, new[] { sCvHigh, sCvNoFlow, Grid(0) });
             NewItemForTheOtherTests();
         }
 
