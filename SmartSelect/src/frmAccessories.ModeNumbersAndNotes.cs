@@ -315,13 +315,12 @@ namespace SmartSelect
 					return;
 				}
 
-				// These flags are set before the IsDataLoading check, so they are raised even
-				// while the form is loading.
 				sAccessoriesValue = new string[4];
-				MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bAccessoriesChanged = true;
-				MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
 				if (this.IsDataLoading != true)
 				{
+					// The change flags are raised only for a user change, not while the form is loading.
+					MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bAccessoriesChanged = true;
+					MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_bIsConfigurationChanged = true;
 					if (this.cboLimitSwitch_Voltage.SelectedValue != null)
 					{
 						this.cboLimitSwitch_Voltage.EditorBackColor = System.Drawing.Color.White;
