@@ -418,7 +418,7 @@ namespace SmartSelect
                     else if (cboPos_OnIncSignal.Text == "Increase" && cboPositioner_Type.Text == "Analog" && cboPos_Gauges.Text == "Yes" &&
                         cboPos_Bypass.Text == "No" && cboPos_CamChar.Text == "Linear" && cboPos_PositionFeedback.Text == "Yes" &&
                         cboPositioner_InputSignal.Text == "4 - 20 mA")
-                        txtPartNo.Text = "A79105+A";
+                        txtPartNo.Text = "A79105+A78727";
                     else
                         txtPartNo.Text = "";
                 }
