@@ -53,9 +53,7 @@ namespace SmartSelect
 
                 }
 
-                // The flag is cleared unconditionally here, so the following check always passes
-                // and the stroke is saved even if a load was in progress when the event fired.
-                bIsActDataLoading = false;
+                // The stroke is saved only outside a load, so loaded data is not written back mid-load.
                 if (bIsActDataLoading == false)
                 {
                     SaveActuatorAttributes(cboActStroke, "Stroke");
