@@ -1085,9 +1085,9 @@ namespace SmartSelect
                     sTemp = dtActuator1.Rows[0]["CustomStroke"].ToString();
                     if (!String.IsNullOrEmpty(sTemp) && sTemp != "" && (iValveModelID == (int)clsSmartSelect.enumValveType.Selsara_Diaphragm_Sealed_Valves))
                     {
-                        // The Selsara sealed valve accepts only 4.5 or 115. Any other saved stroke
-                        // becomes 4.5 for the psi g, psi a and atm units and 115 for every other
-                        // unit.
+                        // The Selsara sealed valve accepts only 4.5 or 115. A saved 4.5 or 115 is
+                        // shown; any other saved stroke becomes 4.5 for the psi g, psi a and atm
+                        // units and 115 for every other unit.
                         if (sTemp != "4.5" && sTemp != "115")
                         {
                             string sPress_Unit = dtActuator1.Rows[0]["PressureUom"].ToString();
@@ -1099,6 +1099,10 @@ namespace SmartSelect
                             {
                                 txtStroke.Text = "115";
                             }
+                        }
+                        else
+                        {
+                            txtStroke.Text = sTemp;
                         }
                     }
                     else
