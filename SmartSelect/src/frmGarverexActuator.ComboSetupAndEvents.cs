@@ -531,10 +531,10 @@ namespace SmartSelect
                     if (!string.IsNullOrEmpty(MelvoLin.clsAttributeInfo.dsLineItem.Tables[objGarverexActuator.sActuatorTableName].Rows[0]["ShutOff"].ToString()))
                         iShutoff = Convert.ToInt32(MelvoLin.clsAttributeInfo.dsLineItem.Tables[objGarverexActuator.sActuatorTableName].Rows[0]["ShutOff"].ToString());
 
-                    // An empty ValveSize in dtActuator counts as 0. Both conditions must hold, so
-                    // a change of size alone or of model alone does not return true here.
+                    // An empty ValveSize in dtActuator counts as 0. A change of size or of model
+                    // returns true here.
                     if (Convert.ToInt32(dtActuator.Rows[0]["ValveSize"].ToString() != "" ? dtActuator.Rows[0]["ValveSize"].ToString() : "0") != iValvesize
-                        && (iValveModelID != Convert.ToInt32(dtActuator.Rows[0]["ValveModel"].ToString())))
+                        || (iValveModelID != Convert.ToInt32(dtActuator.Rows[0]["ValveModel"].ToString())))
                     {
                         return true;
                     }
