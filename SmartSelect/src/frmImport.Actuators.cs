@@ -1,6 +1,7 @@
 #region NameSpace
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using SmartSelect.Classes;
@@ -13,6 +14,48 @@ namespace SmartSelect
 {
     public partial class frmImport : C1RibbonForm
     {
+        /// <summary>
+        /// A number or flag of an imported row, as a parameter value: DBNull when the row leaves it
+        /// empty, a number read with the invariant culture (the export writes "1.5"), True or False
+        /// as a flag, and any other text as it is, for the database to take or refuse.
+        /// </summary>
+        private static object ImportedNumber(DataRow dRow, string sColumn)
+        {
+            string sValue = dRow[sColumn].ToString();
+            double dValue;
+            bool bValue;
+            if (sValue == "")
+                return DBNull.Value;
+            if (double.TryParse(sValue, NumberStyles.Float, CultureInfo.InvariantCulture, out dValue))
+                return dValue;
+            if (bool.TryParse(sValue, out bValue))
+                return bValue;
+            return sValue;
+        }
+
+        /// <summary>
+        /// Runs an INSERT whose values are "?" markers, filled in order from arrValues, on the
+        /// import's connection and transaction. Like objCommon.ExecuteQuery, it returns the number
+        /// of rows written, or -1 after the error has been shown.
+        /// </summary>
+        private int ExecuteImportInsert(string sInsert, object[] arrValues)
+        {
+            try
+            {
+                using (OleDbCommand cmdInsert = new OleDbCommand(sInsert, conn, objTrans))
+                {
+                    foreach (object oValue in arrValues)
+                        cmdInsert.Parameters.AddWithValue("?", oValue);
+                    return cmdInsert.ExecuteNonQuery();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, MelvoLin.clsGlobalVariables.objclsGlobalVariables.G_sErrorTitle);
+                return -1;
+            }
+        }
+
         /*function to insert actutator information of selected line items*/
         private bool LoadACTUATOR(DataTable dtActuator, string sSelLineItem, int iResGuid, int iNewLid, int iNewLineIndexId)
         {
@@ -136,119 +179,120 @@ namespace SmartSelect
                          + dtActuator.Columns["ActAs"].ColumnName + ","
                          + dtActuator.Columns["ActAu"].ColumnName
 
-                         + ") VALUES ("
-                         + iNewLineIndexId.ToString() + ","
-                         + iNewLineId.ToString() + ","
-                         + 0.ToString() + ","
-                         + (dRow["ActSize"].ToString() != "" ? dRow["ActSize"].ToString() : "null") + ","
-                         + (dRow["MinAir"].ToString() != "" ? dRow["MinAir"].ToString() : "null") + ","
-                         + (dRow["MaxAir"].ToString() != "" ? dRow["MaxAir"].ToString() : "null") + ",'"
-                         + (dRow["CustomActSize"].ToString() != "" ? dRow["CustomActSize"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["CustomMinAir"].ToString() != "" ? dRow["CustomMinAir"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["CustomMaxAir"].ToString() != "" ? dRow["CustomMaxAir"].ToString().Replace("'", "''") : "") + "',"
-                         + dRow["isCustomActSize"].ToString() + ","
-                         + dRow["isCustomMinAir"].ToString() + ","
-                         + dRow["isCustomMaxAir"].ToString() + ","
-                         + (dRow["ActType"].ToString() != "" ? dRow["ActType"].ToString() : "null") + ","
-                         + (dRow["ActFailPosition"].ToString() != "" ? dRow["ActFailPosition"].ToString() : "null") + ","
-                         + (dRow["ActService"].ToString() != "" ? dRow["ActService"].ToString() : "null") + ","
-                         + (dRow["ActModel"].ToString() != "" ? dRow["ActModel"].ToString() : "null") + ","
-                         + (dRow["ActSpringNo"].ToString() != "" ? dRow["ActSpringNo"].ToString() : "null") + ","
-                         + (dRow["ActHODReq"].ToString() != "" ? dRow["ActHODReq"].ToString() : "null") + ","
-                         + (dRow["MaxAllowAirPress"].ToString() != "" ? dRow["MaxAllowAirPress"].ToString() : "null") + ","
-                         + (dRow["MinReqAirPress"].ToString() != "" ? dRow["MinReqAirPress"].ToString() : "null") + ","
-                         + (dRow["AvailableSupplyPress"].ToString() != "" ? dRow["AvailableSupplyPress"].ToString() : "null") + ","
-                         + (dRow["BenchSetting"].ToString() != "" ? dRow["BenchSetting"].ToString() : "null") + ","
-                         + (dRow["Span"].ToString() != "" ? dRow["Span"].ToString() : "null") + ","
-                         + (dRow["ShuttOffDeltaP"].ToString() != "" ? dRow["ShuttOffDeltaP"].ToString() : "null") + ","
-                         + (dRow["Stroke"].ToString() != "" ? dRow["Stroke"].ToString() : "null") + ","
-                         + (dRow["StemThrust"].ToString() != "" ? dRow["StemThrust"].ToString() : "null") + ","
-                         + (dRow["InitialBenchSet"].ToString() != "" ? dRow["InitialBenchSet"].ToString() : "null") + ","
-                         + (dRow["FinalBenchSet"].ToString() != "" ? dRow["FinalBenchSet"].ToString() : "null") + ","
-                         + (dRow["ShutOff"].ToString() != "" ? dRow["ShutOff"].ToString() : "null") + ","
-                         + (dRow["TrimSize"].ToString() != "" ? dRow["TrimSize"].ToString() : "null") + ","
-                         + (dRow["ShuttOffPressure"].ToString() != "" ? dRow["ShuttOffPressure"].ToString() : "null") + ","
-                         + (dRow["ValveSize"].ToString() != "" ? dRow["ValveSize"].ToString() : "null") + ",'"
-                         + (dRow["Torque"].ToString() != "" ? dRow["Torque"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["ActOnIncrInputSignal"].ToString() != "" ? dRow["ActOnIncrInputSignal"].ToString() : "null") + ","
-                         + (dRow["Control"].ToString() != "" ? dRow["Control"].ToString() : "null") + ","
-                         + (dRow["ActAction"].ToString() != "" ? dRow["ActAction"].ToString() : "null") + ","
-                         + (dRow["ActSpringRange"].ToString() != "" ? dRow["ActSpringRange"].ToString() : "null") + ","
-                         + (dRow["ValveModel"].ToString() != "" ? dRow["ValveModel"].ToString() : "null") + ","
-                         + (dRow["FlowDirect"].ToString() != "" ? dRow["FlowDirect"].ToString() : "null") + ","
-                         + (dRow["ActOrient"].ToString() != "" ? dRow["ActOrient"].ToString() : "null") + ",'"
-                         + (dRow["PressureUOM"].ToString() != "" ? dRow["PressureUOM"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["CustomActType"].ToString() != "" ? dRow["CustomActType"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["SpanWithSpring"].ToString() != "" ? dRow["SpanWithSpring"].ToString() : "null") + ","
-                         + (dRow["ActThrust"].ToString() != "" ? dRow["ActThrust"].ToString() : "null") + ","
-                         + (dRow["MaxAllowThrust"].ToString() != "" ? dRow["MaxAllowThrust"].ToString() : "null") + ","
-                         + (dRow["ActPowerSupply"].ToString() != "" ? dRow["ActPowerSupply"].ToString() : "null") + ","
-                         + (dRow["ActSrokeTime"].ToString() != "" ? dRow["ActSrokeTime"].ToString() : "null") + ","
-                         + (dRow["InputSignal"].ToString() != "" ? dRow["InputSignal"].ToString() : "null") + ","
-                         + (dRow["OnIncreasingSignal"].ToString() != "" ? dRow["OnIncreasingSignal"].ToString() : "null") + ","
-                         + (dRow["PositionFeedback"].ToString() != "" ? dRow["PositionFeedback"].ToString() : "null") + ","
-                         + (dRow["LimitSwitches"].ToString() != "" ? dRow["LimitSwitches"].ToString() : "null") + ","
-                         + (dRow["AntiCondensationHeater"].ToString() != "" ? dRow["AntiCondensationHeater"].ToString() : "null") + ","
-                         + (dRow["EmergencyClosingUnit"].ToString() != "" ? dRow["EmergencyClosingUnit"].ToString() : "null") + ","
-                         + (dRow["ActManufacturer"].ToString() != "" ? dRow["ActManufacturer"].ToString() : "null") + ",'"
-                         + (dRow["CustomActManufacturer"].ToString() != "" ? dRow["CustomActManufacturer"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["ActMechanism"].ToString() != "" ? dRow["ActMechanism"].ToString() : "null") + ",'"
-                         + (dRow["HydraulicPressure"].ToString() != "" ? dRow["HydraulicPressure"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["CustomElectricPower"].ToString() != "" ? dRow["CustomElectricPower"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["ElectricPower"].ToString() != "" ? dRow["ElectricPower"].ToString() : "null") + ",'"
-                         + (dRow["HydraulicFlowRate"].ToString() != "" ? dRow["HydraulicFlowRate"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["ManualOverRide"].ToString() != "" ? dRow["ManualOverRide"].ToString() : "null") + ",'"
-                         + (dRow["ActMake"].ToString() != "" ? dRow["ActMake"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["ValveStemAntiBlowOut"].ToString() != "" ? dRow["ValveStemAntiBlowOut"].ToString() : "null") + ",'"
-                         + (dRow["ActModelSize"].ToString() != "" ? dRow["ActModelSize"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["EmergencySeatSealInjection"].ToString() != "" ? dRow["EmergencySeatSealInjection"].ToString() : "null") + ","
-                         + (dRow["EmergencyStemSealInjection"].ToString() != "" ? dRow["EmergencyStemSealInjection"].ToString() : "null") + ",'"
-                         + (dRow["SpringNo"].ToString() != "" ? dRow["SpringNo"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["ExtendedStem"].ToString() != "" ? dRow["ExtendedStem"].ToString() : "null") + ",'"
-                         + (dRow["SpringRange"].ToString() != "" ? dRow["SpringRange"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["ActNotes"].ToString() != "" ? dRow["ActNotes"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["AntiStatic"].ToString() != "" ? dRow["AntiStatic"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["LengthOfExtendedStem"].ToString() != "" ? dRow["LengthOfExtendedStem"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["LengthOfPups"].ToString() != "" ? dRow["LengthOfPups"].ToString().Replace("'", "''") : "") + "','"
-                         + " " + (dRow["CustomOtherActSize"].ToString() != "" ? dRow["CustomOtherActSize"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomOtherSpan"].ToString() != "" ? dRow["CustomOtherSpan"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomOtherSpring"].ToString() != "" ? dRow["CustomOtherSpring"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomOtherHOD"].ToString() != "" ? dRow["CustomOtherHOD"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomOtherOrien"].ToString() != "" ? dRow["CustomOtherOrien"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomOtherModel"].ToString() != "" ? dRow["CustomOtherModel"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomOtherECU"].ToString() != "" ? dRow["CustomOtherECU"].ToString().Replace("'", "''") : "") + "', '"
-                         + (dRow["CustomCageDia"].ToString() != "" ? dRow["CustomCageDia"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomSeatDia"].ToString() != "" ? dRow["CustomSeatDia"].ToString().Replace("'", "''") : "") + "', '"
-                         + (dRow["CustomStemDia"].ToString() != "" ? dRow["CustomStemDia"].ToString().Replace("'", "''") : "") + "', '"
-                         + (dRow["CustomPackingLoad"].ToString() != "" ? dRow["CustomPackingLoad"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomMaxStemThrust"].ToString() != "" ? dRow["CustomMaxStemThrust"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomPilotSpring"].ToString() != "" ? dRow["CustomPilotSpring"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomPilotSeat"].ToString() != "" ? dRow["CustomPilotSeat"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomLeakage"].ToString() != "" ? dRow["CustomLeakage"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomRingSize"].ToString() != "" ? dRow["CustomRingSize"].ToString().Replace("'", "''") : "") + "', '"
-                         + (dRow["CustomBalancedCageDia"].ToString() != "" ? dRow["CustomBalancedCageDia"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomPBSealFriction"].ToString() != "" ? dRow["CustomPBSealFriction"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomPlugSealFriction"].ToString() != "" ? dRow["CustomPlugSealFriction"].ToString().Replace("'", "''") : "") + "', '"
-                         + (dRow["CustomPlugWeight"].ToString() != "" ? dRow["CustomPlugWeight"].ToString().Replace("'", "''") : "") + "',' "
-                         + (dRow["CustomUpperPlugODDia"].ToString() != "" ? dRow["CustomUpperPlugODDia"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["InitialBenchSet3100"].ToString() != "" ? dRow["InitialBenchSet3100"].ToString() : "null") + ","
-                         + (dRow["FinalBenchSet3100"].ToString() != "" ? dRow["FinalBenchSet3100"].ToString() : "null") + ","
-                         + (dRow["FactUp"].ToString() != "" ? dRow["FactUp"].ToString() : "null") + ","
-                         + (dRow["FactDown"].ToString() != "" ? dRow["FactDown"].ToString() : "null") + ","
-                         + (dRow["FactMin"].ToString() != "" ? dRow["FactMin"].ToString() : "null") + ","
-                         + (dRow["FOpen"].ToString() != "" ? dRow["FOpen"].ToString() : "null") + ","
-                         + (dRow["FClose"].ToString() != "" ? dRow["FClose"].ToString() : "null") + ","
-                         + (dRow["FMin"].ToString() != "" ? dRow["FMin"].ToString() : "null") + ","
-                         + (dRow["ECUElectric"].ToString() != "" ? dRow["ECUElectric"].ToString() : "null") + ",'"
-                         + (dRow["SafetyFactor"].ToString() != "" ? dRow["SafetyFactor"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["ActIsValid"].ToString() != "" ? dRow["ActIsValid"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["Astem"].ToString() != "" ? dRow["Astem"].ToString() : "null") + ","
-                         + (dRow["ActAs"].ToString() != "" ? dRow["ActAs"].ToString() : "null") + ","
-                         + (dRow["ActAu"].ToString() != "" ? dRow["ActAu"].ToString() : "null") + ")";
+                         + ") VALUES (";
+                object[] arrValues = {
+                    iNewLineIndexId, iNewLineId, 0,
+                    ImportedNumber(dRow, "ActSize"),
+                    ImportedNumber(dRow, "MinAir"),
+                    ImportedNumber(dRow, "MaxAir"),
+                    dRow["CustomActSize"].ToString(),
+                    dRow["CustomMinAir"].ToString(),
+                    dRow["CustomMaxAir"].ToString(),
+                    ImportedNumber(dRow, "isCustomActSize"),
+                    ImportedNumber(dRow, "isCustomMinAir"),
+                    ImportedNumber(dRow, "isCustomMaxAir"),
+                    ImportedNumber(dRow, "ActType"),
+                    ImportedNumber(dRow, "ActFailPosition"),
+                    ImportedNumber(dRow, "ActService"),
+                    ImportedNumber(dRow, "ActModel"),
+                    ImportedNumber(dRow, "ActSpringNo"),
+                    ImportedNumber(dRow, "ActHODReq"),
+                    ImportedNumber(dRow, "MaxAllowAirPress"),
+                    ImportedNumber(dRow, "MinReqAirPress"),
+                    ImportedNumber(dRow, "AvailableSupplyPress"),
+                    ImportedNumber(dRow, "BenchSetting"),
+                    ImportedNumber(dRow, "Span"),
+                    ImportedNumber(dRow, "ShuttOffDeltaP"),
+                    ImportedNumber(dRow, "Stroke"),
+                    ImportedNumber(dRow, "StemThrust"),
+                    ImportedNumber(dRow, "InitialBenchSet"),
+                    ImportedNumber(dRow, "FinalBenchSet"),
+                    ImportedNumber(dRow, "ShutOff"),
+                    ImportedNumber(dRow, "TrimSize"),
+                    ImportedNumber(dRow, "ShuttOffPressure"),
+                    ImportedNumber(dRow, "ValveSize"),
+                    dRow["Torque"].ToString(),
+                    ImportedNumber(dRow, "ActOnIncrInputSignal"),
+                    ImportedNumber(dRow, "Control"),
+                    ImportedNumber(dRow, "ActAction"),
+                    ImportedNumber(dRow, "ActSpringRange"),
+                    ImportedNumber(dRow, "ValveModel"),
+                    ImportedNumber(dRow, "FlowDirect"),
+                    ImportedNumber(dRow, "ActOrient"),
+                    dRow["PressureUOM"].ToString(),
+                    dRow["CustomActType"].ToString(),
+                    ImportedNumber(dRow, "SpanWithSpring"),
+                    ImportedNumber(dRow, "ActThrust"),
+                    ImportedNumber(dRow, "MaxAllowThrust"),
+                    ImportedNumber(dRow, "ActPowerSupply"),
+                    ImportedNumber(dRow, "ActSrokeTime"),
+                    ImportedNumber(dRow, "InputSignal"),
+                    ImportedNumber(dRow, "OnIncreasingSignal"),
+                    ImportedNumber(dRow, "PositionFeedback"),
+                    ImportedNumber(dRow, "LimitSwitches"),
+                    ImportedNumber(dRow, "AntiCondensationHeater"),
+                    ImportedNumber(dRow, "EmergencyClosingUnit"),
+                    ImportedNumber(dRow, "ActManufacturer"),
+                    dRow["CustomActManufacturer"].ToString(),
+                    ImportedNumber(dRow, "ActMechanism"),
+                    dRow["HydraulicPressure"].ToString(),
+                    dRow["CustomElectricPower"].ToString(),
+                    ImportedNumber(dRow, "ElectricPower"),
+                    dRow["HydraulicFlowRate"].ToString(),
+                    ImportedNumber(dRow, "ManualOverRide"),
+                    dRow["ActMake"].ToString(),
+                    ImportedNumber(dRow, "ValveStemAntiBlowOut"),
+                    dRow["ActModelSize"].ToString(),
+                    ImportedNumber(dRow, "EmergencySeatSealInjection"),
+                    ImportedNumber(dRow, "EmergencyStemSealInjection"),
+                    dRow["SpringNo"].ToString(),
+                    ImportedNumber(dRow, "ExtendedStem"),
+                    dRow["SpringRange"].ToString(),
+                    dRow["ActNotes"].ToString(),
+                    dRow["AntiStatic"].ToString(),
+                    dRow["LengthOfExtendedStem"].ToString(),
+                    dRow["LengthOfPups"].ToString(),
+                    dRow["CustomOtherActSize"].ToString(),
+                    dRow["CustomOtherSpan"].ToString(),
+                    dRow["CustomOtherSpring"].ToString(),
+                    dRow["CustomOtherHOD"].ToString(),
+                    dRow["CustomOtherOrien"].ToString(),
+                    dRow["CustomOtherModel"].ToString(),
+                    dRow["CustomOtherECU"].ToString(),
+                    dRow["CustomCageDia"].ToString(),
+                    dRow["CustomSeatDia"].ToString(),
+                    dRow["CustomStemDia"].ToString(),
+                    dRow["CustomPackingLoad"].ToString(),
+                    dRow["CustomMaxStemThrust"].ToString(),
+                    dRow["CustomPilotSpring"].ToString(),
+                    dRow["CustomPilotSeat"].ToString(),
+                    dRow["CustomLeakage"].ToString(),
+                    dRow["CustomRingSize"].ToString(),
+                    dRow["CustomBalancedCageDia"].ToString(),
+                    dRow["CustomPBSealFriction"].ToString(),
+                    dRow["CustomPlugSealFriction"].ToString(),
+                    dRow["CustomPlugWeight"].ToString(),
+                    dRow["CustomUpperPlugODDia"].ToString(),
+                    ImportedNumber(dRow, "InitialBenchSet3100"),
+                    ImportedNumber(dRow, "FinalBenchSet3100"),
+                    ImportedNumber(dRow, "FactUp"),
+                    ImportedNumber(dRow, "FactDown"),
+                    ImportedNumber(dRow, "FactMin"),
+                    ImportedNumber(dRow, "FOpen"),
+                    ImportedNumber(dRow, "FClose"),
+                    ImportedNumber(dRow, "FMin"),
+                    ImportedNumber(dRow, "ECUElectric"),
+                    dRow["SafetyFactor"].ToString(),
+                    dRow["ActIsValid"].ToString(),
+                    ImportedNumber(dRow, "Astem"),
+                    ImportedNumber(dRow, "ActAs"),
+                    ImportedNumber(dRow, "ActAu")
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 sQuery = sInsert;
 
-                if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
+                if (ExecuteImportInsert(sQuery, arrValues) == -1)
                 {
                     return false;
                 }
@@ -324,64 +368,65 @@ namespace SmartSelect
                          + dtActuator.Columns["AntiCondensationHeater"].ColumnName + ","
                          + dtActuator.Columns["EmergencyClosingUnit"].ColumnName
 
-                         + ") VALUES ("
-                         + iNewLineIndexId.ToString() + ","
-                         + iNewLineId.ToString() + ","
-                         + 0.ToString() + ","
-                         + (dRow["ActSize"].ToString() != "" ? dRow["ActSize"].ToString() : "null") + ","
-                         + (dRow["MinAir"].ToString() != "" ? dRow["MinAir"].ToString() : "null") + ","
-                         + (dRow["MaxAir"].ToString() != "" ? dRow["MaxAir"].ToString() : "null") + ",'"
-                         + (dRow["CustomActSize"].ToString() != "" ? dRow["CustomActSize"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["CustomMinAir"].ToString() != "" ? dRow["CustomMinAir"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["CustomMaxAir"].ToString() != "" ? dRow["CustomMaxAir"].ToString().Replace("'", "''") : "") + "',"
-                         + dRow["isCustomActSize"].ToString() + ","
-                         + dRow["isCustomMinAir"].ToString() + ","
-                         + dRow["isCustomMaxAir"].ToString() + ","
-                         + (dRow["ActType"].ToString() != "" ? dRow["ActType"].ToString() : "null") + ","
-                         + (dRow["ActFailPosition"].ToString() != "" ? dRow["ActFailPosition"].ToString() : "null") + ","
-                         + (dRow["ActService"].ToString() != "" ? dRow["ActService"].ToString() : "null") + ","
-                         + (dRow["ActModel"].ToString() != "" ? dRow["ActModel"].ToString() : "null") + ","
-                         + (dRow["ActSpringNo"].ToString() != "" ? dRow["ActSpringNo"].ToString() : "null") + ","
-                         + (dRow["ActHODReq"].ToString() != "" ? dRow["ActHODReq"].ToString() : "null") + ","
-                         + (dRow["MaxAllowAirPress"].ToString() != "" ? dRow["MaxAllowAirPress"].ToString() : "null") + ","
-                         + (dRow["MinReqAirPress"].ToString() != "" ? dRow["MinReqAirPress"].ToString() : "null") + ","
-                         + (dRow["AvailableSupplyPress"].ToString() != "" ? dRow["AvailableSupplyPress"].ToString() : "null") + ","
-                         + (dRow["BenchSetting"].ToString() != "" ? dRow["BenchSetting"].ToString() : "null") + ","
-                         + (dRow["Span"].ToString() != "" ? dRow["Span"].ToString() : "null") + ","
-                         + (dRow["ShuttOffDeltaP"].ToString() != "" ? dRow["ShuttOffDeltaP"].ToString() : "null") + ","
-                         + (dRow["Stroke"].ToString() != "" ? dRow["Stroke"].ToString() : "null") + ","
-                         + (dRow["StemThrust"].ToString() != "" ? dRow["StemThrust"].ToString() : "null") + ","
-                         + (dRow["InitialBenchSet"].ToString() != "" ? dRow["InitialBenchSet"].ToString() : "null") + ","
-                         + (dRow["FinalBenchSet"].ToString() != "" ? dRow["FinalBenchSet"].ToString() : "null") + ","
-                         + (dRow["ShutOff"].ToString() != "" ? dRow["ShutOff"].ToString() : "null") + ","
-                         + (dRow["TrimSize"].ToString() != "" ? dRow["TrimSize"].ToString() : "null") + ","
-                         + (dRow["ShuttOffPressure"].ToString() != "" ? dRow["ShuttOffPressure"].ToString() : "null") + ","
-                         + (dRow["ValveSize"].ToString() != "" ? dRow["ValveSize"].ToString() : "null") + ",'"
-                         + (dRow["Torque"].ToString() != "" ? dRow["Torque"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["ActOnIncrInputSignal"].ToString() != "" ? dRow["ActOnIncrInputSignal"].ToString() : "null") + ","
-                         + (dRow["Control"].ToString() != "" ? dRow["Control"].ToString() : "null") + ","
-                         + (dRow["ActAction"].ToString() != "" ? dRow["ActAction"].ToString() : "null") + ","
-                         + (dRow["ActSpringRange"].ToString() != "" ? dRow["ActSpringRange"].ToString() : "null") + ","
-                         + (dRow["ValveModel"].ToString() != "" ? dRow["ValveModel"].ToString() : "null") + ","
-                         + (dRow["FlowDirect"].ToString() != "" ? dRow["FlowDirect"].ToString() : "null") + ","
-                         + (dRow["ActOrient"].ToString() != "" ? dRow["ActOrient"].ToString() : "null") + ",'"
-                         + (dRow["PressureUOM"].ToString() != "" ? dRow["PressureUOM"].ToString().Replace("'", "''") : "") + "','"
-                         + (dRow["CustomActType"].ToString() != "" ? dRow["CustomActType"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["SpanWithSpring"].ToString() != "" ? dRow["SpanWithSpring"].ToString() : "null") + ","
-                         + (dRow["CustomStroke"].ToString() != "" ? dRow["CustomStroke"].ToString() : "null") + ","
-                         + (dRow["ActPowerSupply"].ToString() != "" ? dRow["ActPowerSupply"].ToString() : "null") + ",'"
-                         + (dRow["ActModelDesc"].ToString() != "" ? dRow["ActModelDesc"].ToString().Replace("'", "''") : "") + "',"
-                         + (dRow["ActSrokeTime"].ToString() != "" ? dRow["ActSrokeTime"].ToString() : "null") + ","
-                         + (dRow["InputSignal"].ToString() != "" ? dRow["InputSignal"].ToString() : "null") + ","
-                         + (dRow["OnIncreasingSignal"].ToString() != "" ? dRow["OnIncreasingSignal"].ToString() : "null") + ","
-                         + (dRow["PositionFeedback"].ToString() != "" ? dRow["PositionFeedback"].ToString() : "null") + ","
-                         + (dRow["LimitSwitches"].ToString() != "" ? dRow["LimitSwitches"].ToString() : "null") + ","
-                         + (dRow["AntiCondensationHeater"].ToString() != "" ? dRow["AntiCondensationHeater"].ToString() : "null") + ","
-                         + (dRow["EmergencyClosingUnit"].ToString() != "" ? dRow["EmergencyClosingUnit"].ToString() : "null") + ")";
+                         + ") VALUES (";
+                object[] arrValues = {
+                    iNewLineIndexId, iNewLineId, 0,
+                    ImportedNumber(dRow, "ActSize"),
+                    ImportedNumber(dRow, "MinAir"),
+                    ImportedNumber(dRow, "MaxAir"),
+                    dRow["CustomActSize"].ToString(),
+                    dRow["CustomMinAir"].ToString(),
+                    dRow["CustomMaxAir"].ToString(),
+                    ImportedNumber(dRow, "isCustomActSize"),
+                    ImportedNumber(dRow, "isCustomMinAir"),
+                    ImportedNumber(dRow, "isCustomMaxAir"),
+                    ImportedNumber(dRow, "ActType"),
+                    ImportedNumber(dRow, "ActFailPosition"),
+                    ImportedNumber(dRow, "ActService"),
+                    ImportedNumber(dRow, "ActModel"),
+                    ImportedNumber(dRow, "ActSpringNo"),
+                    ImportedNumber(dRow, "ActHODReq"),
+                    ImportedNumber(dRow, "MaxAllowAirPress"),
+                    ImportedNumber(dRow, "MinReqAirPress"),
+                    ImportedNumber(dRow, "AvailableSupplyPress"),
+                    ImportedNumber(dRow, "BenchSetting"),
+                    ImportedNumber(dRow, "Span"),
+                    ImportedNumber(dRow, "ShuttOffDeltaP"),
+                    ImportedNumber(dRow, "Stroke"),
+                    ImportedNumber(dRow, "StemThrust"),
+                    ImportedNumber(dRow, "InitialBenchSet"),
+                    ImportedNumber(dRow, "FinalBenchSet"),
+                    ImportedNumber(dRow, "ShutOff"),
+                    ImportedNumber(dRow, "TrimSize"),
+                    ImportedNumber(dRow, "ShuttOffPressure"),
+                    ImportedNumber(dRow, "ValveSize"),
+                    dRow["Torque"].ToString(),
+                    ImportedNumber(dRow, "ActOnIncrInputSignal"),
+                    ImportedNumber(dRow, "Control"),
+                    ImportedNumber(dRow, "ActAction"),
+                    ImportedNumber(dRow, "ActSpringRange"),
+                    ImportedNumber(dRow, "ValveModel"),
+                    ImportedNumber(dRow, "FlowDirect"),
+                    ImportedNumber(dRow, "ActOrient"),
+                    dRow["PressureUOM"].ToString(),
+                    dRow["CustomActType"].ToString(),
+                    ImportedNumber(dRow, "SpanWithSpring"),
+                    ImportedNumber(dRow, "CustomStroke"),
+                    ImportedNumber(dRow, "ActPowerSupply"),
+                    dRow["ActModelDesc"].ToString(),
+                    ImportedNumber(dRow, "ActSrokeTime"),
+                    ImportedNumber(dRow, "InputSignal"),
+                    ImportedNumber(dRow, "OnIncreasingSignal"),
+                    ImportedNumber(dRow, "PositionFeedback"),
+                    ImportedNumber(dRow, "LimitSwitches"),
+                    ImportedNumber(dRow, "AntiCondensationHeater"),
+                    ImportedNumber(dRow, "EmergencyClosingUnit")
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 sQuery = sInsert;
 
-                if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
+                if (ExecuteImportInsert(sQuery, arrValues) == -1)
                 {
                     return false;
                 }
