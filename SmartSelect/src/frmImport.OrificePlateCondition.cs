@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Linq;
 using System.Windows.Forms;
 using SmartSelect.Classes;
 
@@ -99,94 +100,95 @@ namespace SmartSelect
                     dtServCond_Orip.Columns["OrificeMaxCv"].ColumnName + "," +
                     dtServCond_Orip.Columns["OrificePlateTypeId"].ColumnName + "," +
                     dtServCond_Orip.Columns["OrificeOrderingCode"].ColumnName + "," +
-                    dtServCond_Orip.Columns["SelectedServCondition"].ColumnName + ") VALUES (" +
-                    iNewLineIndexId + "," +
-                    iNewLineId + "," +
-                    0 + "," +
-                    (dr["MinInletPress"].ToString() != "" ? dr["MinInletPress"] : "null") + "," +
-                    (dr["NormInletPress"].ToString() != "" ? dr["NormInletPress"] : "null") + "," +
-                    (dr["MaxInletPress"].ToString() != "" ? dr["MaxInletPress"] : "null") + "," +
-                    (dr["OtherInletPress"].ToString() != "" ? dr["OtherInletPress"] : "null") + "," +
-                    (dr["ShutOffInletPress"].ToString() != "" ? dr["ShutOffInletPress"] : "null") + "," +
-                    (dr["MinOutletPress"].ToString() != "" ? dr["MinOutletPress"] : "null") + "," +
-                    (dr["NormOutletPress"].ToString() != "" ? dr["NormOutletPress"] : "null") + "," +
-                    (dr["MaxOutletPress"].ToString() != "" ? dr["MaxOutletPress"] : "null") + "," +
-                    (dr["OtherOutletPress"].ToString() != "" ? dr["OtherOutletPress"] : "null") + "," +
-                    (dr["ShutOffOutletPress"].ToString() != "" ? dr["ShutOffOutletPress"] : "null") + "," +
-                    (dr["MinPressDrop"].ToString() != "" ? dr["MinPressDrop"] : "null") + "," +
-                    (dr["NormPressDrop"].ToString() != "" ? dr["NormPressDrop"] : "null") + "," +
-                    (dr["MaxPressDrop"].ToString() != "" ? dr["MaxPressDrop"] : "null") + "," +
-                    (dr["OtherPressDrop"].ToString() != "" ? dr["OtherPressDrop"] : "null") + "," +
-                    (dr["ShutOffPressDrop"].ToString() != "" ? dr["ShutOffPressDrop"] : "null") + "," +
-                    (dr["MinRequiredCV"].ToString() != "" ? dr["MinRequiredCV"] : "null") + "," +
-                    (dr["NormRequiredCV"].ToString() != "" ? dr["NormRequiredCV"] : "null") + "," +
-                    (dr["MaxRequiredCV"].ToString() != "" ? dr["MaxRequiredCV"] : "null") + "," +
-                    (dr["OtherRequiredCV"].ToString() != "" ? dr["OtherRequiredCV"] : "null") + "," +
-                    (dr["ShutOffRequiredCV"].ToString() != "" ? dr["ShutOffRequiredCV"] : "null") + ",'" +
-                    (dr["MinTravel"].ToString() != "" ? dr["MinTravel"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["NormTravel"].ToString() != "" ? dr["NormTravel"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["MaxTravel"].ToString() != "" ? dr["MaxTravel"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["OtherTravel"].ToString() != "" ? dr["OtherTravel"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["ShutOffTravel"].ToString() != "" ? dr["ShutOffTravel"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["MinSoundLVL"].ToString() != "" ? dr["MinSoundLVL"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["NormSoundLVL"].ToString() != "" ? dr["NormSoundLVL"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["MaxSoundLVL"].ToString() != "" ? dr["MaxSoundLVL"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["OtherSoundLVL"].ToString() != "" ? dr["OtherSoundLVL"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["ShutOffSoundLVL"].ToString() != "" ? dr["ShutOffSoundLVL"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["MinCalcVelocity"].ToString() != "" ? dr["MinCalcVelocity"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["NormCalcVelocity"].ToString() != "" ? dr["NormCalcVelocity"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["MaxCalcVelocity"].ToString() != "" ? dr["MaxCalcVelocity"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["OtherCalcVelocity"].ToString() != "" ? dr["OtherCalcVelocity"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["ShutOffCalcVelocity"].ToString() != "" ? dr["ShutOffCalcVelocity"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Warning1"].ToString() != "" ? dr["Warning1"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Warning2"].ToString() != "" ? dr["Warning2"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Warning3"].ToString() != "" ? dr["Warning3"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Warning4"].ToString() != "" ? dr["Warning4"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Warning5"].ToString() != "" ? dr["Warning5"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Recommendation1"].ToString() != "" ? dr["Recommendation1"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Recommendation2"].ToString() != "" ? dr["Recommendation2"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Recommendation3"].ToString() != "" ? dr["Recommendation3"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Recommendation4"].ToString() != "" ? dr["Recommendation4"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["Recommendation5"].ToString() != "" ? dr["Recommendation5"].ToString().Replace("'", "''") : "") + "'," +
-                    (dr["MinInletVelocity"].ToString() != "" ? dr["MinInletVelocity"] : "null") + "," +
-                    (dr["NormInletVelocity"].ToString() != "" ? dr["NormInletVelocity"] : "null") + "," +
-                    (dr["MaxInletVelocity"].ToString() != "" ? dr["MaxInletVelocity"] : "null") + "," +
-                    (dr["OtherInletVelocity"].ToString() != "" ? dr["OtherInletVelocity"] : "null") + "," +
-                    (dr["ShutOffInletVelocity"].ToString() != "" ? dr["ShutOffInletVelocity"] : "null") + "," +
-                    (dr["MinBodyVelocity"].ToString() != "" ? dr["MinBodyVelocity"] : "null") + "," +
-                    (dr["NormBodyVelocity"].ToString() != "" ? dr["NormBodyVelocity"] : "null") + "," +
-                    (dr["MaxBodyVelocity"].ToString() != "" ? dr["MaxBodyVelocity"] : "null") + "," +
-                    (dr["OtherBodyVelocity"].ToString() != "" ? dr["OtherBodyVelocity"] : "null") + "," +
-                    (dr["ShutOffBodyVelocity"].ToString() != "" ? dr["ShutOffBodyVelocity"] : "null") + "," +
-                    (dr["MinOutletVelocity"].ToString() != "" ? dr["MinOutletVelocity"] : "null") + "," +
-                    (dr["NormOutletVelocity"].ToString() != "" ? dr["NormOutletVelocity"] : "null") + "," +
-                    (dr["MaxOutletVelocity"].ToString() != "" ? dr["MaxOutletVelocity"] : "null") + "," +
-                    (dr["OtherOutletVelocity"].ToString() != "" ? dr["OtherOutletVelocity"] : "null") + "," +
-                    (dr["ShutOffOutletVelocity"].ToString() != "" ? dr["ShutOffOutletVelocity"] : "null") + ",'" +
-                    (dr["MinMachNo"].ToString() != "" ? dr["MinMachNo"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["NormMachNo"].ToString() != "" ? dr["NormMachNo"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["MaxMachNo"].ToString() != "" ? dr["MaxMachNo"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["OtherMachNo"].ToString() != "" ? dr["OtherMachNo"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["ShutOffMachNo"].ToString() != "" ? dr["ShutOffMachNo"].ToString().Replace("'", "''") : "") + "'," +
-                    (dr["MinCompressFactor"].ToString() != "" ? dr["MinCompressFactor"] : "null") + "," +
-                    (dr["NormCompressFactor"].ToString() != "" ? dr["NormCompressFactor"] : "null") + "," +
-                    (dr["MaxCompressFactor"].ToString() != "" ? dr["MaxCompressFactor"] : "null") + "," +
-                    (dr["OtherCompressFactor"].ToString() != "" ? dr["OtherCompressFactor"] : "null") + "," +
-                    (dr["ShutOffCompressFactor"].ToString() != "" ? dr["ShutOffCompressFactor"] : "null") + ",'" +
-                    (dr["CalculationMode"].ToString() != "" ? dr["CalculationMode"].ToString().Replace("'", "''") : "") + "'," +
-                    (dr["NoOfPlates"].ToString() != "" ? dr["NoOfPlates"] : "null") + "," +
-                    (dr["OrificePipeSizeId"].ToString() != "" ? dr["OrificePipeSizeId"] : "null") + "," +
-                    (dr["OrificePipeSchId"].ToString() != "" ? dr["OrificePipeSchId"] : "null") + "," +
-                    (dr["OrificeMaxCv"].ToString() != "" ? dr["OrificeMaxCv"] : "null") + "," +
-                    (dr["OrificePlateTypeId"].ToString() != "" ? dr["OrificePlateTypeId"] : "null") + ",'" +
-                    (dr["OrificeOrderingCode"].ToString() != "" ? dr["OrificeOrderingCode"].ToString().Replace("'", "''") : "") + "','" +
-                    (dr["SelectedServCondition"].ToString() != "" ? dr["SelectedServCondition"].ToString().Replace("'", "''") : "") + "')";
+                    dtServCond_Orip.Columns["SelectedServCondition"].ColumnName + ") VALUES (";
+                object[] arrValues = {
+                    iNewLineIndexId, iNewLineId, 0,
+                    ImportedNumber(dr, "MinInletPress"),
+                    ImportedNumber(dr, "NormInletPress"),
+                    ImportedNumber(dr, "MaxInletPress"),
+                    ImportedNumber(dr, "OtherInletPress"),
+                    ImportedNumber(dr, "ShutOffInletPress"),
+                    ImportedNumber(dr, "MinOutletPress"),
+                    ImportedNumber(dr, "NormOutletPress"),
+                    ImportedNumber(dr, "MaxOutletPress"),
+                    ImportedNumber(dr, "OtherOutletPress"),
+                    ImportedNumber(dr, "ShutOffOutletPress"),
+                    ImportedNumber(dr, "MinPressDrop"),
+                    ImportedNumber(dr, "NormPressDrop"),
+                    ImportedNumber(dr, "MaxPressDrop"),
+                    ImportedNumber(dr, "OtherPressDrop"),
+                    ImportedNumber(dr, "ShutOffPressDrop"),
+                    ImportedNumber(dr, "MinRequiredCV"),
+                    ImportedNumber(dr, "NormRequiredCV"),
+                    ImportedNumber(dr, "MaxRequiredCV"),
+                    ImportedNumber(dr, "OtherRequiredCV"),
+                    ImportedNumber(dr, "ShutOffRequiredCV"),
+                    dr["MinTravel"].ToString(),
+                    dr["NormTravel"].ToString(),
+                    dr["MaxTravel"].ToString(),
+                    dr["OtherTravel"].ToString(),
+                    dr["ShutOffTravel"].ToString(),
+                    dr["MinSoundLVL"].ToString(),
+                    dr["NormSoundLVL"].ToString(),
+                    dr["MaxSoundLVL"].ToString(),
+                    dr["OtherSoundLVL"].ToString(),
+                    dr["ShutOffSoundLVL"].ToString(),
+                    dr["MinCalcVelocity"].ToString(),
+                    dr["NormCalcVelocity"].ToString(),
+                    dr["MaxCalcVelocity"].ToString(),
+                    dr["OtherCalcVelocity"].ToString(),
+                    dr["ShutOffCalcVelocity"].ToString(),
+                    dr["Warning1"].ToString(),
+                    dr["Warning2"].ToString(),
+                    dr["Warning3"].ToString(),
+                    dr["Warning4"].ToString(),
+                    dr["Warning5"].ToString(),
+                    dr["Recommendation1"].ToString(),
+                    dr["Recommendation2"].ToString(),
+                    dr["Recommendation3"].ToString(),
+                    dr["Recommendation4"].ToString(),
+                    dr["Recommendation5"].ToString(),
+                    ImportedNumber(dr, "MinInletVelocity"),
+                    ImportedNumber(dr, "NormInletVelocity"),
+                    ImportedNumber(dr, "MaxInletVelocity"),
+                    ImportedNumber(dr, "OtherInletVelocity"),
+                    ImportedNumber(dr, "ShutOffInletVelocity"),
+                    ImportedNumber(dr, "MinBodyVelocity"),
+                    ImportedNumber(dr, "NormBodyVelocity"),
+                    ImportedNumber(dr, "MaxBodyVelocity"),
+                    ImportedNumber(dr, "OtherBodyVelocity"),
+                    ImportedNumber(dr, "ShutOffBodyVelocity"),
+                    ImportedNumber(dr, "MinOutletVelocity"),
+                    ImportedNumber(dr, "NormOutletVelocity"),
+                    ImportedNumber(dr, "MaxOutletVelocity"),
+                    ImportedNumber(dr, "OtherOutletVelocity"),
+                    ImportedNumber(dr, "ShutOffOutletVelocity"),
+                    dr["MinMachNo"].ToString(),
+                    dr["NormMachNo"].ToString(),
+                    dr["MaxMachNo"].ToString(),
+                    dr["OtherMachNo"].ToString(),
+                    dr["ShutOffMachNo"].ToString(),
+                    ImportedNumber(dr, "MinCompressFactor"),
+                    ImportedNumber(dr, "NormCompressFactor"),
+                    ImportedNumber(dr, "MaxCompressFactor"),
+                    ImportedNumber(dr, "OtherCompressFactor"),
+                    ImportedNumber(dr, "ShutOffCompressFactor"),
+                    dr["CalculationMode"].ToString(),
+                    ImportedNumber(dr, "NoOfPlates"),
+                    ImportedNumber(dr, "OrificePipeSizeId"),
+                    ImportedNumber(dr, "OrificePipeSchId"),
+                    ImportedNumber(dr, "OrificeMaxCv"),
+                    ImportedNumber(dr, "OrificePlateTypeId"),
+                    dr["OrificeOrderingCode"].ToString(),
+                    dr["SelectedServCondition"].ToString()
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 if (iResGuid == 0 || iResGuid == -1)
                 {
                     sQuery = sInsert;
                     //Execute Insert Query
-                    if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) != 1)
+                    if (ExecuteImportInsert(sQuery, arrValues) != 1)
                         return false;
                 }
             }

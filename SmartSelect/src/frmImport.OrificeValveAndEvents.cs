@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Windows.Forms;
@@ -44,6 +45,7 @@ namespace SmartSelect
                 iNewLineId = iNewLid;
 
                 System.Globalization.CultureInfo ciPrevCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                object[] arrValues;
                 System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
                 try
                 {
@@ -68,45 +70,49 @@ namespace SmartSelect
                 dtServCond_Oriv.Columns["MinFlowCondition"].ColumnName + "," + dtServCond_Oriv.Columns["NormFlowCondition"].ColumnName + "," + dtServCond_Oriv.Columns["MaxFlowCondition"].ColumnName + "," + dtServCond_Oriv.Columns["OtherFlowCondition"].ColumnName + "," +
                 dtServCond_Oriv.Columns["ShutOffFlowCondition"].ColumnName + "," + dtServCond_Oriv.Columns["MinXT"].ColumnName + "," + dtServCond_Oriv.Columns["NormXT"].ColumnName + "," + dtServCond_Oriv.Columns["MaxXT"].ColumnName + "," +
                 dtServCond_Oriv.Columns["OtherXT"].ColumnName + "," + dtServCond_Oriv.Columns["ShutOffXT"].ColumnName + ") " +
-                "VALUES " +
-                "(" + iNewLineIndexId.ToString() + "," + iNewLineId.ToString() + "," + 0.ToString() + "," + (drServCond_Oriv["MinInletPress"].ToString() != "" ? drServCond_Oriv["MinInletPress"].ToString() : "null") + "," +
-                (drServCond_Oriv["NormInletPress"].ToString() != "" ? drServCond_Oriv["NormInletPress"].ToString() : "null") + "," + (drServCond_Oriv["MaxInletPress"].ToString() != "" ? drServCond_Oriv["MaxInletPress"].ToString() : "null") + "," +
-                (drServCond_Oriv["OtherInletPress"].ToString() != "" ? drServCond_Oriv["OtherInletPress"].ToString() : "null") + "," + (drServCond_Oriv["ShutOffInletPress"].ToString() != "" ? drServCond_Oriv["ShutOffInletPress"].ToString() : "null") + "," +
-                (drServCond_Oriv["MinOutletPress"].ToString() != "" ? drServCond_Oriv["MinOutletPress"].ToString() : "null") + "," + (drServCond_Oriv["NormOutletPress"].ToString() != "" ? drServCond_Oriv["NormOutletPress"].ToString() : "null") + "," +
-                (drServCond_Oriv["MaxOutletPress"].ToString() != "" ? drServCond_Oriv["MaxOutletPress"].ToString() : "null") + "," + (drServCond_Oriv["OtherOutletPress"].ToString() != "" ? drServCond_Oriv["OtherOutletPress"].ToString() : "null") + "," +
-                (drServCond_Oriv["ShutOffOutletPress"].ToString() != "" ? drServCond_Oriv["ShutOffOutletPress"].ToString() : "null") + "," + (drServCond_Oriv["MinPressDrop"].ToString() != "" ? drServCond_Oriv["MinPressDrop"].ToString() : "null") + "," +
-                (drServCond_Oriv["NormPressDrop"].ToString() != "" ? drServCond_Oriv["NormPressDrop"].ToString() : "null") + "," + (drServCond_Oriv["MaxPressDrop"].ToString() != "" ? drServCond_Oriv["MaxPressDrop"].ToString() : "null") + "," +
-                (drServCond_Oriv["OtherPressDrop"].ToString() != "" ? drServCond_Oriv["OtherPressDrop"].ToString() : "null") + "," + (drServCond_Oriv["ShutOffPressDrop"].ToString() != "" ? drServCond_Oriv["ShutOffPressDrop"].ToString() : "null") + "," +
-                (drServCond_Oriv["MinRequiredCV"].ToString() != "" ? drServCond_Oriv["MinRequiredCV"].ToString() : "null") + "," + (drServCond_Oriv["NormRequiredCV"].ToString() != "" ? drServCond_Oriv["NormRequiredCV"].ToString() : "null") + "," +
-                (drServCond_Oriv["MaxRequiredCV"].ToString() != "" ? drServCond_Oriv["MaxRequiredCV"].ToString() : "null") + "," + (drServCond_Oriv["OtherRequiredCV"].ToString() != "" ? drServCond_Oriv["OtherRequiredCV"].ToString() : "null") + "," +
-                (drServCond_Oriv["ShutOffRequiredCV"].ToString() != "" ? drServCond_Oriv["ShutOffRequiredCV"].ToString() : "null") + ",'" + (drServCond_Oriv["MinTravel"].ToString() != "" ? drServCond_Oriv["MinTravel"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["NormTravel"].ToString() != "" ? drServCond_Oriv["NormTravel"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["MaxTravel"].ToString() != "" ? drServCond_Oriv["MaxTravel"].ToString().Replace("'", "''") : "") + "','" +
-                (drServCond_Oriv["OtherTravel"].ToString() != "" ? drServCond_Oriv["OtherTravel"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["ShutOffTravel"].ToString() != "" ? drServCond_Oriv["ShutOffTravel"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["MinSoundLVL"].ToString() != "" ? drServCond_Oriv["MinSoundLVL"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["NormSoundLVL"].ToString() != "" ? drServCond_Oriv["NormSoundLVL"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["MaxSoundLVL"].ToString() != "" ? drServCond_Oriv["MaxSoundLVL"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["OtherSoundLVL"].ToString() != "" ? drServCond_Oriv["OtherSoundLVL"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["ShutOffSoundLVL"].ToString() != "" ? drServCond_Oriv["ShutOffSoundLVL"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["MinCalcVelocity"].ToString() != "" ? drServCond_Oriv["MinCalcVelocity"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["NormCalcVelocity"].ToString() != "" ? drServCond_Oriv["NormCalcVelocity"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["MaxCalcVelocity"].ToString() != "" ? drServCond_Oriv["MaxCalcVelocity"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["OtherCalcVelocity"].ToString() != "" ? drServCond_Oriv["OtherCalcVelocity"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["ShutOffCalcVelocity"].ToString() != "" ? drServCond_Oriv["ShutOffCalcVelocity"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["Warning1"].ToString() != "" ? drServCond_Oriv["Warning1"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["Warning2"].ToString() != "" ? drServCond_Oriv["Warning2"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["Warning3"].ToString() != "" ? drServCond_Oriv["Warning3"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["Warning4"].ToString() != "" ? drServCond_Oriv["Warning4"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["Warning5"].ToString() != "" ? drServCond_Oriv["Warning5"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["Recommendation1"].ToString() != "" ? drServCond_Oriv["Recommendation1"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["Recommendation2"].ToString() != "" ? drServCond_Oriv["Recommendation2"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["Recommendation3"].ToString() != "" ? drServCond_Oriv["Recommendation3"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["Recommendation4"].ToString() != "" ? drServCond_Oriv["Recommendation4"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["Recommendation5"].ToString() != "" ? drServCond_Oriv["Recommendation5"].ToString().Replace("'", "''") : "") + "'," +
-                (drServCond_Oriv["MinInletVelocity"].ToString() != "" ? drServCond_Oriv["MinInletVelocity"].ToString() : "null") + "," + (drServCond_Oriv["NormInletVelocity"].ToString() != "" ? drServCond_Oriv["NormInletVelocity"].ToString() : "null") + "," +
-                (drServCond_Oriv["MaxInletVelocity"].ToString() != "" ? drServCond_Oriv["MaxInletVelocity"].ToString() : "null") + "," + (drServCond_Oriv["OtherInletVelocity"].ToString() != "" ? drServCond_Oriv["OtherInletVelocity"].ToString() : "null") + "," +
-                (drServCond_Oriv["ShutOffInletVelocity"].ToString() != "" ? drServCond_Oriv["ShutOffInletVelocity"].ToString() : "null") + "," + (drServCond_Oriv["MinBodyVelocity"].ToString() != "" ? drServCond_Oriv["MinBodyVelocity"].ToString() : "null") +
-                "," + (drServCond_Oriv["NormBodyVelocity"].ToString() != "" ? drServCond_Oriv["NormBodyVelocity"].ToString() : "null") + "," + (drServCond_Oriv["MaxBodyVelocity"].ToString() != "" ? drServCond_Oriv["MaxBodyVelocity"].ToString() : "null") + "," +
-                (drServCond_Oriv["OtherBodyVelocity"].ToString() != "" ? drServCond_Oriv["OtherBodyVelocity"].ToString() : "null") + "," + (drServCond_Oriv["ShutOffBodyVelocity"].ToString() != "" ? drServCond_Oriv["ShutOffBodyVelocity"].ToString() : "null") +
-                "," + (drServCond_Oriv["MinOutletVelocity"].ToString() != "" ? drServCond_Oriv["MinOutletVelocity"].ToString() : "null") + "," + (drServCond_Oriv["NormOutletVelocity"].ToString() != "" ? drServCond_Oriv["NormOutletVelocity"].ToString() : "null") + "," +
-                (drServCond_Oriv["MaxOutletVelocity"].ToString() != "" ? drServCond_Oriv["MaxOutletVelocity"].ToString() : "null") + "," + (drServCond_Oriv["OtherOutletVelocity"].ToString() != "" ? drServCond_Oriv["OtherOutletVelocity"].ToString() : "null") +
-                "," + (drServCond_Oriv["ShutOffOutletVelocity"].ToString() != "" ? drServCond_Oriv["ShutOffOutletVelocity"].ToString() : "null") + ",'" + (drServCond_Oriv["MinMachNo"].ToString() != "" ? drServCond_Oriv["MinMachNo"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["NormMachNo"].ToString() != "" ? drServCond_Oriv["NormMachNo"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["MaxMachNo"].ToString() != "" ? drServCond_Oriv["MaxMachNo"].ToString().Replace("'", "''") : "") + "','" +
-                (drServCond_Oriv["OtherMachNo"].ToString() != "" ? drServCond_Oriv["OtherMachNo"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["ShutOffMachNo"].ToString() != "" ? drServCond_Oriv["ShutOffMachNo"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["MinFlowCondition"].ToString() != "" ? drServCond_Oriv["MinFlowCondition"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["NormFlowCondition"].ToString() != "" ? drServCond_Oriv["NormFlowCondition"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["MaxFlowCondition"].ToString() != "" ? drServCond_Oriv["MaxFlowCondition"].ToString().Replace("'", "''") : "") + "','" + (drServCond_Oriv["OtherFlowCondition"].ToString() != "" ? drServCond_Oriv["OtherFlowCondition"].ToString().Replace("'", "''") : "") +
-                "','" + (drServCond_Oriv["ShutOffFlowCondition"].ToString() != "" ? drServCond_Oriv["ShutOffFlowCondition"].ToString().Replace("'", "''") : "") + "'," + (drServCond_Oriv["MinXT"].ToString() != "" ? drServCond_Oriv["MinXT"].ToString() : "null") + "," +
-                (drServCond_Oriv["NormXT"].ToString() != "" ? drServCond_Oriv["NormXT"].ToString() : "null") + "," + (drServCond_Oriv["MaxXT"].ToString() != "" ? drServCond_Oriv["MaxXT"].ToString() : "null") + "," +
-                (drServCond_Oriv["OtherXT"].ToString() != "" ? drServCond_Oriv["OtherXT"].ToString() : "null") + "," + (drServCond_Oriv["ShutOffXT"].ToString() != "" ? drServCond_Oriv["ShutOffXT"].ToString() : "null") + ")";
+                "VALUES (";
+                arrValues = new object[] {
+                    iNewLineIndexId, iNewLineId, 0,
+                    ImportedNumber(drServCond_Oriv, "MinInletPress"),
+                    ImportedNumber(drServCond_Oriv, "NormInletPress"), ImportedNumber(drServCond_Oriv, "MaxInletPress"),
+                    ImportedNumber(drServCond_Oriv, "OtherInletPress"), ImportedNumber(drServCond_Oriv, "ShutOffInletPress"),
+                    ImportedNumber(drServCond_Oriv, "MinOutletPress"), ImportedNumber(drServCond_Oriv, "NormOutletPress"),
+                    ImportedNumber(drServCond_Oriv, "MaxOutletPress"), ImportedNumber(drServCond_Oriv, "OtherOutletPress"),
+                    ImportedNumber(drServCond_Oriv, "ShutOffOutletPress"), ImportedNumber(drServCond_Oriv, "MinPressDrop"),
+                    ImportedNumber(drServCond_Oriv, "NormPressDrop"), ImportedNumber(drServCond_Oriv, "MaxPressDrop"),
+                    ImportedNumber(drServCond_Oriv, "OtherPressDrop"), ImportedNumber(drServCond_Oriv, "ShutOffPressDrop"),
+                    ImportedNumber(drServCond_Oriv, "MinRequiredCV"), ImportedNumber(drServCond_Oriv, "NormRequiredCV"),
+                    ImportedNumber(drServCond_Oriv, "MaxRequiredCV"), ImportedNumber(drServCond_Oriv, "OtherRequiredCV"),
+                    ImportedNumber(drServCond_Oriv, "ShutOffRequiredCV"), drServCond_Oriv["MinTravel"].ToString(),
+                    drServCond_Oriv["NormTravel"].ToString(), drServCond_Oriv["MaxTravel"].ToString(),
+                    drServCond_Oriv["OtherTravel"].ToString(), drServCond_Oriv["ShutOffTravel"].ToString(),
+                    drServCond_Oriv["MinSoundLVL"].ToString(), drServCond_Oriv["NormSoundLVL"].ToString(),
+                    drServCond_Oriv["MaxSoundLVL"].ToString(), drServCond_Oriv["OtherSoundLVL"].ToString(),
+                    drServCond_Oriv["ShutOffSoundLVL"].ToString(), drServCond_Oriv["MinCalcVelocity"].ToString(),
+                    drServCond_Oriv["NormCalcVelocity"].ToString(), drServCond_Oriv["MaxCalcVelocity"].ToString(),
+                    drServCond_Oriv["OtherCalcVelocity"].ToString(), drServCond_Oriv["ShutOffCalcVelocity"].ToString(),
+                    drServCond_Oriv["Warning1"].ToString(), drServCond_Oriv["Warning2"].ToString(),
+                    drServCond_Oriv["Warning3"].ToString(), drServCond_Oriv["Warning4"].ToString(),
+                    drServCond_Oriv["Warning5"].ToString(), drServCond_Oriv["Recommendation1"].ToString(),
+                    drServCond_Oriv["Recommendation2"].ToString(), drServCond_Oriv["Recommendation3"].ToString(),
+                    drServCond_Oriv["Recommendation4"].ToString(), drServCond_Oriv["Recommendation5"].ToString(),
+                    ImportedNumber(drServCond_Oriv, "MinInletVelocity"), ImportedNumber(drServCond_Oriv, "NormInletVelocity"),
+                    ImportedNumber(drServCond_Oriv, "MaxInletVelocity"), ImportedNumber(drServCond_Oriv, "OtherInletVelocity"),
+                    ImportedNumber(drServCond_Oriv, "ShutOffInletVelocity"), ImportedNumber(drServCond_Oriv, "MinBodyVelocity"),
+                    ImportedNumber(drServCond_Oriv, "NormBodyVelocity"), ImportedNumber(drServCond_Oriv, "MaxBodyVelocity"),
+                    ImportedNumber(drServCond_Oriv, "OtherBodyVelocity"), ImportedNumber(drServCond_Oriv, "ShutOffBodyVelocity"),
+                    ImportedNumber(drServCond_Oriv, "MinOutletVelocity"), ImportedNumber(drServCond_Oriv, "NormOutletVelocity"),
+                    ImportedNumber(drServCond_Oriv, "MaxOutletVelocity"), ImportedNumber(drServCond_Oriv, "OtherOutletVelocity"),
+                    ImportedNumber(drServCond_Oriv, "ShutOffOutletVelocity"), drServCond_Oriv["MinMachNo"].ToString(),
+                    drServCond_Oriv["NormMachNo"].ToString(), drServCond_Oriv["MaxMachNo"].ToString(),
+                    drServCond_Oriv["OtherMachNo"].ToString(), drServCond_Oriv["ShutOffMachNo"].ToString(),
+                    drServCond_Oriv["MinFlowCondition"].ToString(), drServCond_Oriv["NormFlowCondition"].ToString(),
+                    drServCond_Oriv["MaxFlowCondition"].ToString(), drServCond_Oriv["OtherFlowCondition"].ToString(),
+                    drServCond_Oriv["ShutOffFlowCondition"].ToString(), ImportedNumber(drServCond_Oriv, "MinXT"),
+                    ImportedNumber(drServCond_Oriv, "NormXT"), ImportedNumber(drServCond_Oriv, "MaxXT"),
+                    ImportedNumber(drServCond_Oriv, "OtherXT"), ImportedNumber(drServCond_Oriv, "ShutOffXT")
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
                 }
                 finally
                 {
@@ -116,7 +122,7 @@ namespace SmartSelect
                 if (iResGuid == 0 || iResGuid == -1)
                 {
                     sQuery = sInsert;
-                    if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) != 1)
+                    if (ExecuteImportInsert(sQuery, arrValues) != 1)
                         return false;
                 }
             }
