@@ -18,7 +18,8 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// On a reopened project (whose upgrade keeps the template's columns, CustomBall among them): the valve and its
-        /// alternate, exported to XML, come into another new project, both, with no error box.
+        /// alternate, exported to XML, come into another new project, both, with no error box, and their actuators' custom
+        /// texts as they were (empty, not a space).
         /// </summary>
         [Fact]
         public void ReopenedProjectWithAnAlternateIsExportedAndImportedIntoAnotherProject()
@@ -29,6 +30,8 @@ namespace SmartSelect.Tests
             var lstDialogs = new List<string>();
             NewProjectAfterChangesTests.SavedValveAndAlternateReopened(fx, lstDialogs);
             string sExported = Items();
+            string Actuators() => string.Join(";", fx.Rows("SELECT CustomOtherActSize, CustomOtherSpan, CustomOtherModel FROM ACTUATOR ORDER BY LineIndexId").Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)));
+            string sActuators = Actuators();
             const string sAlternates = "SELECT * FROM SELECTION WHERE ParentLineId <> 0 OR LineIndexId IN (SELECT ParentLineId FROM SELECTION)";
             int iAlternates = fx.Rows(sAlternates).Rows.Count;
             // The export and import dialogs, answered once each: file chosen and Export; file chosen and Import.
@@ -46,6 +49,7 @@ namespace SmartSelect.Tests
                 fx.ModalAnswer = null;
             }
             Assert.Equal(sExported, Items());
+            Assert.Equal(sActuators, Actuators());
             // Valves and alternates still in pairs.
             Assert.True(iAlternates >= 2 && fx.Rows(sAlternates).Rows.Count == iAlternates, iAlternates + " " + fx.Rows(sAlternates).Rows.Count);
         }
