@@ -66,7 +66,6 @@ namespace SmartSelect
                     }
                     iLineItemCounter = GetNewLineIdCounter("LineItemCounter", sParentLineId, dRow);                    
                     sDescription = HttpUtility.HtmlEncode(sDescription);
-                    sDescription = sDescription.Replace("'", "''");
 
                     sInsert = @"INSERT INTO " + sTableName + "(" + 
                         dtDshSelection.Columns["LineIndexId"].ColumnName + "," +
@@ -219,160 +218,162 @@ namespace SmartSelect
                         dtDshSelection.Columns["Certification"].ColumnName + "," +
                         dtDshSelection.Columns["Model"].ColumnName + "," +
                         dtDshSelection.Columns["SWDesignPress"].ColumnName +
-                        ") values (" +
-                        iNewLineIndexId + ",'" +
-                        sLineItemGUID + "', " +
-                        sConfigStatus + ",'" +
-                        (dRow["StatusChars"].ToString() != "" ? dRow["StatusChars"].ToString().Replace("'", "''") : "") + "','" +
-                        sDescription + "'," +
-                        iNewLineId + "," +
-                        sParentLineId + "," +
-                        iLineItemCounter + ",'" +
-                        (dRow["Tag"].ToString() != "" ? dRow["Tag"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["OrderCode"].ToString() != "" ? dRow["OrderCode"].ToString().Replace("'", "''") : "") + "'," +
-                        iDimA + "," +
-                        (dRow["Application"].ToString() != "" ? dRow["Application"].ToString() : "null") + "," +
-                        (dRow["ProductBrand"].ToString() != "" ? dRow["ProductBrand"].ToString() : "null") + "," +
-                        (dRow["ValveModel"].ToString() != "" ? dRow["ValveModel"].ToString() : "null") + "," +
-                        (dRow["Rating"].ToString() != "" ? dRow["Rating"].ToString() : "null") + "," +
-                        (dRow["StubSize"].ToString() != "" ? dRow["StubSize"].ToString() : "null") + "," +
-                        (dRow["StubMaterial"].ToString() != "" ? dRow["StubMaterial"].ToString() : "null") + "," +
-                        (dRow["StubSchedule"].ToString() != "" ? dRow["StubSchedule"].ToString() : "null") + "," +
-                        (dRow["StubRating"].ToString() != "" ? dRow["StubRating"].ToString() : "null") + "," +
-                        (dRow["TrimChar"].ToString() != "" ? dRow["TrimChar"].ToString() : "null") + "," +
-                        (dRow["TrimMatl"].ToString() != "" ? dRow["TrimMatl"].ToString() : "null") + "," +
-                        (dRow["NozzleMaterial"].ToString() != "" ? dRow["NozzleMaterial"].ToString() : "null") + "," +
-                        (dRow["BodyMaterial"].ToString() != "" ? dRow["BodyMaterial"].ToString() : "null") + "," +
-                        (dRow["PadPlate"].ToString() != "" ? dRow["PadPlate"].ToString() : "null") + "," +
-                        (dRow["PadPlateSize"].ToString() != "" ? dRow["PadPlateSize"].ToString() : "null") + "," +
-                        (dRow["PadPlateMaterial"].ToString() != "" ? dRow["PadPlateMaterial"].ToString() : "null") + "," +
-                        (dRow["RatingStd"].ToString() != "" ? dRow["RatingStd"].ToString() : "null") + "," +
-                        (dRow["RatedCV"].ToString() != "" ? dRow["RatedCV"].ToString() : "null") + "," +
-                        (dRow["Actuator"].ToString() != "" ? dRow["Actuator"].ToString() : "null") + "," +
-                        (dRow["Accessory"].ToString() != "" ? dRow["Accessory"].ToString() : "null") + ",'" +
-                        (dRow["UOM"].ToString() != "" ? dRow["UOM"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["SteamInSize"].ToString() != "" ? dRow["SteamInSize"].ToString() : "null") + "," +
-                        (dRow["SWInSize"].ToString() != "" ? dRow["SWInSize"].ToString() : "null") + "," +
-                        (dRow["SWOutSize"].ToString() != "" ? dRow["SWOutSize"].ToString() : "null") + "," +
-                        (dRow["SteamOutSize"].ToString() != "" ? dRow["SteamOutSize"].ToString() : "null") + "," +
-                        (dRow["SteamOutMatl"].ToString() != "" ? dRow["SteamOutMatl"].ToString() : "null") + "," +
-                        (dRow["SWOutMatl"].ToString() != "" ? dRow["SWOutMatl"].ToString() : "null") + "," +
-                        (dRow["SWInMatl"].ToString() != "" ? dRow["SWInMatl"].ToString() : "null") + "," +
-                        (dRow["SteamInMatl"].ToString() != "" ? dRow["SteamInMatl"].ToString() : "null") + "," +
-                        (dRow["SteamInSch"].ToString() != "" ? dRow["SteamInSch"].ToString() : "null") + "," +
-                        (dRow["SWInSch"].ToString() != "" ? dRow["SWInSch"].ToString() : "null") + "," +
-                        (dRow["SWOutSch"].ToString() != "" ? dRow["SWOutSch"].ToString() : "null") + "," +
-                        (dRow["SteamOutSch"].ToString() != "" ? dRow["SteamOutSch"].ToString() : "null") + "," +
-                        (dRow["SteamInOD"].ToString() != "" ? dRow["SteamInOD"].ToString() : "null") + "," +
-                        (dRow["SWInOD"].ToString() != "" ? dRow["SWInOD"].ToString() : "null") + "," +
-                        (dRow["SWOutOD"].ToString() != "" ? dRow["SWOutOD"].ToString() : "null") + "," +
-                        (dRow["SteamOutOD"].ToString() != "" ? dRow["SteamOutOD"].ToString() : "null") + "," +
-                        (dRow["SteamInWall"].ToString() != "" ? dRow["SteamInWall"].ToString() : "null") + "," +
-                        (dRow["SWInWall"].ToString() != "" ? dRow["SWInWall"].ToString() : "null") + "," +
-                        (dRow["SWOutWall"].ToString() != "" ? dRow["SWOutWall"].ToString() : "null") + "," +
-                        (dRow["SteamOutWall"].ToString() != "" ? dRow["SteamOutWall"].ToString() : "null") + "," +
-                        (dRow["FLUID_TYPE"].ToString() != "" ? dRow["FLUID_TYPE"].ToString() : "null") + "," +
-                        (dRow["SteamOutDesignTemp"].ToString() != "" ? dRow["SteamOutDesignTemp"].ToString() : "null") + "," +
-                        (dRow["SWInDesignTemp"].ToString() != "" ? dRow["SWInDesignTemp"].ToString() : "null") + "," +
-                        (dRow["SWOutDesignTemp"].ToString() != "" ? dRow["SWOutDesignTemp"].ToString() : "null") + "," +
-                        (dRow["SteamInDesignTemp"].ToString() != "" ? dRow["SteamInDesignTemp"].ToString() : "null") + "," +
-                        (dRow["ShutOff"].ToString() != "" ? dRow["ShutOff"].ToString() : "null") + "," +
-                        (dRow["ShutOffPressure"].ToString() != "" ? dRow["ShutOffPressure"].ToString() : "null") + "," +
-                        (dRow["Travel"].ToString() != "" ? dRow["Travel"].ToString() : "null") + "," +
-                        (dRow["SWFlangeRating"].ToString() != "" ? dRow["SWFlangeRating"].ToString() : "null") + "," +
-                        (dRow["SWFlangeSize"].ToString() != "" ? dRow["SWFlangeSize"].ToString() : "null") + ",'" +
-                        (dRow["Advisories"].ToString() != "" ? dRow["Advisories"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["CvCurveID"].ToString() != "" ? dRow["CvCurveID"].ToString() : "null") + ",'" +
-                        (dRow["BuildVersion"].ToString() != "" ? dRow["BuildVersion"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomRating"].ToString() != "" ? dRow["CustomRating"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomStubSize"].ToString() != "" ? dRow["CustomStubSize"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomStubMaterial"].ToString() != "" ? dRow["CustomStubMaterial"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomStubSchedule"].ToString() != "" ? dRow["CustomStubSchedule"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomStubRating"].ToString() != "" ? dRow["CustomStubRating"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomPadPlate"].ToString() != "" ? dRow["CustomPadPlate"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomPadPlateSize"].ToString() != "" ? dRow["CustomPadPlateSize"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomPadPlateMaterial"].ToString() != "" ? dRow["CustomPadPlateMaterial"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomRatingStd"].ToString() != "" ? dRow["CustomRatingStd"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomTrimChar"].ToString() != "" ? dRow["CustomTrimChar"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomNozzleMaterial"].ToString() != "" ? dRow["CustomNozzleMaterial"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomTrimMatl"].ToString() != "" ? dRow["CustomTrimMatl"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomShutOff"].ToString() != "" ? dRow["CustomShutOff"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomBodyMaterial"].ToString() != "" ? dRow["CustomBodyMaterial"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomActuator"].ToString() != "" ? dRow["CustomActuator"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomAccessory"].ToString() != "" ? dRow["CustomAccessory"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomSWFlangeRating"].ToString() != "" ? dRow["CustomSWFlangeRating"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomSWFlangeSize"].ToString() != "" ? dRow["CustomSWFlangeSize"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomPipeInSize"].ToString() != "" ? dRow["CustomPipeInSize"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomPipeOutSize"].ToString() != "" ? dRow["CustomPipeOutSize"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["ID_Revision"].ToString() != "" ? dRow["ID_Revision"].ToString() : "null") + ",'" +
-                        (dRow["ID_ProductInfo"].ToString() != "" ? dRow["ID_ProductInfo"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["ID_Qty"].ToString() != "" ? dRow["ID_Qty"].ToString() : "null") + ",'" +
-                        (dRow["ID_Notes"].ToString() != "" ? dRow["ID_Notes"].ToString().Replace("'", "''") : "").Replace("'", "''") + "'," +
-                        (dRow["Service"].ToString() != "" ? dRow["Service"].ToString() : "null") + ",'" +
-                        (dRow["ID_CustRevision"].ToString() != "" ? dRow["ID_CustRevision"].ToString().Replace("'", "''") : "").Replace("'", "''") + "','" +
-                        (dRow["ID_RevisionDate"].ToString() != "" ? dRow["ID_RevisionDate"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_RequiredDate"].ToString() != "" ? dRow["ID_RequiredDate"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_CreationDate"].ToString() != "" ? dRow["ID_CreationDate"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_ProjectDate"].ToString() != "" ? dRow["ID_ProjectDate"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["ID_PlateLanguageID"].ToString() != "" ? dRow["ID_PlateLanguageID"].ToString() : "null") + ",'" +
-                        (dRow["ID_PlateLanguage"].ToString() != "" ? dRow["ID_PlateLanguage"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_LineNo"].ToString() != "" ? dRow["ID_LineNo"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_SerialNo"].ToString() != "" ? dRow["ID_SerialNo"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_UserName"].ToString() != "" ? dRow["ID_UserName"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_UserLocation"].ToString() != "" ? dRow["ID_UserLocation"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_UserPhone"].ToString() != "" ? dRow["ID_UserPhone"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_Plant"].ToString() != "" ? dRow["ID_Plant"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_Area"].ToString() != "" ? dRow["ID_Area"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_UnitNumber"].ToString() != "" ? dRow["ID_UnitNumber"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_RevisionComments"].ToString() != "" ? dRow["ID_RevisionComments"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_Application"].ToString() != "" ? dRow["ID_Application"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_AreaClassification"].ToString() != "" ? dRow["ID_AreaClassification"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_LocationType"].ToString() != "" ? dRow["ID_LocationType"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_LocationDesc"].ToString() != "" ? dRow["ID_LocationDesc"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_ProtectionData"].ToString() != "" ? dRow["ID_ProtectionData"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["ID_IsCERequired"].ToString()) + ",'" +
-                        (dRow["ServiceConditionLabel1"].ToString() != "" ? dRow["ServiceConditionLabel1"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ServiceConditionLabel2"].ToString() != "" ? dRow["ServiceConditionLabel2"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ServiceConditionLabel3"].ToString() != "" ? dRow["ServiceConditionLabel3"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ServiceConditionLabel4"].ToString() != "" ? dRow["ServiceConditionLabel4"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ServiceConditionLabel5"].ToString() != "" ? dRow["ServiceConditionLabel5"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["CustomApplication"].ToString() != "" ? dRow["CustomApplication"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["IsCustomApplication"].ToString()) + ",'" +
-                        (dRow["Warnings"].ToString() != "" ? dRow["Warnings"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["IsLocked"].ToString()) + "," +
-                        (dRow["TempInF"].ToString() != "" ? dRow["TempInF"].ToString() : "null") + ",'" + //CreatedBy,EmailID, Pin,ModifiedBy
-                        (dRow["CreatedBy"].ToString() != "" ? dRow["CreatedBy"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["EmailID"].ToString() != "" ? dRow["EmailID"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["Pin"].ToString() != "" ? dRow["Pin"].ToString() : "null") + ",'" +
-                        (dRow["ModifiedBy"].ToString() != "" ? dRow["ModifiedBy"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["DwgDimA"].ToString() != "" ? dRow["DwgDimA"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["DwgDimB"].ToString() != "" ? dRow["DwgDimB"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["DwgDimC"].ToString() != "" ? dRow["DwgDimC"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["PressureUOM"].ToString() != "" ? dRow["PressureUOM"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["MinAmbTemp"].ToString() != "" ? dRow["MinAmbTemp"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["MaxAmbTemp"].ToString() != "" ? dRow["MaxAmbTemp"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["IsDSHWithCV"].ToString()) + "," +//IsDSHWithCV
-                        (dRow["MinAmbientTemp"].ToString() != "" ? dRow["MinAmbientTemp"].ToString() : "null") + "," +
-                        (dRow["MaxAmbientTemp"].ToString() != "" ? dRow["MaxAmbientTemp"].ToString() : "null") + "," +
-                        (dRow["DesignPressure"].ToString() != "" ? dRow["DesignPressure"].ToString() : "null") + "," +
-                        (dRow["EndConnection"].ToString() != "" ? dRow["EndConnection"].ToString() : "null") + ",'" +
-                        (dRow["CustomEndConnection"].ToString() != "" ? dRow["CustomEndConnection"].ToString().Replace("'", "''") : "") + "'," +//CustomEndConnection
-                        (dRow["ItemStatus"].ToString() != "" ? dRow["ItemStatus"].ToString() : "null") + ",'" +
-                        (dRow["ID_CustPartNo"].ToString() != "" ? dRow["ID_CustPartNo"].ToString().Replace("'", "''") : "") + "','" +
-                        (dRow["ID_LeadTime"].ToString() != "" ? dRow["ID_LeadTime"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["LinerSize"].ToString() != "" ? dRow["LinerSize"].ToString() : "null") + "," +
-                        (dRow["LinerSch"].ToString() != "" ? dRow["LinerSch"].ToString() : "null") + "," +
-                        (dRow["IsLinerApplied"].ToString() != "" ? dRow["IsLinerApplied"].ToString() : "false") + "," +
-                        (dRow["LinerOD"].ToString() != "" ? dRow["LinerOD"].ToString() : "null") + "," +
-                        (dRow["LinerWallThickness"].ToString() != "" ? dRow["LinerWallThickness"].ToString() : "null") + "," +
-                        (dRow["TrimType"].ToString() != "" ? dRow["TrimType"].ToString() : "null") + ",'" +
-                        (dRow["CustomRatedCV"].ToString() != "" ? dRow["CustomRatedCV"].ToString().Replace("'", "''") : "") + "'," +
-                        (dRow["Certification"].ToString() != "" ? dRow["Certification"].ToString() : "null") + "," +
-                        (dRow["Model"].ToString() != "" ? dRow["Model"].ToString() : "null") + "," +
-                        (dRow["SWDesignPress"].ToString() != "" ? dRow["SWDesignPress"].ToString() : "null") +
-                        ")";
+                        ") values (";
+                    object[] arrValues = {
+                        iNewLineIndexId,
+                        sLineItemGUID,
+                        sConfigStatus == "0" ? 0 : ImportedNumber(dRow, "ConfigStatus"),
+                        dRow["StatusChars"].ToString(),
+                        sDescription,
+                        iNewLineId,
+                        sParentLineId,
+                        iLineItemCounter,
+                        dRow["Tag"].ToString(),
+                        dRow["OrderCode"].ToString(),
+                        iDimA,
+                        ImportedNumber(dRow, "Application"),
+                        ImportedNumber(dRow, "ProductBrand"),
+                        ImportedNumber(dRow, "ValveModel"),
+                        ImportedNumber(dRow, "Rating"),
+                        ImportedNumber(dRow, "StubSize"),
+                        ImportedNumber(dRow, "StubMaterial"),
+                        ImportedNumber(dRow, "StubSchedule"),
+                        ImportedNumber(dRow, "StubRating"),
+                        ImportedNumber(dRow, "TrimChar"),
+                        ImportedNumber(dRow, "TrimMatl"),
+                        ImportedNumber(dRow, "NozzleMaterial"),
+                        ImportedNumber(dRow, "BodyMaterial"),
+                        ImportedNumber(dRow, "PadPlate"),
+                        ImportedNumber(dRow, "PadPlateSize"),
+                        ImportedNumber(dRow, "PadPlateMaterial"),
+                        ImportedNumber(dRow, "RatingStd"),
+                        ImportedNumber(dRow, "RatedCV"),
+                        ImportedNumber(dRow, "Actuator"),
+                        ImportedNumber(dRow, "Accessory"),
+                        dRow["UOM"].ToString(),
+                        ImportedNumber(dRow, "SteamInSize"),
+                        ImportedNumber(dRow, "SWInSize"),
+                        ImportedNumber(dRow, "SWOutSize"),
+                        ImportedNumber(dRow, "SteamOutSize"),
+                        ImportedNumber(dRow, "SteamOutMatl"),
+                        ImportedNumber(dRow, "SWOutMatl"),
+                        ImportedNumber(dRow, "SWInMatl"),
+                        ImportedNumber(dRow, "SteamInMatl"),
+                        ImportedNumber(dRow, "SteamInSch"),
+                        ImportedNumber(dRow, "SWInSch"),
+                        ImportedNumber(dRow, "SWOutSch"),
+                        ImportedNumber(dRow, "SteamOutSch"),
+                        ImportedNumber(dRow, "SteamInOD"),
+                        ImportedNumber(dRow, "SWInOD"),
+                        ImportedNumber(dRow, "SWOutOD"),
+                        ImportedNumber(dRow, "SteamOutOD"),
+                        ImportedNumber(dRow, "SteamInWall"),
+                        ImportedNumber(dRow, "SWInWall"),
+                        ImportedNumber(dRow, "SWOutWall"),
+                        ImportedNumber(dRow, "SteamOutWall"),
+                        ImportedNumber(dRow, "FLUID_TYPE"),
+                        ImportedNumber(dRow, "SteamOutDesignTemp"),
+                        ImportedNumber(dRow, "SWInDesignTemp"),
+                        ImportedNumber(dRow, "SWOutDesignTemp"),
+                        ImportedNumber(dRow, "SteamInDesignTemp"),
+                        ImportedNumber(dRow, "ShutOff"),
+                        ImportedNumber(dRow, "ShutOffPressure"),
+                        ImportedNumber(dRow, "Travel"),
+                        ImportedNumber(dRow, "SWFlangeRating"),
+                        ImportedNumber(dRow, "SWFlangeSize"),
+                        dRow["Advisories"].ToString(),
+                        ImportedNumber(dRow, "CvCurveID"),
+                        dRow["BuildVersion"].ToString(),
+                        dRow["CustomRating"].ToString(),
+                        dRow["CustomStubSize"].ToString(),
+                        dRow["CustomStubMaterial"].ToString(),
+                        dRow["CustomStubSchedule"].ToString(),
+                        dRow["CustomStubRating"].ToString(),
+                        dRow["CustomPadPlate"].ToString(),
+                        dRow["CustomPadPlateSize"].ToString(),
+                        dRow["CustomPadPlateMaterial"].ToString(),
+                        dRow["CustomRatingStd"].ToString(),
+                        dRow["CustomTrimChar"].ToString(),
+                        dRow["CustomNozzleMaterial"].ToString(),
+                        dRow["CustomTrimMatl"].ToString(),
+                        dRow["CustomShutOff"].ToString(),
+                        dRow["CustomBodyMaterial"].ToString(),
+                        dRow["CustomActuator"].ToString(),
+                        dRow["CustomAccessory"].ToString(),
+                        dRow["CustomSWFlangeRating"].ToString(),
+                        dRow["CustomSWFlangeSize"].ToString(),
+                        dRow["CustomPipeInSize"].ToString(),
+                        dRow["CustomPipeOutSize"].ToString(),
+                        ImportedNumber(dRow, "ID_Revision"),
+                        dRow["ID_ProductInfo"].ToString(),
+                        ImportedNumber(dRow, "ID_Qty"),
+                        dRow["ID_Notes"].ToString().Replace("'", "''"),
+                        ImportedNumber(dRow, "Service"),
+                        dRow["ID_CustRevision"].ToString().Replace("'", "''"),
+                        dRow["ID_RevisionDate"].ToString(),
+                        dRow["ID_RequiredDate"].ToString(),
+                        dRow["ID_CreationDate"].ToString(),
+                        dRow["ID_ProjectDate"].ToString(),
+                        ImportedNumber(dRow, "ID_PlateLanguageID"),
+                        dRow["ID_PlateLanguage"].ToString(),
+                        dRow["ID_LineNo"].ToString(),
+                        dRow["ID_SerialNo"].ToString(),
+                        dRow["ID_UserName"].ToString(),
+                        dRow["ID_UserLocation"].ToString(),
+                        dRow["ID_UserPhone"].ToString(),
+                        dRow["ID_Plant"].ToString(),
+                        dRow["ID_Area"].ToString(),
+                        dRow["ID_UnitNumber"].ToString(),
+                        dRow["ID_RevisionComments"].ToString(),
+                        dRow["ID_Application"].ToString(),
+                        dRow["ID_AreaClassification"].ToString(),
+                        dRow["ID_LocationType"].ToString(),
+                        dRow["ID_LocationDesc"].ToString(),
+                        dRow["ID_ProtectionData"].ToString(),
+                        ImportedNumber(dRow, "ID_IsCERequired"),
+                        dRow["ServiceConditionLabel1"].ToString(),
+                        dRow["ServiceConditionLabel2"].ToString(),
+                        dRow["ServiceConditionLabel3"].ToString(),
+                        dRow["ServiceConditionLabel4"].ToString(),
+                        dRow["ServiceConditionLabel5"].ToString(),
+                        dRow["CustomApplication"].ToString(),
+                        ImportedNumber(dRow, "IsCustomApplication"),
+                        dRow["Warnings"].ToString(),
+                        ImportedNumber(dRow, "IsLocked"),
+                        ImportedNumber(dRow, "TempInF"),
+                        dRow["CreatedBy"].ToString(),
+                        dRow["EmailID"].ToString(),
+                        ImportedNumber(dRow, "Pin"),
+                        dRow["ModifiedBy"].ToString(),
+                        dRow["DwgDimA"].ToString(),
+                        dRow["DwgDimB"].ToString(),
+                        dRow["DwgDimC"].ToString(),
+                        dRow["PressureUOM"].ToString(),
+                        dRow["MinAmbTemp"].ToString(),
+                        dRow["MaxAmbTemp"].ToString(),
+                        ImportedNumber(dRow, "IsDSHWithCV"),
+                        ImportedNumber(dRow, "MinAmbientTemp"),
+                        ImportedNumber(dRow, "MaxAmbientTemp"),
+                        ImportedNumber(dRow, "DesignPressure"),
+                        ImportedNumber(dRow, "EndConnection"),
+                        dRow["CustomEndConnection"].ToString(),
+                        ImportedNumber(dRow, "ItemStatus"),
+                        dRow["ID_CustPartNo"].ToString(),
+                        dRow["ID_LeadTime"].ToString(),
+                        ImportedNumber(dRow, "LinerSize"),
+                        ImportedNumber(dRow, "LinerSch"),
+                        dRow["IsLinerApplied"].ToString() != "" ? ImportedNumber(dRow, "IsLinerApplied") : false,
+                        ImportedNumber(dRow, "LinerOD"),
+                        ImportedNumber(dRow, "LinerWallThickness"),
+                        ImportedNumber(dRow, "TrimType"),
+                        dRow["CustomRatedCV"].ToString(),
+                        ImportedNumber(dRow, "Certification"),
+                        ImportedNumber(dRow, "Model"),
+                        ImportedNumber(dRow, "SWDesignPress")
+                    };
+                    sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
                     sQuery = sInsert;
-                    if (clsObjects.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
+                    if (ExecuteImportInsert(sQuery, arrValues) == -1)
                     {
                         return false;
                     }

@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using SmartSelect.Classes;
@@ -27,6 +28,7 @@ namespace SmartSelect
                     }
                     CultureInfo oPrevCulture = Thread.CurrentThread.CurrentCulture;
                     Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+                    object[] arrValues;
                     try
                     {
                     sInsert = "INSERT INTO DSHSERVICECONDITION (" + dtSerCond.Columns["LineIndexId"].ColumnName + "," + dtSerCond.Columns["Lineid"].ColumnName + "," + dtSerCond.Columns["Revision"].ColumnName + "," +
@@ -58,51 +60,150 @@ namespace SmartSelect
                        dtSerCond.Columns["MinSteamBodyVelocity"].ColumnName + "," + dtSerCond.Columns["NormSteamBodyVelocity"].ColumnName + "," + dtSerCond.Columns["MaxSteamBodyVelocity"].ColumnName + "," + dtSerCond.Columns["OtherSteamBodyVelocity"].ColumnName + "," + dtSerCond.Columns["ShutOffSteamBodyVelocity"].ColumnName + "," +
                        dtSerCond.Columns["MinMachNumber"].ColumnName + "," + dtSerCond.Columns["NormMachNumber"].ColumnName + "," + dtSerCond.Columns["MaxMachNumber"].ColumnName + "," + dtSerCond.Columns["OtherMachNumber"].ColumnName + "," + dtSerCond.Columns["ShutOffMachNumber"].ColumnName + "," +
                        dtSerCond.Columns["MinSteamVelocitywithLiner"].ColumnName + "," + dtSerCond.Columns["NormSteamVelocitywithLiner"].ColumnName + "," + dtSerCond.Columns["MaxSteamVelocitywithLiner"].ColumnName + "," + dtSerCond.Columns["OtherSteamVelocitywithLiner"].ColumnName + "," + dtSerCond.Columns["ShutOffSteamVelocitywithLiner"].ColumnName +
-                       ") VALUES (" + iNewLineIndexId.ToString() + "," + iNewLineId.ToString() + "," + (0).ToString() + "," +
-                       (row["MinSteamInletFlowRate"].ToString() != "" ? row["MinSteamInletFlowRate"].ToString() : "null") + "," + (row["NormSteamInletFlowRate"].ToString() != "" ? row["NormSteamInletFlowRate"].ToString() : "null") + "," + (row["MaxSteamInletFlowRate"].ToString() != "" ? row["MaxSteamInletFlowRate"].ToString() : "null") + "," +
-                       (row["OtherSteamInletFlowRate"].ToString() != "" ? row["OtherSteamInletFlowRate"].ToString() : "null") + "," + (row["ShutOffSteamInletFlowRate"].ToString() != "" ? row["ShutOffSteamInletFlowRate"].ToString() : "null") + ",'" + (row["SteamFlowRateUOM"].ToString() != "" ? row["SteamFlowRateUOM"].ToString().Replace("'", "''") : "") + "'," +
-                       (row["MinSteamInletPress"].ToString() != "" ? row["MinSteamInletPress"].ToString() : "null") + "," + (row["NormSteamInletPress"].ToString() != "" ? row["NormSteamInletPress"].ToString() : "null") + "," + (row["MaxSteamInletPress"].ToString() != "" ? row["MaxSteamInletPress"].ToString() : "null") + "," +
-                       (row["OtherSteamInletPress"].ToString() != "" ? row["OtherSteamInletPress"].ToString() : "null") + "," + (row["ShutOffSteamInletPress"].ToString() != "" ? row["ShutOffSteamInletPress"].ToString() : "null") + ",'" + (row["SteamInletPressUOM"].ToString() != "" ? row["SteamInletPressUOM"].ToString().Replace("'", "''") : "") + "'," +
-                       (row["MinSteamInletTemp"].ToString() != "" ? row["MinSteamInletTemp"].ToString() : "null") + "," + (row["NormSteamInletTemp"].ToString() != "" ? row["NormSteamInletTemp"].ToString() : "null") + "," + (row["MaxSteamInletTemp"].ToString() != "" ? row["MaxSteamInletTemp"].ToString() : "null") + "," +
-                       (row["OtherSteamInletTemp"].ToString() != "" ? row["OtherSteamInletTemp"].ToString() : "null") + "," + (row["ShutOffSteamInletTemp"].ToString() != "" ? row["ShutOffSteamInletTemp"].ToString() : "null") + ",'" + (row["TempUOM"].ToString() != "" ? row["TempUOM"].ToString().Replace("'", "''") : "") + "'," +
-                       (row["MinSaturatedTemp"].ToString() != "" ? row["MinSaturatedTemp"].ToString() : "null") + "," + (row["NormSaturatedTemp"].ToString() != "" ? row["NormSaturatedTemp"].ToString() : "null") + "," + (row["MaxSaturatedTemp"].ToString() != "" ? row["MaxSaturatedTemp"].ToString() : "null") + "," +
-                       (row["OtherSaturatedTemp"].ToString() != "" ? row["OtherSaturatedTemp"].ToString() : "null") + "," + (row["ShutOffSaturatedTemp"].ToString() != "" ? row["ShutOffSaturatedTemp"].ToString() : "null") + "," +
-                       (row["MinSteamInletSpecVolume"].ToString() != "" ? row["MinSteamInletSpecVolume"].ToString() : "null") + "," + (row["NormSteamInletSpecVolume"].ToString() != "" ? row["NormSteamInletSpecVolume"].ToString() : "null") + "," + (row["MaxSteamInletSpecVolume"].ToString() != "" ? row["MaxSteamInletSpecVolume"].ToString() : "null") + "," +
-                       (row["OtherSteamInletSpecVolume"].ToString() != "" ? row["OtherSteamInletSpecVolume"].ToString() : "null") + "," + (row["ShutOffSteamInletSpecVolume"].ToString() != "" ? row["ShutOffSteamInletSpecVolume"].ToString() : "null") + ",'" + (row["SteamInletSpecVolumeUOM"].ToString() != "" ? row["SteamInletSpecVolumeUOM"].ToString().Replace("'", "''") : "") + "'," +
-                       (row["MinSteamOutletFlowRate"].ToString() != "" ? row["MinSteamOutletFlowRate"].ToString() : "null") + "," + (row["NormSteamOutletFlowRate"].ToString() != "" ? row["NormSteamOutletFlowRate"].ToString() : "null") + "," + (row["MaxSteamOutletFlowRate"].ToString() != "" ? row["MaxSteamOutletFlowRate"].ToString() : "null") + "," +
-                       (row["OtherSteamOutletFlowRate"].ToString() != "" ? row["OtherSteamOutletFlowRate"].ToString() : "null") + "," + (row["ShutOffSteamOutletFlowRate"].ToString() != "" ? row["ShutOffSteamOutletFlowRate"].ToString() : "null") + "," +
-                       (row["MinSteamOutletTemp"].ToString() != "" ? row["MinSteamOutletTemp"].ToString() : "null") + "," + (row["NormSteamOutletTemp"].ToString() != "" ? row["NormSteamOutletTemp"].ToString() : "null") + "," + (row["MaxSteamOutletTemp"].ToString() != "" ? row["MaxSteamOutletTemp"].ToString() : "null") + "," +
-                       (row["OtherSteamOutletTemp"].ToString() != "" ? row["OtherSteamOutletTemp"].ToString() : "null") + "," + (row["ShutOffSteamOutletTemp"].ToString() != "" ? row["ShutOffSteamOutletTemp"].ToString() : "null") + "," +
-                       (row["MinSteamOutletTempDiff"].ToString() != "" ? row["MinSteamOutletTempDiff"].ToString() : "null") + "," + (row["NormSteamOutletTempDiff"].ToString() != "" ? row["NormSteamOutletTempDiff"].ToString() : "null") + "," + (row["MaxSteamOutletTempDiff"].ToString() != "" ? row["MaxSteamOutletTempDiff"].ToString() : "null") + "," +
-                       (row["OtherSteamOutletTempDiff"].ToString() != "" ? row["OtherSteamOutletTempDiff"].ToString() : "null") + "," + (row["ShutOffSteamOutletTempDiff"].ToString() != "" ? row["ShutOffSteamOutletTempDiff"].ToString() : "null") + "," +
-                       (row["MinSteamOutletSpecVolume"].ToString() != "" ? row["MinSteamOutletSpecVolume"].ToString() : "null") + "," + (row["NormSteamOutletSpecVolume"].ToString() != "" ? row["NormSteamOutletSpecVolume"].ToString() : "null") + "," + (row["MaxSteamOutletSpecVolume"].ToString() != "" ? row["MaxSteamOutletSpecVolume"].ToString() : "null") + "," +
-                       (row["OtherSteamOutletSpecVolume"].ToString() != "" ? row["OtherSteamOutletSpecVolume"].ToString() : "null") + "," + (row["ShutOffSteamOutletSpecVolume"].ToString() != "" ? row["ShutOffSteamOutletSpecVolume"].ToString() : "null") + "," +
-                       (row["MinSprayWaterFlowRate"].ToString() != "" ? row["MinSprayWaterFlowRate"].ToString() : "null") + "," + (row["NormSprayWaterFlowRate"].ToString() != "" ? row["NormSprayWaterFlowRate"].ToString() : "null") + "," + (row["MaxSprayWaterFlowRate"].ToString() != "" ? row["MaxSprayWaterFlowRate"].ToString() : "null") + "," +
-                       (row["OtherSprayWaterFlowRate"].ToString() != "" ? row["OtherSprayWaterFlowRate"].ToString() : "null") + "," + (row["ShutOffSprayWaterFlowRate"].ToString() != "" ? row["ShutOffSprayWaterFlowRate"].ToString() : "null") + "," +
-                       (row["MinSprayWaterPressure"].ToString() != "" ? row["MinSprayWaterPressure"].ToString() : "null") + "," + (row["NormSprayWaterPressure"].ToString() != "" ? row["NormSprayWaterPressure"].ToString() : "null") + "," + (row["MaxSprayWaterPressure"].ToString() != "" ? row["MaxSprayWaterPressure"].ToString() : "null") + "," +
-                       (row["OtherSprayWaterPressure"].ToString() != "" ? row["OtherSprayWaterPressure"].ToString() : "null") + "," + (row["ShutOffSprayWaterPressure"].ToString() != "" ? row["ShutOffSprayWaterPressure"].ToString() : "null") + "," +
-                       (row["MinWaterInletTemp"].ToString() != "" ? row["MinWaterInletTemp"].ToString() : "null") + "," + (row["NormWaterInletTemp"].ToString() != "" ? row["NormWaterInletTemp"].ToString() : "null") + "," + (row["MaxWaterInletTemp"].ToString() != "" ? row["MaxWaterInletTemp"].ToString() : "null") + "," +
-                       (row["OtherWaterInletTemp"].ToString() != "" ? row["OtherWaterInletTemp"].ToString() : "null") + "," + (row["ShutOffWaterInletTemp"].ToString() != "" ? row["ShutOffWaterInletTemp"].ToString() : "null") + "," +
-                       (row["MinWaterSpecificGravity"].ToString() != "" ? row["MinWaterSpecificGravity"].ToString() : "null") + "," + (row["NormWaterSpecificGravity"].ToString() != "" ? row["NormWaterSpecificGravity"].ToString() : "null") + "," + (row["MaxWaterSpecificGravity"].ToString() != "" ? row["MaxWaterSpecificGravity"].ToString() : "null") + "," +
-                       (row["OtherWaterSpecificGravity"].ToString() != "" ? row["OtherWaterSpecificGravity"].ToString() : "null") + "," + (row["ShutOffWaterSpecificGravity"].ToString() != "" ? row["ShutOffWaterSpecificGravity"].ToString() : "null") + ",'" + (row["WaterSpecificGravityUOM"].ToString() != "" ? row["WaterSpecificGravityUOM"].ToString().Replace("'", "''") : "") + "'," +
-                       (row["MinWaterRequiredCv"].ToString() != "" ? row["MinWaterRequiredCv"].ToString() : "null") + "," + (row["NormWaterRequiredCV"].ToString() != "" ? row["NormWaterRequiredCV"].ToString() : "null") + "," + (row["MaxWaterRequiredCV"].ToString() != "" ? row["MaxWaterRequiredCV"].ToString() : "null") + "," +
-                       (row["OtherWaterRequiredCV"].ToString() != "" ? row["OtherWaterRequiredCV"].ToString() : "null") + "," + (row["ShutOffWaterRequiredCV"].ToString() != "" ? row["ShutOffWaterRequiredCV"].ToString() : "null") + "," +
-                       (row["WaterRatedCv"].ToString() != "" ? row["WaterRatedCv"].ToString() : "null") + "," +
-                       (row["MinWaterVelocity"].ToString() != "" ? row["MinWaterVelocity"].ToString() : "null") + "," + (row["NormWaterVelocity"].ToString() != "" ? row["NormWaterVelocity"].ToString() : "null") + "," + (row["MaxWaterVelocity"].ToString() != "" ? row["MaxWaterVelocity"].ToString() : "null") + "," +
-                       (row["OtherWaterVelocity"].ToString() != "" ? row["OtherWaterVelocity"].ToString() : "null") + "," + (row["ShutOffWaterVelocity"].ToString() != "" ? row["ShutOffWaterVelocity"].ToString() : "null") + ",'" +
-                       (row["MinFlowCondition"].ToString() != "" ? row["MinFlowCondition"].ToString().Replace("'", "''") : "") + "','" + (row["NormFlowCondition"].ToString() != "" ? row["NormFlowCondition"].ToString().Replace("'", "''") : "") + "','" + (row["MaxFlowCondition"].ToString() != "" ? row["MaxFlowCondition"].ToString().Replace("'", "''") : "") + "','" + (row["OtherFlowCondition"].ToString() != "" ? row["OtherFlowCondition"].ToString().Replace("'", "''") : "") + "','" + (row["ShutOffFlowCondition"].ToString() != "" ? row["ShutOffFlowCondition"].ToString().Replace("'", "''") : "") + "','" +
-                       (row["Warning1"].ToString() != "" ? row["Warning1"].ToString().Replace("'", "''") : "") + "','" + (row["Warning2"].ToString() != "" ? row["Warning2"].ToString().Replace("'", "''") : "") + "','" + (row["Warning3"].ToString() != "" ? row["Warning3"].ToString().Replace("'", "''") : "") + "','" + (row["Warning4"].ToString() != "" ? row["Warning4"].ToString().Replace("'", "''") : "") + "','" + (row["Warning5"].ToString() != "" ? row["Warning5"].ToString().Replace("'", "''") : "") + "','" +
-                       (row["Recommendation1"].ToString() != "" ? row["Recommendation1"].ToString().Replace("'", "''") : "") + "','" + (row["Recommendation2"].ToString() != "" ? row["Recommendation2"].ToString().Replace("'", "''") : "") + "','" + (row["Recommendation3"].ToString() != "" ? row["Recommendation3"].ToString().Replace("'", "''") : "") + "','" + (row["Recommendation4"].ToString() != "" ? row["Recommendation4"].ToString().Replace("'", "''") : "") + "','" + (row["Recommendation5"].ToString() != "" ? row["Recommendation5"].ToString().Replace("'", "''") : "") + "'," +
-                       (row["SprayWaterContingency"].ToString() != "" ? row["SprayWaterContingency"].ToString() : "null") + "," + (row["MinSteamInEnthalpy"].ToString() != "" ? row["MinSteamInEnthalpy"].ToString() : "null") + "," + (row["NormSteamInEnthalpy"].ToString() != "" ? row["NormSteamInEnthalpy"].ToString() : "null") + "," + (row["MaxSteamInEnthalpy"].ToString() != "" ? row["MaxSteamInEnthalpy"].ToString() : "null") + "," +
-                       (row["OtherSteamInEnthalpy"].ToString() != "" ? row["OtherSteamInEnthalpy"].ToString() : "null") + "," + (row["ShutOffSteamInEnthalpy"].ToString() != "" ? row["ShutOffSteamInEnthalpy"].ToString() : "null") + "," + (row["MinSteamOutEnthalpy"].ToString() != "" ? row["MinSteamOutEnthalpy"].ToString() : "null") + "," + (row["NormSteamOutEnthalpy"].ToString() != "" ? row["NormSteamOutEnthalpy"].ToString() : "null") + "," + (row["MaxSteamOutEnthalpy"].ToString() != "" ? row["MaxSteamOutEnthalpy"].ToString() : "null") + "," +
-                       (row["OtherSteamOutEnthalpy"].ToString() != "" ? row["OtherSteamOutEnthalpy"].ToString() : "null") + "," + (row["ShutOffSteamOutEnthalpy"].ToString() != "" ? row["ShutOffSteamOutEnthalpy"].ToString() : "null") + "," + (row["MinSwEnthalpy"].ToString() != "" ? row["MinSwEnthalpy"].ToString() : "null") + "," + (row["NormSwEnthalpy"].ToString() != "" ? row["NormSwEnthalpy"].ToString() : "null") + "," + (row["MaxSwEnthalpy"].ToString() != "" ? row["MaxSwEnthalpy"].ToString() : "null") + "," +
-                       (row["OtherSwEnthalpy"].ToString() != "" ? row["OtherSwEnthalpy"].ToString() : "null") + "," + (row["ShutOffSwEnthalpy"].ToString() != "" ? row["ShutOffSwEnthalpy"].ToString() : "null") + "," + (row["MinSteamInletVelocity"].ToString() != "" ? row["MinSteamInletVelocity"].ToString() : "null") + "," + (row["NormSteamInletVelocity"].ToString() != "" ? row["NormSteamInletVelocity"].ToString() : "null") + "," + (row["MaxSteamInletVelocity"].ToString() != "" ? row["MaxSteamInletVelocity"].ToString() : "null") + "," +
-                       (row["OtherSteamInletVelocity"].ToString() != "" ? row["OtherSteamInletVelocity"].ToString() : "null") + "," + (row["ShutOffSteamInletVelocity"].ToString() != "" ? row["ShutOffSteamInletVelocity"].ToString() : "null") + "," + (row["MinSteamOutletVelocity"].ToString() != "" ? row["MinSteamOutletVelocity"].ToString() : "null") + "," + (row["NormSteamOutletVelocity"].ToString() != "" ? row["NormSteamOutletVelocity"].ToString() : "null") + "," + (row["MaxSteamOutletVelocity"].ToString() != "" ? row["MaxSteamOutletVelocity"].ToString() : "null") + "," +
-                       (row["OtherSteamOutletVelocity"].ToString() != "" ? row["OtherSteamOutletVelocity"].ToString() : "null") + "," + (row["ShutOffSteamOutletVelocity"].ToString() != "" ? row["ShutOffSteamOutletVelocity"].ToString() : "null") + "," + (row["MinSteamBodyVelocity"].ToString() != "" ? row["MinSteamBodyVelocity"].ToString() : "null") + "," + (row["NormSteamBodyVelocity"].ToString() != "" ? row["NormSteamBodyVelocity"].ToString() : "null") + "," + (row["MaxSteamBodyVelocity"].ToString() != "" ? row["MaxSteamBodyVelocity"].ToString() : "null") + "," +
-                       (row["OtherSteamBodyVelocity"].ToString() != "" ? row["OtherSteamBodyVelocity"].ToString() : "null") + "," + (row["ShutOffSteamBodyVelocity"].ToString() != "" ? row["ShutOffSteamBodyVelocity"].ToString() : "null") + ",'" +
-                       (row["MinMachNumber"].ToString() != "" ? row["MinMachNumber"].ToString().Replace("'", "''") : "") + "','" + (row["NormMachNumber"].ToString() != "" ? row["NormMachNumber"].ToString().Replace("'", "''") : "") + "','" + (row["MaxMachNumber"].ToString() != "" ? row["MaxMachNumber"].ToString().Replace("'", "''") : "") + "','" + (row["OtherMachNumber"].ToString() != "" ? row["OtherMachNumber"].ToString().Replace("'", "''") : "") + "','" + (row["ShutOffMachNumber"].ToString() != "" ? row["ShutOffMachNumber"].ToString().Replace("'", "''") : "") + "'," +
-                       (row["MinSteamVelocitywithLiner"].ToString() != "" ? row["MinSteamVelocitywithLiner"].ToString() : "null") + "," + (row["NormSteamVelocitywithLiner"].ToString() != "" ? row["NormSteamVelocitywithLiner"].ToString() : "null") + "," + (row["MaxSteamVelocitywithLiner"].ToString() != "" ? row["MaxSteamVelocitywithLiner"].ToString() : "null") + "," +
-                       (row["OtherSteamVelocitywithLiner"].ToString() != "" ? row["OtherSteamVelocitywithLiner"].ToString() : "null") + "," + (row["ShutOffSteamVelocitywithLiner"].ToString() != "" ? row["ShutOffSteamVelocitywithLiner"].ToString() : "null") + ")";
+                       ") VALUES (";
+                    arrValues = new object[] {
+                        iNewLineIndexId,
+                        iNewLineId,
+                        0,
+                        ImportedNumber(row, "MinSteamInletFlowRate"),
+                        ImportedNumber(row, "NormSteamInletFlowRate"),
+                        ImportedNumber(row, "MaxSteamInletFlowRate"),
+                        ImportedNumber(row, "OtherSteamInletFlowRate"),
+                        ImportedNumber(row, "ShutOffSteamInletFlowRate"),
+                        row["SteamFlowRateUOM"].ToString(),
+                        ImportedNumber(row, "MinSteamInletPress"),
+                        ImportedNumber(row, "NormSteamInletPress"),
+                        ImportedNumber(row, "MaxSteamInletPress"),
+                        ImportedNumber(row, "OtherSteamInletPress"),
+                        ImportedNumber(row, "ShutOffSteamInletPress"),
+                        row["SteamInletPressUOM"].ToString(),
+                        ImportedNumber(row, "MinSteamInletTemp"),
+                        ImportedNumber(row, "NormSteamInletTemp"),
+                        ImportedNumber(row, "MaxSteamInletTemp"),
+                        ImportedNumber(row, "OtherSteamInletTemp"),
+                        ImportedNumber(row, "ShutOffSteamInletTemp"),
+                        row["TempUOM"].ToString(),
+                        ImportedNumber(row, "MinSaturatedTemp"),
+                        ImportedNumber(row, "NormSaturatedTemp"),
+                        ImportedNumber(row, "MaxSaturatedTemp"),
+                        ImportedNumber(row, "OtherSaturatedTemp"),
+                        ImportedNumber(row, "ShutOffSaturatedTemp"),
+                        ImportedNumber(row, "MinSteamInletSpecVolume"),
+                        ImportedNumber(row, "NormSteamInletSpecVolume"),
+                        ImportedNumber(row, "MaxSteamInletSpecVolume"),
+                        ImportedNumber(row, "OtherSteamInletSpecVolume"),
+                        ImportedNumber(row, "ShutOffSteamInletSpecVolume"),
+                        row["SteamInletSpecVolumeUOM"].ToString(),
+                        ImportedNumber(row, "MinSteamOutletFlowRate"),
+                        ImportedNumber(row, "NormSteamOutletFlowRate"),
+                        ImportedNumber(row, "MaxSteamOutletFlowRate"),
+                        ImportedNumber(row, "OtherSteamOutletFlowRate"),
+                        ImportedNumber(row, "ShutOffSteamOutletFlowRate"),
+                        ImportedNumber(row, "MinSteamOutletTemp"),
+                        ImportedNumber(row, "NormSteamOutletTemp"),
+                        ImportedNumber(row, "MaxSteamOutletTemp"),
+                        ImportedNumber(row, "OtherSteamOutletTemp"),
+                        ImportedNumber(row, "ShutOffSteamOutletTemp"),
+                        ImportedNumber(row, "MinSteamOutletTempDiff"),
+                        ImportedNumber(row, "NormSteamOutletTempDiff"),
+                        ImportedNumber(row, "MaxSteamOutletTempDiff"),
+                        ImportedNumber(row, "OtherSteamOutletTempDiff"),
+                        ImportedNumber(row, "ShutOffSteamOutletTempDiff"),
+                        ImportedNumber(row, "MinSteamOutletSpecVolume"),
+                        ImportedNumber(row, "NormSteamOutletSpecVolume"),
+                        ImportedNumber(row, "MaxSteamOutletSpecVolume"),
+                        ImportedNumber(row, "OtherSteamOutletSpecVolume"),
+                        ImportedNumber(row, "ShutOffSteamOutletSpecVolume"),
+                        ImportedNumber(row, "MinSprayWaterFlowRate"),
+                        ImportedNumber(row, "NormSprayWaterFlowRate"),
+                        ImportedNumber(row, "MaxSprayWaterFlowRate"),
+                        ImportedNumber(row, "OtherSprayWaterFlowRate"),
+                        ImportedNumber(row, "ShutOffSprayWaterFlowRate"),
+                        ImportedNumber(row, "MinSprayWaterPressure"),
+                        ImportedNumber(row, "NormSprayWaterPressure"),
+                        ImportedNumber(row, "MaxSprayWaterPressure"),
+                        ImportedNumber(row, "OtherSprayWaterPressure"),
+                        ImportedNumber(row, "ShutOffSprayWaterPressure"),
+                        ImportedNumber(row, "MinWaterInletTemp"),
+                        ImportedNumber(row, "NormWaterInletTemp"),
+                        ImportedNumber(row, "MaxWaterInletTemp"),
+                        ImportedNumber(row, "OtherWaterInletTemp"),
+                        ImportedNumber(row, "ShutOffWaterInletTemp"),
+                        ImportedNumber(row, "MinWaterSpecificGravity"),
+                        ImportedNumber(row, "NormWaterSpecificGravity"),
+                        ImportedNumber(row, "MaxWaterSpecificGravity"),
+                        ImportedNumber(row, "OtherWaterSpecificGravity"),
+                        ImportedNumber(row, "ShutOffWaterSpecificGravity"),
+                        row["WaterSpecificGravityUOM"].ToString(),
+                        ImportedNumber(row, "MinWaterRequiredCv"),
+                        ImportedNumber(row, "NormWaterRequiredCV"),
+                        ImportedNumber(row, "MaxWaterRequiredCV"),
+                        ImportedNumber(row, "OtherWaterRequiredCV"),
+                        ImportedNumber(row, "ShutOffWaterRequiredCV"),
+                        ImportedNumber(row, "WaterRatedCv"),
+                        ImportedNumber(row, "MinWaterVelocity"),
+                        ImportedNumber(row, "NormWaterVelocity"),
+                        ImportedNumber(row, "MaxWaterVelocity"),
+                        ImportedNumber(row, "OtherWaterVelocity"),
+                        ImportedNumber(row, "ShutOffWaterVelocity"),
+                        row["MinFlowCondition"].ToString(),
+                        row["NormFlowCondition"].ToString(),
+                        row["MaxFlowCondition"].ToString(),
+                        row["OtherFlowCondition"].ToString(),
+                        row["ShutOffFlowCondition"].ToString(),
+                        row["Warning1"].ToString(),
+                        row["Warning2"].ToString(),
+                        row["Warning3"].ToString(),
+                        row["Warning4"].ToString(),
+                        row["Warning5"].ToString(),
+                        row["Recommendation1"].ToString(),
+                        row["Recommendation2"].ToString(),
+                        row["Recommendation3"].ToString(),
+                        row["Recommendation4"].ToString(),
+                        row["Recommendation5"].ToString(),
+                        ImportedNumber(row, "SprayWaterContingency"),
+                        ImportedNumber(row, "MinSteamInEnthalpy"),
+                        ImportedNumber(row, "NormSteamInEnthalpy"),
+                        ImportedNumber(row, "MaxSteamInEnthalpy"),
+                        ImportedNumber(row, "OtherSteamInEnthalpy"),
+                        ImportedNumber(row, "ShutOffSteamInEnthalpy"),
+                        ImportedNumber(row, "MinSteamOutEnthalpy"),
+                        ImportedNumber(row, "NormSteamOutEnthalpy"),
+                        ImportedNumber(row, "MaxSteamOutEnthalpy"),
+                        ImportedNumber(row, "OtherSteamOutEnthalpy"),
+                        ImportedNumber(row, "ShutOffSteamOutEnthalpy"),
+                        ImportedNumber(row, "MinSwEnthalpy"),
+                        ImportedNumber(row, "NormSwEnthalpy"),
+                        ImportedNumber(row, "MaxSwEnthalpy"),
+                        ImportedNumber(row, "OtherSwEnthalpy"),
+                        ImportedNumber(row, "ShutOffSwEnthalpy"),
+                        ImportedNumber(row, "MinSteamInletVelocity"),
+                        ImportedNumber(row, "NormSteamInletVelocity"),
+                        ImportedNumber(row, "MaxSteamInletVelocity"),
+                        ImportedNumber(row, "OtherSteamInletVelocity"),
+                        ImportedNumber(row, "ShutOffSteamInletVelocity"),
+                        ImportedNumber(row, "MinSteamOutletVelocity"),
+                        ImportedNumber(row, "NormSteamOutletVelocity"),
+                        ImportedNumber(row, "MaxSteamOutletVelocity"),
+                        ImportedNumber(row, "OtherSteamOutletVelocity"),
+                        ImportedNumber(row, "ShutOffSteamOutletVelocity"),
+                        ImportedNumber(row, "MinSteamBodyVelocity"),
+                        ImportedNumber(row, "NormSteamBodyVelocity"),
+                        ImportedNumber(row, "MaxSteamBodyVelocity"),
+                        ImportedNumber(row, "OtherSteamBodyVelocity"),
+                        ImportedNumber(row, "ShutOffSteamBodyVelocity"),
+                        row["MinMachNumber"].ToString(),
+                        row["NormMachNumber"].ToString(),
+                        row["MaxMachNumber"].ToString(),
+                        row["OtherMachNumber"].ToString(),
+                        row["ShutOffMachNumber"].ToString(),
+                        ImportedNumber(row, "MinSteamVelocitywithLiner"),
+                        ImportedNumber(row, "NormSteamVelocitywithLiner"),
+                        ImportedNumber(row, "MaxSteamVelocitywithLiner"),
+                        ImportedNumber(row, "OtherSteamVelocitywithLiner"),
+                        ImportedNumber(row, "ShutOffSteamVelocitywithLiner")
+                    };
+                    sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
                     }
                     finally
                     {
@@ -112,7 +213,7 @@ namespace SmartSelect
                     if (iResGuid == 0 || iResGuid == -1)
                     {
                         sQuery=sInsert;
-                        if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) != 1)
+                        if (ExecuteImportInsert(sQuery, arrValues) != 1)
                             return false;
                     }
                 }
