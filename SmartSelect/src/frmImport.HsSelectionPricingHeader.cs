@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using SmartSelect.Classes;
 using System.Data.OleDb;
@@ -28,35 +29,39 @@ namespace SmartSelect
                     dtHSPricHDR.Columns["ConversionFactor"].ColumnName + "," + dtHSPricHDR.Columns["Markup"].ColumnName + "," +
                     dtHSPricHDR.Columns["MarkupApplicableOn"].ColumnName;
 
-                string sValues = iNewLineIndexId.ToString() + "," + iNewLid.ToString() + "," +
-                    (drHSPricHDR["Revision"].ToString() != "" ? drHSPricHDR["Revision"].ToString() : "null") + "," +
-                    (drHSPricHDR["Discount"].ToString() != "" ? drHSPricHDR["Discount"].ToString() : "null") + "," +
-                    (drHSPricHDR["DiscountType"].ToString() != "" ? drHSPricHDR["DiscountType"].ToString() : "null") + "," +
-                    (drHSPricHDR["DiscountApplicableOn"].ToString() != "" ? drHSPricHDR["DiscountApplicableOn"].ToString() : "null") + "," +
-                    (drHSPricHDR["ChargeTotal"].ToString() != "" ? drHSPricHDR["ChargeTotal"].ToString() : "null") + "," +
-                    (drHSPricHDR["OtherAdderTotal"].ToString() != "" ? drHSPricHDR["OtherAdderTotal"].ToString() : "null") + "," +
-                    (drHSPricHDR["TotalUnitPrice"].ToString() != "" ? drHSPricHDR["TotalUnitPrice"].ToString() : "null") + "," +
-                    (drHSPricHDR["DiscountAmount"].ToString() != "" ? drHSPricHDR["DiscountAmount"].ToString() : "null") + "," +
-                    (drHSPricHDR["DiscountedUnitPrice"].ToString() != "" ? drHSPricHDR["DiscountedUnitPrice"].ToString() : "null") + "," +
-                    (drHSPricHDR["TotalNetPrice"].ToString() != "" ? drHSPricHDR["TotalNetPrice"].ToString() : "null") + "," +
-                    (drHSPricHDR["ItemQty"].ToString() != "" ? drHSPricHDR["ItemQty"].ToString() : "null") + "," +
-                    "'" + (drHSPricHDR["AuthRef"].ToString() != "" ? drHSPricHDR["AuthRef"].ToString().Replace("'", "''") : "") + "'," +
-                    "'" + (drHSPricHDR["Version"].ToString() != "" ? drHSPricHDR["Version"].ToString().Replace("'", "''") : "") + "'," +
-                    (drHSPricHDR["CurrencyID"].ToString() != "" ? drHSPricHDR["CurrencyID"].ToString() : "null") + "," +
-                    (drHSPricHDR["CNMultiplier"].ToString() != "" ? drHSPricHDR["CNMultiplier"].ToString() : "null") + "," +
-                    "'" + (drHSPricHDR["PricedBy"].ToString() != "" ? drHSPricHDR["PricedBy"].ToString().Replace("'", "''") : "") + "'," +
-                    "'" + (drHSPricHDR["PricedByEmailID"].ToString() != "" ? drHSPricHDR["PricedByEmailID"].ToString().Replace("'", "''") : "") + "'," +
-                    "'" + (drHSPricHDR["ModifiedBy"].ToString() != "" ? drHSPricHDR["ModifiedBy"].ToString().Replace("'", "''") : "") + "'," +
-                    (drHSPricHDR["LineTotalPrice"].ToString() != "" ? drHSPricHDR["LineTotalPrice"].ToString() : "null") + "," +
-                    "'" + (drHSPricHDR["status"].ToString() != "" ? drHSPricHDR["status"].ToString().Replace("'", "''") : "") + "'," +
-                    (drHSPricHDR["ConvertedTotalNetPrice"].ToString() != "" ? drHSPricHDR["ConvertedTotalNetPrice"].ToString() : "null") + "," +
-                    (drHSPricHDR["ConversionFactor"].ToString() != "" ? drHSPricHDR["ConversionFactor"].ToString() : "null") + "," +
-                    (drHSPricHDR["Markup"].ToString() != "" ? drHSPricHDR["Markup"].ToString() : "null") + "," +
-                    (drHSPricHDR["MarkupApplicableOn"].ToString() != "" ? drHSPricHDR["MarkupApplicableOn"].ToString() : "null");
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLid,
+                    ImportedNumber(drHSPricHDR, "Revision"),
+                    ImportedNumber(drHSPricHDR, "Discount"),
+                    ImportedNumber(drHSPricHDR, "DiscountType"),
+                    ImportedNumber(drHSPricHDR, "DiscountApplicableOn"),
+                    ImportedNumber(drHSPricHDR, "ChargeTotal"),
+                    ImportedNumber(drHSPricHDR, "OtherAdderTotal"),
+                    ImportedNumber(drHSPricHDR, "TotalUnitPrice"),
+                    ImportedNumber(drHSPricHDR, "DiscountAmount"),
+                    ImportedNumber(drHSPricHDR, "DiscountedUnitPrice"),
+                    ImportedNumber(drHSPricHDR, "TotalNetPrice"),
+                    ImportedNumber(drHSPricHDR, "ItemQty"),
+                    drHSPricHDR["AuthRef"].ToString(),
+                    drHSPricHDR["Version"].ToString(),
+                    ImportedNumber(drHSPricHDR, "CurrencyID"),
+                    ImportedNumber(drHSPricHDR, "CNMultiplier"),
+                    drHSPricHDR["PricedBy"].ToString(),
+                    drHSPricHDR["PricedByEmailID"].ToString(),
+                    drHSPricHDR["ModifiedBy"].ToString(),
+                    ImportedNumber(drHSPricHDR, "LineTotalPrice"),
+                    drHSPricHDR["status"].ToString(),
+                    ImportedNumber(drHSPricHDR, "ConvertedTotalNetPrice"),
+                    ImportedNumber(drHSPricHDR, "ConversionFactor"),
+                    ImportedNumber(drHSPricHDR, "Markup"),
+                    ImportedNumber(drHSPricHDR, "MarkupApplicableOn")
+                };
+                string sValues = string.Join(",", Enumerable.Repeat("?", arrValues.Length));
 
                 sQuery = "INSERT INTO HSRVPRICINGHDR(" + sColNames + ") VALUES(" + sValues + ")";
 
-                if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
+                if (ExecuteImportInsert(sQuery, arrValues) == -1)
                 {
                     return false;
                 }
@@ -129,55 +134,138 @@ namespace SmartSelect
                     + "," + dtHSSelection.Columns["ItemStatus"].ColumnName
                     + "," + dtHSSelection.Columns["BuildVersion"].ColumnName
                     + "," + dtHSSelection.Columns["IsCodeCase2203"].ColumnName
-                    + ") VALUES(" + iNewLineIndexId.ToString() + ",'" + sLineItemGUID + "'," + sStatus + ",'"
-                    + (drHsSelection["StatusChars"].ToString() != "" ? drHsSelection["StatusChars"].ToString().Replace("'", "''") : "") + "','" + sNewDescription + "',"
-                    + iNewLid.ToString() + "," + Convert.ToInt32(drHsSelection["ParentLineID"]).ToString() + "," + iItemCounter.ToString()
-                    + ",'" + (drHsSelection["Tag"].ToString() != "" ? drHsSelection["Tag"].ToString().Replace("'", "''") : "")
-                    + "','" + (drHsSelection["OrderCode"].ToString() != "" ? drHsSelection["OrderCode"].ToString().Replace("'", "''") : "") + "',"
-                    + (drHsSelection["Revision"].ToString() != "" ? drHsSelection["Revision"].ToString() : "null") + "," + (drHsSelection["ProductBrand"].ToString() != "" ? drHsSelection["ProductBrand"].ToString() : "null") + ","
-                    + ((drHsSelection["IsMultiValve"].ToString().ToLower() == "true") ? MultiValveId : 0) + "," + drHsSelection["IsMultiValve"].ToString() + "," + drHsSelection["IsHiddenForTree"].ToString()
-                    + "," + (drHsSelection["ValveModel"].ToString() != "" ? drHsSelection["ValveModel"].ToString() : "null") + ","
-                    + (drHsSelection["ValveType"].ToString() != "" ? drHsSelection["ValveType"].ToString() : "null")
-                    + "," + (drHsSelection["OrificeArea"].ToString() != "" ? drHsSelection["OrificeArea"].ToString() : "null") + "," + (drHsSelection["SeatMaterial"].ToString() != "" ? drHsSelection["SeatMaterial"].ToString() : "null") + "," + (drHsSelection["MaterialsOfConstruction"].ToString() != "" ? drHsSelection["MaterialsOfConstruction"].ToString() : "null")
-                    + "," + (drHsSelection["InletxOutletSizes"].ToString() != "" ? drHsSelection["InletxOutletSizes"].ToString() : "null") + "," + (drHsSelection["EndConnectionFacingStyle"].ToString() != "" ? drHsSelection["EndConnectionFacingStyle"].ToString() : "null") + "," + (drHsSelection["EndConnection"].ToString() != "" ? drHsSelection["EndConnection"].ToString() : "null")
-                    + "," + (drHsSelection["CapType"].ToString() != "" ? drHsSelection["CapType"].ToString() : "null") + "," + (drHsSelection["SpringCode"].ToString() != "" ? drHsSelection["SpringCode"].ToString() : "null") + "," + (drHsSelection["ServiceCode"].ToString() != "" ? drHsSelection["ServiceCode"].ToString() : "null")
-                    + "," + (drHsSelection["Series"].ToString() != "" ? drHsSelection["Series"].ToString() : "null") + "," + (drHsSelection["ValveAction"].ToString() != "" ? drHsSelection["ValveAction"].ToString() : "null")
-                    + "," + (drHsSelection["Cap"].ToString() != "" ? drHsSelection["Cap"].ToString() : "null") + "," + (drHsSelection["AdjustingScrew"].ToString() != "" ? drHsSelection["AdjustingScrew"].ToString() : "null") + "," + (drHsSelection["AdjustingNut"].ToString() != "" ? drHsSelection["AdjustingNut"].ToString() : "null")
-                    + "," + (drHsSelection["CapORing"].ToString() != "" ? drHsSelection["CapORing"].ToString() : "null") + "," + (drHsSelection["SeatORing"].ToString() != "" ? drHsSelection["SeatORing"].ToString() : "null") + "," + (drHsSelection["SpringPlate"].ToString() != "" ? drHsSelection["SpringPlate"].ToString() : "null")
-                    + "," + (drHsSelection["Stem"].ToString() != "" ? drHsSelection["Stem"].ToString() : "null") + "," + (drHsSelection["SpringHSPRV"].ToString() != "" ? drHsSelection["SpringHSPRV"].ToString() : "null") + "," + (drHsSelection["StemHead"].ToString() != "" ? drHsSelection["StemHead"].ToString() : "null")
-                    + "," + (drHsSelection["DiscHolder"].ToString() != "" ? drHsSelection["DiscHolder"].ToString() : "null") + "," + (drHsSelection["DiscRetainer"].ToString() != "" ? drHsSelection["DiscRetainer"].ToString() : "null") + "," + (drHsSelection["Disc"].ToString() != "" ? drHsSelection["Disc"].ToString() : "null")
-                    + "," + (drHsSelection["Body"].ToString() != "" ? drHsSelection["Body"].ToString() : "null") + "," + (drHsSelection["Guide"].ToString() != "" ? drHsSelection["Guide"].ToString() : "null") + "," + (drHsSelection["Nozzle"].ToString() != "" ? drHsSelection["Nozzle"].ToString() : "null")
-                    + "," + (drHsSelection["LapJointFlangeOutlet"].ToString() != "" ? drHsSelection["LapJointFlangeOutlet"].ToString() : "null") + "," + (drHsSelection["LapJointStubEndOutLet"].ToString() != "" ? drHsSelection["LapJointStubEndOutLet"].ToString() : "null") + "," + (drHsSelection["LapJointFlangeInlet"].ToString() != "" ? drHsSelection["LapJointFlangeInlet"].ToString() : "null")
-                    + "," + (drHsSelection["LapJointStubEndInlet"].ToString() != "" ? drHsSelection["LapJointStubEndInlet"].ToString() : "null") + "," + (drHsSelection["CapGasket"].ToString() != "" ? drHsSelection["CapGasket"].ToString() : "null") + "," + (drHsSelection["StemJointBall"].ToString() != "" ? drHsSelection["StemJointBall"].ToString() : "null")
-                    + "," + (drHsSelection["StemJoint"].ToString() != "" ? drHsSelection["StemJoint"].ToString() : "null") + "," + (drHsSelection["StemJointRetainer"].ToString() != "" ? drHsSelection["StemJointRetainer"].ToString() : "null") + "," + (drHsSelection["GuideGasket"].ToString() != "" ? drHsSelection["GuideGasket"].ToString() : "null")
-                    + "," + (drHsSelection["DrainPlug"].ToString() != "" ? drHsSelection["DrainPlug"].ToString() : "null") + "," + (drHsSelection["WarnRing"].ToString() != "" ? drHsSelection["WarnRing"].ToString() : "null") + "," + (drHsSelection["GasketOrBodyOrNozzle"].ToString() != "" ? drHsSelection["GasketOrBodyOrNozzle"].ToString() : "null")
-                    + "," + (drHsSelection["Bonnet"].ToString() != "" ? drHsSelection["Bonnet"].ToString() : "null") + "," + (drHsSelection["BonnetStud"].ToString() != "" ? drHsSelection["BonnetStud"].ToString() : "null") + "," + (drHsSelection["BonnetStudNuts"].ToString() != "" ? drHsSelection["BonnetStudNuts"].ToString() : "null")
-                    + "," + (drHsSelection["DiscRetainingRing"].ToString() != "" ? drHsSelection["DiscRetainingRing"].ToString() : "null") + "," + (drHsSelection["LockPinGasket"].ToString() != "" ? drHsSelection["LockPinGasket"].ToString() : "null") + "," + (drHsSelection["LockPin"].ToString() != "" ? drHsSelection["LockPin"].ToString() : "null")
-                    + "," + (drHsSelection["NamePlate"].ToString() != "" ? drHsSelection["NamePlate"].ToString() : "null") + "," + (drHsSelection["Tube"].ToString() != "" ? drHsSelection["Tube"].ToString() : "null") + "," + (drHsSelection["TubeFittingStraight"].ToString() != "" ? drHsSelection["TubeFittingStraight"].ToString() : "null")
-                    + "," + (drHsSelection["TubeFitting90"].ToString() != "" ? drHsSelection["TubeFitting90"].ToString() : "null") + "," + (drHsSelection["Bracket"].ToString() != "" ? drHsSelection["Bracket"].ToString() : "null") + "," + (drHsSelection["ReturnSpring"].ToString() != "" ? drHsSelection["ReturnSpring"].ToString() : "null")
-                    + "," + (drHsSelection["Piston"].ToString() != "" ? drHsSelection["Piston"].ToString() : "null") + "," + (drHsSelection["ORingRetainer"].ToString() != "" ? drHsSelection["ORingRetainer"].ToString() : "null") + "," + (drHsSelection["Pitot"].ToString() != "" ? drHsSelection["Pitot"].ToString() : "null")
-                    + "," + (drHsSelection["BackflowPreventer"].ToString() != "" ? drHsSelection["BackflowPreventer"].ToString() : "null") + "," + (drHsSelection["Filter"].ToString() != "" ? drHsSelection["Filter"].ToString() : "null") + "," + (drHsSelection["LiftLever"].ToString() != "" ? drHsSelection["LiftLever"].ToString() : "null")
-                    + "," + (drHsSelection["Snubber"].ToString() != "" ? drHsSelection["Snubber"].ToString() : "null") + "," + (drHsSelection["Unloader"].ToString() != "" ? drHsSelection["Unloader"].ToString() : "null") + "," + (drHsSelection["FieldTestConnection"].ToString() != "" ? drHsSelection["FieldTestConnection"].ToString() : "null")
-                    + "," + (drHsSelection["PilotBonnet"].ToString() != "" ? drHsSelection["PilotBonnet"].ToString() : "null") + "," + (drHsSelection["TopAdapter"].ToString() != "" ? drHsSelection["TopAdapter"].ToString() : "null") + "," + (drHsSelection["LowerSpringPlate"].ToString() != "" ? drHsSelection["LowerSpringPlate"].ToString() : "null")
-                    + "," + (drHsSelection["PilotDiscGuide"].ToString() != "" ? drHsSelection["PilotDiscGuide"].ToString() : "null") + "," + (drHsSelection["PilotSeatCap"].ToString() != "" ? drHsSelection["PilotSeatCap"].ToString() : "null") + "," + (drHsSelection["PilotNozzle"].ToString() != "" ? drHsSelection["PilotNozzle"].ToString() : "null")
-                    + "," + (drHsSelection["PilotNozzleSeal"].ToString() != "" ? drHsSelection["PilotNozzleSeal"].ToString() : "null") + "," + (drHsSelection["BlowDownSeat"].ToString() != "" ? drHsSelection["BlowDownSeat"].ToString() : "null") + "," + (drHsSelection["BlowDownShuttle"].ToString() != "" ? drHsSelection["BlowDownShuttle"].ToString() : "null")
-                    + "," + (drHsSelection["BlowdownAdjustmentHousing"].ToString() != "" ? drHsSelection["BlowdownAdjustmentHousing"].ToString() : "null") + "," + (drHsSelection["BlowdownAdjustmentNut"].ToString() != "" ? drHsSelection["BlowdownAdjustmentNut"].ToString() : "null") + "," + (drHsSelection["LargeClampRing"].ToString() != "" ? drHsSelection["LargeClampRing"].ToString() : "null")
-                    + "," + (drHsSelection["UpperDiaphragm"].ToString() != "" ? drHsSelection["UpperDiaphragm"].ToString() : "null") + "," + (drHsSelection["InputModuleBody"].ToString() != "" ? drHsSelection["InputModuleBody"].ToString() : "null") + "," + (drHsSelection["StopPin"].ToString() != "" ? drHsSelection["StopPin"].ToString() : "null")
-                    + "," + (drHsSelection["InputSpindle"].ToString() != "" ? drHsSelection["InputSpindle"].ToString() : "null") + "," + (drHsSelection["LowerDiaphragm"].ToString() != "" ? drHsSelection["LowerDiaphragm"].ToString() : "null") + "," + (drHsSelection["SmallClampRing"].ToString() != "" ? drHsSelection["SmallClampRing"].ToString() : "null")
-                    + "," + (drHsSelection["BallHolder"].ToString() != "" ? drHsSelection["BallHolder"].ToString() : "null") + "," + (drHsSelection["Ball"].ToString() != "" ? drHsSelection["Ball"].ToString() : "null") + "," + (drHsSelection["ControlModuleBody"].ToString() != "" ? drHsSelection["ControlModuleBody"].ToString() : "null")
-                    + "," + (drHsSelection["ControlSpindle"].ToString() != "" ? drHsSelection["ControlSpindle"].ToString() : "null") + "," + (drHsSelection["ControlSpring"].ToString() != "" ? drHsSelection["ControlSpring"].ToString() : "null") + "," + (drHsSelection["SpringNut"].ToString() != "" ? drHsSelection["SpringNut"].ToString() : "null")
-                    + "," + (drHsSelection["PilotBodySnapAction"].ToString() != "" ? drHsSelection["PilotBodySnapAction"].ToString() : "null") + "," + (drHsSelection["PilotBodyModulationgAction"].ToString() != "" ? drHsSelection["PilotBodyModulationgAction"].ToString() : "null") + "," + (drHsSelection["AdjustingLockNut"].ToString() != "" ? drHsSelection["AdjustingLockNut"].ToString() : "null")
-                    + "," + (drHsSelection["ID_Qty"].ToString() != "" ? drHsSelection["ID_Qty"].ToString() : "null") + "," + drHsSelection["IsLocked"].ToString() + "," + (drHsSelection["ID_Revision"].ToString() != "" ? drHsSelection["ID_Revision"].ToString() : "null") + ",'" + (drHsSelection["ID_Notes"].ToString() != "" ? drHsSelection["ID_Notes"].ToString().Replace("'", "''") : "")
-                    + "','" + (drHsSelection["ID_CustRevision"].ToString() != "" ? drHsSelection["ID_CustRevision"].ToString().Replace("'", "''") : "") + "','" + (drHsSelection["ID_RevisionDate"].ToString() != "" ? drHsSelection["ID_RevisionDate"].ToString().Replace("'", "''") : "") + "','" + (drHsSelection["ID_CreationDate"].ToString() != "" ? drHsSelection["ID_CreationDate"].ToString().Replace("'", "''") : "")
-                    + "','" + (drHsSelection["ID_ProjectDate"].ToString() != "" ? drHsSelection["ID_ProjectDate"].ToString().Replace("'", "''") : "") + "','" + (drHsSelection["ID_LineNo"].ToString() != "" ? drHsSelection["ID_LineNo"].ToString().Replace("'", "''") : "") + "','" + (drHsSelection["ID_UnitNumber"].ToString() != "" ? drHsSelection["ID_UnitNumber"].ToString().Replace("'", "''") : "")
-                    + "','" + (drHsSelection["ID_RevisionComments"].ToString() != "" ? drHsSelection["ID_RevisionComments"].ToString().Replace("'", "''") : "") + "','" + (drHsSelection["ID_Application"].ToString() != "" ? drHsSelection["ID_Application"].ToString().Replace("'", "''") : "") + "','" + (drHsSelection["ID_AreaClassification"].ToString() != "" ? drHsSelection["ID_AreaClassification"].ToString().Replace("'", "''") : "")
-                    + "','" + (drHsSelection["ID_LocationType"].ToString() != "" ? drHsSelection["ID_LocationType"].ToString().Replace("'", "''") : "") + "','" + (drHsSelection["ID_LocationDesc"].ToString() != "" ? drHsSelection["ID_LocationDesc"].ToString().Replace("'", "''") : "")
-                    + "'," + (drHsSelection["MinAmbTemp"].ToString() != "" ? drHsSelection["MinAmbTemp"].ToString() : "null") + "," + (drHsSelection["MaxAmbTemp"].ToString() != "" ? drHsSelection["MaxAmbTemp"].ToString() : "null")
-                    + ",'" + (drHsSelection["ID_CustPartNo"].ToString() != "" ? drHsSelection["ID_CustPartNo"].ToString().Replace("'", "''") : "") + "','" + (drHsSelection["ID_LeadTime"].ToString() != "" ? drHsSelection["ID_LeadTime"].ToString().Replace("'", "''") : "") + "'"
-                    + "," + (drHsSelection["ItemStatus"].ToString() != "" ? drHsSelection["ItemStatus"].ToString() : "null") + ",'" + (drHsSelection["BuildVersion"].ToString() != "" ? drHsSelection["BuildVersion"].ToString().Replace("'", "''") : "") + "'," + drHsSelection["IsCodeCase2203"].ToString() + ")";
+                    + ") VALUES(";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    sLineItemGUID,
+                    sStatus == "0" ? 0 : ImportedNumber(drHsSelection, "ConfigStatus"),
+                    drHsSelection["StatusChars"].ToString(),
+                    sNewDescription,
+                    iNewLid,
+                    Convert.ToInt32(drHsSelection["ParentLineID"]),
+                    iItemCounter,
+                    drHsSelection["Tag"].ToString(),
+                    drHsSelection["OrderCode"].ToString(),
+                    ImportedNumber(drHsSelection, "Revision"),
+                    ImportedNumber(drHsSelection, "ProductBrand"),
+                    (drHsSelection["IsMultiValve"].ToString().ToLower() == "true") ? MultiValveId : 0,
+                    ImportedNumber(drHsSelection, "IsMultiValve"),
+                    ImportedNumber(drHsSelection, "IsHiddenForTree"),
+                    ImportedNumber(drHsSelection, "ValveModel"),
+                    ImportedNumber(drHsSelection, "ValveType"),
+                    ImportedNumber(drHsSelection, "OrificeArea"),
+                    ImportedNumber(drHsSelection, "SeatMaterial"),
+                    ImportedNumber(drHsSelection, "MaterialsOfConstruction"),
+                    ImportedNumber(drHsSelection, "InletxOutletSizes"),
+                    ImportedNumber(drHsSelection, "EndConnectionFacingStyle"),
+                    ImportedNumber(drHsSelection, "EndConnection"),
+                    ImportedNumber(drHsSelection, "CapType"),
+                    ImportedNumber(drHsSelection, "SpringCode"),
+                    ImportedNumber(drHsSelection, "ServiceCode"),
+                    ImportedNumber(drHsSelection, "Series"),
+                    ImportedNumber(drHsSelection, "ValveAction"),
+                    ImportedNumber(drHsSelection, "Cap"),
+                    ImportedNumber(drHsSelection, "AdjustingScrew"),
+                    ImportedNumber(drHsSelection, "AdjustingNut"),
+                    ImportedNumber(drHsSelection, "CapORing"),
+                    ImportedNumber(drHsSelection, "SeatORing"),
+                    ImportedNumber(drHsSelection, "SpringPlate"),
+                    ImportedNumber(drHsSelection, "Stem"),
+                    ImportedNumber(drHsSelection, "SpringHSPRV"),
+                    ImportedNumber(drHsSelection, "StemHead"),
+                    ImportedNumber(drHsSelection, "DiscHolder"),
+                    ImportedNumber(drHsSelection, "DiscRetainer"),
+                    ImportedNumber(drHsSelection, "Disc"),
+                    ImportedNumber(drHsSelection, "Body"),
+                    ImportedNumber(drHsSelection, "Guide"),
+                    ImportedNumber(drHsSelection, "Nozzle"),
+                    ImportedNumber(drHsSelection, "LapJointFlangeOutlet"),
+                    ImportedNumber(drHsSelection, "LapJointStubEndOutLet"),
+                    ImportedNumber(drHsSelection, "LapJointFlangeInlet"),
+                    ImportedNumber(drHsSelection, "LapJointStubEndInlet"),
+                    ImportedNumber(drHsSelection, "CapGasket"),
+                    ImportedNumber(drHsSelection, "StemJointBall"),
+                    ImportedNumber(drHsSelection, "StemJoint"),
+                    ImportedNumber(drHsSelection, "StemJointRetainer"),
+                    ImportedNumber(drHsSelection, "GuideGasket"),
+                    ImportedNumber(drHsSelection, "DrainPlug"),
+                    ImportedNumber(drHsSelection, "WarnRing"),
+                    ImportedNumber(drHsSelection, "GasketOrBodyOrNozzle"),
+                    ImportedNumber(drHsSelection, "Bonnet"),
+                    ImportedNumber(drHsSelection, "BonnetStud"),
+                    ImportedNumber(drHsSelection, "BonnetStudNuts"),
+                    ImportedNumber(drHsSelection, "DiscRetainingRing"),
+                    ImportedNumber(drHsSelection, "LockPinGasket"),
+                    ImportedNumber(drHsSelection, "LockPin"),
+                    ImportedNumber(drHsSelection, "NamePlate"),
+                    ImportedNumber(drHsSelection, "Tube"),
+                    ImportedNumber(drHsSelection, "TubeFittingStraight"),
+                    ImportedNumber(drHsSelection, "TubeFitting90"),
+                    ImportedNumber(drHsSelection, "Bracket"),
+                    ImportedNumber(drHsSelection, "ReturnSpring"),
+                    ImportedNumber(drHsSelection, "Piston"),
+                    ImportedNumber(drHsSelection, "ORingRetainer"),
+                    ImportedNumber(drHsSelection, "Pitot"),
+                    ImportedNumber(drHsSelection, "BackflowPreventer"),
+                    ImportedNumber(drHsSelection, "Filter"),
+                    ImportedNumber(drHsSelection, "LiftLever"),
+                    ImportedNumber(drHsSelection, "Snubber"),
+                    ImportedNumber(drHsSelection, "Unloader"),
+                    ImportedNumber(drHsSelection, "FieldTestConnection"),
+                    ImportedNumber(drHsSelection, "PilotBonnet"),
+                    ImportedNumber(drHsSelection, "TopAdapter"),
+                    ImportedNumber(drHsSelection, "LowerSpringPlate"),
+                    ImportedNumber(drHsSelection, "PilotDiscGuide"),
+                    ImportedNumber(drHsSelection, "PilotSeatCap"),
+                    ImportedNumber(drHsSelection, "PilotNozzle"),
+                    ImportedNumber(drHsSelection, "PilotNozzleSeal"),
+                    ImportedNumber(drHsSelection, "BlowDownSeat"),
+                    ImportedNumber(drHsSelection, "BlowDownShuttle"),
+                    ImportedNumber(drHsSelection, "BlowdownAdjustmentHousing"),
+                    ImportedNumber(drHsSelection, "BlowdownAdjustmentNut"),
+                    ImportedNumber(drHsSelection, "LargeClampRing"),
+                    ImportedNumber(drHsSelection, "UpperDiaphragm"),
+                    ImportedNumber(drHsSelection, "InputModuleBody"),
+                    ImportedNumber(drHsSelection, "StopPin"),
+                    ImportedNumber(drHsSelection, "InputSpindle"),
+                    ImportedNumber(drHsSelection, "LowerDiaphragm"),
+                    ImportedNumber(drHsSelection, "SmallClampRing"),
+                    ImportedNumber(drHsSelection, "BallHolder"),
+                    ImportedNumber(drHsSelection, "Ball"),
+                    ImportedNumber(drHsSelection, "ControlModuleBody"),
+                    ImportedNumber(drHsSelection, "ControlSpindle"),
+                    ImportedNumber(drHsSelection, "ControlSpring"),
+                    ImportedNumber(drHsSelection, "SpringNut"),
+                    ImportedNumber(drHsSelection, "PilotBodySnapAction"),
+                    ImportedNumber(drHsSelection, "PilotBodyModulationgAction"),
+                    ImportedNumber(drHsSelection, "AdjustingLockNut"),
+                    ImportedNumber(drHsSelection, "ID_Qty"),
+                    ImportedNumber(drHsSelection, "IsLocked"),
+                    ImportedNumber(drHsSelection, "ID_Revision"),
+                    drHsSelection["ID_Notes"].ToString(),
+                    drHsSelection["ID_CustRevision"].ToString(),
+                    drHsSelection["ID_RevisionDate"].ToString(),
+                    drHsSelection["ID_CreationDate"].ToString(),
+                    drHsSelection["ID_ProjectDate"].ToString(),
+                    drHsSelection["ID_LineNo"].ToString(),
+                    drHsSelection["ID_UnitNumber"].ToString(),
+                    drHsSelection["ID_RevisionComments"].ToString(),
+                    drHsSelection["ID_Application"].ToString(),
+                    drHsSelection["ID_AreaClassification"].ToString(),
+                    drHsSelection["ID_LocationType"].ToString(),
+                    drHsSelection["ID_LocationDesc"].ToString(),
+                    ImportedNumber(drHsSelection, "MinAmbTemp"),
+                    ImportedNumber(drHsSelection, "MaxAmbTemp"),
+                    drHsSelection["ID_CustPartNo"].ToString(),
+                    drHsSelection["ID_LeadTime"].ToString(),
+                    ImportedNumber(drHsSelection, "ItemStatus"),
+                    drHsSelection["BuildVersion"].ToString(),
+                    ImportedNumber(drHsSelection, "IsCodeCase2203")
+                };
+                sHSPRVSelection += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
                 sQuery = sHSPRVSelection;
 
-                if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
+                if (ExecuteImportInsert(sQuery, arrValues) == -1)
                 {
                     return false;
                 }

@@ -24,6 +24,7 @@ namespace SmartSelect
             {
                 System.Globalization.CultureInfo ciPrev = System.Threading.Thread.CurrentThread.CurrentCulture;
                 System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+                object[] arrValues;
                 try
                 {
                 sQuery = (@"INSERT INTO HSRVSERVICECONDITION(" + dtHSServiceCond.Columns["LineIndexId"].ColumnName + "," + dtHSServiceCond.Columns["Lineid"].ColumnName + "," + dtHSServiceCond.Columns["Revision"].ColumnName + "," + dtHSServiceCond.Columns["UOMSelected"].ColumnName + "," +
@@ -61,38 +62,171 @@ namespace SmartSelect
                           dtHSServiceCond.Columns["HeightUOM"].ColumnName + "," + dtHSServiceCond.Columns["ElevationUOM"].ColumnName + "," + dtHSServiceCond.Columns["LiquidDepthUOM"].ColumnName + "," + dtHSServiceCond.Columns["EndtoendLengthUOM"].ColumnName + "," +
                           dtHSServiceCond.Columns["SeamtoseamLengthUOM"].ColumnName + "," + dtHSServiceCond.Columns["UW_WallTemperature"].ColumnName + "," + dtHSServiceCond.Columns["UW_WallTemperatureUOM"].ColumnName + "," +
                           dtHSServiceCond.Columns["Application"].ColumnName + "," + dtHSServiceCond.Columns["OtherApplicationName"].ColumnName + "," + dtHSServiceCond.Columns["FluidOtherName"].ColumnName + "," + dtHSServiceCond.Columns["ReactionForce"].ColumnName + "," +
-                          dtHSServiceCond.Columns["ReactionForceUOM"].ColumnName + "," + dtHSServiceCond.Columns["Noise"].ColumnName + "," + dtHSServiceCond.Columns["NoiseUOM"].ColumnName + "," + dtHSServiceCond.Columns["Noise100ft"].ColumnName + "," + dtHSServiceCond.Columns["Warnings"].ColumnName + ") VALUES(" + iNewLineIndexId.ToString() + "," + iNewLid.ToString() + "," + 0.ToString() + ",'" +
-                          (row["UOMSelected"].ToString() != "" ? (Convert.ToString(row["UOMSelected"])).Replace("'", "''") : "") + "','" + (row["SizingStandard"].ToString() != "" ? (Convert.ToString(row["SizingStandard"])).Replace("'", "''") : "") + "','" + (row["SizingBasis"].ToString() != "" ? (Convert.ToString(row["SizingBasis"])).Replace("'", "''") : "") + "'," + (row["FlowRate"].ToString() != "" ? row["FlowRate"].ToString() : "null") + ",'" + (row["FlowRateUOM"].ToString() != "" ? (Convert.ToString(row["FlowRateUOM"])).Replace("'", "''") : "") + "'," +
-                          (row["InletPress"].ToString() != "" ? row["InletPress"].ToString() : "null") + "," + (row["AtmPress"].ToString() != "" ? row["AtmPress"].ToString() : "null") + "," + (row["SystemMAWP"].ToString() != "" ? row["SystemMAWP"].ToString() : "null") + "," + (row["OperatingPress"].ToString() != "" ? row["OperatingPress"].ToString() : "null") + "," +
-                          (row["SetPress"].ToString() != "" ? row["SetPress"].ToString() : "null") + "," + (row["OverPressurePercent"].ToString() != "" ? row["OverPressurePercent"].ToString() : "null") + "," + (row["OverPress"].ToString() != "" ? row["OverPress"].ToString() : "null") + ",'" + (row["InletPressUOM"].ToString() != "" ? (Convert.ToString(row["InletPressUOM"])).Replace("'", "''") : "") + "','" +
-                          (row["AtmPressUOM"].ToString() != "" ? (Convert.ToString(row["AtmPressUOM"])).Replace("'", "''") : "") + "','" + (row["SystemMAWPUOM"].ToString() != "" ? (Convert.ToString(row["SystemMAWPUOM"])).Replace("'", "''") : "") + "','" + (row["OperatingPressUOM"].ToString() != "" ? (Convert.ToString(row["OperatingPressUOM"])).Replace("'", "''") : "") + "','" + (row["SetPressUOM"].ToString() != "" ? (Convert.ToString(row["SetPressUOM"])).Replace("'", "''") : "") + "','" + (row["OverPressUOM"].ToString() != "" ? (Convert.ToString(row["OverPressUOM"])).Replace("'", "''") : "") + "'," +
-                          (row["SatTemp"].ToString() != "" ? row["SatTemp"].ToString() : "null") + "," + (row["RelievingTemp"].ToString() != "" ? row["RelievingTemp"].ToString() : "null") + "," + (row["OperatingTemp"].ToString() != "" ? row["OperatingTemp"].ToString() : "null") + "," + (row["MinDesignTemp"].ToString() != "" ? row["MinDesignTemp"].ToString() : "null") + "," + (row["MaxDesignTemp"].ToString() != "" ? row["MaxDesignTemp"].ToString() : "null") + ",'" + (row["PressDropUOM"].ToString() != "" ? (Convert.ToString(row["PressDropUOM"])).Replace("'", "''") : "") + "','" + (row["SatTempUOM"].ToString() != "" ? (Convert.ToString(row["SatTempUOM"])).Replace("'", "''") : "") + "','" +
-                          (row["RelievingTempUOM"].ToString() != "" ? (Convert.ToString(row["RelievingTempUOM"])).Replace("'", "''") : "") + "','" + (row["OperatingTempUOM"].ToString() != "" ? (Convert.ToString(row["OperatingTempUOM"])).Replace("'", "''") : "") + "','" + (row["MinDesignTempUOM"].ToString() != "" ? (Convert.ToString(row["MinDesignTempUOM"])).Replace("'", "''") : "") + "','" + (row["MaxDesignTempUOM"].ToString() != "" ? (Convert.ToString(row["MaxDesignTempUOM"])).Replace("'", "''") : "") + "'," + (row["BuiltUpBackPressure"].ToString() != "" ? row["BuiltUpBackPressure"].ToString() : "null") + ",'" +
-                          (row["BuiltUpBackPressureUOM"].ToString() != "" ? (Convert.ToString(row["BuiltUpBackPressureUOM"])).Replace("'", "''") : "") + "'," + (row["ConstSuperimposedPress"].ToString() != "" ? row["ConstSuperimposedPress"].ToString() : "null") + ",'" + (row["ConstSuperimposedPressUOM"].ToString() != "" ? (Convert.ToString(row["ConstSuperimposedPressUOM"])).Replace("'", "''") : "") + "'," + (row["VarSuperimposedPress"].ToString() != "" ? row["VarSuperimposedPress"].ToString() : "null") + ",'" + (row["VarSuperimposedPressUOM"].ToString() != "" ? (Convert.ToString(row["VarSuperimposedPressUOM"])).Replace("'", "''") : "") + "'," + (row["TotalBackPress"].ToString() != "" ? row["TotalBackPress"].ToString() : "null") + ",'" +
-                          (row["TotalBackPressUOM"].ToString() != "" ? (Convert.ToString(row["TotalBackPressUOM"])).Replace("'", "''") : "") + "'," + (row["InletLossPercent"].ToString() != "" ? row["InletLossPercent"].ToString() : "null") + "," + (row["InletLoss"].ToString() != "" ? row["InletLoss"].ToString() : "null") + ",'" + (row["InletLossUOM"].ToString() != "" ? (Convert.ToString(row["InletLossUOM"])).Replace("'", "''") : "") + "'," +
-                          (row["RequiredArea"].ToString() != "" ? row["RequiredArea"].ToString() : "null") + ",'" + (row["RequiredAreaUOM"].ToString() != "" ? (Convert.ToString(row["RequiredAreaUOM"])).Replace("'", "''") : "") + "'," + (row["FluidTypeId"].ToString() != "" ? row["FluidTypeId"].ToString() : "null") + "," + (row["FluidNameId"].ToString() != "" ? row["FluidNameId"].ToString() : "null") + "," + (row["SpecificGravity"].ToString() != "" ? row["SpecificGravity"].ToString() : "null") + "," + (row["Viscosity"].ToString() != "" ? row["Viscosity"].ToString() : "null") + ",'" +
-                          (row["ViscosityUOM"].ToString() != "" ? (Convert.ToString(row["ViscosityUOM"])).Replace("'", "''") : "") + "'," + (row["MolecularWt"].ToString() != "" ? row["MolecularWt"].ToString() : "null") + "," + (row["K"].ToString() != "" ? row["K"].ToString() : "null") + "," + (row["Compressibility"].ToString() != "" ? row["Compressibility"].ToString() : "null") + "," +
-                          (row["IsSaturatedSteam"].ToString()) + "," + (row["TwoPhaseTypeId"].ToString() != "" ? row["TwoPhaseTypeId"].ToString() : "null") + "," + (row["IsLiquidOnlyAtInlet"].ToString()) + "," + (row["GasDensity"].ToString() != "" ? row["GasDensity"].ToString() : "null") + "," + (row["LiquidDensity"].ToString() != "" ? row["LiquidDensity"].ToString() : "null") + ",'" + (row["DensityUOM"].ToString() != "" ? (Convert.ToString(row["DensityUOM"])).Replace("'", "''") : "") + "'," + (row["GasSpecificVolume"].ToString() != "" ? row["GasSpecificVolume"].ToString() : "null") + "," +
-                          (row["LiquidSpecificVolume"].ToString() != "" ? row["LiquidSpecificVolume"].ToString() : "null") + ",'" + (row["SpecificVolumeUOM"].ToString() != "" ? (Convert.ToString(row["SpecificVolumeUOM"])).Replace("'", "''") : "") + "'," + (row["MassFlux"].ToString() != "" ? row["MassFlux"].ToString() : "null") + ",'" + (row["MassFluxUOM"].ToString() != "" ? (Convert.ToString(row["MassFluxUOM"])).Replace("'", "''") : "") + "'," + (row["LiquidFlowRate"].ToString() != "" ? row["LiquidFlowRate"].ToString() : "null") + "," + (row["VaporFlowRate"].ToString() != "" ? row["VaporFlowRate"].ToString() : "null") + "," + (row["HasRuptureDisk"].ToString()) + ",'" +
-                          (row["MolecularWtUOM"].ToString() != "" ? (Convert.ToString(row["MolecularWtUOM"])).Replace("'", "''") : "") + "'," + (row["IsPRVInstalled"].ToString()) + "," + (row["Kc"].ToString() != "" ? row["Kc"].ToString() : "null") + "," + (row["Kd"].ToString() != "" ? row["Kd"].ToString() : "null") + "," + (row["Kb"].ToString() != "" ? row["Kb"].ToString() : "null") + "," + (row["Kv"].ToString() != "" ? row["Kv"].ToString() : "null") + "," +
-                          (row["Kw"].ToString() != "" ? row["Kw"].ToString() : "null") + "," + (row["PreliminaryArea"].ToString() != "" ? row["PreliminaryArea"].ToString() : "null") + "," + (row["PreliminaryFlow"].ToString() != "" ? row["PreliminaryFlow"].ToString() : "null") + "," + ((row["IsMultiValve"].ToString().ToLower() == "true") ? MultiValveId : 0).ToString() + "," + (row["IsMultiValve"].ToString()) + "," + (row["IsHiddenForTree"].ToString()) + "," + (row["IsLiqOnlyAtInlet_Tphase"].ToString()) + "," +
-                          (row["K_CpByCv_Tphase"].ToString() != "" ? row["K_CpByCv_Tphase"].ToString() : "null") + "," + (row["CombinedSpecVolAt90PerP1_Tphase"].ToString() != "" ? row["CombinedSpecVolAt90PerP1_Tphase"].ToString() : "null") + ",'" + (row["CombinedSpecVolAt90PerP1UOM_Tphase"].ToString() != "" ? (Convert.ToString(row["CombinedSpecVolAt90PerP1UOM_Tphase"])).Replace("'", "''") : "") + "'," + (row["CombinedSpecVolAtInlet_Tphase"].ToString() != "" ? row["CombinedSpecVolAtInlet_Tphase"].ToString() : "null") + ",'" + (row["CombinedSpecVolAtInletUOM_Tphase"].ToString() != "" ? (Convert.ToString(row["CombinedSpecVolAtInletUOM_Tphase"])).Replace("'", "''") : "") + "'," +
-                          (row["VaporPressure_Tphase"].ToString() != "" ? row["VaporPressure_Tphase"].ToString() : "null") + "," + (row["LiqDensityAtInlet_Tphase"].ToString() != "" ? row["LiqDensityAtInlet_Tphase"].ToString() : "null") + "," + (row["LiqSpecVolume_Tphase"].ToString() != "" ? row["LiqSpecVolume_Tphase"].ToString() : "null") + "," + (row["IsDensity_Tphase"].ToString()) + "," + (row["LiqDensityAt90PerSat_Tphase"].ToString() != "" ? row["LiqDensityAt90PerSat_Tphase"].ToString() : "null") + "," + (row["SpecVolAt90PerSat_Tphase"].ToString() != "" ? row["SpecVolAt90PerSat_Tphase"].ToString() : "null") + "," + (row["IsResetSelection"].ToString()) + "," +
-                          (row["IsDensityAt90Per_Tphase"].ToString()) + "," + (row["IsSpecVolAt90Per_Tphase"].ToString()) + "," + (row["IsSpecVolume_Tphase"].ToString()) + ",'" + (row["VaporPressureUOM_Tphase"].ToString() != "" ? (Convert.ToString(row["VaporPressureUOM_Tphase"])).Replace("'", "''") : "") + "','" + (row["LiqDensityAt90PerSatUOM_Tphase"].ToString() != "" ? (Convert.ToString(row["LiqDensityAt90PerSatUOM_Tphase"])).Replace("'", "''") : "") + "','" + (row["SpecVolAt90PerSatUOM_Tphase"].ToString() != "" ? (Convert.ToString(row["SpecVolAt90PerSatUOM_Tphase"])).Replace("'", "''") : "") + "','" +
-                          (row["LiqDensityAtInletUOM_Tphase"].ToString() != "" ? (Convert.ToString(row["LiqDensityAtInletUOM_Tphase"])).Replace("'", "''") : "") + "','" + (row["LiqSpecVolumeUOM_Tphase"].ToString() != "" ? (Convert.ToString(row["LiqSpecVolumeUOM_Tphase"])).Replace("'", "''") : "") + "'," + (row["IsLiqDensityAtInlet_Tphase"].ToString()) + "," + (row["IsLiqSpecVolume_Tphase"].ToString()) + "," + (row["bNoServiceData"].ToString()) + "," +
-                          (row["ISFireSizing"].ToString()) + "," + (row["FireSizingMethod"].ToString() != "" ? row["FireSizingMethod"].ToString() : "null") + "," + (row["W_LatentHeatOfVaporization"].ToString() != "" ? row["W_LatentHeatOfVaporization"].ToString() : "null") + "," + (row["W_EnvironmentFactor"].ToString() != "" ? row["W_EnvironmentFactor"].ToString() : "null") + "," + (row["W_WettedArea"].ToString() != "" ? row["W_WettedArea"].ToString() : "null") + "," + (row["W_AdditionalCapacity"].ToString() != "" ? row["W_AdditionalCapacity"].ToString() : "null") + "," + (row["W_ReqPressureFlow"].ToString() != "" ? row["W_ReqPressureFlow"].ToString() : "null") + ",'" + (row["W_LatentHeatOfVaporizationUOM"].ToString() != "" ? (Convert.ToString(row["W_LatentHeatOfVaporizationUOM"])).Replace("'", "''") : "") + "','" + (row["W_WeetedAreaUOM"].ToString() != "" ? (Convert.ToString(row["W_WeetedAreaUOM"])).Replace("'", "''") : "") + "','" + (row["W_AdditionalCapacityUOM"].ToString() != "" ? (Convert.ToString(row["W_AdditionalCapacityUOM"])).Replace("'", "''") : "") + "','" + (row["W_ReqPressureFlowUOM"].ToString() != "" ? (Convert.ToString(row["W_ReqPressureFlowUOM"])).Replace("'", "''") : "") + "'," +
-                          (row["ISTankData"].ToString()) + "," + (row["UW_EnvironmentFactor"].ToString() != "" ? row["UW_EnvironmentFactor"].ToString() : "null") + "," + (row["IsCalculateFireSizingFactor"].ToString()) + "," + (row["UW_FireSizingFactor"].ToString() != "" ? row["UW_FireSizingFactor"].ToString() : "null") + "," + (row["UW_OperatingTemp"].ToString() != "" ? row["UW_OperatingTemp"].ToString() : "null") + "," + (row["UW_OperatingPressure"].ToString() != "" ? row["UW_OperatingPressure"].ToString() : "null") + "," + (row["UW_SurfaceArea"].ToString() != "" ? row["UW_SurfaceArea"].ToString() : "null") + "," +
-                          (row["UW_AdditionalCapacity"].ToString() != "" ? row["UW_AdditionalCapacity"].ToString() : "null") + ",'" + (row["UW_OperatingTempUOM"].ToString() != "" ? (Convert.ToString(row["UW_OperatingTempUOM"])).Replace("'", "''") : "") + "','" + (row["UW_OperatingPressureUOM"].ToString() != "" ? (Convert.ToString(row["UW_OperatingPressureUOM"])).Replace("'", "''") : "") + "','" + (row["UW_SurfaceAreaUOM"].ToString() != "" ? (Convert.ToString(row["UW_SurfaceAreaUOM"])).Replace("'", "''") : "") + "','" + (row["UW_AdditionalCapacityUOM"].ToString() != "" ? (Convert.ToString(row["UW_AdditionalCapacityUOM"])).Replace("'", "''") : "") + "'," + (row["TankShape"].ToString() != "" ? row["TankShape"].ToString() : "null") + "," +
-                          (row["ISOrientationHorizontal"].ToString()) + "," + (row["ISOrientationVertical"].ToString()) + "," + (row["ISFlatEnds"].ToString()) + "," + (row["ISHemispericalEnds"].ToString()) + "," + (row["Diameter"].ToString() != "" ? row["Diameter"].ToString() : "null") + "," + (row["Height"].ToString() != "" ? row["Height"].ToString() : "null") + "," + (row["Elevation"].ToString() != "" ? row["Elevation"].ToString() : "null") + "," + (row["LiquidDepth"].ToString() != "" ? row["LiquidDepth"].ToString() : "null") + "," + (row["EndtoendLength"].ToString() != "" ? row["EndtoendLength"].ToString() : "null") + "," +
-                          (row["SeamtoseamLength"].ToString() != "" ? row["SeamtoseamLength"].ToString() : "null") + ",'" + (row["DiameterUOM"].ToString() != "" ? (Convert.ToString(row["DiameterUOM"])).Replace("'", "''") : "") + "','" + (row["HeightUOM"].ToString() != "" ? (Convert.ToString(row["HeightUOM"])).Replace("'", "''") : "") + "','" + (row["ElevationUOM"].ToString() != "" ? (Convert.ToString(row["ElevationUOM"])).Replace("'", "''") : "") + "','" + (row["LiquidDepthUOM"].ToString() != "" ? (Convert.ToString(row["LiquidDepthUOM"])).Replace("'", "''") : "") + "','" + (row["EndtoendLengthUOM"].ToString() != "" ? (Convert.ToString(row["EndtoendLengthUOM"])).Replace("'", "''") : "") + "','" + (row["SeamtoseamLengthUOM"].ToString() != "" ? (Convert.ToString(row["SeamtoseamLengthUOM"])).Replace("'", "''") : "") + "'," + (row["UW_WallTemperature"].ToString() != "" ? row["UW_WallTemperature"].ToString() : "null") + ",'" + (row["UW_WallTemperatureUOM"].ToString() != "" ? (Convert.ToString(row["UW_WallTemperatureUOM"])).Replace("'", "''") : "") + "','" +
-                          (row["Application"].ToString() != "" ? (Convert.ToString(row["Application"])).Replace("'", "''") : "") + "','" + (row["OtherApplicationName"].ToString() != "" ? (Convert.ToString(row["OtherApplicationName"])).Replace("'", "''") : "") + "','" + (row["FluidOtherName"].ToString() != "" ? (Convert.ToString(row["FluidOtherName"])).Replace("'", "''") : "") + "'," + (row["ReactionForce"].ToString() != "" ? row["ReactionForce"].ToString() : "null") + ",'" + (row["ReactionForceUOM"].ToString() != "" ? (Convert.ToString(row["ReactionForceUOM"])).Replace("'", "''") : "") + "'," + (row["Noise"].ToString() != "" ? row["Noise"].ToString() : "null") + ",'" + (row["NoiseUOM"].ToString() != "" ? (Convert.ToString(row["NoiseUOM"])).Replace("'", "''") : "") + "'," + (row["Noise100ft"].ToString() != "" ? row["Noise100ft"].ToString() : "null") + ",'" + (row["Warnings"].ToString() != "" ? (Convert.ToString(row["Warnings"])).Replace("'", "''") : "") + "')");
+                          dtHSServiceCond.Columns["ReactionForceUOM"].ColumnName + "," + dtHSServiceCond.Columns["Noise"].ColumnName + "," + dtHSServiceCond.Columns["NoiseUOM"].ColumnName + "," + dtHSServiceCond.Columns["Noise100ft"].ColumnName + "," + dtHSServiceCond.Columns["Warnings"].ColumnName + ") VALUES(");
+                arrValues = new object[] {
+                    iNewLineIndexId,
+                    iNewLid,
+                    0,
+                    row["UOMSelected"].ToString(),
+                    row["SizingStandard"].ToString(),
+                    row["SizingBasis"].ToString(),
+                    ImportedNumber(row, "FlowRate"),
+                    row["FlowRateUOM"].ToString(),
+                    ImportedNumber(row, "InletPress"),
+                    ImportedNumber(row, "AtmPress"),
+                    ImportedNumber(row, "SystemMAWP"),
+                    ImportedNumber(row, "OperatingPress"),
+                    ImportedNumber(row, "SetPress"),
+                    ImportedNumber(row, "OverPressurePercent"),
+                    ImportedNumber(row, "OverPress"),
+                    row["InletPressUOM"].ToString(),
+                    row["AtmPressUOM"].ToString(),
+                    row["SystemMAWPUOM"].ToString(),
+                    row["OperatingPressUOM"].ToString(),
+                    row["SetPressUOM"].ToString(),
+                    row["OverPressUOM"].ToString(),
+                    ImportedNumber(row, "SatTemp"),
+                    ImportedNumber(row, "RelievingTemp"),
+                    ImportedNumber(row, "OperatingTemp"),
+                    ImportedNumber(row, "MinDesignTemp"),
+                    ImportedNumber(row, "MaxDesignTemp"),
+                    row["PressDropUOM"].ToString(),
+                    row["SatTempUOM"].ToString(),
+                    row["RelievingTempUOM"].ToString(),
+                    row["OperatingTempUOM"].ToString(),
+                    row["MinDesignTempUOM"].ToString(),
+                    row["MaxDesignTempUOM"].ToString(),
+                    ImportedNumber(row, "BuiltUpBackPressure"),
+                    row["BuiltUpBackPressureUOM"].ToString(),
+                    ImportedNumber(row, "ConstSuperimposedPress"),
+                    row["ConstSuperimposedPressUOM"].ToString(),
+                    ImportedNumber(row, "VarSuperimposedPress"),
+                    row["VarSuperimposedPressUOM"].ToString(),
+                    ImportedNumber(row, "TotalBackPress"),
+                    row["TotalBackPressUOM"].ToString(),
+                    ImportedNumber(row, "InletLossPercent"),
+                    ImportedNumber(row, "InletLoss"),
+                    row["InletLossUOM"].ToString(),
+                    ImportedNumber(row, "RequiredArea"),
+                    row["RequiredAreaUOM"].ToString(),
+                    ImportedNumber(row, "FluidTypeId"),
+                    ImportedNumber(row, "FluidNameId"),
+                    ImportedNumber(row, "SpecificGravity"),
+                    ImportedNumber(row, "Viscosity"),
+                    row["ViscosityUOM"].ToString(),
+                    ImportedNumber(row, "MolecularWt"),
+                    ImportedNumber(row, "K"),
+                    ImportedNumber(row, "Compressibility"),
+                    ImportedNumber(row, "IsSaturatedSteam"),
+                    ImportedNumber(row, "TwoPhaseTypeId"),
+                    ImportedNumber(row, "IsLiquidOnlyAtInlet"),
+                    ImportedNumber(row, "GasDensity"),
+                    ImportedNumber(row, "LiquidDensity"),
+                    row["DensityUOM"].ToString(),
+                    ImportedNumber(row, "GasSpecificVolume"),
+                    ImportedNumber(row, "LiquidSpecificVolume"),
+                    row["SpecificVolumeUOM"].ToString(),
+                    ImportedNumber(row, "MassFlux"),
+                    row["MassFluxUOM"].ToString(),
+                    ImportedNumber(row, "LiquidFlowRate"),
+                    ImportedNumber(row, "VaporFlowRate"),
+                    ImportedNumber(row, "HasRuptureDisk"),
+                    row["MolecularWtUOM"].ToString(),
+                    ImportedNumber(row, "IsPRVInstalled"),
+                    ImportedNumber(row, "Kc"),
+                    ImportedNumber(row, "Kd"),
+                    ImportedNumber(row, "Kb"),
+                    ImportedNumber(row, "Kv"),
+                    ImportedNumber(row, "Kw"),
+                    ImportedNumber(row, "PreliminaryArea"),
+                    ImportedNumber(row, "PreliminaryFlow"),
+                    (row["IsMultiValve"].ToString().ToLower() == "true") ? MultiValveId : 0,
+                    ImportedNumber(row, "IsMultiValve"),
+                    ImportedNumber(row, "IsHiddenForTree"),
+                    ImportedNumber(row, "IsLiqOnlyAtInlet_Tphase"),
+                    ImportedNumber(row, "K_CpByCv_Tphase"),
+                    ImportedNumber(row, "CombinedSpecVolAt90PerP1_Tphase"),
+                    row["CombinedSpecVolAt90PerP1UOM_Tphase"].ToString(),
+                    ImportedNumber(row, "CombinedSpecVolAtInlet_Tphase"),
+                    row["CombinedSpecVolAtInletUOM_Tphase"].ToString(),
+                    ImportedNumber(row, "VaporPressure_Tphase"),
+                    ImportedNumber(row, "LiqDensityAtInlet_Tphase"),
+                    ImportedNumber(row, "LiqSpecVolume_Tphase"),
+                    ImportedNumber(row, "IsDensity_Tphase"),
+                    ImportedNumber(row, "LiqDensityAt90PerSat_Tphase"),
+                    ImportedNumber(row, "SpecVolAt90PerSat_Tphase"),
+                    ImportedNumber(row, "IsResetSelection"),
+                    ImportedNumber(row, "IsDensityAt90Per_Tphase"),
+                    ImportedNumber(row, "IsSpecVolAt90Per_Tphase"),
+                    ImportedNumber(row, "IsSpecVolume_Tphase"),
+                    row["VaporPressureUOM_Tphase"].ToString(),
+                    row["LiqDensityAt90PerSatUOM_Tphase"].ToString(),
+                    row["SpecVolAt90PerSatUOM_Tphase"].ToString(),
+                    row["LiqDensityAtInletUOM_Tphase"].ToString(),
+                    row["LiqSpecVolumeUOM_Tphase"].ToString(),
+                    ImportedNumber(row, "IsLiqDensityAtInlet_Tphase"),
+                    ImportedNumber(row, "IsLiqSpecVolume_Tphase"),
+                    ImportedNumber(row, "bNoServiceData"),
+                    ImportedNumber(row, "ISFireSizing"),
+                    ImportedNumber(row, "FireSizingMethod"),
+                    ImportedNumber(row, "W_LatentHeatOfVaporization"),
+                    ImportedNumber(row, "W_EnvironmentFactor"),
+                    ImportedNumber(row, "W_WettedArea"),
+                    ImportedNumber(row, "W_AdditionalCapacity"),
+                    ImportedNumber(row, "W_ReqPressureFlow"),
+                    row["W_LatentHeatOfVaporizationUOM"].ToString(),
+                    row["W_WeetedAreaUOM"].ToString(),
+                    row["W_AdditionalCapacityUOM"].ToString(),
+                    row["W_ReqPressureFlowUOM"].ToString(),
+                    ImportedNumber(row, "ISTankData"),
+                    ImportedNumber(row, "UW_EnvironmentFactor"),
+                    ImportedNumber(row, "IsCalculateFireSizingFactor"),
+                    ImportedNumber(row, "UW_FireSizingFactor"),
+                    ImportedNumber(row, "UW_OperatingTemp"),
+                    ImportedNumber(row, "UW_OperatingPressure"),
+                    ImportedNumber(row, "UW_SurfaceArea"),
+                    ImportedNumber(row, "UW_AdditionalCapacity"),
+                    row["UW_OperatingTempUOM"].ToString(),
+                    row["UW_OperatingPressureUOM"].ToString(),
+                    row["UW_SurfaceAreaUOM"].ToString(),
+                    row["UW_AdditionalCapacityUOM"].ToString(),
+                    ImportedNumber(row, "TankShape"),
+                    ImportedNumber(row, "ISOrientationHorizontal"),
+                    ImportedNumber(row, "ISOrientationVertical"),
+                    ImportedNumber(row, "ISFlatEnds"),
+                    ImportedNumber(row, "ISHemispericalEnds"),
+                    ImportedNumber(row, "Diameter"),
+                    ImportedNumber(row, "Height"),
+                    ImportedNumber(row, "Elevation"),
+                    ImportedNumber(row, "LiquidDepth"),
+                    ImportedNumber(row, "EndtoendLength"),
+                    ImportedNumber(row, "SeamtoseamLength"),
+                    row["DiameterUOM"].ToString(),
+                    row["HeightUOM"].ToString(),
+                    row["ElevationUOM"].ToString(),
+                    row["LiquidDepthUOM"].ToString(),
+                    row["EndtoendLengthUOM"].ToString(),
+                    row["SeamtoseamLengthUOM"].ToString(),
+                    ImportedNumber(row, "UW_WallTemperature"),
+                    row["UW_WallTemperatureUOM"].ToString(),
+                    row["Application"].ToString(),
+                    row["OtherApplicationName"].ToString(),
+                    row["FluidOtherName"].ToString(),
+                    ImportedNumber(row, "ReactionForce"),
+                    row["ReactionForceUOM"].ToString(),
+                    ImportedNumber(row, "Noise"),
+                    row["NoiseUOM"].ToString(),
+                    ImportedNumber(row, "Noise100ft"),
+                    row["Warnings"].ToString()
+                };
+                sQuery += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 }
                 finally
                 {
                     System.Threading.Thread.CurrentThread.CurrentCulture = ciPrev;
                 }
-                if (SmartSelect.Classes.clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
+                if (ExecuteImportInsert(sQuery, arrValues) == -1)
                 {
                   return false;
                 }

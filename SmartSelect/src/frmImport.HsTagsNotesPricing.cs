@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using FarPoint.Win.Spread;
 using C1.Win.C1FlexGrid;
 using System.Web;
@@ -19,11 +20,17 @@ namespace SmartSelect
                     dtHSITD.Columns["Revision"].ColumnName + "," +
                     dtHSITD.Columns["SerialNo"].ColumnName + "," +
                     dtHSITD.Columns["Description"].ColumnName + ")" +
-                    " VALUES(" + iNewLineIndexId.ToString() + "," + iNewLid.ToString() + "," + 0.ToString() +
-                    "," + (dr["SerialNo"].ToString() != "" ? dr["SerialNo"].ToString() : "null") +
-                    ",'" + (dr["Description"].ToString() != "" ? dr["Description"].ToString().Replace("'", "''") : "") + "'" + ")";
+                    " VALUES(";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLid,
+                    0,
+                    ImportedNumber(dr, "SerialNo"),
+                    dr["Description"].ToString()
+                };
+                sQuery += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
-                if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
+                if (ExecuteImportInsert(sQuery, arrValues) == -1)
                 {
                     return false;
                 }
@@ -44,19 +51,28 @@ namespace SmartSelect
                     dtHSFNotes.Columns["Is_Factory_Review"].ColumnName + "," + dtHSFNotes.Columns["GroupID"].ColumnName + "," +
                     dtHSFNotes.Columns["Is_Factory_Review_For_Mallard"].ColumnName + "," + dtHSFNotes.Columns["Status"].ColumnName + "," +
                     dtHSFNotes.Columns["Is_Factory_Review_For_RTK"].ColumnName + "," + dtHSFNotes.Columns["Is_Factory_Review_For_Hydroseal"].ColumnName + ")" +
-                    " VALUES(" + iNewLineIndexId.ToString() + "," + iNewLid.ToString() + 
-                    "," + (dr["FNoteID"].ToString() != "" ? dr["FNoteID"].ToString() : "null") +
-                    ",'" + (dr["FNoteTitle"].ToString() != "" ? dr["FNoteTitle"].ToString().Replace("'", "''") : "") + "'" +
-                    ",'" + (dr["FNoteDesc"].ToString() != "" ? dr["FNoteDesc"].ToString().Replace("'", "''") : "") + "'" +
-                    "," + 0.ToString() +
-                    ",'" + (dr["GroupDesc"].ToString() != "" ? dr["GroupDesc"].ToString().Replace("'", "''") : "") + "'" +
-                    ",'" + (dr["Remarks"].ToString() != "" ? dr["Remarks"].ToString().Replace("'", "''") : "") + "'" +
-                    "," + dr["IS_DEFAULT"].ToString() + "," + dr["Is_From_Library"].ToString() +
-                    "," + dr["Is_Factory_Review"].ToString() + "," + (dr["GroupID"].ToString() != "" ? dr["GroupID"].ToString() : "null") +
-                    "," + dr["Is_Factory_Review_For_Mallard"].ToString() + "," + (dr["Status"].ToString() != "" ? dr["Status"].ToString() : "null") +
-                    "," + dr["Is_Factory_Review_For_RTK"].ToString() + "," + dr["Is_Factory_Review_For_Hydroseal"].ToString() + ")";
+                    " VALUES(";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLid,
+                    ImportedNumber(dr, "FNoteID"),
+                    dr["FNoteTitle"].ToString(),
+                    dr["FNoteDesc"].ToString(),
+                    0,
+                    dr["GroupDesc"].ToString(),
+                    dr["Remarks"].ToString(),
+                    ImportedNumber(dr, "IS_DEFAULT"),
+                    ImportedNumber(dr, "Is_From_Library"),
+                    ImportedNumber(dr, "Is_Factory_Review"),
+                    ImportedNumber(dr, "GroupID"),
+                    ImportedNumber(dr, "Is_Factory_Review_For_Mallard"),
+                    ImportedNumber(dr, "Status"),
+                    ImportedNumber(dr, "Is_Factory_Review_For_RTK"),
+                    ImportedNumber(dr, "Is_Factory_Review_For_Hydroseal")
+                };
+                sQuery += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
-                if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
+                if (ExecuteImportInsert(sQuery, arrValues) == -1)
                 {
                     return false;
                 }
@@ -75,19 +91,24 @@ namespace SmartSelect
                     dtHSPricing.Columns["ChargeId"].ColumnName + "," + dtHSPricing.Columns["ListPrice"].ColumnName + "," +
                     dtHSPricing.Columns["CNPrice"].ColumnName + "," + dtHSPricing.Columns["Discount"].ColumnName + "," +
                     dtHSPricing.Columns["NetPrice"].ColumnName + "," + dtHSPricing.Columns["CustomAdders"].ColumnName + "," + dtHSPricing.Columns["Rank"].ColumnName + ")" +
-                    " VALUES(" + iNewLineIndexId.ToString() + "," + iNewLid.ToString() + 
-                    "," + 0.ToString() + 
-                    "," + (dr["ValveModelId"].ToString() != "" ? dr["ValveModelId"].ToString() : "null") +
-                    "," + (dr["ChargeId"].ToString() != "" ? dr["ChargeId"].ToString() : "null") +
-                    "," + (dr["ListPrice"].ToString() != "" ? dr["ListPrice"].ToString() : "null") +
-                    "," + (dr["CNPrice"].ToString() != "" ? dr["CNPrice"].ToString() : "null") +
-                    "," + (dr["Discount"].ToString() != "" ? dr["Discount"].ToString() : "null") +
-                    "," + (dr["NetPrice"].ToString() != "" ? dr["NetPrice"].ToString() : "null") +
-                    ",'" + (dr["CustomAdders"].ToString() != "" ? dr["CustomAdders"].ToString().Replace("'", "''") : "") + "'" +
-                    "," + (dr["Rank"].ToString() != "" ? dr["Rank"].ToString() : "null") + ")";
+                    " VALUES(";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLid,
+                    0,
+                    ImportedNumber(dr, "ValveModelId"),
+                    ImportedNumber(dr, "ChargeId"),
+                    ImportedNumber(dr, "ListPrice"),
+                    ImportedNumber(dr, "CNPrice"),
+                    ImportedNumber(dr, "Discount"),
+                    ImportedNumber(dr, "NetPrice"),
+                    dr["CustomAdders"].ToString(),
+                    ImportedNumber(dr, "Rank")
+                };
+                sQuery += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
 
-                if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) == -1)
+                if (ExecuteImportInsert(sQuery, arrValues) == -1)
                 {
                     return false;
                 }
