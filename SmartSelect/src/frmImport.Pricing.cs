@@ -6,6 +6,7 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Globalization;
+using System.Linq;
 using System.Configuration; using MelvoLin; using QuaroDor;
 using SmartSelect.Classes;           //This will allow Application wide Static Methods
 
@@ -81,34 +82,38 @@ namespace SmartSelect
                                                                     dtPricHDR.Columns["status"].ColumnName + "," +
                                                                     dtPricHDR.Columns["ConvertedTotalNetPrice"].ColumnName + "," +
                                                                     dtPricHDR.Columns["ConversionFactor"].ColumnName +
-                                                                 ") VALUES (" + iNewLineIndexId.ToString() + "," + // INSERT QUERY.
-                                                                                iNewLineId.ToString() + "," +
-                                                                                0.ToString() + "," + // REVISION NO
-                                                                                (((dr["Discount"].ToString() != "") ? Convert.ToString(dr["Discount"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["DiscountType"].ToString() != "") ? Convert.ToString(dr["DiscountType"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["DiscountApplicableOn"].ToString() != "") ? Convert.ToString(dr["DiscountApplicableOn"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["ChargeTotal"].ToString() != "") ? Convert.ToString(dr["ChargeTotal"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["OtherAdderTotal"].ToString() != "") ? Convert.ToString(dr["OtherAdderTotal"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["TotalUnitPrice"].ToString() != "") ? Convert.ToString(dr["TotalUnitPrice"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["DiscountAmount"].ToString() != "") ? Convert.ToString(dr["DiscountAmount"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["DiscountedUnitPrice"].ToString() != "") ? Convert.ToString(dr["DiscountedUnitPrice"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["TotalNetPrice"].ToString() != "") ? Convert.ToString(dr["TotalNetPrice"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["ItemQty"].ToString() != "") ? Convert.ToString(dr["ItemQty"], CultureInfo.InvariantCulture) : "null")) + ",'" +
-                                                                                (((dr["AuthRef"].ToString() != "") ? dr["AuthRef"].ToString().Replace("'", "''") : "")) + "','" +
-                                                                                (((dr["Version"].ToString() != "") ? dr["Version"].ToString().Replace("'", "''") : "")) + "'," +
-                                                                                 (((dr["CurrencyID"].ToString() != "") ? Convert.ToString(dr["CurrencyID"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                 (((dr["CNMultiplier"].ToString() != "") ? Convert.ToString(dr["CNMultiplier"], CultureInfo.InvariantCulture) : "null")) + ",'" +
-                                                                                 (((dr["PricedBy"].ToString() != "") ? dr["PricedBy"].ToString().Replace("'", "''") : "null")) + "','" +
-                                                                                 (((dr["PricedByEmailID"].ToString() != "") ? dr["PricedByEmailID"].ToString().Replace("'", "''") : "null")) + "'," +
-                                                                                  (((dr["LineTotalPrice"].ToString() != "") ? Convert.ToString(dr["LineTotalPrice"], CultureInfo.InvariantCulture) : "null")) + ",'" +
-                                                                                (((((dr["status"].ToString() != "") ? dr["status"].ToString() : "null")) == "null") ? "0" : (((dr["status"].ToString() != "") ? dr["status"].ToString() : "null"))) + "'," +
-                                                                                (((dr["ConvertedTotalNetPrice"].ToString() != "") ? Convert.ToString(dr["ConvertedTotalNetPrice"], CultureInfo.InvariantCulture) : "null")) + "," +
-                                                                                (((dr["ConversionFactor"].ToString() != "") ? Convert.ToString(dr["ConversionFactor"], CultureInfo.InvariantCulture) : "null")) + ")";
+                                                                 ") VALUES (";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLineId,
+                    0,
+                    ImportedNumber(dr, "Discount"),
+                    ImportedNumber(dr, "DiscountType"),
+                    ImportedNumber(dr, "DiscountApplicableOn"),
+                    ImportedNumber(dr, "ChargeTotal"),
+                    ImportedNumber(dr, "OtherAdderTotal"),
+                    ImportedNumber(dr, "TotalUnitPrice"),
+                    ImportedNumber(dr, "DiscountAmount"),
+                    ImportedNumber(dr, "DiscountedUnitPrice"),
+                    ImportedNumber(dr, "TotalNetPrice"),
+                    ImportedNumber(dr, "ItemQty"),
+                    dr["AuthRef"].ToString(),
+                    dr["Version"].ToString(),
+                    ImportedNumber(dr, "CurrencyID"),
+                    ImportedNumber(dr, "CNMultiplier"),
+                    dr["PricedBy"].ToString() != "" ? dr["PricedBy"].ToString() : "null",
+                    dr["PricedByEmailID"].ToString() != "" ? dr["PricedByEmailID"].ToString() : "null",
+                    ImportedNumber(dr, "LineTotalPrice"),
+                    (((((dr["status"].ToString() != "") ? dr["status"].ToString() : "null")) == "null") ? "0" : (((dr["status"].ToString() != "") ? dr["status"].ToString() : "null"))),
+                    ImportedNumber(dr, "ConvertedTotalNetPrice"),
+                    ImportedNumber(dr, "ConversionFactor")
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 if (iResGuid == 0 || iResGuid == -1)
                 {
                     sQuery = sInsert;
-                    if (clsObjectClass.objCommon.ExecuteQuery(sQuery,conn,objTrans) != 1)
+                    if (ExecuteImportInsert(sQuery, arrValues) != 1)
                     {
                         return false;
                     }
@@ -149,35 +154,39 @@ namespace SmartSelect
                                                                     dtNCPricHDR.Columns["status"].ColumnName + "," +
                                                                      dtNCPricHDR.Columns["ConvertedTotalNetPrice"].ColumnName + "," +
                                                                     dtNCPricHDR.Columns["ConversionFactor"].ColumnName +
-                                                                 ") VALUES (" + iNewLineIndexId.ToString() + "," + // INSERT QUERY.
-                                                                                iNewLineId.ToString() + "," +
-                                                                                0.ToString() + "," + // REVISION NO
-                                                                                (((dr["Discount"].ToString() != "") ? dr["Discount"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountType"].ToString() != "") ? dr["DiscountType"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountApplicableOn"].ToString() != "") ? dr["DiscountApplicableOn"].ToString() : "null")) + "," +
-                                                                                (((dr["ChargeTotal"].ToString() != "") ? dr["ChargeTotal"].ToString() : "null")) + "," +
-                                                                                (((dr["OtherAdderTotal"].ToString() != "") ? dr["OtherAdderTotal"].ToString() : "null")) + "," +
-                                                                                (((dr["TotalUnitPrice"].ToString() != "") ? dr["TotalUnitPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountAmount"].ToString() != "") ? dr["DiscountAmount"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountedUnitPrice"].ToString() != "") ? dr["DiscountedUnitPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["TotalNetPrice"].ToString() != "") ? dr["TotalNetPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["ItemQty"].ToString() != "") ? dr["ItemQty"].ToString() : "null")) + ",'" +
-                                                                                (((dr["AuthRef"].ToString() != "") ? dr["AuthRef"].ToString().Replace("'", "''") : "")) + "','" +
-                                                                                (((dr["Version"].ToString() != "") ? dr["Version"].ToString().Replace("'", "''") : "")) + "'," +
-                                                                                 (((dr["CurrencyID"].ToString() != "") ? dr["CurrencyID"].ToString() : "null")) + "," +
-                                                                                 (((dr["CNMultiplier"].ToString() != "") ? dr["CNMultiplier"].ToString() : "null")) + ",'" +
-                                                                                 (((dr["PricedBy"].ToString() != "") ? dr["PricedBy"].ToString().Replace("'", "''") : "null")) + "','" +
-                                                                                 (((dr["PricedByEmailID"].ToString() != "") ? dr["PricedByEmailID"].ToString().Replace("'", "''") : "null")) + "','" +
-                                                                                 (((dr["ModifiedBy"].ToString() != "") ? dr["ModifiedBy"].ToString().Replace("'", "''") : "")) + "'," +
-                                                                                  (((dr["LineTotalPrice"].ToString() != "") ? dr["LineTotalPrice"].ToString() : "null")) + ",'" +
-                                                                                (((((dr["status"].ToString() != "") ? dr["status"].ToString() : "null")) == "null") ? "0" : (((dr["status"].ToString() != "") ? dr["status"].ToString() : "null"))) + "'," +
-                                                                                (((dr["ConvertedTotalNetPrice"].ToString() != "") ? dr["ConvertedTotalNetPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["ConversionFactor"].ToString() != "") ? dr["ConversionFactor"].ToString() : "null")) + ")";
+                                                                 ") VALUES (";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLineId,
+                    0,
+                    ImportedNumber(dr, "Discount"),
+                    ImportedNumber(dr, "DiscountType"),
+                    ImportedNumber(dr, "DiscountApplicableOn"),
+                    ImportedNumber(dr, "ChargeTotal"),
+                    ImportedNumber(dr, "OtherAdderTotal"),
+                    ImportedNumber(dr, "TotalUnitPrice"),
+                    ImportedNumber(dr, "DiscountAmount"),
+                    ImportedNumber(dr, "DiscountedUnitPrice"),
+                    ImportedNumber(dr, "TotalNetPrice"),
+                    ImportedNumber(dr, "ItemQty"),
+                    dr["AuthRef"].ToString(),
+                    dr["Version"].ToString(),
+                    ImportedNumber(dr, "CurrencyID"),
+                    ImportedNumber(dr, "CNMultiplier"),
+                    dr["PricedBy"].ToString() != "" ? dr["PricedBy"].ToString() : "null",
+                    dr["PricedByEmailID"].ToString() != "" ? dr["PricedByEmailID"].ToString() : "null",
+                    dr["ModifiedBy"].ToString(),
+                    ImportedNumber(dr, "LineTotalPrice"),
+                    (((((dr["status"].ToString() != "") ? dr["status"].ToString() : "null")) == "null") ? "0" : (((dr["status"].ToString() != "") ? dr["status"].ToString() : "null"))),
+                    ImportedNumber(dr, "ConvertedTotalNetPrice"),
+                    ImportedNumber(dr, "ConversionFactor")
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 if (iResGuid == 0 || iResGuid == -1)
                 {
                     sQuery = sInsert;
-                    if (clsObjectClass.objCommon.ExecuteQuery(sQuery,conn,objTrans) != 1)
+                    if (ExecuteImportInsert(sQuery, arrValues) != 1)
                     {
                         return false;
                     }
@@ -217,34 +226,38 @@ namespace SmartSelect
                                                                     dtPricHDR.Columns["status"].ColumnName + "," +
                                                                      dtPricHDR.Columns["ConvertedTotalNetPrice"].ColumnName + "," +
                                                                     dtPricHDR.Columns["ConversionFactor"].ColumnName +
-                                                                 ") VALUES (" + iNewLineIndexId.ToString() + "," + // INSERT QUERY.
-                                                                                iNewLineId.ToString() + "," +
-                                                                                0.ToString() + "," + // REVISION NO
-                                                                                (((dr["Discount"].ToString() != "") ? dr["Discount"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountType"].ToString() != "") ? dr["DiscountType"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountApplicableOn"].ToString() != "") ? dr["DiscountApplicableOn"].ToString() : "null")) + "," +
-                                                                                (((dr["ChargeTotal"].ToString() != "") ? dr["ChargeTotal"].ToString() : "null")) + "," +
-                                                                                (((dr["OtherAdderTotal"].ToString() != "") ? dr["OtherAdderTotal"].ToString() : "null")) + "," +
-                                                                                (((dr["TotalUnitPrice"].ToString() != "") ? dr["TotalUnitPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountAmount"].ToString() != "") ? dr["DiscountAmount"].ToString() : "null")) + "," +
-                                                                                (((dr["DiscountedUnitPrice"].ToString() != "") ? dr["DiscountedUnitPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["TotalNetPrice"].ToString() != "") ? dr["TotalNetPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["ItemQty"].ToString() != "") ? dr["ItemQty"].ToString() : "null")) + ",'" +
-                                                                                (((dr["AuthRef"].ToString() != "") ? dr["AuthRef"].ToString().Replace("'", "''") : "")) + "','" +
-                                                                                (((dr["Version"].ToString() != "") ? dr["Version"].ToString().Replace("'", "''") : "")) + "'," +
-                                                                                 (((dr["CurrencyID"].ToString() != "") ? dr["CurrencyID"].ToString() : "null")) + "," +
-                                                                                 (((dr["CNMultiplier"].ToString() != "") ? dr["CNMultiplier"].ToString() : "null")) + ",'" +
-                                                                                 (((dr["PricedBy"].ToString() != "") ? dr["PricedBy"].ToString().Replace("'", "''") : "null")) + "','" +
-                                                                                 (((dr["PricedByEmailID"].ToString() != "") ? dr["PricedByEmailID"].ToString().Replace("'", "''") : "null")) + "'," +
-                                                                                 (((dr["LineTotalPrice"].ToString() != "") ? dr["LineTotalPrice"].ToString() : "null")) + ",'" +
-                                                                                (((((dr["status"].ToString() != "") ? dr["status"].ToString() : "null")) == "null") ? "0" : (((dr["status"].ToString() != "") ? dr["status"].ToString() : "null"))) + "'," +
-                                                                                (((dr["ConvertedTotalNetPrice"].ToString() != "") ? dr["ConvertedTotalNetPrice"].ToString() : "null")) + "," +
-                                                                                (((dr["ConversionFactor"].ToString() != "") ? dr["ConversionFactor"].ToString() : "null")) + ")";
+                                                                 ") VALUES (";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLineId,
+                    0,
+                    ImportedNumber(dr, "Discount"),
+                    ImportedNumber(dr, "DiscountType"),
+                    ImportedNumber(dr, "DiscountApplicableOn"),
+                    ImportedNumber(dr, "ChargeTotal"),
+                    ImportedNumber(dr, "OtherAdderTotal"),
+                    ImportedNumber(dr, "TotalUnitPrice"),
+                    ImportedNumber(dr, "DiscountAmount"),
+                    ImportedNumber(dr, "DiscountedUnitPrice"),
+                    ImportedNumber(dr, "TotalNetPrice"),
+                    ImportedNumber(dr, "ItemQty"),
+                    dr["AuthRef"].ToString(),
+                    dr["Version"].ToString(),
+                    ImportedNumber(dr, "CurrencyID"),
+                    ImportedNumber(dr, "CNMultiplier"),
+                    dr["PricedBy"].ToString() != "" ? dr["PricedBy"].ToString() : "null",
+                    dr["PricedByEmailID"].ToString() != "" ? dr["PricedByEmailID"].ToString() : "null",
+                    ImportedNumber(dr, "LineTotalPrice"),
+                    (((((dr["status"].ToString() != "") ? dr["status"].ToString() : "null")) == "null") ? "0" : (((dr["status"].ToString() != "") ? dr["status"].ToString() : "null"))),
+                    ImportedNumber(dr, "ConvertedTotalNetPrice"),
+                    ImportedNumber(dr, "ConversionFactor")
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 if (iResGuid == 0 || iResGuid == -1)
                 {
                     sQuery = sInsert;
-                    if (clsObjectClass.objCommon.ExecuteQuery(sQuery,conn,objTrans) != 1)
+                    if (ExecuteImportInsert(sQuery, arrValues) != 1)
                     {
                         return false;
                     }
@@ -275,22 +288,26 @@ namespace SmartSelect
                                                                     dtPricing.Columns["NetPrice"].ColumnName + "," +
                                                                     dtPricing.Columns["CustomAdders"].ColumnName + "," +
                                                                     dtPricing.Columns["Rank"].ColumnName +
-                                                                 ") VALUES (" + iNewLineIndexId.ToString() + "," + // INSERT QUERY.
-                                                                                iNewLineId.ToString() + "," +
-                                                                                0.ToString() + "," + // REVISION NO
-                                                                                 (((dr["ValveModelId"].ToString() != "") ? dr["ValveModelId"].ToString() : "null")) + "," +
-                                                                                 (((dr["ChargeId"].ToString() != "") ? dr["ChargeId"].ToString() : "null")) + "," +
-                                                                                 (((dr["ListPrice"].ToString() != "") ? dr["ListPrice"].ToString() : "null")) + "," +
-                                                                                 (((dr["CNPrice"].ToString() != "") ? dr["CNPrice"].ToString() : "null")) + "," +
-                                                                                 (((dr["Discount"].ToString() != "") ? dr["Discount"].ToString() : "null")) + "," +
-                                                                                 (((dr["NetPrice"].ToString() != "") ? dr["NetPrice"].ToString() : "null")) + ",'" +
-                                                                                 (((dr["CustomAdders"].ToString() != "") ? dr["CustomAdders"].ToString().Replace("'", "''") : "")) + "'," +
-                                                                                 (((dr["Rank"].ToString() != "") ? dr["Rank"].ToString() : "null")) + ")";
+                                                                 ") VALUES (";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLineId,
+                    0,
+                    ImportedNumber(dr, "ValveModelId"),
+                    ImportedNumber(dr, "ChargeId"),
+                    ImportedNumber(dr, "ListPrice"),
+                    ImportedNumber(dr, "CNPrice"),
+                    ImportedNumber(dr, "Discount"),
+                    ImportedNumber(dr, "NetPrice"),
+                    dr["CustomAdders"].ToString(),
+                    ImportedNumber(dr, "Rank")
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 if (iResGuid == 0 || iResGuid == -1)
                 {
                     sQuery = sInsert;
-                    if (clsObjectClass.objCommon.ExecuteQuery(sQuery,conn,objTrans) != 1)
+                    if (ExecuteImportInsert(sQuery, arrValues) != 1)
                     {
                         return false;
                     }
@@ -318,22 +335,26 @@ namespace SmartSelect
                                                                     dtNCPricing.Columns["NetPrice"].ColumnName + "," +
                                                                     dtNCPricing.Columns["CustomAdders"].ColumnName + "," +
                                                                     dtNCPricing.Columns["Rank"].ColumnName +
-                                                                 ") VALUES (" + iNewLineIndexId.ToString() + "," + // INSERT QUERY.
-                                                                                iNewLineId.ToString() + "," +
-                                                                                0.ToString() + "," + // REVISION NO
-                                                                                 (((dr["ValveModelId"].ToString() != "") ? dr["ValveModelId"].ToString() : "null")) + "," +
-                                                                                 (((dr["ChargeId"].ToString() != "") ? dr["ChargeId"].ToString() : "null")) + "," +
-                                                                                 (((dr["ListPrice"].ToString() != "") ? dr["ListPrice"].ToString() : "null")) + "," +
-                                                                                 (((dr["CNPrice"].ToString() != "") ? dr["CNPrice"].ToString() : "null")) + "," +
-                                                                                 (((dr["Discount"].ToString() != "") ? dr["Discount"].ToString() : "null")) + "," +
-                                                                                 (((dr["NetPrice"].ToString() != "") ? dr["NetPrice"].ToString() : "null")) + ",'" +
-                                                                                 (((dr["CustomAdders"].ToString() != "") ? dr["CustomAdders"].ToString().Replace("'", "''") : "")) + "'," +
-                                                                                 (((dr["Rank"].ToString() != "") ? dr["Rank"].ToString() : "null")) + ")";
+                                                                 ") VALUES (";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLineId,
+                    0,
+                    ImportedNumber(dr, "ValveModelId"),
+                    ImportedNumber(dr, "ChargeId"),
+                    ImportedNumber(dr, "ListPrice"),
+                    ImportedNumber(dr, "CNPrice"),
+                    ImportedNumber(dr, "Discount"),
+                    ImportedNumber(dr, "NetPrice"),
+                    dr["CustomAdders"].ToString(),
+                    ImportedNumber(dr, "Rank")
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 if (iResGuid == 0 || iResGuid == -1)
                 {
                     sQuery = sInsert;
-                    if (clsObjectClass.objCommon.ExecuteQuery(sQuery,conn,objTrans) != 1)
+                    if (ExecuteImportInsert(sQuery, arrValues) != 1)
                     {
                         return false;
                     }
@@ -361,22 +382,26 @@ namespace SmartSelect
                                                                     dtPricing.Columns["NetPrice"].ColumnName + "," +
                                                                     dtPricing.Columns["CustomAdders"].ColumnName + "," +
                                                                     dtPricing.Columns["Rank"].ColumnName +
-                                                                 ") VALUES (" + iNewLineIndexId.ToString() + "," + // INSERT QUERY.
-                                                                                iNewLineId.ToString() + "," +
-                                                                                0.ToString() + "," + // REVISION NO
-                                                                                 (((dr["ValveModelId"].ToString() != "") ? dr["ValveModelId"].ToString() : "null")) + "," +
-                                                                                 (((dr["ChargeId"].ToString() != "") ? dr["ChargeId"].ToString() : "null")) + "," +
-                                                                                 (((dr["ListPrice"].ToString() != "") ? dr["ListPrice"].ToString() : "null")) + "," +
-                                                                                 (((dr["CNPrice"].ToString() != "") ? dr["CNPrice"].ToString() : "null")) + "," +
-                                                                                 (((dr["Discount"].ToString() != "") ? dr["Discount"].ToString() : "null")) + "," +
-                                                                                 (((dr["NetPrice"].ToString() != "") ? dr["NetPrice"].ToString() : "null")) + ",'" +
-                                                                                 (((dr["CustomAdders"].ToString() != "") ? dr["CustomAdders"].ToString().Replace("'", "''") : "")) + "'," +
-                                                                                 (((dr["Rank"].ToString() != "") ? dr["Rank"].ToString() : "null")) + ")";
+                                                                 ") VALUES (";
+                object[] arrValues = {
+                    iNewLineIndexId,
+                    iNewLineId,
+                    0,
+                    ImportedNumber(dr, "ValveModelId"),
+                    ImportedNumber(dr, "ChargeId"),
+                    ImportedNumber(dr, "ListPrice"),
+                    ImportedNumber(dr, "CNPrice"),
+                    ImportedNumber(dr, "Discount"),
+                    ImportedNumber(dr, "NetPrice"),
+                    dr["CustomAdders"].ToString(),
+                    ImportedNumber(dr, "Rank")
+                };
+                sInsert += string.Join(",", Enumerable.Repeat("?", arrValues.Length)) + ")";
 
                 if (iResGuid == 0 || iResGuid == -1)
                 {
                     sQuery = sInsert;
-                    if (clsObjectClass.objCommon.ExecuteQuery(sQuery, conn, objTrans) != 1)
+                    if (ExecuteImportInsert(sQuery, arrValues) != 1)
                     {
                         return false;
                     }
