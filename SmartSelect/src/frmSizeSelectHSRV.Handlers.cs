@@ -74,16 +74,23 @@ namespace SmartSelect
         }
 
         /// <summary>
-        /// The two-phase sizing methods of the standard (annex C.2.1 to C.2.3).
+        /// The two-phase sizing methods of the standard (annex C.2.1 to C.2.3), valued by their
+        /// saved TwoPhaseTypeId (1 to 3).
         /// </summary>
         private void FillTwoPhaseType()
         {
-            cboTwoPhaseType.DataMode = DataModeEnum.AddItem;
+            DataTable dt = new DataTable();
+            dt.Columns.Add("TwoPhaseType", typeof(string));
+            dt.Columns.Add("TwoPhaseTypeId", typeof(string));
+            dt.Rows.Add("Mass Flux from Direct Integration (C.2.1)", "1");
+            dt.Rows.Add("Flashing / Non-Flashing 2-Phase (C.2.2)", "2");
+            dt.Rows.Add("Sub-cooled / Saturated Liquid (C.2.3)", "3");
+            cboTwoPhaseType.DataMode = DataModeEnum.Normal;
             cboTwoPhaseType.ColumnHeaders = false;
-            cboTwoPhaseType.ClearItems();
-            cboTwoPhaseType.AddItem("Mass Flux from Direct Integration (C.2.1)");
-            cboTwoPhaseType.AddItem("Flashing / Non-Flashing 2-Phase (C.2.2)");
-            cboTwoPhaseType.AddItem("Sub-cooled / Saturated Liquid (C.2.3)");
+            cboTwoPhaseType.DataSource = dt;
+            cboTwoPhaseType.DisplayMember = "TwoPhaseType";
+            cboTwoPhaseType.ValueMember = "TwoPhaseTypeId";
+            cboTwoPhaseType.Splits[0].DisplayColumns["TwoPhaseTypeId"].Visible = false;
             if (cboTwoPhaseType.SelectedIndex < 0)
                 cboTwoPhaseType.SelectedIndex = 0;
         }
