@@ -143,6 +143,22 @@ namespace SmartSelect.Tests
             Assert.Equal(("HS 1000", "T", true), (Ctl<C1Combo>("c1Combo1").Text, Ctl<C1Combo>("c1Combo2").Text, Ctl<CheckBox>("chkMultiValve").Checked));
         }
 
+        /// <summary>A two-phase fluid (mass flux, C.2.1) by density: 12.5 lb/ft3 typed key by key gives the gas specific volume 1/12.5 = 0.08 ft3/lb, with no error box.</summary>
+        [Fact]
+        public void ReliefValveTwoPhaseDensityGivesSpecificVolume()
+        {
+            AddReliefValve();
+            List<string> lst = UiRunner.Run(() =>
+            {
+                Pick("cboFluidType", "Two-Phase");
+                Pick("cboDensityUnit", "lb/ft3");
+                Pick("cboSpecificVolume", "ft3/lb");
+                foreach (string s in new[] { "1", "12", "12.", "12.5" }) Type("txtDensity1", s);
+            });
+            Assert.Empty(lst);
+            Assert.Equal("0.08", Ctl<TextBox>("txtSpecificVolume1").Text);
+        }
+
         /// <summary>Fire sizing, from the page's button for the fire case: a wetted vessel, API 521 heat input
         /// Q = 34500 F A^0.82 = 34500 x 1 x 100^0.82 = 1505979 Btu/h for 100 ft2, relieved as vapour of latent heat
         /// 144 Btu/lb: W = Q/L = 10458.19 lb/h, accepted as the page's required flow. An additional capacity of 1000 kg/h
