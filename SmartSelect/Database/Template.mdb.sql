@@ -1239,7 +1239,8 @@ CREATE TABLE "HSRVPRICINGHDR" (
   "ConversionFactor" REAL,
   "Markup" REAL,
   "MarkupApplicableOn" REAL,
-  "Status" INTEGER
+  "Status" INTEGER,
+  "ModifiedBy" TEXT
 );
 
 CREATE TABLE "HSRVSelection" (
