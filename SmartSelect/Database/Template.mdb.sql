@@ -645,7 +645,8 @@ CREATE TABLE "DSHPRICINGHDR" (
   "LineTotalPrice" REAL,
   "ConvertedTotalNetPrice" REAL,
   "ConversionFactor" REAL,
-  "status" INTEGER
+  "status" INTEGER,
+  "ModifiedBy" TEXT
 );
 
 CREATE TABLE "DSHSELECTION" (
