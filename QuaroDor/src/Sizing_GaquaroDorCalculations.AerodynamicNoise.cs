@@ -363,10 +363,12 @@ namespace QuaroDor
 					// Cv ratio combined with P2 in quadrature. The 1.155 factor scales the choked
 					// term.
 					pTrim = Sqrt(Pow(P1Pa * calculatedCv / (CvcMod * 1.155), 2) + Pow(P2Pa, 2));
-				}
-				else if (pTrim >= 2 * P2Pa)
-				{
-					pTrim = P1Pa * (calculatedCv / CvcMod);
+					// If that reaches twice P2, the trim stage is choked and pTrim scales with P1 by
+					// the Cv ratio instead.
+					if (pTrim >= 2 * P2Pa)
+					{
+						pTrim = P1Pa * (calculatedCv / CvcMod);
+					}
 				}
 				else if (P1Pa / P2Pa < 2)
 				{
