@@ -426,7 +426,7 @@ namespace SmartSelect
                     clsObjectClass.clsUserPreferences_Instance();
                 }
              
-                if (clsObjectClass.objclsUserPreferences == null)	//to Support Server Mode
+                if (clsObjectClass.objclsPricing == null)	//to Support Server Mode
                 {
                     clsObjectClass.clsPricing_Instance();
                 }
