@@ -34,14 +34,18 @@ namespace SmartSelect
         /// <summary>
         /// Turns a cell value into text that can be placed unquoted in a SQL statement. Booleans
         /// come back as "True" or "False", and numbers come back in invariant form, so a culture
-        /// that uses a decimal comma cannot split one value into two columns. Anything else throws,
-        /// so free text is never spliced into the statement unquoted.
+        /// that uses a decimal comma cannot split one value into two columns. An empty value gives
+        /// "0". Anything else throws, so free text is never spliced into the statement unquoted.
         /// </summary>
         private static string SqlNumericLiteral(object value)
         {
             // Uses the invariant culture so that a boxed decimal such as 1.5 becomes "1.5" and not
             // "1,5" before it is parsed.
             string s = Convert.ToString(value, CultureInfo.InvariantCulture);
+            // An empty cell (DBNull), such as a review flag a note added on the notes page leaves
+            // unset, is stored as 0, the flag columns' default.
+            if (s == "")
+                return "0";
             bool b;
             if (bool.TryParse(s, out b))
                 return b.ToString();
