@@ -188,7 +188,7 @@ namespace MelvoLin
             {
                 //Delete all existing Rows
                 sql = " DELETE * " +
-                        " FROM NCPRICING WHERE LineIndexId = " + iLineID.ToString();
+                        " FROM NCPRICING WHERE LineIndexId = " + iLineIndexId.ToString();
 
                 cmd.CommandText = sql;
                 cmd.ExecuteNonQuery();
