@@ -458,32 +458,32 @@ namespace SmartSelect
                             if (result.Count() > 0)
                             {
                                 // ItemArray positions 1 to 8 are read as the eight accessory
-                                // codes, in the order of the columns named here. Position 0 is not
-                                // read.
+                                // codes, in the order of the columns named here. Position 0, the
+                                // LineIndexID, picks the line's own custom text.
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["Positioner_MfrModelDesc"] =
                                     clsObjectClass.objclsMarginAnalysis.AccessoryValues("Positioner_MfrModel",
-                                    result[0].ItemArray[1].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[1].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["Airset_MfrModelDesc"] =
                                     clsObjectClass.objclsMarginAnalysis.AccessoryValues("Airset_MfrModel",
-                                    result[0].ItemArray[2].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[2].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["Solenoid_MfrModelDesc"] =
                                     clsObjectClass.objclsMarginAnalysis.AccessoryValues("Solenoid_MfrModel",
-                                    result[0].ItemArray[3].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[3].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["LimitSwitch_MfrModelDesc"] =
                                     clsObjectClass.objclsMarginAnalysis.AccessoryValues("LimitSwitch_MfrModel",
-                                    result[0].ItemArray[4].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[4].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["LockupValve_MfrModelDesc"] =
                                     clsObjectClass.objclsMarginAnalysis.AccessoryValues("LockupValve_MfrModel",
-                                    result[0].ItemArray[5].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[5].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["VolumeBooster_MfrModelDesc"] =
                                     clsObjectClass.objclsMarginAnalysis.AccessoryValues("VolumeBooster_MfrModel",
-                                    result[0].ItemArray[6].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[6].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["VolumeTank_MfrModelDesc"] =
                                     clsObjectClass.objclsMarginAnalysis.AccessoryValues("VolumeTank_MfrModel",
-                                    result[0].ItemArray[7].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[7].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["PressController_MfrModelDesc"] =
                                     clsObjectClass.objclsMarginAnalysis.AccessoryValues("PressController_MfrModel",
-                                    result[0].ItemArray[8].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[8].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                             }
 
                             result = dtSelection.Select("LineIndexID =" + Convert.ToInt16(clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["LineIndexID"].ToString()));
@@ -492,22 +492,22 @@ namespace SmartSelect
                             {
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ValveSize"] =
                                     clsObjectClass.objclsMarginAnalysis.SelectionValues("ValveSize",
-                                    result[0].ItemArray[1].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[1].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["Rating"] =
                                     clsObjectClass.objclsMarginAnalysis.SelectionValues("Rating",
-                                    result[0].ItemArray[2].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[2].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["BodyMaterial"] =
                                     clsObjectClass.objclsMarginAnalysis.SelectionValues("BodyMaterial",
-                                    result[0].ItemArray[3].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[3].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["Packing"] =
                                     clsObjectClass.objclsMarginAnalysis.SelectionValues("Packing",
-                                    result[0].ItemArray[4].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[4].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["CageType"] =
                                     clsObjectClass.objclsMarginAnalysis.SelectionValues("CageType",
-                                    result[0].ItemArray[5].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[5].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["TrimType"] =
                                     clsObjectClass.objclsMarginAnalysis.SelectionValues("TrimType",
-                                    result[0].ItemArray[6].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[6].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
 
                                 // Joins the three values with single spaces. For example,
                                 // ValveSize 4, Rating 300 and BodyMaterial "A" give "4 300 A".
@@ -523,10 +523,10 @@ namespace SmartSelect
                             {
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ActType"] =
                                     clsObjectClass.objclsMarginAnalysis.ActuatorValues("ActType",
-                                    result[0].ItemArray[1].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[1].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                                 clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ActHODReq"] =
                                     clsObjectClass.objclsMarginAnalysis.ActuatorValues("ActHODReq",
-                                    result[0].ItemArray[2].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString());
+                                    result[0].ItemArray[2].ToString(), clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[j]["ProductID"].ToString(), Convert.ToInt32(result[0].ItemArray[0]));
                             }
                         }
                         catch(Exception)

@@ -59,7 +59,7 @@ namespace SmartSelect.Classes
                         // The target row must already exist at rownumber and must have a column
                         // named like each non-custom column here.
                         string sVal = dtAccessory.Rows[0][sData].ToString();
-                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[rownumber][sData] = (sVal == "100" && dtAccessory.Columns.Contains("Custom" + sData)) ? dtAccessory.Rows[0]["Custom" + sData].ToString() : AccessoryValues(sData, sVal, tableName);
+                        MelvoLin.clsGlobalVariables.objclsGlobalVariables.dtMargineAnalysis.Rows[rownumber][sData] = (sVal == "100" && dtAccessory.Columns.Contains("Custom" + sData)) ? dtAccessory.Rows[0]["Custom" + sData].ToString() : AccessoryValues(sData, sVal, tableName, LineIndex);
                     }
                 }
             }
@@ -69,7 +69,7 @@ namespace SmartSelect.Classes
         /// Returns the display text for one accessory id. An empty id returns an empty string
         /// without calling SetTableName. Query errors also give an empty string.
         /// </summary>
-        public string AccessoryValues(string sColumnName, string iVal, string ProductType)
+        public string AccessoryValues(string sColumnName, string iVal, string ProductType, int LineIndexID)
         {
             string sValue = "";
             if (iVal == "")
@@ -81,13 +81,13 @@ namespace SmartSelect.Classes
             {
                 string strSql = ""; ;
                 // The value 100 marks a custom entry. Its text sits in the Custom-prefixed column
-                // of the product's accessory table in the project database. Any other id is looked
-                // up in the shared <column>_Ref table in the input database.
+                // of the line's row in the product's accessory table in the project database. Any
+                // other id is looked up in the shared <column>_Ref table in the input database.
                 if (iVal == "100")
                 {
                     // The column name and value are joined into the SQL text, so sColumnName must
                     // be a real column name that also exists with a Custom prefix.
-                    strSql = "select Custom" + sColumnName + " from " + TableAceesory + " where " + sColumnName + "=" + iVal + "";
+                    strSql = "select Custom" + sColumnName + " from " + TableAceesory + " where " + sColumnName + "=" + iVal + " and LineIndexId=" + LineIndexID.ToString();
                     sValue = sValue = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(strSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
 
                 }
@@ -106,7 +106,7 @@ namespace SmartSelect.Classes
         /// Same lookup as AccessoryValues, but the custom branch reads the product's selection
         /// table.
         /// </summary>
-        public string SelectionValues(string sColumnName, string iVal, string ProductType)
+        public string SelectionValues(string sColumnName, string iVal, string ProductType, int LineIndexID)
         {
             string sValue = "";
             if (iVal == "")
@@ -119,7 +119,7 @@ namespace SmartSelect.Classes
                 string strSql = "";
                 if (iVal == "100")
                 {
-                    strSql = "select Custom" + sColumnName + " from " + TableName + " where " + sColumnName + "=" + iVal + "";
+                    strSql = "select Custom" + sColumnName + " from " + TableName + " where " + sColumnName + "=" + iVal + " and LineIndexId=" + LineIndexID.ToString();
                     sValue = sValue = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(strSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                 }
                 else
@@ -138,7 +138,7 @@ namespace SmartSelect.Classes
         /// Same lookup as AccessoryValues, but the custom branch reads the product's actuator
         /// table.
         /// </summary>
-        public string ActuatorValues(string sColumnName, string iVal, string ProductType)
+        public string ActuatorValues(string sColumnName, string iVal, string ProductType, int LineIndexID)
         {
             string sValue = "";
             if (iVal == "")
@@ -151,7 +151,7 @@ namespace SmartSelect.Classes
                 string strSql = "";
                 if (iVal == "100")
                 {
-                    strSql = "select Custom" + sColumnName + " from " + TableActuator + " where " + sColumnName + "=" + iVal + "";
+                    strSql = "select Custom" + sColumnName + " from " + TableActuator + " where " + sColumnName + "=" + iVal + " and LineIndexId=" + LineIndexID.ToString();
                     sValue = sValue = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(strSql, MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                 }
                 else
