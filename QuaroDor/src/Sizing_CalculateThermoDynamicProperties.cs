@@ -390,7 +390,7 @@ namespace QuaroDor
                     for (int i=0;i<2;i++)
                     {
                         func_F = (1 + param_B - zValue - ((param_B * param_A) / (param_B + zValue)) + ((Math.Pow(param_B, 2) * param_A) / (param_B * zValue + Math.Pow(zValue, 2))));
-                        deriveTV_F = ((param_B * param_A) / Math.Pow(param_B + zValue, 2)) - (Math.Pow(param_B, 2) * (2 * zValue + param_B) / Math.Pow((Math.Pow(zValue, 2) + param_B * zValue), 2)) - 1;
+                        deriveTV_F = ((param_B * param_A) / Math.Pow(param_B + zValue, 2)) - (Math.Pow(param_B, 2) * param_A * (2 * zValue + param_B) / Math.Pow((Math.Pow(zValue, 2) + param_B * zValue), 2)) - 1;
 
                         delta_Z = zValue - func_F / deriveTV_F;
                         zValue = delta_Z;
