@@ -402,7 +402,7 @@ namespace QuaroDor
 					CalculateFlowRate_Flashing(ref _sizingParameters);
 				}
 				else if (_sizingParameters.DeltaP_InStandardUnit > _sizingParameters.DeltaPMax && _sizingParameters.P2_InStandardUnit > _sizingParameters.Pv_InStandardUnit) {
-					_sizingParameters.FlowStateCondition = 1;
+					_sizingParameters.FlowStateCondition = 13;
 					CalculateFlowRate_Critical(ref _sizingParameters);
 				}
 				else if (_sizingParameters.DeltaP_InStandardUnit <= _sizingParameters.DeltaPMax && _sizingParameters.P2_InStandardUnit > _sizingParameters.Pv_InStandardUnit) {
