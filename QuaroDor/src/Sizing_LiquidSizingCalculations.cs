@@ -1029,10 +1029,10 @@ namespace QuaroDor
                 _sizingParameters.P2_InStandardUnit = _sizingParameters.P1_InStandardUnit * 0.75;
                 _sizingParameters.UnCorrectedCv = Calculate_UnCorrectedCv(ref _sizingDataFromUserInput, ref _sizingDataFromDatabase, ref _sizingParameters);
 
-                // The loop runs only while the computed Cv is below the target by 1% or more. Each
-                // pass lowers P2 by 0.1%, which raises ΔP. A start already above the target is
-                // left as is. The loop is capped at 2001 passes.
-                while ((Math.Abs(_sizingParameters.UnCorrectedCv - _sizingParameters.Cv) >= 0.01 * _sizingParameters.Cv) && ((_sizingParameters.UnCorrectedCv - _sizingParameters.Cv) < 0))
+                // The loop runs while the computed Cv is 1% or more off the target. Each pass moves
+                // P2 by 0.1%: up while the computed Cv is below the target, down (raising ΔP) while
+                // it is above. The loop is capped at 2001 passes.
+                while (Math.Abs(_sizingParameters.UnCorrectedCv - _sizingParameters.Cv) >= 0.01 * _sizingParameters.Cv)
                 {
                     if (iterate > 2000)
                         break;
