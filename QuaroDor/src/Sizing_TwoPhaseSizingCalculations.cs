@@ -112,10 +112,10 @@ namespace QuaroDor
                 this.ConvertInputsToSpecificUnits(ref _sizingDataFromUserInput, ref _sizingDataFromDatabase, ref _sizingParameters, ref _defaultData);
 
                 // The mixture density is the mass-weighted harmonic mean: 1/(xL/ρL + xG/ρG).
-                // Example: 0.8/850 + 0.2/10 = 0.020941, giving about 47.75. The mass flow
-                // conversion inside ConvertInputsToSpecificUnits runs before this and so sees the
-                // earlier InletDensity value.
+                // Example: 0.8/850 + 0.2/10 = 0.020941, giving about 47.75. A total flow in a
+                // volume unit is turned into kg/h with this density.
                 _sizingParameters.InletDensity = 1 / ((FlowWLiquidGPM / Q_InStandardUnit) + (FlowWLiquid / _sizingParameters.spWeightGas));
+                _sizingParameters.FlowWtotal_InStandardUnit = this.objUnitsConversion.convertFlowRateToKgh(_sizingParameters.FlowWtotal, _sizingParameters.QUnit, _sizingParameters.InletDensity);
 
                 // This refills the standard-unit diameters that ConvertInputsToSpecificUnits
                 // zeroed. Calculate_FpCoefficients below depends on them, so the order matters.
@@ -513,12 +513,6 @@ namespace QuaroDor
                 _sizingParameters.Pc_InStandardUnit = this.objUnitsConversion.convertPressureToBarA(_sizingParameters.Pc, _sizingDataFromUserInput.vaporPressureUnit);
                 _sizingParameters.Temperature_InStandardUnit = this.objUnitsConversion.convertTemperatureToDegK(_sizingParameters.T1, _sizingDataFromUserInput.temperatureUnit);
 
-                // This reads spWeightGas before the line further down recomputes it from Gg, so it
-                // uses the value held on entry.
-                _sizingParameters.FlowWgas_InStandardUnit = this.objUnitsConversion.convertFlowRateToKgh(_sizingParameters.FlowWgas, _sizingParameters.QUnit, _sizingParameters.spWeightGas);
-
-                _sizingParameters.FlowWtotal_InStandardUnit = this.objUnitsConversion.convertFlowRateToKgh(_sizingParameters.FlowWtotal, _sizingParameters.QUnit, _sizingParameters.InletDensity);
-
                 // Gg is converted once and the unit string is rewritten through the ref parameter,
                 // so a second call on the same input does not convert it again.
                 if (_sizingDataFromUserInput.densityUnit != "lb/ft3 14.7 psi a, 60 F")
@@ -532,6 +526,9 @@ namespace QuaroDor
                 // The gas density is corrected to inlet temperature and pressure. This value is
                 // the spWeightGas used in the Cv and density formulas.
                 _sizingParameters.spWeightGas = this.objUnitsConversion.convertDensityToKgM3AtInlet(_sizingParameters.Gg, _sizingDataFromUserInput.densityUnit, _sizingParameters.Temperature_InStandardUnit, _sizingParameters.P1_InStandardUnit);
+
+                // A gas flow in a volume unit is turned into kg/h with this inlet gas density.
+                _sizingParameters.FlowWgas_InStandardUnit = this.objUnitsConversion.convertFlowRateToKgh(_sizingParameters.FlowWgas, _sizingParameters.QUnit, _sizingParameters.spWeightGas);
 
                 _sizingParameters.MaxVelocity_InStandardUnit = this.objUnitsConversion.convertVelocityToMetric(_defaultData.defaultMaxLiquidVelocity, _sizingDataFromUserInput.velocityUnit);
 
