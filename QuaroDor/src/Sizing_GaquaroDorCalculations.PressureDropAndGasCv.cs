@@ -27,7 +27,7 @@ namespace QuaroDor
                 _sizingParameters.P2_InStandardUnit = _sizingParameters.P1_InStandardUnit * 0.75;
                 SetPressureRatio(ref _sizingParameters);
                 _sizingParameters.UnCorrectedCv = Calculate_UnCorrectedCv(ref _sizingDataFromUserInput, ref _sizingDataFromDatabase, ref _sizingParameters);
-                while ((Math.Abs(_sizingParameters.UnCorrectedCv - _sizingParameters.Cv) >= 0.01 * _sizingParameters.Cv) && ((_sizingParameters.UnCorrectedCv - _sizingParameters.Cv) < 0))
+                while (Math.Abs(_sizingParameters.UnCorrectedCv - _sizingParameters.Cv) >= 0.01 * _sizingParameters.Cv)
                 {
                     if (iterate > 2000)
                         break;
