@@ -208,12 +208,12 @@ namespace SmartSelect
                     {
                         dr[5] = (ToDouble(sListPrice) * dCNMult).ToString("0.00");
                         double dNet = ToDouble(dr[5].ToString());
-                        string sAttr = clsObjectClass.objclsPricing.GetAttributeForCharge(iChargeId);
-                        if (clsObjectClass.objclsPricing.AccAttributeArr.Contains(sAttr))
-                            dNet = clsObjectClass.objclsPricing.GetAccessoriesQty(sAttr) * dNet;
                         if (bDiscountOnSubtotal)
                             dNet = dNet - dNet * dDiscount / 100;
                         dNet = dNet + ToDouble(dr[5].ToString()) * dMarkup / 100;
+                        string sAttr = clsObjectClass.objclsPricing.GetAttributeForCharge(iChargeId);
+                        if (clsObjectClass.objclsPricing.AccAttributeArr.Contains(sAttr))
+                            dNet = clsObjectClass.objclsPricing.GetAccessoriesQty(sAttr) * dNet;
                         dr[7] = dNet.ToString("0.00");
                     }
                     else

@@ -119,22 +119,21 @@ namespace SmartSelect
                           // row.
                           dr[ePricingGrid.NetPrice.ToString()] = (Convert.ToDouble(dr[ePricingGrid.CNPrice.ToString()].ToString() == "" ? "0" : dr[ePricingGrid.CNPrice.ToString()].ToString()) - ((Convert.ToDouble(dr[ePricingGrid.CNPrice.ToString()].ToString() == "" ? "0" : dr[ePricingGrid.CNPrice.ToString()].ToString()) * dDisc) / 100));
                       }
+                      // Markup is again a percentage of the CN price. It is added even to rows
+                      // that were zeroed as not available, so such rows can end up with a non-zero
+                      // value.
+                      dr[ePricingGrid.NetPrice.ToString()] = (Convert.ToDouble(dr[ePricingGrid.NetPrice.ToString()].ToString() == "" ? "0" : dr[ePricingGrid.NetPrice.ToString()].ToString()) + (Convert.ToDouble(dr[ePricingGrid.CNPrice.ToString()].ToString() == "" ? "0" : dr[ePricingGrid.CNPrice.ToString()].ToString()) * dMark) / 100);
                       if (dr[ePricingGrid.CNPrice.ToString()].ToString().Length > 0)
                       {
                           sChargeAttrib = clsObjectClass.objclsPricing.GetAttributeForCharge(Convert.ToInt32(dr[ePricingGrid.ChargeID.ToString()].ToString()));
                           if ((clsObjectClass.objclsPricing.AccAttributeArr).Contains(sChargeAttrib))
                           {
-                              // Quantity is applied before the markup is added, so markup on
-                              // accessory rows is not multiplied by the quantity. The top grid row
-                              // does this in the opposite order.
+                              // Quantity is applied after discount and markup, as in the top
+                              // grid row.
                               dr[ePricingGrid.NetPrice.ToString()] = (Convert.ToDouble(clsObjectClass.objclsPricing.GetAccessoriesQty(sChargeAttrib) * Convert.ToDouble(dr[ePricingGrid.NetPrice.ToString()].ToString()))).ToString("0.00");
                           }
                           sChargeAttrib = null;
                       }
-                      // Markup is again a percentage of the CN price. It is added even to rows
-                      // that were zeroed as not available, so such rows can end up with a non-zero
-                      // value.
-                      dr[ePricingGrid.NetPrice.ToString()] = (Convert.ToDouble(dr[ePricingGrid.NetPrice.ToString()].ToString() == "" ? "0" : dr[ePricingGrid.NetPrice.ToString()].ToString()) + (Convert.ToDouble(dr[ePricingGrid.CNPrice.ToString()].ToString() == "" ? "0" : dr[ePricingGrid.CNPrice.ToString()].ToString()) * dMark) / 100);
 
                       dChTotal = dChTotal + (Convert.ToDouble(dr[ePricingGrid.NetPrice.ToString()].ToString() == "" ? "0" : dr[ePricingGrid.NetPrice.ToString()].ToString()));
                   }

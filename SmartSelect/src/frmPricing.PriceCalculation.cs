@@ -612,22 +612,21 @@ namespace SmartSelect
                         drPricing[ePricingGrid.NetPrice.ToString()] = System.Convert.ToDouble(drPricing[ePricingGrid.CNPrice.ToString()].ToString() == "" ? "0" : drPricing[ePricingGrid.CNPrice.ToString()].ToString()) - System.Convert.ToDouble(drPricing[ePricingGrid.CNPrice.ToString()].ToString() == "" ? "0" : drPricing[ePricingGrid.CNPrice.ToString()].ToString()) * dDisCal / 100;
                     }
 
+                    drPricing[ePricingGrid.NetPrice.ToString()] = System.Convert.ToDouble(drPricing[ePricingGrid.NetPrice.ToString()].ToString() == "" ? "0" : drPricing[ePricingGrid.NetPrice.ToString()].ToString()) + System.Convert.ToDouble(drPricing[ePricingGrid.CNPrice.ToString()].ToString() == "" ? "0" : drPricing[ePricingGrid.CNPrice.ToString()].ToString()) * dHSPRVMarkupCal / 100;
+
                     //Only for acc
                     if (drPricing[ePricingGrid.CNPrice.ToString()].ToString().Length != 0)
                     {
                         sAcc = clsObjectClass.objclsPricing.GetAttributeForCharge(System.Convert.ToInt32(drPricing[ePricingGrid.ChargeID.ToString()].ToString()));
                         if (clsObjectClass.objclsPricing.AccAttributeArr.Contains(sAcc))
                         {
-                            // Here the quantity multiplies the discounted price but not the markup
-                            // added next, so the markup is not scaled by quantity. Example: CN 50,
-                            // quantity 2, discount 0, markup 10 gives 100 + 5 = 105.
+                            // As in the grid row above, the quantity multiplies the price after
+                            // discount and markup. Example: CN 50, quantity 2, discount 0, markup
+                            // 10 gives (50 + 5) * 2 = 110.
                             drPricing[ePricingGrid.NetPrice.ToString()] = System.Convert.ToDouble((clsObjectClass.objclsPricing.GetAccessoriesQty(sAcc) * System.Convert.ToDouble(drPricing[ePricingGrid.NetPrice.ToString()].ToString()))).ToString("0.00");
                         }
                         sAcc = null;
                     }
-
-
-                    drPricing[ePricingGrid.NetPrice.ToString()] = System.Convert.ToDouble(drPricing[ePricingGrid.NetPrice.ToString()].ToString() == "" ? "0" : drPricing[ePricingGrid.NetPrice.ToString()].ToString()) + System.Convert.ToDouble(drPricing[ePricingGrid.CNPrice.ToString()].ToString() == "" ? "0" : drPricing[ePricingGrid.CNPrice.ToString()].ToString()) * dHSPRVMarkupCal / 100;
 
                     dSubTotal += System.Convert.ToDouble(drPricing[ePricingGrid.NetPrice.ToString()].ToString() == "" ? "0" : drPricing[ePricingGrid.NetPrice.ToString()].ToString());
                 }
