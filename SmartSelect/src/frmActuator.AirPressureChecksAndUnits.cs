@@ -318,9 +318,9 @@ namespace SmartSelect
 
                 //psig instead of Pa because for UOM change MaxAllowAirPress is always in I/M.
 
-                dConvertedValue = Convert.ToDouble(string.IsNullOrEmpty(txtMaxAllowAirPress.Text) ? "0" : txtMaxAllowAirPress.Text);
-                // Empty text has already been read as 0 here, so an empty box converts to the
-                // target unit's value for 0 psig.
+                dConvertedValue = Convert.ToDouble(string.IsNullOrEmpty(txtMaxAllowAirPress.Text) || txtMaxAllowAirPress.Text == "N/A" || txtMaxAllowAirPress.Text == "CF" ? "0" : txtMaxAllowAirPress.Text);
+                // Empty, N/A or CF text has already been read as 0 here, so such a box converts
+                // to the target unit's value for 0 psig.
                 dBarVal = objUnits.convertPressureToBarA(dConvertedValue, sPrivDispUnit);
                 dBarVal = Math.Round(objUnits.convertPressureFromBarA(dBarVal, sNewDispUnit), 2);
 
