@@ -206,7 +206,7 @@ namespace MelvoLin
                     sql = "SELECT COUNT(1) from NCPRICINGHDR where LineIndexId = " + (iLineIndexId).ToString() + "";
                     iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()).ToString());
 
-                    if (iNewLineID >= 1) bSave = UpdateNCPricingHDR( ref iLineID , sParentNode);
+                    if (iNewLineID >= 1) bSave = UpdateNCPricingHDR( ref iLineIndexId , sParentNode);
                     else if (iNewLineID == 0) bSave = InsertNCPricingHDR( ref iLineIndexId, ref iLineID, sParentNode);
 
                     if (bSave == false)
@@ -218,7 +218,7 @@ namespace MelvoLin
                     sql = "SELECT COUNT(1) from NCPRICING where LineIndexId = " + (iLineIndexId).ToString() + "";
                     iNewLineID = Convert.ToInt32(objCommon.GetQueryValue(sql, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()).ToString());
 
-                    if (iNewLineID >= 1) bSave = UpdateNCPricing(ref iLineID );
+                    if (iNewLineID >= 1) bSave = UpdateNCPricing(ref iLineIndexId );
                     else if (iNewLineID == 0) bSave = InsertNCPricing(ref iLineIndexId , ref iLineID );
 
                     if (bSave == false)
