@@ -244,8 +244,14 @@ namespace SmartSelect
                             fsLogo = new FileStream(sImagePath + "NewPRIVEVIOLogo.jpg", FileMode.Open, FileAccess.Read);
                         if (iBrand == 5)
                             fsLogo = new FileStream(sImagePath + "ZenmeliaLogo.png", FileMode.Open, FileAccess.Read);
-                        // The logo bytes are read whole into ImageVal. Brands other than 1, 2, 3,
-                        // 5 and 6 open no file.
+                        if (iBrand == 4)
+                            fsLogo = new FileStream(sImagePath + "HydrosealLogo.png", FileMode.Open, FileAccess.Read);
+                        if (iBrand == 7)
+                            fsLogo = new FileStream(sImagePath + "MivazoLogo.png", FileMode.Open, FileAccess.Read);
+                        if (iBrand == 100)
+                            fsLogo = new FileStream(sImagePath + "Other_Logo.png", FileMode.Open, FileAccess.Read);
+                        // The logo bytes are read whole into ImageVal. Brands missing from
+                        // Brands_Ref open no file.
                         brLogo = new BinaryReader(fsLogo);
                         dr["ImageVal"] = brLogo.ReadBytes((int)brLogo.BaseStream.Length);
                         brLogo.Close();
@@ -927,6 +933,12 @@ namespace SmartSelect
                         fsLogo = new FileStream(sImagePath + "NewPRIVEVIOLogo.jpg", FileMode.Open, FileAccess.Read);
                     if (iBrand == 5)
                         fsLogo = new FileStream(sImagePath + "ZenmeliaLogo.png", FileMode.Open, FileAccess.Read);
+                    if (iBrand == 4)
+                        fsLogo = new FileStream(sImagePath + "HydrosealLogo.png", FileMode.Open, FileAccess.Read);
+                    if (iBrand == 7)
+                        fsLogo = new FileStream(sImagePath + "MivazoLogo.png", FileMode.Open, FileAccess.Read);
+                    if (iBrand == 100)
+                        fsLogo = new FileStream(sImagePath + "Other_Logo.png", FileMode.Open, FileAccess.Read);
                     brLogo = new BinaryReader(fsLogo);
                     dr["ImageVal"] = brLogo.ReadBytes((int)brLogo.BaseStream.Length);
                     brLogo.Close();

@@ -1440,8 +1440,8 @@ namespace SmartSelect
                 * */
 
                 FileStream fs = null;
-                // The logo depends on the brand code, and only codes 1, 6, 2, 3 and 5 open a file.
-                // With any other code fs stays null, the BinaryReader below throws, and no row is
+                // The logo depends on the brand code, and each Brands_Ref code opens a file. With
+                // any other code fs stays null, the BinaryReader below throws, and no row is
                 // added for the line item. Each brand's image file must exist under
                 // SpecSheet_Images in the database folder.
                 if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 1)
@@ -1463,6 +1463,18 @@ namespace SmartSelect
                 if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 5)
                 {
                     fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\PibiviesseLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 4)
+                {
+                    fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\HydrosealLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 7)
+                {
+                    fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\MivazoLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 100)
+                {
+                    fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\Other_Logo.png", FileMode.Open, FileAccess.Read);
                 }
 
                 BinaryReader br = new BinaryReader(fs);

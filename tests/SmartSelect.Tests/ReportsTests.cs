@@ -151,6 +151,18 @@ namespace SmartSelect.Tests
                 Assert.Contains(s, sPage);
         }
 
+        /// <summary>A valve of brand Other (100), sized with no model: its flow curve sheet has the item's row, with no error box.</summary>
+        [Fact]
+        public void FlowCurve_OfBrandOther_ShowsTheItem()
+        {
+            var lstDialogs = NewProject("BrandOther");
+            lstDialogs.AddRange(UserSteps.AddSizedValve(fx, "Other", null, out string sItem));
+            string sPdf = Path.Combine(fx.Dir, "BrandOther.pdf");
+            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkCvCurve"));
+            Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
+            Assert.Contains("(ValveModel: Other)", File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252)));
+        }
+
         /// <summary>
         /// Report output on the output fixture's project (no pricing privilege), for its saved non-configured item: every
         /// price report is hidden, and such an item has no other sheet, so nothing is written.
