@@ -442,14 +442,15 @@ namespace SmartSelect.Classes
                             }
                         }
                     }
-                    // If no non-19 model was processed, cmd may still be null here. The catch
-                    // below then swallows the exception, and the rows collected so far are
-                    // returned.
-                    cmd.Dispose();
+                    // If no non-19 model was processed, cmd may still be null here.
+                    if (cmd != null)
+                        cmd.Dispose();
                 }
             }
             catch (Exception ex)
             {
+                frmMsgBox.Show(ex.Message + "AvailableModels", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                clsException.WriteErrorLog(ex, "clquaroDorSelectionHSPRV", "AvailableModels");
             }
             MaterialsList.Clear();
             MaterialsList = null;
