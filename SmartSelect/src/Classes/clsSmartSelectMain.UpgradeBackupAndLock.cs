@@ -235,9 +235,9 @@ namespace SmartSelect.Classes
 
             catch (Exception ex)
             {
-                // Errors are shown and swallowed, so the caller gets the retValue that was current
-                // at the time of the failure.
+                // Errors are shown and the caller gets false, so it does not open the project.
                 frmMsgBox.Show(ex.Message + " clsSmartSelectMain:UpgradationRoutine ", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
+                retValue = false;
 
             }
             objUpgrade = null;
