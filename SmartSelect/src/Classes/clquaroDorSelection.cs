@@ -1280,14 +1280,16 @@ namespace SmartSelect.Classes
                             dr2.Dispose();
                         }
                     }
-                    cmd.Dispose();
+                    // With only the "Initial Calculation" row no command was made.
+                    if (cmd != null)
+                        cmd.Dispose();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // The result holds only the models accepted up to the point of failure.
+                frmMsgBox.Show(ex.Message + " AvailableModels", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
-            // An exception inside the loop is swallowed, so the result holds only the models
-            // accepted up to the point of failure.
             alMaterials.Clear();
             alMaterials = null;
             return dtModelTemp;
