@@ -276,14 +276,14 @@ namespace SmartSelect
                     FlowRateValues[3, 4] = drOrifice.Length != 0 ? drOrifice[0]["OtherRequiredCV"] != DBNull.Value ? Math.Round(Convert.ToDouble(drOrifice[0]["OtherRequiredCV"]), 4).ToString() : "" : "";
                     FlowRateValues[4, 4] = drOrifice.Length != 0 ? drOrifice[0]["ShutOffRequiredCV"] != DBNull.Value ? Math.Round(Convert.ToDouble(drOrifice[0]["ShutOffRequiredCV"]), 4).ToString() : "" : "";
 
-                    // Mach values are stored as ';'-separated text, and only the third field is
-                    // shown. A non-empty value with fewer than three fields throws, and the catch
-                    // block drops the row.
-                    FlowRateValues[0, 5] = drOrifice.Length != 0 ? drOrifice[0]["MaxMachNo"].ToString() != "" ? (drOrifice[0]["MaxMachNo"].ToString().Split(';')[2]) : "" : "";
-                    FlowRateValues[1, 5] = drOrifice.Length != 0 ? drOrifice[0]["NormMachNo"].ToString() != "" ? (drOrifice[0]["NormMachNo"].ToString().Split(';')[2]) : "" : "";
-                    FlowRateValues[2, 5] = drOrifice.Length != 0 ? drOrifice[0]["MinMachNo"].ToString() != "" ? (drOrifice[0]["MinMachNo"].ToString().Split(';')[2]) : "" : "";
-                    FlowRateValues[3, 5] = drOrifice.Length != 0 ? drOrifice[0]["OtherMachNo"].ToString() != "" ? (drOrifice[0]["OtherMachNo"].ToString().Split(';')[2]) : "" : "";
-                    FlowRateValues[4, 5] = drOrifice.Length != 0 ? drOrifice[0]["ShutOffMachNo"].ToString() != "" ? (drOrifice[0]["ShutOffMachNo"].ToString().Split(';')[2]) : "" : "";
+                    // Mach values are stored as ';'-separated text (inlet;body;outlet), and only
+                    // the third field is shown. A value with fewer than three fields, such as the
+                    // "0" kept for a liquid, shows nothing.
+                    FlowRateValues[0, 5] = drOrifice.Length != 0 ? drOrifice[0]["MaxMachNo"].ToString().Split(';').Length >= 3 ? (drOrifice[0]["MaxMachNo"].ToString().Split(';')[2]) : "" : "";
+                    FlowRateValues[1, 5] = drOrifice.Length != 0 ? drOrifice[0]["NormMachNo"].ToString().Split(';').Length >= 3 ? (drOrifice[0]["NormMachNo"].ToString().Split(';')[2]) : "" : "";
+                    FlowRateValues[2, 5] = drOrifice.Length != 0 ? drOrifice[0]["MinMachNo"].ToString().Split(';').Length >= 3 ? (drOrifice[0]["MinMachNo"].ToString().Split(';')[2]) : "" : "";
+                    FlowRateValues[3, 5] = drOrifice.Length != 0 ? drOrifice[0]["OtherMachNo"].ToString().Split(';').Length >= 3 ? (drOrifice[0]["OtherMachNo"].ToString().Split(';')[2]) : "" : "";
+                    FlowRateValues[4, 5] = drOrifice.Length != 0 ? drOrifice[0]["ShutOffMachNo"].ToString().Split(';').Length >= 3 ? (drOrifice[0]["ShutOffMachNo"].ToString().Split(';')[2]) : "" : "";
 
                     // Sound level is tested against empty text rather than DBNull. A DBNull value
                     // converts to "" and so is skipped the same way.
@@ -319,7 +319,7 @@ namespace SmartSelect
                         dr["PipeSize1"] = objclsSpecSheet.getSizeValue(drOrifice[0]["OrificePipeSizeId"] != DBNull.Value ? Math.Round(Convert.ToDouble(drOrifice[0]["OrificePipeSizeId"]), 4).ToString() : "", drSelection[0]["UOM"].ToString().ToLower());
                         dr["PipeSch1"] = objclsSpecSheet.getSchValue(drOrifice[0]["OrificePipeSchId"] != DBNull.Value ? Math.Round(Convert.ToDouble(drOrifice[0]["OrificePipeSchId"]), 4).ToString() : "");
                         dr["Cv1"] = drOrifice[0]["OrificeMaxCv"] != DBNull.Value ? Math.Round(Convert.ToDouble(drOrifice[0]["OrificeMaxCv"]), 4).ToString() : "";
-                        dr["PlateType1"] = objclsSpecSheet.getPlateType(drOrifice[0]["OrificePlateTypeId"] != DBNull.Value ? Math.Round(Convert.ToDouble(drOrifice[0]["OrificePlateTypeId"]), 4).ToString() : "");
+                        dr["PlateType1"] = objclsSpecSheet.getPlateType(drOrifice[0]["OrificePlateTypeId"] != DBNull.Value ? Math.Round(Convert.ToDouble(drOrifice[0]["OrificePlateTypeId"]), 4).ToString() : "0");
                     }
 
                     dr["PipeInSch"] = objclsSpecSheet.getSchValue(drSelection[0]["PipeInSch"] != DBNull.Value ? Math.Round(Convert.ToDouble(drSelection[0]["PipeInSch"]), 4).ToString() : "");

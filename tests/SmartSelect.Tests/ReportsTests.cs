@@ -131,7 +131,8 @@ namespace SmartSelect.Tests
         /// <summary>
         /// For an Aeroflow sized as UserSteps.AddAeroflow sizes it whose orifice plate is sized from the main window's
         /// Orifice command and kept: the spec sheet shows the item, its flow and the valve's predicted noise with the plate
-        /// (49 dBA, so "&lt; 70"), with no error box (before: "Column 'ShutOffTravel' does not belong to table", no spec sheet row).
+        /// (49 dBA, so "&lt; 70"), with no error box (before: "Column 'ShutOffTravel' does not belong to table", no spec sheet row);
+        /// the orifice sheet, ticked too, its plate (52.5 psig between valve and plate, Cv 165).
         /// </summary>
         [Fact]
         public void SpecSheet_OfAnItemWithItsOrificePlate_ShowsTheItem()
@@ -144,10 +145,10 @@ namespace SmartSelect.Tests
                 ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmOrifice"), "btnSizeOrifice");
             }));
             string sPdf = Path.Combine(fx.Dir, "Orifice.pdf");
-            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkSpecSheet"));
+            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkSpecSheet", "chkOrifice"));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
             string sPage = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
-            foreach (string s in new[] { "(SpecSheet_Language_dtSpecSheet)", "(MaxFlowRate: 100)", "(MaxSPL: 85 / < 70)" })
+            foreach (string s in new[] { "(SpecSheet_Language_dtSpecSheet)", "(MaxFlowRate: 100)", "(MaxSPL: 85 / < 70)", "(IntermediatePress1: 52.5)", "(Cv1: 165)" })
                 Assert.Contains(s, sPage);
         }
 
