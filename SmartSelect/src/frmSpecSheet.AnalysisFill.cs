@@ -2370,7 +2370,7 @@ namespace SmartSelect
                 // Image
                 FileStream fs = null;
 
-                // Brand IDs 1, 2, 3, 5 and 6 each map to a logo file under sDBPath. The tests are
+                // Each Brands_Ref brand ID maps to a logo file under sDBPath. The tests are
                 // independent, so the last match wins.
                 if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 1)
                 {
@@ -2391,6 +2391,18 @@ namespace SmartSelect
                 if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 5)
                 {
                     fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\ZenmeliaLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 4)
+                {
+                    fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\HydrosealLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 7)
+                {
+                    fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\MivazoLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 100)
+                {
+                    fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\Other_Logo.png", FileMode.Open, FileAccess.Read);
                 }
 
                 BinaryReader br = new BinaryReader(fs);

@@ -3270,6 +3270,18 @@ namespace SmartSelect
                 {
                     fs = new FileStream(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\ZenmeliaLogo.png", FileMode.Open, FileAccess.Read);
                 }
+                if ((int)drSelection[0]["ProductBrand"] == 4)
+                {
+                    fs = new FileStream(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\HydrosealLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if ((int)drSelection[0]["ProductBrand"] == 7)
+                {
+                    fs = new FileStream(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\MivazoLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if ((int)drSelection[0]["ProductBrand"] == 100)
+                {
+                    fs = new FileStream(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\Other_Logo.png", FileMode.Open, FileAccess.Read);
+                }
 
                 BinaryReader br = new BinaryReader(fs);
 

@@ -1069,6 +1069,16 @@ namespace SmartSelect
                     fileStream = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\ZenmeliaLogo.png", FileMode.Open, FileAccess.Read);
                 }
 
+                if ((int)drSelection[0]["ProductBrand"] == 7)
+                {
+                    fileStream = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\MivazoLogo.png", FileMode.Open, FileAccess.Read);
+                }
+
+                if ((int)drSelection[0]["ProductBrand"] == 100)
+                {
+                    fileStream = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\Other_Logo.png", FileMode.Open, FileAccess.Read);
+                }
+
                 binaryReader = new BinaryReader(fileStream);
                 dr["ImageVal"] = binaryReader.ReadBytes((int)binaryReader.BaseStream.Length);
 

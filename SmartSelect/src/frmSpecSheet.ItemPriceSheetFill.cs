@@ -524,6 +524,10 @@ namespace SmartSelect
                 {
                     stream = new System.IO.FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\" + "PibiviesseLogo.png", System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 }
+                else if ((int)drSelection[0]["ProductBrand"] == 7)//Mivazo
+                {
+                    stream = new System.IO.FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + @"\SpecSheet_Images\" + "MivazoLogo.png", System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                }
                 System.IO.BinaryReader R = new System.IO.BinaryReader(stream);
                 dr["ImageVal"] = R.ReadBytes((int)R.BaseStream.Length);
                 //If Hydroseal selected and Order added from OrderEntry then print Company logo from Project Info 

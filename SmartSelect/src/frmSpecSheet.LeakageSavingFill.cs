@@ -405,7 +405,7 @@ namespace SmartSelect
                 dr["lblAnnualLeakageCost"] = "Annual Leakage Cost($)";
 
                 FileStream fsImg = null;
-                // Brand codes 1, 2, 3, 5 and 6 map to logo files under sDBPath\SpecSheet_Images.
+                // Each Brands_Ref brand code maps to a logo file under sDBPath\SpecSheet_Images.
                 // Any other code leaves fsImg null, so the BinaryReader constructor throws and the
                 // row is not added. A missing logo file also throws.
                 if ((int)drSelection[0]["ProductBrand"] == 1)
@@ -427,6 +427,18 @@ namespace SmartSelect
                 if ((int)drSelection[0]["ProductBrand"] == 5)
                 {
                     fsImg = new System.IO.FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\PibiviesseLogo.png", System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                }
+                if ((int)drSelection[0]["ProductBrand"] == 4)
+                {
+                    fsImg = new System.IO.FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\HydrosealLogo.png", System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                }
+                if ((int)drSelection[0]["ProductBrand"] == 7)
+                {
+                    fsImg = new System.IO.FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\MivazoLogo.png", System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                }
+                if ((int)drSelection[0]["ProductBrand"] == 100)
+                {
+                    fsImg = new System.IO.FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\Other_Logo.png", System.IO.FileMode.Open, System.IO.FileAccess.Read);
                 }
                 // The logo stream is not closed here. Only the watermark reader and stream are
                 // closed below.

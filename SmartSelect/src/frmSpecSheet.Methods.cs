@@ -80,6 +80,18 @@ namespace SmartSelect
                 {
                     fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\ZenmeliaLogo.png", FileMode.Open, FileAccess.Read);
                 }
+                if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 4)
+                {
+                    fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\HydrosealLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 7)
+                {
+                    fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\MivazoLogo.png", FileMode.Open, FileAccess.Read);
+                }
+                if (Convert.ToInt32(drSelection[0]["ProductBrand"]) == 100)
+                {
+                    fs = new FileStream(clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\Other_Logo.png", FileMode.Open, FileAccess.Read);
+                }
                 // The whole logo file is read into the ImageVal byte column. The reader and the
                 // stream are closed straight after so the image file is not left locked.
                 BinaryReader br = new BinaryReader(fs);

@@ -218,6 +218,18 @@ namespace SmartSelect
                     {
                         fs = new FileStream(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\ZenmeliaLogo.png", FileMode.Open, FileAccess.Read);
                     }
+                    if ((int)drSelection[0]["ProductBrand"] == 2)
+                    {
+                        fs = new FileStream(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\MallardLogo.png", FileMode.Open, FileAccess.Read);
+                    }
+                    if ((int)drSelection[0]["ProductBrand"] == 7)
+                    {
+                        fs = new FileStream(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\MivazoLogo.png", FileMode.Open, FileAccess.Read);
+                    }
+                    if ((int)drSelection[0]["ProductBrand"] == 100)
+                    {
+                        fs = new FileStream(MelvoLin.clsGlobalVariables.objclsGlobalVariables.sDBPath + "\\SpecSheet_Images\\Other_Logo.png", FileMode.Open, FileAccess.Read);
+                    }
                     BinaryReader binaryreader = new BinaryReader(fs);
                     // The whole logo file is copied into the row as bytes. Both the reader and the
                     // stream are closed right after, so the file is not held open while the report

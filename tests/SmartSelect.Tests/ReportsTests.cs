@@ -104,7 +104,8 @@ namespace SmartSelect.Tests
         /// For a Mallard M5500 (model 5: its own branch of the spec sheet) sized through the sizing page's lists (3 in,
         /// trim size 60%), its actuator chosen (spring diaphragm, 10 in) and saved: the spec sheet shows its actual trim size, the
         /// seat diameter of that valve and trim size (1.859 in); with Drawing ticked, its drawing page (brand 2's logo) from its
-        /// stamped drawing; no error box.
+        /// stamped drawing; its orifice plate then sized from the main window's Orifice command: the orifice sheet's row (brand
+        /// 2's logo; the plate of 3 in, Cv 165, 52.5 psig between valve and plate); no error box.
         /// </summary>
         [Fact]
         public void SpecSheet_OfMallard_ShowsItsActualTrimSize()
@@ -126,6 +127,13 @@ namespace SmartSelect.Tests
             Assert.Contains("(TrimTravel: 1.5)", sPage);
             Assert.Contains("(lblReportName: OUTLINE DRAWING ON-OFF / CONTROL VALVE)", sPage);
             Assert.True(File.Exists(Path.Combine(Application.StartupPath, "temp", sItem.PadLeft(4, '0') + "CV.jpg")));
+            lstDialogs = fx.Run(() => { UserSteps.Press("mnuOrifice"); ConfigurationFixture.Click(MainWindowFixture.Obj("objfrmOrifice"), "btnSizeOrifice"); });
+            string sOrifice = Path.Combine(fx.Dir, "MallardOrifice.pdf");
+            lstDialogs.AddRange(Generate(sOrifice, false, 0, new[] { sItem }, "chkOrifice"));
+            Assert.Empty(lstDialogs);
+            sPage = File.ReadAllText(sOrifice, System.Text.Encoding.GetEncoding(1252));
+            foreach (string s in new[] { "(ModelNo: M5500)", "(IntermediatePress1: 52.5)", "(Cv1: 165)" })
+                Assert.Contains(s, sPage);
         }
 
         /// <summary>
@@ -152,16 +160,18 @@ namespace SmartSelect.Tests
                 Assert.Contains(s, sPage);
         }
 
-        /// <summary>A valve of brand Other (100), sized with no model: its flow curve sheet has the item's row, with no error box.</summary>
+        /// <summary>A valve of brand Other (100), sized with no model: its flow curve, analysis and drawing sheets have the item's rows, with no error box.</summary>
         [Fact]
-        public void FlowCurve_OfBrandOther_ShowsTheItem()
+        public void Sheets_OfBrandOther_ShowTheItem()
         {
             var lstDialogs = NewProject("BrandOther");
             lstDialogs.AddRange(UserSteps.AddSizedValve(fx, "Other", null, out string sItem));
             string sPdf = Path.Combine(fx.Dir, "BrandOther.pdf");
-            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkCvCurve"));
+            lstDialogs.AddRange(Generate(sPdf, false, 0, new[] { sItem }, "chkCvCurve", "chkAnalysisSheet", "chkDrawing"));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join("\n", lstDialogs));
-            Assert.Contains("(ValveModel: Other)", File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252)));
+            string sPage = File.ReadAllText(sPdf, System.Text.Encoding.GetEncoding(1252));
+            foreach (string s in new[] { "(ValveModel: Other)", "(lblReportName: ANALYSIS ON-OFF / CONTROL VALVE)", "(lblReportName: OUTLINE DRAWING ON-OFF / CONTROL VALVE)" })
+                Assert.Contains(s, sPage);
         }
 
         /// <summary>
