@@ -239,7 +239,7 @@ namespace SmartSelect
                         if (iBrand == 6)
                             fsLogo = new FileStream(sImagePath + "QUAMEVANLogo.jpg", FileMode.Open, FileAccess.Read);
                         if (iBrand == 2)
-                            fsLogo = new FileStream(sImagePath + "MivazoLogo.png", FileMode.Open, FileAccess.Read);
+                            fsLogo = new FileStream(sImagePath + "MallardLogo.png", FileMode.Open, FileAccess.Read);
                         if (iBrand == 3)
                             fsLogo = new FileStream(sImagePath + "NewPRIVEVIOLogo.jpg", FileMode.Open, FileAccess.Read);
                         if (iBrand == 5)
