@@ -1125,7 +1125,11 @@ namespace SmartSelect
 
                                 if (Convert.ToBoolean(dataTable.Rows[i]["IsMaterial"].ToString()))
                                 {
-                                    cmbBoxCheckToPopTempControl = pnlSelection.Controls.Find("ComboBox" + (Convert.ToInt16(dataTable.Rows[i]["Sequence"].ToString()) + 1).ToString(), true);
+                                    // As in the first pass, material attributes live on the material
+                                    // form, which is made here if the user has not opened it yet.
+                                    if (clsObjectClass.objMaterial == null)
+                                        clsObjectClass.frmMaterial_Instance();
+                                    cmbBoxCheckToPopTempControl = clsObjectClass.objMaterial.Controls.Find("cbo" + sAttributeColName, true);
                                     //get corresponding controls
                                     if (cmbBoxCheckToPopTempControl.Length != 0)
                                     {

@@ -20,7 +20,8 @@ namespace SmartSelect.Tests
 
         /// <summary>
         /// On the user's path: the materials page of a valve sized and saved fills its lists (Input.lib) from the
-        /// valve; plug, seat ring and stem chosen as the second of each list are saved in SELECTION by id (102).
+        /// valve; plug, seat ring and stem chosen as the second of each list are saved in SELECTION by id (102), a design
+        /// temperature typed on the sizing page after them keeping them (before: plug and seat ring went back to 101).
         /// </summary>
         [Fact]
         public void MaterialsChosenThroughTheListsAreSaved()
@@ -35,6 +36,8 @@ namespace SmartSelect.Tests
                 lstPlugs = Texts(combos()[1]);
                 foreach (C1Combo c in combos().Skip(1))
                     UserSteps.ChooseValue(c, 102);
+                Press("mnuSizingSelect");
+                UserSteps.Type(MainWindowFixture.Obj("objfrmSizingSelection"), "txtMaxTemperature", "200");
                 Press("mnuSaveItems");
             }));
             Assert.True(lstDialogs.All(d => d.Contains("save the new line item")), string.Join(" / ", lstDialogs));
