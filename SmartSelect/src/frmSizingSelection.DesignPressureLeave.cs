@@ -43,8 +43,8 @@ namespace SmartSelect
                 }
 
                 // Set before SetOrdCodeBasedOnTempOrPressure and the repopulation, and cleared
-                // again once the combos are rebuilt. The finally block checks it, so an exception
-                // part-way through leaves it true and the main form is not re-enabled there.
+                // again once the combos are rebuilt or an exception is shown. The finally block
+                // checks it before re-enabling the main form.
                 IsFormCtrlChanged = true;
                 
                 this.SetOrdCodeBasedOnTempOrPressure();
@@ -112,14 +112,15 @@ namespace SmartSelect
                     // The sequence number locates the body material combo on pnlSelection. For
                     // brand 2 it holds material of construction, except for model value 9, which
                     // uses body material like brands 1 and 3. For any other brand seqNo stays -1
-                    // and no material combo is captured.
+                    // and no material combo is captured; neither is one when the model has no
+                    // such attribute (seqNo 0).
                     if (Convert.ToInt32(this.cboBrand.SelectedValue) == 1 || Convert.ToInt32(this.cboBrand.SelectedValue) == 3)
                         seqNo = SmartSelect.Classes.clsObjectClass.objCommon.GetSequenceNo("BodyMaterial");
                     else if (Convert.ToInt32(this.cboBrand.SelectedValue) == 2 && this.cmb1Value != 9)
                         seqNo = SmartSelect.Classes.clsObjectClass.objCommon.GetSequenceNo("MatlConstn");
                     else if (this.cmb1Value == 9 && Convert.ToInt32(this.cboBrand.SelectedValue) == 2)
                         seqNo = SmartSelect.Classes.clsObjectClass.objCommon.GetSequenceNo("BodyMaterial");
-                    if (seqNo != -1 && valveModelId != 0)
+                    if (seqNo != -1 && seqNo != 0 && valveModelId != 0)
                     {
                         // The panel's combos are named "ComboBox" followed by the attribute's
                         // sequence number, so this lookup depends on that naming.
@@ -179,7 +180,7 @@ namespace SmartSelect
                         else
                             seqNo = SmartSelect.Classes.clsObjectClass.objCommon.GetSequenceNo("Packing");
 
-                        if (seqNo != -1 && valveModelId != 0)
+                        if (seqNo != -1 && seqNo != 0 && valveModelId != 0)
                         {
                             ddPacking = (C1Combo)pnlSelection.Controls["ComboBox" + seqNo.ToString()];
 
@@ -532,9 +533,13 @@ namespace SmartSelect
                 }
                 bIsDataChanged = false;
             }
-            catch
+            catch (Exception ex)
             {
                 bIsDataChanged = false;
+                this.IsFormCtrlChanged = false;
+                if (Cursor != System.Windows.Forms.Cursors.Default)
+                    Cursor = System.Windows.Forms.Cursors.Default;
+                frmMsgBox.Show(ex.Message + " txtMaxDesignPressure_Leave", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
             }
             finally
             {

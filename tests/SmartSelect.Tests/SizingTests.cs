@@ -174,6 +174,26 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
+        /// A design pressure typed into the page of a Mallard Two Way General Purpose valve, a model with no material of
+        /// construction list, refreshes the lists with no box and the arrow cursor again (before: the refresh failed on
+        /// that list unseen and the wait cursor stayed).
+        /// </summary>
+        [Fact]
+        public void SizingDesignPressureOfAMallardValveRefreshesTheLists()
+        {
+            Cursor cursor = null;
+            fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo);
+            fx.Run(() =>
+            {
+                UserSteps.ChooseService(Sizing, "Mallard", "Two Way General Purpose");
+                Type("txtMaxDesignPressure", "300");
+                cursor = Sizing.Cursor;
+            });
+            NewItemForTheOtherTests();
+            Assert.Equal(Cursors.Default, cursor);
+        }
+
+        /// <summary>
         /// Water 100 gpm 150 to 10 psig at 200 F (Pv 11.5 psi a, far above P2) is choked and cavitating, sent
         /// to factory review by its choked flow, in the cage high-recovery trim with flow over the seat: double-clicking the
         /// flow-condition row of the sizing grid lists the warnings; Calculate keeps the factory-review reason (flow direction
