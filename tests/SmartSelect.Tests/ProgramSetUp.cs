@@ -43,13 +43,15 @@ namespace SmartSelect.Tests
         /// <summary>
         /// The test host has no installed copy (Database folder) beside its exe; the clean start and the quote upload put
         /// one there for their action only. One that a run which died left behind goes: with it the pricing update
-        /// rewrites the price book from the installed copy instead of failing to find it.
+        /// rewrites the price book from the installed copy instead of failing to find it. So does the older quote database
+        /// such a run left in the QMTR folder: with it every project opened asks to update it.
         /// </summary>
         public static void RemoveInstalledCopy()
         {
             string sInstalled = Path.Combine(System.Windows.Forms.Application.StartupPath, "Database");
             if (Directory.Exists(sInstalled) && Path.GetFullPath(sInstalled) != Path.GetFullPath(Path.Combine(Bin, "Database")))
                 Directory.Delete(sInstalled, true);
+            UserSteps.ClearQmtr();
         }
 
         /// <summary>The exe-relative paths of the globals, pointed at the test bin folder.</summary>
