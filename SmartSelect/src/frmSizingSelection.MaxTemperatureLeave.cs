@@ -19,8 +19,9 @@ namespace SmartSelect
         /// <summary>
         /// Rechecks design temperature when the field is left and rebuilds the material, rating,
         /// packing, rating standard and valve model lists for the chosen brand. It returns early
-        /// when no refresh is needed. Any exception ends the handler quietly, but the finally block
-        /// still re-enables the field and resets the flags.
+        /// when no refresh is needed. Any exception is shown with the cursor reset and
+        /// IsFormCtrlChanged cleared, and the finally block still re-enables the field and resets
+        /// the flags.
         /// </summary>
         private void txtMaxTemperature_Leave(object sender, EventArgs e)
         {
@@ -101,9 +102,9 @@ namespace SmartSelect
                         MaterialSeqNo = clsObjectClass.objCommon.GetSequenceNo("BodyMaterial");
 
                     // The combo is found by name, for example sequence 4 gives "ComboBox4".
-                    // Lookups happen only when a model is selected, and a missing or non-C1Combo
-                    // control throws into the catch.
-                    if (MaterialSeqNo != -1 && iValveModelID != 0)
+                    // Lookups happen only when a model is selected and has the attribute (sequence
+                    // 0 means it has none), and a missing or non-C1Combo control throws into the catch.
+                    if (MaterialSeqNo != -1 && MaterialSeqNo != 0 && iValveModelID != 0)
                     {
                         objMaterialCombo = (C1.Win.C1List.C1Combo)pnlSelection.Controls["ComboBox" + MaterialSeqNo.ToString()];
 
@@ -320,7 +321,7 @@ namespace SmartSelect
                         {
                             dtMaterial = clsObjectClass.objCommon.FillDataTable(RatingQuery, MelvoLin.clsGlobalVariables.objclsGlobalVariables.objOleDbConnInput);
 
-                            if (objMaterialCombo.SelectedValue != null)
+                            if (objMaterialCombo != null && objMaterialCombo.SelectedValue != null)
                             {
                                 dtMaterial = clsObjectClass.objclquaroDorSelection.AvailableANSI(dtMaterial, cmb1Value, iRatingStdID, Convert.ToInt32(objMaterialCombo.SelectedValue), dTemperatureInF, dPressureInPSI);
 
@@ -577,9 +578,13 @@ namespace SmartSelect
 
                 return;
             }
-            catch
+            catch (Exception ex)
             {
                 bIsDataChanged = false;
+                IsFormCtrlChanged = false;
+                if (this.Cursor != Cursors.Default)
+                    this.Cursor = Cursors.Default;
+                frmMsgBox.Show(ex.Message + " txtMaxTemperature_Leave", frmMsgBox.Buttons.OK, frmMsgBox.Icons.Error);
                 return;
             }
             finally

@@ -803,14 +803,16 @@ namespace SmartSelect
                                             DataTable dtTmp = dt.Copy();
                                             // Attribute IDs 46 and 45 (or 101 for brand 2 outside
                                             // model 9) find the rating and rating-std combos
-                                            // passed to AvailableANSI.
+                                            // passed to AvailableANSI. A model without the
+                                            // material attribute (sequence 0) passes 0, as when none
+                                            // is chosen.
                                             int iSequence = clsObjectClass.objCommon.GetSequenceNo(46);
                                             int iRatingCode = Convert.ToInt32(((C1.Win.C1List.C1Combo)pnlSelection.Controls.Find("ComboBox" + iSequence.ToString(), true)[0]).SelectedValue);
                                             if (clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 1 || clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 6 || clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 3 || (clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 2 && iValveModelID1 == 9))
                                                 iSequence = clsObjectClass.objCommon.GetSequenceNo(45);
                                             else if (clsGlobalVariables.objclsGlobalVariables.G_iBrandID == 2 && iValveModelID1 != 9)
                                                 iSequence = clsObjectClass.objCommon.GetSequenceNo(101);
-                                            int iRatingStdCode = Convert.ToInt32(((C1.Win.C1List.C1Combo)pnlSelection.Controls.Find("ComboBox" + iSequence.ToString(), true)[0]).SelectedValue);
+                                            int iRatingStdCode = iSequence == 0 ? 0 : Convert.ToInt32(((C1.Win.C1List.C1Combo)pnlSelection.Controls.Find("ComboBox" + iSequence.ToString(), true)[0]).SelectedValue);
                                             sPreviousValSelected = "-1";
                                             if (objCboBox.SelectedValue != null)
                                             { sPreviousValSelected = objCboBox.SelectedValue.ToString(); }

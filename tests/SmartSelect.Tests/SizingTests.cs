@@ -174,22 +174,25 @@ namespace SmartSelect.Tests
         }
 
         /// <summary>
-        /// A design pressure typed into the page of a Mallard Two Way General Purpose valve, a model with no material of
-        /// construction list, refreshes the lists with no box and the arrow cursor again (before: the refresh failed on
-        /// that list unseen and the wait cursor stayed).
+        /// A design temperature, then a design pressure, typed into the page of a Mallard Two Way General Purpose valve, a
+        /// model with no material of construction list, refreshes the lists with no box and the arrow cursor again (before:
+        /// the refresh failed on that list unseen and the wait cursor stayed).
         /// </summary>
         [Fact]
         public void SizingDesignPressureOfAMallardValveRefreshesTheLists()
         {
-            Cursor cursor = null;
+            Cursor cursor = null, cursorTemp = null;
             fx.Run(() => UserSteps.Press("mnuAddNewCV"), null, UserSteps.LetGo);
             fx.Run(() =>
             {
                 UserSteps.ChooseService(Sizing, "Mallard", "Two Way General Purpose");
+                Type("txtMaxTemperature", "200");
+                cursorTemp = Sizing.Cursor;
                 Type("txtMaxDesignPressure", "300");
                 cursor = Sizing.Cursor;
             });
             NewItemForTheOtherTests();
+            Assert.Equal(Cursors.Default, cursorTemp);
             Assert.Equal(Cursors.Default, cursor);
         }
 
