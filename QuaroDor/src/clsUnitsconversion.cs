@@ -144,10 +144,9 @@ namespace QuaroDor
                     }
                 case "m2/s":
                     {   
-                        // 1 cSt = 1e-6 m2/s. This branch divides by 1e-6, so 1 cP with Gf 1 gives
-                        // 1e6. The inverse method multiplies by 1e-6, so the two stay consistent
-                        // with each other.
-                        dbl_Result = viscosity / (Math.Pow(10, -6) * Gf);
+                        // 1 cSt = 1e-6 m2/s, so 1 cP with Gf 1 gives 1e-6 m2/s. The inverse
+                        // method multiplies by 1e6.
+                        dbl_Result = viscosity * Math.Pow(10, -6) / Gf;
                         break;
                     }
                 default:
