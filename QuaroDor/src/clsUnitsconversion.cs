@@ -177,7 +177,7 @@ namespace QuaroDor
                     }
                 case "m2/s":
                     {
-                        dbl_Result = viscosity * Math.Pow(10, -6) * Gf;
+                        dbl_Result = viscosity * Math.Pow(10, 6) * Gf;
                         break;
                     }
                 default:
