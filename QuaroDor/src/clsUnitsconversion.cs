@@ -2853,7 +2853,8 @@ namespace QuaroDor
                 case "MM scfd":
                 case "MMscfd":
                     {
-                        dbl_Result = flowIn * 60 * (1443 * SpGr);
+                        // 1e6 / 24 scfh at 0.0000346 t per standard ft3 of air is 1.443 t/h.
+                        dbl_Result = flowIn * (1.443 * SpGr);
                         break;
                     }
                 case "scfd":
