@@ -342,10 +342,10 @@ namespace SmartSelect
 						// ConfigStatus is updated in memory and in LineIndex so that both agree
 						// after SetLineItemStatus recalculates it.
 						clsAttributeInfo.dsLineItem.Tables[clsObjectClass.objclsSmartSelectMain.sSelectionTableName].Rows[0]["ConfigStatus"] = clsGlobalVariables.objclsGlobalVariables.G_iLineItemStatus.ToString();
-						string sqlQry1 = "Update LineIndex Set ConfigStatus = " + clsGlobalVariables.objclsGlobalVariables.G_iLineItemStatus.ToString() + " Where LineIndexID = " + clsGlobalVariables.objclsGlobalVariables.G_iFnoteTag.ToString();
+						string sqlQry1 = "Update LineIndex Set ConfigStatus = " + clsGlobalVariables.objclsGlobalVariables.G_iLineItemStatus.ToString() + " Where LineIndexID = " + intlineindexID_.ToString();
 						clsObjectClass.objCommon.ExecuteQuery(sqlQry1, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
-						sqlQry1 = "Update HSPRVSELECTION Set StatusChars = '" + tempStatus.Replace("'", "''") + "' Where LineIndexID = " + clsGlobalVariables.objclsGlobalVariables.G_iFnoteTag.ToString();
+						sqlQry1 = "Update HSPRVSELECTION Set StatusChars = '" + tempStatus.Replace("'", "''") + "' Where LineIndexID = " + intlineindexID_.ToString();
 						clsObjectClass.objCommon.ExecuteQuery(sqlQry1, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 					}
 					else if (result1 == System.Windows.Forms.DialogResult.No)
