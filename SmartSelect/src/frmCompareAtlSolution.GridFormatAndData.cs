@@ -258,7 +258,7 @@ namespace SmartSelect
                         case 1://Selection
                             if (sAttrList[k, 0] != "BodyMaterial")
                             {
-                                drTempNew[i + 1] = objclsSpecSheet.GetAttributeValue(Convert.ToInt16(dtAllData.Rows[i]["LineId"]), sAttrList[k, 0], "", "Custom" + sAttrList[k, 0], AttributeType.Selection.ToString().ToUpper());
+                                drTempNew[i + 1] = objclsSpecSheet.GetAttributeValue(Convert.ToInt32(dtAllData.Rows[i]["LineId"]), sAttrList[k, 0], "", "Custom" + sAttrList[k, 0], AttributeType.Selection.ToString().ToUpper());
                             }
                             else
                             {
@@ -267,17 +267,17 @@ namespace SmartSelect
                                 // read BodyMaterial. Any other brand leaves the cell empty.
                                 if (Convert.ToInt16(dtAllData.Rows[i]["ProductBrand"]) == 2 && dtAllData.Rows[i]["ValveModel"].ToString() != "9")
                                 {
-                                    drTempNew[i + 1] = objclsSpecSheet.GetAttributeValue(Convert.ToInt16(dtAllData.Rows[i]["LineId"]), "MatlConstn", "", "CustomMatlConstn", AttributeType.Selection.ToString().ToUpper());
+                                    drTempNew[i + 1] = objclsSpecSheet.GetAttributeValue(Convert.ToInt32(dtAllData.Rows[i]["LineId"]), "MatlConstn", "", "CustomMatlConstn", AttributeType.Selection.ToString().ToUpper());
                                 }
                                 else if ((Convert.ToInt16(dtAllData.Rows[i]["ProductBrand"]) == 1 || Convert.ToInt16(dtAllData.Rows[i]["ProductBrand"]) == 3 || Convert.ToInt16(dtAllData.Rows[i]["ProductBrand"]) == 6) || dtAllData.Rows[i]["ValveModel"].ToString() == "9")
                                 {
-                                    drTempNew[i + 1] = objclsSpecSheet.GetAttributeValue(Convert.ToInt16(dtAllData.Rows[i]["LineId"]), "BodyMaterial", "", "CustomBodyMaterial", AttributeType.Selection.ToString().ToUpper());
+                                    drTempNew[i + 1] = objclsSpecSheet.GetAttributeValue(Convert.ToInt32(dtAllData.Rows[i]["LineId"]), "BodyMaterial", "", "CustomBodyMaterial", AttributeType.Selection.ToString().ToUpper());
                                 }
                             }
                             break;
                         case 3:
                             //Actuator
-                            drTempNew[i + 1] = objclsSpecSheet.GetAttributeValue(Convert.ToInt16(dtAllData.Rows[i]["LineId"]), sAttrList[k, 0], dtAllData.Rows[i]["ProductBrand"].ToString(), "Custom" + sAttrList[k, 0], AttributeType.Actuator.ToString().ToUpper());
+                            drTempNew[i + 1] = objclsSpecSheet.GetAttributeValue(Convert.ToInt32(dtAllData.Rows[i]["LineId"]), sAttrList[k, 0], dtAllData.Rows[i]["ProductBrand"].ToString(), "Custom" + sAttrList[k, 0], AttributeType.Actuator.ToString().ToUpper());
                             break;
 
                         case 4: //Pricing
@@ -287,7 +287,7 @@ namespace SmartSelect
                             sStatus = clsObjectClass.objfrmSmartSelectMain.dtCVStatus != null ? clsObjectClass.objfrmSmartSelectMain.dtCVStatus.Rows[i][1].ToString() : string.Empty;
                             if (clsObjectClass.objfrmSmartSelectMain.dtCVStatus != null)
                                 sStatus = sStatus.Substring(8, 1);
-                            objAttrValue = clsObjectClass.objCommon.GetQueryValue("SELECT TotalNetPrice FROM PRICINGHDR " + "WHERE Lineid = " + Convert.ToInt16(dtAllData.Rows[i]["LineId"]), clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
+                            objAttrValue = clsObjectClass.objCommon.GetQueryValue("SELECT TotalNetPrice FROM PRICINGHDR " + "WHERE Lineid = " + Convert.ToInt32(dtAllData.Rows[i]["LineId"]), clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                             // An empty result, from no pricing header or a null price, is shown as
                             // 0.00 and not left blank.

@@ -437,16 +437,16 @@ namespace SmartSelect
                                 {
                                     // Unlike the other selection values, this branch adds no
                                     // trailing space.
-                                    dr["Max"] = objclsSpecSheet1.GetAttributeValue(Convert.ToInt16(dataTable.Rows[iTag]["LineId"]), "MatlConstn", "", "CustomMatlConstn", AttributeType.Selection.ToString().ToUpper());
+                                    dr["Max"] = objclsSpecSheet1.GetAttributeValue(Convert.ToInt32(dataTable.Rows[iTag]["LineId"]), "MatlConstn", "", "CustomMatlConstn", AttributeType.Selection.ToString().ToUpper());
                                 }
                                 else
                                 {
-                                    dr["Max"] = objclsSpecSheet1.GetAttributeValue(Convert.ToInt16(dataTable.Rows[iTag]["LineId"]), "BodyMaterial", "", "CustomBodyMaterial", AttributeType.Selection.ToString().ToUpper());
+                                    dr["Max"] = objclsSpecSheet1.GetAttributeValue(Convert.ToInt32(dataTable.Rows[iTag]["LineId"]), "BodyMaterial", "", "CustomBodyMaterial", AttributeType.Selection.ToString().ToUpper());
                                 }
                             }
                             else
                             {
-                                dr["Max"] = objclsSpecSheet1.GetAttributeValue(Convert.ToInt16(dataTable.Rows[iTag]["LineId"]), sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0], "", "Custom" + sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0], AttributeType.Selection.ToString().ToUpper());
+                                dr["Max"] = objclsSpecSheet1.GetAttributeValue(Convert.ToInt32(dataTable.Rows[iTag]["LineId"]), sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0], "", "Custom" + sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0], AttributeType.Selection.ToString().ToUpper());
                                 dr["Max"] = dr["Max"] + " ";
                             }
                             // A selection value does not vary by service condition, so it is
@@ -461,7 +461,7 @@ namespace SmartSelect
                         case "3":   //Actuators
                             // Actuator values are looked up with the valve's brand and
                             // HTML-decoded, like the per-condition values.
-                            dr["Max"] = HttpUtility.HtmlDecode(objclsSpecSheet1.GetAttributeValue(Convert.ToInt16(dataTable.Rows[iTag]["LineId"]), sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0], dataTable.Rows[iTag]["ProductBrand"].ToString(),
+                            dr["Max"] = HttpUtility.HtmlDecode(objclsSpecSheet1.GetAttributeValue(Convert.ToInt32(dataTable.Rows[iTag]["LineId"]), sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0], dataTable.Rows[iTag]["ProductBrand"].ToString(),
                                                                           "Custom" + sAttrList[lstAttributesToCompare.CheckedIndices[iAttrCounter], 0], AttributeType.Actuator.ToString().ToUpper())) + " ";
                             dr["Norm"] = dr["Max"].ToString();
                             dr["Min"] = dr["Max"].ToString();
@@ -476,8 +476,8 @@ namespace SmartSelect
                             // is skipped if dtCVStatus is null, and throws if it has fewer rows
                             // or the string is shorter than nine characters.
                             string valveAvlblity = ""; if (SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.dtCVStatus != null) { valveAvlblity = SmartSelect.Classes.clsObjectClass.objfrmSmartSelectMain.dtCVStatus.Rows[iTag][1].ToString(); valveAvlblity = valveAvlblity.Substring(8, 1); }
-                            // Line id is converted through Int16, so ids above 32767 throw here.
-                            object rdr = SmartSelect.Classes.clsObjectClass.objCommon.GetQueryValue("SELECT TotalNetPrice FROM PRICINGHDR WHERE Lineid = " + Convert.ToInt16(dataTable.Rows[iTag]["LineId"]).ToString(), MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
+                            // The price row is found by the valve's line id.
+                            object rdr = SmartSelect.Classes.clsObjectClass.objCommon.GetQueryValue("SELECT TotalNetPrice FROM PRICINGHDR WHERE Lineid = " + Convert.ToInt32(dataTable.Rows[iTag]["LineId"]).ToString(), MelvoLin.clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
                             // No price row or a null price shows "0". Otherwise two decimals, e.g.
                             // 1234.5 becomes "1234.50", using the current culture's decimal
                             // separator.
@@ -513,7 +513,7 @@ namespace SmartSelect
                             // Invalid" and any value shown for an unavailable valve carry no unit.
                             if (valveAvlblity != "0")
                             {
-                                string query; query = "Select ProductBrand from Selection where Lineid = " + Convert.ToInt16(dataTable.Rows[iTag]["LineId"]).ToString();
+                                string query; query = "Select ProductBrand from Selection where Lineid = " + Convert.ToInt32(dataTable.Rows[iTag]["LineId"]).ToString();
                                 // Brand is read again from the Selection table. Brand 3 is shown
                                 // in EURO and every other brand in USD. A null brand converts to 0
                                 // and so shows USD.
