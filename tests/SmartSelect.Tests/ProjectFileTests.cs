@@ -214,22 +214,37 @@ namespace SmartSelect.Tests
                 Assert.Equal(sOpen, G.sProjectFilePath);
             }
 
-            /// <summary>An older project file (v15.3.0, without the desuperheater, relief-valve and other tables added since) opened from the ribbon.</summary>
-            [Fact]
-            public void OpenOlderProject_UpgradesItToCurrentVersion()
+            /// <summary>
+            /// An older project file (v15.3.0, without the desuperheater, relief-valve and other tables added since) opened from the ribbon;
+            /// marked v2.3.1 with a valve model 9 line of cage type 102 (no cage letter in its order code), the line keeps its order code.
+            /// </summary>
+            [Theory]
+            [InlineData("v15.3.0")]
+            [InlineData("v2.3.1")]
+            public void OpenOlderProject_UpgradesItToCurrentVersion(string sVersion)
             {
                 string sOld = Path.Combine(fx.Dir, "Old" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".csp");
                 File.Copy(Path.Combine(OutputFixture.Bin, "Data", "Older.csp"), sOld);
                 string sOldConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sOld + ";User Id=;Password=;";
+                const string sCode = "12345678901234567890";
+                if (sVersion != "v15.3.0")
+                {
+                    OutputFixture.Common.ExecuteQuery("UPDATE PROJECTINFO SET BuildVersion = '" + sVersion + "'", sOldConn);
+                    OutputFixture.Common.ExecuteQuery("INSERT INTO LINEINDEX (LineIndexId, Lineid, ProductId, ParentLineId, LineItemCounter, Rank, Description) VALUES (2, 2, 101, 0, 2, 2, 'Line Item2')", sOldConn);
+                    OutputFixture.Common.ExecuteQuery("INSERT INTO SELECTION (LineIndexId, Lineid, ParentLineId, LineItemCounter, ProductBrand, ValveModel, CageType, TrimChar, OrderCode, StatusChars) VALUES (2, 2, 0, 2, 1, 9, 102, 101, '" + sCode + "', '0000000000')", sOldConn);
+                }
                 string sAppVersion = fx.Rows("SELECT BuildVersion FROM Version", G.sInputConnString).Rows[0][0].ToString();
                 UiRunner.Run(() => UserSteps.Press("mnuOpenProject"), new Modal(sOld,
                     f => f is frmUpdateVersion && (!MainWindowFixture.Field<Control>(f, "btnOk").Visible || Modal.Later(f, () => ConfigurationFixture.Click(f, "btnOk"))),
-                    ("Do you want to upgrade the project file", DialogResult.Yes), ("A backup has been taken", DialogResult.OK)));
+                    new[] { ("Do you want to upgrade the project file", DialogResult.Yes), ("A backup has been taken", DialogResult.OK) }
+                        .Concat(sVersion == "v15.3.0" ? new (string, DialogResult)[0] : new[] { ("Please remember to update the CN Multiplier", DialogResult.OK) }).ToArray()));
                 Assert.Equal(sOld, G.sProjectFilePath.Replace('\\', '/'));
                 Assert.Equal(sAppVersion, fx.Rows("SELECT BuildVersion FROM PROJECTINFO", sOldConn).Rows[0][0].ToString());
                 Assert.NotEmpty(fx.Rows("SELECT * FROM sqlite_master WHERE name = 'DSHSELECTION'", sOldConn).Rows);
+                if (sVersion != "v15.3.0")
+                    Assert.Equal(sCode, fx.Rows("SELECT OrderCode FROM SELECTION WHERE LineIndexId = 2", sOldConn).Rows[0][0].ToString());
                 // The file as it was is kept as a backup first.
-                string sBackup = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "QUAMEVANBackup", Path.GetFileNameWithoutExtension(sOld) + "_v15.3.0.csb");
+                string sBackup = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "QUAMEVANBackup", Path.GetFileNameWithoutExtension(sOld) + "_" + sVersion + ".csb");
                 Assert.True(File.Exists(sBackup), "no backup at " + sBackup);
             }
         }

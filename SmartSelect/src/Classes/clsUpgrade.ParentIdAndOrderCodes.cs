@@ -160,12 +160,14 @@ namespace SmartSelect.Classes
                                     break;
                             }
 
-                            if (System.Convert.ToString(dtSelection.Rows[i]["ProductBrand"]) == System.Convert.ToString(3))
+                            // With no letter for the cage and trim (cage 102, or cage 101 with
+                            // another trim) the code keeps the character it holds.
+                            if (strCageType != string.Empty && System.Convert.ToString(dtSelection.Rows[i]["ProductBrand"]) == System.Convert.ToString(3))
                             {
                                 strOrderCode = strOrderCode.Remove(19, 1);
                                 strOrderCode = strOrderCode.Insert(19, strCageType);
                             }
-                            else
+                            else if (strCageType != string.Empty)
                             {
                                 strOrderCode = strOrderCode.Remove(7, 1);
                                 strOrderCode = strOrderCode.Insert(7, strCageType);
