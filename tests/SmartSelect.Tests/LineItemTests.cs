@@ -238,7 +238,7 @@ namespace SmartSelect.Tests
         });
 
         /// <summary>Copy as alternate of item iCopied under item iParent, chosen on the "Select Primary Line" dialog, with the description typed.</summary>
-        private List<string> CopyAsAlternate(int iCopied, int iParent, string sDescription)
+        internal static List<string> CopyAsAlternate(MainWindowFixture fx, int iCopied, int iParent, string sDescription)
         {
             fx.ModalAnswer = f =>
             {
@@ -285,7 +285,7 @@ namespace SmartSelect.Tests
             int iCopied = G.G_iLineIndexId;
             lstDialogs.AddRange(SizedValve());
             int iParent = G.G_iLineIndexId;
-            lstDialogs.AddRange(CopyAsAlternate(iCopied, iParent, "Compared alternate"));
+            lstDialogs.AddRange(CopyAsAlternate(fx, iCopied, iParent, "Compared alternate"));
             int iAlt = Convert.ToInt32(Children(iParent).Single());
             Assert.Equal(new[] { "Compared alternate", "3", "150", "deg F" }, fx.Rows("SELECT Description, ConfigStatus, MaxDesignTemp, MaxTempUOM FROM SELECTION WHERE LineId = " + iAlt).Rows[0].ItemArray.Select(Convert.ToString));
             Assert.Equal(new[] { "0" }, Column("SELECT ParentLineId FROM LINEINDEX WHERE LineIndexId = " + iCopied));

@@ -148,6 +148,28 @@ namespace SmartSelect.Tests
             Assert.Same(Items[1], Tree.SelectedNode);
         }
 
+        /// <summary>
+        /// An older project whose line ids run ahead of its line index ids (its item has line id 3 and index id 1), opened and
+        /// upgraded from the ribbon; of two Aeroflows added and sized there, one copied as alternate of the other is saved under it.
+        /// </summary>
+        [Fact]
+        public void CopyAsAlternateInAnOlderProjectWithLineIdsAheadOfIndexIds()
+        {
+            string sOld = Path.Combine(fx.Dir, "Ahead.csp");
+            File.Copy(Path.Combine(OutputFixture.Bin, "Data", "Older.csp"), sOld, true);
+            OutputFixture.Common.ExecuteQuery("UPDATE LINEINDEX SET Lineid = 3", "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sOld + ";User Id=;Password=;");
+            fx.ModalAnswer = f => f is frmUpdateVersion && (!MainWindowFixture.Field<Control>(f, "btnOk").Visible || Modal.Later(f, () => ConfigurationFixture.Click(f, "btnOk")));
+            try { fx.Run(() => UserSteps.Press("mnuOpenProject"), sOld, UserSteps.LetGo, ("Do you want to upgrade the project file", DialogResult.Yes), ("A backup has been taken", DialogResult.OK)); }
+            finally { fx.ModalAnswer = null; }
+            Assert.Equal(sOld, Project);
+            List<string> lstDialogs = UserSteps.AddAeroflow(fx, out string sCopied);
+            lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out string sParent));
+            lstDialogs.AddRange(LineItemTests.CopyAsAlternate(fx, Convert.ToInt32(sCopied), Convert.ToInt32(sParent), "Ahead alternate"));
+            Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
+            Assert.Equal(new[] { sParent }, fx.Rows("SELECT ParentLineId FROM LINEINDEX WHERE Description = 'Ahead alternate'").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+            fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "AfterAhead.csp"));
+        }
+
         /// <summary>Two control valves added by the ribbon and saved.</summary>
         private List<string> TwoValves()
         {

@@ -120,14 +120,14 @@ namespace SmartSelect.Classes
                             // The largest calculated Cv from the parent's service conditions feeds
                             // the model range check along with pressure and temperature.
                             Maxcalcv = Convert.ToDouble(MaxCalculatedCv(ref dtService));
-                            string strTrimChar = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(" SELECT TrimChar FROM SELECTION WHERE LineID = " + clickedLineId, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
+                            string strTrimChar = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(" SELECT TrimChar FROM SELECTION WHERE LineIndexId = " + clickedLineId, clsGlobalVariables.objclsGlobalVariables.sProjectConnString));
                             string VLowPres = "";
                             if (dtParentLineId != null && dtParentLineId.Rows.Count > 0)
                             {
                                 DataRow[] dr;
                                 // If several rows match, VLowPres ends up holding the Service of
                                 // the last one.
-                                dr = dtParentLineId.Select("LineId = " + iSelectedParentLineId);
+                                dr = dtParentLineId.Select("LineIndexId = " + iSelectedParentLineId);
                                 foreach (DataRow dr0 in dr)
                                 {
                                     VLowPres = Convert.ToString(dr0["Service"]);
@@ -150,9 +150,9 @@ namespace SmartSelect.Classes
                                 }
 
                                 // The current item is looked up in the in-memory dataset by
-                                // G_iLineIndexId. The fluid and service checks below run only when
-                                // a row is found.
-                                DataRow[] m_drSelection1 = clsAttributeInfo.dsLineItem.Tables["Selection"].Select("LineId = " + clsGlobalVariables.objclsGlobalVariables.G_iLineIndexId);
+                                // G_iLineID, the LineId the save writes there. The fluid and
+                                // service checks below run only when a row is found.
+                                DataRow[] m_drSelection1 = clsAttributeInfo.dsLineItem.Tables["Selection"].Select("LineId = " + clsGlobalVariables.objclsGlobalVariables.G_iLineID);
                                 // A model 14 item with fluid type 5 can only go under a parent
                                 // that also has fluid type 5.
                                 if (m_drSelection1.Count() > 0 && (int)m_drSelection1[0]["FLUID_TYPE"] == 5 && (int)m_drSelection1[0]["ValveModel"] == 14)
@@ -422,28 +422,28 @@ namespace SmartSelect.Classes
                                     queryStr = "SELECT IIF(ISNULL(MAX(LineItemCounter)),0,MAX(LineItemCounter))  FROM LINEINDEX WHERE ParentLineId = " + ExtraParentLineId;
                                     lineitemCounter = (Int32)(clsObjectClass.objCommon.GetQueryValue(queryStr, clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath())) + 1;
 
-                                    // The LINEINDEX row gets the new index id. The Selection and
-                                    // Selection_Additional rows use the other new id as their
-                                    // LineIndexId and LineId.
+                                    // The LINEINDEX, Selection and Selection_Additional rows get
+                                    // the new index id as LineIndexId and the other new id as
+                                    // LineId.
                                     selectedRows[0]["LineIndexId"] = newlineindexidPrimary;
                                     selectedRows[0]["LineId"] = newlineitemcounterAlt;
                                     selectedRows[0]["LineItemCounter"] = lineitemCounter;
 
-                                    dsCopy.Tables[0].Rows[0]["LineIndexId"] = newlineitemcounterAlt;
+                                    dsCopy.Tables[0].Rows[0]["LineIndexId"] = newlineindexidPrimary;
                                     dsCopy.Tables[0].Rows[0]["LineItemCounter"] = lineitemCounter;
                                     dsCopy.Tables[0].Rows[0]["LineId"] = newlineitemcounterAlt;
 
-                                    dsCopyAdditional.Tables[0].Rows[0]["LineIndexId"] = newlineitemcounterAlt;
+                                    dsCopyAdditional.Tables[0].Rows[0]["LineIndexId"] = newlineindexidPrimary;
                                     dsCopyAdditional.Tables[0].Rows[0]["LineItemCounter"] = lineitemCounter;
                                     dsCopyAdditional.Tables[0].Rows[0]["LineId"] = newlineitemcounterAlt;
 
                                     if (selectedRows[0]["ParentLineId"].ToString() == "0" || isCopyAsPrimary || isCopyAsAlternate)
                                     {
                                         // After the primary row is inserted, ExtraParentLineId
-                                        // holds the primary's new LineId. Later rows in the same
+                                        // holds the primary's new index id. Later rows in the same
                                         // copy reach the else branch and are attached under that
                                         // new primary, not the original one.
-                                        ExtraParentLineId = newlineitemcounterAlt;
+                                        ExtraParentLineId = newlineindexidPrimary;
                                         dsCopy.Tables[0].Rows[0]["Description"] = childDesc;
                                         selectedRows[0]["Description"] = childDesc;
                                         dsCopyAdditional.Tables[0].Rows[0]["Description"] = childDesc;
@@ -493,7 +493,7 @@ namespace SmartSelect.Classes
                             }
 
 
-                            queryStr = " SELECT * FROM SELECTION WHERE LineId = " + clickedLineId;
+                            queryStr = " SELECT * FROM SELECTION WHERE LineIndexId = " + clickedLineId;
                             DataTable dtSelection = clsObjectClass.objCommon.FillDataTable(queryStr, clsGlobalVariables.objclsGlobalVariables.sProjectConnString);
 
                             if (isCopyAsAlternate)
@@ -1378,7 +1378,7 @@ namespace SmartSelect.Classes
                             {
                                 if (isProjectToProject | isProjectToLibrary)
                                 {
-                                    queryStr = "SELECT * FROM ITEM_TAGS_DTL WHERE LineID = " + iSelectedParentLineId;
+                                    queryStr = "SELECT * FROM ITEM_TAGS_DTL WHERE LineIndexId = " + iSelectedParentLineId;
                                 }
                                 if (isLibraryToLibrary | isLibraryToProject)
                                 {
@@ -1389,7 +1389,7 @@ namespace SmartSelect.Classes
                             {
                                 if (isProjectToProject | isProjectToLibrary)
                                 {
-                                    queryStr = "SELECT * FROM ITEM_TAGS_DTL WHERE LineID = " + clickedLineId;
+                                    queryStr = "SELECT * FROM ITEM_TAGS_DTL WHERE LineIndexId = " + clickedLineId;
                                 }
                                 if (isLibraryToLibrary | isLibraryToProject)
                                 {
