@@ -291,6 +291,9 @@ namespace QuaroDor
                     // correction_ca is the A-weighting curve (0 at 1 kHz). Each band is A-weighted
                     // and summed as energy, so the result is an overall dBA value.
                     sum = sum + (Math.Pow(10, ((ValueToExport_G[i, cond] + correction_ca[i]) / 10)));
+                    Lpi[i, 0] = ValueToExport_A[i, cond];
+                    TL[i, 0] = ValueToExport_E[i, cond];
+                    Lpe1m[i, 0] = ValueToExport_G[i, cond];
                 }
 
                 // If every band underflowed, sum would stay 0 and Log10 would return negative
@@ -407,13 +410,13 @@ namespace QuaroDor
                         clsGlobalVariables.objclsGlobalVariables.dtLpiS_fi.Rows.Add(dr7);
 
                         dr[0] = Lpi[arrExportIndex[i], 0].ToString();
-                        dr1[0] = LpiR_fi[arrExportIndex[i], 0].ToString();
-                        dr2[0] = Gy[arrExportIndex[i], 0].ToString();
-                        dr3[0] = TL[arrExportIndex[i], 0].ToString();
-                        dr4[0] = Lpe1m[arrExportIndex[i], 0].ToString();
-                        dr5[0] = LpiS_fi[arrExportIndex[i], 0].ToString();
-                        dr6[0] = EtaS[arrExportIndex[i], 0].ToString();
-                        dr7[0] = Gx[arrExportIndex[i], 0].ToString();
+                        dr1[0] = EtaS[arrExportIndex[i], 0].ToString();
+                        dr2[0] = Gx[arrExportIndex[i], 0].ToString();
+                        dr3[0] = Gy[arrExportIndex[i], 0].ToString();
+                        dr4[0] = TL[arrExportIndex[i], 0].ToString();
+                        dr5[0] = Lpe1m[arrExportIndex[i], 0].ToString();
+                        dr6[0] = LpiR_fi[arrExportIndex[i], 0].ToString();
+                        dr7[0] = LpiS_fi[arrExportIndex[i], 0].ToString();
                         clsGlobalVariables.objclsGlobalVariables.iRowCount = 0;
                     }
                     else
@@ -421,19 +424,19 @@ namespace QuaroDor
                         clsGlobalVariables.objclsGlobalVariables.dtLpi_fi.Rows[clsGlobalVariables.objclsGlobalVariables.iRowCount]
                             [clsGlobalVariables.objclsGlobalVariables.dtLpi_fi.Columns.Count - 1] = Lpi[arrExportIndex[i], 0].ToString();
                         clsGlobalVariables.objclsGlobalVariables.dtEtaS_fi.Rows[clsGlobalVariables.objclsGlobalVariables.iRowCount]
-                            [clsGlobalVariables.objclsGlobalVariables.dtEtaS_fi.Columns.Count - 1] = LpiR_fi[arrExportIndex[i], 0].ToString();
+                            [clsGlobalVariables.objclsGlobalVariables.dtEtaS_fi.Columns.Count - 1] = EtaS[arrExportIndex[i], 0].ToString();
                         clsGlobalVariables.objclsGlobalVariables.dtGx_fi.Rows[clsGlobalVariables.objclsGlobalVariables.iRowCount]
-                            [clsGlobalVariables.objclsGlobalVariables.dtGx_fi.Columns.Count - 1] = Gy[arrExportIndex[i], 0].ToString();
+                            [clsGlobalVariables.objclsGlobalVariables.dtGx_fi.Columns.Count - 1] = Gx[arrExportIndex[i], 0].ToString();
                         clsGlobalVariables.objclsGlobalVariables.dtGy_fi.Rows[clsGlobalVariables.objclsGlobalVariables.iRowCount]
-                            [clsGlobalVariables.objclsGlobalVariables.dtGy_fi.Columns.Count - 1] = TL[arrExportIndex[i], 0].ToString();
+                            [clsGlobalVariables.objclsGlobalVariables.dtGy_fi.Columns.Count - 1] = Gy[arrExportIndex[i], 0].ToString();
                         clsGlobalVariables.objclsGlobalVariables.dtTL_fi.Rows[clsGlobalVariables.objclsGlobalVariables.iRowCount]
-                            [clsGlobalVariables.objclsGlobalVariables.dtTL_fi.Columns.Count - 1] = Lpe1m[arrExportIndex[i], 0].ToString();
+                            [clsGlobalVariables.objclsGlobalVariables.dtTL_fi.Columns.Count - 1] = TL[arrExportIndex[i], 0].ToString();
                         clsGlobalVariables.objclsGlobalVariables.dtLpe1m_fi.Rows[clsGlobalVariables.objclsGlobalVariables.iRowCount]
-                            [clsGlobalVariables.objclsGlobalVariables.dtLpe1m_fi.Columns.Count - 1] = LpiS_fi[arrExportIndex[i], 0].ToString();
+                            [clsGlobalVariables.objclsGlobalVariables.dtLpe1m_fi.Columns.Count - 1] = Lpe1m[arrExportIndex[i], 0].ToString();
                         clsGlobalVariables.objclsGlobalVariables.dtLpiR_fi.Rows[clsGlobalVariables.objclsGlobalVariables.iRowCount]
-                            [clsGlobalVariables.objclsGlobalVariables.dtLpiR_fi.Columns.Count - 1] = EtaS[arrExportIndex[i], 0].ToString();
+                            [clsGlobalVariables.objclsGlobalVariables.dtLpiR_fi.Columns.Count - 1] = LpiR_fi[arrExportIndex[i], 0].ToString();
                         clsGlobalVariables.objclsGlobalVariables.dtLpiS_fi.Rows[clsGlobalVariables.objclsGlobalVariables.iRowCount]
-                            [clsGlobalVariables.objclsGlobalVariables.dtLpiS_fi.Columns.Count - 1] = Gx[arrExportIndex[i], 0].ToString();
+                            [clsGlobalVariables.objclsGlobalVariables.dtLpiS_fi.Columns.Count - 1] = LpiS_fi[arrExportIndex[i], 0].ToString();
                         clsGlobalVariables.objclsGlobalVariables.iRowCount += 1;
                     }
                 }
