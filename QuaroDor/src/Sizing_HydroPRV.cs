@@ -438,10 +438,11 @@ namespace QuaroDor
         /// </summary>
         public void CalculateSteam_RequiredArea(ref Sizing_DataStructures.HydroPRVParameters _hydroPRVParameters)
         {
+            _hydroPRVParameters.isCritical = true;
             _hydroPRVParameters.P1_psia = GaquaroDor_P1(_hydroPRVParameters.isCritical, _hydroPRVParameters.Ps_psig, _hydroPRVParameters.atmpressure_psia, _hydroPRVParameters.overPressure_psig, _hydroPRVParameters.isOverPressurePercent, _hydroPRVParameters.inletLossPressure_psig, _hydroPRVParameters.isInletLossPressurePercent, _hydroPRVParameters.BackPressure_psig, ref _hydroPRVParameters.ActualOverPressure, ref _hydroPRVParameters.ActualInletLoss);
 
-            // This first P1 is computed with whatever isCritical the caller left, so the threshold
-            // test may compare a psig value with the 3208.2 limit.
+            // Steam is critical flow, so P1 is absolute (psia) for the 3208.2 threshold test and
+            // for both formulas.
             if (_hydroPRVParameters.P1_psia > 3208.2)
             {
                 _hydroPRVParameters.Kd_Preliminary = GaquaroDor_Kd(_hydroPRVParameters.isPRVInstall);
