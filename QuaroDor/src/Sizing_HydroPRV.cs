@@ -450,17 +450,20 @@ namespace QuaroDor
 
                 _hydroPRVParameters.P1_psia = GaquaroDor_P1(_hydroPRVParameters.isCritical, _hydroPRVParameters.Ps_psig, _hydroPRVParameters.atmpressure_psia, _hydroPRVParameters.overPressure_psig, _hydroPRVParameters.isOverPressurePercent, _hydroPRVParameters.inletLossPressure_psig, _hydroPRVParameters.isInletLossPressurePercent, _hydroPRVParameters.BackPressure_psig, ref _hydroPRVParameters.ActualOverPressure, ref _hydroPRVParameters.ActualInletLoss);
                 CalculateGas_SizingForSubCriticalArea(ref _hydroPRVParameters);
+                // Specific volume of the steam at P1 and the relieving temperature, in ft3/lb.
+                double p = objUnitsConversion.ConvertPressure(_hydroPRVParameters.P1_psia, "psi a", "MPa a");
+                double v = objUnitsConversion.convertSpecVolFromMetric(clsGlobalVariables.VBPT(ref p, ref _hydroPRVParameters.T_RelievingK), "ft3/lb");
 
                 if (_hydroPRVParameters.isCalculateArea)
                 {
-                    _hydroPRVParameters.A_Preliminary_Inch = _hydroPRVParameters.W_lbpHr / (1135.8 * _hydroPRVParameters.Kd_Preliminary * Math.Sqrt(_hydroPRVParameters.P1_psia / _hydroPRVParameters.V_scfm));
+                    _hydroPRVParameters.A_Preliminary_Inch = _hydroPRVParameters.W_lbpHr / (1135.8 * _hydroPRVParameters.Kd_Preliminary * Math.Sqrt(_hydroPRVParameters.P1_psia / v));
                     if (double.IsNaN(_hydroPRVParameters.A_Preliminary_Inch)) { _hydroPRVParameters.A_Preliminary_Inch = 0; }
-                    _hydroPRVParameters.A_Inch = _hydroPRVParameters.W_lbpHr / (1135.8 * _hydroPRVParameters.Kd_Steam * Math.Sqrt(_hydroPRVParameters.P1_psia / _hydroPRVParameters.V_scfm));
+                    _hydroPRVParameters.A_Inch = _hydroPRVParameters.W_lbpHr / (1135.8 * _hydroPRVParameters.Kd_Steam * Math.Sqrt(_hydroPRVParameters.P1_psia / v));
                     if (double.IsNaN(_hydroPRVParameters.A_Inch)) { _hydroPRVParameters.A_Inch = 0; }
                 }
                 else if (_hydroPRVParameters.isCalculateCapacity)
                 {
-                    _hydroPRVParameters.W_lbpHr = _hydroPRVParameters.A_Inch * 1135.8 * _hydroPRVParameters.Kd_Steam * Math.Sqrt(_hydroPRVParameters.P1_psia / _hydroPRVParameters.V_scfm);
+                    _hydroPRVParameters.W_lbpHr = _hydroPRVParameters.A_Inch * 1135.8 * _hydroPRVParameters.Kd_Steam * Math.Sqrt(_hydroPRVParameters.P1_psia / v);
                 }
             }
             else
