@@ -526,21 +526,16 @@ namespace QuaroDor
                     { "Outlet Mach No.", _sizingParameters.OutletMach, "---" }, { "Sound Level", _sizingParameters.SL, "dBA" },
                     { "Travel", _sizingParameters.PctTravel, "%" }, { "Required Cv", _sizingParameters.Cv, "---" } });
 
-                // For non-steam fluids V1, V2 and T2 are recomputed from steam-table functions at
-                // P in MPa a and the inlet temperature. This happens after the noise and error
+                // For non-steam fluids V1, V2 and T2 are the gas's own: the specific volumes are
+                // the reciprocals of the ideal-gas densities rho1 and rho2, and the outlet
+                // temperature is the inlet temperature (an ideal gas throttled at constant
+                // enthalpy, as rho2 above takes it). This happens after the noise and error
                 // checks, so those used the T2 value from before this call.
                 if (_sizingDataFromUserInput.fluidType.ToLower() != "steam")
                 {
-                    // The VBPT, HBPT and TBPH functions take pressure in MPa a, so the bar a
-                    // values are converted first. For example, 10 bar a becomes 1 MPa a.
-                    double XP1 = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
-                    double XP2 = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P2_InStandardUnit, "MPa a");
-                    _sizingParameters.V1 = clsGlobalVariables.VBPT(ref XP1, ref _sizingParameters.Temperature_InStandardUnit);
-                    _sizingParameters.V2 = clsGlobalVariables.VBPT(ref XP2, ref _sizingParameters.Temperature_InStandardUnit);
-                    double H2 = clsGlobalVariables.HBPT(ref XP2, ref _sizingParameters.Temperature_InStandardUnit);
-                    // The outlet temperature is taken at the outlet pressure and the outlet
-                    // enthalpy. That enthalpy is evaluated at the inlet temperature.
-                    _sizingParameters.T2_StandardUnit = clsGlobalVariables.TBPH(ref XP2, ref H2);
+                    _sizingParameters.V1 = 1 / _sizingParameters.rho1;
+                    _sizingParameters.V2 = 1 / _sizingParameters.rho2;
+                    _sizingParameters.T2_StandardUnit = _sizingParameters.Temperature_InStandardUnit;
                 }
             }
             catch (Exception ex)
