@@ -136,9 +136,9 @@ namespace QuaroDor
                 GetAnAndStpValues_AerodynamicNoise_FromDatabase(lValveModel_ID, ref AN, ref STP);
 
                 ExportData(R3, "Aerodynamic Noise Calculation IEC 2010_2011");
-                // The worksheet name comes from ServiceConditionName, so that name must satisfy
-                // Excel's sheet name rules, including a maximum length of 31 characters.
-                excel.worksheet.Name = ServiceConditionName + "_Noise Calculations_" + 1;
+                // The worksheet name starts with ServiceConditionName, cut to 10 characters so the
+                // name keeps within Excel's 31 character limit.
+                excel.worksheet.Name = ServiceConditionName.Substring(0, Math.Min(ServiceConditionName.Length, 10)) + "_Noise Calculations_" + 1;
                 ExportData(R3 = R3 + 1, "ValveModel:" +  str_ValveLine);
                 ExportData(R3 = R3 + 1, "Fp", "", Fp);
                 ExportData(R3 = R3 + 1, "Flp", "", Flp);
@@ -456,7 +456,7 @@ namespace QuaroDor
                 // makes it the active target for exports.
                 excel.workbook.Sheets.Add(Type.Missing, excel.workbook.Sheets[excel.workbook.Sheets.Count], Type.Missing, Type.Missing);
                 excel.worksheet = (Excel.Worksheet)excel.workbook.Sheets[excel.workbook.Sheets.Count];
-                excel.worksheet.Name = ServiceConditionName + "_Noise Calculations_" + 2;
+                excel.worksheet.Name = ServiceConditionName.Substring(0, Math.Min(ServiceConditionName.Length, 10)) + "_Noise Calculations_" + 2;
                 // Row numbering restarts for the new sheet.
                 R3 = 1;
                 ExportData(R3, "(fi)");

@@ -107,9 +107,9 @@ namespace QuaroDor
                 excel = new clsExcelBase();
                 int row = 1;
                 ExportData(row, "Aerodynamic Noise Calculation IEC 2010_2011");
-                // Sheet names are limited in length by Excel, so a long ServiceConditionName can
-                // make this assignment throw. The catch block then handles it.
-                excel.worksheet.Name = ServiceConditionName + "_Noise Calculations_" + 1;
+                // Sheet names are limited to 31 characters by Excel, so ServiceConditionName is cut
+                // to 10 characters.
+                excel.worksheet.Name = ServiceConditionName.Substring(0, Math.Min(ServiceConditionName.Length, 10)) + "_Noise Calculations_" + 1;
                 ExportData(++row, "ValveModel:" + str_ValveLine);
                 ExportData(++row, "Fp", "", Fp);
                 ExportData(++row, "Flp", "", Flp);
@@ -382,7 +382,7 @@ namespace QuaroDor
                 // current worksheet. ExportData writes to whichever sheet is current.
                 excel.workbook.Sheets.Add(Type.Missing, excel.workbook.Sheets[excel.workbook.Sheets.Count], Type.Missing, Type.Missing); //Create a new Excelsheet
                 excel.worksheet = (Microsoft.Office.Interop.Excel.Worksheet)excel.workbook.Sheets[excel.workbook.Sheets.Count];
-                excel.worksheet.Name = ServiceConditionName + "_Noise Calculations_" + 2;
+                excel.worksheet.Name = ServiceConditionName.Substring(0, Math.Min(ServiceConditionName.Length, 10)) + "_Noise Calculations_" + 2;
 
                 // Separate Sheet
                 row = 1;
