@@ -609,16 +609,16 @@ namespace QuaroDor
                 // Internal diameters
                 _sizingParameters.InletPipeID_IN = this.objGetTwoPhaseDataFromDatabase.GetPipeInsideDiameter_FromDatabase(_sizingDataFromUserInput.inletPipeSizeId, _sizingDataFromUserInput.inletPipeScheduleId);
                 _sizingParameters.OutletPipeID_IN = this.objGetTwoPhaseDataFromDatabase.GetPipeInsideDiameter_FromDatabase(_sizingDataFromUserInput.outletPipeSizeId, _sizingDataFromUserInput.outletPipeScheduleId);
-                // When the schedule lookup returns 0, the ID is taken as OD minus twice the wall.
-                // Example: 4.5 - 2*0.237 = 4.026.
+                // When the schedule lookup returns 0, the ID is taken as OD minus twice the wall, in
+                // inches. Example: 4.5 - 2*0.237 = 4.026; 114.3 - 2*6.02 = 102.26 mm gives 4.026 too.
                 if (_sizingParameters.InletPipeID_IN == 0)
                 {
-                    _sizingParameters.InletPipeID_IN = _sizingDataFromUserInput.inletPipeOD - (2 * _sizingDataFromUserInput.inletPipeWallThickness);
+                    _sizingParameters.InletPipeID_IN = this.objUnitsConversion.ConvertLengthToInches(_sizingDataFromUserInput.inletPipeOD - (2 * _sizingDataFromUserInput.inletPipeWallThickness), _sizingDataFromUserInput.valveSizeUnit);
                 }
 
                 if (_sizingParameters.OutletPipeID_IN == 0)
                 {
-                    _sizingParameters.OutletPipeID_IN = _sizingDataFromUserInput.outletPipeOD - (2 * _sizingDataFromUserInput.outletPipeWallThickness);
+                    _sizingParameters.OutletPipeID_IN = this.objUnitsConversion.ConvertLengthToInches(_sizingDataFromUserInput.outletPipeOD - (2 * _sizingDataFromUserInput.outletPipeWallThickness), _sizingDataFromUserInput.valveSizeUnit);
                 }
 
                 // A known size ID replaces the mm diameter set above with the database size.
