@@ -1049,7 +1049,7 @@ namespace QuaroDor
                     SpecVolGas = this.objUnitsConversion.convertSpecVolFromMetric(Gg, "ft3/lb");
                     // Gas specific volume at the outlet follows isentropic expansion by
                     // (P1/P2)^(1/k). A P2 of 0 gives infinity.
-                    SpecVolOut = this.objUnitsConversion.convertSpecVolFromMetric(SpecVolGas / Math.Pow(P1_Inpsi / P2_Inpsi, 1 / k), "ft3/lb");
+                    SpecVolOut = SpecVolGas / Math.Pow(P1_Inpsi / P2_Inpsi, 1 / k);
 
                     liqFlow = 0.1247 * liquidGPM / Gf;
                     gasInFlow = 0.1247 * gasGPM / SpecVolGas;
