@@ -323,7 +323,7 @@ namespace QuaroDor
                     this.Calculate_LiqGasDP(_sizingParameters.P1_InStandardUnit, _sizingParameters.P2_InStandardUnit, _sizingParameters.Pv_InStandardUnit, _sizingParameters.Ff, _sizingParameters.k, _sizingParameters.FL, _sizingParameters.Xt, ref _sizingParameters.DPLiquid, ref _sizingParameters.DPGas);
 
                     //Liquid+Gas sizing for Flow Rate
-                    _sizingParameters.FlowWtotal_InStandardUnit = (_sizingParameters.Cv / Math.Sqrt((FlowWLiquidGPM / (_sizingParameters.DPLiquid * Q_InStandardUnit)) + (FlowWLiquid / (_sizingParameters.DPGas * _sizingParameters.spWeightGas * Math.Pow(_sizingParameters.Y, 2))))) * 27.3;
+                    _sizingParameters.FlowWtotal_InStandardUnit = (_sizingParameters.Fp * _sizingParameters.Cv / Math.Sqrt((FlowWLiquidGPM / (_sizingParameters.DPLiquid * Q_InStandardUnit)) + (FlowWLiquid / (_sizingParameters.DPGas * _sizingParameters.spWeightGas * Math.Pow(_sizingParameters.Y, 2))))) * 27.3;
                     // The mass result is reported in the same unit label the flow was given in.
                     _sizingParameters.WUnit = _sizingParameters.QUnit;
 
