@@ -327,13 +327,13 @@ namespace QuaroDor
                     // The mass result is reported in the same unit label the flow was given in.
                     _sizingParameters.WUnit = _sizingParameters.QUnit;
 
-                    // The flow rate is treated as m3/h here before it is converted to the user's
-                    // unit.
-                    _sizingParameters.Q = this.objUnitsConversion.convertFlowRateFromM3H(_sizingParameters.FlowWtotal_InStandardUnit, _sizingParameters.QUnit);
+                    // The kg/h flow is turned into m3/h with the mixture density before it is
+                    // converted to the user's unit.
+                    _sizingParameters.Q = this.objUnitsConversion.convertFlowRateFromM3H(_sizingParameters.FlowWtotal_InStandardUnit / _sizingParameters.InletDensity, _sizingParameters.QUnit);
 
                     //Liquid+Gas sizing for Mass rate
-                    _sizingParameters.W = this.objUnitsConversion.convertFlowRateToKgh(Math.Round(_sizingParameters.FlowWtotal_InStandardUnit, 2), "m3/h", _sizingParameters.Gf * 1000);
-                    _sizingParameters.W = this.objUnitsConversion.convertFlowRateFromKgh(Math.Round(_sizingParameters.W, 2), _sizingParameters.WUnit, _sizingParameters.Gf * 1000);
+                    _sizingParameters.W = this.objUnitsConversion.convertFlowRateToKgh(Math.Round(_sizingParameters.FlowWtotal_InStandardUnit, 2), "kg/h", _sizingParameters.InletDensity);
+                    _sizingParameters.W = this.objUnitsConversion.convertFlowRateFromKgh(Math.Round(_sizingParameters.W, 2), _sizingParameters.WUnit, _sizingParameters.InletDensity);
                 }
 
                 #region Piping Computations
