@@ -316,8 +316,8 @@ namespace QuaroDor
 
                     this.Calculate_FpFlp(_sizingParameters.ValveInletDia_InStandardUnit, _sizingParameters.KSummation, _sizingParameters.Ki, _sizingDataFromUserInput.ratedCV, _sizingParameters.FL, ref _sizingParameters.Fp, ref _sizingParameters.FLp);
 
-                    // This branch does not compute X and Xtp, so Y uses the values already held in
-                    // the parameters.
+                    // X and Xtp are computed at the given Cv, as the later passes of the Cv loop do.
+                    this.Calculate_Xtp(_sizingParameters.P1_InStandardUnit, _sizingParameters.P2_InStandardUnit, _sizingParameters.Cv, _sizingParameters.Ki, _sizingParameters.ValveInletDia_InStandardUnit, _sizingParameters.FL, _sizingParameters.Fm, _sizingParameters.Fp, _sizingParameters.k, _sizingParameters.Xt, ref _sizingParameters.X, ref _sizingParameters.Xtp);
                     _sizingParameters.Y = this.Calculate_Y(_sizingParameters.X, _sizingParameters.Xtp, _sizingParameters.k);
 
                     this.Calculate_LiqGasDP(_sizingParameters.P1_InStandardUnit, _sizingParameters.P2_InStandardUnit, _sizingParameters.Pv_InStandardUnit, _sizingParameters.Ff, _sizingParameters.k, _sizingParameters.FL, _sizingParameters.Xt, ref _sizingParameters.DPLiquid, ref _sizingParameters.DPGas);
