@@ -64,7 +64,7 @@ namespace MelvoLin
                         "" + (dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCSELECTION].Rows[0]["ID_IsCERequired"].ToString() == string.Empty ? "null" : dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCSELECTION].Rows[0]["ID_IsCERequired"].ToString().Replace("'", "''")) + "," +
                         "'" + dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCSELECTION].Rows[0]["Warnings"].ToString().Replace("'", "''") + "'," +
                         "" + (dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCSELECTION].Rows[0]["IsLocked"].ToString() == string.Empty ? "null" : dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCSELECTION].Rows[0]["IsLocked"].ToString()) + "," +
-                        "'" + clsGlobalVariables.G_sRegisteredUserName + "', '" + clsGlobalVariables.G_sRegisteredEmailID + "', '" + clsGlobalVariables.G_sRegisteredUserName + "'," +
+                        "?, ?, ?," +
                         "" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCSELECTION, "int", "ItemStatus") + "," +
                         "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCSELECTION, "string", "ID_CustPartNo") + "'," +
                         "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sNCSELECTION, "string", "ID_LeadTime") + "'," +
@@ -72,10 +72,15 @@ namespace MelvoLin
                         "'" + (dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCSELECTION].Rows[0]["TempUOM"].ToString() == string.Empty ? "null" : dsLineItem.Tables[clsGlobalVariables.objclsGlobalVariables.sNCSELECTION].Rows[0]["TempUOM"].ToString().Replace("'", "''")) + "')";
 
                 cmd.CommandText = sql;
+                // OleDb binds the "?" marks by position: CreatedBy, EmailID and ModifiedBy.
+                cmd.Parameters.Clear();
+                foreach (string sValue in new string[] { clsGlobalVariables.G_sRegisteredUserName, clsGlobalVariables.G_sRegisteredEmailID, clsGlobalVariables.G_sRegisteredUserName })
+                    cmd.Parameters.AddWithValue("?", sValue);
                 if (cmd.ExecuteNonQuery() == 1)
                     bSave = true;
                 else
                     bSave = false;
+                cmd.Parameters.Clear();
             }
             catch (Exception ex)
             {
