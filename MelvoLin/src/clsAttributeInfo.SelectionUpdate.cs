@@ -258,7 +258,7 @@ namespace MelvoLin
                     ", IsCustomApplication = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "boolean", "IsCustomApplication") +
                     ", SeatRingRetainer = " + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "int", "SeatRingRetainer") +
                     ", CustomSeatRingRetainer = '" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "boolean", "CustomSeatRingRetainer") + "'" +
-                    ", ModifiedBy = " + "'" + clsGlobalVariables.G_sRegisteredUserName + "'" +
+                    ", ModifiedBy = ?" +
                    ", ID_CustPartNo = " + "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "string", "ID_CustPartNo") + "'" +
                    ", ID_LeadTime = " + "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "string", "ID_LeadTime") + "'" +
                    ", RecirculationFlowKvs=" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "int", "RecirculationFlowKvs") + " , CustomRecirculationFlowKvs = " + "'" + GetAttributeInfo(clsGlobalVariables.objclsGlobalVariables.sSelection, "string", "CustomRecirculationFlowKvs") + "'" +
@@ -271,10 +271,13 @@ namespace MelvoLin
                     " WHERE LineIndexId = " + iLineIndexID.ToString();
 
                     cmd.CommandText = sql;
+                    cmd.Parameters.Clear();
+                    cmd.Parameters.AddWithValue("?", clsGlobalVariables.G_sRegisteredUserName);
                     if (cmd.ExecuteNonQuery() == 1)
                         bSave = true;
                     else
                         bSave = false;
+                    cmd.Parameters.Clear();
                 }
                 else
                     return bSave;
