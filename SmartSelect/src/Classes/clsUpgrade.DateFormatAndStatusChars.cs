@@ -474,7 +474,7 @@ namespace SmartSelect.Classes
                             }
                         }
 
-                        sqry = "SELECT ProductId FROM LINEINDEX WHERE LineIndexId = " + iNewLineId;
+                        sqry = "SELECT ProductId FROM LINEINDEX WHERE LineId = " + iNewLineId;
                         iProductLine = Convert.ToInt32(clsObjectClass.objCommon.GetQueryValue(sqry, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
                         if (iProductLine == 101 || iProductLine == 108)
                         {
@@ -486,7 +486,7 @@ namespace SmartSelect.Classes
                         }
                         sProductBrand = dr["ProductBrand"].ToString();
                         sPricingVersion = clsObjectClass.objCommon.GetBrandPricingVersion(Convert.ToInt16(sProductBrand));
-                        sqry = "SELECT version FROM " + sPricingHDRTable + " WHERE LineIndexID = " + iNewLineId;
+                        sqry = "SELECT version FROM " + sPricingHDRTable + " WHERE Lineid = " + iNewLineId;
                         sDBPricingVersion = Convert.ToString(clsObjectClass.objCommon.GetQueryValue(sqry, MelvoLin.clsGlobalVariables.objclsGlobalVariables.GetProjectFilePath()));
                         // Pricing is reset only when both versions are known and differ. An empty
                         // version on either side leaves the price status unchanged.
