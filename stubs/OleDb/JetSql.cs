@@ -62,6 +62,9 @@ namespace JetOleDb
                 DistinctOrder(lstTok);
                 UnionPartOrder(lstTok);
                 st.Sql = string.Concat(Concat(Rewrite(lstTok, st)).Select(t => t.T));
+                // Jet's Yes/No column never holds Null: one made by CREATE TABLE or ADD COLUMN stores No when left out or given Null.
+                if (Regex.IsMatch(sSql, @"^\s*(CREATE|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase))
+                    st.Sql = Regex.Replace(st.Sql, @"\b(BIT|YESNO|LOGICAL|BOOLEAN)\b(?=\s*(,|\)|;|$))", "$1 NOT NULL ON CONFLICT REPLACE DEFAULT 0", RegexOptions.IgnoreCase);
             }
             lock (dictCache)
             {

@@ -151,7 +151,7 @@ namespace SmartSelect.Tests
         /// <summary>
         /// An older project whose line ids run ahead of its line index ids (its item has line id 3 and index id 1), opened and
         /// upgraded from the ribbon; of two Aeroflows added and sized there, one copied as alternate of the other is saved under it;
-        /// the project then opens again with no error box.
+        /// a relief valve is sized and saved there too; the project then opens again and shows the relief valve with no error box.
         /// </summary>
         [Fact]
         public void CopyAsAlternateInAnOlderProjectWithLineIdsAheadOfIndexIds()
@@ -166,7 +166,11 @@ namespace SmartSelect.Tests
             List<string> lstDialogs = UserSteps.AddAeroflow(fx, out string sCopied);
             lstDialogs.AddRange(UserSteps.AddAeroflow(fx, out string sParent));
             lstDialogs.AddRange(LineItemTests.CopyAsAlternate(fx, Convert.ToInt32(sCopied), Convert.ToInt32(sParent), "Ahead alternate"));
+            lstDialogs.AddRange(fx.Run(() => UserSteps.Press("mnuAddNewHS"), null, UserSteps.LetGo));
+            lstDialogs.AddRange(fx.Run(() => { ReliefValveTests.SizeOnPage(); UserSteps.Choose(MainWindowFixture.Obj("objfrmHSRV"), "c1Combo1", "HS 1000"); UserSteps.Press("mnuSaveItems"); }));
+            string sRelief = G.G_iLineIndexId.ToString();
             UserSteps.Reopen(fx, true, lstDialogs);
+            lstDialogs.AddRange(fx.Run(() => Tree.SelectedNode = Items.First(n => Convert.ToString(n.Tag) == sRelief)));
             Assert.True(!Unexpected(lstDialogs).Any(), string.Join(" / ", Unexpected(lstDialogs)));
             Assert.Equal(new[] { sParent }, fx.Rows("SELECT ParentLineId FROM LINEINDEX WHERE Description = 'Ahead alternate'").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
             fx.Run(() => UserSteps.Press("cmdNewProject"), Path.Combine(fx.Dir, "AfterAhead.csp"));
