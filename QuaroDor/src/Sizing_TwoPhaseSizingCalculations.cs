@@ -332,8 +332,7 @@ namespace QuaroDor
                     _sizingParameters.Q = this.objUnitsConversion.convertFlowRateFromM3H(_sizingParameters.FlowWtotal_InStandardUnit / _sizingParameters.InletDensity, _sizingParameters.QUnit);
 
                     //Liquid+Gas sizing for Mass rate
-                    _sizingParameters.W = this.objUnitsConversion.convertFlowRateToKgh(Math.Round(_sizingParameters.FlowWtotal_InStandardUnit, 2), "kg/h", _sizingParameters.InletDensity);
-                    _sizingParameters.W = this.objUnitsConversion.convertFlowRateFromKgh(Math.Round(_sizingParameters.W, 2), _sizingParameters.WUnit, _sizingParameters.InletDensity);
+                    _sizingParameters.W = this.objUnitsConversion.convertFlowRateFromKgh(Math.Round(_sizingParameters.FlowWtotal_InStandardUnit, 2), _sizingParameters.WUnit, _sizingParameters.InletDensity);
                 }
 
                 #region Piping Computations
