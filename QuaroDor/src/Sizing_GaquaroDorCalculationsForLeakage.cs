@@ -186,19 +186,15 @@ namespace QuaroDor
 
                 _sizingDataFromDatabase.flowState = objGetGasDataFromDatabase.GetFlowState_FromDatabase(_sizingParameters.FlowStateCondition, _defaultData.languageID);
 
-                // For non-steam fluids, inlet and outlet specific volumes and the outlet
-                // temperature are taken from the steam tables at constant inlet temperature. T2
-                // comes from the outlet enthalpy at that same temperature.
+                // For non-steam fluids V1, V2 and T2 are the gas's own: V1 is the reciprocal of
+                // the inlet density rho1, V2 the ideal-gas specific volume at the outlet pressure
+                // and the same temperature (V1 * P1 / P2), and the outlet temperature is the inlet
+                // temperature (an ideal gas throttled at constant enthalpy).
                 if (_sizingDataFromUserInput.fluidType.ToLower() != "steam")
                 {
-                    // The steam-table routines take MPa a, while the standard pressure unit here
-                    // is bar a.
-                    double P1InMPaa = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P1_InStandardUnit, "MPa a");
-                    double pOutBar = objUnitsConversion.convertPressureFromBarA(_sizingParameters.P2_InStandardUnit, "MPa a");
-                    _sizingParameters.V1 = clsGlobalVariables.VBPT(ref P1InMPaa, ref _sizingParameters.Temperature_InStandardUnit);
-                    _sizingParameters.V2 = clsGlobalVariables.VBPT(ref pOutBar, ref _sizingParameters.Temperature_InStandardUnit);
-                    double outputEnthalpy = clsGlobalVariables.HBPT(ref pOutBar, ref _sizingParameters.Temperature_InStandardUnit);
-                    _sizingParameters.T2_StandardUnit = clsGlobalVariables.TBPH(ref pOutBar, ref outputEnthalpy);
+                    _sizingParameters.V1 = 1 / _sizingParameters.rho1;
+                    _sizingParameters.V2 = _sizingParameters.V1 * _sizingParameters.P1_InStandardUnit / _sizingParameters.P2_InStandardUnit;
+                    _sizingParameters.T2_StandardUnit = _sizingParameters.Temperature_InStandardUnit;
                 }
             }
             catch (Exception ex)
