@@ -271,9 +271,10 @@ namespace SmartSelect.Classes
                             }
                         }
 
-                        // Valve sizes 110 to 114 inclusive with trim 110 are flagged. An empty
-                        // ValveSize makes Convert.ToInt32 throw, which ends the upgrade.
-                        if (Convert.ToInt32(Convert.ToString(oSelection.Rows[i][oAttributes.ValveSize])) >= 110 &&
+                        // Valve sizes 110 to 114 inclusive with trim 110 are flagged. A line with
+                        // no size chosen yet is not flagged.
+                        if (Convert.ToString(oSelection.Rows[i][oAttributes.ValveSize]) != "" &&
+                            Convert.ToInt32(Convert.ToString(oSelection.Rows[i][oAttributes.ValveSize])) >= 110 &&
                             Convert.ToInt32(Convert.ToString(oSelection.Rows[i][oAttributes.ValveSize])) <= 114 &&
                             Convert.ToString(oSelection.Rows[i][oAttributes.TrimType]) == "110")
                         {
