@@ -34,9 +34,10 @@ namespace MelvoLin
                 if (drSelection["ValveModel"].ToString() == "1")
                 {
                     sOrderCode = drSelection["OrderCode"].ToString();
-                    iCageType =Convert.ToInt32(drSelection["CageType"]);
+                    // A line saved before sizing has no cage or trim type yet; it is taken as 0.
+                    iCageType = Convert.ToString(drSelection["CageType"]) != string.Empty ? Convert.ToInt32(drSelection["CageType"]) : 0;
                     iLineID = Convert.ToInt32(drSelection["LineIndexId"]);
-                    iTrimType = Convert.ToInt32(drSelection["TrimType"]);
+                    iTrimType = Convert.ToString(drSelection["TrimType"]) != string.Empty ? Convert.ToInt32(drSelection["TrimType"]) : 0;
                     int iOverpressureVent = 1;
 
                     // str_orderCode is a shared field, so it is cleared and reallocated for each

@@ -245,7 +245,7 @@ namespace SmartSelect.Tests
             /// <summary>
             /// An older project file (v15.3.0, without the desuperheater, relief-valve and other tables added since) opened from the ribbon;
             /// marked v2.3.1 with a valve model 9 line of cage type 102 (no cage letter in its order code), the line keeps its order code.
-            /// Marked v1.2.0 with a valve model 1 line saved before its size was chosen, it upgrades with no error box.
+            /// Marked v1.2.0 with a valve model 1 line saved before its size, cage and trim were chosen, it upgrades with no error box.
             /// </summary>
             [Theory]
             [InlineData("v15.3.0")]
@@ -263,7 +263,7 @@ namespace SmartSelect.Tests
                     OutputFixture.Common.ExecuteQuery("INSERT INTO LINEINDEX (LineIndexId, Lineid, ProductId, ParentLineId, LineItemCounter, Rank, Description) VALUES (2, 2, 101, 0, 2, 2, 'Line Item2')", sOldConn);
                     OutputFixture.Common.ExecuteQuery("INSERT INTO SELECTION (LineIndexId, Lineid, ParentLineId, LineItemCounter, ProductBrand, ValveModel, CageType, TrimChar, OrderCode, StatusChars) VALUES (2, 2, 0, 2, 1, 9, 102, 101, '" + sCode + "', '0000000000')", sOldConn);
                     if (sVersion == "v1.2.0")
-                        OutputFixture.Common.ExecuteQuery("UPDATE SELECTION SET ValveModel = 1, TrimType = 101, OrderCode = '' WHERE Lineid = 2", sOldConn);
+                        OutputFixture.Common.ExecuteQuery("UPDATE SELECTION SET ValveModel = 1, CageType = NULL, OrderCode = '' WHERE Lineid = 2", sOldConn);
                 }
                 string sAppVersion = fx.Rows("SELECT BuildVersion FROM Version", G.sInputConnString).Rows[0][0].ToString();
                 UiRunner.Run(() => UserSteps.Press("mnuOpenProject"), new Modal(sOld,
