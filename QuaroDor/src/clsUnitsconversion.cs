@@ -2811,8 +2811,8 @@ namespace QuaroDor
         }
 
         /// <summary>
-        /// Gas flow to tonnes per hour from specific gravity. The m3/h branch forwards SpGr as the
-        /// density argument of convertGasFlowRateToKgh. acfh and acfm fall through with 0.
+        /// Gas flow to tonnes per hour from specific gravity. The m3/h branch takes the flow at T1
+        /// (deg C) and P1 (bar a). acfh and acfm fall through with 0.
         /// </summary>
         public double convertGasFlowRateToth(double flowIn, String flowUM, double SpGr, double dbl_T1, double dbl_P1, double dbl_Z)
         {
@@ -2823,7 +2823,8 @@ namespace QuaroDor
                 case "m3/h":
                 case "m3/hr":
                     {
-                        dbl_Result = convertGasFlowRateToKgh(flowIn, flowUM, SpGr, dbl_T1, dbl_P1, dbl_Z) * 0.001;
+                        // Actual m3 at T1 (deg C) and P1 (bar a): the Nm3 air density scaled to them.
+                        dbl_Result = flowIn * (0.001293 * SpGr) * 273.15 * dbl_P1 / ((dbl_T1 + 273.15) * 1.01325);
                         break;
                     }
 
