@@ -2051,7 +2051,7 @@ namespace QuaroDor
                         }
                     case "lb/ft3 1 bar a, 0 C":
                         {
-                            result = dbl_Density * 4613.33 * dbl_P1 / dbl_T1;
+                            result = dbl_Density * 4373.05 * dbl_P1 / dbl_T1;
                             break;
                         }
                     case "kg/m3 14.7 psi a, 60 F":
