@@ -2769,7 +2769,7 @@ namespace QuaroDor
         /// <summary>
         /// Specific gravity relative to air from a gas density or molecular weight. The "lb/ft3 P1,
         /// T1" branch expects T1 in °F, and the "kg/m3 P1, T1" branch expects °C. For example, MW
-        /// 29.97 gives 1.0. Unlisted labels return 0.
+        /// 28.97 gives 1.0. Unlisted labels return 0.
         /// </summary>
         public double convertSpGr(double dbl_Density, string str_DensityUM, double dbl_T1, double dbl_P1)
         {
@@ -2803,7 +2803,7 @@ namespace QuaroDor
                     }
                 case "MW":
                     {
-                        result = dbl_Density / 29.97;
+                        result = dbl_Density / 28.97;
                         break;
                     }
             }
