@@ -592,6 +592,8 @@ namespace SmartSelect
             }
             catch (Exception)
             {
+                // A value that cannot be converted (e.g. the specific gravity box empty) is kept as it was.
+                return flowratetoconvert;
             }
             return Math.Round(objHydroPRVParameters.W, 3);
         }

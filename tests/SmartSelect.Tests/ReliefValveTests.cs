@@ -108,6 +108,11 @@ namespace SmartSelect.Tests
 
             Size("Liquid", "Water", "gpm", "100", "psig", "150", "deg F", "70");
             Assert.Equal(("1", "0.315"), (Ctl<TextBox>("txtSpecificGravity").Text, Ctl<TextBox>("txtPreliminaryArea").Text));
+
+            // A new flow of 200 gpm, the specific gravity box emptied and the flow unit changed: with no density to convert
+            // by, the flow is kept (before: the flow of the last Calculate, 100, took its place).
+            UiRunner.Run(() => { Type("txtPreliminaryFlow", "200"); Type("txtSpecificGravity", ""); Pick("cboReqPFlowUOM", "lb/h"); });
+            Assert.Equal("200", Ctl<TextBox>("txtPreliminaryFlow").Text);
         }
 
         /// <summary>Multivalve: 300000 lb/h of the gas case needs 30 x 1.128 = 33.834 in2, more than the largest (T, 26 in2)
