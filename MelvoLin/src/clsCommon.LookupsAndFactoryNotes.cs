@@ -395,7 +395,7 @@ namespace MelvoLin
                     _sGroupID = "SELECT DISTINCT GroupId FROM Groups WHERE ProductType IN(-1 ,101)";
                     // Added "Cint(0) as LineIndexId" for the bug SL no.562
                     sql = " select DISTINCT Cint(0) as LineIndexId, fn.LIBRARY_FNID  AS ID, gp.GroupDesc AS Category," +
-                          " Title, Description, Remarks, '' AS DeleteIt, Is_From_Library, Is_Default_ForGarverex AS Is_Default,gp.GroupId AS GroupId, Is_Factory_Review,Is_Factory_Review_For_Mallard,Is_Factory_Review_For_RTK,Is_Factory_Review_For_Mivazo,Is_Factory_Review_For_Garverex,IS_FACTORY_FOR_QUAMEVAN" +
+                          " Title, Description, Remarks, '' AS DeleteIt, Is_From_Library, Is_Default_ForGarverex AS Is_Default,gp.GroupId AS GroupId, Is_Factory_Review,Is_Factory_Review_For_Mallard,Is_Factory_Review_For_RTK,Is_Factory_Review_For_Mivazo,Is_Factory_Review_For_Garverex,Is_Factory_Review_For_QUAMEVAN" +
                           "  from FactoryNotes fn,FactoryNotes_L fnl,Groups gp,FN_Group_L fngl " +
                           "where fn.LIBRARY_FNID =fnl.LIBRARY_FNID AND ValveModelID=" + sValveModelId +
                           " AND gp.GroupId=fngl.GroupID AND fnl.LIBRARY_FNID=fngl.FNoteId " +

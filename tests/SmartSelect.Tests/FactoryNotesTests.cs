@@ -22,8 +22,9 @@ namespace SmartSelect.Tests
         /// <summary>
         /// A sized Aeroflow's QA plan from the ribbon lists the valve's default notes by title, shows the current note's text,
         /// and the item's save keeps them in ITEM_FNOTES, with no box (the QA plan's grid reads its Yes/No columns on every row change).
-        /// It opens with no box on a Garverex valve too, whose model has no default notes: the empty notes of the library keep
-        /// their LineIndexId a whole number, as the item's notes they are merged into.
+        /// It opens with no box on a Garverex valve too: the notes of the library keep their LineIndexId a whole number, as the
+        /// item's notes they are merged into; and with a default note of that model (Pressure test) the item's save keeps it, with
+        /// no box (before: brand 5's defaults had no Is_Factory_Review_For_QUAMEVAN, so the save's SQL failed).
         /// </summary>
         [Fact]
         public void QaPlanShowsTheItemsDefaultNotes()
@@ -46,10 +47,17 @@ namespace SmartSelect.Tests
             Assert.Equal(new[] { "Pressure test", "Seat leakage", "Painting", "Documentation", "Actuator sizing", "Packing" }, lstTitles.Where(x => !x.StartsWith("Witnessed")));
             Assert.Equal("Seat leakage is tested to ANSI/FCI 70-2 for the stated class.", sText);
             Assert.Equal(6, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE Is_Default = True AND LineIndexId = " + sLineId).Rows.Count);
-            lstDialogs = AddSizedValve(fx, "Garverex", "Type Cage Ball", out _);
-            lstDialogs.AddRange(fx.Run(() => Press("mnuItemFactoryNotes")));
+            var common = (MelvoLin.clsCommon)Obj("objCommon");
+            common.ExecuteQuery("INSERT INTO FactoryNotes_L (library_fnid, ValveModelid) VALUES (1, 22)", G.sLibraryConnString);
+            try
+            {
+                lstDialogs = AddSizedValve(fx, "Garverex", "Type Cage Ball", out sLineId);
+                lstDialogs.AddRange(fx.Run(() => { Press("mnuItemFactoryNotes"); Press("mnuSaveItems"); }));
+            }
+            finally { common.ExecuteQuery("DELETE FROM FactoryNotes_L WHERE ValveModelid = 22", G.sLibraryConnString); }
             Assert.Empty(Unexpected(lstDialogs));
             Assert.Equal(5, G.G_iBrandID);
+            Assert.Equal(1, fx.Rows("SELECT * FROM ITEM_FNOTES WHERE Is_Default = True AND LineIndexId = " + sLineId).Rows.Count);
             Assert.True(((Form)Obj("objfrmItemFactoryNotes")).Visible);
         }
 
