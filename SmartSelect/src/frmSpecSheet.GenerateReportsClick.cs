@@ -164,10 +164,10 @@ namespace SmartSelect
                 dtSelection = objclsSpecSheet.GetData(0, "SELECTION", sSelectedLineItems.ToString());
                 dtSelectionAdditional = objclsSpecSheet.GetData(0, "SELECTION_ADDITIONAL", sSelectedLineItems.ToString());
 
-                // This branch checks only the first grid row, not the first selected row. For
-                // model 3100, the columns from index 9 onward of the additional selection table
-                // are copied onto row 0 of dtSelection.
-                if (Convert.ToString(dtLineItems.Rows[0]["ValveModel"].ToString()) == "3100")
+                // For each selected item of model 3100, the columns from index 9 onward of its
+                // additional selection row are copied onto its own row of dtSelection.
+                DataRow[] drSelected3100 = dtLineItems.Select("Selection = True AND ValveModel = '3100'");
+                if (drSelected3100.Length > 0)
                 {
                     DataTable dtAdditionalSelection = objclsSpecSheet.GetData(0, "SELECTION_ADDITIONAL", sSelectedLineItems.ToString());
                     for (int columnId = 9; columnId < dtAdditionalSelection.Columns.Count; columnId++)
@@ -175,11 +175,17 @@ namespace SmartSelect
                         dtSelection.Columns.Add(dtAdditionalSelection.Columns[columnId].ColumnName.ToString());
                     }
 
-                    for (int column = 9; column < dtAdditionalSelection.Columns.Count; column++)
+                    foreach (DataRow dr3100 in drSelected3100)
                     {
-                        string column_name = dtAdditionalSelection.Columns[column].ColumnName.ToString();
-                        string column_value = dtAdditionalSelection.Rows[0][column].ToString();
-                        dtSelection.Rows[0][column_name] = column_value;
+                        foreach (DataRow drAdditional in dtAdditionalSelection.Select("LineIndexId = " + dr3100["LineIndexId"].ToString()))
+                        {
+                            for (int column = 9; column < dtAdditionalSelection.Columns.Count; column++)
+                            {
+                                string column_name = dtAdditionalSelection.Columns[column].ColumnName.ToString();
+                                string column_value = drAdditional[column].ToString();
+                                dtSelection.Select("LineIndexId = " + dr3100["LineIndexId"].ToString())[0][column_name] = column_value;
+                            }
+                        }
                     }
                 }
 
