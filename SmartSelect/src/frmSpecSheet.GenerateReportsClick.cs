@@ -179,11 +179,12 @@ namespace SmartSelect
                     {
                         foreach (DataRow drAdditional in dtAdditionalSelection.Select("LineIndexId = " + dr3100["LineIndexId"].ToString()))
                         {
+                            DataRow drSelection3100 = dtSelection.Select("LineIndexId = " + dr3100["LineIndexId"].ToString())[0];
                             for (int column = 9; column < dtAdditionalSelection.Columns.Count; column++)
                             {
                                 string column_name = dtAdditionalSelection.Columns[column].ColumnName.ToString();
                                 string column_value = drAdditional[column].ToString();
-                                dtSelection.Select("LineIndexId = " + dr3100["LineIndexId"].ToString())[0][column_name] = column_value;
+                                drSelection3100[column_name] = column_value;
                             }
                         }
                     }
